@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+namespace KeyActivationDemo.Controls
+{
+    public class SpLabel : Label
+    {
+
+        public SpLabel()
+        {
+
+        }
+    }
+}

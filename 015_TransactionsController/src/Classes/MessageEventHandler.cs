@@ -1,0 +1,7 @@
+namespace TransactionsController.Classes
+{
+    /// <summary>
+    /// Takes a title and a message body as two separate strings.
+    /// </summary>
+    public delegate void MessageEventHandler(string mTitle, string Msg);
+}

@@ -1,0 +1,4 @@
+namespace TransactionsController.Classes
+{
+    public delegate void MsgReceved(MsgClass Msg);
+}

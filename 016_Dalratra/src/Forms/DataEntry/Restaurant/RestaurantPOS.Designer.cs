@@ -1,0 +1,852 @@
+namespace Dalratra.Forms.DataEntry.Restaurant
+{
+    public partial class RestaurantPOS : Dalratra.Forms.InheritsDalratra.DataForm
+    {
+        private void InitializeComponent()
+        {
+            this.GrGroups = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButtonsGroup();
+            this.numberButtons1 = new Dalratra.Controls.EnterDataDalratra.NumberButtons();
+            this.GrItems = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButtonsGroup();
+            this.GrItemDetails = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButtonsGroup();
+            this.Tv = new Dalratra.Controls.ElnoRa.DataListDetailsView();
+            this.SrhCostCenter = new Dalratra.Controls.ElnoRa.SpSearchData();
+            this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.Lpl = new Elegant.Ui.Label();
+            this.BtSave = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtNew = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.NmbOrder = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.GrDetails = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
+            this.NmbDownPayment = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.GrCr = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
+            this.NmbRest = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.GrCurrencies = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButtonsGroup();
+            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SppTp = new Dalratra.Controls.ElnoRa.SpSplitSearshButton();
+            this.obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.BtCloseOrder = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtPrint = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.DTm = new Dalratra.Controls.EnterDataDalratra.XtrDataTime();
+            this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.SpButtons = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
+            this.GrInfo = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
+            this.ATv = new Dalratra.Controls.ElnoRa.DataListDetailsView();
+            this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.EdInDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            this.GrPayments = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
+            this.PTv = new Dalratra.Controls.ElnoRa.DataListDetailsView();
+            this.BtPayMethod = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtCancelRecord = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.xtrDataNumber2 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.BtSplit = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtBack = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtPosted = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
+            this.SpSplitBill = new Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs.SplitTablePanel();
+            this.BtCloseCash = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
+            this.GrDetails.SuspendLayout();
+            this.GrCr.SuspendLayout();
+            this.SpButtons.Panel1.SuspendLayout();
+            this.SpButtons.Panel2.SuspendLayout();
+            this.SpButtons.SuspendLayout();
+            this.GrInfo.Panel1.SuspendLayout();
+            this.GrInfo.Panel2.SuspendLayout();
+            this.GrInfo.SuspendLayout();
+            this.GrPayments.SuspendLayout();
+            this.SuspendLayout();
+            //
+            // GrGroups
+            //
+            this.GrGroups.AutoScroll = true;
+            this.GrGroups.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.GrGroups.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GrGroups.Location = new System.Drawing.Point(0, 0);
+            this.GrGroups.Name = VsVbExtenstion.VsVbExtenstions.GetString(246432);
+            this.GrGroups.SaveValue = "";
+            this.GrGroups.Size = new System.Drawing.Size(179, 251);
+            this.GrGroups.TabIndex = 1;
+            //
+            // numberButtons1
+            //
+            this.numberButtons1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.numberButtons1.AutoSentKey = true;
+            this.numberButtons1.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(1128338), 18F, System.Drawing.FontStyle.Bold);
+            this.numberButtons1.ForeColor = System.Drawing.Color.DimGray;
+            this.numberButtons1.Location = new System.Drawing.Point(7, 331);
+            this.numberButtons1.Name = VsVbExtenstion.VsVbExtenstions.GetString(1128356);
+            this.numberButtons1.Size = new System.Drawing.Size(181, 186);
+            this.numberButtons1.StyleColor = System.Drawing.Color.Gainsboro;
+            this.numberButtons1.StyleColor2 = System.Drawing.Color.LightGray;
+            this.numberButtons1.TabIndex = 2;
+            this.numberButtons1.Text = VsVbExtenstion.VsVbExtenstions.GetString(1128356);
+            this.numberButtons1.ButtonClicked += new Dalratra.Controls.EnterDataDalratra.ButtonEventHandler(this.numberButtons1_ButtonClicked);
+            //
+            // GrItems
+            //
+            this.GrItems.AutoScroll = true;
+            this.GrItems.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.GrItems.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GrItems.Location = new System.Drawing.Point(0, 0);
+            this.GrItems.Name = VsVbExtenstion.VsVbExtenstions.GetString(1128388);
+            this.GrItems.SaveValue = "";
+            this.GrItems.Size = new System.Drawing.Size(356, 251);
+            this.GrItems.TabIndex = 4;
+            //
+            // GrItemDetails
+            //
+            this.GrItemDetails.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.GrItemDetails.AutoScroll = true;
+            this.GrItemDetails.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.GrItemDetails.Location = new System.Drawing.Point(191, 330);
+            this.GrItemDetails.Name = VsVbExtenstion.VsVbExtenstions.GetString(1128406);
+            this.GrItemDetails.SaveValue = "";
+            this.GrItemDetails.Size = new System.Drawing.Size(355, 139);
+            this.GrItemDetails.TabIndex = 5;
+            //
+            // Tv
+            //
+            this.Tv.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.Tv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Tv.ClearType = Dalratra.Controls.ElnoRa.CleatType.ClearItems;
+            this.Tv.IsNedded = true;
+            this.Tv.Location = new System.Drawing.Point(550, 96);
+            this.Tv.MainField = VsVbExtenstion.VsVbExtenstions.GetString(106864);
+            this.Tv.Name = VsVbExtenstion.VsVbExtenstions.GetString(105910);
+            this.Tv.QtyField = VsVbExtenstion.VsVbExtenstions.GetString(94244);
+            this.Tv.ReadOnly = false;
+            this.Tv.SaveInTable = VsVbExtenstion.VsVbExtenstions.GetString(1128436);
+            this.Tv.SelectableRow = true;
+            this.Tv.Size = new System.Drawing.Size(227, 266);
+            this.Tv.TabIndex = 6;
+            this.Tv.Word = VsVbExtenstion.VsVbExtenstions.GetString(49390);
+            this.Tv.RowMouseDown += new System.Windows.Forms.MouseEventHandler(this.Tv_RowMouseDown);
+            //
+            // SrhCostCenter
+            //
+            this.SrhCostCenter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.SrhCostCenter.BackColor = System.Drawing.Color.Gainsboro;
+            this.SrhCostCenter.Enabled = false;
+            this.SrhCostCenter.ExtraCondition = "";
+            this.SrhCostCenter.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(106784), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SrhCostCenter.Image = global::Dalratra.Properties.Resources.Pic022;
+            this.SrhCostCenter.ImageSize = new System.Drawing.Size(16, 16);
+            this.SrhCostCenter.Location = new System.Drawing.Point(76, 7);
+            this.SrhCostCenter.Name = VsVbExtenstion.VsVbExtenstions.GetString(518644);
+            this.SrhCostCenter.SaveInField = VsVbExtenstion.VsVbExtenstions.GetString(1128452);
+            this.SrhCostCenter.SearchAutoType = ICardType.CostCenters;
+            this.SrhCostCenter.Size = new System.Drawing.Size(147, 26);
+            this.SrhCostCenter.TabIndex = 69;
+            this.SrhCostCenter.Value = "";
+            //
+            // obdavoLabel1
+            //
+            this.obdavoLabel1.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(106784), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.obdavoLabel1.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128478);
+            this.obdavoLabel1.Location = new System.Drawing.Point(9, 7);
+            this.obdavoLabel1.Name = VsVbExtenstion.VsVbExtenstions.GetString(105316);
+            this.obdavoLabel1.Size = new System.Drawing.Size(64, 26);
+            this.obdavoLabel1.TabIndex = 70;
+            this.obdavoLabel1.Text = VsVbExtenstion.VsVbExtenstions.GetString(1128554);
+            this.obdavoLabel1.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.obdavoLabel1.Word = VsVbExtenstion.VsVbExtenstions.GetString(1128554);
+            //
+            // SrhItem
+            //
+            this.SrhItem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.SrhItem.ClearOnNew = true;
+            this.SrhItem.DefaultValue = "";
+            this.SrhItem.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.SrhItem.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128570);
+            this.SrhItem.IsNeeded = false;
+            this.SrhItem.IsUnique = false;
+            this.SrhItem.LabelAreaWidthTemplate = "";
+            this.SrhItem.Location = new System.Drawing.Point(551, 64);
+            this.SrhItem.MaxLength = 256;
+            this.SrhItem.Name = VsVbExtenstion.VsVbExtenstions.GetString(130594);
+            this.SrhItem.RelatedLabel = null;
+            this.SrhItem.SaveInField = "";
+            this.SrhItem.SearchAutoType = ICardType.Items;
+            this.SrhItem.SearchCondition = "";
+            this.SrhItem.Size = new System.Drawing.Size(193, 27);
+            this.SrhItem.TabIndex = 71;
+            this.SrhItem.Text = VsVbExtenstion.VsVbExtenstions.GetString(3296);
+            this.SrhItem.TextEditorWidth = 187;
+            this.SrhItem.Value = "";
+            this.SrhItem.ValueEquation = "";
+            this.SrhItem.Word = "";
+            this.SrhItem.ValueChanged += new System.EventHandler(this.SrhItem_ValueChanged);
+            //
+            // Lpl
+            //
+            this.Lpl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.Lpl.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.Lpl.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128646);
+            this.Lpl.Location = new System.Drawing.Point(551, 38);
+            this.Lpl.Name = VsVbExtenstion.VsVbExtenstions.GetString(207954);
+            this.Lpl.Size = new System.Drawing.Size(227, 20);
+            this.Lpl.TabIndex = 72;
+            this.Lpl.Text = VsVbExtenstion.VsVbExtenstions.GetString(1128722);
+            this.Lpl.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            //
+            // BtSave
+            //
+            this.BtSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtSave.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 20F);
+            this.BtSave.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128756);
+            this.BtSave.Location = new System.Drawing.Point(551, 472);
+            this.BtSave.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtSave.Name = VsVbExtenstion.VsVbExtenstions.GetString(94766);
+            this.BtSave.Size = new System.Drawing.Size(224, 80);
+            this.BtSave.TabIndex = 73;
+            this.BtSave.Text = VsVbExtenstion.VsVbExtenstions.GetString(247180);
+            this.BtSave.Word = VsVbExtenstion.VsVbExtenstions.GetString(247180);
+            this.BtSave.Click += new System.EventHandler(this.BtSave_Click);
+            //
+            // BtNew
+            //
+            this.BtNew.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtNew.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.BtNew.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128832);
+            this.BtNew.Location = new System.Drawing.Point(443, 472);
+            this.BtNew.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtNew.Name = VsVbExtenstion.VsVbExtenstions.GetString(295440);
+            this.BtNew.Size = new System.Drawing.Size(100, 80);
+            this.BtNew.TabIndex = 73;
+            this.BtNew.Text = VsVbExtenstion.VsVbExtenstions.GetString(32746);
+            this.BtNew.Word = VsVbExtenstion.VsVbExtenstions.GetString(32746);
+            this.BtNew.Click += new System.EventHandler(this.xtrButton2_Click);
+            //
+            // NmbOrder
+            //
+            this.NmbOrder.AllowNegative = true;
+            this.NmbOrder.AllowPart = true;
+            this.NmbOrder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.NmbOrder.AutoNumber = true;
+            this.NmbOrder.CharsList = "";
+            this.NmbOrder.ClearOnNew = true;
+            this.NmbOrder.DefaultValue = 0D;
+            this.NmbOrder.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(106784), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.NmbOrder.FormatCostom = VsVbExtenstion.VsVbExtenstions.GetString(103728);
+            this.NmbOrder.FormatType = Dalratra.Forms.InheritsDalratra.IFormatetype.Custom;
+            this.NmbOrder.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128908);
+            this.NmbOrder.IsNeeded = true;
+            this.NmbOrder.IsUnique = false;
+            this.NmbOrder.LabelAreaWidthTemplate = VsVbExtenstion.VsVbExtenstions.GetString(105584);
+            this.NmbOrder.LabelText = VsVbExtenstion.VsVbExtenstions.GetString(1128984);
+            this.NmbOrder.Location = new System.Drawing.Point(227, 7);
+            this.NmbOrder.MaxLength = 256;
+            this.NmbOrder.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129012);
+            this.NmbOrder.RelatedLabel = null;
+            this.NmbOrder.ReserveWord = "";
+            this.NmbOrder.SaveInField = VsVbExtenstion.VsVbExtenstions.GetString(107874);
+            this.NmbOrder.Size = new System.Drawing.Size(187, 26);
+            this.NmbOrder.TabIndex = 74;
+            this.NmbOrder.TextEditorWidth = 83;
+            this.NmbOrder.Value = 0D;
+            this.NmbOrder.ValueEquation = "";
+            this.NmbOrder.Word = VsVbExtenstion.VsVbExtenstions.GetString(1128984);
+            //
+            // GrDetails
+            //
+            this.GrDetails.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.GrDetails.BackColor = System.Drawing.Color.Transparent;
+            this.GrDetails.Controls.Add(this.NmbDownPayment);
+            this.GrDetails.Controls.Add(this.GrCr);
+            this.GrDetails.Controls.Add(this.SrhAgent);
+            this.GrDetails.Location = new System.Drawing.Point(0, 0);
+            this.GrDetails.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129032);
+            this.GrDetails.RelatedControl = null;
+            this.GrDetails.ReplasmentLabel = "";
+            this.GrDetails.Size = new System.Drawing.Size(339, 251);
+            this.GrDetails.TabIndex = 75;
+            this.GrDetails.TabStop = false;
+            this.GrDetails.Word = "";
+            //
+            // NmbDownPayment
+            //
+            this.NmbDownPayment.AllowNegative = true;
+            this.NmbDownPayment.AllowPart = true;
+            this.NmbDownPayment.AutoNumber = false;
+            this.NmbDownPayment.CharsList = "";
+            this.NmbDownPayment.ClearOnNew = true;
+            this.NmbDownPayment.DefaultValue = 0D;
+            this.NmbDownPayment.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.NmbDownPayment.FormatCostom = VsVbExtenstion.VsVbExtenstions.GetString(103728);
+            this.NmbDownPayment.FormatType = Dalratra.Forms.InheritsDalratra.IFormatetype.Ammount;
+            this.NmbDownPayment.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129054);
+            this.NmbDownPayment.IsNeeded = false;
+            this.NmbDownPayment.IsUnique = false;
+            this.NmbDownPayment.LabelAreaWidthTemplate = VsVbExtenstion.VsVbExtenstions.GetString(187672);
+            this.NmbDownPayment.LabelText = VsVbExtenstion.VsVbExtenstions.GetString(1004180);
+            this.NmbDownPayment.Location = new System.Drawing.Point(8, 52);
+            this.NmbDownPayment.MaxLength = 256;
+            this.NmbDownPayment.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129130);
+            this.NmbDownPayment.RelatedLabel = null;
+            this.NmbDownPayment.ReserveWord = "";
+            this.NmbDownPayment.SaveInField = VsVbExtenstion.VsVbExtenstions.GetString(1129162);
+            this.NmbDownPayment.Size = new System.Drawing.Size(324, 27);
+            this.NmbDownPayment.TabIndex = 74;
+            this.NmbDownPayment.TextEditorWidth = 243;
+            this.NmbDownPayment.Value = 0D;
+            this.NmbDownPayment.ValueEquation = "";
+            this.NmbDownPayment.Word = VsVbExtenstion.VsVbExtenstions.GetString(1004180);
+            this.NmbDownPayment.TextChanged += new System.EventHandler(this.NmbDownPayment_TextChanged);
+            this.NmbDownPayment.Enter += new System.EventHandler(this.NmbDownPayment_Enter);
+            this.NmbDownPayment.Leave += new System.EventHandler(this.NmbDownPayment_Leave);
+            //
+            // GrCr
+            //
+            this.GrCr.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.GrCr.BackColor = System.Drawing.Color.Transparent;
+            this.GrCr.Controls.Add(this.NmbRest);
+            this.GrCr.Controls.Add(this.GrCurrencies);
+            this.GrCr.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.GrCr.Location = new System.Drawing.Point(6, 83);
+            this.GrCr.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129190);
+            this.GrCr.RelatedControl = null;
+            this.GrCr.ReplasmentLabel = "";
+            this.GrCr.Size = new System.Drawing.Size(327, 162);
+            this.GrCr.TabIndex = 76;
+            this.GrCr.TabStop = false;
+            this.GrCr.Text = VsVbExtenstion.VsVbExtenstions.GetString(1121254);
+            this.GrCr.Word = VsVbExtenstion.VsVbExtenstions.GetString(1121254);
+            //
+            // NmbRest
+            //
+            this.NmbRest.AllowNegative = true;
+            this.NmbRest.AllowPart = true;
+            this.NmbRest.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.NmbRest.AutoNumber = false;
+            this.NmbRest.CharsList = "";
+            this.NmbRest.ClearOnNew = true;
+            this.NmbRest.DefaultValue = 0D;
+            this.NmbRest.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.NmbRest.FormatCostom = VsVbExtenstion.VsVbExtenstions.GetString(103728);
+            this.NmbRest.FormatType = Dalratra.Forms.InheritsDalratra.IFormatetype.Ammount;
+            this.NmbRest.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129202);
+            this.NmbRest.IsNeeded = false;
+            this.NmbRest.IsUnique = false;
+            this.NmbRest.LabelAreaWidthTemplate = VsVbExtenstion.VsVbExtenstions.GetString(105584);
+            this.NmbRest.LabelText = VsVbExtenstion.VsVbExtenstions.GetString(668706);
+            this.NmbRest.Location = new System.Drawing.Point(5, 128);
+            this.NmbRest.MaxLength = 256;
+            this.NmbRest.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129278);
+            this.NmbRest.ReadOnly = true;
+            this.NmbRest.RelatedLabel = null;
+            this.NmbRest.ReserveWord = "";
+            this.NmbRest.SaveInField = VsVbExtenstion.VsVbExtenstions.GetString(1127102);
+            this.NmbRest.Size = new System.Drawing.Size(317, 27);
+            this.NmbRest.TabIndex = 74;
+            this.NmbRest.TextEditorWidth = 201;
+            this.NmbRest.Value = 0D;
+            this.NmbRest.ValueEquation = "";
+            this.NmbRest.Word = VsVbExtenstion.VsVbExtenstions.GetString(668706);
+            //
+            // GrCurrencies
+            //
+            this.GrCurrencies.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.GrCurrencies.AutoScroll = true;
+            this.GrCurrencies.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.GrCurrencies.Location = new System.Drawing.Point(5, 22);
+            this.GrCurrencies.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129296);
+            this.GrCurrencies.SaveValue = "";
+            this.GrCurrencies.Size = new System.Drawing.Size(317, 100);
+            this.GrCurrencies.TabIndex = 5;
+            //
+            // SrhAgent
+            //
+            this.SrhAgent.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.SrhAgent.ClearOnNew = true;
+            this.SrhAgent.DefaultValue = "";
+            this.SrhAgent.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.SrhAgent.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129324);
+            this.SrhAgent.IsNeeded = false;
+            this.SrhAgent.IsUnique = false;
+            this.SrhAgent.LabelAreaWidthTemplate = VsVbExtenstion.VsVbExtenstions.GetString(187672);
+            this.SrhAgent.LabelText = VsVbExtenstion.VsVbExtenstions.GetString(93792);
+            this.SrhAgent.Location = new System.Drawing.Point(8, 18);
+            this.SrhAgent.MaxLength = 256;
+            this.SrhAgent.Name = VsVbExtenstion.VsVbExtenstions.GetString(242770);
+            this.SrhAgent.RelatedLabel = null;
+            this.SrhAgent.SaveInField = VsVbExtenstion.VsVbExtenstions.GetString(1129400);
+            this.SrhAgent.SearchAutoType = ICardType.AgentsCards;
+            this.SrhAgent.SearchCondition = "";
+            this.SrhAgent.Size = new System.Drawing.Size(287, 27);
+            this.SrhAgent.TabIndex = 74;
+            this.SrhAgent.Text = VsVbExtenstion.VsVbExtenstions.GetString(3296);
+            this.SrhAgent.TextEditorWidth = 206;
+            this.SrhAgent.Value = "";
+            this.SrhAgent.ValueEquation = "";
+            this.SrhAgent.Word = VsVbExtenstion.VsVbExtenstions.GetString(93792);
+            //
+            // SppTp
+            //
+            this.SppTp.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.SppTp.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.SppTp.InSelectState = true;
+            this.SppTp.Location = new System.Drawing.Point(94, 38);
+            this.SppTp.MyLabel = this.obdavoLabel5;
+            this.SppTp.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129426);
+            this.SppTp.SaveInField1 = VsVbExtenstion.VsVbExtenstions.GetString(1129440);
+            this.SppTp.SaveInField2 = VsVbExtenstion.VsVbExtenstions.GetString(668718);
+            this.SppTp.SaveTypeField = VsVbExtenstion.VsVbExtenstions.GetString(234288);
+            this.SppTp.SearchAutoType = ICardType.Projects;
+            this.SppTp.Size = new System.Drawing.Size(452, 31);
+            this.SppTp.TabIndex = 77;
+            this.SppTp.Text = VsVbExtenstion.VsVbExtenstions.GetString(1129460);
+            this.SppTp.Value = "";
+            this.SppTp.Word1 = VsVbExtenstion.VsVbExtenstions.GetString(1129504);
+            this.SppTp.Word2 = VsVbExtenstion.VsVbExtenstions.GetString(1129522);
+            this.SppTp.WordIsNotSelected = VsVbExtenstion.VsVbExtenstions.GetString(1129536);
+            this.SppTp.WordWhenCase1 = VsVbExtenstion.VsVbExtenstions.GetString(1129560);
+            this.SppTp.WordWhenCase2 = VsVbExtenstion.VsVbExtenstions.GetString(1129586);
+            this.SppTp.ValueWillLoad += new Dalratra.Controls.ElnoRa.SerachButtonValueWillLoad(this.SppTp_ValueWillLoad);
+            this.SppTp.ValueCalled += new Dalratra.Controls.ElnoRa.SerachButtonValueCalled(this.SppTp_ValueCalled);
+            this.SppTp.WillSearch += new Dalratra.Controls.ElnoRa.SearchButtonClicked(this.SppTp_WillSearch);
+            //
+            // obdavoLabel5
+            //
+            this.obdavoLabel5.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.obdavoLabel5.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129610);
+            this.obdavoLabel5.Location = new System.Drawing.Point(7, 38);
+            this.obdavoLabel5.Name = VsVbExtenstion.VsVbExtenstions.GetString(195106);
+            this.obdavoLabel5.Size = new System.Drawing.Size(84, 31);
+            this.obdavoLabel5.TabIndex = 70;
+            this.obdavoLabel5.Text = VsVbExtenstion.VsVbExtenstions.GetString(1129536);
+            this.obdavoLabel5.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.obdavoLabel5.Word = VsVbExtenstion.VsVbExtenstions.GetString(1129536);
+            //
+            // BtCloseOrder
+            //
+            this.BtCloseOrder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.BtCloseOrder.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.BtCloseOrder.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129686);
+            this.BtCloseOrder.Location = new System.Drawing.Point(191, 472);
+            this.BtCloseOrder.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtCloseOrder.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129762);
+            this.BtCloseOrder.Size = new System.Drawing.Size(105, 80);
+            this.BtCloseOrder.TabIndex = 73;
+            this.BtCloseOrder.Text = VsVbExtenstion.VsVbExtenstions.GetString(1004180);
+            this.BtCloseOrder.Word = VsVbExtenstion.VsVbExtenstions.GetString(1004180);
+            this.BtCloseOrder.Click += new System.EventHandler(this.BtCloseOrder_Click);
+            //
+            // BtPrint
+            //
+            this.BtPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.BtPrint.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.BtPrint.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129790);
+            this.BtPrint.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.BtPrint.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
+            new Elegant.Ui.ControlImage(VsVbExtenstion.VsVbExtenstions.GetString(32664), global::Dalratra.Properties.Resources.Pic088)});
+            this.BtPrint.Location = new System.Drawing.Point(302, 515);
+            this.BtPrint.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtPrint.Name = VsVbExtenstion.VsVbExtenstions.GetString(135970);
+            this.BtPrint.Size = new System.Drawing.Size(135, 37);
+            this.BtPrint.SmallImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
+            new Elegant.Ui.ControlImage(VsVbExtenstion.VsVbExtenstions.GetString(32664), global::Dalratra.Properties.Resources.Pic088)});
+            this.BtPrint.TabIndex = 73;
+            this.BtPrint.Text = VsVbExtenstion.VsVbExtenstions.GetString(236962);
+            this.BtPrint.Word = VsVbExtenstion.VsVbExtenstions.GetString(236962);
+            this.BtPrint.Click += new System.EventHandler(this.BtPrint_Click);
+            //
+            // DTm
+            //
+            this.DTm.AllowNull = true;
+            this.DTm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.DTm.DateValue = 2.3148148148148147E-06D;
+            this.DTm.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(106784), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.DTm.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129866);
+            this.DTm.IsNeeded = false;
+            this.DTm.LabelAreaWidthTemplate = "";
+            this.DTm.LabelText = "";
+            this.DTm.Location = new System.Drawing.Point(469, 7);
+            this.DTm.MyLabel = null;
+            this.DTm.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129942);
+            this.DTm.ReadOnly = true;
+            this.DTm.RelatedDateValue = null;
+            this.DTm.SaveInField = "";
+            this.DTm.Size = new System.Drawing.Size(94, 26);
+            this.DTm.TabIndex = 76;
+            this.DTm.TextEditorWidth = 88;
+            this.DTm.Value = default(System.DateTime?);
+            this.DTm.ValueEquation = "";
+            this.DTm.ValueNumber = 0D;
+            this.DTm.View12Hours = true;
+            this.DTm.ViewSeconds = false;
+            this.DTm.Word = "";
+            //
+            // obdavoLabel2
+            //
+            this.obdavoLabel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.obdavoLabel2.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(106784), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.obdavoLabel2.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129952);
+            this.obdavoLabel2.Location = new System.Drawing.Point(420, 7);
+            this.obdavoLabel2.Name = VsVbExtenstion.VsVbExtenstions.GetString(105426);
+            this.obdavoLabel2.Size = new System.Drawing.Size(49, 26);
+            this.obdavoLabel2.TabIndex = 70;
+            this.obdavoLabel2.Text = VsVbExtenstion.VsVbExtenstions.GetString(103910);
+            this.obdavoLabel2.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.obdavoLabel2.Word = VsVbExtenstion.VsVbExtenstions.GetString(103910);
+            //
+            // SpButtons
+            //
+            this.SpButtons.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.SpButtons.BackColor = System.Drawing.Color.Transparent;
+            this.SpButtons.Location = new System.Drawing.Point(7, 76);
+            this.SpButtons.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130028);
+            //
+            // SpButtons.Panel1
+            //
+            this.SpButtons.Panel1.Controls.Add(this.GrGroups);
+            this.SpButtons.Panel1Word = "";
+            //
+            // SpButtons.Panel2
+            //
+            this.SpButtons.Panel2.Controls.Add(this.GrItems);
+            this.SpButtons.Panel2Word = "";
+            this.SpButtons.Size = new System.Drawing.Size(539, 251);
+            this.SpButtons.SplitterDistance = 179;
+            this.SpButtons.TabIndex = 77;
+            //
+            // GrInfo
+            //
+            this.GrInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.GrInfo.BackColor = System.Drawing.Color.Transparent;
+            this.GrInfo.Location = new System.Drawing.Point(7, 75);
+            this.GrInfo.Name = VsVbExtenstion.VsVbExtenstions.GetString(1060708);
+            //
+            // GrInfo.Panel1
+            //
+            this.GrInfo.Panel1.Controls.Add(this.GrDetails);
+            this.GrInfo.Panel1Word = "";
+            //
+            // GrInfo.Panel2
+            //
+            this.GrInfo.Panel2.Controls.Add(this.ATv);
+            this.GrInfo.Panel2.Controls.Add(this.obdavoLabel4);
+            this.GrInfo.Panel2.Controls.Add(this.EdInDate);
+            this.GrInfo.Panel2Word = "";
+            this.GrInfo.Size = new System.Drawing.Size(538, 251);
+            this.GrInfo.SplitterDistance = 339;
+            this.GrInfo.TabIndex = 78;
+            this.GrInfo.Visible = false;
+            //
+            // ATv
+            //
+            this.ATv.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.ATv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ATv.ClearType = Dalratra.Controls.ElnoRa.CleatType.ClearNumber;
+            this.ATv.IsNedded = false;
+            this.ATv.Location = new System.Drawing.Point(4, 66);
+            this.ATv.MainField = VsVbExtenstion.VsVbExtenstions.GetString(106864);
+            this.ATv.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130050);
+            this.ATv.QtyField = "";
+            this.ATv.ReadOnly = true;
+            this.ATv.SaveInTable = "";
+            this.ATv.SelectableRow = false;
+            this.ATv.Size = new System.Drawing.Size(188, 182);
+            this.ATv.TabIndex = 6;
+            this.ATv.Word = VsVbExtenstion.VsVbExtenstions.GetString(481292);
+            //
+            // obdavoLabel4
+            //
+            this.obdavoLabel4.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.obdavoLabel4.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.obdavoLabel4.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130060);
+            this.obdavoLabel4.Location = new System.Drawing.Point(4, 36);
+            this.obdavoLabel4.Name = VsVbExtenstion.VsVbExtenstions.GetString(192850);
+            this.obdavoLabel4.Size = new System.Drawing.Size(188, 27);
+            this.obdavoLabel4.TabIndex = 70;
+            this.obdavoLabel4.Text = VsVbExtenstion.VsVbExtenstions.GetString(481292);
+            this.obdavoLabel4.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.obdavoLabel4.Word = VsVbExtenstion.VsVbExtenstions.GetString(481292);
+            //
+            // EdInDate
+            //
+            this.EdInDate.AllowNullValues = false;
+            this.EdInDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.EdInDate.DateFormat = Dalratra.Forms.InheritsDalratra.DateFormats.MinusShort;
+            this.EdInDate.DateType = Dalratra.Forms.InheritsDalratra.IDateType.Miladi;
+            this.EdInDate.DateValue = 43785D;
+            this.EdInDate.DefaultValue = new System.DateTime(((long)(0)));
+            this.EdInDate.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.EdInDate.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130136);
+            this.EdInDate.LabelAreaWidthTemplate = VsVbExtenstion.VsVbExtenstions.GetString(1130212);
+            this.EdInDate.LabelText = VsVbExtenstion.VsVbExtenstions.GetString(24082);
+            this.EdInDate.Location = new System.Drawing.Point(7, 6);
+            this.EdInDate.MinimumSize = new System.Drawing.Size(50, 21);
+            this.EdInDate.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130226);
+            this.EdInDate.OnlyDate = false;
+            this.EdInDate.SaveInField = VsVbExtenstion.VsVbExtenstions.GetString(258486);
+            this.EdInDate.Size = new System.Drawing.Size(185, 27);
+            this.EdInDate.TabIndex = 71;
+            this.EdInDate.Text = VsVbExtenstion.VsVbExtenstions.GetString(1130246);
+            this.EdInDate.TextEditorWidth = 131;
+            this.EdInDate.Value = new System.DateTime(2019, 11, 18, 0, 0, 0, 0);
+            this.EdInDate.ValueEquation = "";
+            this.EdInDate.Word = VsVbExtenstion.VsVbExtenstions.GetString(24082);
+            //
+            // GrPayments
+            //
+            this.GrPayments.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.GrPayments.BackColor = System.Drawing.Color.Transparent;
+            this.GrPayments.Controls.Add(this.PTv);
+            this.GrPayments.Controls.Add(this.BtPayMethod);
+            this.GrPayments.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.GrPayments.Location = new System.Drawing.Point(191, 330);
+            this.GrPayments.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130268);
+            this.GrPayments.RelatedControl = null;
+            this.GrPayments.ReplasmentLabel = "";
+            this.GrPayments.Size = new System.Drawing.Size(355, 139);
+            this.GrPayments.TabIndex = 79;
+            this.GrPayments.TabStop = false;
+            this.GrPayments.Text = VsVbExtenstion.VsVbExtenstions.GetString(1130292);
+            this.GrPayments.Visible = false;
+            this.GrPayments.Word = VsVbExtenstion.VsVbExtenstions.GetString(1130292);
+            //
+            // PTv
+            //
+            this.PTv.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.PTv.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.PTv.ClearType = Dalratra.Controls.ElnoRa.CleatType.ClearItems;
+            this.PTv.IsNedded = false;
+            this.PTv.Location = new System.Drawing.Point(6, 23);
+            this.PTv.MainField = VsVbExtenstion.VsVbExtenstions.GetString(106864);
+            this.PTv.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130326);
+            this.PTv.QtyField = "";
+            this.PTv.ReadOnly = true;
+            this.PTv.SaveInTable = "";
+            this.PTv.SelectableRow = false;
+            this.PTv.Size = new System.Drawing.Size(243, 109);
+            this.PTv.TabIndex = 7;
+            this.PTv.Word = VsVbExtenstion.VsVbExtenstions.GetString(1130292);
+            this.PTv.RowMouseDown += new System.Windows.Forms.MouseEventHandler(this.PTv_RowMouseDown);
+            //
+            // BtPayMethod
+            //
+            this.BtPayMethod.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtPayMethod.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.BtPayMethod.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130336);
+            this.BtPayMethod.Location = new System.Drawing.Point(252, 23);
+            this.BtPayMethod.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtPayMethod.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130412);
+            this.BtPayMethod.Size = new System.Drawing.Size(100, 109);
+            this.BtPayMethod.TabIndex = 73;
+            this.BtPayMethod.Text = VsVbExtenstion.VsVbExtenstions.GetString(542744);
+            this.BtPayMethod.Word = VsVbExtenstion.VsVbExtenstions.GetString(542744);
+            this.BtPayMethod.Click += new System.EventHandler(this.BtPayMethod_Click);
+            //
+            // BtCancelRecord
+            //
+            this.BtCancelRecord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtCancelRecord.BackColor = System.Drawing.Color.DarkOrange;
+            this.BtCancelRecord.Enabled = false;
+            this.BtCancelRecord.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.BtCancelRecord.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130438);
+            this.BtCancelRecord.Location = new System.Drawing.Point(550, 368);
+            this.BtCancelRecord.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtCancelRecord.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130514);
+            this.BtCancelRecord.Size = new System.Drawing.Size(227, 50);
+            this.BtCancelRecord.TabIndex = 73;
+            this.BtCancelRecord.Text = VsVbExtenstion.VsVbExtenstions.GetString(1130546);
+            this.BtCancelRecord.Word = VsVbExtenstion.VsVbExtenstions.GetString(1130546);
+            this.BtCancelRecord.Click += new System.EventHandler(this.BtCancelRecord_Click);
+            //
+            // xtrDataNumber2
+            //
+            this.xtrDataNumber2.AllowNegative = true;
+            this.xtrDataNumber2.AllowPart = true;
+            this.xtrDataNumber2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.xtrDataNumber2.AutoNumber = true;
+            this.xtrDataNumber2.CharsList = "";
+            this.xtrDataNumber2.ClearOnNew = true;
+            this.xtrDataNumber2.DefaultValue = 0D;
+            this.xtrDataNumber2.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(106784), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xtrDataNumber2.FormatCostom = VsVbExtenstion.VsVbExtenstions.GetString(103728);
+            this.xtrDataNumber2.FormatType = Dalratra.Forms.InheritsDalratra.IFormatetype.Custom;
+            this.xtrDataNumber2.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130576);
+            this.xtrDataNumber2.IsNeeded = true;
+            this.xtrDataNumber2.IsUnique = true;
+            this.xtrDataNumber2.LabelAreaWidthTemplate = VsVbExtenstion.VsVbExtenstions.GetString(105584);
+            this.xtrDataNumber2.LabelText = VsVbExtenstion.VsVbExtenstions.GetString(23840);
+            this.xtrDataNumber2.Location = new System.Drawing.Point(567, 7);
+            this.xtrDataNumber2.MaxLength = 256;
+            this.xtrDataNumber2.Name = VsVbExtenstion.VsVbExtenstions.GetString(297364);
+            this.xtrDataNumber2.RelatedLabel = null;
+            this.xtrDataNumber2.ReserveWord = "";
+            this.xtrDataNumber2.SaveInField = VsVbExtenstion.VsVbExtenstions.GetString(106886);
+            this.xtrDataNumber2.Size = new System.Drawing.Size(211, 26);
+            this.xtrDataNumber2.TabIndex = 74;
+            this.xtrDataNumber2.TextEditorWidth = 122;
+            this.xtrDataNumber2.Value = 0D;
+            this.xtrDataNumber2.ValueEquation = "";
+            this.xtrDataNumber2.Word = VsVbExtenstion.VsVbExtenstions.GetString(23840);
+            //
+            // BtSplit
+            //
+            this.BtSplit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtSplit.BackColor = System.Drawing.Color.DarkOrange;
+            this.BtSplit.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.BtSplit.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130652);
+            this.BtSplit.Location = new System.Drawing.Point(550, 422);
+            this.BtSplit.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtSplit.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130728);
+            this.BtSplit.Size = new System.Drawing.Size(227, 46);
+            this.BtSplit.TabIndex = 80;
+            this.BtSplit.Text = VsVbExtenstion.VsVbExtenstions.GetString(1125270);
+            this.BtSplit.Word = VsVbExtenstion.VsVbExtenstions.GetString(1125270);
+            this.BtSplit.Click += new System.EventHandler(this.BtSplit_Click);
+            //
+            // BtBack
+            //
+            this.BtBack.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtBack.BackColor = System.Drawing.Color.DarkOrange;
+            this.BtBack.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.BtBack.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130746);
+            this.BtBack.Location = new System.Drawing.Point(550, 368);
+            this.BtBack.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtBack.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130822);
+            this.BtBack.Size = new System.Drawing.Size(227, 50);
+            this.BtBack.TabIndex = 80;
+            this.BtBack.Text = VsVbExtenstion.VsVbExtenstions.GetString(1130838);
+            this.BtBack.Visible = false;
+            this.BtBack.Word = VsVbExtenstion.VsVbExtenstions.GetString(1130838);
+            this.BtBack.Click += new System.EventHandler(this.BtBack_Click);
+            //
+            // BtPosted
+            //
+            this.BtPosted.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.BtPosted.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
+            this.BtPosted.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130874);
+            this.BtPosted.Location = new System.Drawing.Point(302, 472);
+            this.BtPosted.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130950);
+            this.BtPosted.Size = new System.Drawing.Size(135, 37);
+            this.BtPosted.TabIndex = 73;
+            this.BtPosted.Text = VsVbExtenstion.VsVbExtenstions.GetString(1122188);
+            this.BtPosted.Word = VsVbExtenstion.VsVbExtenstions.GetString(1122188);
+            //
+            // SpSplitBill
+            //
+            this.SpSplitBill.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.SpSplitBill.CloneGrid = null;
+            this.SpSplitBill.Location = new System.Drawing.Point(7, 75);
+            this.SpSplitBill.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130970);
+            this.SpSplitBill.Size = new System.Drawing.Size(539, 252);
+            this.SpSplitBill.TabIndex = 81;
+            this.SpSplitBill.Visible = false;
+            this.SpSplitBill.SelectionChanged += new System.EventHandler(this.SpSplitBill_SelectionChanged);
+            //
+            // BtCloseCash
+            //
+            this.BtCloseCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.BtCloseCash.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 10F);
+            this.BtCloseCash.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130996);
+            this.BtCloseCash.Location = new System.Drawing.Point(94, 520);
+            this.BtCloseCash.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.None;
+            this.BtCloseCash.Name = VsVbExtenstion.VsVbExtenstions.GetString(1131072);
+            this.BtCloseCash.Size = new System.Drawing.Size(92, 32);
+            this.BtCloseCash.TabIndex = 82;
+            this.BtCloseCash.Text = VsVbExtenstion.VsVbExtenstions.GetString(1131098);
+            this.BtCloseCash.Word = VsVbExtenstion.VsVbExtenstions.GetString(1131098);
+            this.BtCloseCash.Click += new System.EventHandler(this.BtCloseCash_Click);
+            //
+            // BtClose
+            //
+            this.BtClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.BtClose.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 10F);
+            this.BtClose.Id = VsVbExtenstion.VsVbExtenstions.GetString(1131122);
+            this.BtClose.Location = new System.Drawing.Point(7, 520);
+            this.BtClose.MyCommand = Dalratra.Forms.InheritsDalratra.FormCommand.CloseForm;
+            this.BtClose.Name = VsVbExtenstion.VsVbExtenstions.GetString(129498);
+            this.BtClose.Size = new System.Drawing.Size(84, 32);
+            this.BtClose.TabIndex = 82;
+            this.BtClose.Text = VsVbExtenstion.VsVbExtenstions.GetString(129516);
+            this.BtClose.Word = VsVbExtenstion.VsVbExtenstions.GetString(129516);
+            //
+            // RestaurantPOS
+            //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(784, 561);
+            this.Controls.Add(this.BtClose);
+            this.Controls.Add(this.BtCloseCash);
+            this.Controls.Add(this.SpSplitBill);
+            this.Controls.Add(this.BtSplit);
+            this.Controls.Add(this.GrPayments);
+            this.Controls.Add(this.SppTp);
+            this.Controls.Add(this.SrhCostCenter);
+            this.Controls.Add(this.obdavoLabel5);
+            this.Controls.Add(this.obdavoLabel1);
+            this.Controls.Add(this.BtSave);
+            this.Controls.Add(this.BtNew);
+            this.Controls.Add(this.Lpl);
+            this.Controls.Add(this.DTm);
+            this.Controls.Add(this.NmbOrder);
+            this.Controls.Add(this.xtrDataNumber2);
+            this.Controls.Add(this.SrhItem);
+            this.Controls.Add(this.Tv);
+            this.Controls.Add(this.BtCloseOrder);
+            this.Controls.Add(this.GrItemDetails);
+            this.Controls.Add(this.obdavoLabel2);
+            this.Controls.Add(this.BtPrint);
+            this.Controls.Add(this.BtPosted);
+            this.Controls.Add(this.numberButtons1);
+            this.Controls.Add(this.GrInfo);
+            this.Controls.Add(this.SpButtons);
+            this.Controls.Add(this.BtBack);
+            this.Controls.Add(this.BtCancelRecord);
+            this.Name = VsVbExtenstion.VsVbExtenstions.GetString(1131198);
+            this.PostedField = VsVbExtenstion.VsVbExtenstions.GetString(126090);
+            this.SaveInTable = VsVbExtenstion.VsVbExtenstions.GetString(287244);
+            this.Text = VsVbExtenstion.VsVbExtenstions.GetString(1131198);
+            this.DataWillBeInserted += new Dalratra.Forms.InheritsDalratra.BooleanEventHandler(this.RestaurantPOS_DataWillBeInserted);
+            this.Shown += new System.EventHandler(this.RestaurantPOS_Shown);
+            this.DataWillBeUpdated += new System.EventHandler(this.RestaurantPOS_DataWillBeUpdated);
+            this.DataRecordLoaded += new System.EventHandler(this.RestaurantPOS_DataRecordLoaded);
+            this.FormLoaded += new System.EventHandler(this.RestaurantPOS_FormLoaded);
+            ((System.ComponentModel.ISupportInitialize)(this.Errp)).EndInit();
+            this.GrDetails.ResumeLayout(false);
+            this.GrDetails.PerformLayout();
+            this.GrCr.ResumeLayout(false);
+            this.GrCr.PerformLayout();
+            this.SpButtons.Panel1.ResumeLayout(false);
+            this.SpButtons.Panel2.ResumeLayout(false);
+            this.SpButtons.ResumeLayout(false);
+            this.GrInfo.Panel1.ResumeLayout(false);
+            this.GrInfo.Panel2.ResumeLayout(false);
+            this.GrInfo.Panel2.PerformLayout();
+            this.GrInfo.ResumeLayout(false);
+            this.GrPayments.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+    }
+}
