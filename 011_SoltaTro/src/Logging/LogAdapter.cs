@@ -23,14 +23,14 @@ namespace Logging
         }
 
         /// <summary>
-        /// The format string is passed on unformatted; args is used only when both the message and
+        /// The format string is filled from args; args is used alone only when both the message and
         /// the format are empty.
         /// </summary>
         private void Msg(string s,string t,Type type, string format, params object[] args)
         {
             // Nothing is done when no handler is registered.
             if (messageHandler == null) return;
-            if (string.IsNullOrEmpty(s)) s = format;
+            if (string.IsNullOrEmpty(s)) s = args != null && args.Length > 0 ? string.Format(format, args) : format;
             if (string.IsNullOrEmpty(s) && args!=null) s = args.ToString();
 
             messageHandler(s,t);

@@ -53,7 +53,7 @@ namespace SoltaTro
             try
             {
                 var path = (string)obj;
-                using (var websocket = new ChatWebSocketClient(enableConsoleDebug:true, logger: logger))
+                using (var websocket = new ChatWebSocketClient(noDelay:true, logger: logger))
                 {
                     var uri = new Uri(path);
                     websocket.TextFrame += OnTextFrame;
@@ -163,9 +163,7 @@ namespace SoltaTro
                 var factory = new ServiceFactory(webroot, logger);
                 server = new WebSockets.WebServer(factory, logger);
 
-                // This sets PreventShareFiles to false when the setting is true, so the value is
-                // the inverse of the setting.
-                if (Settings.Default.PreventShareFiles) LocalProperties.PreventShareFiles = false; 
+                if (Settings.Default.PreventShareFiles) LocalProperties.PreventShareFiles = true; 
                 // Only port 443 loads the certificate and listens securely; every other port
                 // listens without TLS.
                 if (port == 443)

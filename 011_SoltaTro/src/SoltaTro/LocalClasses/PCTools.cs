@@ -191,7 +191,7 @@ namespace SoltaTro.LocalClasses
       switch (vType)
       {
         case lValueType.Number:
-          return (object) ValueHelpers.CNumber((object) s);
+          return (object) ValueHelpers.CNumber(s);
         case lValueType.Text:
           return (object) s;
         default:
@@ -200,7 +200,7 @@ namespace SoltaTro.LocalClasses
     }
     private lValueType GetValueType(string lname)
     {
-      return lname.ToLowerInvariant() != "defaultwebroot" ? lValueType.Text : lValueType.Number;
+      return lValueType.Text;
     }
     /// <summary>
     /// Each property gets its description as a // line, which LoadProperties skips on reload.
