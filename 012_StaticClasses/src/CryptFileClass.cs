@@ -67,7 +67,7 @@ namespace StaticClasses
             int ls = pss.Length;
             int n = 0;
             List<byte> rst = new List<byte>();
-            Int16 c = 0;
+            UInt16 c = 0;
             Boolean Inv = false;
             #endregion
             foreach (byte b in Db)
@@ -99,7 +99,7 @@ namespace StaticClasses
             int ls = pss.Length;
             int n = 0;
             List<byte> rst = new List<byte>();
-            Int16 c = 0;
+            UInt16 c = 0;
             Boolean Inv = false;
             byte[] ck = null;
             #endregion
@@ -115,7 +115,7 @@ namespace StaticClasses
                 {
                     ck = new byte[] { Db[i], Db[i+1] };
                 }
-                c = BitConverter.ToInt16(ck, 0);
+                c = BitConverter.ToUInt16(ck, 0);
                 c /= pss[n];
                 rst.Add((byte)c);
                 Inv = !Inv;
@@ -135,7 +135,7 @@ namespace StaticClasses
             {
                 if (ST.Length > 0)
                 {
-                    for (int i = 0; i < SsPs.Length; i++)
+                    for (int i = 0; i < ST.Length; i++)
                     {
                         n = i + DnCn;
                         while (hld.Count <= n)

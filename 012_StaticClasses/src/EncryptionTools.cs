@@ -99,7 +99,7 @@ namespace StaticClasses
         public static string QuickDecryption(string Txt, bool FixedLength)
         {
             string Passcode = DefaultEncryptionCode;
-            string[] Dssrr = StatementsTools.SplitByChar(Txt, ';');
+            string[] Dssrr = StatementsTools.SplitByChar(Txt, '@');
             while (Passcode.Length < Dssrr.Length)
             {
                 Passcode += " " + Passcode;

@@ -54,7 +54,9 @@ namespace StaticClasses
             var content = new StringContent(json, Encoding.UTF8, "application/json");
             // Blocks the calling thread on the async POST; on a UI thread with a synchronization
             // context this pattern can deadlock.
-            var response = client.PostAsync("https://invoice.api.billing.example/", content).GetAwaiter().GetResult();
+            // The "invoiceaddress" setting (Settings.txt) points the post elsewhere, e.g. at this machine.
+            string address = new lDefaultSettings().GetString("invoiceaddress").Trim();
+            var response = client.PostAsync(address.Length > 0 ? address : "https://invoice.api.billing.example/", content).GetAwaiter().GetResult();
             // Throws HttpRequestException for any non-2xx status, so callers never see an error
             // body.
             response.EnsureSuccessStatusCode();

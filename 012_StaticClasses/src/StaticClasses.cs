@@ -187,7 +187,7 @@ namespace StaticClasses
         {
             Js = Js.Trim();
             List<TreeObject> p = new List<TreeObject>();
-            if (RemvBlock && Js.StartsWith("{")) Js = Js.Substring(2, Js.Length - 2);
+            if (RemvBlock && Js.StartsWith("{")) Js = Js.Substring(1, Js.Length - 2);
 
             int j = 0;
             bool r = false;

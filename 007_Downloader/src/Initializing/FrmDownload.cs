@@ -126,13 +126,14 @@ namespace Initializing {
 
         private void Dn_DownloadError(object sender, DownloadErrorEventArgs e)
         {
+            ReadyToClose = true;
         }
 
         private void Dn_DownloadProgressChanged(object sender, DownloadProgressEventArgs e)
         {
             TotalBytes = (int) e.TotalBytes;
 
-            if (TotalBytes > 1000000 && FileSize < 1000000) FileSize = TotalBytes;
+            if (TotalBytes > 0 && FileSize < 1000000) FileSize = TotalBytes;
 
             Readed = (int) e.BytesRead;
         }

@@ -68,7 +68,7 @@ namespace Initializing {
                     case 4:
                         if (!Directory.Exists(NewLc)) {
                             CurStep--;
-                            return;
+                            break;
                         }
                         Tmr.Interval = 3000;
                         MShellClass.Unzip(CFile, NewLc);

@@ -95,6 +95,9 @@ namespace VelviVan.IxmetecControls
                 nBt.Location = new Point(BtClose.Left, Tp);
                 nBt.Anchor = AnchorStyles.Top | AnchorStyles.Right;
                 nBt.Click += new EventHandler(IBt_Click);
+                // The clone takes the original's place, so the Save/Open caption setters reach the
+                // visible button.
+                
                 Tp += nBt.Height + 5;
             }
             // SetCurrentItem writes to the image box, so it must be set before any file is loaded

@@ -206,8 +206,8 @@ namespace VelviVan.IxmetecControls
                 // FileChanged handlers run before the index moves below.
                 if (FileChanged!=null)FileChanged(this,null);
             }
-            // Moves to the previous file; from index 0 this gives -1, the state with no current
-            // file.
+            // Moves to the previous file, or stays at 0; only an empty set gives -1, the state
+            // with no current file.
             SetCurrentItem(CurFile - 1);
         }
 
