@@ -97,7 +97,7 @@ namespace VelviVan.IxmetecControls
                 nBt.Click += new EventHandler(IBt_Click);
                 // The clone takes the original's place, so the Save/Open caption setters reach the
                 // visible button.
-                
+                if (Bt == Mnu.BS) Mnu.BS = nBt; else Mnu.BO = nBt;
                 Tp += nBt.Height + 5;
             }
             // SetCurrentItem writes to the image box, so it must be set before any file is loaded

@@ -208,7 +208,7 @@ namespace VelviVan.IxmetecControls
             }
             // Moves to the previous file, or stays at 0; only an empty set gives -1, the state
             // with no current file.
-            SetCurrentItem(CurFile - 1);
+            SetCurrentItem(Math.Max(CurFile - 1, 0));
         }
 
         void BA_Click(object sender, EventArgs e)
