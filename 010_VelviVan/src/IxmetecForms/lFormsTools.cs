@@ -13,7 +13,7 @@ namespace VelviVan.IxmetecForms
             return rt;
         }
 
-        public static void AddControl(lFormNotification Frm, Control Cr)
+        public static void AddControl(this lFormNotification Frm, Control Cr)
         {
             // The form grows first, and the bottom-anchored close button moves down with it. The
             // control is then placed 5 pixels above the button's new top.
