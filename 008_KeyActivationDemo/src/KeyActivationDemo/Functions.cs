@@ -55,6 +55,13 @@ namespace KeyActivationDemo
             }
             return Vlu.ToString();
         }
+
+        ///<summary>Returns true if the value converts to a number.</summary>
+        public static bool IsNumber(this object Vlu)
+        {
+            double d;
+            return double.TryParse(Vlu.CString(), out d);
+        }
         #endregion
         #region "----------------------------- Another Functions -----------------------------  "
         #region Asc
@@ -144,7 +151,7 @@ namespace KeyActivationDemo
             string str = null;
             try
             {
-                str = GetResourceString(ResourceKey);
+                str = ResourceKey;
                 ret = string.Format(Thread.CurrentThread.CurrentUICulture, str, Args);
             }
             catch (StackOverflowException ex)
@@ -272,6 +279,7 @@ namespace KeyActivationDemo
             string Aa = Tools.GetInfoFromWeb(OLDVersion ? 5 : 17, Gn);
             RemoveCommand(Gn);
             string ReistredFor = Tools.GetInfoFromWeb(6, Gn);
+            RemoveCommand(Gn);
             if (!LocalSerialG.NoValue())
             {
                 rtn.KeyGuide = LocalSerialG;
@@ -287,11 +295,13 @@ namespace KeyActivationDemo
             }
 
             string Ds = Tools.GetInfoFromWeb(9, Gn);
+            RemoveCommand(Gn);
             if (!Ds.NoValue())
             {
                 rtn.KeyValue = (int)Ds.CDouble();
             }
             Ds = Tools.GetInfoFromWeb(7, Gn);
+            RemoveCommand(Gn);
             if (!Ds.NoValue())
             {
                 rtn.KeyDate = (int)Ds.CDouble();
@@ -323,6 +333,7 @@ namespace KeyActivationDemo
             string Aa = Tools.GetInfoFromWeb(OLDVersion ? 5 : 17, Gn);
             RemoveCommand(Gn);
             string ReistredFor = Tools.GetInfoFromWeb(6, Gn);
+            RemoveCommand(Gn);
             if (!LocalSerialG.NoValue())
             {
                 _appProperties.SetProperty("KeyGuide", LocalSerialG);
@@ -330,31 +341,30 @@ namespace KeyActivationDemo
 
             if (!Aa.NoValue())
             {
-                _appProperties.SetProperty(OLDVersion ? "ActivationHM" : "Activation", Aa);
+                _appProperties.SetProperty(OLDVersion ? "ActivationHM" : "AppActivation", Aa);
             }
             if (!ReistredFor.NoValue())
             {
                 _appProperties.SetProperty("ReistredFor", ReistredFor);
-                RemoveCommand(Gn);
             }
 
             string Ds = Tools.GetInfoFromWeb(9, Gn);
+            RemoveCommand(Gn);
             if (!Ds.NoValue())
             {
                 _appProperties.SetProperty("KeyValue", Ds);
-                RemoveCommand(Gn);
             }
             Ds = Tools.GetInfoFromWeb(7, Gn);
+            RemoveCommand(Gn);
             if (!Ds.NoValue())
             {
                 _appProperties.SetProperty("KeyDate", Ds);
-                RemoveCommand(Gn);
             }
             Ds = Tools.GetInfoFromWeb(8, Gn);
+            RemoveCommand(Gn);
             if (!Ds.NoValue())
             {
                 _appProperties.SetProperty("KeyID", Ds);
-                RemoveCommand(Gn);
             }
             return true;
         }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Management; //Use For WMI
 using System.Net.NetworkInformation;
 using System.IO;
+using KeyActivationDemo;
 
 namespace AppKeyProtectionClass.Classes
 {
@@ -22,7 +23,10 @@ namespace AppKeyProtectionClass.Classes
                 {
                     int i = GetIntProperty("Without_https", "");
 
-                    _p1 = "http://203.0.113.10/keyapp/index.php";
+                    // A PHPLocation.spprp file beside the program names another server.
+                    _p1 = ReadFileProperty("PHPLocation").Trim();
+                    if (Functions.NoValue(_p1))
+                        _p1 = "http://203.0.113.10/keyapp/index.php";
                 }
                 return _p1;
             }
