@@ -49,11 +49,11 @@ namespace PriroRel
                 if (_loc.Length < 3)
                 {
                     _loc = System.Reflection.Assembly.GetEntryAssembly().Location;
-                    // Stops at index 6, so a backslash in the first six characters is not treated
+                    // Stops at index 6, so a separator in the first six characters is not treated
                     // as the folder end.
                     for (int i = _loc.Length - 1; i > 5; i--)
                     {
-                        if (_loc.Substring(i, 1) == "\\")
+                        if (_loc.Substring(i, 1) == "\\" || _loc.Substring(i, 1) == "/")
                         {
                             _loc = _loc.Remove(i);
                             break;

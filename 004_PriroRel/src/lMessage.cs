@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Net.Sockets;
+using StaticClasses;
 namespace PriroRel
 {
     /// <summary>
@@ -120,6 +121,8 @@ namespace PriroRel
             Functions.CopyBytesArrey(DataArray, Functions.StringToByteArray(_cmdDet,95), 505, 599);
             // Payload fills 1000 to 4999, the end of the 5000-byte frame.
             Functions.CopyBytesArrey(DataArray, Db , 1000, DataArray.Length - 1);
+            Functions.CopyBytesArrey(DataArray, new byte[] { (byte)_vType }, 12, 12);
+            ClientInfo = new lClientInfo(DataArray);
             fLoad = true;
         }
         //-----------------
@@ -127,6 +130,8 @@ namespace PriroRel
         {
             msgDB = Db;
             ClientInfo = inf;
+            DataArray = new byte[5000];
+            Functions.CopyBytesArrey(DataArray, inf.ToBytesArray(), 0, 999);
             byte[] db = null;
             lMessageInfoType mInf = lMessageInfoType.General_Start;
             foreach (Int3Values vlu in GeneralTools.MessageFullDetails)
