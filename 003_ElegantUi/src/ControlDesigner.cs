@@ -12,8 +12,8 @@ namespace Elegant.Ui
     /// </summary>
     public class ControlDesigner : System.Windows.Forms.Design.ControlDesigner
     {
-        private Control _previousParent;
-        private Control _currentParent;
+        private System.Windows.Forms.Control _previousParent;
+        private System.Windows.Forms.Control _currentParent;
         private IDesignerHost _designerHost;
         private IComponentChangeService _componentChangeService;
         private ISelectionService _selectionService;

@@ -91,7 +91,7 @@ namespace Elegant.Ui
             while ((controlOver == null) && (x >= 0))
             {
                 --x;
-                controlOver = container.GetChildAtPoint(container.PointToClient(new Point(x, point.Y)));               
+                controlOver = (Control)container.GetChildAtPoint(container.PointToClient(new Point(x, point.Y)));               
             }
             return controlOver;
         }

@@ -30,7 +30,7 @@ namespace Elegant.Ui
             base.Initialize(component);
             // SelectionService is used without a null check, so it must be available before
             // Initialize runs.
-            StatusBarDesigner.SelectionService.SelectionChanging += new EventHandler(this.SelectionService_SelectionChanging);
+            this.SelectionService.SelectionChanging += new EventHandler(this.SelectionService_SelectionChanging);
         }
 
         protected override void Dispose(bool disposing)
@@ -39,7 +39,7 @@ namespace Elegant.Ui
             if (disposing)
             {
                 // Unsubscribes so a disposed designer no longer handles selection changes.
-                StatusBarDesigner.SelectionService.SelectionChanging -= new EventHandler(this.SelectionService_SelectionChanging);
+                this.SelectionService.SelectionChanging -= new EventHandler(this.SelectionService_SelectionChanging);
             }
         }
 
@@ -50,13 +50,13 @@ namespace Elegant.Ui
             {
                 return;
             }
-            ICollection selectedComponents = StatusBarDesigner.SelectionService.GetSelectedComponents();
+            ICollection selectedComponents = this.SelectionService.GetSelectedComponents();
             ArrayList arrayList = new ArrayList(selectedComponents);
             // When either area is selected, selection moves to the status bar itself, so the areas
             // cannot be picked on the design surface.
             if ((this.StatusBar.ControlsArea != null && arrayList.Contains(this.StatusBar.ControlsArea)) || (this.StatusBar.NotificationsArea != null && arrayList.Contains(this.StatusBar.NotificationsArea)))
             {
-                StatusBarDesigner.SelectionService.SetSelectedComponents(new IComponent[]
+                this.SelectionService.SetSelectedComponents(new IComponent[]
                 {
                     this.StatusBar
                 });
