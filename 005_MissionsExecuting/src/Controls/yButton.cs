@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace MissionsExecuting.Controls
+{
+    public class yButton : Button
+    {
+    }
+}
