@@ -92,6 +92,19 @@ namespace TransactionsController.Classes
                     o += h;
             return o;
         }
+        /// <summary>Length of the text; 0 for null.</summary>
+        public static int Len(string Vt)
+        {
+            return Vt == null ? 0 : Vt.Length;
+        }
+        /// <summary>The value as a date; null when it cannot be read as one.</summary>
+        public static DateTime? CDateTime(object Vt)
+        {
+            if (Vt is DateTime) return (DateTime)Vt;
+            DateTime d;
+            if (DateTime.TryParse(CString(Vt), out d)) return d;
+            return null;
+        }
         public static bool CBoolean(Object Vt)
         {
             if (Vt == null)

@@ -40,9 +40,12 @@ namespace TransactionsController.Classes
                     return false;
             }
         }
+        /// <summary>
+        /// Starts the program at ApLoc when it is there; a missing program is not started.
+        /// </summary>
         public static void RunApp(string ApLoc)
         {
-            Process.Start(ApLoc);
+            if (System.IO.File.Exists(ApLoc)) Process.Start(ApLoc);
         }
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using R4CXml;
 using TransactionsController.Controls;
 
 namespace TransactionsController.Classes

@@ -7,8 +7,6 @@ using System.IO;
 using Microsoft.Win32;
 using System.Drawing;
 using StaticClasses;
-using System.UI;
-using System.UI.Tab;
 using System.Data;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Collections.Generic;
 using System.IO;
-using Standard;
 using StaticClasses;
 using Ionic.Zip;
 using System.Drawing.Imaging;
@@ -563,7 +562,7 @@ namespace TransactionsController.Classes
         {
             try
             {                
-                TreeObject R = TreeObject.FromFile(Lc);
+                TreeObject R = FileTools.LoadXMLFile(Lc);
                 SpDataSet Sd = new SpDataSet();
                 Sd.SaveFrom(R, Spp);
             }
@@ -741,16 +740,16 @@ namespace TransactionsController.Classes
             DataTable Result = null;
             string Nm;
 
-            for (int i = 0; i < Ex.SheetNames.Count; i++)
+            for (int i = 0; i < Ex.MySheetsNames.Count; i++)
             {
                 if ((i + 1) == SIndex)
                 {
-                    Result = Ex.GetSheet(i);
+                    Result = Ex.GetSheetData(i);
                     break;
                 }
-                Nm = Ex.SheetNames[i];
+                Nm = Ex.MySheetsNames[i];
                 if (Nm.ToLower() == SheetIndex) {
-                    Result = Ex.GetSheet(i);
+                    Result = Ex.GetSheetData(i);
                     break;
                 }
             }

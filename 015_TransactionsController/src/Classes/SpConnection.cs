@@ -41,7 +41,7 @@ namespace TransactionsController.Classes
                         // column comes back once.
                         MyD = GetTable("select c.name,c.status,c.xusertype as type,c.cdefault from sysobjects o,syscolumns c, sysindexes i where c.id=o.id and o.id=i.id and i.indid<=1 and o.name='" + (Src ?? "").Replace("'", "''") + "' order by o.id,o.name,c.name");
                         while (MyD.Read())
-                            Rs.Add(MyD.GetString("name"), (StaticClasses.FieldType)MyD.GetInt("type"), !MyD.GetBoolean("cdefault"));
+                            Rs.AddField(MyD.GetString("name"), (StaticClasses.FieldType)MyD.GetInt("type"), !MyD.GetBoolean("cdefault"));
                         break;
                     }
             }

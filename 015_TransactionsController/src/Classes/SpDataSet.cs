@@ -1,7 +1,6 @@
 using StaticClasses;
 using System;
 using System.Windows.Forms;
-using R4nd;
 using FastReport;
 
 namespace TransactionsController.Classes

@@ -24,10 +24,10 @@ namespace TransactionsController.Classes
     /// <returns>The index of the item, counting from 0, or '-1' if it is not founded.</returns>
     public int GetIndex(string Im)
     {
-      Im = SymbolTable.Invoke(Im, SymbolTable.First);
+      Im = Im.ToLowerInvariant();
       for (int I = 0; I<Items.Count; I++)
       {
-        if (InstanceHolder028.Invoke(SymbolTable.Invoke(Items[I].Name, SymbolTable.First), Im, InstanceHolder028.Instance1)) return I;
+        if (Items[I].Name.ToLowerInvariant() == Im) return I;
       }
       return  -1;
     }
@@ -49,13 +49,12 @@ namespace TransactionsController.Classes
     {
       get
       {
-        Im
-        = SymbolTable.Invoke(Im, SymbolTable.First);
+        Im = Im.ToLowerInvariant();
         foreach (StringAndType item in Items)
         {
-          if (InstanceHolder028.Invoke(SymbolTable.Invoke(item.Name, SymbolTable.First), Im, InstanceHolder028.Instance1)) return item;
+          if (item.Name.ToLowerInvariant() == Im) return item;
         }
-        return new StringAndType(StringTable.StringLookup.Get(940), ResourceLoader.Invoke(typeof(string).TypeHandle, ResourceLoader.Instance));
+        return new StringAndType("", typeof(string));
       }
     }
     /// <summary>

@@ -35,6 +35,8 @@ namespace TransactionsController.Controls
 
         public string CurrentID;
 
+        public bool _maximized, _formclosed;
+
         ToolTip sTip;
 
         ErrorProvider ErrProv;
@@ -109,6 +111,8 @@ namespace TransactionsController.Controls
         void SpForm_FormClosed(object sender, FormClosedEventArgs e)
 
         {
+
+            _formclosed = true;
 
             TransactionsController.Classes.Voids.SetActiveForm();
 

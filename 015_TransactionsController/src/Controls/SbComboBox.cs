@@ -70,6 +70,15 @@ namespace TransactionsController.Controls
             return (itemsTable.Rows.Count - 1); // Item Index
         }
 
+        /// <summary>Raised when the chosen item changes.</summary>
+        public event EventHandler ValueChanged;
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            ValueChanged?.Invoke(this, e);
+        }
+
         public object Value
         {
             get

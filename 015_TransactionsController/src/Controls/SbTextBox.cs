@@ -34,6 +34,22 @@ namespace TransactionsController.Controls
                 return true;
         }
 
+        /// <summary>The text as typed, without waiting for the clean-up of TextChanged.</summary>
+        public string FastText
+        {
+            get { return base.Text; }
+            set { base.Text = value; }
+        }
+
+        /// <summary>Raised for every key pressed in the box.</summary>
+        public event KeyEventHandler FilterKey;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            FilterKey?.Invoke(this, e);
+            base.OnKeyDown(e);
+        }
+
         public SbTextBox()
         {
             isNeeded = false;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using TransactionsController.Classes;
-using TransactionsController.Classes.FarsiLibrary.Utils;
 
 namespace TransactionsController.Controls
 {

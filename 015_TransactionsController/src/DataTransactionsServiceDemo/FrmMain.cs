@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using TransactionsController.Controls;
-using StaticClasses;
 using TransactionsController.Classes;
 using System.ServiceProcess;
 

@@ -16,6 +16,8 @@ namespace TransactionsController.Forms
         private SbButton BtSetting;
         private SbLabel LbDatabasePath;
         private SbLabel sbLabel1;
+        private string PageID;
+        private readonly string WebApplAddress = "WebApplAddress", SecondPass = "SecondPass";
 
         public FrmShareDataOnWebApp()
         {
