@@ -1,4 +1,4 @@
-// Stand-in for the painting helpers of the 10Tec iGrid control (EvteRio.Windows.iGridLib): the
+// Stand-in for the painting helpers of the iGrid control (EvteRio.Windows.iGridLib): the
 // IiGControlPaint interface a custom painter implements, the grid's own painter built on
 // System.Windows.Forms.ControlPaint, and the small drawing/alignment helpers the cell painter (014)
 // calls. iGNativeMethods calls gdi32/comctl32 on Windows and takes a managed path under Mono,

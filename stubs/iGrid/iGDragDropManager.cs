@@ -1,4 +1,4 @@
-// Stand-in for iGDragDropManager, the drag-and-drop helper shipped with the 10Tec iGrid control
+// Stand-in for iGDragDropManager, the drag-and-drop helper shipped with the iGrid control
 // (EvteRio.Windows.iGridLib). Only moving rows inside one grid is offered, which is all the product uses.
 using System;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Stand-in for the drop-down part of the 10Tec iGrid control (EvteRio.Windows.iGridLib): the
+// Stand-in for the drop-down part of the iGrid control (EvteRio.Windows.iGridLib): the
 // IiGDropDownControl contract a cell drop-down fulfils, and iGDropDownList, the plain list of
 // value/text items the product puts into combo cells.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the enumerations of the 10Tec iGrid control (EvteRio.Windows.iGridLib), which no
+// Stand-in for the enumerations of the iGrid control (EvteRio.Windows.iGridLib), which no
 // registry serves. Values are the ones the product (016) and the painter (014) name.
 using System;
 

@@ -1,4 +1,4 @@
-// Stand-in for the event argument classes and handler delegates of the 10Tec iGrid control
+// Stand-in for the event argument classes and handler delegates of the iGrid control
 // (EvteRio.Windows.iGridLib). Column indices in all events are public indices.
 using System;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Stand-in for the row/column/cell model of the 10Tec iGrid control (EvteRio.Windows.iGridLib):
+// Stand-in for the row/column/cell model of the iGrid control (EvteRio.Windows.iGridLib):
 // the internal row/column/cell data the painter (014) reads, and the public handles and collections
 // (iGRow, iGCol, iGCell, Rows, Cols, Cells, header cells, sort/group objects) the product uses.
 // Internal column 0 is the row text column (group rows show it); public column i is internal i + 1.

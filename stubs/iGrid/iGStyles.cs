@@ -1,4 +1,4 @@
-// Stand-in for the style and settings objects of the 10Tec iGrid control (EvteRio.Windows.iGridLib):
+// Stand-in for the style and settings objects of the iGrid control (EvteRio.Windows.iGridLib):
 // the cell/column-header styles read through the cell -> row -> column cascade, the patterns for new
 // rows and columns, and the small settings objects the grid exposes (grid lines, group box, frozen
 // area, footer, scroll bars, row header).

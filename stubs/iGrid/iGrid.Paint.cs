@@ -1,4 +1,4 @@
-// Stand-in for the rest of the 10Tec iGrid control (EvteRio.Windows.iGridLib), drawing half: layout
+// Stand-in for the rest of the iGrid control (EvteRio.Windows.iGridLib), drawing half: layout
 // and scrolling, OnPaint (header and group box here, cells and row headers through the painter in
 // 014_EvteRioWindowsiGridLib), hit testing, and the style-cascade and geometry helpers the painter calls.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the rest of the 10Tec iGrid control (EvteRio.Windows.iGridLib): sorting by the
+// Stand-in for the rest of the iGrid control (EvteRio.Windows.iGridLib): sorting by the
 // SortObject (also by a header click), sorting within tree levels, and grouping by the GroupObject
 // into auto group rows with tree buttons.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the rest of the 10Tec iGrid control (EvteRio.Windows.iGridLib), which no registry
+// Stand-in for the rest of the iGrid control (EvteRio.Windows.iGridLib), which no registry
 // serves. 014_EvteRioWindowsiGridLib holds the cell painter of partial class iGrid; this half holds
 // the fields the painter reads, the row/column/cell model, the public properties and events the
 // product (016) uses, selection, tree rows, keyboard/mouse handling and in-place editing with
