@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Properties;
-using Xtra.Reports.v2;
 
 namespace Dalratra
 {

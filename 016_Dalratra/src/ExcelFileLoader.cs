@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 
 using System.Diagnostics;
+using Dalratra.Classes;
 
 
 namespace Dalratra

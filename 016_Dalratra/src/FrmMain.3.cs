@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData.RatedForms;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ElnoRa.lControls;

@@ -13,24 +13,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.ElnoRa.lControls;
 using Dalratra.Forms;
-using Dalratra.Forms.EnterForms;
 using Dalratra.Forms.MainForms;
-using Dalratra.Forms.Manufacturing;
-using Dalratra.Forms.MessageForms;
-using Dalratra.Forms.POSForms;
-using Dalratra.Forms.ReportForms;
-using Dalratra.Forms.RHRForms;
-using Dalratra.Forms.SalaryForms;
-using Dalratra.Forms.SalePurchases;
-using Dalratra.Forms.ShowForms;
-using Dalratra.Forms.ShowForms.FormEmployee;
-using Dalratra.Forms.ShowForms.FormGh;
-using Dalratra.Forms.ShowForms.FormGymAndHealthRecords;
-using Dalratra.Forms.ShowForms.FormGymnasium;
-using Dalratra.Forms.ShowForms.FormHr;
-using Dalratra.Forms.ShowForms.FormManufacture;
-using Dalratra.Forms.ShowForms.FormPos;
-using Dalratra.Forms.ShowForms.FormSalary;
 
 namespace Dalratra
 {

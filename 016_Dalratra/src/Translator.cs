@@ -1,11 +1,8 @@
-using Dalratra.UiGlobal;
 using Elegant.Ui;
 using System;
 using Dalratra.Forms;
 using Dalratra.Classes;
-using Dalratra.Resources;
 using System.Windows.Forms;
-using Dalratra.SubModules;
 using System.Web;
 using Dalratra.Reports;
 

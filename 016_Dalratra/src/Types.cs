@@ -17,7 +17,6 @@ using FastReport;
 using FastReport.Data;
 using VelviVan;
 using ComponentFactory.Krypton.Toolkit;
-using Xtra.MainForms;
 using System.Runtime.CompilerServices;
 
 namespace Dalratra

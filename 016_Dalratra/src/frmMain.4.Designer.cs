@@ -9,29 +9,20 @@ using System.Windows.Forms;
 using System.Security;
 using System.Security.Cryptography;
 using System.Management;
-using QRCodeEncoderDecoderLibrary;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using EvteRio.Windows.iGridLib;
 
 
 using Dalratra.Classes;
-using Dalratra.Lookups;
-using TEST;
 using Dalratra.Controls;
-using Dalratra.Views;
-using Reports;
 
 using Elegant.Ui;
 
 using Microsoft.Office.Interop.Word;
 
-using DeviceManager.Devices;
-using DeviceManager.Common;
 using DeviceManager;
 
-using DeviceManager.Interfaces;
-using ZKFPEngXControl;
 using FastReport;
 
 
@@ -39,7 +30,6 @@ using FastReport;
 
 using System.Web.UI.WebControls;
 
-using LGIA.Camra.Interop;
 using SignClient;
 
 namespace Dalratra

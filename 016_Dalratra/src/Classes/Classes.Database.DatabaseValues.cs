@@ -1,4 +1,4 @@
-using gChartType = Xtra.Enums.enChartType;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Classes
 {

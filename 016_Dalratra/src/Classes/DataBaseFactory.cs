@@ -12,6 +12,7 @@ using Strings4 = Dalratra.Strings4;
 using Strings6 = Dalratra.Strings6;
 using Strings7 = Dalratra.Strings7;
 using Strings8 = Dalratra.Strings8;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Classes
 {

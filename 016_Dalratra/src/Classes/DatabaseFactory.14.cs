@@ -1,10 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Ionic.Zip;
-using Ionic.Zlib;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
 using static l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
 
 namespace Dalratra.Classes

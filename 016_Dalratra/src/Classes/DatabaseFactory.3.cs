@@ -94,7 +94,7 @@ namespace Dalratra.Classes
 		private TowIntValueCollection GetIndexForTable(System.Data.DataTable Dt)
 		{
 			var IA = new TowIntValueCollection();
-			for (int C = 0; C < Dt.Rows.Count; C++) { IA.Items.Add(new Classes.IntAndInt(SpFun.CInt(Dt.Rows[C]["ID"]), C)); }
+			for (int C = 0; C < Dt.Rows.Count; C++) { IA.Items.Add(new Dalratra.IntAndInt(SpFun.CInt(Dt.Rows[C]["ID"]), C)); }
 			return IA;
 		}
 		/// <summary>

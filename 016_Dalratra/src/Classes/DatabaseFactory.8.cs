@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Xtra.Common;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Classes
 {

@@ -2,16 +2,11 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using MEYER.SupremaBiomini;
-using Dalratra.Classes.DataImportExport;
-using Dalratra.Classes.Jobs.DataSharing;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Forms.DataEntry;
-using Dalratra.Forms.DataEntry.Bills;
 using Dalratra.Forms.DataEntry.HR;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Forms.Tools;
-using Dalratra.Forms.Tools.Reports;
 using Dalratra.Forms.Tools.RelatedForms;
 using FormUpdateDatabase = Dalratra.Forms.Tools.FrmUpdateDatabase;
 

@@ -21,7 +21,7 @@ namespace Dalratra.Classes {
     using Dalratra.Forms.ViewData.ManufaturingForms.ManufatureTools;
     using Elegant.Ui;
     using Microsoft.Win32;
-    using Dalratra.Controls.DalratraControls.XtrRibbon;
+    using Dalratra.Controls.XtraControls.XtrRibbon;
     using Dalratra.Classes.Methods;
     using Dalratra.Classes.AddedLanguages;
     using Dalratra.Properties;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Dalratra.Classes.CommonProcedures.DBFunctions;
 
 namespace Dalratra.Classes
 {
@@ -191,10 +190,6 @@ namespace Dalratra.Classes
             return EntryID;
         }
 
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
         public static string AddressCondition(string GroupID, string GroupField)
         {
             string tStr = GroupField + "='" + GroupID + "'";

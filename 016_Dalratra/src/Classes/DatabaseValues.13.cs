@@ -1,13 +1,9 @@
 using System;
 using System.Linq;
 using System.Data;
-using Dalratra.Models;
 
 namespace Dalratra.Classes {
     public static partial class DatabaseValues {
-        private static string EscapeSqlLiteral(string value) {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public static double VariableUnitPrice(string Pr, string Im, PriceType tp, string Store, string CostID, string CatID1, string CatID2, string CatID3, string CatID4, string CatID5, string ptchCode, string Curr, double Rte) {
             if (SpFun.NoText(Pr) || SpFun.NoText(Im)) return 0;

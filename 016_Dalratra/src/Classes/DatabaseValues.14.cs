@@ -1,12 +1,10 @@
 using System;
 using System.Text;
 using System.Data;
-using Laptop.Xtra.Classes;
-using GeneralLib;
 using static GeneralLib.StaticClasses;
 
 namespace Dalratra.Classes {
-    public static class DatabaseValues {
+    public static partial class DatabaseValues {
         #region Item Price
         public static double ItemPrice(string Itm, string AgentID, int Unt, PriceType Ptp, string ForCr, double Rte, double ToDate, string CostCenter, string Project, string Branch, string StoreID,
             bool CheckRules, string _patchCode, double ForQty, string Cat1, string Cat2, string Cat3, string Cat4, string Cat5) {

@@ -15,16 +15,10 @@ using System.Security.Cryptography.X509Certificates;
 using FastReport;
 using FastReport.Data;
 using EvteRio.Windows.iGridLib;
-using LaptikaAccounting.SignClient;
-using Dalratra.Classes.Plate_System;
 using Elegant.Ui;
-using Tzkh.DataActions;
-using KashkoolTarh.Forms;
 using System.Net.Cache;
 using System.Media;
 using System.Runtime.CompilerServices;
-using Integration;
-using KashkoolTarh.Classes;
 
 namespace Dalratra.Classes
 {

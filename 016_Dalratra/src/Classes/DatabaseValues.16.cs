@@ -4,24 +4,15 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using DraraZo.Forms;
 using Elegant.Ui;
 using System.Windows.Forms.Ribbon;
-using DraraZo.Static;
 using Dalratra.Forms;
 using FastReport.Design;
-using DraraZo;
 using System.Management;
 using System.Xml.Serialization;
 using SignClient;
-using SecureGallara;
 using System.Data.OleDb;
-using Dalratra.Forms.Documents;
 using ProgressBar = System.Windows.Forms.ProgressBar;
-using Dalratra.Forms.Designents;
-using InputINGFull.Classes.Design;
-using PopupMessageSpace;
-using FastReport.Forms;
 
 namespace Dalratra.Classes {
     public static partial class DatabaseValues {
@@ -272,8 +263,5 @@ namespace Dalratra.Classes {
             return "'" + SpFun.CString(Vlu).Replace("'", "''") + "'";
         }
 
-        private static string SqlText(string Vlu) {
-            return Vlu == null ? "" : Vlu.Replace("'", "''");
-        }
     }
 }

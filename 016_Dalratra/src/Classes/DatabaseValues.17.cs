@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Data;
-using Dalratra.Classes.StockF;
 using Dalratra.Classes.Database;
 
 namespace Dalratra.Classes

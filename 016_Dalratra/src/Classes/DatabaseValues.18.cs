@@ -20,7 +20,7 @@ namespace Dalratra.Classes
             return SpFun.GetTable(
                 "SELECT *,dbo.fnCrAccountFatherGet(" + GroupOperations.GetViewName(GroupNameViews.AccountName) 
                    + ".ID)AS AccountFatherID FROM   " + GroupOperations.GetViewName(GroupNameViews.AccountName)
-                + " WHERE AccountParentID = " + SqlText(AccountID) + " ORDER BY " + SqlOrderBy(OrderByColumn),
+                + " WHERE AccountParentID = " + SqlQuoted(AccountID) + " ORDER BY " + SqlOrderBy(OrderByColumn),
                 Globals.DataAccessingType.CacheFirst);
         }
         #endregion
@@ -45,27 +45,27 @@ namespace Dalratra.Classes
 
         public static string BillDefaultStore(string BillID)
         {
-            return SpFun.GetString("SELECT Store From Bills WHERE ID= " + SqlText(BillID) + "",
+            return SpFun.GetString("SELECT Store From Bills WHERE ID= " + SqlQuoted(BillID) + "",
                 Globals.DataAccessingType.DirectNew);
         }
 
         public static bool BillDynamicPost(string BillID)
         {
             // The posting function's result is negated, so true means it returned false.
-            return !SpFun.GetBoolean("SELECT dbo.fnPostingsCurrentGet(ID,PostingHDynamic) FROM Bills WHERE ID= " + SqlText(BillID) + "",
+            return !SpFun.GetBoolean("SELECT dbo.fnPostingsCurrentGet(ID,PostingHDynamic) FROM Bills WHERE ID= " + SqlQuoted(BillID) + "",
                 Globals.DataAccessingType.DirectNew);
         }
 
         public static bool ShortBill(string BillID)
         {
-            return SpFun.GetBoolean("SELECT ShortBill FROM Bills WHERE ID= " + SqlText(BillID) + "",
+            return SpFun.GetBoolean("SELECT ShortBill FROM Bills WHERE ID= " + SqlQuoted(BillID) + "",
                 Globals.DataAccessingType.DirectNew);
         }
 
         public static int ItemDefaultUint(string ItemID)
         {
             // A missing default unit reads as 1, and the number is cast to int.
-            return (int)SpFun.GetNumber("SELECT ISNULL(UnitDefaultUse,1) FROM Items WHERE ID= " + SqlText(ItemID) + "",
+            return (int)SpFun.GetNumber("SELECT ISNULL(UnitDefaultUse,1) FROM Items WHERE ID= " + SqlQuoted(ItemID) + "",
                 Globals.DataAccessingType.CacheFirst);
         }
         #endregion
@@ -73,7 +73,7 @@ namespace Dalratra.Classes
         #region // Get Item Fact
         public static IntDoubleString UnitFact(string ItemID, int Unt)
         {
-            TBReader rdr = SpFun.GetTBReader("SELECT * FROM Items WHERE ID= " + SqlText(ItemID) + "",
+            TBReader rdr = SpFun.GetTBReader("SELECT * FROM Items WHERE ID= " + SqlQuoted(ItemID) + "",
                 Globals.DataAccessingType.CacheFirst);
             if (rdr.Read())
             {
@@ -118,7 +118,7 @@ namespace Dalratra.Classes
         /// Wraps a value as a T-SQL string literal and doubles each quote, so it's becomes 'it''s'.
         /// A null value gives the bare keyword NULL.
         /// </summary>
-        private static string SqlText(string value)
+        private static string SqlQuoted(string value)
         {
             if (value == null) return "NULL";
             return "'" + value.Replace("'", "''") + "'";

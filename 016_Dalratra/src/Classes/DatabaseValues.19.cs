@@ -1,13 +1,9 @@
-using BasicHTTPsServer;
 using Elegant.Ui;
-using InputINGFull;
 using System.Management;
 using System.Windows.Forms;
 
 using Dalratra.Forms;
-using DataMigration;
 using System.Net.NetworkInformation;
-using AccountingDataSetTableAdapters;
 using System.Linq.Expressions;
 using System.IO.Ports;
 
@@ -18,7 +14,7 @@ namespace Dalratra.Classes
     /// to exactly one module: the compiler rejects a case label that appears twice, so moving a
     /// code means deleting it from its old group.
     /// </summary>
-    public static class DatabaseValues
+    public static partial class DatabaseValues
     {
 
         /// <summary>

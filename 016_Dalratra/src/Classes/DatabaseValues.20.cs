@@ -2,10 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using SpecializedTools;
-using Dalratra.Classes.SelectStatementCls;
-using Dalratra.Forms.LogicClasses;
-using MoreliaWorkAreaLib;
 using StaticClasses;
 namespace Dalratra.Classes
 {
@@ -17,7 +13,7 @@ namespace Dalratra.Classes
             {
                 if (Program.OnlineReg.ActivationExists)
                 {
-                    Dalratra.Forms.DataEntry.Warehouses.Statics.DongleExist = true;
+                    Dalratra.Classes.Statics.DongleExist = true;
                     if (Program.MainForm != null) { Program.MainForm.Lpdng.Text = "(Online Activation:" + Program.OnlineReg.ActivationAgent; }
 
                     return true;
@@ -26,14 +22,14 @@ namespace Dalratra.Classes
 
             if (_RegSrKey.AppIsOn)
             {
-                Dalratra.Forms.DataEntry.Warehouses.Statics.DongleExist = true;
+                Dalratra.Classes.Statics.DongleExist = true;
                 return true;
             }
 
 
             if (Dalratra.Classes.Methods.ySerial.SerialStaticTools.SerialReady())
             {
-                Dalratra.Forms.DataEntry.Warehouses.Statics.DongleExist = true;
+                Dalratra.Classes.Statics.DongleExist = true;
                 return true;
             }
 
@@ -43,7 +39,7 @@ namespace Dalratra.Classes
             if (!SpFun.NoText(Dalratra.Classes.Methods.SMXTools.lSMXTools.DeviceID))
             {
                 if (Program.MainForm != null) { Program.MainForm.Lpdng.Text = "(S:" + Dalratra.Classes.Methods.SMXTools.lSMXTools.ShortID; }
-                Dalratra.Forms.DataEntry.Warehouses.Statics.DongleExist = true;
+                Dalratra.Classes.Statics.DongleExist = true;
                 _RegSrKey.SetActivation(Dalratra.Classes.Methods.SMXTools.lSMXTools.ShortID);
                 return true;
             }
@@ -54,14 +50,14 @@ namespace Dalratra.Classes
                 {
                     Program.MainForm.Lpdng.Text = "(Not Activated)";
                 }
-                Dalratra.Forms.DataEntry.Warehouses.Statics.DongleExist = false;
+                Dalratra.Classes.Statics.DongleExist = false;
                 return false;
             }
         }
 
         public static bool DoNotOpen()
         {
-            if (Dalratra.Forms.DataEntry.Warehouses.Statics.DongleExist) return false;
+            if (Dalratra.Classes.Statics.DongleExist) return false;
 
             return IsNotDemo;
         }

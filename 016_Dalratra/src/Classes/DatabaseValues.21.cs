@@ -15,12 +15,6 @@ namespace Dalratra.Classes
                 return _grpOperations;
             }
         }
-        static string EscapeSqlLiteral(string Value)
-        {
-            // Doubles single quotes so the value can sit inside a quoted SQL literal, e.g. O'Neil
-            // becomes O''Neil. A null input returns null.
-            return Value == null ? null : Value.Replace("'", "''");
-        }
         public static List<TowStringsValue> GeneralMaintanenceScripts()
         {
             var Lst = new List<TowStringsValue>();

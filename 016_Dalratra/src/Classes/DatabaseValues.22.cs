@@ -264,9 +264,5 @@ WHERE (Bill.BillType = 7 OR Bill.BillType = 18)  And Trans.AccID = '" + EscapeSq
             return ListRes;
         }
 
-        private static string EscapeSqlValue(string Value)
-        {
-            return Value == null ? null : Value.Replace("'", "''");
-        }
     }
 }

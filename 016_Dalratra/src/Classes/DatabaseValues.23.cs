@@ -266,15 +266,6 @@ namespace Dalratra.Classes
         }
 
         /// <summary>
-        /// Doubles single quotes so a value can sit inside a quoted SQL literal, for example it's
-        /// becomes it''s. Null becomes an empty string.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Applies per-type tree options. Types not listed are left unchanged.
         /// </summary>
         public static void AddtreeGeneralTools(xTreeGrid Tv)

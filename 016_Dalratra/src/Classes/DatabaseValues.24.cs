@@ -9,7 +9,6 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes.Database;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.Global.Agents;
 using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Classes {

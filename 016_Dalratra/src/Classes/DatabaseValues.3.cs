@@ -3,15 +3,12 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
-using Dalratra.Classes.DataAccess;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms;
 using Dalratra.Forms.DataEntry.Custumize;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-using Dalratra.Classes.DataAccess.Functions;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Controls.VSControls.QrCode;
 using System.Security.Cryptography;
 
 namespace Dalratra.Classes

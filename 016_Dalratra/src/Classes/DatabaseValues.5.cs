@@ -240,7 +240,7 @@ namespace Dalratra.Classes
       string store = (_byStore) ? ",STOREID" : "";
       string groub = (_byStore) ? " Group By STOREID" : "Group By " + "ITEMID";
 
-      foreach (var Columns in Xtra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.ItemsRulesFields)
+      foreach (var Columns in Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.ItemsRulesFields)
       {
         if (Rdr.GetBoolean(Columns.Value1) && Rdr.GetBoolean(Columns.Value2))
         {

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Dalratra.Controls.ExControl;
-using Dalratra.Controls.LayoutViewer;
 using Dalratra.Controls.Report.DesignCard;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Database.Tables;
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
 

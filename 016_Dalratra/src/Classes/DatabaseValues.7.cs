@@ -7,20 +7,11 @@ using Dalratra.Classes.Database;
 using Dalratra.Classes.Items;
 using Xtra.Reports;
 using Xtra.Report;
-using Iface = Dalratra.Classes.Interfaces;
 
 namespace Dalratra.Classes
 {
 	public static partial class DatabaseValues
 	{
-		/// <summary>
-		/// Single quotes are doubled so the value stays inside its quoted SQL literal. Null is
-		/// returned unchanged.
-		/// </summary>
-		private static string EscapeSqlLiteral(string value)
-		{
-			return value == null ? null : value.Replace("'", "''");
-		}
 
 		/// <summary>
 		///  جمله پويا براي مبالغ مربوط به حسابهاي گروه اي

@@ -13,7 +13,7 @@ namespace Dalratra.Classes
         /// </summary>
         public static string EntryName(string EntryGuide)
         {
-            Dalratra.Classes.Class.ReadDataBase.DataBaseCE.TBReader reader = Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetTBReader("SELECT * FROM EntryGuids WHERE Guid = '" + EscapeSqlText(EntryGuide) + "'", Dalratra.Classes.Class.ReadDataBase.DataAccessingType.DatabaseOnly);
+            Dalratra.Classes.TBReader reader = Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetTBReader("SELECT * FROM EntryGuids WHERE Guid = '" + EscapeSqlText(EntryGuide) + "'", Dalratra.Classes.Class.ReadDataBase.DataAccessingType.DatabaseOnly);
             string EntryName = "";
             // When no row matches, the result is an empty string.
             if (reader.Read()) 
@@ -288,14 +288,6 @@ namespace Dalratra.Classes
         {
             return Class.ReadDataBase.DataBaseCE.SpFun.GetString("SELECT AcName FROM AccGuids WHERE AcID = '" + EscapeSqlText(AcID) + "'",
                 Class.ReadDataBase.DataAccessingType.CommonDatabase); // اسم الحساب
-        }
-
-        private static string EscapeSqlText(string value)
-        {
-            // Doubling single quotes keeps the value inside the single-quoted SQL literals built
-            // above. Null comes back as null, and string concatenation turns that into an empty
-            // literal.
-            return value == null ? null : value.Replace("'", "''");
         }
 
     }

@@ -1,6 +1,5 @@
 using StaticClasses;
 using CamraTester;
-using ABSTools;
 using Xtra.Reports;
 
 namespace Dalratra.Classes

@@ -5,9 +5,8 @@ using System.Collections.Generic;
 
 namespace Dalratra.Classes
 {
-    public static class DatabaseVoids
+    public static partial class DatabaseVoids
     {
-        public static String CardGuideField;
 
         private static void TreeDataInsert(int TIX, int Dx, DataTable Dt, DataTable MDt, String MainFld, ref List<String> Gds)
         {

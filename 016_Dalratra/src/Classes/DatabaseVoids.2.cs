@@ -8,6 +8,7 @@ using Elegant.Ui;
 using System.ComponentModel;
 using FastReport;
 using FastColoredTextBoxNS;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Classes
 {

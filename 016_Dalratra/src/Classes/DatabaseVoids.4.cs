@@ -7,26 +7,9 @@ namespace Dalratra.Classes {
     using Elegant.Ui;
     using StaticClasses;
     using Dalratra.Controls.Ribbon;
-    using Dalratra.Controls.Misc;
-    using Dalratra.Competantt;
     using Dalratra.Forms;
-    using Dalratra.Forms.DataEntry.AccShor;
-    using Dalratra.Forms.DataEntry.Bills;
     using Dalratra.Forms.DataEntry.Custumize;
-    using Dalratra.Forms.DataEntry.Customizing;
-    using Dalratra.Forms.DataEntry.Customizing.DatabaseCenter;
-    using Dalratra.Forms.DataEntry.Customizing.POSCenter;
-    using Dalratra.Forms.DataEntry.Entries;
-    using Dalratra.Forms.DataEntry.Students;
-    using Dalratra.Forms.Menu;
-    using Dalratra.Forms.Statements;
     using Dalratra.Forms.Tools;
-    using Dalratra.Reports.AccountsStatements;
-    using Dalratra.Reports.BillsStatements;
-    using Dalratra.Reports.Dashboards;
-    using Dalratra.Reports.Entries;
-    using Dalratra.Runs;
-    using Dalratra.Runs.QuickEntry;
 
     public static partial class DatabaseVoids {
 

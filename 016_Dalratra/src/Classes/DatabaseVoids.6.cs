@@ -52,7 +52,6 @@ using Dalratra.Forms.Inherits;
 using System.Media;
 using Dalratra.Forms.Chating;
 using SpFun = Dalratra.Classes.Functions;
-using SpDb = Dalratra.Classes.Database.Values;
 namespace Dalratra.Classes
 {
 	public static partial class DatabaseVoids
@@ -419,7 +418,7 @@ namespace Dalratra.Classes
 					DateForm.Visible = false;
 					if (AllowCommand(CommandName, ICommandType.Command)) 
 					{
-						Database.TBReader MainPage;
+						Dalratra.Classes.TBReader MainPage;
 						// Only the first row of POFM is read; no row, a separate user group, no
 						// desktop picture or the new style all fall back to Command/Desktop.
 						MainPage = SpFun.GetTBReader("Select * From POFM", Database.DataAccessingType.HardwareReadRecord);

@@ -2,33 +2,13 @@ using System; using l2vD8Fitdl8qSVEp19;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Core;
-using Scales.Classes;
-using Dalratra.Forms.ClassForms;
-using Dalratra.Classes.Scan;
 using Dalratra.Controls;
-using Dalratra.Controls.Bars;
-using Dalratra.Controls.ControlsConcrete;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.Forms.Reports;
-using Dalratra.Controls.Item;
-using Dalratra.Controls.Scan;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.DataEntry.Accounting;
-using Dalratra.Forms.DataEntry.Cards;
-using Dalratra.Forms.DataEntry.Lectural;
-using Dalratra.Forms.DataEntry.Management;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.Other;
 using Dalratra.Forms.Reports;
-using Dalratra.Forms.Reports.Accounting;
-using Dalratra.Forms.Reports.Cards;
-using Dalratra.Forms.Reports.LectureFrmReports;
-using Dalratra.Forms.Reports.ManagementReports;
-using Dalratra.Forms.Reports.Other;
 using DeviceManager;
-using KMD4500ATApplication.Models;
-using KMD4500ATApplication.Views.Forms.Card;
 
 namespace Dalratra.Classes
 {

@@ -5,33 +5,20 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using CamraTester;
-using DesktopControlsLib;
 using StaticClasses;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Grid;
 using Dalratra.Controls.Report.DesignCard;
-using Dalratra.Forms.Accounting;
-using Dalratra.Forms.Assets;
-using Dalratra.Forms.Attendance;
 using Dalratra.Forms.DataEntry.Accounting;
 using Dalratra.Forms.DataEntry.Assets;
-using Dalratra.Forms.DataEntry.Attendance;
 using Dalratra.Forms.DataEntry.Custumize;
-using Dalratra.Forms.DataEntry.Documents;
 using Dalratra.Forms.DataEntry.Service;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.License;
-using Dalratra.Forms.Pharmaceutical;
-using Dalratra.Forms.Production;
-using Dalratra.Forms.Production.DataEntry;
-using Dalratra.Forms.Service;
 using Dalratra.Forms.Tools;
-using Dalratra.Forms.Tools.Pharmaceutical;
-using Xtra.Gparts;
 
 namespace Dalratra.Classes
 {
@@ -524,7 +511,7 @@ namespace Dalratra.Classes
 							return 1;
 
 					}
-					else if(DatabaseProperties.DataItemsLimits.GetItem(Itm, Store).MinLimit - QBal > 0.0001)
+					else if(DatabaseProperties.DataItemsLimits.GetItem(Itm, Store).MinQty - QBal > 0.0001)
 					{
 						if(_showMsg)
 							SpFun.MsgBox("NoEnoughItemsMsg");

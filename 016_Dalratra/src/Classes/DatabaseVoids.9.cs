@@ -2,18 +2,9 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Support;
-using Galtevo.Base;
-using MEYER.SupremaBiomini;
-using System.Support.Methods;
-using System.Support.OdbcInformation;
-using System.Support.OleDbInformation;
-using System.Support.OdbcInformation.Collection;
-using System.Support.OleDbInformation.Collection;
 using Elegant.Ui;
 using FastColoredTextBoxNS;
 using FastReport;
-using iGrid_efnet9;
 using CamraTester;
 using Microsoft.Win32;
 using EvteRio.Windows.iGridLib;
@@ -25,8 +16,6 @@ using System.Security.Cryptography;
 using System.Text;
 using FastReport.Utils;
 using Dalratra.Classes.Devices;
-using Support.DataAccessing;
-using Support.DataAccessing.Collection;
 
 namespace Dalratra.Classes
 {

@@ -15,15 +15,14 @@ using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.CSharp;
 using Dalratra.Classes;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.LoginAnalyzers;
-using Dalratra.Classes.QRCodeStuff;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Report.DesignCard;
 using Dalratra.Controls.Report;
-using Dalratra.Controls.Settings;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
+using FileTools = StaticClasses.FileTools;
+using FolderTools = StaticClasses.FolderTools;
 
 namespace Dalratra.Classes
 {
@@ -129,7 +128,7 @@ _____________End _____________________________________________
             if (Statics.DataConnection.State != ConnectionState.Open)
                 return;
 
-            Dalratra.Forms.Tools.FrmErrorShow Fo = new Dalratra.Forms.Tools.FrmErrorShow();
+            Dalratra.Forms.FrmErrorShow Fo = new Dalratra.Forms.FrmErrorShow();
             Fo.AddText(ProgramLanguage.Term(5299868), Color.Red, 12, HorizontalAlignment.Center);
             Fo.AddText(@"Database:", Color.Green, 10, HorizontalAlignment.Left);
             Fo.AddText(Statics.DataConnection.Database, Color.Black, 8, HorizontalAlignment.Left);

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using BasicProgramLibrary;
-using Xtra.Devices;
 using Dalratra;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Classes
 {

@@ -4,6 +4,7 @@ using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Classes {
     /// <summary>

@@ -4,8 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.DalratraControls;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls;
+using Dalratra.Controls.XtraControls.XtrGrid;
 
 namespace Dalratra.Classes
 {

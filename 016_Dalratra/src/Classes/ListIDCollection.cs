@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using BasicProgramLibrary;
 using Dalratra;
-using BasicDatabaseProperties;
 
 namespace Dalratra.Classes
 {

@@ -1,6 +1,6 @@
 using System;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 namespace Dalratra.Classes {
 
     /// <summary>

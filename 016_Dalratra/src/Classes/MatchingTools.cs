@@ -1,4 +1,3 @@
-using MEYER.SupremaBiomini;
 
 namespace Dalratra.Classes {
     public static class MatchingTools {

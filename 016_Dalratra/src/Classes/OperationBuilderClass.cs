@@ -8,6 +8,7 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
+using StatementsTools = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
 
 namespace Dalratra.Classes
 {
@@ -27,12 +28,12 @@ namespace Dalratra.Classes
             this.Frm.AddHeaderMenu("توليد عمليات",global::Dalratra.Properties.Resources.Pic018).Click += OperationBuilderClass_Click;
             switch (Frm.GetType().FullName)
             {
-                case "Xtra.Forms.DataEntry.Warehouses.FrmBond":
+                case "Dalratra.Forms.DataEntry.Warehouses.FrmBond":
                     Srh = (Frm as Forms.DataEntry.Warehouses.FrmBond).SrhAccount;
                     Tv = (Frm as Forms.DataEntry.Warehouses.FrmBond).EGrd;
                     FrmTp = 0;
                     break;
-                case "Xtra.Forms.DataEntry.EntryBond":
+                case "Dalratra.Forms.DataEntry.EntryBond":
                     FrmTp = 1;
                     Tv = (Frm as Forms.DataEntry.EntryBond).EGrd;
                     break;             

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using Dalratra;
 using Dalratra.Controls.Ribbon;
-using BasicProgramLibrary;
 using Elegant.Ui;
 using System.Windows.Forms;
-using ConnectToSchool.Education.Learning;
-using BasicDatabaseProperties;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Classes
 {

@@ -1,7 +1,7 @@
 using StaticClasses;
 using System;
 using System.Collections.Generic;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Classes
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BasicProgramLibrary;
 using Dalratra;
 
 namespace Dalratra.Classes

@@ -10,6 +10,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.XtraControls.XtrGrid;
+using Control = System.Windows.Forms.Control;
 
 
 namespace Dalratra.Classes

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dalratra;
-using ConnectToSchool.Education.Learning;
-using BasicProgramLibrary;
-using BasicDatabaseProperties;
 
 namespace Dalratra.Classes
 {

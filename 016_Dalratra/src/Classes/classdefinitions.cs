@@ -1,5 +1,4 @@
 using Elegant.Ui;
-using FastReport.Data.JsonConnection;
 using PriroRel;
 using StaticClasses;
 using System;
@@ -7,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls;
+using Control = System.Windows.Forms.Control;
 namespace Dalratra.Classes {
     public class PropertiesCollection {
         public List<PropertyValue> Items;

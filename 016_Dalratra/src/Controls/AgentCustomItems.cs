@@ -2,14 +2,14 @@ using System;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms;
 namespace Dalratra.Controls
 {
     public class AgentCustomItems
     {
-        public event EnterDataDalratra.RelatedClasses.CancelCellEventHandler RowLoaded;
+        public event EnterDataXtra.RelatedClasses.CancelCellEventHandler RowLoaded;
         string BTp = "";
         XtrSearchData Ag = null;
         XtrEnterDataGrid Tv = null;
@@ -31,9 +31,9 @@ namespace Dalratra.Controls
             if (Ag != null)
                 Ag.ValueChanged += new EventHandler(Ag_ValueChanged);
             BTp = Frm.Name;
-            RowLoaded += new EnterDataDalratra.RelatedClasses.CancelCellEventHandler(AgentCustomItems_RowLoaded);
+            RowLoaded += new EnterDataXtra.RelatedClasses.CancelCellEventHandler(AgentCustomItems_RowLoaded);
         }
-        void AgentCustomItems_RowLoaded(XtrEditableGrid sender, EnterDataDalratra.RelatedClasses.CancelCellEventArgs e)
+        void AgentCustomItems_RowLoaded(XtrEditableGrid sender, EnterDataXtra.RelatedClasses.CancelCellEventArgs e)
         {
         }
         void AgentCustomItems_RowLoaded(object sender, Dalratra.Controls.EnterData.CancelRowEventArgs e)
@@ -58,7 +58,7 @@ namespace Dalratra.Controls
                 {
                     Tv["Quantity", Cntr] = 1;
                     Tv["CodGoodsItem", Cntr] = 1;
-                    EnterDataDalratra.RelatedClasses.CancelCellEventArgs E = new EnterDataDalratra.RelatedClasses.CancelCellEventArgs(Cntr, Tv.Cols["IDMeasure"].Index);
+                    EnterDataXtra.RelatedClasses.CancelCellEventArgs E = new EnterDataXtra.RelatedClasses.CancelCellEventArgs(Cntr, Tv.Cols["IDMeasure"].Index);
                     RowLoaded(null,E);
                     if (E.Cancel)
                     {

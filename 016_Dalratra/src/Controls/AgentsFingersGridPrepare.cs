@@ -7,11 +7,11 @@ using Suprema;
 using Dalratra.Classes;
 using Dalratra.Classes.Devices;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms;
 
 namespace Dalratra.Controls
@@ -20,13 +20,13 @@ namespace Dalratra.Controls
     {
         public List<StringAndControl> Lst;
         XtrEnterDataGrid TvFingers;
-        FormDataEntryDalratra Frm;
+        FormDataEntryXtra Frm;
         public void AddToList(string Fld)
         {
             if (Lst == null)
             {
                 Lst = new List<StringAndControl>();
-                TvFingers.RowSaved += new EnterDataDalratra.RelatedClasses.RowEventHandler(Tv_RowSaved);
+                TvFingers.RowSaved += new EnterDataXtra.RelatedClasses.RowEventHandler(Tv_RowSaved);
                 TvFingers.AfectRowSaveEvent = true;
             }
             Lst.Add(new StringAndControl(Fld, null));
@@ -40,14 +40,14 @@ namespace Dalratra.Controls
                 return (DvicesCollection)Frm.Tag;
             }
         }
-        public AgentsFingersGridPrepare(XtrEnterDataGrid Tv , FormDataEntryDalratra InFrm)
+        public AgentsFingersGridPrepare(XtrEnterDataGrid Tv , FormDataEntryXtra InFrm)
         {
             TvFingers = Tv;
             Frm = InFrm;
             Tv.Tag = this;
             CustomizeTools.ControlPrepared += new EventHandler(CustomizeTools_ControlPrepared);
         }
-        void Tv_RowSaved(XtrEnterDataGrid sender, EnterDataDalratra.RelatedClasses.RowEventArgs e)
+        void Tv_RowSaved(XtrEnterDataGrid sender, EnterDataXtra.RelatedClasses.RowEventArgs e)
         {
         }
         void CustomizeTools_ControlPrepared(object sender, EventArgs e)
@@ -63,7 +63,7 @@ namespace Dalratra.Controls
             LstVs.Add(new TowStringsValue("DR", StaticPhrasesCaches.GetPhrase(82))); //DR
             LstVs.Add(new TowStringsValue("ML", StaticPhrasesCaches.GetPhrase(83))); //ML
             LstVs.Add(new TowStringsValue("MR", StaticPhrasesCaches.GetPhrase(84))); //MR
-            EnterDataDalratra.RelatedClasses.XtrGridTools.AddComo(TvFingers, "RefCode", "RelatedFinger", 125, LstVs, true);
+            EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(TvFingers, "RefCode", "RelatedFinger", 125, LstVs, true);
             TvFingers.AddTextColumn("FingerImg").CellStyle.ReadOnly = iGBool.False;
             ControlsLibraries.ControlWithDevices(0, TvFingers, Frm);
             CustomizeTools.ControlPrepared -= new EventHandler(CustomizeTools_ControlPrepared);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Controls
 {
@@ -266,13 +266,13 @@ namespace Dalratra.Controls
     }
     public class ControlsNeededControler
     {
-        Dalratra.Controls.EnterDataDalratra.XtrSearchData Srh1;
-        Dalratra.Controls.EnterDataDalratra.XtrSearchData Srh2;
+        Dalratra.Controls.EnterDataXtra.XtrSearchData Srh1;
+        Dalratra.Controls.EnterDataXtra.XtrSearchData Srh2;
         DataForm Frm;
         /// <summary>
         /// Prepares to handle that either values are needed or those are not
         /// </summary>
-        public ControlsNeededControler(DataForm _frm, Dalratra.Controls.EnterDataDalratra.XtrSearchData _srh1, Dalratra.Controls.EnterDataDalratra.XtrSearchData _srh2)
+        public ControlsNeededControler(DataForm _frm, Dalratra.Controls.EnterDataXtra.XtrSearchData _srh1, Dalratra.Controls.EnterDataXtra.XtrSearchData _srh2)
         {
             Srh1 = _srh1;
             Srh2 = _srh2;

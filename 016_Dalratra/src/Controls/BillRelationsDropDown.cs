@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Controls
 {
@@ -48,7 +48,7 @@ namespace Dalratra.Controls
         /// <para xml:lang="ar">شكل البيانات</para>
         /// <para xml:lang="en">Data Grid</para>
         /// </summary>
-        private Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         /// <summary>
         /// <para xml:lang="ar">إظهار أدوات العمليات</para>
         /// <para xml:lang="en">Show operation tools</para>
@@ -88,7 +88,7 @@ namespace Dalratra.Controls
         /// <para xml:lang="ar">شكل الإدخال</para>
         /// <para xml:lang="en">Entry data grid</para>
         /// </param>
-        public void AddGridForType(string Cnd, Controls.EnterDataDalratra.XtrEnterDataGrid EGrd)
+        public void AddGridForType(string Cnd, Controls.EnterDataXtra.XtrEnterDataGrid EGrd)
         {
             if (GridsTypes == null)
                 GridsTypes = new List<StringAndControl>();
@@ -184,7 +184,7 @@ namespace Dalratra.Controls
         /// </param>
         /// <param name="_paymentBond"></param>
         /// <param name="_importPrices"></param>
-        public BillRelationsDropDown(GenaralControls.SpDropDown DrpBtn, DataForm DataFrm, Controls.EnterDataDalratra.XtrEnterDataGrid eTv, string _paymentBond, bool _importPrices)
+        public BillRelationsDropDown(GenaralControls.SpDropDown DrpBtn, DataForm DataFrm, Controls.EnterDataXtra.XtrEnterDataGrid eTv, string _paymentBond, bool _importPrices)
         {
             PrepareBillRelationsDropDown(DrpBtn, DataFrm, eTv, _paymentBond, _importPrices, true);
         }
@@ -201,7 +201,7 @@ namespace Dalratra.Controls
         /// <para xml:lang="ar">هل سيتم جلب المحتويات بناءً على سياسة المستخدم بالنسبة للمجموعات</para>
         /// <para xml:lang="en">Check group polices or not</para>
         /// </param>
-        public BillRelationsDropDown(GenaralControls.SpDropDown DrpBtn, DataForm DataFrm, Controls.EnterDataDalratra.XtrEnterDataGrid eTv, string _paymentBond, bool _importPrices, bool _checkGroupPolicy)
+        public BillRelationsDropDown(GenaralControls.SpDropDown DrpBtn, DataForm DataFrm, Controls.EnterDataXtra.XtrEnterDataGrid eTv, string _paymentBond, bool _importPrices, bool _checkGroupPolicy)
         {
             PrepareBillRelationsDropDown(DrpBtn, DataFrm, eTv, _paymentBond, _importPrices, _checkGroupPolicy);
         }
@@ -230,7 +230,7 @@ namespace Dalratra.Controls
         /// <para xml:lang="en">import prices from bill as is or not</para>
         /// </param>
         /// <param name="_checkGroupPolicy"></param>
-        public void PrepareBillRelationsDropDown(GenaralControls.SpDropDown DrpBtn, DataForm DataFrm, Controls.EnterDataDalratra.XtrEnterDataGrid eTv, string _paymentBond, bool _importPrices, bool _checkGroupPolicy)
+        public void PrepareBillRelationsDropDown(GenaralControls.SpDropDown DrpBtn, DataForm DataFrm, Controls.EnterDataXtra.XtrEnterDataGrid eTv, string _paymentBond, bool _importPrices, bool _checkGroupPolicy)
         {
             // Every call adds the form and drop-down handlers again, so call it once per instance.
             // Tv, Frm and Bt must be assigned before the checks below.
@@ -250,9 +250,9 @@ namespace Dalratra.Controls
                 BtRcbt = Bt.AddButton("Refrence.gif", Classes.ProgramLanguage.Term("إنشاء مستند تحصيل")) as Control;
                 BtRcbt.Click += new EventHandler(BillRelationsDropDown_AddReceipt_Click);
             }
-            if (Frm is Forms.DataEntry.Warehouses.FrmBill)
+            if (Frm is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
             {
-                ((Forms.DataEntry.Warehouses.FrmBill)Frm).CmbPayMethod.SelectedIndexChanged += new EventHandler(CmbPayMethod_SelectedIndexChanged);
+                ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).CmbPayMethod.SelectedIndexChanged += new EventHandler(CmbPayMethod_SelectedIndexChanged);
             }
         }
         /// <summary>
@@ -264,7 +264,7 @@ namespace Dalratra.Controls
         private void CmbPayMethod_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The sender must be an XtrDataCombo.
-            Controls.EnterDataDalratra.XtrDataCombo c = (Controls.EnterDataDalratra.XtrDataCombo)sender;
+            Controls.EnterDataXtra.XtrDataCombo c = (Controls.EnterDataXtra.XtrDataCombo)sender;
             if (BtRcbt != null)
                 BtRcbt.Enabled = c.Value != "3";
         }
@@ -281,9 +281,9 @@ namespace Dalratra.Controls
                 return;
             // Only a FrmBond result is handled. Any other result is ignored.
             Object obj = DatabaseVoids.RunCommand(ICardType.EntryBonds, PaymentBond);
-            if (obj is Forms.DataEntry.Warehouses.FrmBond)
+            if (obj is Dalratra.Forms.DataEntry.Warehouses.FrmBond)
             {
-                Forms.DataEntry.Warehouses.FrmBond BFrm1 = (Forms.DataEntry.Warehouses.FrmBond)obj;
+                Dalratra.Forms.DataEntry.Warehouses.FrmBond BFrm1 = (Dalratra.Forms.DataEntry.Warehouses.FrmBond)obj;
                 // The handler reads Frm.CurrentGuide when the bond form creates a record, not at
                 // click time. It stays attached for every new record of that form.
                 BFrm1.DataRecordNew += delegate (object gsndr, EventArgs ge)
@@ -395,9 +395,9 @@ namespace Dalratra.Controls
         private void GenerateBillRelationsDropDown_Click(object sender, EventArgs e)
         {
             Object obj = DatabaseVoids.RunCommand(ICardType.AllBills, GenerateBillID);
-            if (!(obj is Forms.DataEntry.Warehouses.FrmBill))
+            if (!(obj is Dalratra.Forms.DataEntry.Warehouses.FrmBill))
                 return;
-            Forms.DataEntry.Warehouses.FrmBill bFrm = (Forms.DataEntry.Warehouses.FrmBill)obj;
+            Dalratra.Forms.DataEntry.Warehouses.FrmBill bFrm = (Dalratra.Forms.DataEntry.Warehouses.FrmBill)obj;
             string CuFields = bFrm.MyOrd.GetString("CustumizeFields");
             // The handler below is attached on every click and stays attached. Frst limits the
             // import to the first new record of the generated form that has a current guide.
@@ -423,7 +423,7 @@ namespace Dalratra.Controls
                     Control rsd = Classes.SpFun.FindControl(Sc.Control.Name, Frm);
 
                     // Controls listed in the form's no-link table are left out of the copy.
-                    if (Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.IngnoreRelatedControl(sd, ExceptedRelatedCobtrols))
+                    if (Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.IngnoreRelatedControl(sd, ExceptedRelatedCobtrols))
                         continue;
                     Object vl1 = null;
                     if (rsd != null)
@@ -433,16 +433,16 @@ namespace Dalratra.Controls
                     if (sd != null && !Classes.SpFun.NoText(vl1))
                     {
                         // The cast requires that the source date control yields a DateTime.
-                        if (sd is Controls.EnterDataDalratra.XtrDataDate)
-                            ((Controls.EnterDataDalratra.XtrDataDate)sd).Value = (DateTime)vl1;
-                        else if (sd is Controls.EnterDataDalratra.XtrSearchData)
-                            ((Controls.EnterDataDalratra.XtrSearchData)sd).Value = Classes.SpFun.CString(vl1);
-                        else if (sd is Controls.EnterDataDalratra.XtrDataNumber)
-                            ((Controls.EnterDataDalratra.XtrDataNumber)sd).Value = Classes.SpFun.CNumber(vl1);
-                        else if (sd is Controls.EnterDataDalratra.XtrDataText)
-                            ((Controls.EnterDataDalratra.XtrDataText)sd).Text = Classes.SpFun.CString(vl1);
-                        else if (sd is Controls.EnterDataDalratra.XtrDataCombo)
-                            ((Controls.EnterDataDalratra.XtrDataCombo)sd).SetValue(vl1);
+                        if (sd is Controls.EnterDataXtra.XtrDataDate)
+                            ((Controls.EnterDataXtra.XtrDataDate)sd).Value = (DateTime)vl1;
+                        else if (sd is Controls.EnterDataXtra.XtrSearchData)
+                            ((Controls.EnterDataXtra.XtrSearchData)sd).Value = Classes.SpFun.CString(vl1);
+                        else if (sd is Controls.EnterDataXtra.XtrDataNumber)
+                            ((Controls.EnterDataXtra.XtrDataNumber)sd).Value = Classes.SpFun.CNumber(vl1);
+                        else if (sd is Controls.EnterDataXtra.XtrDataText)
+                            ((Controls.EnterDataXtra.XtrDataText)sd).Text = Classes.SpFun.CString(vl1);
+                        else if (sd is Controls.EnterDataXtra.XtrDataCombo)
+                            ((Controls.EnterDataXtra.XtrDataCombo)sd).SetValue(vl1);
                     }
                 }
                 bFrm.BreakLocalOperations = false;
@@ -460,7 +460,7 @@ namespace Dalratra.Controls
                 string SaveChange = "InceaseBalance";
                 // The statement is wrapped in parentheses so that it can be queried as a derived
                 // table aliased "a" below.
-                string MShn = "(" + Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.LinkedBillStatement(!bTB1.GetBoolean("CustomCondition"), GenerateBillID, InvoiceSide) + ")";
+                string MShn = "(" + Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.LinkedBillStatement(!bTB1.GetBoolean("CustomCondition"), GenerateBillID, InvoiceSide) + ")";
                 // This writes the public CheckBillType field, so a generate run also changes the
                 // column choice of a later RelateToBill_Click on this instance.
                 CheckBillType = !bTB1.GetBoolean("CustomCondition");
@@ -475,7 +475,7 @@ namespace Dalratra.Controls
                         SaveField = "RelatedDebit";
                         SaveSource = "RelatedCredit";
                         SaveChange = "InceaseBalance";
-                        MShn = "(" + Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.LinkedBillStatement(CheckBillType, GenerateBillID, InvoiceSide) + ")";
+                        MShn = "(" + Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.LinkedBillStatement(CheckBillType, GenerateBillID, InvoiceSide) + ")";
                     }
                     else
                     {
@@ -491,7 +491,7 @@ namespace Dalratra.Controls
                 //تحديد البونات الجاهزة
                 foreach (string FName in new string[] { "EGDetails", "EGLinkedBonds" })
                 {
-                    Controls.EnterDataDalratra.XtrEnterDataGrid sd = (Controls.EnterDataDalratra.XtrEnterDataGrid)Classes.SpFun.FindControl(FName, bFrm);
+                    Controls.EnterDataXtra.XtrEnterDataGrid sd = (Controls.EnterDataXtra.XtrEnterDataGrid)Classes.SpFun.FindControl(FName, bFrm);
                     sd.InShow = true;
                     if (sd != null)
                     {
@@ -619,20 +619,20 @@ namespace Dalratra.Controls
                                     // CalcedFields is cleared so the recalculation starts fresh.
                                     // The BasePriceValue column Tag must be an XtrColInformations.
                                     sd.CalcedFields.Clear();
-                                    EnterDataDalratra.RelatedClasses.XtrGridTools.RecalcRow(myRw.Index, (XtrColInformations)sd.Cols["BasePriceValue"].Tag, sd);
+                                    EnterDataXtra.RelatedClasses.XtrGridTools.RecalcRow(myRw.Index, (XtrColInformations)sd.Cols["BasePriceValue"].Tag, sd);
                                 }
                             }
                         }
                         else
                         {
                             MShn = sd.ShowStatement + " AND " + sd.SaveinTable + "." + sd.MainField + "=" + Frm.CurrentGuide;
-                            EnterDataDalratra.RelatedClasses.XtrGridTools.ShowGridData(sd, Classes.SpFun.GetTable(MShn, DataAccessingType.MainReader));
+                            EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(sd, Classes.SpFun.GetTable(MShn, DataAccessingType.MainReader));
                         }
                     }
                     sd.BreakForInternalTasks = false;
                     sd.InShow = false;
                     sd.SetRowsNumbers();
-                    EnterDataDalratra.RelatedClasses.XtrGridTools.CheckNewRow(sd);
+                    EnterDataXtra.RelatedClasses.XtrGridTools.CheckNewRow(sd);
                     bFrm.InShowData = false;
                     bFrm.BreakLocalOperations = false;
                     // Raised once per grid, with the grid as sender. The form flags are lowered
@@ -654,9 +654,9 @@ namespace Dalratra.Controls
             List<TowStringsValue> Gvalues = new List<TowStringsValue>();
 
             // Only bill forms pass the agent as a filter. Bond forms pass an empty list.
-            if (Frm is Forms.DataEntry.Warehouses.FrmBill)
+            if (Frm is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
             {
-                Gvalues.Add(new TowStringsValue("MyItemCode", ((Forms.DataEntry.Warehouses.FrmBill)Frm).SrhAgent.Value));
+                Gvalues.Add(new TowStringsValue("MyItemCode", ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).SrhAgent.Value));
             }
 
 
@@ -672,11 +672,11 @@ namespace Dalratra.Controls
         {
             // The comparison ignores case on both sides.
             BillID = BillID.ToLowerInvariant();
-            Controls.EnterDataDalratra.XtrEnterDataGrid sd = null;
-            if (Frm is Forms.DataEntry.Warehouses.FrmBill)
-                sd = ((Forms.DataEntry.Warehouses.FrmBill)Frm).EGDetails;
-            else if (Frm is Forms.DataEntry.Warehouses.FrmBond)
-                sd = ((Forms.DataEntry.Warehouses.FrmBond)Frm).EGrd;
+            Controls.EnterDataXtra.XtrEnterDataGrid sd = null;
+            if (Frm is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
+                sd = ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).EGDetails;
+            else if (Frm is Dalratra.Forms.DataEntry.Warehouses.FrmBond)
+                sd = ((Dalratra.Forms.DataEntry.Warehouses.FrmBond)Frm).EGrd;
             if (sd != null)
             {
                 // The AuxValue column is optional. When it is absent, only the RelatedBill
@@ -715,8 +715,8 @@ namespace Dalratra.Controls
             get
             {
                 // Forms other than bills report -1.
-                if (Frm is Forms.DataEntry.Warehouses.FrmBill)
-                    return ((Forms.DataEntry.Warehouses.FrmBill)Frm).MyOrd.GetInt("InvoiceSide");
+                if (Frm is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
+                    return ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).MyOrd.GetInt("InvoiceSide");
                 else
                     return -1;
             }
@@ -735,11 +735,11 @@ namespace Dalratra.Controls
             {
                 // Event handlers on the form can cancel the link before the selection dialog
                 // opens.
-                if (!Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.CheckForEvent(Frm.MyEvents[EventType.RelatedToAnotherTableBeforeSelect], Gvalues, Frm))
+                if (!Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.CheckForEvent(Frm.MyEvents[EventType.RelatedToAnotherTableBeforeSelect], Gvalues, Frm))
                     return;
             }
 
-            ListStringBooleanCardType ResultButton = new Forms.DataEntry.Tools.RelatedForm.FrmSetBondForBill(ShowOperationTools, CheckGroupPolicy).SelectBill(Frm, "", CustomBillSources, IsOperationBill, GetCustomValues());
+            ListStringBooleanCardType ResultButton = new Dalratra.Forms.DataEntry.Tools.RelatedForm.FrmSetBondForBill(ShowOperationTools, CheckGroupPolicy).SelectBill(Frm, "", CustomBillSources, IsOperationBill, GetCustomValues());
 
 
             Classes.TBReader TfMyDt1 = null;
@@ -760,7 +760,7 @@ namespace Dalratra.Controls
                 {
                     // A second event, now carrying RelatedID, can still cancel after the
                     // existing-link check.
-                    if (!Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.CheckForEvent(Frm.MyEvents[EventType.RelatedToAnotherTableWillUseRelatedObject], Gvalues, Frm))
+                    if (!Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.CheckForEvent(Frm.MyEvents[EventType.RelatedToAnotherTableWillUseRelatedObject], Gvalues, Frm))
                         return;
                 }
                 Classes.TBReader bTB1;
@@ -795,7 +795,7 @@ namespace Dalratra.Controls
                         Source = "RelatedDebit";
                         Source1 = "RelatedCredit";
                         HasSourceProp = "InceaseBalance";
-                        MShn = "(" + Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.LinkedBillStatement(CheckBillType, Frm.Name, GridName, (int)Frm.DataDateControl.DateValue, InvoiceSide) + ")";
+                        MShn = "(" + Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.LinkedBillStatement(CheckBillType, Frm.Name, GridName, (int)Frm.DataDateControl.DateValue, InvoiceSide) + ")";
                     }
                     else
                     {
@@ -816,58 +816,58 @@ namespace Dalratra.Controls
                         // reader. Otherwise the named column is used.
                         if (Sc.Value.Length < 1)
                         {
-                            if (Cr is Controls.EnterDataDalratra.XtrDataDate)
-                                ((Controls.EnterDataDalratra.XtrDataDate)Cr).SetValue(bTB1);
-                            else if (Cr is Controls.EnterDataDalratra.XtrSearchData)
+                            if (Cr is Controls.EnterDataXtra.XtrDataDate)
+                                ((Controls.EnterDataXtra.XtrDataDate)Cr).SetValue(bTB1);
+                            else if (Cr is Controls.EnterDataXtra.XtrSearchData)
                             {
-                                if (MySpDetail.FieldsAllowed("", ((Controls.EnterDataDalratra.XtrSearchData)Cr).SaveInField))
-                                    ((Controls.EnterDataDalratra.XtrSearchData)Cr).SetValue(bTB1);
+                                if (MySpDetail.FieldsAllowed("", ((Controls.EnterDataXtra.XtrSearchData)Cr).SaveInField))
+                                    ((Controls.EnterDataXtra.XtrSearchData)Cr).SetValue(bTB1);
                             }
-                            else if (Cr is Controls.EnterDataDalratra.XtrDataNumber)
-                                ((Controls.EnterDataDalratra.XtrDataNumber)Cr).SetValue(bTB1);
-                            else if (Cr is Controls.EnterDataDalratra.XtrDataText)
-                                ((Controls.EnterDataDalratra.XtrDataText)Cr).SetValue(bTB1);
-                            else if (Cr is Controls.EnterDataDalratra.XtrDataCombo)
+                            else if (Cr is Controls.EnterDataXtra.XtrDataNumber)
+                                ((Controls.EnterDataXtra.XtrDataNumber)Cr).SetValue(bTB1);
+                            else if (Cr is Controls.EnterDataXtra.XtrDataText)
+                                ((Controls.EnterDataXtra.XtrDataText)Cr).SetValue(bTB1);
+                            else if (Cr is Controls.EnterDataXtra.XtrDataCombo)
                             {
-                                if (MySpDetail.FieldsAllowed("", ((Controls.EnterDataDalratra.XtrDataCombo)Cr).SaveInField))
-                                    ((Controls.EnterDataDalratra.XtrDataCombo)Cr).SetValue(bTB1[((Controls.EnterDataDalratra.XtrDataCombo)Cr).SaveInField]);
+                                if (MySpDetail.FieldsAllowed("", ((Controls.EnterDataXtra.XtrDataCombo)Cr).SaveInField))
+                                    ((Controls.EnterDataXtra.XtrDataCombo)Cr).SetValue(bTB1[((Controls.EnterDataXtra.XtrDataCombo)Cr).SaveInField]);
                             }
                         }
                         else
                         {
-                            if (Cr is Controls.EnterDataDalratra.XtrDataDate)
-                                ((Controls.EnterDataDalratra.XtrDataDate)Cr).Value = bTB1.GetDate(Sc.Value);
-                            else if (Cr is Controls.EnterDataDalratra.XtrSearchData)
+                            if (Cr is Controls.EnterDataXtra.XtrDataDate)
+                                ((Controls.EnterDataXtra.XtrDataDate)Cr).Value = bTB1.GetDate(Sc.Value);
+                            else if (Cr is Controls.EnterDataXtra.XtrSearchData)
                             {
-                                if (MySpDetail.FieldsAllowed("", ((Controls.EnterDataDalratra.XtrSearchData)Cr).SaveInField))
-                                    ((Controls.EnterDataDalratra.XtrSearchData)Cr).Value = bTB1.GetString(Sc.Value);
+                                if (MySpDetail.FieldsAllowed("", ((Controls.EnterDataXtra.XtrSearchData)Cr).SaveInField))
+                                    ((Controls.EnterDataXtra.XtrSearchData)Cr).Value = bTB1.GetString(Sc.Value);
                             }
-                            else if (Cr is Controls.EnterDataDalratra.XtrDataNumber)
-                                ((Controls.EnterDataDalratra.XtrDataNumber)Cr).Value = bTB1.GetDouble(Sc.Value);
-                            else if (Cr is Controls.EnterDataDalratra.XtrDataText)
-                                ((Controls.EnterDataDalratra.XtrDataText)Cr).Text = bTB1.GetString(Sc.Value);
-                            else if (Cr is Controls.EnterDataDalratra.XtrDataCombo)
+                            else if (Cr is Controls.EnterDataXtra.XtrDataNumber)
+                                ((Controls.EnterDataXtra.XtrDataNumber)Cr).Value = bTB1.GetDouble(Sc.Value);
+                            else if (Cr is Controls.EnterDataXtra.XtrDataText)
+                                ((Controls.EnterDataXtra.XtrDataText)Cr).Text = bTB1.GetString(Sc.Value);
+                            else if (Cr is Controls.EnterDataXtra.XtrDataCombo)
                             {
-                                if (MySpDetail.FieldsAllowed("", ((Controls.EnterDataDalratra.XtrDataCombo)Cr).SaveInField))
-                                    ((Controls.EnterDataDalratra.XtrDataCombo)Cr).SetValue(bTB1[Sc.Value]);
+                                if (MySpDetail.FieldsAllowed("", ((Controls.EnterDataXtra.XtrDataCombo)Cr).SaveInField))
+                                    ((Controls.EnterDataXtra.XtrDataCombo)Cr).SetValue(bTB1[Sc.Value]);
                             }
                         }
                     }
                     // The rate is copied only when the source carries a RateValue column.
                     if (bTB1.ColumnExsits("RateValue"))
                         Frm.LastRate = bTB1.GetDouble("RateValue");
-                    if (Frm is Forms.DataEntry.Warehouses.FrmBill)
+                    if (Frm is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
                     {
                         // For Short and POS bills the discount is copied while value events are
                         // suppressed through the statically accessed flag. That flag is lowered
                         // straight after the write.
-                        switch (((Forms.DataEntry.Warehouses.FrmBill)Frm).Features)
+                        switch (((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).Features)
                         {
                             case iBillFeatures.Short:
                             case iBillFeatures.POS:
                                 ControlsLibraries.BreakValuesEvents = true;
-                                ((Forms.DataEntry.Warehouses.FrmBill)Frm).NmbDisc.Value = bTB1.GetDouble("TotalDiscount");
-                                ((Forms.DataEntry.Warehouses.FrmBill)Frm).DiscountDistributed = false;
+                                ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).NmbDisc.Value = bTB1.GetDouble("TotalDiscount");
+                                ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).DiscountDistributed = false;
                                 ControlsLibraries.BreakValuesEvents = false;
                                 break;
                         }
@@ -878,7 +878,7 @@ namespace Dalratra.Controls
                 // The GridName prefix is added only when MShn is not recognised as a select
                 // statement, so a plain source name becomes "Name.source". A statement text is
                 // used as it is.
-                SourceStatement = Forms.DataEntry.Custumize.Tools.StatementsTools.IsSelectStatement(MShn) ? "" : GridName;
+                SourceStatement = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.IsSelectStatement(MShn) ? "" : GridName;
                 SourceStatement += MShn;
                 foreach (string RelatedID in ResultButton.Value)
                 {
@@ -899,7 +899,7 @@ namespace Dalratra.Controls
                     bTB1 = Classes.SpFun.GetTBReader(Statement, DataAccessingType.MainReader);
                     foreach (StringAndControl Gt in GridsToWrite(ResultButton.CardType))
                     {
-                        Controls.EnterDataDalratra.XtrEnterDataGrid sd = (Controls.EnterDataDalratra.XtrEnterDataGrid)Gt.Control;
+                        Controls.EnterDataXtra.XtrEnterDataGrid sd = (Controls.EnterDataXtra.XtrEnterDataGrid)Gt.Control;
                         sd.InShow = true;
                         System.Data.DataTable mDt = null;
                         // True only when a prefix text exists and the grid has an AuxValue column.
@@ -938,9 +938,9 @@ namespace Dalratra.Controls
                                     TBReader sbt = TfMyDt1.GetTBReader("Select SerialNumber,ExpDate,BarCode,NameA FROM SerialInfo Where SerialID=" + Classes.SpFun.CString(c["SerialID"]));
                                     if (sbt.Count > 0)
                                     {
-                                        List<Forms.DataEntry.Warehouses.RelatedTools.SerialDetails> dSetrials = new List<Forms.DataEntry.Warehouses.RelatedTools.SerialDetails>();
+                                        List<Dalratra.Forms.DataEntry.Warehouses.RelatedTools.SerialDetails> dSetrials = new List<Dalratra.Forms.DataEntry.Warehouses.RelatedTools.SerialDetails>();
                                         while (sbt.Read())
-                                            dSetrials.Add(new Forms.DataEntry.Warehouses.RelatedTools.SerialDetails(sbt["SerialNumber"], sbt["ExpDate"], sbt["BarCode"], sbt["NameA"]));
+                                            dSetrials.Add(new Dalratra.Forms.DataEntry.Warehouses.RelatedTools.SerialDetails(sbt["SerialNumber"], sbt["ExpDate"], sbt["BarCode"], sbt["NameA"]));
                                         // The serial list is kept in the row Tag. The
                                         // QuantitySerials cell shows the count, and its AuxValue
                                         // is set to 1.
@@ -1063,7 +1063,7 @@ namespace Dalratra.Controls
                                     }
                                     else if (WasReadStat1)
                                     {
-                                        yDataTable cysd = Forms.DataEntry.Custumize.Tools.StatementsTools.JSonClass.GetGeneralInfos(22, RelatedID, ResultButton.Text);
+                                        yDataTable cysd = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.JSonClass.GetGeneralInfos(22, RelatedID, ResultButton.Text);
                                         myRw.Cells["AuxValue"].Value = Classes.ProgramLanguage.Term("تم البحث");
                                         myRw.Cells["AuxValue"].AuxValue = cysd;
                                     }
@@ -1071,12 +1071,12 @@ namespace Dalratra.Controls
                             }
                             sd.InRecalcRow = false;
                             sd.CalcedFields.Clear();
-                            EnterDataDalratra.RelatedClasses.XtrGridTools.RecalcRow(myRw.Index, (XtrColInformations)sd.Cols["BasePriceValue"].Tag, sd);
+                            EnterDataXtra.RelatedClasses.XtrGridTools.RecalcRow(myRw.Index, (XtrColInformations)sd.Cols["BasePriceValue"].Tag, sd);
                         }
                         sd.BreakForInternalTasks = false;
                         sd.InShow = false;
                         sd.SetRowsNumbers();
-                        EnterDataDalratra.RelatedClasses.XtrGridTools.CheckNewRow(sd);
+                        EnterDataXtra.RelatedClasses.XtrGridTools.CheckNewRow(sd);
                     }
                     // Raised once per selected ID, with the ID list as sender. A handler is always
                     // attached in PrepareBillRelationsDropDown, so the invocation needs no null
@@ -1085,20 +1085,20 @@ namespace Dalratra.Controls
                 }
                 // Only the first selected ID is passed, even when several bills were imported.
                 Frm.AffectDataImpoted(ResultButton.Value[0], 1);
-                if (Frm is Forms.DataEntry.Warehouses.FrmBill)
+                if (Frm is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
                 {
-                    if (((Forms.DataEntry.Warehouses.FrmBill)Frm).HasTaxRules)
+                    if (((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).HasTaxRules)
                     {
-                        switch (((Forms.DataEntry.Warehouses.FrmBill)Frm).Features)
+                        switch (((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).Features)
                         {
                             case iBillFeatures.Short:
                             case iBillFeatures.POS:
                                 // The tax reset uses the current NmbTax value before it is
                                 // overwritten with the grid total on the next line, so these two
                                 // steps must stay in this order.
-                                if (((Forms.DataEntry.Warehouses.FrmBill)Frm).TaxInludeInValue)
-                                    ((Forms.DataEntry.Warehouses.FrmBill)Frm).ResitTax_Discounts(((Forms.DataEntry.Warehouses.FrmBill)Frm).NmbTax.Value, TotalImported, 0);
-                                ((Forms.DataEntry.Warehouses.FrmBill)Frm).NmbTax.Value = ((Forms.DataEntry.Warehouses.FrmBill)Frm).EGDetails.GetTotal("BillTotalAfterPrpTax");
+                                if (((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).TaxInludeInValue)
+                                    ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).ResitTax_Discounts(((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).NmbTax.Value, TotalImported, 0);
+                                ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).NmbTax.Value = ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)Frm).EGDetails.GetTotal("BillTotalAfterPrpTax");
                                 break;
                         }
                     }
@@ -1113,7 +1113,7 @@ namespace Dalratra.Controls
         /// <param name="Gv">شكل</param>
         /// <param name="cRw">صف حالي</param>
         /// <returns>صف خالٍ</returns>
-        iGRow GetRow(EnterDataDalratra.XtrEnterDataGrid Gv, int cRw)
+        iGRow GetRow(EnterDataXtra.XtrEnterDataGrid Gv, int cRw)
         {
             // Finds the first row at or after cRw whose BillNumber AuxValue is empty, and adds a
             // row only when none exists. Example: cRw 0, where row 0 is filled and row 1 is empty,

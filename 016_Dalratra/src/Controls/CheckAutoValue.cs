@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Controls
 {

@@ -15,22 +15,22 @@ namespace Dalratra.Controls
     using Dalratra.Classes.AccessesNames;
     using Dalratra.Controls.DialogWindow;
     using Dalratra.Controls.EnterData;
-    using Dalratra.Controls.EnterDataDalratra;
-    using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-    using Dalratra.Controls.EnterDataDalratra.RelatedDataControls;
+    using Dalratra.Controls.EnterDataXtra;
+    using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+    using Dalratra.Controls.EnterDataXtra.RelatedDataControls;
     using Dalratra.Controls.Forms;
     using Dalratra.Controls.Ribbon;
     using Dalratra.Controls.ElnoRa;
-    using Dalratra.Controls.DalratraControls.XtrGrid;
-    using Dalratra.Controls.DalratraControls.XtrPopup;
-    using Dalratra.Controls.DalratraControls.XtrRibbon;
-    using Dalratra.Controls.DalratraControls.XtrToolStrip;
+    using Dalratra.Controls.XtraControls.XtrGrid;
+    using Dalratra.Controls.XtraControls.XtrPopup;
+    using Dalratra.Controls.XtraControls.XtrRibbon;
+    using Dalratra.Controls.XtraControls.XtrToolStrip;
     using Dalratra.Forms.DataEntry.Custumize;
     using Dalratra.Forms.DataEntry.Custumize.GenralProperties;
     using Dalratra.Forms.DataEntry.Custumize.Tools;
     using Dalratra.Forms.DataEntry.Warehouses.POS3Components;
-    using Dalratra.Forms.InheritsDalratra;
-    using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+    using Dalratra.Forms.InheritsXtra;
+    using Dalratra.Forms.InheritsXtra.RelatedClasses;
     using Dalratra.Forms.Tools.Messages;
     using Dalratra.Forms.ViewData;
     using Control = System.Windows.Forms.Control;
@@ -46,7 +46,7 @@ namespace Dalratra.Controls
         public static xGrid LastActiveGrid;
         public static DataForm TempOpenForm;
         private static bool _breakValuesEvents = false;
-        private static FormDataEntryDalratra CuFrm;
+        private static FormDataEntryXtra CuFrm;
         public static Cursor DragCursor
         {
             get
@@ -890,7 +890,7 @@ namespace Dalratra.Controls
             return _gridRowsToPrint.Count;
         }
 
-        public static void AddControlsNeededLocker(DataForm _frm, Dalratra.Controls.EnterDataDalratra.XtrSearchData _srh1, Dalratra.Controls.EnterDataDalratra.XtrSearchData _srh2)
+        public static void AddControlsNeededLocker(DataForm _frm, Dalratra.Controls.EnterDataXtra.XtrSearchData _srh1, Dalratra.Controls.EnterDataXtra.XtrSearchData _srh2)
         {
             new ControlsNeededControler(_frm, _srh1, _srh2);
         }
@@ -992,7 +992,7 @@ namespace Dalratra.Controls
                 ((XtrDataText)Cr).Text = Vlu._CToString();
         }
 
-        public static Control ControlFromValueItem(Dalratra.Classes.StandardSms.ValueItem Vt)
+        public static Control ControlFromValueItem(ValueItem Vt)
         {
             switch (Vt.ItemType)
             {
@@ -1122,7 +1122,7 @@ namespace Dalratra.Controls
             return TmpQry;
         }
 
-        public static SpToolStripDropDown FindControlValue(Control Cr, FormDataEntryDalratra Frm)
+        public static SpToolStripDropDown FindControlValue(Control Cr, FormDataEntryXtra Frm)
         {
             SpToolStripDropDown DropDown = null;
             string Fld = GetControlField(Cr);
@@ -1160,7 +1160,7 @@ namespace Dalratra.Controls
                 else if (FRd.Read())
                 {
                     if (CuFrm == null)
-                        CuFrm = (FormDataEntryDalratra)Cr.FindForm();
+                        CuFrm = (FormDataEntryXtra)Cr.FindForm();
                     DataEntryMethods.GotoRecord(FRd.GetString(SqlComonTables.lv_DTables_LvTableName), CuFrm, true);
                 }
             }
@@ -1200,7 +1200,7 @@ namespace Dalratra.Controls
             }
         }
 
-        public static void QuickTextList(Control Cr, FormDataEntryDalratra Frm)
+        public static void QuickTextList(Control Cr, FormDataEntryXtra Frm)
         {
             string Fld = GetControlField(Cr);
             string Cndt = GetTextListStatement(Fld, Cr.Text, DataEntryMethods.FormDataCondition(Frm), Frm.SaveInTable);
@@ -1234,7 +1234,7 @@ namespace Dalratra.Controls
             }
         }
 
-        public static string GetFindStatement(string Fld, string Txt, FormDataEntryDalratra Frm)
+        public static string GetFindStatement(string Fld, string Txt, FormDataEntryXtra Frm)
         {
             if (Fld._NoText()) return "";
             if (Txt._NoText()) return "";
@@ -1273,7 +1273,7 @@ namespace Dalratra.Controls
         {
             if ((Cr is XtrDataText) || (Cr is XtrDataNumber) || (Cr is XtrSearchData) || (Cr is XtrDataTime) || (Cr is XtrDataNumeric) || (Cr is XtrDataCombo)
                 || (Cr is XtrDataDate) || (Cr is EnterCheckBoxData) || (Cr is SpSplitSearshButton)
-                || (Cr is XtrToggleButton) || (Cr is DalratraControls.XtrRibbon.XtrButton)
+                || (Cr is XtrToggleButton) || (Cr is XtraControls.XtrRibbon.XtrButton)
                 || (Cr is XtrEnterDataGrid) || (Cr is Ribbon.XtrCheckBox) || (Cr is EnterImageData) || Cr is XtrDataButton
                 || Cr is SpQuickCommandButton)
                 return 1;
@@ -1388,11 +1388,11 @@ namespace Dalratra.Controls
                         switch (e.KeyCode)
                         {
                             case Keys.F7:
-                                FindControlValue(Cr, (FormDataEntryDalratra)Cr.FindForm());
+                                FindControlValue(Cr, (FormDataEntryXtra)Cr.FindForm());
                                 break;
                             case Keys.Down:
                                 if(e.Alt)
-                                    QuickTextList(Cr, (FormDataEntryDalratra)Cr.FindForm());
+                                    QuickTextList(Cr, (FormDataEntryXtra)Cr.FindForm());
                                 break;
                         }
                     };
@@ -1671,11 +1671,11 @@ namespace Dalratra.Controls
             DatabaseVoids.RunCommand("AgentStatement", 0, CurrentSrhCr.Value, "");
         }
 
-        public static XtrPostedToggleButton PrepareXtrPostedToggleButton(XtrToggleButton Btn, bool DefaultValue, DataForm Frm, EnterDataDalratra.SecurityComboBox Cmb)
+        public static XtrPostedToggleButton PrepareXtrPostedToggleButton(XtrToggleButton Btn, bool DefaultValue, DataForm Frm, EnterDataXtra.SecurityComboBox Cmb)
         {
             return new XtrPostedToggleButton(Frm, Btn, DefaultValue, "", "", Cmb);
         }
-        public static XtrPostedToggleButton PrepareXtrPostedToggleButton(XtrToggleButton Btn, bool DefaultValue, DataForm Frm, string PostedTerm, string UnPostedTerm, EnterDataDalratra.SecurityComboBox Cmb)
+        public static XtrPostedToggleButton PrepareXtrPostedToggleButton(XtrToggleButton Btn, bool DefaultValue, DataForm Frm, string PostedTerm, string UnPostedTerm, EnterDataXtra.SecurityComboBox Cmb)
         {
             return new XtrPostedToggleButton(Frm,Btn, DefaultValue, PostedTerm, UnPostedTerm, Cmb);
         }
@@ -1692,7 +1692,7 @@ namespace Dalratra.Controls
             return Cal;
         }
 
-        public static void PrepareManufactureTowBillsButtons(DataForm Frm, DalratraControls.XtrRibbon.XtrButton Bt1, DalratraControls.XtrRibbon.XtrButton Bt2, XtrDataDate DateCr1, XtrDataDate DateCr2)
+        public static void PrepareManufactureTowBillsButtons(DataForm Frm, XtraControls.XtrRibbon.XtrButton Bt1, XtraControls.XtrRibbon.XtrButton Bt2, XtrDataDate DateCr1, XtrDataDate DateCr2)
         {
             new ManufactureTowBillsButtons(Frm, Bt1, Bt2, DateCr1,DateCr2);
         }
@@ -1703,16 +1703,16 @@ namespace Dalratra.Controls
             return new XtrPricesMenu(ForGrid, RateControl, AgentControl, CurrencyControl, _srhCo, _srhPr, _srhBr, _srhSt,_edt);
         }
 
-        public static void PrepareButtonForShowEntry(DalratraControls.XtrRibbon.XtrButton Btn, FormDataEntryDalratra Frm, bool ForBillEntry)
+        public static void PrepareButtonForShowEntry(XtraControls.XtrRibbon.XtrButton Btn, FormDataEntryXtra Frm, bool ForBillEntry)
         {
             new XtrEntryButtonRelate(Btn, Frm, ForBillEntry);
         }
-        public static void PrepareButtonForShowEntry(DalratraControls.XtrRibbon.XtrButton Btn, FormDataEntryDalratra Frm, bool ForBillEntry, int WantedRecord)
+        public static void PrepareButtonForShowEntry(XtraControls.XtrRibbon.XtrButton Btn, FormDataEntryXtra Frm, bool ForBillEntry, int WantedRecord)
         {
             new XtrEntryButtonRelate(Btn, Frm, ForBillEntry, WantedRecord);
         }
 
-        public static void AddOtherLoc(Control Cr, EnterDataDalratra.XtrComboBox Cmb)
+        public static void AddOtherLoc(Control Cr, EnterDataXtra.XtrComboBox Cmb)
         {
             new XtrOtherSet(Cr, Cmb);
         }
@@ -1721,11 +1721,11 @@ namespace Dalratra.Controls
         {
             new GridCustomValueBuilder(Dsn, Tv);
         }
-        public static void AddAccountCurrencyGridLoc(XtrForm _frm, XtrEnterDataGrid ForGrid, string AccCol, string CrrCol, string RateCol, EnterDataDalratra.XtrSearchData CurrencyControl, VSControls.DateSelector eDCr)
+        public static void AddAccountCurrencyGridLoc(XtrForm _frm, XtrEnterDataGrid ForGrid, string AccCol, string CrrCol, string RateCol, EnterDataXtra.XtrSearchData CurrencyControl, VSControls.DateSelector eDCr)
         {
             new XtrAccountCurrencyGridLoc(_frm, ForGrid, AccCol, CrrCol, RateCol, CurrencyControl, null, eDCr);
         }
-        public static void AddAccountCurrencyGridLoc(XtrForm _frm, XtrEnterDataGrid ForGrid, string AccCol, string CrrCol, string RateCol, EnterDataDalratra.XtrSearchData CurrencyControl, EnterDataDalratra.XtrDataDate eDCr)
+        public static void AddAccountCurrencyGridLoc(XtrForm _frm, XtrEnterDataGrid ForGrid, string AccCol, string CrrCol, string RateCol, EnterDataXtra.XtrSearchData CurrencyControl, EnterDataXtra.XtrDataDate eDCr)
         {
             new XtrAccountCurrencyGridLoc(_frm, ForGrid, AccCol, CrrCol, RateCol, CurrencyControl, eDCr, null);
         }
@@ -1734,7 +1734,7 @@ namespace Dalratra.Controls
         static void Ctx_Showing(object sender, EventArgs e)
         {
             if (CurrentSrhCr == null) return;
-            DalratraControls.XtrRibbon.XtrButton xt = (DalratraControls.XtrRibbon.XtrButton)((ObdavoRibbonContexMenu)Statics.PublicTools["TxtCtxMenuForpublicTools"]).Items[2];
+            XtraControls.XtrRibbon.XtrButton xt = (XtraControls.XtrRibbon.XtrButton)((ObdavoRibbonContexMenu)Statics.PublicTools["TxtCtxMenuForpublicTools"]).Items[2];
             xt.Enabled = CurrentSrhCr.Value.Length > 0;
             ObdavoRibbonContexMenu cx = (ObdavoRibbonContexMenu)sender;
             bool bla = CurrentSrhCr.Value.Length > 0 && (CurrentSrhCr.SearchAutoType == ICardType.AgentsCards || CurrentSrhCr.SearchAutoType == ICardType.Employees || CurrentSrhCr.SearchAutoType == ICardType.AllAgents);

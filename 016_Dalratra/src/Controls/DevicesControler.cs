@@ -8,11 +8,11 @@ using Suprema;
 using Dalratra.Classes;
 using Dalratra.Classes.Devices;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms;
 namespace Dalratra.Controls
 {
@@ -28,15 +28,15 @@ namespace Dalratra.Controls
         EnterImageData MyCr;
         string _imgLoc = "";
         Int32 fpCache = 0;
-        public DevicesControler(Dalratra.Forms.InheritsDalratra.DataForm mFrm , Control mCr)
+        public DevicesControler(Dalratra.Forms.InheritsXtra.DataForm mFrm , Control mCr)
         {
             LocalPrepare(mFrm, mCr);
         }
-        public DevicesControler(Dalratra.Forms.InheritsDalratra.DataForm mFrm)
+        public DevicesControler(Dalratra.Forms.InheritsXtra.DataForm mFrm)
         {
             LocalPrepare(mFrm, null);
         }
-        private void LocalPrepare(Dalratra.Forms.InheritsDalratra.DataForm mFrm , Control mCr)
+        private void LocalPrepare(Dalratra.Forms.InheritsXtra.DataForm mFrm , Control mCr)
         {
             Frm = mFrm;
             MyDevices = new DvicesCollection();

@@ -1,18 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Dalratra.Forms.DataEntry.CustomFields;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.Strings;
 using Dalratra.Controls;
-using Dalratra.Controls.DataEntryClasses;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
 using Dalratra.Forms;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Controls
 {
@@ -69,7 +66,7 @@ namespace Dalratra.Controls
 
         /// <summary>
         /// Read lazily and cached in _recalcAll. RecalcAllValuesInForm maps as follows: zero or
-        /// less, or a form that is not a FormDataEntryDalratra, gives false; 1 gives true; 2 gives
+        /// less, or a form that is not a FormDataEntryXtra, gives false; 1 gives true; 2 gives
         /// true plus recalculation before save; 3 or more gives false with recalculation before
         /// save only.
         /// </summary>
@@ -79,13 +76,13 @@ namespace Dalratra.Controls
             {
                 if (_recalcAll == SpBoolean.NotSet)
                 {
-                    if (MyForm is FormDataEntryDalratra)
-                        if (((FormDataEntryDalratra)MyForm).RecalcAllValuesInForm > 0)
+                    if (MyForm is FormDataEntryXtra)
+                        if (((FormDataEntryXtra)MyForm).RecalcAllValuesInForm > 0)
                         {
                             // AutoRecalcBeforeSave is assigned only here, so it stays false until
                             // this getter is first read, which happens in eGv_ValueChanged.
-                            AutoRecalcBeforeSave = ((FormDataEntryDalratra)MyForm).RecalcAllValuesInForm > 1;
-                            if (((FormDataEntryDalratra)MyForm).RecalcAllValuesInForm < 3)
+                            AutoRecalcBeforeSave = ((FormDataEntryXtra)MyForm).RecalcAllValuesInForm > 1;
+                            if (((FormDataEntryXtra)MyForm).RecalcAllValuesInForm < 3)
                                 _recalcAll = SpBoolean.True;
                             else _recalcAll = SpBoolean.False;
                         }
@@ -396,7 +393,7 @@ namespace Dalratra.Controls
             // Handlers are added with +=, so calling this twice runs every handler twice.
             MyForm = Frm;
             myGr = eGv;
-            myGr.AfterCellValueChanged += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventHandler(eGv_ValueChanged);
+            myGr.AfterCellValueChanged += new Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventHandler(eGv_ValueChanged);
 
             Frm.Shown += new EventHandler(Frm_Shown);
 
@@ -598,7 +595,7 @@ namespace Dalratra.Controls
 
                 // These handlers are wired only when the table has rows. This constructor never
                 // wires Frm_Shown or BeforeDataSave.
-                eGv.AfterCellValueChanged += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventHandler(eGv_ValueChanged);
+                eGv.AfterCellValueChanged += new Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventHandler(eGv_ValueChanged);
 
                 eGv.AfterDataPast += new EventHandler(eGv_AfterDataPast);
             }

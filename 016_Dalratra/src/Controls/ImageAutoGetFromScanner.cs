@@ -24,7 +24,7 @@ namespace Dalratra.Controls
             }
         }
         string _imgLoc = "";
-        public ImageAutoGetFromScanner(EnterImageData _imG , Dalratra.Forms.InheritsDalratra.DataForm mFrm)
+        public ImageAutoGetFromScanner(EnterImageData _imG , Dalratra.Forms.InheritsXtra.DataForm mFrm)
         {
             Frm = mFrm;
             Img = _imG;

@@ -4,7 +4,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Properties;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Controls.Xtr_DataGrid;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using System.Windows.Forms;

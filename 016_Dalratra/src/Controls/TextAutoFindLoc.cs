@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Tools;
 
 namespace Dalratra.Controls
@@ -20,7 +20,7 @@ namespace Dalratra.Controls
 				#region AUTOFIND
                 // Skip while the form is loading data or the field is set in code, so only user
                 // edits reach the search window.
-                if (Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.InShowData || Cr.InSetValue) return;
+                if (Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.InShowData || Cr.InSetValue) return;
 
 			    if (Cr.AutoFind == 1)
 			        QFindFrm.QFindCol = "QFindText_" + Cr.Name;
@@ -41,7 +41,7 @@ namespace Dalratra.Controls
                 if (SpFun.NoText(_qFindFrm))
                 {
                     // Casts the hosting form; any other form type throws here.
-                    var Frm = (Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra)ThisCr.FindForm();
+                    var Frm = (Dalratra.Forms.InheritsXtra.FormDataEntryXtra)ThisCr.FindForm();
                     _qFindFrm = new FormSearcher();
                     if ((Frm.ExtraCndt != null) && (Frm.ExtraCndt.Count > 0))
                         _qFindFrm.PrepareExtraCndt(Frm.ExtraCndt);

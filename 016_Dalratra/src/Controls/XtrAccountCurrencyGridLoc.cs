@@ -4,7 +4,6 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls;
-using Xtra.CheckerObjects.Compile;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.VSControls;
 namespace Dalratra.Controls

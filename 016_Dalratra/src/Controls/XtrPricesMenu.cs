@@ -248,7 +248,7 @@ namespace Dalratra.Controls
             PriceChanged += new EventHandler(XtrPricesMenu_PriceChanged);
         }
 
-        public Forms.InheritsXtra.DataForm MyForm
+        public Dalratra.Forms.InheritsXtra.DataForm MyForm
         {
             get
             {

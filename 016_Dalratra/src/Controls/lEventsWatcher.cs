@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Forms;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Controls.XtraControls.XtrGrid;
 
 namespace Dalratra.Controls
 {

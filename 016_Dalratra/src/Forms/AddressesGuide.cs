@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Xtra.ForPublicUse;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms
 {

@@ -6,24 +6,24 @@ using Dalratra.Controls;
 using Dalratra.Forms.DataEntry.Accounting.AccountingRelatedClasses;
 
 namespace Dalratra.Forms {
-	public class Projects :InheritsDalratra.FormDataEntryDalratra {
+	public class Projects :InheritsXtra.FormDataEntryXtra {
 		private System.ComponentModel.IContainer components = null;
-		private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhMainCost;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText enterTextData3;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxName;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxCode;
+		private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhMainCost;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText enterTextData3;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxName;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxCode;
 		private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
 		private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-		private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-		private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccounts;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes2;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes3;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText3;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText4;
+		private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+		private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccounts;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes2;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes3;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText3;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText4;
 		private Dalratra.Controls.EnterData.EnterCheckBoxData enterCheckBoxData2;
-		private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtBalances;
+		private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtBalances;
 
 		public Projects() {
             InitializeComponent();
@@ -66,22 +66,22 @@ namespace Dalratra.Forms {
 		}
 
 		private void InitializeComponent() {
-			SrhMainCost = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			enterTextData3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			TxName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			TxCode = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+			SrhMainCost = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			enterTextData3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			TxName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			TxCode = new Dalratra.Controls.EnterDataXtra.XtrDataText();
 			BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
 			enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-			securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-			SrhAccounts = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			TxNotes2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			TxNotes3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			xtrDataText4 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+			securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+			SrhAccounts = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			TxNotes2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			TxNotes3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			xtrDataText4 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
 			enterCheckBoxData2 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-			BtBalances = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+			BtBalances = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
 			((ISupportInitialize)Errp).BeginInit();
 			((ISupportInitialize)enterImageData1).BeginInit();
 			SuspendLayout();

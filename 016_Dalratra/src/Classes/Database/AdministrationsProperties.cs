@@ -118,7 +118,7 @@ namespace Dalratra.Classes.Database
             }
             string source = GetSource(Tp);
             
-            Classes.Database.DataFunctions.ExcuteThis("UPDATE " + source + " SET " + QuoteName(Fld) + " = " + ValueToSave(Vlu) + " WHERE CardGuide = '" + SqlText(CardGuide) + "'");
+            Dalratra.Classes.DataFunctions.ExcuteThis("UPDATE " + source + " SET " + QuoteName(Fld) + " = " + ValueToSave(Vlu) + " WHERE CardGuide = '" + SqlText(CardGuide) + "'");
             return true;
         }
         /// <summary>

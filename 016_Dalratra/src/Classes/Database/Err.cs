@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using StaticClasses;
-using ReportSources;
 namespace Dalratra.Classes.Database {
     public static class Err {
         private static string errMsg = "";

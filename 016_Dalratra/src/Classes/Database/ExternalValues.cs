@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Dalratra.Classes.Database.Business.ImportExport;
 using Dalratra.Classes.Database;
 using System.IO;
 

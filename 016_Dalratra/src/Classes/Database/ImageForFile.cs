@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
-using LaptikaControlsLib;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms;
-using Xtra.Tools;
-using Dalratra.Forms.InheritsXtra.RelatedClasses.Search;
 namespace Dalratra.Classes.Database {
     public class ImageForFile {
         private spFilesTools MyTools;

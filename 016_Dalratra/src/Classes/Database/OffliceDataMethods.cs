@@ -9,15 +9,12 @@ using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.KryptonToolKit;
 using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.SpReptControls;
-using Dalratra.Controls.ElnoRa.SpDataLists;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.Barcode;
 namespace Dalratra.Classes.Database
@@ -60,7 +57,7 @@ namespace Dalratra.Classes.Database
         public bool DataRecordSave(XtrAutoSaveGrid Cr, int Rw, OfflineEventType Cmd, string ForLoc, bool CheckExrtaSave)
         {
             return ExportData(GetCardData(Cr, Rw, Cmd), Cmd, null, ForLoc,
-                Dalratra.Classes.Database.DatabaseValues.GetSourceType(Cr.SaveinTable), CheckExrtaSave);
+                Dalratra.Classes.DatabaseValues.GetSourceType(Cr.SaveinTable), CheckExrtaSave);
         }
         /// <summary>
         /// Builds the dataset for row Rw. Null, which makes ExportData return false, means the row
@@ -563,17 +560,17 @@ namespace Dalratra.Classes.Database
             if (Frm != null&&!SpFun.NoText(Frm.SaveInTable))
                 thepath += Frm.SaveInTable;
             else
-                thepath += Dalratra.Classes.Database.DatabaseValues.GetCardSourceTable(Tp);
+                thepath += Dalratra.Classes.DatabaseValues.GetCardSourceTable(Tp);
             thepath += ".xml";
             // The default folder is built even when ForLoc was used.
             StaticClasses.FolderTools.CheckAndBuildDir(SaveLocation);
             XmlWriter writer = XmlWriter.Create(thepath);
             writer.WriteStartElement("GroupForSave");
             writer.WriteStartElement("_fixationinformation_");
-            writer.WriteElementString("DatabaseName",Dalratra.Classes.Database.DatabaseProperties.DatabaseName);
+            writer.WriteElementString("DatabaseName",Dalratra.DatabaseProperties.DatabaseName);
             writer.WriteElementString("Event", ((byte)Cmd).ToString());
             writer.WriteElementString("EventType",Cmd.ToString());
-            writer.WriteElementString("XtraVersin",Dalratra.Classes.Database.ProgramProperties.ProgramVersion.ToString());
+            writer.WriteElementString("XtraVersin",Dalratra.Classes.ProgramProperties.ProgramVersion.ToString());
             writer.WriteElementString("Date", dtime.Year.ToString() + "/" + dtime.Month.ToString()
                     + "/" + dtime.Day.ToString() + " " + dtime.Hour.ToString() + ":" + dtime.Minute.ToString()
                     + ":" + dtime.Second.ToString() + "." + dtime.Millisecond.ToString());

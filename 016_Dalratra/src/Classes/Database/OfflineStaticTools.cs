@@ -5,9 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using Dalratra.Forms;
-using Xtra.Tools;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
+using static Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
 namespace Dalratra.Classes.Database {
     public static class OfflineStaticTools {
         /// <summary>
@@ -37,7 +36,7 @@ namespace Dalratra.Classes.Database {
         public static bool ExecutByService {
             get {
                 string path = "Software\\Elrofen\\" + Dalratra.Tools.ProgramProperties.ProgamName + "\\Users\\" +
-                        Dalratra.Forms.DatabaseProperties.DatabaseName + "\\OfflineHistory";
+                        Dalratra.DatabaseProperties.DatabaseName + "\\OfflineHistory";
                 return SpFun.CBoolean(StaticClasses.RegTools.GetValueRegestry(path, "EnterToService"));
             }
         }
@@ -48,7 +47,7 @@ namespace Dalratra.Classes.Database {
             get {
                 // This is read once and then cached until Clear.
                 if (_autoStart == SpBoolean.NotSet) {
-                    if (Dalratra.Forms.DatabaseProperties.GeneralProperties.GetBoolean("SQLonServer")) {
+                    if (Dalratra.DatabaseProperties.GeneralProperties.GetBoolean("SQLonServer")) {
                         _autoStart = SpBoolean.True;
                     } else {
                         _autoStart = SpBoolean.False;
@@ -90,7 +89,7 @@ namespace Dalratra.Classes.Database {
             get {
                 // While the database is closed, these getters return false or "" without touching
                 // OfflineTools.
-                if (Dalratra.Forms.DatabaseProperties.DatabaseClosed)
+                if (Dalratra.DatabaseProperties.DatabaseClosed)
                     return false;
                 return OfflineTools.EnableForRead;
 
@@ -101,7 +100,7 @@ namespace Dalratra.Classes.Database {
         }
         public static bool EnableForSave {
             get {
-                if (Dalratra.Forms.DatabaseProperties.DatabaseClosed)
+                if (Dalratra.DatabaseProperties.DatabaseClosed)
                     return false;
                 return OfflineTools.EnableForSave;
 
@@ -112,7 +111,7 @@ namespace Dalratra.Classes.Database {
         }
         public static string LocationForRead {
             get {
-                if (Dalratra.Forms.DatabaseProperties.DatabaseClosed)
+                if (Dalratra.DatabaseProperties.DatabaseClosed)
                     return "";
 
                 return OfflineTools.LocationForRead;
@@ -124,7 +123,7 @@ namespace Dalratra.Classes.Database {
         }
         public static string LocationForSave {
             get {
-                if (Dalratra.Forms.DatabaseProperties.DatabaseClosed)
+                if (Dalratra.DatabaseProperties.DatabaseClosed)
                     return "";
 
                 return OfflineTools.LocationForSave;
@@ -137,14 +136,14 @@ namespace Dalratra.Classes.Database {
                 // only while saving is enabled. Otherwise both values are written as null.
                 if (EnableForSave) {
                     ValCl_new["OfflineToUpdate"] = value;
-                    ValCl_new["Password"] = SpFun.GetPass(Statics.DataConnection.ConnectionString, Dalratra.Forms.DatabaseProperties.DatabaseName);
+                    ValCl_new["Password"] = SpFun.GetPass(Statics.DataConnection.ConnectionString, Dalratra.DatabaseProperties.DatabaseName);
                 } else {
                     ValCl_new["OfflineToUpdate"] = null;
                     ValCl_new["Password"] = null;
                 }
                 Dalratra.Tools.ProgramProperties.SetToRegestry(
                                 "Software\\Elrofen\\" + Dalratra.Tools.ProgramProperties.ProgamName + "\\Users\\" +
-                        Dalratra.Forms.DatabaseProperties.DatabaseName + "\\", ValCl_new, true, true, false);
+                        Dalratra.DatabaseProperties.DatabaseName + "\\", ValCl_new, true, true, false);
             }
         }
         public static double GetNumber(string Qry) {

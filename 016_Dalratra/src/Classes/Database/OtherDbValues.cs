@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Forms.DataEntry.Tools.RelatedForm;
 using System.Data;
+using StringAndBool = StaticClasses.StringAndBool;
 namespace Dalratra.Classes.Database
 {
     public class OtherDbValues

@@ -10,7 +10,6 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.Finaces;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls;
 

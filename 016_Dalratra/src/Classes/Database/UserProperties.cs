@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Dalratra.Classes.Database.SpecificClasses;
 using Dalratra.Classes;
-using SP.Windows.Forms;
-using Dalratra.Forms.DataEntry.Suppliers;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.DataEntry.Customers;
 using Dalratra.Forms.DataEntry.Accounting;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.InheritsXtra;
-using SP;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Classes.Database
 {

@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LaptikaControlsLib;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms;
 using Dalratra.Forms.Tools;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using ExternalValues = Xtra.Tools.ExternalValues;
 namespace Dalratra.Classes.Database {
     /// <summary>
     /// Describes one supported file type: its term, its extensions, and whether the term needs

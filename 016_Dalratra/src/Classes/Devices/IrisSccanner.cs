@@ -8,6 +8,7 @@ using Dalratra.Classes.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Classes.Devices
 {

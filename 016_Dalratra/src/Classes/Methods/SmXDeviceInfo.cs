@@ -2,13 +2,10 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Dalratra.Classes.Methods.Serial;
 using Dalratra.Classes;
 
 using Dalratra.Properties;
-using Dalratra.Classes.Statistical;
 using Dalratra.Classes.Methods.ySerial;
-using Xtra.Xtra_Forms;
 using StaticClasses;
 
 namespace Dalratra.Classes.Methods

@@ -2,11 +2,11 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Forms.Ribbon.TabsGroupControl;
 using Elegant.Ui;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Classes;
 using Dalratra.Controls.XtraControls.XtrRibbon;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Controls.Customize {
     /// <summary>

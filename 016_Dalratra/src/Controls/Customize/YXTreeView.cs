@@ -184,11 +184,11 @@ namespace Dalratra.Controls.Customize
             // A DataObject stores a node under its runtime type name, so an SpTreeNode is only
             // found under its full type name. A refused target (empty map) cancels the drop.
             if ((e.Data.GetDataPresent(typeof(TreeNode)) ||
-                e.Data.GetDataPresent("Xtra.Controls.ElnoRa.SpTreeNode", false)) && NodeMap != "")
+                e.Data.GetDataPresent("Dalratra.Controls.ElnoRa.SpTreeNode", false)) && NodeMap != "")
             {
                 TreeNode draggedNode = (TreeNode)e.Data.GetData(typeof(TreeNode));
                 if (draggedNode == null)
-                    draggedNode = (SpTreeNode)e.Data.GetData("Xtra.Controls.ElnoRa.SpTreeNode");
+                    draggedNode = (SpTreeNode)e.Data.GetData("Dalratra.Controls.ElnoRa.SpTreeNode");
 
                 // Split the node map into its component parts.
                 string[] nodeMap = NodeMap.Split('|');
@@ -233,7 +233,7 @@ namespace Dalratra.Controls.Customize
             TreeNode nodeOver = GetNodeAt(this.PointToClient(Control.MousePosition));
             TreeNode draggedNode = (TreeNode)e.Data.GetData(typeof(TreeNode));
             if (draggedNode == null)
-                draggedNode = (SpTreeNode)e.Data.GetData("Xtra.Controls.ElnoRa.SpTreeNode");
+                draggedNode = (SpTreeNode)e.Data.GetData("Dalratra.Controls.ElnoRa.SpTreeNode");
 
             // Only examine further if the dragged node is not targeted for itself,
             // unless the target is the last child of its parent.

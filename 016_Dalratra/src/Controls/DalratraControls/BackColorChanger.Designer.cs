@@ -2,15 +2,15 @@ using System;
 using System.Drawing;
 
 /// <summary>
-/// The Dalratra.Controls.DalratraControls namespace contains DalratraControl classes that provide user interface elements
+/// The Dalratra.Controls.XtraControls namespace contains DalratraControl classes that provide user interface elements
 /// that Support special features for your application.
 /// </summary>
-namespace Dalratra.Controls.DalratraControls
+namespace Dalratra.Controls.XtraControls
 {
     /// <summary> 
     /// پالت انتخاب رنگ 
     /// </summary>
-    public class BackColorChanger : Dalratra.Controls.DalratraControls.DropDownColorSelector
+    public class BackColorChanger : Dalratra.Controls.XtraControls.DropDownColorSelector
     {
         /// <summary>
         /// سازنده شی Pallete

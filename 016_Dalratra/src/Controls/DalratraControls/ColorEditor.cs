@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using Dalratra.Classes;
 
-namespace Dalratra.Controls.DalratraControls
+namespace Dalratra.Controls.XtraControls
 {
 	/// <summary>
 	/// Raises ValueChanged whenever Value is set, unless DoNotEffectValueChanged is true; the

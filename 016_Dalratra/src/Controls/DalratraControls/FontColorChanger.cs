@@ -3,7 +3,7 @@ using System.Drawing;
 
 using Dalratra.Classes;
 
-namespace Dalratra.Controls.DalratraControls
+namespace Dalratra.Controls.XtraControls
 {
     public class FontColorChanger : DropDownColorSelector
     {

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
-namespace Dalratra.Controls.DalratraControls
+namespace Dalratra.Controls.XtraControls
 {
     /// <summary>
     /// Draws up to 144 named colors in a 12x12 grid, sorted by ARGB value, and raises ValueChanged

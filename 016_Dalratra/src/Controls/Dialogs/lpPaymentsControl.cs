@@ -8,12 +8,9 @@ using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Classes.Controls;
-using Dalratra.Controls.CYDETOR.LP;
-using Dalratra.Controls.Charts.nDataHolder;
 using Dalratra.Controls.Components;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Report.DesignCard;
-using Dalratra.Controls.Sheard;
 using Dalratra.Properties;
 using Control = System.Windows.Forms.Control;
 

@@ -3,11 +3,12 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.VSControls;
 using Dalratra.Classes;
 using System.Drawing;
+using StringAndBool = StaticClasses.StringAndBool;
 namespace Dalratra.Controls.ElnoRa
 {
 	public class SpFormPanel:FlowLayoutPanel

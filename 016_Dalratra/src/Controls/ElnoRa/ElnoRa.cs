@@ -1,13 +1,13 @@
 using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using OneXtra.Forms.Main;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Controls;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.ElnoRa
 {

@@ -5,11 +5,12 @@ using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.ViewData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using System.Drawing;
 using EvteRio.Windows.iGridLib;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Controls.ElnoRa
 {

@@ -6,6 +6,7 @@ using Dalratra.Classes;
 using System.Windows.Forms;
 using Elegant.Ui;
 using Dalratra.Forms;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.ElnoRa
 {

@@ -10,8 +10,6 @@ namespace Dalratra.Controls.ElnoRa
     using Dalratra.Classes.Methods;
     using System.Drawing.Drawing2D;
     using Dalratra.Controls.ElnoRa.RelatedSpClasses;
-    using Dalratra.Controls.SpWindows;
-    using Dalratra.Classes.WinForms;
 
     /// <summary>
     /// One row of a details list: a stack of text items built from the view's text templates over

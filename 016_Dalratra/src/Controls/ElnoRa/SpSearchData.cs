@@ -1,7 +1,6 @@
 using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using OneXtra.Forms.Main;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Xtra.Equations;
 
 namespace Dalratra.Controls.EnterData
 {

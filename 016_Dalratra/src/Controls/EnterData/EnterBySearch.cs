@@ -8,6 +8,7 @@ using Elegant.Ui;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Classes;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.EnterData
 {

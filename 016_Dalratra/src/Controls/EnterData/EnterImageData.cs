@@ -7,9 +7,9 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using Elegant.Ui;
-using VelviVan.LaptikaControls;
+using VelviVan.IxmetecControls;
 using Dalratra.Classes;
-using Dalratra.Classes.Database.ExternalValues;
+using static Dalratra.Classes.Database.ExternalValues;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ElnoRa;
@@ -19,6 +19,8 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Properties;
 using Button = Elegant.Ui.Button;
 using Voids = Dalratra.Classes.Voids;
+using FileTools = StaticClasses.FileTools;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.EnterData
 {

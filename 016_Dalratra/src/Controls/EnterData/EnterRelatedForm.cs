@@ -5,6 +5,7 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.Ribbon;
 using System.Collections.Generic;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.EnterData
 {

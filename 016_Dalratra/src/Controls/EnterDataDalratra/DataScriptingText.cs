@@ -5,7 +5,7 @@ using Dalratra.Forms.DataEntry.Custumize.Tools;
 using FastColoredTextBoxNS;
 using Dalratra.Classes;
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     /// <summary>
     /// Script editor that shows readable keywords while Value holds the stored parameter names. The

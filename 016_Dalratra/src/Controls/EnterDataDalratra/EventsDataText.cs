@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     /// <summary>
     /// Passes on an XtrDataText's TextChanged only when the form is not showing a record or setting

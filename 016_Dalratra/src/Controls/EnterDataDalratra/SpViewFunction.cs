@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Custumize;
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     /// <summary>
     /// Read-only view of a function script. Value holds the stored script, and Text holds what is

@@ -6,14 +6,13 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Data;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.Forms;
 using System.Drawing;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.SpecializedDalratra.DataAccessForm;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     /// <summary>
     /// Number box that keeps its value in _vlu, shows it formatted, evaluates typed expressions and
@@ -276,7 +275,7 @@ namespace Dalratra.Controls.EnterDataDalratra
                 nFrm = this.FindForm();
                 if (nFrm is XtrForm)
                     FrmType = 1;
-                else if (nFrm is DalratraForm)
+                else if (nFrm is XtraForm)
                     FrmType = 2;
                 else
                     return;
@@ -404,7 +403,7 @@ namespace Dalratra.Controls.EnterDataDalratra
             _oLDValue = base.Value;
         }
         private SpBoolean _formReadyForChanged = SpBoolean.NotSet;
-        private Dalratra.Forms.InheritsDalratra.DataForm _myFrm = null;
+        private Dalratra.Forms.InheritsXtra.DataForm _myFrm = null;
         private bool AffectDataValueChange
         {
             get
@@ -419,8 +418,8 @@ namespace Dalratra.Controls.EnterDataDalratra
                     if (frm1 == null)
                         return false;
                     _formReadyForChanged = SpBoolean.True;
-                    if (frm1 is Dalratra.Forms.InheritsDalratra.DataForm)
-                        _myFrm = (Dalratra.Forms.InheritsDalratra.DataForm)frm1;
+                    if (frm1 is Dalratra.Forms.InheritsXtra.DataForm)
+                        _myFrm = (Dalratra.Forms.InheritsXtra.DataForm)frm1;
                         
                 }
                 // On a DataForm, changes made while it shows a record or starts a new one are not

@@ -8,7 +8,7 @@ using System.Text;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     /// <summary>
     /// Any text change sets DataChanged, and assigning Value clears it afterwards. Only edits made

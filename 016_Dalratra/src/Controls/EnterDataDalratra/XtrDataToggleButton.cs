@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Collections.Generic;
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     /// <summary>
     /// One option of a button group. Pressing it unpresses every button given to AddToList, and

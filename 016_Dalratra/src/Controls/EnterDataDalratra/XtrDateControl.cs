@@ -6,7 +6,7 @@ using Dalratra.Classes;
 using System.Drawing;
 
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     /// <summary>
     /// Holds one date in the calendar's SelectionStart. The text is only a rendering of that date
@@ -731,8 +731,8 @@ namespace Dalratra.Controls.EnterDataDalratra
             if (defValueEq == SpBoolean.NotSet && !SpFun.NoText(this.ValueEquation))
             {
                 object Cm = null;
-                string Cmmnd = Forms.DataEntry.Custumize.Tools.StatementsTools.GetCommand(this.ValueEquation, this.FindForm());
-                if (Forms.DataEntry.Custumize.Tools.StatementsTools.IsSelectStatement(Cmmnd))
+                string Cmmnd = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.GetCommand(this.ValueEquation, this.FindForm());
+                if (Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.IsSelectStatement(Cmmnd))
                     Cm = SpFun.GetObject(Cmmnd);
 
                 if (Cm is DateTime)
@@ -764,9 +764,9 @@ namespace Dalratra.Controls.EnterDataDalratra
             // The form is looked up once and cached. Only a DataForm gets DataChanged set.
             if (mFrm == null) mFrm = this.FindForm();
 
-            if (mFrm is Forms.InheritsDalratra.DataForm)
+            if (mFrm is Dalratra.Forms.InheritsXtra.DataForm)
             {
-                ((Forms.InheritsDalratra.DataForm)mFrm).DataChanged = true;
+                ((Dalratra.Forms.InheritsXtra.DataForm)mFrm).DataChanged = true;
             }
         }
         public void SetValue(Dalratra.Classes.TBReader Ord)

@@ -1,18 +1,17 @@
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
-    using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-    using Dalratra.Controls.EnterDataDalratra.RelatedDataControls;
+    using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+    using Dalratra.Controls.EnterDataXtra.RelatedDataControls;
     using Dalratra.Controls.EnterData.ViewData;
-    using Dalratra.Controls.DalratraControls.XtrGrid;
+    using Dalratra.Controls.XtraControls.XtrGrid;
     using Dalratra.Controls.Forms;
-    using Dalratra.Forms.InheritsDalratra;
+    using Dalratra.Forms.InheritsXtra;
     using Dalratra.Classes;
     using System;
     using System.Collections.Generic;
     using System.Data;
     using System.Windows.Forms;
     using EvteRio.Windows.iGridLib;
-    using Dalratra.Classes.Enums;
     using System.Drawing;
 
     public class XtrEnterDataGrid : XtrEditableGrid
@@ -198,7 +197,7 @@ namespace Dalratra.Controls.EnterDataDalratra
                 ExtraProperties = new Classes.ValuesCollections();
             int ct = ExtraPropertyIndex(ObName);
             if (ct < 0)
-                ExtraProperties.Items.Add(new Classes.SingleValue(ObName, ValueType.NotSet, Vlu));
+                ExtraProperties.Items.Add(new SingleValue(ObName, ValueType.NotSet, Vlu));
             else
                 ExtraProperties.Items[ct] = new SingleValue(ObName, ValueType.NotSet, Vlu);
         }
@@ -289,7 +288,7 @@ namespace Dalratra.Controls.EnterDataDalratra
             }
         }
 
-        public System.Collections.Generic.List<Dalratra.Classes.TowStringsValue> KeysToSave = new System.Collections.Generic.List<Dalratra.Classes.TowStringsValue>();
+        public System.Collections.Generic.List<TowStringsValue> KeysToSave = new System.Collections.Generic.List<TowStringsValue>();
         public string ExtraOnShowStatement = "";
         public bool ReplaceRowID = true;
         public System.Data.DataTable CurrentDataTable = null;
@@ -311,7 +310,7 @@ namespace Dalratra.Controls.EnterDataDalratra
         public void SetBeforeDataPast() { this.BeforeDataPast(this, null); }
         public event EventHandler AfterDataPast;
         public void SetAfterDataPast() { this.AfterDataPast(this, null); }
-        public System.Collections.Generic.List<Dalratra.Classes.ObjectValue> ExtraValuesToSave = new System.Collections.Generic.List<Dalratra.Classes.ObjectValue>();
+        public System.Collections.Generic.List<ObjectValue> ExtraValuesToSave = new System.Collections.Generic.List<ObjectValue>();
         private bool _clrNew = true;
         public bool ClearOnNew
         {
@@ -1058,7 +1057,7 @@ namespace Dalratra.Controls.EnterDataDalratra
             if (KeysToSave.Count > 0)
             {
                 string St1 = "";
-                foreach (Dalratra.Classes.TowStringsValue s in KeysToSave)
+                foreach (TowStringsValue s in KeysToSave)
                 {
                     if (St1.Length > 0)
                         St1 += " AND ";

@@ -1,6 +1,6 @@
 using Dalratra.Classes;
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     public class XtrNumeric : Elegant.Ui.NumericUpDown
     {

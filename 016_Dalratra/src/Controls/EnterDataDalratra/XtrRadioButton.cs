@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
 
-namespace Dalratra.Controls.EnterDataDalratra
+namespace Dalratra.Controls.EnterDataXtra
 {
     /// <summary>
     /// Radio button that, once prepared, unchecks its sibling radio buttons under the same parent

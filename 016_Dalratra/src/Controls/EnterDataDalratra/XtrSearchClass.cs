@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using System.Data;
 using Dalratra.Classes;
 using iGrid = EvteRio.Windows.iGridLib;
@@ -11,9 +11,10 @@ using Forms = System.Windows;
 using EvteRio.Windows.iGridLib;
 using System.Drawing;
 using TabShowControl;
-using Dalratra.Controls.EnterDataDalratra.RelatedDataControls;
+using Dalratra.Controls.EnterDataXtra.RelatedDataControls;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-namespace Dalratra.Controls.EnterDataDalratra
+using StringAndBool = StaticClasses.StringAndBool;
+namespace Dalratra.Controls.EnterDataXtra
 {
     public class XtrSearchClass : XtrForm
     {
@@ -54,7 +55,7 @@ namespace Dalratra.Controls.EnterDataDalratra
         bool StyleLoaded = false;
         string MainOrderFields = "";
         List<string> EnForceFields = null;
-        Dalratra.Controls.EnterDataDalratra.RelatedClasses.SearchDataExtraProperties GnClass = null;
+        Dalratra.Controls.EnterDataXtra.RelatedClasses.SearchDataExtraProperties GnClass = null;
         int RcCount = 100;
         Timer Tmr = null;
         Color? ColorForCondition = null;
@@ -986,7 +987,7 @@ namespace Dalratra.Controls.EnterDataDalratra
 
         private void BtNew_Click(object sender, EventArgs e)
         {
-            Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.NewCardTempText = SpFun.NetText (TxtSearch.Text);
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.NewCardTempText = SpFun.NetText (TxtSearch.Text);
             string fr = DatabaseProperties.GeneralProperties.GetKey("WorkGroup_NewForm_" + ((int)myCardType).ToString());
             if (!SpFun.NoText(fr))
             {
@@ -1025,12 +1026,12 @@ namespace Dalratra.Controls.EnterDataDalratra
 
         private System.ComponentModel.IContainer components = null;
         private XtrDataText TxtSearch;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtAccept;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtNew;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtAccept;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtNew;
         private XtrComboBox CmbSearchType;
         private XtrDataCombo CmbOrder;
-        public Dalratra.Controls.DalratraControls.XtrGrid.xGrid xGrdSearch;
+        public Dalratra.Controls.XtraControls.XtrGrid.xGrid xGrdSearch;
 
         protected override void Dispose(bool disposing)
         {
@@ -1043,11 +1044,11 @@ namespace Dalratra.Controls.EnterDataDalratra
 
         private void InitializeComponent()
         {
-            this.xGrdSearch = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+            this.xGrdSearch = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
             this.TxtSearch = new XtrDataText();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtAccept = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtNew = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtAccept = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtNew = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.CmbSearchType = new XtrComboBox();
             this.CmbOrder = new XtrDataCombo();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();

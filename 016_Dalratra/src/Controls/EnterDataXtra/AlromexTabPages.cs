@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Xtra.StaticClasses;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Classes;

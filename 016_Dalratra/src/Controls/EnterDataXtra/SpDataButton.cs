@@ -110,7 +110,7 @@ namespace Dalratra.Controls.EnterDataXtra
             {
                 case ControlType.Grid:
                     // The table returned by the popup replaces Value.
-                    this.Value = new Forms.DataEntry.Custumize.Tools.FrmGetTable().ShowMe(this.Text, (yDataTable)this.Value, FncRun);
+                    this.Value = new Dalratra.Forms.DataEntry.Custumize.Tools.FrmGetTable().ShowMe(this.Text, (yDataTable)this.Value, FncRun);
                     break;
             }
         }

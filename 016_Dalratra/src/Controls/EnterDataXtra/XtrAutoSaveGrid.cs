@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.EnterDataXtra;
 using System.Drawing;
 using System;
 using Dalratra.Forms;
-using Dalratra.Classes.Database.ODManage;
 using Dalratra.Classes.Database;
 using Dalratra.Controls.Forms;
 

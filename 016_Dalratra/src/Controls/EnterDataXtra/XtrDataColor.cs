@@ -93,7 +93,7 @@ namespace Dalratra.Controls.EnterDataXtra
         public void PrepareMe()
         {
             // Translates only a non-empty Word. This runs before base.PrepareMe.
-            if (wrd.Length > 0) this.Text = StaticClasses.Translator.Term(wrd);
+            if (wrd.Length > 0) this.Text = Dalratra.Translator.Term(wrd);
             base.PrepareMe();
         }
     }

@@ -7,6 +7,7 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.XtraControls;
 using System.Drawing;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
 namespace Dalratra.Controls.EnterDataXtra
 {

@@ -18,6 +18,8 @@ using    Dalratra.Forms.DataEntry.Custumize.Tools;
 using    Dalratra.Forms.Tools.Messages;
 
 using    Button = Elegant.Ui.Button;
+using StringAndBool = StaticClasses.StringAndBool;
+using Control = System.Windows.Forms.Control;
 
 #endregion
 

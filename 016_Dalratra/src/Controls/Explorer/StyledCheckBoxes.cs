@@ -343,7 +343,7 @@ namespace Dalratra.Controls.Explorer
                     _showStatement = "";
                     return "";
                 }
-                if (!(FindForm() is Forms.InheritsDalratra.DataForm))
+                if (!(FindForm() is Dalratra.Forms.InheritsXtra.DataForm))
                 {
                     _showStatement = "";
                     return "";
@@ -353,7 +353,7 @@ namespace Dalratra.Controls.Explorer
             string st = _showStatement;
             GuideField = MyProperties.GetString("GuideField");
             st += " where " + GuideField;
-            GuideField = ((Forms.InheritsDalratra.DataForm)FindForm()).CurrentGuide;
+            GuideField = ((Dalratra.Forms.InheritsXtra.DataForm)FindForm()).CurrentGuide;
 
             if (SpFun.NoText(GuideField))
                 return "";

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using StaticClasses;
 using Dalratra.Classes;
 using Dalratra.Controls.Report.DesignCard.GridProperties;
-using Dalratra.Controls.Report.Grid.FillData;
 namespace Dalratra.Controls.ForProgram
 {
     public class AccessLevelCombo : Ribbon.ObdavoComboBox

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.DalratraControls.ControlsTools;
+using Dalratra.Controls.XtraControls.ControlsTools;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterData.Search;

@@ -230,9 +230,9 @@ namespace Dalratra.Controls.Forms
 			if (Classes.SpFun.NoText(CurAg.Value2))
 			{
 				object Sd = Classes.DatabaseVoids.RunCommand(ICardType.AgentsCards, "");
-				if (Sd is Forms.DataEntry.Warehouses.AgentsCards)
+				if (Sd is Dalratra.Forms.DataEntry.Warehouses.AgentsCards)
 				{
-					Forms.DataEntry.Warehouses.AgentsCards Fd = (Forms.DataEntry.Warehouses.AgentsCards)Sd;
+					Dalratra.Forms.DataEntry.Warehouses.AgentsCards Fd = (Dalratra.Forms.DataEntry.Warehouses.AgentsCards)Sd;
 					Fd.TxPhone.Text = Fd.TxPhone.DefaultText = CurAg.Value1;
 				}
 			}
@@ -256,10 +256,10 @@ namespace Dalratra.Controls.Forms
 		{
 			if (Classes.SpFun.NoText(Classes.Statics.UserPOS)) return;
 			object Sd = Classes.DatabaseVoids.RunCommand(Ribbon.CommandType.POS, Classes.Statics.UserPOS, "");
-			if (!(Sd is Forms.DataEntry.Warehouses.POS)) return;
-			Forms.DataEntry.Warehouses.POS Fd = (Forms.DataEntry.Warehouses.POS)Sd;
+			if (!(Sd is Dalratra.Forms.DataEntry.Warehouses.POS)) return;
+			Dalratra.Forms.DataEntry.Warehouses.POS Fd = (Dalratra.Forms.DataEntry.Warehouses.POS)Sd;
 			Fd.DataChanged = false;
-			Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.RecordNew, Fd);
+			Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.RecordNew, Fd);
 			Fd.SrhAgent.Value = Fd.SrhAgent.DefaultValue = CurAg.Value2;
 			Fd.TxNotes.Text = Fd.TxNotes.DefaultText = CurAg.Value1;
 			Fd.DataRecordNew += Frm_DataRecordNew;
@@ -269,7 +269,7 @@ namespace Dalratra.Controls.Forms
 		// Событие создания новой фактуры
 		private void Frm_DataRecordNew(object sender, EventArgs e)
 		{
-			Forms.DataEntry.Warehouses.POS Fd = (Forms.DataEntry.Warehouses.POS)sender;
+			Dalratra.Forms.DataEntry.Warehouses.POS Fd = (Dalratra.Forms.DataEntry.Warehouses.POS)sender;
 			Fd.SrhAgent.DefaultValue = "";
 			Fd.TxNotes.DefaultText = "";
 		}

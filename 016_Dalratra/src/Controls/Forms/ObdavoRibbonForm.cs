@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Dalratra.Classes;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.XtraRibbon;
 using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.EnterData;
 using System.Windows.Forms;

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Elegant.Ui;
-using VelviVan.LaptikaControls;
+using VelviVan.IxmetecControls;
 
 namespace Dalratra.Controls.Ribbon
 {

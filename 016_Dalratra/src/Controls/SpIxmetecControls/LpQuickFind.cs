@@ -8,7 +8,7 @@ using Elegant.Ui;
 using Control = System.Windows.Forms.Control;
 using Timer = System.Windows.Forms.Timer;
 
-namespace Dalratra.Controls.SpIxmetecControls
+namespace Dalratra.Controls.SpLaptikaControls
 {
     public class LpQuickFind : Control
     {

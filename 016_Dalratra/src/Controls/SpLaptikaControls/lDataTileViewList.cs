@@ -1,6 +1,6 @@
-using VelviVan.LaptikaControls;
+using VelviVan.IxmetecControls;
 using System.Drawing;
-using VelviVan.LaptikaControls.lListView;
+using VelviVan.IxmetecControls.lListView;
 
 namespace Dalratra.Controls.SpLaptikaControls
 {

@@ -1,4 +1,4 @@
-using VelviVan.LaptikaControls;
+using VelviVan.IxmetecControls;
 using Dalratra.Classes;
 using System.Windows.Forms;
 using Dalratra.Controls.SpLaptikaControls;

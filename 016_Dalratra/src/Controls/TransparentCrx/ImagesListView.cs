@@ -5,8 +5,6 @@ using Dalratra.Classes;
 using System.ComponentModel;
 using Dalratra.Properties;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Classes.DataBaseAccesing;
-using ManagReturn;
 
 
 namespace Dalratra.Controls.TransparentCrx
@@ -19,7 +17,7 @@ namespace Dalratra.Controls.TransparentCrx
     {
         private ImageList IGs;
         private bool _setBackColor;
-        public VelviVan.LaptikaControls.lFileinfoCollection RelatedImages;
+        public VelviVan.IxmetecControls.lFileinfoCollection RelatedImages;
         private XtrButton Btn;
         private bool lnkSave;
         private string svLnk;
@@ -107,7 +105,7 @@ namespace Dalratra.Controls.TransparentCrx
             }
             #endregion
             #region Set Images
-            if (RelatedImages == null) RelatedImages = new VelviVan.LaptikaControls.lFileinfoCollection();
+            if (RelatedImages == null) RelatedImages = new VelviVan.IxmetecControls.lFileinfoCollection();
             // RelatedImages receives the item text as the name, not ImKey.
             RelatedImages.AddImage(ImText, Pic);            
             #endregion
@@ -199,13 +197,13 @@ namespace Dalratra.Controls.TransparentCrx
     public struct ImagesListItem
     {
         public ListViewItem Node;
-        public VelviVan.LaptikaControls.lFileinfo Picture;
+        public VelviVan.IxmetecControls.lFileinfo Picture;
         public ImagesListItem(ListViewItem Nd, Image Img,string fName)
         {
             Node = Nd;
             // A null image is replaced so the bytes are always built from a real image.
             if (Img == null) Img = Resources.BtDelete;
-            Picture= new VelviVan.LaptikaControls.lFileinfo(VelviVan.LaptikaControls.lFileType.Image, fName, VelviVan.LaptikaControls.GeneralTools.ImageToBytes(Img));
+            Picture= new VelviVan.IxmetecControls.lFileinfo(VelviVan.IxmetecControls.lFileType.Image, fName, VelviVan.IxmetecControls.GeneralTools.ImageToBytes(Img));
         }
     }
 }

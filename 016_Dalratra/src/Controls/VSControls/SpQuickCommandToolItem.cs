@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.InheritsXtra;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Controls.VSControls
 {

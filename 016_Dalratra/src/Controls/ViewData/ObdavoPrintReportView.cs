@@ -5,7 +5,6 @@ using Dalratra.Controls;
 using Dalratra.Classes;
 using Dalratra.GlobalObjects;
 using System.Drawing.Printing;
-using Dalratra.Controls.Printers;
 using Dalratra.Forms.Reports;
 using System.Diagnostics;
 

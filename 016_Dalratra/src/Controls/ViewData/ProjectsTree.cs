@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CamraControls;
 using System.Drawing;
 using System.ComponentModel;
 using StaticClasses;

@@ -62,7 +62,7 @@ namespace Dalratra.Controls.XtraControls
 
             // Before the program is loaded the popup is left unwired, but Value still reads and
             // writes the editor.
-            if (!Xtra.Classes.ProgramProperties.ProgramLoaded) return;
+            if (!Dalratra.Classes.ProgramProperties.ProgramLoaded) return;
 
             Popup = Ppn;
             Ppn.PlacementMode = PopupPlacementMode.Bottom;

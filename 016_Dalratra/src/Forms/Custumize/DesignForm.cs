@@ -11,7 +11,7 @@ using Elegant.Ui;
 using Dalratra.Classes;
 using DatabaseOperations = Dalratra.Classes.DatabaseOperations;
 using DatabaseVoids = Dalratra.Classes.DatabaseVoids;
-using Translator = Dalratra.Classes.Translator;
+using Translator = Dalratra.Translator;
 
 #endregion
 

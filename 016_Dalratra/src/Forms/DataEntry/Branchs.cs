@@ -6,16 +6,14 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Control.InputControl;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.LINQ;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Accounting.AccountingRelatedClasses;
-using Dalratra.Forms.Security.View;
 using Dalratra.Properties;
 using Dalratra.Controls.Functions;
 
 namespace Dalratra.Forms.DataEntry
 {
-    public class Branchs : InheritsDalratra.FormDataEntryDalratra
+    public class Branchs : InheritsXtra.FormDataEntryXtra
     {
         private IContainer components = null;
         private XtrSearchData SrhMainCost;
@@ -30,7 +28,7 @@ namespace Dalratra.Forms.DataEntry
         private XtrDataText TxNotes2;
         private XtrDataText xtrDataText4;
         private Controls.EnterData.EnterCheckBoxData enterCheckBoxData2;
-        private Controls.DalratraControls.XtrRibbon.XtrButton BtBalances;
+        private Controls.XtraControls.XtrRibbon.XtrButton BtBalances;
         #region Constructors
         /// <summary>
         /// مؤسسة
@@ -106,19 +104,19 @@ namespace Dalratra.Forms.DataEntry
         /// </summary>
         private void InitializeComponent()
         {
-            this.SrhMainCost = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.enterTextData3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxCode = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.SrhMainCost = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.enterTextData3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxCode = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.SrhAccounts = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.TxNotes3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxNotes2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText4 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.SrhAccounts = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.TxNotes3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxNotes2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText4 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.enterCheckBoxData2 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.BtBalances = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtBalances = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.enterImageData1)).BeginInit();
             this.SuspendLayout();

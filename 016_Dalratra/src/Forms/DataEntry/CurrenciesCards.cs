@@ -2,11 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 
 namespace Dalratra.Forms.DataEntry{
-    public class CurrenciesCards : InheritsDalratra.FormDataEntryDalratra {
+    public class CurrenciesCards : InheritsXtra.FormDataEntryXtra {
         /// <summary>
         /// True only while one rate field is being written from the other.
         /// </summary>

@@ -2,19 +2,20 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Accounting;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Inventory;
 using Dalratra.Controls.Forms;
+using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.DataEntry
 {
-	public partial class EntryBond : FormDataEntryDalratra
+	public partial class EntryBond : FormDataEntryXtra
 	{
         TBReader MyOrd;
         XtrColInformations RateCol;

@@ -29,31 +29,31 @@ namespace Dalratra.Forms.DataEntry
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GroupsCards));
-            this.enterTextData4 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.SrhMainGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.enterTextData3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxCode = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.enterNumberData1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.enterTextData4 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.SrhMainGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.enterTextData3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxCode = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.enterNumberData1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.label1 = new Elegant.Ui.Label();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.SrhBalance = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhTrade = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
+            this.SrhBalance = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhTrade = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
             this.obdavoNavigationBar1 = new Dalratra.Controls.Ribbon.ObdavoNavigationBar();
             this.separator5 = new Elegant.Ui.Separator();
             this.obdavoToggleButton2 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GrGeneral = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrDataColor1 = new Dalratra.Controls.EnterDataDalratra.XtrDataColor();
-            this.CmbBarcodeType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.obdavoButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.xtrDataColor1 = new Dalratra.Controls.EnterDataXtra.XtrDataColor();
+            this.CmbBarcodeType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.obdavoButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.separator2 = new Elegant.Ui.Separator();
             this.TgAccounts = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GrAccounts = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.EGrd = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.EGrd = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.SppAccounts = new Elegant.Ui.Separator();
@@ -156,7 +156,7 @@ namespace Dalratra.Forms.DataEntry
             // SrhMainGroup
             // 
             this.SrhMainGroup.ClearOnNew = false;
-            this.SrhMainGroup.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhMainGroup.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhMainGroup.DefaultValue = "";
             this.SrhMainGroup.Id = "Group";
             this.SrhMainGroup.IsNeeded = false;
@@ -330,7 +330,7 @@ namespace Dalratra.Forms.DataEntry
             this.enterImageData1.BackColor = System.Drawing.Color.Transparent;
             this.enterImageData1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.enterImageData1.BrowseButton = this.BtBrowse;
-            this.enterImageData1.FileType = Dalratra.Controls.EnterDataDalratra.XtrDataImageType.Images;
+            this.enterImageData1.FileType = Dalratra.Controls.EnterDataXtra.XtrDataImageType.Images;
             this.enterImageData1.ImageLocation = "";
             this.enterImageData1.IsNeeded = false;
             this.enterImageData1.Location = new System.Drawing.Point(367, 16);
@@ -347,7 +347,7 @@ namespace Dalratra.Forms.DataEntry
             // SrhBalance
             // 
             this.SrhBalance.ClearOnNew = false;
-            this.SrhBalance.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhBalance.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhBalance.DefaultValue = "";
             this.SrhBalance.Id = "BalanceSheetAccount";
             this.SrhBalance.IsNeeded = true;
@@ -374,7 +374,7 @@ namespace Dalratra.Forms.DataEntry
             // SrhTrade
             // 
             this.SrhTrade.ClearOnNew = false;
-            this.SrhTrade.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhTrade.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhTrade.DefaultValue = "";
             this.SrhTrade.Id = "TradingAccount";
             this.SrhTrade.IsNeeded = true;
@@ -641,8 +641,8 @@ namespace Dalratra.Forms.DataEntry
             this.CmbBarcodeType.SourceStatement = "";
             this.CmbBarcodeType.TabIndex = 33;
             this.CmbBarcodeType.TextEditorWidth = 219;
-            this.CmbBarcodeType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbBarcodeType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBarcodeType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbBarcodeType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBarcodeType.Word = "BarcodeType";
             // 
             // xtrDataText2
@@ -1216,18 +1216,18 @@ namespace Dalratra.Forms.DataEntry
 
         #endregion
 
-        private Controls.EnterDataDalratra.XtrDataText enterTextData4;
-        private Controls.EnterDataDalratra.XtrSearchData SrhMainGroup;
-        private Controls.EnterDataDalratra.XtrDataText enterTextData3;
-        public Controls.EnterDataDalratra.XtrDataText TxName;
-        private Controls.EnterDataDalratra.XtrDataText TxCode;
-        private Controls.EnterDataDalratra.XtrDataNumber enterNumberData1;
+        private Controls.EnterDataXtra.XtrDataText enterTextData4;
+        private Controls.EnterDataXtra.XtrSearchData SrhMainGroup;
+        private Controls.EnterDataXtra.XtrDataText enterTextData3;
+        public Controls.EnterDataXtra.XtrDataText TxName;
+        private Controls.EnterDataXtra.XtrDataText TxCode;
+        private Controls.EnterDataXtra.XtrDataNumber enterNumberData1;
         private Elegant.Ui.Label label1;
         private Controls.Ribbon.ObdavoButton BtBrowse;
         private Controls.EnterData.EnterImageData enterImageData1;
-        private Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        internal Controls.EnterDataDalratra.XtrSearchData SrhBalance;
-        internal Controls.EnterDataDalratra.XtrSearchData SrhTrade;
+        private Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        internal Controls.EnterDataXtra.XtrSearchData SrhBalance;
+        internal Controls.EnterDataXtra.XtrSearchData SrhTrade;
         private Controls.Ribbon.ObdavoNavigationBar obdavoNavigationBar1;
         private Elegant.Ui.Separator separator5;
         private Controls.Ribbon.ObdavoToggleButton obdavoToggleButton2;
@@ -1235,7 +1235,7 @@ namespace Dalratra.Forms.DataEntry
         private Elegant.Ui.Separator separator2;
         public Controls.Ribbon.ObdavoToggleButton TgAccounts;
         public Controls.Ribbon.ObdavoGroupBox GrAccounts;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGrd;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGrd;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
@@ -1245,8 +1245,8 @@ namespace Dalratra.Forms.DataEntry
         public Elegant.Ui.Separator separator1;
         private Dalratra.Controls.EnterData.EnterCheckBoxData ChkForceCodesInOutput;
         private Dalratra.Controls.EnterData.EnterCheckBoxData ChkForceCodesInInput;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText1;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText1;
         private Controls.Ribbon.ObdavoGroupBox obdavoGroupBox2;
         private Controls.EnterData.EnterCheckBoxData enterCheckBoxData2;
         private Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
@@ -1265,8 +1265,8 @@ namespace Dalratra.Forms.DataEntry
         private Controls.EnterData.EnterCheckBoxData ChkInvCat01;
         private Controls.EnterData.EnterCheckBoxData ChkRCat01;
         private Controls.EnterData.EnterCheckBoxData ChkRCost;
-        private Controls.DalratraControls.XtrRibbon.XtrButton obdavoButton1;
-        private Controls.EnterDataDalratra.XtrDataColor xtrDataColor1;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbBarcodeType;
+        private Controls.XtraControls.XtrRibbon.XtrButton obdavoButton1;
+        private Controls.EnterDataXtra.XtrDataColor xtrDataColor1;
+        private Controls.EnterDataXtra.XtrDataCombo CmbBarcodeType;
     }
 }

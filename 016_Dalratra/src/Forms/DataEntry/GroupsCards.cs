@@ -1,14 +1,13 @@
 using System;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Gl;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.DataEntry
 {
-    public partial class GroupsCards : FormDataEntryDalratra
+    public partial class GroupsCards : FormDataEntryXtra
     {
                 
         public GroupsCards()

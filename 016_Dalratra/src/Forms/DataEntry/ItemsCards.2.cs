@@ -2,13 +2,13 @@ using System;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry
 {
-    public partial class ItemsCards : FormDataEntryDalratra
+    public partial class ItemsCards : FormDataEntryXtra
     {
         private void ResetPrices()
         {

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.ConstantsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using System.Data;
-using Dalratra.SecurityDalratra;
-using Dalratra.Controls.SearchDalratra.NewDalratraSearch;
-using Dalratra.Models;
-using Dalratra.Models.InheritsDalratra;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.DataEntry
@@ -16,7 +11,7 @@ namespace Dalratra.Forms.DataEntry
     /// <summary>
     /// Item's Cards Form Class
     /// </summary>
-    public partial class ItemsCards : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class ItemsCards : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         void ItemsCards_FormWillBeLoad(object sender, EventArgs e)
         {

@@ -1,31 +1,23 @@
 using Elegant.Ui;
-using SPD = Dalratra.Properties.Settings;
 
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls;
-using Dalratra.Goods;
-using Dalratra.Uti;
 using Dalratra.Forms;
 using Microsoft.Office.Interop.Excel;
 using Dalratra.Classes;
 using Dalratra.Reports;
 using System.Drawing;
-using Dalratra.Sales;
-using Dalratra.Reports.Lookups;
 using System.Web.UI.WebControls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using System.Data.SqlClient;
 using Dalratra.Data;
-using Dalratra.Forms.DataEntry.Goods;
-using Dalratra.Lookups;
-using Dalratra.Forms.Logging;
 
 namespace Dalratra.Forms.DataEntry
 {
-    public partial class ItemsCards:Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class ItemsCards:Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         #region InitializeComponents
         /// <summary>
@@ -326,8 +318,8 @@ namespace Dalratra.Forms.DataEntry
       this.CmbItemType.SourceStatement = "";
       this.CmbItemType.TabIndex = 2;
       this.CmbItemType.TextEditorWidth = 200;
-      this.CmbItemType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-      this.CmbItemType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+      this.CmbItemType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+      this.CmbItemType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
       this.CmbItemType.Word = "";
       // 
       // separator2
@@ -412,7 +404,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWeight3.DefaultValue = 0;
       this.NmbDWeight3.ExtraKeysCondition = null;
       this.NmbDWeight3.FormatCostom = "Free";
-      this.NmbDWeight3.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDWeight3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDWeight3.Id = "";
       this.NmbDWeight3.IsNeeded = false;
       this.NmbDWeight3.IsUnique = false;
@@ -446,7 +438,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWidth3.DefaultValue = 0;
       this.NmbDWidth3.ExtraKeysCondition = null;
       this.NmbDWidth3.FormatCostom = "Free";
-      this.NmbDWidth3.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDWidth3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDWidth3.Id = "";
       this.NmbDWidth3.IsNeeded = false;
       this.NmbDWidth3.IsUnique = false;
@@ -480,7 +472,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDQty3.DefaultValue = 0;
       this.NmbDQty3.ExtraKeysCondition = null;
       this.NmbDQty3.FormatCostom = "Free";
-      this.NmbDQty3.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDQty3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDQty3.Id = "";
       this.NmbDQty3.IsNeeded = false;
       this.NmbDQty3.IsUnique = false;
@@ -514,7 +506,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDHieght3.DefaultValue = 0;
       this.NmbDHieght3.ExtraKeysCondition = null;
       this.NmbDHieght3.FormatCostom = "Free";
-      this.NmbDHieght3.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDHieght3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDHieght3.Id = "";
       this.NmbDHieght3.IsNeeded = false;
       this.NmbDHieght3.IsUnique = false;
@@ -548,7 +540,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDLength3.DefaultValue = 0;
       this.NmbDLength3.ExtraKeysCondition = null;
       this.NmbDLength3.FormatCostom = "Free";
-      this.NmbDLength3.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDLength3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDLength3.Id = "";
       this.NmbDLength3.IsNeeded = false;
       this.NmbDLength3.IsUnique = false;
@@ -582,7 +574,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWeight2.DefaultValue = 0;
       this.NmbDWeight2.ExtraKeysCondition = null;
       this.NmbDWeight2.FormatCostom = "Free";
-      this.NmbDWeight2.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDWeight2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDWeight2.Id = "";
       this.NmbDWeight2.IsNeeded = false;
       this.NmbDWeight2.IsUnique = false;
@@ -616,7 +608,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWidth2.DefaultValue = 0;
       this.NmbDWidth2.ExtraKeysCondition = null;
       this.NmbDWidth2.FormatCostom = "Free";
-      this.NmbDWidth2.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDWidth2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDWidth2.Id = "";
       this.NmbDWidth2.IsNeeded = false;
       this.NmbDWidth2.IsUnique = false;
@@ -650,7 +642,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDQty2.DefaultValue = 0;
       this.NmbDQty2.ExtraKeysCondition = null;
       this.NmbDQty2.FormatCostom = "Free";
-      this.NmbDQty2.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDQty2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDQty2.Id = "";
       this.NmbDQty2.IsNeeded = false;
       this.NmbDQty2.IsUnique = false;
@@ -684,7 +676,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDHieght2.DefaultValue = 0;
       this.NmbDHieght2.ExtraKeysCondition = null;
       this.NmbDHieght2.FormatCostom = "Free";
-      this.NmbDHieght2.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDHieght2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDHieght2.Id = "";
       this.NmbDHieght2.IsNeeded = false;
       this.NmbDHieght2.IsUnique = false;
@@ -718,7 +710,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDLength2.DefaultValue = 0;
       this.NmbDLength2.ExtraKeysCondition = null;
       this.NmbDLength2.FormatCostom = "Free";
-      this.NmbDLength2.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDLength2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDLength2.Id = "";
       this.NmbDLength2.IsNeeded = false;
       this.NmbDLength2.IsUnique = false;
@@ -752,7 +744,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWeight.DefaultValue = 0;
       this.NmbDWeight.ExtraKeysCondition = null;
       this.NmbDWeight.FormatCostom = "Free";
-      this.NmbDWeight.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDWeight.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDWeight.Id = "";
       this.NmbDWeight.IsNeeded = false;
       this.NmbDWeight.IsUnique = false;
@@ -786,7 +778,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWidth.DefaultValue = 0;
       this.NmbDWidth.ExtraKeysCondition = null;
       this.NmbDWidth.FormatCostom = "Free";
-      this.NmbDWidth.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Quantity;
+      this.NmbDWidth.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
       this.NmbDWidth.Id = "";
       this.NmbDWidth.IsNeeded = false;
       this.NmbDWidth.IsUnique = false;

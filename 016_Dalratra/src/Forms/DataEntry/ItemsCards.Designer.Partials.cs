@@ -1,11 +1,8 @@
 #pragma warning disable
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.Grids;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.PrintAndExportXtra;
-using Xtra.Logic;
 
 namespace Dalratra.Forms.DataEntry
 {

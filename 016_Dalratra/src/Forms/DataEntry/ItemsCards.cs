@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
+using static Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
 using Dalratra.Forms.InheritsXtra.RelatedClasses.ListidMethods;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterDataXtra;

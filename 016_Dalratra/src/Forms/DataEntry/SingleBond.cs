@@ -4,8 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry
 {
@@ -13,7 +13,7 @@ namespace Dalratra.Forms.DataEntry
     /// Entry screen for one receipt or payment voucher. Whether it is a payment comes from the bond
     /// settings and fixes which of the two amount fields is saved as debit and which as credit.
     /// </summary>
-    public class SingleBond : FormDataEntryDalratra
+    public class SingleBond : FormDataEntryXtra
     {
         private ProjectLocker Loc02;
         private bool IsPayment;
@@ -24,37 +24,37 @@ namespace Dalratra.Forms.DataEntry
         private Controls.ControlDefaultValueCollection Lcr;
         private TBReader MyOrd;
         private IContainer components;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbNumber;
-        private Controls.EnterDataDalratra.XtrDataDate EDEditDate;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        private Controls.EnterDataDalratra.XtrDataText TxNotes;
-        private Controls.EnterDataDalratra.XtrSearchData SrhContraAccount;
-        private Controls.EnterDataDalratra.XtrDataDate EdDoneIN;
-        private Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Controls.DalratraControls.XtrRibbon.XtrButton BtEntry;
-        public Controls.EnterDataDalratra.XtrDataNumber NmbValue;
-        public Controls.EnterDataDalratra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbNumber;
+        private Controls.EnterDataXtra.XtrDataDate EDEditDate;
+        private Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        private Controls.EnterDataXtra.XtrDataText TxNotes;
+        private Controls.EnterDataXtra.XtrSearchData SrhContraAccount;
+        private Controls.EnterDataXtra.XtrDataDate EdDoneIN;
+        private Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Controls.XtraControls.XtrRibbon.XtrButton BtEntry;
+        public Controls.EnterDataXtra.XtrDataNumber NmbValue;
+        public Controls.EnterDataXtra.XtrSearchData SrhAccount;
         private Controls.Ribbon.ObdavoButton BtBrowse;
         private Controls.EnterData.EnterImageData enterImageData1;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText3;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText4;
-        private Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
-        private Controls.EnterDataDalratra.XtrDataButton BtRelateBill;
-        public Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        public Controls.EnterDataDalratra.XtrSearchData SrhContraCostCenter;
-        public Controls.EnterDataDalratra.XtrSearchData SrhAgent;
-        public Controls.EnterDataDalratra.XtrDataNumber NmbRateValue;
-        public Controls.EnterDataDalratra.XtrRelatedWindow RtlAc;
-        public Controls.EnterDataDalratra.XtrDataNumber NmbTrnctRate;
-        public Controls.EnterDataDalratra.XtrDataNumber NmbTrnct;
-        public Controls.EnterDataDalratra.XtrSearchData xtrSearchData3;
-        public Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
-        public Controls.EnterDataDalratra.XtrSearchData SrhContraBranch;
-        public Controls.EnterDataDalratra.XtrSearchData SrhContraProject;
-        public Controls.EnterDataDalratra.XtrSearchData SrhSourceBill;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText3;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText4;
+        private Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        private Controls.EnterDataXtra.XtrDataButton BtRelateBill;
+        public Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        public Controls.EnterDataXtra.XtrSearchData SrhContraCostCenter;
+        public Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        public Controls.EnterDataXtra.XtrDataNumber NmbRateValue;
+        public Controls.EnterDataXtra.XtrRelatedWindow RtlAc;
+        public Controls.EnterDataXtra.XtrDataNumber NmbTrnctRate;
+        public Controls.EnterDataXtra.XtrDataNumber NmbTrnct;
+        public Controls.EnterDataXtra.XtrSearchData xtrSearchData3;
+        public Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
+        public Controls.EnterDataXtra.XtrSearchData SrhContraBranch;
+        public Controls.EnterDataXtra.XtrSearchData SrhContraProject;
+        public Controls.EnterDataXtra.XtrSearchData SrhSourceBill;
 
         private string DefPrintTp
         {
@@ -80,7 +80,7 @@ namespace Dalratra.Forms.DataEntry
             this.InitializeComponent();
             ((Elegant.Ui.Control)this.BtnPrint).DefaultSmallImage = (Image)ProgramResource.BTPrint1;
             this.CardSecurityType = CardSecurityType.Bond;
-            ControlsLibraries.PrepareButtonForShowEntry(this.BtEntry, (FormDataEntryDalratra)this, false);
+            ControlsLibraries.PrepareButtonForShowEntry(this.BtEntry, (FormDataEntryXtra)this, false);
             // Added after InitializeComponent, so these handlers run after the CheckBondEntry
             // handlers. Quick print therefore follows the entry check.
             this.DataUpdateSuccessfully += new EventHandler(this.SingleBond_DataUpdateSuccessfully);
@@ -197,7 +197,7 @@ namespace Dalratra.Forms.DataEntry
             this.NmbNumber.AllowSaveData = this.MyOrd.GetBoolean("ShowNumber");
             // Group rules are applied to the contra fields only when the user's group is kept
             // separate.
-            if (Database.UserProperties.Group.SeparateGroup) DataEntryMethods.PrepareFormWithGroupRules((DataForm)this, this.SrhContraCostCenter, this.SrhContraProject, this.SrhContraBranch, (Controls.EnterDataDalratra.XtrSearchData)null, this.SrhContraAccount);
+            if (Database.UserProperties.Group.SeparateGroup) DataEntryMethods.PrepareFormWithGroupRules((DataForm)this, this.SrhContraCostCenter, this.SrhContraProject, this.SrhContraBranch, (Controls.EnterDataXtra.XtrSearchData)null, this.SrhContraAccount);
             DataEntryMethods.CheckAndPrepareDataNumber(this.NmbNumber, this, this.SrhContraCostCenter, this.SrhContraProject, this.SrhContraBranch);
         }
 
@@ -275,37 +275,37 @@ namespace Dalratra.Forms.DataEntry
         private void InitializeComponent()
         {
             // Create components
-            this.NmbNumber = new Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbValue = new Controls.EnterDataDalratra.XtrDataNumber();
-            this.EDEditDate = new Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhCurrency = new Controls.EnterDataDalratra.XtrSearchData();
-            this.NmbRate = new Controls.EnterDataDalratra.XtrDataNumber();
-            this.RtlAc = new Controls.EnterDataDalratra.XtrRelatedWindow();
-            this.SrhAgent = new Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhSourceBill = new Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData3 = new Controls.EnterDataDalratra.XtrSearchData();
-            this.NmbTrnctRate = new Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbRateValue = new Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrSearchData1 = new Controls.EnterDataDalratra.XtrSearchData();
-            this.NmbTrnct = new Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhCostCenter = new Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAccount = new Controls.EnterDataDalratra.XtrSearchData();
-            this.TxNotes = new Controls.EnterDataDalratra.XtrDataText();
-            this.SrhContraCostCenter = new Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhContraAccount = new Controls.EnterDataDalratra.XtrSearchData();
-            this.EdDoneIN = new Controls.EnterDataDalratra.XtrDataDate();
-            this.securityComboBox1 = new Controls.EnterDataDalratra.SecurityComboBox();
-            this.BtEntry = new Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.NmbNumber = new Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbValue = new Controls.EnterDataXtra.XtrDataNumber();
+            this.EDEditDate = new Controls.EnterDataXtra.XtrDataDate();
+            this.SrhCurrency = new Controls.EnterDataXtra.XtrSearchData();
+            this.NmbRate = new Controls.EnterDataXtra.XtrDataNumber();
+            this.RtlAc = new Controls.EnterDataXtra.XtrRelatedWindow();
+            this.SrhAgent = new Controls.EnterDataXtra.XtrSearchData();
+            this.SrhSourceBill = new Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData3 = new Controls.EnterDataXtra.XtrSearchData();
+            this.NmbTrnctRate = new Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbRateValue = new Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrSearchData1 = new Controls.EnterDataXtra.XtrSearchData();
+            this.NmbTrnct = new Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhCostCenter = new Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAccount = new Controls.EnterDataXtra.XtrSearchData();
+            this.TxNotes = new Controls.EnterDataXtra.XtrDataText();
+            this.SrhContraCostCenter = new Controls.EnterDataXtra.XtrSearchData();
+            this.SrhContraAccount = new Controls.EnterDataXtra.XtrSearchData();
+            this.EdDoneIN = new Controls.EnterDataXtra.XtrDataDate();
+            this.securityComboBox1 = new Controls.EnterDataXtra.SecurityComboBox();
+            this.BtEntry = new Controls.XtraControls.XtrRibbon.XtrButton();
             this.BtBrowse = new Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Controls.EnterData.EnterImageData();
-            this.xtrDataText1 = new Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText2 = new Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText3 = new Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText4 = new Controls.EnterDataDalratra.XtrDataText();
-            this.xtrToggleButton1 = new Controls.DalratraControls.XtrRibbon.XtrToggleButton();
-            this.BtRelateBill = new Controls.EnterDataDalratra.XtrDataButton();
-            this.SrhContraBranch = new Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhContraProject = new Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrDataText1 = new Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText2 = new Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText3 = new Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText4 = new Controls.EnterDataXtra.XtrDataText();
+            this.xtrToggleButton1 = new Controls.XtraControls.XtrRibbon.XtrToggleButton();
+            this.BtRelateBill = new Controls.EnterDataXtra.XtrDataButton();
+            this.SrhContraBranch = new Controls.EnterDataXtra.XtrSearchData();
+            this.SrhContraProject = new Controls.EnterDataXtra.XtrSearchData();
             ((ISupportInitialize)this.Errp).BeginInit();
             this.RtlAc.SuspendLayout();
             ((ISupportInitialize)this.enterImageData1).BeginInit();
@@ -1066,7 +1066,7 @@ namespace Dalratra.Forms.DataEntry
             this.Controls.Add((Control)this.EDEditDate);
             this.Controls.Add((Control)this.NmbNumber);
             this.Controls.Add((Control)this.RtlAc);
-            this.DataDateControl = (Dalratra.Controls.EnterDataDalratra.XtrDataDate)this.EDEditDate;
+            this.DataDateControl = (Dalratra.Controls.EnterDataXtra.XtrDataDate)this.EDEditDate;
             this.Name = "SingleBond";
             this.PostedField = "AccDocs.IsLocked";
             this.SaveInTable = "AccDocs";

@@ -8,7 +8,7 @@ using Dalratra.Controls.Forms;
 
 namespace Dalratra.Forms.Inherits
 {
-  public partial class FinalReport : DalratraForm
+  public partial class FinalReport : XtraForm
   {
     /// <summary>
     /// Calls EndInit and ResumeLayout, so run it after all other control setup.

@@ -19,7 +19,7 @@ using Dalratra.Controls;
 using Dalratra.Controls.Barcode;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterData.ViewData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Griding;
 using Dalratra.Controls.Report;
@@ -31,13 +31,13 @@ using Dalratra.Controls.ElnoRa.Ribbon;
 using Dalratra.Controls.UiPrinting;
 using Dalratra.Controls.UiReport;
 using Dalratra.Forms;
-using Dalratra.Forms.InheritsDalratra.HTMLPrint;
+using Dalratra.Forms.InheritsXtra.HTMLPrint;
 using Dalratra.Forms.Reports;
 using Dalratra.Forms.Reports.CardsReports;
 using Dalratra.Forms.Vouchers;
 
 namespace Dalratra.Forms.Inherits {
-    public partial class FinalReport : DalratraForm {
+    public partial class FinalReport : XtraForm {
 
         /// <summary>
         /// The grid sits 10 pixels in from the group box edges and is anchored on all sides, so it

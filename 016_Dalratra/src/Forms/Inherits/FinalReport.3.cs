@@ -8,13 +8,12 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.Forms;
 using Dalratra.Classes.DataStructure;
-using ComFunctions = Dalratra.Classes.Functions;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Properties;
 
 namespace Dalratra.Forms.Inherits {
-    public partial class FinalReport : DalratraForm {
+    public partial class FinalReport : XtraForm {
         #region Data Ready
         public bool ViewFieldsTab {
             get { return TbFields.Visible; }

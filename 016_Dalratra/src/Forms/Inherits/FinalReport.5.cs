@@ -10,7 +10,7 @@ using Elegant.Ui;
 using FastReport;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Classes.FormOperations;
+using static Dalratra.Classes.FormOperations;
 using Dalratra.Classes.Printing;
 using Dalratra.Classes.SystemAccess;
 using Dalratra.Controls;
@@ -25,6 +25,7 @@ using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.Ribbon.Plugge;
 using Dalratra.Forms.FinalReports.GeneralControls;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.Inherits
 {
@@ -84,12 +85,6 @@ namespace Dalratra.Forms.Inherits
         {
             // Reading MyID and MyType here may query the database.
             DatabaseVoids.AddEventToData(LoadCurrentGuide, "", REn, MyID, MyType, "");
-        }
-        static string SqlText(object value)
-        {
-            // Doubles single quotes so the value can sit inside a quoted SQL literal, e.g. a'b
-            // becomes a''b. Null gives an empty string.
-            return value == null ? "" : value.ToString().Replace("'", "''");
         }
         #endregion
         #region #3 Field Options

@@ -24,6 +24,7 @@ using Dalratra.Forms.Members;
 using Dalratra.Forms.Reports;
 using BrimeLia;
 using Elegant.Ui.Visuals.Ribbon;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.Inherits {
     public partial class FinalReport : XtraForm {

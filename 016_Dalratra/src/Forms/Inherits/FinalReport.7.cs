@@ -7,11 +7,11 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
-using Xtra.Acl;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Custumize;
 using System.Linq;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Inherits {
     public partial class FinalReport : XtraForm {

@@ -1,3 +1,4 @@
+using StringAndBool = StaticClasses.StringAndBool;
 namespace Dalratra.Forms.Inherits
 {
     using System;
@@ -17,15 +18,10 @@ namespace Dalratra.Forms.Inherits
     using Dalratra.Controls.Explorer;
     using Dalratra.Controls.GenaralControls;
     using Dalratra.Controls.Ribbon;
-    using Dalratra.Controls.Rtl;
     using Dalratra.Controls.ElnoRa;
     using Dalratra.Controls.ViewData;
-    using Dalratra.Controls.ViewData.ViewDoc;
     using Dalratra.Forms.DataEntry.Custumize;
-    using Xtra.Installation;
-    using Xtra.Station.GenaralForms;
     using Dalratra.Controls.Report;
-    using Dalratra.Forms.Inherits.Report;
     using Dalratra.Controls.Report.ForFastReport;
 
     public partial class FinalReport : Dalratra.Controls.Forms.XtraForm

@@ -1,5 +1,4 @@
 using BSE.Windows.Forms;
-using DMS.Classes;
 using Elegant.Ui;
 using FastColoredTextBoxNS;
 using FastReport;
@@ -16,29 +15,6 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Explorer;
-using Dalratra.Controls.Navigator;
-using Dalratra.Controls.TextLayout;
-using Xtra.Core;
-using Xtra.Core.Adviced;
-using Xtra.Core.Connection;
-using Xtra.Core.CustomGalrarenSecurity;
-using Xtra.Core.Events;
-using Xtra.Core.Localization;
-using Xtra.Core.Logger;
-using Xtra.Core.OperationModes;
-using Xtra.Core.Popups;
-using Xtra.Core.Processing;
-using Xtra.Core.Security;
-using Xtra.Core.Security.GalrarenAccess2016;
-using Xtra.Core.Security.GalrarenLicence2016;
-using Xtra.Core.TextEguations;
-using Dalratra.Forms.Classes;
-using Dalratra.Forms.Classes.GalrarenButt;
-using Dalratra.Forms.Classes.GalrarenDesigns;
-using Dalratra.Forms.Classes.GalrarenGrid;
-using Dalratra.Forms.Classes.GalrarenPaints;
-using Dalratra.Forms.Panels;
-using Dalratra.Forms.PanelsDesigns;
 using XtraControls = Dalratra.Controls;
 
 namespace Dalratra.Forms.Inherits

@@ -13,7 +13,6 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using Elegant.Ui.Samples.ControlsSample;
-using Elegant.Ui.Room2015;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.Reports;

@@ -13,12 +13,12 @@ namespace Dalratra.Forms.Inherits
 			string strCondition = String.Empty;
 			if (_securityLevelFieldForBills.Length > 0)
 			{
-				Dalratra.Classes.IntAndInt UsrMx = Dalratra.Classes.DatabaseValues.BrowseLevelForBill(SourceID);
+				Dalratra.IntAndInt UsrMx = Dalratra.Classes.DatabaseValues.BrowseLevelForBill(SourceID);
 				strCondition = strCondition + _securityLevelFieldForBills + "=0 OR" + _securityLevelFieldForBills + "=" + UsrMx.IntKey.ToString() + " AND " + _postedFieldForBills + ">" + _securityLevelFieldForBills + "=" + UsrMx.IntValue.ToString() + " AND " + _postedFieldForBills;
 			}
 			if (_securityLevelFieldForBonds.Length > 0 && SourceID != Classes.MyProperties.EmptyBonds)
 			{
-				Dalratra.Classes.IntAndInt UsrMx = Dalratra.Classes.DatabaseValues.BrowseLevelForBonds(SourceID);
+				Dalratra.IntAndInt UsrMx = Dalratra.Classes.DatabaseValues.BrowseLevelForBonds(SourceID);
 				if (strCondition.Length > 0)
 				{
 					strCondition = strCondition + " AND ";
@@ -27,7 +27,7 @@ namespace Dalratra.Forms.Inherits
 			}
 			if (_securityLevelFieldForEntries.Length > 0)
 			{
-				Dalratra.Classes.IntAndInt UsrMx = Dalratra.Classes.DatabaseValues.BrowseLevelForBonds(SourceID);
+				Dalratra.IntAndInt UsrMx = Dalratra.Classes.DatabaseValues.BrowseLevelForBonds(SourceID);
 				if (strCondition.Length > 0)
 				{
 					strCondition = strCondition + " AND ";

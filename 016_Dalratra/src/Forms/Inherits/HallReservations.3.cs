@@ -16,6 +16,7 @@ using Dalratra.Controls.ViewData;
 using Elegant.Ui;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.Forms;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.Inherits
 {

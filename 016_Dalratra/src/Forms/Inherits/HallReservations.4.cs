@@ -13,7 +13,6 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Report.DesignCard;
 using System.Data.SqlTypes;
 using Xtra.Functions;
-using Xtra.Functions.Report;
 
 namespace Dalratra.Forms.Inherits
 {

@@ -16,6 +16,7 @@ using Dalratra.Controls.EnterData.SelectReports;
 using Dalratra.Controls.EnterData.DataManagers;
 using Dalratra.Controls.Report.DesignCard;
 using Xtra.Tables;
+using DataValues = StaticClasses.DataValues;
 namespace Dalratra.Forms.Inherits
 {
     [DefaultEvent("FormReady")]

@@ -1,6 +1,5 @@
 namespace Dalratra.Forms.Inherits
 {
-    using Bid.Windows.Forms;
     using Dalratra.Classes;
     using Dalratra.Controls.EnterData;
     using Dalratra.Controls.Explorer;

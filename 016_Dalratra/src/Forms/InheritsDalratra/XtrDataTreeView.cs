@@ -8,16 +8,16 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.EnterDataDalratra.XtrExtendedGrids;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.VSControls;
-using Dalratra.Controls.DalratraControls.XtrToolStrip;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrToolStrip;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.Tools.HTMLPrint;
 using EvteRio.Windows.iGridLib;
+using StringAndBool = StaticClasses.StringAndBool;
 
-namespace Dalratra.Forms.InheritsDalratra
+namespace Dalratra.Forms.InheritsXtra
 {
 	public class XtrDataTreeView : XtrForm 
 	{
@@ -221,7 +221,7 @@ namespace Dalratra.Forms.InheritsDalratra
       ChkSave.Checked = false;
     }
 
-    void XtrDataTreeView_NewRowAdded(XtrEditableGrid sender, Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+    void XtrDataTreeView_NewRowAdded(XtrEditableGrid sender, Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
     {
      
     }
@@ -382,7 +382,7 @@ namespace Dalratra.Forms.InheritsDalratra
       Top = Program.MainForm.Top + 160;
       Height = Program.MainForm.Height - 170;
       xGMain.SelectedRowChanged += new Dalratra.Controls.EnterData.RowEventHandler(xGMain_SelectedRowChanged);
-      Tv.NewRowAdded +=new Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventHandler(Tv_NewRowAdded); 
+      Tv.NewRowAdded +=new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(Tv_NewRowAdded); 
       // These own handlers keep NewCodeNeeded, SelectedNodeChanged, NewRowWillBeAdded and
       // DataWillBeLoad non-null. They are raised directly, and with no subscriber they would throw
       // NullReferenceException.
@@ -599,7 +599,7 @@ namespace Dalratra.Forms.InheritsDalratra
       }
     }
 
-    void Tv_NewRowAdded(XtrEnterDataGrid sender, Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+    void Tv_NewRowAdded(XtrEnterDataGrid sender, Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
     {
       // Keyless rows count as new, so the handler learns how many unsaved rows exist including
       // this one.
@@ -810,7 +810,7 @@ namespace Dalratra.Forms.InheritsDalratra
         Tmr.Stop();
     }
 
-    void Tv_RowWillBeSaved(XtrEnterDataGrid sender, Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+    void Tv_RowWillBeSaved(XtrEnterDataGrid sender, Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
     {
       // A row whose main field equals its own key would point at itself, so saving it is refused.
       // An empty main field passes.
@@ -850,7 +850,7 @@ namespace Dalratra.Forms.InheritsDalratra
       xGMain.LoadAll(0);
     }
 
-    void Tv_RowSaved(XtrEnterDataGrid sender, Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+    void Tv_RowSaved(XtrEnterDataGrid sender, Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
     {
       switch (DetailsCardType)
       {
@@ -1229,8 +1229,8 @@ namespace Dalratra.Forms.InheritsDalratra
       this.Tv.WithEvents = true;
       this.Tv.Word = "";
       this.Tv.SelectedRowsChanged += new EventHandler(this.Tv_SelectedRowsChanged);
-      this.Tv.RowSaved += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventHandler(this.Tv_RowSaved);
-      this.Tv.RowWillBeSaved += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventHandler(this.Tv_RowWillBeSaved);
+      this.Tv.RowSaved += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(this.Tv_RowSaved);
+      this.Tv.RowWillBeSaved += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(this.Tv_RowWillBeSaved);
       // 
       // Imgs
       // 

@@ -9,28 +9,14 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Buttons;
-using Dalratra.Controls.ComboGrid;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.Labels;
-using Dalratra.Controls.Menus;
-using Dalratra.Controls.Panels;
-using Dalratra.Controls.Patterns;
-using Dalratra.Controls.PictureButtons;
-using Dalratra.Controls.Sap;
-using Dalratra.Controls.Sliders;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.Tabs;
-using Dalratra.Controls.Textbox;
-using Dalratra.Controls.ToolTips;
-using Dalratra.Controls.XPlorerBar;
-using Dalratra.Classes.Emp;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Xtra.WorkDiagram;
 
 namespace Dalratra.Forms.InheritsXtra
 {

@@ -8,6 +8,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using System.Collections.Generic;
 using Dalratra.Controls.XtraControls.XtrToolStrip;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.InheritsXtra
 {

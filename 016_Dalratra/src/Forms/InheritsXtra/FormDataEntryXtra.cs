@@ -620,7 +620,7 @@ namespace Dalratra.Forms.InheritsXtra
 
         private void MnNewPrint_Click(object sender, EventArgs e)
         {
-            new HTMLPrint.FrmHTMLPrintPreview(this).ShowMe(this,"",null);
+            new Dalratra.Forms.Tools.HTMLPrint.FrmHTMLPrintPreview(this).ShowMe(this,"",null);
         }
 
         private void MnRefresh_Click(object sender, EventArgs e)

@@ -11,8 +11,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 using EvteRio.Windows.iGridLib;
-using Dalratra.Classes.NameClassing;
-using Xtra.Sellalin.JoinDebitCredit;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.InheritsXtra
 {

@@ -1,3 +1,4 @@
+using Downloader;
 namespace Dalratra.Forms.InheritsXtra
 {
     using System;
@@ -17,7 +18,7 @@ namespace Dalratra.Forms.InheritsXtra
     /// </summary>
     public class FrmFileDownloader : XtrForm
     {
-        private Downloader Dn = new Downloader();
+        private Downloader.Downloader Dn = new Downloader.Downloader();
         public bool DoneWell = false;
         public bool DownloadDone = false;
         public event EventHandler DownloadComplated;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using DllForms.Controls;
 
 namespace Dalratra.Forms.InheritsXtra
 {

@@ -6,7 +6,6 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Xtra.P03.XtraForms.PrintForms;
 using l2vD8Fitdl8qSVEp19;
 using CO5sEPhCP6SpH4XhV2;
 

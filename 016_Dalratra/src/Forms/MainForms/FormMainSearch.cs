@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Classes.AppObjects.Data;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
 using TextBox = Elegant.Ui.TextBox;

@@ -7,7 +7,6 @@ using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Properties;
 using Xtra.Reports;
-using Xtra.Search;
 using ModuleInit = CO5sEPhCP6SpH4XhV2.NJOADhoFiIhdt67r9V;
 using Str = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
 

@@ -5,28 +5,28 @@ namespace Dalratra.Forms.Manufacture
     partial class ManufactureModel
     {
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxCode;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxLatinName;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxItemName;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxCode;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxLatinName;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxItemName;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
         private Dalratra.Controls.VSControls.ObdavoSplitContainer Splt;
         private Dalratra.Controls.VSControls.ObdavoSplitContainer obdavoSplitContainer2;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGOutputItems;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGOutputAcc;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGOutputItems;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGOutputAcc;
         private Dalratra.Controls.VSControls.ObdavoSplitContainer obdavoSplitContainer3;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGInputItems;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGInputAcc;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGInputItems;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGInputAcc;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhMainMethod;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio Rdu2;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio Rdu1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhMainMethod;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio Rdu2;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio Rdu1;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpActive;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate xtrDataDate1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate xtrDataDate1;
         private Dalratra.Controls.EnterData.EnterCheckBoxData ChkClassificationCard;
         private Dalratra.Controls.Ribbon.ObdavoNavigationBar obdavoNavigationBar1;
         private Elegant.Ui.Separator separator5;
@@ -39,10 +39,10 @@ namespace Dalratra.Forms.Manufacture
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrInfo;
         private Dalratra.Controls.Ribbon.ObdavoToggleButton obdavoToggleButton3;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrManufacturingStages;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvManufactringStages;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData3;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvManufactringStages;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
 
         protected override void Dispose(bool disposing)
         {
@@ -55,28 +55,28 @@ namespace Dalratra.Forms.Manufacture
 
         private void InitializeComponent()
         {
-            TxCode = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            TxLatinName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            TxItemName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            TxCode = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            TxLatinName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            TxItemName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             Splt = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
             obdavoSplitContainer2 = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
-            EGOutputItems = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            EGOutputItems = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            EGOutputAcc = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            EGOutputAcc = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             obdavoSplitContainer3 = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
-            EGInputItems = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            EGInputItems = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            EGInputAcc = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
-            SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            SrhMainMethod = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            Rdu2 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            Rdu1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            EGInputAcc = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
+            SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            SrhMainMethod = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            Rdu2 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            Rdu1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             LpActive = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            xtrDataDate1 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            xtrDataDate1 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             ChkClassificationCard = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             obdavoNavigationBar1 = new Dalratra.Controls.Ribbon.ObdavoNavigationBar();
             separator3 = new Elegant.Ui.Separator();
@@ -85,13 +85,13 @@ namespace Dalratra.Forms.Manufacture
             separator2 = new Elegant.Ui.Separator();
             obdavoToggleButton1 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             GrInfo = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             separator1 = new Elegant.Ui.Separator();
             obdavoToggleButton3 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             GrManufacturingStages = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            TvManufactringStages = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            TvManufactringStages = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             separator5 = new Elegant.Ui.Separator();
             ((System.ComponentModel.ISupportInitialize)Errp).BeginInit();
             ((System.ComponentModel.ISupportInitialize)Splt).BeginInit();

@@ -6,13 +6,13 @@ using System.Drawing;
 using System.ComponentModel;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.D;
 
 namespace Dalratra.Forms.Manufacture
 {
-    public partial class ManufactureModel : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class ManufactureModel : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         private string BalanceBrcodeStart = "";
         private Size MainSize = new Size(0, 0);

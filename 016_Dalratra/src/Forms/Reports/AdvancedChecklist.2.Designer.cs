@@ -4,7 +4,7 @@ using Dalratra.Forms.Inherits;
 using System.Windows.Forms;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.Reports
 {
@@ -426,8 +426,8 @@ namespace Dalratra.Forms.Reports
             this.CmbQuantityCnd.SourceStatement = "";
             this.CmbQuantityCnd.TabIndex = 1;
             this.CmbQuantityCnd.TextEditorWidth = 144;
-            this.CmbQuantityCnd.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbQuantityCnd.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbQuantityCnd.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbQuantityCnd.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbQuantityCnd.Word = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(455666);
             // 
             // SrhBrnch

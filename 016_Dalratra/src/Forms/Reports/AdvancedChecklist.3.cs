@@ -11,6 +11,7 @@ using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.Inherits;
 using Dalratra.Properties;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Reports;
 

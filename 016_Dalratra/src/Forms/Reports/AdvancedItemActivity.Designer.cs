@@ -1,28 +1,28 @@
 namespace Dalratra.Forms.Reports {
     partial class AdvancedItemActivity {
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhStore;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhStore;
         private Dalratra.Controls.EnterData.EnterComboData CmbUnit;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItem;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhGroup;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItem;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhGroup;
         private Dalratra.Controls.EnterData.EnterTextData TxSerial;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhMainCost;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgentsGroup;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhMainCost;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgentsGroup;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpCostCenter;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpAccount;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpAgentGroup;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpBranch;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpProject;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpVariableUnits;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhVariableUnit;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhImC2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhImC1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhVariableUnit;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhImC2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhImC1;
         private Dalratra.Controls.EnterData.EnterComboData NbLvl;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvReportFields;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvReportFields;
 
         protected override void Dispose(bool disposing) {
             if (disposing && components != null) {
@@ -56,27 +56,27 @@ namespace Dalratra.Forms.Reports {
         }
 
         private void InitializeComponent() {
-            this.TvReportFields = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvReportFields = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.TxSerial = new Dalratra.Controls.EnterData.EnterTextData();
             this.CmbUnit = new Dalratra.Controls.EnterData.EnterComboData();
-            this.SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhStore = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhMainCost = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhStore = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhMainCost = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpCostCenter = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAgentsGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAgentsGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpAgentGroup = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpAccount = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpProject = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpBranch = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.LpVariableUnits = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhVariableUnit = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhImC1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhImC2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhVariableUnit = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhImC1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhImC2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.NbLvl = new Dalratra.Controls.EnterData.EnterComboData();
             ((System.ComponentModel.ISupportInitialize)(this.TvReportFields)).BeginInit();
             this.TbFields.SuspendLayout();

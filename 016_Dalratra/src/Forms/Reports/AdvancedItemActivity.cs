@@ -10,6 +10,7 @@ using Dalratra.Controls.ViewData;
 using Dalratra.Forms.Inherits;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using EvteRio.Windows.iGridLib;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Reports {
     public partial class AdvancedItemActivity : FinalReport {

@@ -3,12 +3,12 @@ using System.Windows.Forms;
 using Dalratra.Controls;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
 
 namespace Dalratra.Forms.Reports
 {
-    partial class AgentStatementDalratra
+    partial class AgentStatementXtra
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -24,16 +24,16 @@ namespace Dalratra.Forms.Reports
         private void InitializeComponent()
         {
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TxSerial = new Dalratra.Controls.EnterData.EnterTextData();
-            this.SrhDynamicAc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhDynamicAc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhMainAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhMainAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
@@ -401,7 +401,7 @@ namespace Dalratra.Forms.Reports
             this.ClientSize = new System.Drawing.Size(924, 1025);
             this.DataSourceField = Translator.Translate(513316);
             this.DateField = "TransDate";
-            this.Name = "AgentStatementDalratra";
+            this.Name = "AgentStatementXtra";
             this.PostedFieldForBills = Translator.Translate(126090);
             this.PostedFieldForBonds = Translator.Translate(126090);
             this.PostedFieldForEntries = Translator.Translate(126090);
@@ -409,7 +409,7 @@ namespace Dalratra.Forms.Reports
             this.SecurityLevelFieldForBonds = Translator.Translate(481714);
             this.SecurityLevelFieldForEntries = Translator.Translate(481742);
             this.ShowStartFromCombo = true;
-            this.Text = "AgentStatementDalratra";
+            this.Text = "AgentStatementXtra";
             this.ViewConstsTab = true;
             this.ViewFieldsTab = true;
             this.ViewMainConstsTab = true;
@@ -434,16 +434,16 @@ namespace Dalratra.Forms.Reports
         }
 
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel3;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhDynamicAc;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhDynamicAc;
         private Dalratra.Controls.EnterData.EnterTextData TxSerial;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel4;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhMainAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhMainAgent;
     }
 }

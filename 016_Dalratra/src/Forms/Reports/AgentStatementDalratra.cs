@@ -8,13 +8,13 @@ using Dalratra.Controls;
 using Dalratra.Classes;
 using Dalratra.Controls.ViewData.ObdavoReportView;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
 
 namespace Dalratra.Forms.Reports
 {
 
-    public partial class AgentStatementDalratra : FinalReport
+    public partial class AgentStatementXtra : FinalReport
     {
         #region ConstVariables
 
@@ -43,7 +43,7 @@ namespace Dalratra.Forms.Reports
         bool ShowItemCode = false;
         #endregion
         #region SystemFunctions
-        public AgentStatementDalratra()
+        public AgentStatementXtra()
         {
             InitializeComponent();
             AddCollapseAll();

@@ -6,7 +6,6 @@ using System.Data;
 using System.Threading;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Xtra.Interfaces;
 using Dalratra.Controls;
 using Dalratra.Controls.ViewData.ObdavoReportView;
 using EvteRio.Windows.iGridLib;

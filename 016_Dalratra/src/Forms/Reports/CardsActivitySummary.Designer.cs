@@ -6,12 +6,12 @@ namespace Dalratra.Forms.Reports
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbTp;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhDynamicAccounts;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbTp;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhDynamicAccounts;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
 
         /// <summary>
@@ -35,12 +35,12 @@ namespace Dalratra.Forms.Reports
         /// </summary>
         private void InitializeComponent()
         {
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbTp = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhDynamicAccounts = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbTp = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhDynamicAccounts = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
@@ -296,8 +296,8 @@ namespace Dalratra.Forms.Reports
             this.CmbTp.SourceStatement = "";
             this.CmbTp.TabIndex = 32;
             this.CmbTp.TextEditorWidth = 166;
-            this.CmbTp.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbTp.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbTp.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbTp.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbTp.Word = "סוג כרטסת";
             // 
             // SrhAccount

@@ -8,7 +8,7 @@ using EvteRio.Windows.iGridLib;
 using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.Reports {
     public partial class CardsActivitySummary : FinalReport {

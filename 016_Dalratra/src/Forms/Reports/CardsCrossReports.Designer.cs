@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 
 namespace Dalratra.Forms.Reports
@@ -34,20 +34,20 @@ namespace Dalratra.Forms.Reports
         {
             this.BtType = new Dalratra.Controls.Ribbon.ObdavoDropDownButton();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhItemCat2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhItemCat1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItemCat2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItemCat1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
             this.TbMoreOptions.SuspendLayout();

@@ -28,23 +28,23 @@ namespace Dalratra.Forms.Reports
         /// </summary>
         private void InitializeComponent()
         {
-            this.SrhAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel0 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.NbLvl = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
+            this.NbLvl = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
             this.CmbPrice = new Dalratra.Controls.EnterData.EnterComboData();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.ChkTotalDetails = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.ClrMAc = new Dalratra.Controls.EnterDataDalratra.XtrDataColor();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.ClrMAc = new Dalratra.Controls.EnterDataXtra.XtrDataColor();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhCat5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCat1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCat5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCat1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
             this.TbMoreOptions.SuspendLayout();
@@ -600,22 +600,22 @@ namespace Dalratra.Forms.Reports
 
         #endregion
 
-        private Controls.EnterDataDalratra.XtrSearchData SrhAcc;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel0;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Controls.EnterDataDalratra.XtrNumeric NbLvl;
-        private Controls.EnterData.EnterComboData CmbPrice;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel3;
-        private Controls.Ribbon.XtrCheckBox ChkTotalDetails;
-        private Controls.EnterDataDalratra.XtrDataColor ClrMAc;
-        private Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Controls.EnterDataDalratra.XtrSearchData CmbCostCenter;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel4;
-        private Controls.EnterDataDalratra.XtrSearchData SrhProject;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCat5;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCat4;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCat3;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCat2;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCat1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAcc;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel0;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
+        private Dalratra.Controls.EnterDataXtra.XtrNumeric NbLvl;
+        private Dalratra.Controls.EnterData.EnterComboData CmbPrice;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel3;
+        private Dalratra.Controls.Ribbon.XtrCheckBox ChkTotalDetails;
+        private Dalratra.Controls.EnterDataXtra.XtrDataColor ClrMAc;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData CmbCostCenter;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat5;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat1;
     }
 }

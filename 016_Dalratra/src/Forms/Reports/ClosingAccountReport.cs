@@ -9,20 +9,12 @@ using System.Text;
 using System.Globalization;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ViewData;
-using EShared;
-using Dalratra.Controls.ViewData.Views;
 using Dalratra.Forms.Inherits;
-using Dalratra.Classes.Statement;
-using Dalratra.Controls.ViewDataDalratra;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra.Entries;
-using Dalratra.Classes.ViewClasses;
-using Dalratra.Classes.ViewClasses.BaseClasses;
-using Dalratra.Controls.ViewDataDalratra.Views;
-using Dalratra.Classes.Invoices;
+using Dalratra.Controls.ViewData.ObdavoReportView;
 
 namespace Dalratra.Forms.Reports
 {

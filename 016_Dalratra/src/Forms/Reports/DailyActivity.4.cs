@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Bll.Reports;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.Boxes;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Properties;
 
 namespace Dalratra.Forms.Reports

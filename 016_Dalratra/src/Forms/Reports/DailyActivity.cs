@@ -4,13 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.NewJobs;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.Report;
 using Dalratra.Controls.Report.ForFastReport;
-using Dalratra.Controls.Report.ForTBReader;
 
 namespace Dalratra.Forms.Reports
 {

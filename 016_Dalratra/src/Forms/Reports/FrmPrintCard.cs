@@ -29,7 +29,7 @@ namespace Dalratra.Forms.Reports
     /// one page by page, prints it or exports it, and lets users design, import, export and delete
     /// templates.
     /// </summary>
-    public class FrmPrintCard : Controls.Forms.XtrForm
+    public class FrmPrintCard : Dalratra.Controls.Forms.XtrForm
     {
         public void SetSourceForm(Form _frm)
         {
@@ -39,7 +39,7 @@ namespace Dalratra.Forms.Reports
         #region Designer
 
         private System.Windows.Forms.Form myFrm;
-        private Controls.VSControls.ObdavoSplitContainer
+        private Dalratra.Controls.VSControls.ObdavoSplitContainer
             obdavoSplitContainer1;
 
         private Dalratra.Controls.VSControls.ObdavoToolStrip obdavoToolStrip1;
@@ -72,25 +72,25 @@ namespace Dalratra.Forms.Reports
                     typeof (FrmPrintCard));
             obdavoSplitContainer1 = new ObdavoSplitContainer();
             Tv = new ObdavoPrintPreviewControl();
-            obdavoToolStrip1 = new Controls.VSControls.ObdavoToolStrip();
-            BtNew = new Controls.VSControls.ObdavoToolStripItem();
-            BtDelete = new Controls.VSControls.ObdavoToolStripItem();
-            TsReport = new Controls.VSControls.ObdavoToolStripComboBox();
-            BTDesign = new Controls.VSControls.ObdavoToolStripItem();
-            BtPrint = new Controls.VSControls.ObdavoToolStripItem();
-            BtReafresh = new Controls.VSControls.ObdavoToolStripItem();
-            BtPrev = new Controls.VSControls.ObdavoToolStripItem();
+            obdavoToolStrip1 = new Dalratra.Controls.VSControls.ObdavoToolStrip();
+            BtNew = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtDelete = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            TsReport = new Dalratra.Controls.VSControls.ObdavoToolStripComboBox();
+            BTDesign = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtPrint = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtReafresh = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtPrev = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
             TxCurPg = new ToolStripTextBox();
-            BtNext = new Controls.VSControls.ObdavoToolStripItem();
+            BtNext = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
             BtSaveAll = new ToolStripDropDownButton();
-            BtSaveToImage = new Controls.VSControls.ObdavoToolStripItem();
-            BtSaveToPDF = new Controls.VSControls.ObdavoToolStripItem();
+            BtSaveToImage = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtSaveToPDF = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
             BtTemplatesTools = new ToolStripDropDownButton();
-            BtSave = new Controls.VSControls.ObdavoToolStripItem();
-            BtImport = new Controls.VSControls.ObdavoToolStripItem();
-            BtGetTemplate = new Controls.VSControls.ObdavoToolStripItem();
-            BtNewPrint = new Controls.VSControls.ObdavoToolStripItem();
-            BtFastPreview = new Controls.VSControls.ObdavoToolStripItem();
+            BtSave = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtImport = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtGetTemplate = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtNewPrint = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
+            BtFastPreview = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
             Prnt = new CardPrenter();
             ((System.ComponentModel.ISupportInitialize) (Errp)).BeginInit();
             obdavoSplitContainer1.Panel2.SuspendLayout();
@@ -383,7 +383,7 @@ namespace Dalratra.Forms.Reports
             if (TsReport.Items.Count < 1 ||
                 TsReport.SelectedIndex < 0)
                 return;
-            FastExport.ExportCardFoFile(SpFun.CString(TsReport.SelectedValue), (Controls.Forms.XtrForm) myFrm, "");
+            FastExport.ExportCardFoFile(SpFun.CString(TsReport.SelectedValue), (Dalratra.Controls.Forms.XtrForm) myFrm, "");
         }
 
 
@@ -475,7 +475,7 @@ namespace Dalratra.Forms.Reports
 
         #region MethodsShow
 
-        public void ShowMe(Controls.Forms.ObdavoRibbonForm Frm, string FrmTp)
+        public void ShowMe(Dalratra.Controls.Forms.ObdavoRibbonForm Frm, string FrmTp)
         {
             IsOldForm = true;
             ShowMe(Frm, FrmTp, null);
@@ -483,7 +483,7 @@ namespace Dalratra.Forms.Reports
 
         private bool _rt = false;
 
-        public bool ShowMe(string FrmTp, Controls.Forms.XtrForm Frm, iGrid RPSource)
+        public bool ShowMe(string FrmTp, Dalratra.Controls.Forms.XtrForm Frm, iGrid RPSource)
         {
             PrepareMe();
             IsOldForm = false;
@@ -507,7 +507,7 @@ namespace Dalratra.Forms.Reports
             return _rt;
         }
 
-        public void ShowMe(Controls.Forms.ObdavoRibbonForm Frm, string FrmTp, iGrid RPSource)
+        public void ShowMe(Dalratra.Controls.Forms.ObdavoRibbonForm Frm, string FrmTp, iGrid RPSource)
         {
 
             LocalPrepare(Frm, FrmTp);
@@ -524,7 +524,7 @@ namespace Dalratra.Forms.Reports
             ShowDialog(Frm);
         }
 
-        public void LocalPrepareXtrForm(Controls.Forms.XtrForm Frm, string FrmTp)
+        public void LocalPrepareXtrForm(Dalratra.Controls.Forms.XtrForm Frm, string FrmTp)
         {
             IsOldForm = false;
             Voids.PrepareForLanguage(this);
@@ -535,7 +535,7 @@ namespace Dalratra.Forms.Reports
             Prnt.IsOldForm = IsOldForm;
         }
 
-        public void LocalPrepare(Controls.Forms.ObdavoRibbonForm Frm, string FrmTp)
+        public void LocalPrepare(Dalratra.Controls.Forms.ObdavoRibbonForm Frm, string FrmTp)
         {
             Voids.PrepareForLanguage(this);
             // A null form keeps the earlier source form, but Prnt.MyForm still receives null.
@@ -553,16 +553,16 @@ namespace Dalratra.Forms.Reports
         private void BTDesign_Click(object sender, EventArgs e)
         {
             int i = TsReport.SelectedIndex;
-            var fr = new Controls.Report.DesignCard.FrmCardDesign();
+            var fr = new Dalratra.Controls.Report.DesignCard.FrmCardDesign();
             // IsOldForm decides both the designer entry point and the cast of myFrm.
             if (IsOldForm)
                 fr.ShowMe(
-                    (Controls.Forms.ObdavoRibbonForm) myFrm, this,
+                    (Dalratra.Controls.Forms.ObdavoRibbonForm) myFrm, this,
                     TsReport.SelectedValue.ToString(),
                     TsReport.SelectedItem.ToString());
             else
                 fr.ShowMeForXtr(
-                    (Controls.Forms.XtrForm) myFrm, this,
+                    (Dalratra.Controls.Forms.XtrForm) myFrm, this,
                     TsReport.SelectedValue.ToString(),
                     TsReport.SelectedItem.ToString());
             // The list is reloaded after the designer closes and the earlier index is selected
@@ -615,11 +615,11 @@ namespace Dalratra.Forms.Reports
 
         private void BtNew_Click(object sender, EventArgs e)
         {
-            var fr = new Controls.Report.DesignCard.FrmCardDesign();
+            var fr = new Dalratra.Controls.Report.DesignCard.FrmCardDesign();
             if (IsOldForm)
-                fr.ShowMe((Controls.Forms.ObdavoRibbonForm) myFrm, this, "", myFrm.Text + "-" + (TsReport.Items.Count + 1));
+                fr.ShowMe((Dalratra.Controls.Forms.ObdavoRibbonForm) myFrm, this, "", myFrm.Text + "-" + (TsReport.Items.Count + 1));
             else
-                fr.ShowMeForXtr((Controls.Forms.XtrForm) myFrm, this, "", myFrm.Text + "-" + (TsReport.Items.Count + 1));
+                fr.ShowMeForXtr((Dalratra.Controls.Forms.XtrForm) myFrm, this, "", myFrm.Text + "-" + (TsReport.Items.Count + 1));
 
             LoadDataSource();
             // Selects the last entry after the reload. An empty list gives -1, which clears the
@@ -862,9 +862,9 @@ namespace Dalratra.Forms.Reports
             {
                 // Templates for a form with a related form are filed under the related form's
                 // name.
-                if (myFrm is Controls.Forms.XtrForm && ((Controls.Forms.XtrForm) myFrm).RelatedForm != null)
+                if (myFrm is Dalratra.Controls.Forms.XtrForm && ((Dalratra.Controls.Forms.XtrForm) myFrm).RelatedForm != null)
                     ReportsTools.ImportFromFile(op.FileName, FrmTypeID,
-                                                ((Controls.Forms.XtrForm) myFrm).RelatedForm.Name);
+                                                ((Dalratra.Controls.Forms.XtrForm) myFrm).RelatedForm.Name);
                 else
                     ReportsTools.ImportFromFile(op.FileName, FrmTypeID, CardTp);
             }
@@ -939,7 +939,7 @@ namespace Dalratra.Forms.Reports
 
         private void BtNewPrint_Click(object sender, EventArgs e)
         {
-            new FrmHTMLPrintPreview(myFrm).ShowMe((Controls.Forms.XtrForm)myFrm,FrmType, Prnt.MyReportSource);
+            new FrmHTMLPrintPreview(myFrm).ShowMe((Dalratra.Controls.Forms.XtrForm)myFrm,FrmType, Prnt.MyReportSource);
         }
 
         private bool LocalFormLoaded = false;

@@ -66,15 +66,15 @@ namespace Dalratra.Forms.Reports
         private System.ComponentModel.IContainer components = null;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkByNumber;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrByNum;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhMainCost;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhMainCost;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpCostCenter;
         private Dalratra.Controls.EnterData.EnterNumberData NmbTo;
         private Dalratra.Controls.EnterData.EnterNumberData NmbFrom;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpAgent;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpBranch;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpProject;
 
         /// <summary>
@@ -742,14 +742,14 @@ namespace Dalratra.Forms.Reports
             this.NmbTo = new Dalratra.Controls.EnterData.EnterNumberData();
             this.NmbFrom = new Dalratra.Controls.EnterData.EnterNumberData();
             this.ChkByNumber = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.SrhMainCost = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhMainCost = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpCostCenter = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpProject = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpBranch = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.LpAgent = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
             this.TbMoreOptions.SuspendLayout();

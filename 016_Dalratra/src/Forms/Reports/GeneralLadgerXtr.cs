@@ -15,7 +15,7 @@ using System.Data;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.DataEntry.Tools.RelatedForm;
 using Dalratra.Forms.Inherits;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 
 namespace Dalratra.Forms.Reports
@@ -475,7 +475,7 @@ namespace Dalratra.Forms.Reports
                 AddPreviewFooterValue(Term(Txt.qZdWvqGMnV(603110)), Rw.RowTextCell.Value, Rw.Index, -1);
             }
         }      
-        private void LoadDetails(Controls.ViewData.ObdavoReportGrid Tv)
+        private void LoadDetails(Dalratra.Controls.ViewData.ObdavoReportGrid Tv)
         {
             Tv.Details.Rows.Clear();
             DetailCurrency = ChkOptions[Txt.qZdWvqGMnV(138968)].Checked;
@@ -746,7 +746,7 @@ namespace Dalratra.Forms.Reports
                 PreviusBalance += bln.Value1;
             }
         }
-        private void AddAccount(string AccountID, Controls.ViewData.ObdavoReportGrid Tv, string MainKey, string MainCurr)
+        private void AddAccount(string AccountID, Dalratra.Controls.ViewData.ObdavoReportGrid Tv, string MainKey, string MainCurr)
         {
             bool NeedPrevius = SrhAccount.Value.Length > 5 || SrhDAc.Value.Length > 5;
             string Stt = "";
@@ -969,7 +969,7 @@ namespace Dalratra.Forms.Reports
 
             }
         }
-        private void LoadFromTbl(string ForAccountID, DataTable Dt, Controls.ViewData.ObdavoReportGrid Tv, string MainKey, string MainCurr, double LocalDebit, double LocalCredit)
+        private void LoadFromTbl(string ForAccountID, DataTable Dt, Dalratra.Controls.ViewData.ObdavoReportGrid Tv, string MainKey, string MainCurr, double LocalDebit, double LocalCredit)
         {
             AccountConformities confs = new AccountConformities(ForAccountID, this[Txt.qZdWvqGMnV(138968)] ? "" : SrhCurrency.Value, EDFDate.DateValue, EDToDate.DateValue, eTv.Details);
             confs.ExtraValuesToLoad.Add(new TowStringsValue( Txt.qZdWvqGMnV(109766), MainKey));
@@ -1036,7 +1036,7 @@ namespace Dalratra.Forms.Reports
             }
         }
         private string EntryTerm{get{if(trmentrY.Length==0)trmentrY=Translator.Term( Txt.qZdWvqGMnV(52126));return trmentrY;}}
-        private iGRow AddRow(DataRow Dr, Controls.ViewData.ObdavoReportGrid GTv,string MainKey,string MainCurr,double Blnce)
+        private iGRow AddRow(DataRow Dr, Dalratra.Controls.ViewData.ObdavoReportGrid GTv,string MainKey,string MainCurr,double Blnce)
         {
             MvInfo inf=new MvInfo();
             iGRow Rw = GTv.Details.Rows.Add();
@@ -1145,7 +1145,7 @@ namespace Dalratra.Forms.Reports
             if (SrhAgent.Value.Length > 0)
                 AddValueToHeader(0, SrhAgent.LabelText + Txt.qZdWvqGMnV(481216) + SrhAgent.Text);
         }
-        private void StartReport(Controls.ViewData.ObdavoReportGrid Tv)
+        private void StartReport(Dalratra.Controls.ViewData.ObdavoReportGrid Tv)
         {
             IsMainCr = SrhCurrency.Value.ToLowerInvariant() == DatabaseProperties.DefaultCurrency.ToLowerInvariant();
             RateByDate = ChkOptions[Txt.qZdWvqGMnV(28400)].Checked;

@@ -1,12 +1,12 @@
 using System.Windows.Forms;
 using StaticClasses;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.Inherits;
 
 namespace Dalratra.Forms.Reports
 {
-    public partial class InventoryCheckListDalratra : FinalReport
+    public partial class InventoryCheckListXtra : FinalReport
     {
         /// <summary>
         /// Closed handler copies this report's store to bFrm, then refreshes its item grid.

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Dalratra.Forms.Reports
 {
-  public partial class InventoryCheckListDalratra : FinalReport
+  public partial class InventoryCheckListXtra : FinalReport
   {
     private void LoadCostRules()
     {

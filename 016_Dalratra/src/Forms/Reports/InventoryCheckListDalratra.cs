@@ -5,7 +5,7 @@ using Elegant.Ui;
 using Dalratra.Constants;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Definitions;
 using Dalratra.Definitions.PublicStatement;
@@ -18,7 +18,7 @@ using CaptionLanguages = Dalratra.Localization.CaptionLanguages;
 
 namespace Dalratra.Forms.Reports
 {
-    public partial class InventoryCheckListDalratra : FinalReport
+    public partial class InventoryCheckListXtra : FinalReport
     {
 
         /// <summary>
@@ -771,7 +771,7 @@ namespace Dalratra.Forms.Reports
             NbLvl.Visible = false;
             NbLvl.Word = "TextNumericUpDown";
             // 
-            // InventoryCheckListDalratra
+            // InventoryCheckListXtra
             // 
             AllowAddField = true;
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -780,15 +780,15 @@ namespace Dalratra.Forms.Reports
             DataSourceField = "Fce_IC_DataSourceField";
             DateField = "DateTitle";
             LoadEnteries = false;
-            Name = "InventoryCheckListDalratra";
+            Name = "InventoryCheckListXtra";
             ShowSettings = true;
-            Text = "InventoryCheckListDalratra";
+            Text = "InventoryCheckListXtra";
             ViewConstsTab = true;
             ViewFieldsTab = true;
             ViewMainConstsTab = true;
             ViewOptionsTab = true;
             WithReservedRules = true;
-            Word = "InventoryCheckListDalratra";
+            Word = "InventoryCheckListXtra";
             ReportWillBeLoadInThread += InventoryCheckListDalratra_ReportWillBeLoadInThread;
             FormReady += InventoryCheckListDalratra_FormReady;
             ReportWillBeLoad += InventoryCheckListDalratra_ReportWillBeLoad;

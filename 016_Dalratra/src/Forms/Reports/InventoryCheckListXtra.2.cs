@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Xtra.Models;
 using System.Data;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Xtra.Reports.ToolBoxes;
 namespace Dalratra.Forms.Reports
 {
 	public partial class InventoryCheckListXtra : FinalReport

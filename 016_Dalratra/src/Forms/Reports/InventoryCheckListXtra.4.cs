@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web.UI.WebControls;
 using AxZKFPEngXControl;
-using Ixmetec.EIS.Common;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using SqlHelper = Ixmetec.EIS.Common.SQLUtilities.SqlHelper;

@@ -8,11 +8,10 @@ using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using static Dalratra.Classes.ConstantValues;
 using static Dalratra.Classes.ConstantValues.SalesProgram;
-using SpecialClasses;
-using SpecialClasses.Reports;
 using static Protection.StringDecoder;
-using static DatabaseProperties;
 using Control = System.Windows.Forms.Control;
+using GeneralProperties = StaticClasses.GeneralProperties;
+using StringAndBool = StaticClasses.StringAndBool;
 
 #endregion
 

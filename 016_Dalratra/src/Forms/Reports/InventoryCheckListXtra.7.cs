@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.Inherits;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Reports
 {

@@ -12,35 +12,19 @@ using Microsoft.Win32;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using EvteRio.Windows.iGridLib;
-using Laptica.Printer;
-using Laptica.Socket;
 using Elegant.Ui;
-using Laptica.DeviceManager;
 using System.Web.UI.HtmlControls;
 using System.Media;
-using MEYER.SupremaBiomini;
 using FastColoredTextBoxNS;
 using ComponentFactory.Krypton.Toolkit;
 using System.Dynamic;
-using Dalratra.Controls.Equipment;
-using Dalratra.Controls.PaySys;
 using DeviceManager;
-using Dalratra.Forms.Views;
-using Dalratra.Forms.TriForms;
-using Dalratra.Controls.MainCntrls;
-using Dalratra.Controls.DgLstItem;
 using Dalratra.Controls.EnterData;
 using Dalratra.Classes;
 using FastReport;
-using Dalratra.Controls.EnterBase;
-using FastReport.Export.Html;
 using Dalratra.Forms.Inherits;
-using FastReport.Forms;
-using Dalratra.Controls.MainCntrls.Data;
-using Dalratra.Controls.MainCntrls.Styles;
 using Dalratra.Controls.EnterDataXtra;
 using Microsoft.Office.Interop.Excel;
-using Dalratra.Controls.VariousXtra;
 
 namespace Dalratra.Forms.Reports {
     /// <summary>

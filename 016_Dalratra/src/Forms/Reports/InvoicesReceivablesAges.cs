@@ -7,14 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Dalratra.Controls.Table;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Xtra.CustomControls.GridXtra;
-using Dalratra.Controls.Sql;
 using Dalratra.Forms;
-using Xtra.Usefuls;
-using Dalratra.Classes.Global;
 
 namespace Dalratra.Forms.Reports
 {

@@ -1,31 +1,31 @@
 namespace Dalratra.Forms.Reports
 {
-    partial class ItemActivityReportDalratra
+    partial class ItemActivityReportXtra
     {
         private void InitializeComponent()
         {
-            this.TvReportFields = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvReportFields = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.TxSerial = new Dalratra.Controls.EnterData.EnterTextData();
             this.CmbUnit = new Dalratra.Controls.EnterData.EnterComboData();
-            this.SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhStore = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhMainCost = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhStore = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhMainCost = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpCostCenter = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAgentsGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAgentsGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpAgentGroup = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpAccount = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpProject = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.LpBranch = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.LpVariableUnits = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhVariableUnit = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhImC1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhImC2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.NbLvl = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
+            this.SrhVariableUnit = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhImC1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhImC2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.NbLvl = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
 
             ((System.ComponentModel.ISupportInitialize)(this.TvReportFields)).BeginInit();
             this.TbFields.SuspendLayout();
@@ -755,7 +755,7 @@ namespace Dalratra.Forms.Reports
             this.NbLvl.Word = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(176192);
 
             // 
-            // ItemActivityReportDalratra
+            // ItemActivityReportXtra
             // 
             this.AllowAddField = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

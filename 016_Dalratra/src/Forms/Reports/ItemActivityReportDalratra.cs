@@ -5,14 +5,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ViewData;
 using Dalratra.Forms.Inherits;
 using ReportGrid = Dalratra.Controls.ViewData.ObdavoReportView.ReportGrid;
 
 namespace Dalratra.Forms.Reports
 {
-    public partial class ItemActivityReportDalratra : FinalReport
+    public partial class ItemActivityReportXtra : FinalReport
     {
         private void Details_AfterContentsSorted(object sender, EventArgs e)
         {

@@ -3,9 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Dalratra.Controls.ViewData.ObdavoReportView;
-using Dalratra.Classes.DrawPrints;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.InternalClass;
 using Dalratra.Controls.EnterData;
 using Dalratra.Classes;
 

@@ -6,15 +6,11 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Dalratra.Controls.Menu;
-using Dalratra.Controls.RibbonTab;
 using Xtra.Enums;
 using Dalratra.Forms;
 using Dalratra.Properties;
 using System.ComponentModel.Design;
-using Xtra.Enums.Classes.Enums;
 using Dalratra.Controls.ViewData.ObdavoReportView;
-using Dalratra.Controls.ViewData.ObdavoReport;
 
 namespace Dalratra.Forms.Reports {
     public partial class ItemActivityReportXtra : Dalratra.Forms.Inherits.FinalReport {

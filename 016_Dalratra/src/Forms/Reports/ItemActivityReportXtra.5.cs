@@ -4,8 +4,8 @@ using System.ComponentModel;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
-using Xtra.Converters;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
+using StringAndBool = StaticClasses.StringAndBool;
 
 
 namespace Dalratra.Forms.Reports

@@ -4,13 +4,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Xtra.Helpers;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Xtra.Communication.Models;
 
 namespace Dalratra.Forms.Reports
 {

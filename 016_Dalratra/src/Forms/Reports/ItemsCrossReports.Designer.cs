@@ -30,22 +30,22 @@ namespace Dalratra.Forms.Reports
 		/// </summary>
 		private void InitializeComponent()
 		{
-            this.SrhItem = new Controls.EnterDataXtra.XtrSearchData();
-            this.SrhGroup = new Controls.EnterDataXtra.XtrSearchData();
-            this.SrhAgentsGroups = new Controls.EnterDataXtra.XtrSearchData();
-            this.obdavoLabel1 = new Controls.Ribbon.ObdavoLabel();
-            this.BtType = new Controls.Ribbon.ObdavoDropDownButton();
-            this.obdavoLabel3 = new Controls.Ribbon.ObdavoLabel();
-            this.obdavoLabel2 = new Controls.Ribbon.ObdavoLabel();
-            this.SrhAgent = new Controls.EnterDataXtra.XtrSearchData();
-            this.obdavoLabel4 = new Controls.Ribbon.ObdavoLabel();
-            this.SrhCostCenter = new Controls.EnterDataXtra.XtrSearchData();
-            this.SrhProject = new Controls.EnterDataXtra.XtrSearchData();
-            this.obdavoLabel5 = new Controls.Ribbon.ObdavoLabel();
-            this.SrhBranch = new Controls.EnterDataXtra.XtrSearchData();
-            this.obdavoLabel6 = new Controls.Ribbon.ObdavoLabel();
-            this.obdavoLabel8 = new Controls.Ribbon.ObdavoLabel();
-            this.SrhStore = new Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAgentsGroups = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.BtType = new Dalratra.Controls.Ribbon.ObdavoDropDownButton();
+            this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.obdavoLabel6 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.obdavoLabel8 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            this.SrhStore = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
             this.TbMoreOptions.SuspendLayout();
@@ -540,22 +540,22 @@ namespace Dalratra.Forms.Reports
 		}
 		#endregion
 
-        private Controls.EnterDataXtra.XtrSearchData SrhAgentsGroups;
-        private Controls.EnterDataXtra.XtrSearchData SrhItem;
-        private Controls.EnterDataXtra.XtrSearchData SrhGroup;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel1;
-        private Controls.Ribbon.ObdavoDropDownButton BtType;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel3;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Controls.EnterDataXtra.XtrSearchData SrhAgent;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel8;
-        private Controls.EnterDataXtra.XtrSearchData SrhStore;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel6;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel4;
-        private Controls.EnterDataXtra.XtrSearchData SrhBranch;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel5;
-        private Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
-        private Controls.EnterDataXtra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgentsGroups;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItem;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhGroup;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
+        private Dalratra.Controls.Ribbon.ObdavoDropDownButton BtType;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel3;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel8;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhStore;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel6;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel5;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
 	}
 }
 

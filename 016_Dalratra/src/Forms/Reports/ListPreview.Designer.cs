@@ -3,15 +3,15 @@ namespace Dalratra.Forms.Reports
     partial class ListPreview
     {
         private System.ComponentModel.IContainer components = null;
-        private Controls.XtraControls.XtrRibbon.XtrButton BtClose;
-        private Controls.EnterDataXtra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle eGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle eGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle eGrid1RowTextColCellStyle;
-        private Controls.XtraControls.XtrRibbon.XtrButton BtView;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtView;
 
         private Elegant.Ui.TextBox TxCnt;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel1;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -40,7 +40,7 @@ namespace Dalratra.Forms.Reports
             this.eGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.BtView = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
-            this.obdavoLabel1 = new Controls.Ribbon.ObdavoLabel();
+            this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.TxCnt = new Elegant.Ui.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();

@@ -19,10 +19,10 @@ namespace Dalratra.Forms.Reports
     {
       this.SrFP = new Dalratra.Controls.EnterData.EnterBySearch();
       this.SrTP = new Dalratra.Controls.EnterData.EnterBySearch();
-      this.NmbFNum = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
-      this.NmbTNum = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
-      this.SrhDnc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-      this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+      this.NmbFNum = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
+      this.NmbTNum = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
+      this.SrhDnc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+      this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
       this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
       this.TbConsts.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
@@ -348,10 +348,10 @@ namespace Dalratra.Forms.Reports
 
     private Dalratra.Controls.EnterData.EnterBySearch SrFP;
     private Dalratra.Controls.EnterData.EnterBySearch SrTP;
-    private Dalratra.Controls.EnterDataDalratra.XtrNumeric NmbFNum;
-    private Dalratra.Controls.EnterDataDalratra.XtrNumeric NmbTNum;
-    private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhDnc;
-    private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
+    private Dalratra.Controls.EnterDataXtra.XtrNumeric NmbFNum;
+    private Dalratra.Controls.EnterDataXtra.XtrNumeric NmbTNum;
+    private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhDnc;
+    private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
     private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
   }
 }

@@ -11,7 +11,7 @@ using Translator = Dalratra.Classes.ProgramLanguage;
 using Dalratra.Controls.Buttons;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using System.Drawing;
 
 namespace Dalratra.Forms.Reports

@@ -6,8 +6,8 @@ using System.ComponentModel;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using Xtra.Invoke;
 using Dalratra.Forms.Inherits;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.Reports {
     public partial class ProfitabilityOfBillsItems : FinalReport {

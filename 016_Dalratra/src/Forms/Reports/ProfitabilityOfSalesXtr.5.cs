@@ -6,11 +6,6 @@ using Dalratra.Forms.Reports;
 using Dalratra.Classes;
 using Dalratra.Controls.ViewData.ObdavoReportView;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.ViewData.ObdavoReportView.Columns;
-using StaEnum = Dalratra.Classes.StaticEnumerations;
-using StaRpt = Dalratra.Classes.StaticReports;
-using StaPrc = Dalratra.Classes.StaticProcedures;
-using StaClss = Dalratra.Classes.StaticClasses;
 
 namespace Dalratra.Forms.Reports
 {

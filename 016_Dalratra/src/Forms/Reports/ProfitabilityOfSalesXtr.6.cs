@@ -3,19 +3,13 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 
-using Laptika_Semsar_Tools;
-using Laptika_Semsar_Tools_GUI;
-using Dalratra.Forms.Main;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.Inputs;
-using Dalratra.Forms.Operations;
-using Xtra.Data.DBObjects;
 using Dalratra.Forms.Lists;
 using FastReport;
 
 namespace Dalratra.Forms.Reports
 {
-    public class ProfitabilityOfSalesXtr : FinalReport
+    public partial class ProfitabilityOfSalesXtr : FinalReport
     {
         /// <summary>
         /// Maps one report column name to its SELECT-list fragment. Matching ignores case, but the

@@ -626,20 +626,20 @@ namespace Dalratra.Forms.Reports
         }
         #endregion
 
-        protected Controls.EnterData.EnterComboData CmbUnit;
-        protected Controls.EnterDataXtra.XtrSearchData SrhItem;
-        protected Controls.EnterDataXtra.XtrSearchData SrhGroup;
-        protected Controls.EnterDataXtra.XtrSearchData SrhStore;
-        protected Controls.EnterDataXtra.XtrSearchData SrhMainCost;
-        protected Controls.EnterDataXtra.XtrSearchData SrhAgent;
-        protected Controls.EnterDataXtra.XtrSearchData SrhAgentGroup;
-        protected Controls.EnterDataXtra.XtrSearchData SrhProject;
-        protected Controls.EnterDataXtra.XtrSearchData SrhBranch;
-        protected Controls.EnterDataXtra.XtrSearchData SrhCategory01;
-        protected Controls.EnterDataXtra.XtrSearchData SrhCategory02;
-        protected Controls.EnterDataXtra.XtrSearchData SrhCategory03;
-        protected Controls.EnterDataXtra.XtrSearchData SrhCategory04;
-        protected Controls.EnterDataXtra.XtrSearchData SrhCategory05;
-        protected Controls.EnterDataXtra.XtrDataCombo CmbGenCost;
+        protected Dalratra.Controls.EnterData.EnterComboData CmbUnit;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItem;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhGroup;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhStore;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhMainCost;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgentGroup;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory01;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory02;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory03;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory04;
+        protected Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory05;
+        protected Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbGenCost;
     }
 }

@@ -396,20 +396,5 @@ namespace Dalratra.Forms.Reports
         }
     
         private IContainer components;
-        private EnterComboData CmbUnit;
-        private XtrSearchData SrhGroup;
-        private XtrSearchData SrhStore;
-        private XtrSearchData SrhMainCost;
-        private XtrSearchData SrhAgent;
-        private XtrSearchData SrhAgentGroup;
-        private XtrSearchData SrhBranch;
-        private XtrSearchData SrhProject;
-        private XtrSearchData SrhCategory01;
-        private XtrSearchData SrhCategory05;
-        private XtrSearchData SrhCategory04;
-        private XtrSearchData SrhCategory03;
-        private XtrSearchData SrhCategory02;
-        internal XtrSearchData SrhItem;
-        private XtrDataCombo CmbGenCost;
     }
 }

@@ -7,7 +7,7 @@ namespace Dalratra.Forms.Reports
     using System.Drawing;
     using System.Collections.Generic;
     using Dalratra.Classes;
-    using Dalratra.Controls.EnterDataDalratra;
+    using Dalratra.Controls.EnterDataXtra;
     using Dalratra.Classes.DataFunctionsObjects;
     using EvteRio.Windows.iGridLib;
     using Dalratra.Controls;
@@ -657,21 +657,21 @@ namespace Dalratra.Forms.Reports
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            this.Gv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.Gv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAgentGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAgentGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel6 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel7 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoGroupBox2 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.NmbENT = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
-            this.NmbENF = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
+            this.NmbENT = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
+            this.NmbENF = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
             this.CmbUnit = new EnterComboData();
             this.TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)this.TbReport).BeginInit();

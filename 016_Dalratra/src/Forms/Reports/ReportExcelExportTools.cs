@@ -9,20 +9,22 @@ using EvteRio.Windows.iGridLib;
 
 using Dalratra.Classes;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Database.ExternalValues;
+using static Dalratra.Classes.Database.ExternalValues;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ViewData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.InheritsDalratra.HTMLPrint;
+using Dalratra.Forms.InheritsXtra.HTMLPrint;
 using Elegant.Ui;
+using FileTools = StaticClasses.FileTools;
+using StringAndBool = StaticClasses.StringAndBool;
 
 
 namespace Dalratra.Forms.Reports

@@ -79,8 +79,8 @@ namespace Dalratra.Forms.Reports {
                 if (xFrm is Inherits.FinalReport) {
                     foreach (System.Windows.Forms.Control Cnt in ((Inherits.FinalReport)xFrm).TbConsts.Controls) {
                         string Val = "";
-                        if (Cnt is Controls.EnterDataXtra.XtrDataDate) Val = ((Controls.EnterDataXtra.XtrDataDate)Cnt).DateValue.ToString();
-                        else if (Cnt is Controls.EnterDataXtra.XtrDataNumber) Val = ((Controls.EnterDataXtra.XtrDataNumber)Cnt).Value.ToString();
+                        if (Cnt is Dalratra.Controls.EnterDataXtra.XtrDataDate) Val = ((Dalratra.Controls.EnterDataXtra.XtrDataDate)Cnt).DateValue.ToString();
+                        else if (Cnt is Dalratra.Controls.EnterDataXtra.XtrDataNumber) Val = ((Dalratra.Controls.EnterDataXtra.XtrDataNumber)Cnt).Value.ToString();
                         else {
                             Val = SpFun.CrValue(Cnt, "", true);
                             if (SpFun.NoText(Val)) Val = "Null";
@@ -117,7 +117,7 @@ namespace Dalratra.Forms.Reports {
                                 if (TbSelects != null && TbSelects.ColumnExist("qsdiqpyu1qe3e1seizue1qdq")) {
                                     foreach (yDataRow Rew in TbSelects.Rows) {
                                         SelectStr = SpFun.CString(Rew["iliqjfdl8yz3updst168"]);
-                                        Controls.ControlsLibraries.SetDefaultValue(SpFun.FindControl(SpFun.CString(Rew["iliqjfdl8yz3updst168"]), (Controls.Forms.XtrForm)NewSender), PublicCommand(SpFun.CString(Rew["qsdiqpyu1qe3e1seizue1qdq"]).Replace("@nonull ", ""), Rd, true, xFrm));
+                                        Dalratra.Controls.ControlsLibraries.SetDefaultValue(SpFun.FindControl(SpFun.CString(Rew["iliqjfdl8yz3updst168"]), (Dalratra.Controls.Forms.XtrForm)NewSender), PublicCommand(SpFun.CString(Rew["qsdiqpyu1qe3e1seizue1qdq"]).Replace("@nonull ", ""), Rd, true, xFrm));
                                     }
 
                                     ((DataForm)NewSender).DataChanged = false;
@@ -144,7 +144,7 @@ namespace Dalratra.Forms.Reports {
                                 if (TbSelects != null && TbSelects.ColumnExist("qsdiqpyu1qe3e1seizue1qdq")) {
                                     foreach (yDataRow Rew in TbSelects.Rows) {
                                         SelectStr = SpFun.CString(Rew["iliqjfdl8yz3updst168"]);
-                                        Controls.ControlsLibraries.SetDefaultValue(SpFun.FindControl(SpFun.CString(Rew["iliqjfdl8yz3updst168"]), (Controls.Forms.XtrForm)NewSender), PublicCommand(SpFun.CString(Rew["qsdiqpyu1qe3e1seizue1qdq"]).Replace("@nonull ", ""), Rd, true, xFrm));
+                                        Dalratra.Controls.ControlsLibraries.SetDefaultValue(SpFun.FindControl(SpFun.CString(Rew["iliqjfdl8yz3updst168"]), (Dalratra.Controls.Forms.XtrForm)NewSender), PublicCommand(SpFun.CString(Rew["qsdiqpyu1qe3e1seizue1qdq"]).Replace("@nonull ", ""), Rd, true, xFrm));
                                     }
 
                                     ((DataForm)NewSender).DataChanged = false;

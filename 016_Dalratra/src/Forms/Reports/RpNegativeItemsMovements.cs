@@ -8,7 +8,7 @@ using EvteRio.Windows.iGridLib;
 using FastReport;
 using FastReport.Utils;
 
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.Inherits;
 using Dalratra.Classes;

@@ -6,31 +6,31 @@ namespace Dalratra.Forms.Reports
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel5;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel3;
-        private Controls.EnterDataXtra.XtrSearchData SrhUserGroup;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel4;
-        private Controls.EnterDataXtra.XtrSearchData SrhGroup;
-        private Controls.EnterDataXtra.XtrSearchData SrhStore;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Controls.EnterDataXtra.XtrSearchData SrhItem;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel13;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel12;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel10;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel11;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel6;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel7;
-        private Controls.EnterDataXtra.XtrSearchData SrhCat5;
-        private Controls.EnterDataXtra.XtrSearchData SrhCat4;
-        private Controls.EnterDataXtra.XtrSearchData SrhCat3;
-        private Controls.EnterDataXtra.XtrSearchData SrhCat2;
-        private Controls.EnterDataXtra.XtrSearchData SrhCat1;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel8;
-        private Controls.EnterDataXtra.XtrSearchData SrhProject;
-        private Controls.EnterDataXtra.XtrSearchData SrhBranch;
-        private Controls.Ribbon.ObdavoLabel obdavoLabel9;
-        private Controls.EnterDataXtra.XtrSearchData SrhCost;
-        private Controls.EnterDataXtra.XtrEnterDataGrid TvExtraFields;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel5;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhUserGroup;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhGroup;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhStore;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItem;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel13;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel12;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel10;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel11;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel6;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel7;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat5;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCat1;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel8;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel9;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCost;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvExtraFields;
 
         /// <summary> 
         /// Clean up any resources being used.

@@ -1,3 +1,4 @@
+using StringAndBool = StaticClasses.StringAndBool;
 namespace Dalratra.Forms.Reports
 {
 	using Dalratra;

@@ -14,6 +14,7 @@ using Dalratra.Forms.Inherits;
 using Dalratra.Forms.Tools;
 using Dalratra.Properties;
 using Dalratra.Controls.EnterDataXtra;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Reports
 {

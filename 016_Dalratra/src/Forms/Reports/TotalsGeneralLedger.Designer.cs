@@ -48,26 +48,26 @@ namespace Dalratra.Forms.Reports
         [DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            SrhProject = new Controls.EnterDataXtra.XtrSearchData();
-            SrhBranch = new Controls.EnterDataXtra.XtrSearchData();
-            SrhMainCost = new Controls.EnterDataXtra.XtrSearchData();
-            obdavoLabel2 = new Controls.Ribbon.ObdavoLabel();
-            obdavoLabel11 = new Controls.Ribbon.ObdavoLabel();
-            SrhAccount = new Controls.EnterDataXtra.XtrSearchData();
-            obdavoLabel9 = new Controls.Ribbon.ObdavoLabel();
-            SrhAgent = new Controls.EnterDataXtra.XtrSearchData();
-            obdavoLabel8 = new Controls.Ribbon.ObdavoLabel();
-            SrhDCard = new Controls.EnterDataXtra.XtrSearchData();
-            obdavoLabel7 = new Controls.Ribbon.ObdavoLabel();
-            SrhCat05 = new Controls.EnterDataXtra.XtrSearchData();
-            obdavoLabel6 = new Controls.Ribbon.ObdavoLabel();
-            SrhCat04 = new Controls.EnterDataXtra.XtrSearchData();
-            obdavoLabel5 = new Controls.Ribbon.ObdavoLabel();
-            SrhCat03 = new Controls.EnterDataXtra.XtrSearchData();
-            obdavoLabel4 = new Controls.Ribbon.ObdavoLabel();
-            SrhCat02 = new Controls.EnterDataXtra.XtrSearchData();
-            obdavoLabel3 = new Controls.Ribbon.ObdavoLabel();
-            SrhCat01 = new Controls.EnterDataXtra.XtrSearchData();
+            SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhMainCost = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            obdavoLabel11 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            obdavoLabel9 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            obdavoLabel8 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            SrhDCard = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            obdavoLabel7 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            SrhCat05 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            obdavoLabel6 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            SrhCat04 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            SrhCat03 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            SrhCat02 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
+            SrhCat01 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)TbReport).BeginInit();
             TbMoreOptions.SuspendLayout();

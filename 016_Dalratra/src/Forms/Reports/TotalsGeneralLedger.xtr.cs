@@ -226,7 +226,7 @@ namespace Dalratra.Forms.Reports
             }
         }
 
-        private void StartReport(Controls.ViewData.ObdavoReportGrid Tv)
+        private void StartReport(Dalratra.Controls.ViewData.ObdavoReportGrid Tv)
         {
             IsMainCr = SrhCurrency.Value.ToLowerInvariant() == DatabaseProperties.DefaultCurrency.ToLowerInvariant();
             RateByDate = ChkOptions["RateByDate"].Checked;
@@ -235,7 +235,7 @@ namespace Dalratra.Forms.Reports
             LoadDetails(Tv);
         }
 
-        private void LoadDetails(Controls.ViewData.ObdavoReportGrid Tv)
+        private void LoadDetails(Dalratra.Controls.ViewData.ObdavoReportGrid Tv)
         {
             Tv.Details.Rows.Clear();
             DetailCurrency = ChkOptions["DetailCurrency"].Checked;
@@ -280,7 +280,7 @@ namespace Dalratra.Forms.Reports
             return MyCondt(WithAnd, true);
         }
 
-        private iGRow AddRow(DataRow Dr, Controls.ViewData.ObdavoReportGrid GTv, string MainKey, string MainCurr, double Blnce)
+        private iGRow AddRow(DataRow Dr, Dalratra.Controls.ViewData.ObdavoReportGrid GTv, string MainKey, string MainCurr, double Blnce)
         {
             var tbl = GTv.Details.Rows.Add();
             if (!SpFun.NoText(Dr["DebitN"])) tbl.Cells["CurrDebit"].Value = Dr["DebitN"];
@@ -324,7 +324,7 @@ namespace Dalratra.Forms.Reports
             return tbl;
         }
 
-        private void LoadFromTbl(string ForAccountID, DataTable Dt, Controls.ViewData.ObdavoReportGrid Tv, string MainKey, string MainCurr, double LocalDebit, double LocalCredit)
+        private void LoadFromTbl(string ForAccountID, DataTable Dt, Dalratra.Controls.ViewData.ObdavoReportGrid Tv, string MainKey, string MainCurr, double LocalDebit, double LocalCredit)
         {
             var Cfs = new AccountConformities(ForAccountID, SrhCurrency.Value, EDFDate.DateValue, EDToDate.DateValue, eTv.Details);
             Cfs.ExtraValuesToLoad.Add(new TowStringsValue("AccountID", MainKey));
@@ -723,7 +723,7 @@ namespace Dalratra.Forms.Reports
 
         private bool IsDynamicAccount => !SrhDCard.IsEmpty;
 
-        private void AddAccount(string AccountID, Controls.ViewData.ObdavoReportGrid Tv, string MainKey, string MainCurr)
+        private void AddAccount(string AccountID, Dalratra.Controls.ViewData.ObdavoReportGrid Tv, string MainKey, string MainCurr)
         {
             bool IsAccount = (SrhAccount.Value.Length > 5 || IsDynamicAccount || SrhDCard.Value.Length > 5) == true;
             string condt = "";

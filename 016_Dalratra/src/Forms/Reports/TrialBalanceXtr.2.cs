@@ -3,13 +3,9 @@ using FastReport.Data;
 using FastReport.Utils;
 using System;
 using System.Windows.Forms;
-using Dalratra.Enumerations;
 using Dalratra.Forms.Inherits;
-using Dalratra.Viewers;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
-using Dalratra.Controls.VisualEffects;
-using Dalratra.Forms.Enumerators;
 
 namespace Dalratra.Forms.Reports
 {

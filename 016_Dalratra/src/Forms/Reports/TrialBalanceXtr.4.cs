@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.Visual;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.Reports

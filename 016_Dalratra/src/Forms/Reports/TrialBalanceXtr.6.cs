@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.Deriveds;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
 using ReportViewGrid = Dalratra.Controls.ViewData.ObdavoReportView.ReportGrid;

@@ -4,6 +4,7 @@ using Dalratra.Controls.XtraControls;
 using Dalratra.Classes;
 using System.Windows.Forms;
 using Dalratra.Forms.Tools;
+using SqlLocator = StaticClasses.SqlLocator;
 
 namespace Dalratra.Forms.Settings
 {

@@ -5,7 +5,6 @@ using Dalratra.Classes;
 
 using System.Drawing;
 
-using Dalratra.Controls.DalratraControls.XtrButtons;
 namespace Dalratra.Forms.Tools
 {
     public class EmptyProgress : XtrForm
@@ -13,7 +12,7 @@ namespace Dalratra.Forms.Tools
         private System.ComponentModel.IContainer components;
         private Elegant.Ui.Label Lp;
         private Elegant.Ui.ProgressBar Pgs;
-        private Controls.DalratraControls.XtrRibbon.XtrButton BtCancel;
+        private Controls.XtraControls.XtrRibbon.XtrButton BtCancel;
         public EmptyProgress()
         {
             InitializeComponent();
@@ -54,7 +53,7 @@ namespace Dalratra.Forms.Tools
         {
             this.Lp = new Elegant.Ui.Label();
             this.Pgs = new Elegant.Ui.ProgressBar();
-            this.BtCancel = new Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtCancel = new Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
             // 

@@ -1,6 +1,6 @@
 using Dalratra.Classes;
 using Dalratra.Controls.ForProgram;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using System;
 using System.Windows.Forms;
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Collections.Generic;
 using System.Text;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Classes;
 using Dalratra.Controls.RelatedClasses;
 using EvteRio.Windows.iGridLib;
@@ -13,23 +13,24 @@ using Dalratra.Forms.Reports;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Forms.Tools;
 using Dalratra.Forms.Tools.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms.Reports.RelatedClasses;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Controls.DalratraControls.ControlsVoids;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Controls.XtraControls.ControlsVoids;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Controls.ElnoRa;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.Tools
 {
     public class FormSearcher : Dalratra.Controls.Forms.XtrForm
     {
         public bool AutoGotoRecord;
-        public Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid JoinGrid;
+        public Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid JoinGrid;
         private Dalratra.Forms.Reports.GridTotalsClass MyTotalsRow;
         private List<string> Flds;
         private bool InLocationChange;
@@ -40,7 +41,7 @@ namespace Dalratra.Forms.Tools
         int CurXtrRtl;
         private List<TowStringsValue> ExtraFlds;
         private bool IsReady;
-        private FormDataEntryDalratra MyForm;
+        private FormDataEntryXtra MyForm;
         private string Stmnt;
         public string QFindCol;
         public string LoadStatement;
@@ -51,7 +52,7 @@ namespace Dalratra.Forms.Tools
         string Cndt;
 
         private System.ComponentModel.IContainer components;
-        private Dalratra.Controls.DalratraControls.XtrGrid.xGrid Tv;
+        private Dalratra.Controls.XtraControls.XtrGrid.xGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1RowTextColCellStyle;
@@ -68,13 +69,13 @@ namespace Dalratra.Forms.Tools
         private Dalratra.Controls.Ribbon.ObdavoDropDownButton DrpExFlds;
         private Elegant.Ui.PopupMenu ExPo;
         private Dalratra.Controls.Explorer.StyledCheckBoxes EXv;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPrint;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtPrint;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataText TxSrh;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPrint;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtPrint;
+        public Dalratra.Controls.EnterDataXtra.XtrDataText TxSrh;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkGetViewedOlny;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkViewAll;
         private Dalratra.Controls.Ribbon.ObdavoLabel LplDur;
-        private Dalratra.Controls.EnterDataDalratra.XtrNumeric NmbDur;
+        private Dalratra.Controls.EnterDataXtra.XtrNumeric NmbDur;
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
@@ -253,40 +254,40 @@ namespace Dalratra.Forms.Tools
                     if (ED.AutoLoadData && !ED.SaveInField.NoText())
                     {
                         Tv.Cols.Add(ED.Name, SpFun.IsEmpty(ProgramLanguage.Term(ED.Word), ED.SaveInField), 150).Tag = ValueType.Image;
-                        Flds += "," + Src + "." + ED.SaveInField + " " + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectKey +
-                            Translator.Term(XtrSelectSeperator.DalratraKeyWord) + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectKey +
-                            Translator.Term(XtrSelectSeperator.DalratraOn) + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectGuid + ED.Name;
+                        Flds += "," + Src + "." + ED.SaveInField + " " + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectKey +
+                            Translator.Term(XtrSelectSeperator.DalratraKeyWord) + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectKey +
+                            Translator.Term(XtrSelectSeperator.DalratraOn) + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectGuid + ED.Name;
                     }
                     break;
                 case "XtrDataCombo":
-                    Dalratra.Controls.EnterDataDalratra.XtrDataCombo cb = (Dalratra.Controls.EnterDataDalratra.XtrDataCombo)Gw;
+                    Dalratra.Controls.EnterDataXtra.XtrDataCombo cb = (Dalratra.Controls.EnterDataXtra.XtrDataCombo)Gw;
                     if (cb.SaveInField.Length > 0 && cb.LabelText.Length > 0)
                     {
-                        if (cb.ValueType == Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember)
+                        if (cb.ValueType == Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember)
                         {
                             if (cb.SourceStatement.Length < 1)
                             {
-                                if (cb.Items.Count == 0 || cb.ValueType == Dalratra.Controls.EnterDataDalratra.XtrComboValueType.Text || DatabaseProperties.ServerVersion < 10) return "";
+                                if (cb.Items.Count == 0 || cb.ValueType == Dalratra.Controls.EnterDataXtra.XtrComboValueType.Text || DatabaseProperties.ServerVersion < 10) return "";
                                 GcFl = "J" + XtrOnName + Gw.Name;
                                 string Stmnt = "(VALUES ";
                                 bool d0ne = false;
                                 foreach (object Ob in cb.Items)
                                 {
-                                    if (Ob is Dalratra.Controls.EnterDataDalratra.XtrComboboxItem && !((Dalratra.Controls.EnterDataDalratra.XtrComboboxItem)Ob).Value.NoValue())
+                                    if (Ob is Dalratra.Controls.EnterDataXtra.XtrComboboxItem && !((Dalratra.Controls.EnterDataXtra.XtrComboboxItem)Ob).Value.NoValue())
                                     {
                                         if (d0ne) Stmnt += ",";
                                         d0ne = true;
                                         Stmnt += "(";
                                         switch (cb.ValueMemberType)
                                         {
-                                            case Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String:
-                                                Stmnt += ((Dalratra.Controls.EnterDataDalratra.XtrComboboxItem)Ob).Value.CString();
+                                            case Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String:
+                                                Stmnt += ((Dalratra.Controls.EnterDataXtra.XtrComboboxItem)Ob).Value.CString();
                                                 break;
                                             default:
-                                                Stmnt += ("'" + SqlText(((Dalratra.Controls.EnterDataDalratra.XtrComboboxItem)Ob).Value.CString()) + "'");
+                                                Stmnt += ("'" + SqlText(((Dalratra.Controls.EnterDataXtra.XtrComboboxItem)Ob).Value.CString()) + "'");
                                                 break;
                                         }
-                                        Stmnt += ", N'" + SqlText(((Dalratra.Controls.EnterDataDalratra.XtrComboboxItem)Ob).Text) + "')";
+                                        Stmnt += ", N'" + SqlText(((Dalratra.Controls.EnterDataXtra.XtrComboboxItem)Ob).Text) + "')";
                                     }
                                 }
                                 if (d0ne)
@@ -319,9 +320,9 @@ namespace Dalratra.Forms.Tools
                                     {
                                         myNn = GcFl + "." + cb.MyDisplayField.Replace(",", ", " + GcFl + ".").Replace(",", "," + GcFl + ".");
                                     }
-                                    Flds += "," + myNn + " " + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectKey + XtrOnName + Gw.Name;
+                                    Flds += "," + myNn + " " + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectKey + XtrOnName + Gw.Name;
                                     _srhCndt = DatabaseValues.DefaultSearchSecurityCondition(DatabaseValues.GetSourceType(cb.SourceStatement), cFilter);
-                                    if (_srhCndt.Length > 0) Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXFlagFieldName + XtrOnName + GcFl + "";
+                                    if (_srhCndt.Length > 0) Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXFlagFieldName + XtrOnName + GcFl + "";
                                     else Flds += "," + "1 AS " + XtrOnName + GcFl + "";
                                     if (StatementsTools.IsSelectStatement(cb.SourceStatement))
                                         FTb += " LEFT JOIN (" + cb.SourceStatement + ") AS " + GcFl + " ON " + Src + "." + cb.SaveInField + "=" + GcFl + "." + cb.ValueMember;
@@ -338,7 +339,7 @@ namespace Dalratra.Forms.Tools
                     else return "";
                     break;
                 case "EnterSearch":
-                    Dalratra.Controls.EnterDataDalratra.XtrSearchData es = (Dalratra.Controls.EnterDataDalratra.XtrSearchData)Gw;
+                    Dalratra.Controls.EnterDataXtra.XtrSearchData es = (Dalratra.Controls.EnterDataXtra.XtrSearchData)Gw;
                     if (es.SaveInField.Length > 0 && es.LabelText.Length > 0 && !Tv.Cols.KeyExists(XtrOnName + Gw.Name))
                     {
                         Tv.Cols.Add(XtrOnName + Gw.Name, es.LabelText, 150).Tag = ValueType.Search;
@@ -348,13 +349,13 @@ namespace Dalratra.Forms.Tools
                         foreach (string f in es._retFlds.Split(','))
                         {
                             if (_srhds.Length > 0) _srhds += ", ";
-                            _srhds += Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXRelatedInFieldStringStart + GcFl + "." + f + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXRelatedInFieldStringEnd;
+                            _srhds += Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXRelatedInFieldStringStart + GcFl + "." + f + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXRelatedInFieldStringEnd;
                         }
-                        Flds += "," + _srhds + " " + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectKey + XtrOnName + Gw.Name;
+                        Flds += "," + _srhds + " " + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectKey + XtrOnName + Gw.Name;
                         if (SpFun.IsEqualString(es.SaveInField, Gw.Name))
-                            Flds += " " + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXNeedColumPrepare;
+                            Flds += " " + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXNeedColumPrepare;
                         _srhCndt = DatabaseValues.DefaultSearchSecurityCondition(es.SearchAutoType, cFilter);
-                        if (_srhCndt.Length > 0) Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXFlagFieldName + XtrOnName + GcFl + "";
+                        if (_srhCndt.Length > 0) Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXFlagFieldName + XtrOnName + GcFl + "";
                         else Flds += "," + "1 AS " + XtrOnName + GcFl + "";
                         FTb += " LEFT JOIN " + es._srhsource + " " + GcFl + " ON " + Src + "." + es.SaveInField + "=" + GcFl + "." + es._idField;
                     }
@@ -362,11 +363,11 @@ namespace Dalratra.Forms.Tools
                     break;
                 case "XtrDataNumber":
                     ColTotalsInfo y = new ColTotalsInfo(ValueType.Number);
-                    Dalratra.Controls.EnterDataDalratra.XtrDataNumber crc = (Dalratra.Controls.EnterDataDalratra.XtrDataNumber)Gw;
+                    Dalratra.Controls.EnterDataXtra.XtrDataNumber crc = (Dalratra.Controls.EnterDataXtra.XtrDataNumber)Gw;
                     iGCol colOf = null;
                     if (crc.SaveInField.Length > 0 && crc.LabelText.Length > 0)
                     {
-                        colOf = Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddColumn(Tv, XtrOnName + Gw.Name, crc.LabelText, 150, crc.Format);
+                        colOf = Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddColumn(Tv, XtrOnName + Gw.Name, crc.LabelText, 150, crc.Format);
                         if (Flds.Length > 0) Flds += ",";
                         if (crc.MinSecurity > -1)
                             Flds += "CASE WHEN " + Src + "." + DatabaseValues.SecurityLevelField + " <= " + crc.MinSecurity.ToString() +
@@ -380,8 +381,8 @@ namespace Dalratra.Forms.Tools
                     {
                         colOf = Tv.Cols.Add(XtrOnName + Gw.Name, crc.LabelText, 150);
                         if (Flds.Length > 0) Flds += ",";
-                        Flds += Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectEquationString + SpFun.ToSQLSelect(crc.ValueEquation, Src) +
-                            Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectEquationKey + XtrOnName + Gw.Name + "," + SpFun.ToSQLSelect(crc.ValueEquation, Src) +
+                        Flds += Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectEquationString + SpFun.ToSQLSelect(crc.ValueEquation, Src) +
+                            Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectEquationKey + XtrOnName + Gw.Name + "," + SpFun.ToSQLSelect(crc.ValueEquation, Src) +
                             " AS " + XtrOnName + Gw.Name + XtrRelatedWindow.GeneraDataXSelectNumericQuotation;
                     }
                     else return "";
@@ -391,7 +392,7 @@ namespace Dalratra.Forms.Tools
                     break;
                 case "XtrDataDecimal":
                     ColTotalsInfo vc = new ColTotalsInfo(ValueType.Text);
-                    Dalratra.Controls.EnterDataDalratra.XtrDataText ww = (Dalratra.Controls.EnterDataDalratra.XtrDataText)Gw;
+                    Dalratra.Controls.EnterDataXtra.XtrDataText ww = (Dalratra.Controls.EnterDataXtra.XtrDataText)Gw;
                     if (ww.SaveInField.Length > 0 && ww.LabelText.Length > 0)
                     {
                         Tv.Cols.Add(XtrOnName + Gw.Name, ww.LabelText, 150).Tag = vc;
@@ -424,7 +425,7 @@ namespace Dalratra.Forms.Tools
                     break;
                 case "XtrDataDate":
                     ColTotalsInfo d = new ColTotalsInfo(ValueType.Date);
-                    Dalratra.Controls.EnterDataDalratra.XtrDataDate cd = (Dalratra.Controls.EnterDataDalratra.XtrDataDate)Gw;
+                    Dalratra.Controls.EnterDataXtra.XtrDataDate cd = (Dalratra.Controls.EnterDataXtra.XtrDataDate)Gw;
                     if (cd.SaveInField.Length > 0 && cd.LabelText.Length > 0)
                     {
                         iGCol fd = Tv.Cols.Add(XtrOnName + Gw.Name, cd.LabelText, 150);
@@ -439,8 +440,8 @@ namespace Dalratra.Forms.Tools
                     {
                         Tv.Cols.Add(XtrOnName + Gw.Name, cd.LabelText, 150).Tag = d;
                         if (Flds.Length > 0) Flds += ",";
-                        Flds += Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectEquationString + SpFun.ToSQLSelect(cd.ValueEquation, Src) +
-                            Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectEquationKey + XtrOnName + Gw.Name + "," + SpFun.ToSQLSelect(cd.ValueEquation, Src) +
+                        Flds += Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectEquationString + SpFun.ToSQLSelect(cd.ValueEquation, Src) +
+                            Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectEquationKey + XtrOnName + Gw.Name + "," + SpFun.ToSQLSelect(cd.ValueEquation, Src) +
                             " AS " + XtrOnName + Gw.Name + XtrRelatedWindow.GeneraDataXSelectNumericQuotation;
                         GcFlW = XtrOnName + Gw.Name + XtrRelatedWindow.GeneraDataXSelectNumericQuotation;
                     }
@@ -449,7 +450,7 @@ namespace Dalratra.Forms.Tools
                 case "EnterRelatedWindow":
                     string mMF = "";
                     string tnCD = "";
-                    string TbNm = ((Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow)Gw).SaveInTable;
+                    string TbNm = ((Dalratra.Controls.EnterDataXtra.XtrRelatedWindow)Gw).SaveInTable;
                     CurXtrRtl++;
                     string myVl = XtrRelatedWindow.GeneraDataXRelatedKeyString + CurXtrRtl.ToString("000");
                     List<string> Flsr = new List<string>();
@@ -468,12 +469,12 @@ namespace Dalratra.Forms.Tools
                         }
                     }
                     if (mMF.Length > 0) mMF += ",";
-                    mMF += TbNm + "." + ((Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow)Gw).DataMainGuideField;
+                    mMF += TbNm + "." + ((Dalratra.Controls.EnterDataXtra.XtrRelatedWindow)Gw).DataMainGuideField;
                     FTb += " INNER JOIN (SELECT " + mMF + " FROM " + TbNm + " " + tnCD + ") AS " + myVl + " ON " + Src + ".RecordGuid=" + myVl + "." +
-                        ((Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow)Gw).DataMainGuideField;
+                        ((Dalratra.Controls.EnterDataXtra.XtrRelatedWindow)Gw).DataMainGuideField;
                     return "";
                 case "XtrDataTime":
-                    Dalratra.Controls.EnterDataDalratra.XtrDataTime dtTm = (Dalratra.Controls.EnterDataDalratra.XtrDataTime)Gw;
+                    Dalratra.Controls.EnterDataXtra.XtrDataTime dtTm = (Dalratra.Controls.EnterDataXtra.XtrDataTime)Gw;
                     if (dtTm.SaveInField.Length > 0 && (dtTm.LabelText.Length > 0 || dtTm.MyLabel != null))
                     {
                         string mmLLb  = dtTm.LabelText;
@@ -511,7 +512,7 @@ namespace Dalratra.Forms.Tools
                     else return "";
                     break;
                 case "XtrGroupPanel":
-                    if (Gw.Parent is Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow) return "";
+                    if (Gw.Parent is Dalratra.Controls.EnterDataXtra.XtrRelatedWindow) return "";
                     foreach (Control h in Gw.Controls)
                         GetShowStatementOfControl(h, ref Flds, ref FTb, ref Src, XtrOnName, CustomSecurityFilter.None);
                     break;
@@ -530,11 +531,11 @@ namespace Dalratra.Forms.Tools
                         foreach (string f in fwo.Value1.Split(','))
                         {
                             if (_srhds.Length > 0) _srhds += ", ";
-                            _srhds += Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXRelatedInFieldStringStart + GcFl + "." + f + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXRelatedInFieldStringEnd;
+                            _srhds += Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXRelatedInFieldStringStart + GcFl + "." + f + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXRelatedInFieldStringEnd;
                         }
-                        Flds += "," + _srhds + " " + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectKey + XtrOnName + Gw.Name;
+                        Flds += "," + _srhds + " " + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectKey + XtrOnName + Gw.Name;
                         _srhCndt = DatabaseValues.DefaultSearchSecurityCondition(CsC.SearchAutoType, cFilter);
-                        if (_srhCndt.Length > 0) Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXFlagFieldName + XtrOnName + GcFl + "";
+                        if (_srhCndt.Length > 0) Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXFlagFieldName + XtrOnName + GcFl + "";
                         else Flds += "," + "1 AS " + XtrOnName + GcFl + "";
                         FTb += " LEFT JOIN " + DatabaseValues.DefaultSearchSource(CsC.SearchAutoType) + " " + GcFl + " ON " + Src + "." + CsC.SaveInField1 + "=" + GcFl + ".RecordGuid";
                     }
@@ -549,33 +550,33 @@ namespace Dalratra.Forms.Tools
                         GetShowStatementOfControl(h, ref Flds, ref FTb, ref Src, XtrOnName, CustomSecurityFilter.None);
                     break;
             }
-            if (!NoUserInfo && !(Gw.Parent is Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow) && DatabaseValues.TableWithUserInfo(Src))
-                if (!Tv.Cols.KeyExists(XtrOnName + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXCreatorUserField))
+            if (!NoUserInfo && !(Gw.Parent is Dalratra.Controls.EnterDataXtra.XtrRelatedWindow) && DatabaseValues.TableWithUserInfo(Src))
+                if (!Tv.Cols.KeyExists(XtrOnName + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXCreatorUserField))
                 {
-                    Tv.Cols.Add(XtrOnName + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXCreatorUserField,
+                    Tv.Cols.Add(XtrOnName + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXCreatorUserField,
                         Term("Creator User"), 150).Tag = ValueType.Search;
-                    GcFl = "J" + XtrOnName + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXGroupJoinTableName;
+                    GcFl = "J" + XtrOnName + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXGroupJoinTableName;
                     if (Flds.Length > 0) Flds += ",";
-                    Flds += Src + "." + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXCreatorUserField + " " +
-                        Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXSelectKey + XtrOnName + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXGroupJoinTableName;
-                    Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXGroupCodeGuideType + XtrOnName +
-                        Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXGroupJoinTableName;
-                    Flds += " " + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXNeedColumPrepare;
+                    Flds += Src + "." + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXCreatorUserField + " " +
+                        Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXSelectKey + XtrOnName + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXGroupJoinTableName;
+                    Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXGroupCodeGuideType + XtrOnName +
+                        Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXGroupJoinTableName;
+                    Flds += " " + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXNeedColumPrepare;
                     _srhCndt = DatabaseValues.DefaultSearchSecurityCondition(ICardType.Users, cFilter);
-                    if (_srhCndt.Length > 0) Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXFlagFieldName + XtrOnName + GcFl + "";
+                    if (_srhCndt.Length > 0) Flds += "," + GcFl + "." + Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXFlagFieldName + XtrOnName + GcFl + "";
                     else Flds += ",1 AS " + XtrOnName + GcFl + "";
                     FTb += " LEFT JOIN " + Statics.LoiginUserInformationView + " " + GcFl + " ON " + Src + "." +
-                       Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXCreatorUserField + "=" + GcFl + "." +
-                       Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXGroupGuideField;
+                       Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXCreatorUserField + "=" + GcFl + "." +
+                       Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXGroupGuideField;
                 }
-            if (Flds.Trim().Length > 0 && !Flds.EndsWith(Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXNeedColumPrepare))
+            if (Flds.Trim().Length > 0 && !Flds.EndsWith(Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXNeedColumPrepare))
             {
-                Flds += Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXNeedColumPrepare;
+                Flds += Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXNeedColumPrepare;
                 if (!GcFlW.NoText()) GcFlW = "," + GcFlW;
                 if (GFl.Length < 1) GFl = XtrOnName + Gw.Name + GcFlW;
             }
-            if (FTb.Trim().Length > 0 && !FTb.EndsWith(Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXNeedColumPrepare))
-                FTb += Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow.GeneraDataXNeedColumPrepare;
+            if (FTb.Trim().Length > 0 && !FTb.EndsWith(Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXNeedColumPrepare))
+                FTb += Dalratra.Controls.EnterDataXtra.XtrRelatedWindow.GeneraDataXNeedColumPrepare;
             return GFl;
         }
         private List<iGCol> ShownCols()
@@ -726,7 +727,7 @@ namespace Dalratra.Forms.Tools
             if (!InLocationChange)
                 LocalSet = true;
         }
-        public void ShowMe(FormDataEntryDalratra ForForm)
+        public void ShowMe(FormDataEntryXtra ForForm)
         {
             ShowEquationFields = !DatabaseProperties.GeneralProperties.GetBoolean("DoNotShowEquationFields");
             MyForm = ForForm;
@@ -800,8 +801,8 @@ namespace Dalratra.Forms.Tools
             {
                 BtPrint.Visible = CmbPrint.Visible = true;
                 LplDur.Visible = NmbDur.Visible = DatabaseProperties.UseFastReport;
-                CmbPrint.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
-                CmbPrint.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
+                CmbPrint.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
+                CmbPrint.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
                 while (mTb.Read())
                 {
                     if (ChkViewAll.Checked)
@@ -1207,8 +1208,8 @@ namespace Dalratra.Forms.Tools
 
         private void InitializeComponent()
         {
-            this.TxSrh = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.Tv = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+            this.TxSrh = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.Tv = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
             this.xGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
@@ -1225,12 +1226,12 @@ namespace Dalratra.Forms.Tools
             this.DrpExFlds = new Dalratra.Controls.Ribbon.ObdavoDropDownButton();
             this.ExPo = new Elegant.Ui.PopupMenu();
             this.EXv = new Dalratra.Controls.Explorer.StyledCheckBoxes();
-            this.CmbPrint = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.BtPrint = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.CmbPrint = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.BtPrint = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.ChkGetViewedOlny = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkViewAll = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.LplDur = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.NmbDur = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
+            this.NmbDur = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Ppo)).BeginInit();
@@ -1450,8 +1451,8 @@ namespace Dalratra.Forms.Tools
             this.CmbPrint.SourceStatement = "";
             this.CmbPrint.TabIndex = 14;
             this.CmbPrint.TextEditorWidth = 149;
-            this.CmbPrint.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbPrint.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.Text;
+            this.CmbPrint.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbPrint.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.Text;
             this.CmbPrint.Visible = false;
             this.CmbPrint.Word = "";
             this.BtPrint.Id = "b5a0c3f8-8e19-4a7d-b6c2-4f9d0e3a7b5a";

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.Statics;
+using static Dalratra.Classes.Statics;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.Shared;
 

@@ -18,38 +18,38 @@ namespace Dalratra.Forms.Tools
         private void InitializeComponent()
         {
             this.TvBills = new Dalratra.Controls.Explorer.StyledCheckBoxes();
-            this.BtAccept = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtAccept = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.TvBonds = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.TvOptions = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.LplBonds = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.CmbSetBy = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbOperation = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbSetBy = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbOperation = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.PGS = new Elegant.Ui.ProgressBar();
             this.GrRePrice = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.BtPricesDetails = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtPricesDetails = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.ChkOp2 = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkOp1 = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.NmbPrice = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.CmpPrices = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.NmbPrice = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.CmpPrices = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.GrExpiryDate = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.eDValue = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            this.eDValue = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             this.GrOptions = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.LpAgent = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrgGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrgGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel6 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.eDF = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.eDT = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            this.eDF = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.eDT = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             this.TvOp = new Dalratra.Controls.Explorer.StyledCheckBoxes();
-            this.EDOpTD = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.EDOpFD = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            this.EDOpTD = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.EDOpFD = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             this.TvTrncts = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.obdavoLabel7 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
@@ -198,8 +198,8 @@ namespace Dalratra.Forms.Tools
             this.CmbSetBy.SourceStatement = "";
             this.CmbSetBy.TabIndex = 24;
             this.CmbSetBy.TextEditorWidth = 223;
-            this.CmbSetBy.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbSetBy.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbSetBy.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbSetBy.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbSetBy.Word = "حسب";
             // 
             // CmbOperation
@@ -228,8 +228,8 @@ namespace Dalratra.Forms.Tools
             this.CmbOperation.SourceStatement = "";
             this.CmbOperation.TabIndex = 24;
             this.CmbOperation.TextEditorWidth = 223;
-            this.CmbOperation.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbOperation.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbOperation.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbOperation.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbOperation.Word = "العملية";
             // 
             // PGS
@@ -354,8 +354,8 @@ namespace Dalratra.Forms.Tools
             this.CmpPrices.SourceStatement = "";
             this.CmpPrices.TabIndex = 25;
             this.CmpPrices.TextEditorWidth = 96;
-            this.CmpPrices.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmpPrices.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmpPrices.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmpPrices.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmpPrices.Word = "";
             // 
             // obdavoLabel4
@@ -737,39 +737,39 @@ namespace Dalratra.Forms.Tools
         #endregion
 
         private Dalratra.Controls.Explorer.StyledCheckBoxes TvBills;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtAccept;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtAccept;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
         private Dalratra.Controls.Explorer.StyledCheckBoxes TvBonds;
         private Dalratra.Controls.Explorer.StyledCheckBoxes TvOptions;
         private Dalratra.Controls.Ribbon.ObdavoLabel LplBonds;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel3;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbSetBy;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbOperation;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbSetBy;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbOperation;
         private Elegant.Ui.ProgressBar PGS;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrRePrice;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrExpiryDate;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDValue;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmpPrices;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDValue;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmpPrices;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel4;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrOptions;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDF;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDT;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItem;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDF;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDT;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItem;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel6;
         private Dalratra.Controls.Explorer.StyledCheckBoxes TvOp;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel5;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrgGroup;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrgGroup;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpAgent;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbPrice;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDOpTD;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDOpFD;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbPrice;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDOpTD;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDOpFD;
         private Dalratra.Controls.Explorer.StyledCheckBoxes TvTrncts;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel7;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkOp1;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkOp2;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtPricesDetails;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtPricesDetails;
     }
 }

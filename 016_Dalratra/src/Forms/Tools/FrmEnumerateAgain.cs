@@ -6,12 +6,12 @@ using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.DalratraControls;
+using Dalratra.Controls.XtraControls;
 using Dalratra.Forms.DataEntry.Tools;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.Tools
 {

@@ -9,7 +9,6 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Forms;
 using StaticClasses;
-using DataInfo;
 
 namespace Dalratra.Forms.Tools
 {

@@ -8,18 +8,13 @@ using System.Collections.Generic;
 
 using Dalratra.Classes;
 using Dalratra.Classes.Methods;
-using Dalratra.Library;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Devices;
-using Dalratra.Forms.Device;
-using Dalratra.Forms.Log;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Forms.Pr.BondsType;
-using Dalratra.Devices.Monitor;
 
 namespace Dalratra.Forms.Tools
 {

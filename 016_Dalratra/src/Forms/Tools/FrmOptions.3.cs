@@ -2,28 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using StaticClasses.Classes;
-using StaticClasses.Controls;
 using Dalratra.Classes;
-using Dalratra.Classes.CashBoxTools;
-using Dalratra.Classes.CustomerInferfacePort;
-using Dalratra.Classes.DatabaseBackup;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Database.Objects;
-using Dalratra.Classes.CKy;
-using Dalratra.Classes.Data.CardFiles;
-using Dalratra.Classes.Data.SQL2005;
-using Dalratra.Classes.DataRelations;
 using Dalratra.Classes.Methods;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
-using StaticClasses.Classes.Printing;
-using XTU;
-using Dalratra.Classes.Security;
-using Dalratra.Classes.Info;
-using Dalratra.Classes.SpDmFile;
 
 namespace Dalratra.Forms.Tools
 {

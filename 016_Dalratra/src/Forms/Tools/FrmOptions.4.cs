@@ -8,13 +8,9 @@ using FastReport.Export.Pdf;
 using Font = System.Drawing.Font;
 using FontStyle = System.Drawing.FontStyle;
 using Dalratra.Classes;
-using Dalratra.Classes.SQLite;
-using Dalratra.Classes.SQLite.SQLiteProperties;
 using Dalratra.Classes.StaticClasses;
-using Dalratra.Classes.Structs;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
-using Xtra.Interfaces;
 using Dalratra.Controls.ElnoRa;
 
 namespace Dalratra.Forms.Tools

@@ -1,3 +1,4 @@
+using StringAndInt = StaticClasses.StringAndInt;
 namespace Dalratra.Forms.Tools
 {
     using System;

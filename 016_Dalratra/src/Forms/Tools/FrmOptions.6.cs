@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Classes.Devices;
 using Dalratra.Controls.Explorer;
-using Dalratra.Controls.Procedures;
 using Dalratra.Controls.VSControls;
 using iGridLib = EvteRio.Windows.iGridLib;
 

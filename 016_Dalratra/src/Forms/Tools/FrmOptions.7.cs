@@ -4,27 +4,24 @@ using System.Data;
 using System.Windows.Forms;
 using Dalratra.Classes.Database;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using DevStructure;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Forms.Tools.RelatedForms;
-using Dalratra.Forms.Tools.ResaultForms;
-using DevPayrolls.GlobalClasses;
-using Dalratra.Classes.Structure;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Tools
 {
     public partial class FrmOptions : Controls.Forms.XtrForm
     {
         #region Structure Types Related
-        public void LoadExtraFields(int Fld, Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid eTv)
+        public void LoadExtraFields(int Fld, Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid eTv)
         {
             var Yt = new List<TowStringsValue>();
             foreach (var item in DatabaseProperties.Structure.GetFieldsTypes())
                 Yt.Add(new TowStringsValue(item.IntValue.ToString(), item.StringValue));
             eTv.AddBoolean("K0", "002310");
             eTv.AddTextColumn("K1", "K1", 100, true).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
-            Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddComo(eTv, "R0", "R0", 100, Yt, true).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
+            Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(eTv, "R0", "R0", 100, Yt, true).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
             eTv.AddTextColumn("K2", "K2", 100, false).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
             foreach (var item in Classes.ProgramLanguage.Items)
                 eTv.AddTextColumn("R"+item.ID.ToString("000"), item.Name, 100, false);

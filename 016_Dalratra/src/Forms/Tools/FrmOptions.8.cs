@@ -1,4 +1,3 @@
-using DatabaseProperties;
 using System;
 using System.Web;
 using System.Windows.Forms;
@@ -6,6 +5,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
+using GeneralProperties = StaticClasses.GeneralProperties;
 
 namespace Dalratra.Forms.Tools
 {

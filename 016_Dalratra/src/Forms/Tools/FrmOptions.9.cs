@@ -6,29 +6,12 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using EvteRio.Windows.iGridLib;
 using Dalratra;
-using Xtra.Environment;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.Interfaces;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.Ribbon.Command;
-using Xtra.Drawing;
 using Xtra.Reports;
-using Xtra.Structs;
 using StaticClasses;
-using StaticClasses.Joint;
-using StaticClasses.CollectParams;
-using Xtra.Globals;
-using Xtra.Reports.Expressions;
-using Xtra.Structs.FormAccsessories;
-using Dalratra.Controls.IGridLib;
-using Dalratra.Controls.IndeEDID;
-using Xtra.DAL;
-using Xtra.DAL.DbUpdate;
-using Xtra.DAL.Queries;
-using Xtra.Drawing.Joint;
-using Xtra.Structs.Events;
 namespace Dalratra.Forms.Tools
 {
     public partial class FrmOptions : XtrForm

@@ -5,7 +5,6 @@ namespace Dalratra.Forms.Tools
         /// <summary>
         /// متغير المصمم المطلوب.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

@@ -14,7 +14,7 @@ using Dalratra.Bll;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Equations;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Forms;
@@ -22,7 +22,8 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ViewData;
 using Dalratra.Equations;
 
-using SelectionMode = Dalratra.Controls.EnterDataDalratra.SelectionMode;
+using SelectionMode = Dalratra.Controls.EnterDataXtra.SelectionMode;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Tools
 {

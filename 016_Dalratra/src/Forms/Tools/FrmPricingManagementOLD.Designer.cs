@@ -12,7 +12,7 @@ using Dalratra.Controls.Equations;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.ViewData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using EvteRio.Windows.iGridLib;
 using ComponentFactory.Krypton.Toolkit;
 using System.Threading;
@@ -719,16 +719,16 @@ namespace Dalratra.Forms.Tools
         private Elegant.Ui.Label LpPer;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkBill;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrFromBill;
-        private Dalratra.Controls.EnterDataDalratra.XtrComboBox CmbBill;
+        private Dalratra.Controls.EnterDataXtra.XtrComboBox CmbBill;
         private Dalratra.Controls.Ribbon.ObdavoNumeric NmbBillNum;
         private Dalratra.Controls.Explorer.StyledCheckBoxes Lv;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRnd;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRnd;
         private Dalratra.Controls.Ribbon.ObdavoComboBox CmbRnd;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkUnt1;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkUnt2;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkUnt3;
         private Dalratra.Controls.Ribbon.ObdavoNumeric CmbFromNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrComboBox CmbFromBill;
+        private Dalratra.Controls.EnterDataXtra.XtrComboBox CmbFromBill;
 
         protected override void Dispose(bool disposing)
         {
@@ -749,8 +749,8 @@ namespace Dalratra.Forms.Tools
             this.TxtEq = new Dalratra.Controls.Equations.EquationTextBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.CmbFromNumber = new Dalratra.Controls.Ribbon.ObdavoNumeric();
-            this.CmbFromBill = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
-            this.NmbRnd = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.CmbFromBill = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
+            this.NmbRnd = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.CmbRnd = new Dalratra.Controls.Ribbon.ObdavoComboBox();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.CmbPrice = new Dalratra.Controls.Ribbon.ObdavoComboBox();
@@ -765,7 +765,7 @@ namespace Dalratra.Forms.Tools
             this.GrFromBill = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.Lv = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.NmbBillNum = new Dalratra.Controls.Ribbon.ObdavoNumeric();
-            this.CmbBill = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
+            this.CmbBill = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
             this.ChkUnt1 = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkUnt2 = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkUnt3 = new Dalratra.Controls.Ribbon.XtrCheckBox();

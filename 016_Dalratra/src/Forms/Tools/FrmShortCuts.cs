@@ -14,8 +14,6 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Xtra.Enum;
-using Xtra.Tools;
 
 namespace Dalratra.Forms.Tools
 {

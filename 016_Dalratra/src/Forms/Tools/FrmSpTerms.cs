@@ -5,10 +5,10 @@ using Elegant.Ui;
 using Dalratra.Controls.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using Xtra.Control;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.VSControls;
 using Ln = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
+using StringAndInt = StaticClasses.StringAndInt;
 namespace Dalratra.Forms.Tools
 {
     public partial class FrmSpTerms : XtrForm

@@ -16,30 +16,30 @@ namespace Dalratra.Forms.Tools
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ImportExternalData));
-            this.CmbType = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
-            this.TxLoc = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.BtBrowse = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.CmbType = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
+            this.TxLoc = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.BtBrowse = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
-            this.xtrButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.CmbSheet = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
-            this.NmbFlds = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
+            this.xtrButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.CmbSheet = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
+            this.NmbFlds = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
             this.Pgs = new Dalratra.Controls.Ribbon.ObdavoProgressBar();
             this.LpRead = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.CmbDataType = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
+            this.CmbDataType = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
             this.GrMain = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbConsts1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.CmbCardID = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
-            this.CmbTable = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
+            this.CmbCardID = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
+            this.CmbTable = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
             this.ChkShowNotImported = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkShowImported = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.xtrAnderControl1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkOptions = new Dalratra.Controls.Explorer.StyledCheckBoxes();
-            this.BtForm = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtForm = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NmbFlds)).BeginInit();
@@ -564,19 +564,19 @@ namespace Dalratra.Forms.Tools
             this.PerformLayout();
         }
 
-        private Dalratra.Controls.EnterDataDalratra.XtrComboBox CmbType;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxLoc;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtBrowse;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrComboBox CmbType;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxLoc;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtBrowse;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton xtrButton1;
-        private Dalratra.Controls.EnterDataDalratra.XtrComboBox CmbSheet;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumeric NmbFlds;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton xtrButton1;
+        private Dalratra.Controls.EnterDataXtra.XtrComboBox CmbSheet;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumeric NmbFlds;
         private Dalratra.Controls.Ribbon.ObdavoProgressBar Pgs;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpRead;
-        private Dalratra.Controls.EnterDataDalratra.XtrComboBox CmbDataType;
+        private Dalratra.Controls.EnterDataXtra.XtrComboBox CmbDataType;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrMain;
         internal Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel TabMain;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList TbLst;
@@ -585,8 +585,8 @@ namespace Dalratra.Forms.Tools
         internal Dalratra.Controls.Explorer.StyledCheckBoxes ChkOptions;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkShowNotImported;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkShowImported;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtForm;
-        private Dalratra.Controls.EnterDataDalratra.XtrComboBox CmbTable;
-        private Dalratra.Controls.EnterDataDalratra.XtrComboBox CmbCardID;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtForm;
+        private Dalratra.Controls.EnterDataXtra.XtrComboBox CmbTable;
+        private Dalratra.Controls.EnterDataXtra.XtrComboBox CmbCardID;
     }
 }

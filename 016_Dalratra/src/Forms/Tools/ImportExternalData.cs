@@ -4,15 +4,16 @@ using Dalratra.Classes;
 using Dalratra.Classes.Database;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.DalratraControls;
+using Dalratra.Controls.XtraControls;
 using EvteRio.Windows.iGridLib;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Forms.Tools.Messages;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.Ribbon;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.Tools
 {

@@ -10,9 +10,9 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Explorer;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 namespace Dalratra.Forms.Tools
 {
     public class PostAndRebuildEntries : XtrForm

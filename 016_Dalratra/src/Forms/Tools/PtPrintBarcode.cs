@@ -9,12 +9,12 @@ namespace Dalratra.Forms.Tools
     using EvteRio.Windows.iGridLib;
     using Dalratra.Classes;
     using Dalratra.Controls;
-    using Dalratra.Controls.EnterDataDalratra;
-    using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+    using Dalratra.Controls.EnterDataXtra;
+    using Dalratra.Controls.EnterDataXtra.RelatedClasses;
     using Dalratra.Controls.Forms;
     using Dalratra.Controls.Report;
     using Dalratra.Controls.Ribbon;
-    using Dalratra.Controls.DalratraControls.XtrRibbon;
+    using Dalratra.Controls.XtraControls.XtrRibbon;
     using Dalratra.Forms.Reports;
     using Dalratra.Properties;
 

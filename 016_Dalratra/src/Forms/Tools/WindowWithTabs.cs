@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Controls.DalratraControls.XtrTools;
-using Dalratra.Controls.DalratraControls.XtrPopup;
+using Dalratra.Controls.XtraControls.XtrPopup;
 using Dalratra.Classes;
 using System.Drawing;
 using Dalratra.Controls.ForProgram;
@@ -19,7 +18,7 @@ namespace Dalratra.Forms.Tools
         private Form TmpFrm;
         private Timer Tmr;
         private System.ComponentModel.IContainer components;
-        private Dalratra.Controls.DalratraControls.XtrPopup.XtrButtonsSwitcher Btswt;
+        private Dalratra.Controls.XtraControls.XtrPopup.XtrButtonsSwitcher Btswt;
         private System.Windows.Forms.FlowLayoutPanel Pnl;
         public WindowWithTabs()
         {
@@ -85,7 +84,7 @@ namespace Dalratra.Forms.Tools
             // A bill that starts a new record while ready for data is closed, but only when other
             // bills are open. The last bill always stays.
             if (MdiChildren.Length > 1)
-                if (((FormDataEntryDalratra)sender).ReadyForData == true)
+                if (((FormDataEntryXtra)sender).ReadyForData == true)
                 {
                     PrepareForClose((Form)sender);
                 }
@@ -95,7 +94,7 @@ namespace Dalratra.Forms.Tools
             // Clears DataChanged on the closing bill only when fewer than two children remain.
             if (this.MdiChildren.Length < 2)
             {
-                FormDataEntryDalratra f = (FormDataEntryDalratra)sender;
+                FormDataEntryXtra f = (FormDataEntryXtra)sender;
                 f.DataChanged = false;
             }
         }
@@ -141,7 +140,7 @@ namespace Dalratra.Forms.Tools
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
-            this.Btswt = new Dalratra.Controls.DalratraControls.XtrPopup.XtrButtonsSwitcher();
+            this.Btswt = new Dalratra.Controls.XtraControls.XtrPopup.XtrButtonsSwitcher();
             this.Pnl = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();

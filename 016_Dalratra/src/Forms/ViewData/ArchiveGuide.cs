@@ -14,6 +14,7 @@ using Dalratra.Forms.ReportsDefine;
 using static Dalratra.Classes.DatabaseValues.DatabaseQueries;
 
 using Dalratra.Forms.DataEntry.Custumize;
+using StringAndBool = StaticClasses.StringAndBool;
 
 #endregion
 
@@ -23,7 +24,7 @@ namespace Dalratra.Forms.ViewData
     /// Tree browse window for archive types, with menu items to add, rename, delete and view
     /// templates.
     /// </summary>
-    public class ArchiveGuide : Dalratra.Forms.InheritsDalratra.XtrDataTreeView
+    public class ArchiveGuide : Dalratra.Forms.InheritsXtra.XtrDataTreeView
     {
         private IContainer components;
         public ArchiveGuide()

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Dalratra.Classes;
-using Dalratra.Translate.Language;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.SimpleComponent;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using System.Windows.Forms;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.ViewData
 {
@@ -126,8 +125,8 @@ namespace Dalratra.Forms.ViewData
                             break;
                         case ICardType.Users:
                             e.StringValue = LastLoadedKey = SpFun.GetString("SELECT PK FROM " + L.Value1 + " WHERE " + L.Value2 + "=" + key + " ", DataAccessingType.QueryBuilder).ToString();
-                            Tv.RowSaved -= new Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventHandler(Tv_RowSaved);
-                            Tv.RowSaved += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventHandler(Tv_RowSaved);
+                            Tv.RowSaved -= new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(Tv_RowSaved);
+                            Tv.RowSaved += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(Tv_RowSaved);
                             Tv.RecordGuideField = "إسم_المستخدم";
                             e.BoolValue = true;
                             break;
@@ -164,7 +163,7 @@ namespace Dalratra.Forms.ViewData
             }
             ReloadAccessing();
         }
-        private void Tv_RowSaved(Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid sender, Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+        private void Tv_RowSaved(Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid sender, Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
         {
             if (LastLoadedType != ICardType.Users) return;
             if (Tv.CurCell == null) return;
@@ -183,16 +182,16 @@ namespace Dalratra.Forms.ViewData
         {
             Ldr = new GridLoader(Tv);
             Ldr.LoadImageCol = false;
-            Tv.CellValueChanged += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventHandler(Tv_ValueChanged);
+            Tv.CellValueChanged += new Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventHandler(Tv_ValueChanged);
         }
 
-        private void Tv_ValueChanged(Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid sender, Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventArgs e)
+        private void Tv_ValueChanged(Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid sender, Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventArgs e)
         {
             if (RecCols != null)
             {
                 foreach (string x in RecCols)
                 {
-                    Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.RecalcCell(Tv, x, e.RowIndex);
+                    Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.RecalcCell(Tv, x, e.RowIndex);
                 }
             }
         }

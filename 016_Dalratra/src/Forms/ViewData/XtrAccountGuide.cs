@@ -4,7 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.ViewData
 {
@@ -50,9 +51,9 @@ namespace Dalratra.Forms.ViewData
 
 
             SelectedNodeChanged += XtrAccountGuide_SelectedNodeChanged;
-            xGMain.AddMenuItem("XtrAccountGuide_GeneralLedger", Forms.InheritsDalratra.Translator.Term("GeneralLedger")).Click += new EventHandler(XtrAccountGuide_Click);
+            xGMain.AddMenuItem("XtrAccountGuide_GeneralLedger", Dalratra.Translator.Term("GeneralLedger")).Click += new EventHandler(XtrAccountGuide_Click);
             xGMain.AddMenuItem("XtrAccountGuide_TrialBalance", ProgramLanguage.Term("TrialBalance")).Click += new EventHandler(XtrAccountGuide_TrialBalance_Click1);
-            xGMain.AddMenuItem("XtrAccountGuide_AgentCard", Dalratra.Forms.InheritsDalratra.Translator.Term("AgentCard")).Click += new EventHandler(XtrAgentCard_Click);
+            xGMain.AddMenuItem("XtrAccountGuide_AgentCard", Dalratra.Translator.Term("AgentCard")).Click += new EventHandler(XtrAgentCard_Click);
 
 
 
@@ -130,7 +131,7 @@ namespace Dalratra.Forms.ViewData
                 Tv.AllowAddRows = (MyAccessLevel.Inserting > 0);
         }
 
-        private void Tv_NewRowAdded(Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid sender, Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+        private void Tv_NewRowAdded(Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid sender, Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
         {
             if (SelectedNode.Length > 0) Tv["MalakZrefOpnmoed", e.RowIndex] = DatabaseValues.AccountClosingAccount(SelectedNode);
         }

@@ -11,7 +11,8 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
+using static Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
 #endregion
 

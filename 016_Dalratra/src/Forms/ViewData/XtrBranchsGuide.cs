@@ -1,13 +1,11 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.DatabaseValues;
-using Dalratra.Classes.FormOperations;
+using static Dalratra.Classes.DatabaseValues;
+using static Dalratra.Classes.FormOperations;
 using Xtra.Defines;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Reports;
-using Xtra.Security.Visa;
-using Xtra.TablesDef;
 namespace Dalratra.Forms.ViewData
 {
     /// <summary>

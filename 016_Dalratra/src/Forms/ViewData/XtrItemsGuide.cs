@@ -5,21 +5,20 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using FastReport;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.DalratraControls.XtrToolStrip;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrToolStrip;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.Reports;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses.NoteBookOperations;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 using Dalratra.Properties;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Classes.ViewOperation;
-using Dalratra.Classes.FormOperations;
+using static Dalratra.Classes.FormOperations;
+using StringAndBool = StaticClasses.StringAndBool;
 
 
 
@@ -57,7 +56,7 @@ namespace Dalratra.Forms.ViewData
               Tv.RowSaved += Tv_RowSaved;
 		}
 
-        void Tv_RowSaved(XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+        void Tv_RowSaved(XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
         {
             Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.CheckForItem(e.RowKey,true);
         }
@@ -264,8 +263,8 @@ namespace Dalratra.Forms.ViewData
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ChkBrcd = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripCheckBox();
-            this.ChkShowAssets = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripCheckBox();
+            this.ChkBrcd = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripCheckBox();
+            this.ChkShowAssets = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripCheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
             // 

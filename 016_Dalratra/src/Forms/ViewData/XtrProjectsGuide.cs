@@ -19,7 +19,7 @@ namespace Dalratra.Forms.ViewData
     /// Tree browse window for projects, ordered by Code, with a menu item that opens the general
     /// ledger for the selected project.
     /// </summary>
-    public class XtrProjectsGuide : Dalratra.Forms.InheritsDalratra.XtrDataTreeView
+    public class XtrProjectsGuide : Dalratra.Forms.InheritsXtra.XtrDataTreeView
     {
         private IContainer components;
 

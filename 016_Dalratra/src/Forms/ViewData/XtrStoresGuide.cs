@@ -18,7 +18,7 @@ namespace Dalratra.Forms.ViewData
     /// <summary>
     /// Tree browse window for stores, ordered by Code while StoreID is the main field.
     /// </summary>
-    public class XtrStoresGuide : Dalratra.Forms.InheritsDalratra.XtrDataTreeView
+    public class XtrStoresGuide : Dalratra.Forms.InheritsXtra.XtrDataTreeView
     {
         private IContainer components;
 

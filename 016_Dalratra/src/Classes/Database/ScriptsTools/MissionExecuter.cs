@@ -4,14 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using Dalratra.Classes.Logs;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.XtraControls.XtrLabel;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Controls.XtraControls.XtrRibbon.TemplateControls;
-using Dalratra.Controls.XtraControls.XtrTextBox;
-using Dalratra.Controls.XtraControls.XtrTextBoxs;
 
 namespace Dalratra.Classes.Database.ScriptsTools
 {

@@ -359,7 +359,7 @@ namespace Dalratra.Classes.Methods.SMXTools
         /// <summary>
         /// المستمع للأجهزة
         /// </summary>
-        LaptikaSocket Sct = null;
+        IxmetecSocket Sct = null;
         /// <summary>
         /// العمليات الجارية
         /// </summary>
@@ -385,7 +385,7 @@ namespace Dalratra.Classes.Methods.SMXTools
             this._loadedUsers = 0;
             UseWebSocket = true;
 
-            this.Sct = new LaptikaSocket(this.Port);
+            this.Sct = new IxmetecSocket(this.Port);
             this.Clb = new System.Threading.TimerCallback(this.MethodWork);
             this.Tmr = new System.Threading.Timer(Clb, null, 0, 30000);
             this.DefInfList = new List<DvcMsgInfo>();
@@ -433,7 +433,7 @@ namespace Dalratra.Classes.Methods.SMXTools
         /// قراءة قيمة القادمة من الإتصال بالجهاز
         /// </summary>
         /// <param name="db"></param>
-        private void MessageRecived(ylMessage db)
+        private void MessageRecived(lMessage db)
         {
 
             switch ((lCommandType)(byte)db.CommandID)
@@ -504,7 +504,7 @@ namespace Dalratra.Classes.Methods.SMXTools
             {
                 if (UseWebSocket)
                 {
-                    ylMessage ms = SendByWeb(ServerIP, PriroRel.lCommandType.PageData, i.ToString());
+                    lMessage ms = SendByWeb(ServerIP, PriroRel.lCommandType.PageData, i.ToString());
                     if (ms != null)
                     {
                         if (SpFun.CString(ms[lMessageInfoType.Data]).Length > 10)
@@ -525,7 +525,7 @@ namespace Dalratra.Classes.Methods.SMXTools
         bool FirstLoad = true;
         int WebCnt = 5;
         int RetryOnWeb = 3;
-        private ylMessage SendByWeb(string _srvIP, PriroRel.lCommandType cmdTp, string cmdDet)
+        private lMessage SendByWeb(string _srvIP, PriroRel.lCommandType cmdTp, string cmdDet)
         {
 
             if (InWebWork)
@@ -549,7 +549,7 @@ namespace Dalratra.Classes.Methods.SMXTools
                     FirstLoad = false;
                     PriroRel.GeneralTools.Prepare(Statics.ProgramType==TypeProgram.Xtra?StaticClasses.TypeProgram.Xtra: StaticClasses.TypeProgram.GarlaTro,ProgramProperties.ProgramViewVersion);
                 }
-                PriroRel.ylMessage md = new PriroRel.ylMessage(cmdTp);
+                PriroRel.lMessage md = new PriroRel.lMessage(cmdTp);
                
                 md[lMessageInfoType.CommandDetails] = cmdDet;
                 string ResQ = md.ToString();
@@ -567,7 +567,7 @@ namespace Dalratra.Classes.Methods.SMXTools
                 {
                     _res = System.Net.WebUtility.UrlDecode(_res);
                     _res = StaticClasses.Functions.Decompress(_res);
-                    PriroRel.ylMessage wb = new PriroRel.ylMessage(_res);
+                    PriroRel.lMessage wb = new PriroRel.lMessage(_res);
                     wb[lMessageInfoType.ServerAddress] = _srvIP;
                     this.MessageRecived(wb);
                     InWebWork = false;

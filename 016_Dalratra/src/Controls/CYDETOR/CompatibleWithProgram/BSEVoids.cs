@@ -1,6 +1,7 @@
 using System.Drawing;
 using BSE.Windows.Forms;
 using Dalratra.Classes;
+using Dalratra.Controls.XtraControls.KnownColorSelectorClasses;
 
 namespace Dalratra.Controls.CYDETOR.CompatibleWithProgram
 {

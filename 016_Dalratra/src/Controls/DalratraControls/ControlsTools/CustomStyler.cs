@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 using ComponentFactory.Krypton.Toolkit;
 using EvteRio.Windows.iGridLib;
 
-namespace Dalratra.Controls.DalratraControls.ControlsTools
+namespace Dalratra.Controls.XtraControls.ControlsTools
 {
 	/// <summary>
 	/// Styler for CustomStyle for iGrid

@@ -5,13 +5,12 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Classes;
-using Dalratra.Controls.DalratraControls.XtrPopUp;
 using Dalratra.Forms;
 using Dalratra.Forms.DataEntry;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Customize;
 
-namespace Dalratra.Controls.DalratraControls.XtrGrid
+namespace Dalratra.Controls.XtraControls.XtrGrid
 {
     /// <summary>
     /// Property list for a design element. Column 1 holds each property's value, and each row's Tag

@@ -1,4 +1,4 @@
-namespace Dalratra.Controls.DalratraControls.XtrGrid
+namespace Dalratra.Controls.XtraControls.XtrGrid
 {
     partial class xGridSearcher
     {
@@ -15,13 +15,13 @@ namespace Dalratra.Controls.DalratraControls.XtrGrid
 
         private void InitializeComponent()
         {
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
-            this.BtFields = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
-            this.Txt = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.BtPrv = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtFilter = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.CmbTp = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
-            this.BtNext = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
+            this.BtFields = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
+            this.Txt = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.BtPrv = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtFilter = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.CmbTp = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
+            this.BtNext = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.TvCols = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
@@ -165,13 +165,13 @@ namespace Dalratra.Controls.DalratraControls.XtrGrid
             this.PerformLayout();
         }
 
-        public Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton BtClose;
-        public Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton BtFields;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataText Txt;
-        public Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtPrv;
-        public Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtFilter;
-        public Dalratra.Controls.EnterDataDalratra.XtrComboBox CmbTp;
-        public Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtNext;
+        public Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton BtClose;
+        public Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton BtFields;
+        public Dalratra.Controls.EnterDataXtra.XtrDataText Txt;
+        public Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtPrv;
+        public Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtFilter;
+        public Dalratra.Controls.EnterDataXtra.XtrComboBox CmbTp;
+        public Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtNext;
         public Dalratra.Controls.Explorer.StyledCheckBoxes TvCols;
     }
 }

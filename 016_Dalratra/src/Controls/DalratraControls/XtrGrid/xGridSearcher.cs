@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Dalratra.Controls.DalratraControls;
+using Dalratra.Controls.XtraControls;
 using Dalratra.Classes;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
-namespace Dalratra.Controls.DalratraControls.XtrGrid
+namespace Dalratra.Controls.XtraControls.XtrGrid
 {
     public partial class xGridSearcher : Forms.XtrForm
     {

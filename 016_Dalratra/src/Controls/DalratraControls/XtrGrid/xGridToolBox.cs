@@ -5,13 +5,14 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using System.Drawing;
 using Elegant.Ui;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.Tools;
-using Dalratra.Controls.EnterDataDalratra.RelatedDataControls;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra.RelatedDataControls;
+using Dalratra.Forms.InheritsXtra;
+using StringAndBool = StaticClasses.StringAndBool;
 
-namespace Dalratra.Controls.DalratraControls.XtrGrid
+namespace Dalratra.Controls.XtraControls.XtrGrid
 {
     public class xGridToolBox : System.Windows.Forms.Control
     {
@@ -80,7 +81,7 @@ namespace Dalratra.Controls.DalratraControls.XtrGrid
                     this.Nmb.Left = this.BtBold.Left + this.BtBold.Width + 2;
                     this.Cmb.Left = this.Nmb.Left + this.Nmb.Width + 2;
                 }
-                Cmb.LabelText = Dalratra.Classes.Translator.Term("FontName");
+                Cmb.LabelText = Dalratra.Translator.Term("FontName");
                 // All three font inputs share one handler, which rebuilds the whole font from the
                 // name, size and bold state together.
                 Cmb.SelectedIndexChanged += new EventHandler(Cmb_SelectedIndexChanged);
@@ -96,16 +97,16 @@ namespace Dalratra.Controls.DalratraControls.XtrGrid
                 BtSinglePrint.Click += new EventHandler(BtSinglePrint_Click);
                 BtSaveImageAs.Click += new EventHandler(BtSaveImageAs_Click);
                 BtPrintRowAfterRow.Click += new EventHandler(BtPrintRowAfterRow_Click);
-                BtSendToExcel.Text = Dalratra.Classes.Translator.Term("ExportToExcelExpress");
-                BtCopyValues.Text = Dalratra.Classes.Translator.Term("CopyDataOnly");
+                BtSendToExcel.Text = Dalratra.Translator.Term("ExportToExcelExpress");
+                BtCopyValues.Text = Dalratra.Translator.Term("CopyDataOnly");
                 BtAdvToExcel.Text = Dalratra.Classes.ProgramLanguage.Term("ExportToExcelAdvance");
                 BtVwAll.Text = Dalratra.Classes.ProgramLanguage.Term("ViewAll");
-                BtCopyValuesAndFormats.Text = Dalratra.Classes.Translator.Term("FullClone");
-                BtSinglePrint.Text = Dalratra.Classes.Translator.Term("PrintThisRecord");
-                BtPrintRowAfterRow.Text = Dalratra.Classes.Translator.Term("PrintRowAfterRow");
-                BtSaveImageAs.Text = Dalratra.Classes.Translator.Term("SaveImageAs2");
+                BtCopyValuesAndFormats.Text = Dalratra.Translator.Term("FullClone");
+                BtSinglePrint.Text = Dalratra.Translator.Term("PrintThisRecord");
+                BtPrintRowAfterRow.Text = Dalratra.Translator.Term("PrintRowAfterRow");
+                BtSaveImageAs.Text = Dalratra.Translator.Term("SaveImageAs2");
                 // Both Excel exports are hidden when data transfer is restricted.
-                BtSendToExcel.Visible = BtAdvToExcel.Visible = !Dalratra.Classes.DatabaseProperties.RestrictDataTransfer;
+                BtSendToExcel.Visible = BtAdvToExcel.Visible = !Dalratra.DatabaseProperties.RestrictDataTransfer;
                 BtVwAll.Visible = MyGrid.AllowViewAll;
                 if (MyGrid.EditableMode)
                 {
@@ -120,7 +121,7 @@ namespace Dalratra.Controls.DalratraControls.XtrGrid
                         BtPast.Click += new EventHandler(BtPast_Click);
                     }
                     else BtPast.Visible = false;
-                    if (MyGrid.FindForm() is Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra)
+                    if (MyGrid.FindForm() is Dalratra.Forms.InheritsXtra.FormDataEntryXtra)
                     {
                         BtSinglePrint.Visible = true; BtPrintRowAfterRow.Visible = true;
                     }
@@ -263,8 +264,8 @@ namespace Dalratra.Controls.DalratraControls.XtrGrid
                 // The quick print reads the form's current record, so the current cell is moved to
                 // the row before each print.
                 MyGrid.CurCell = MyGrid.Cells[SelectedPrintRows[CurPrintRow], ThisCol];
-                Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.QuickPrint(
-                    (Dalratra.Forms.InheritsDalratra.DataForm)MyGrid.FindForm(), QuickPrintForAll, "");
+                Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.QuickPrint(
+                    (Dalratra.Forms.InheritsXtra.DataForm)MyGrid.FindForm(), QuickPrintForAll, "");
             }
             else Tmr.Stop();
         }
@@ -291,8 +292,8 @@ namespace Dalratra.Controls.DalratraControls.XtrGrid
             try
             {
                 // Uses the last active grid, not MyGrid. Any failure, including a form that is not
-                // FormDataEntryDalratra, is ignored.
-                Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra Frm = (Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra)XtrGridTools.LastActiveGrid.FindForm();
+                // FormDataEntryXtra, is ignored.
+                Dalratra.Forms.InheritsXtra.FormDataEntryXtra Frm = (Dalratra.Forms.InheritsXtra.FormDataEntryXtra)XtrGridTools.LastActiveGrid.FindForm();
                 FormSearcher Fsss = new FormSearcher();
                 // For example, a form "F" and this toolbox "T" give the name "F>>T<<".
                 Fsss.Name = Frm.Name + ">>" + this.Name + "<<";

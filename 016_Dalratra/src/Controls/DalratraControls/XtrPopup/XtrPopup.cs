@@ -5,12 +5,13 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using System.Collections.Generic;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using System.ComponentModel;
 using Dalratra.Controls;
+using Control = System.Windows.Forms.Control;
 
-namespace Dalratra.Controls.DalratraControls.XtrPopup
+namespace Dalratra.Controls.XtraControls.XtrPopup
 {
     /// <summary>
     /// Grid of NumberSingleButton cells placed by their MyPlace column and row.
@@ -254,7 +255,7 @@ namespace Dalratra.Controls.DalratraControls.XtrPopup
             BackColor = ProgramProperties.StyleFormColor;
             for (int i = 0; i < Items.Count; i++)
             {
-                EnterDataDalratra.RelatedClasses.XtrGridTools.PrepareGridContextItem((ToolStripControlHost)Items[i]);
+                EnterDataXtra.RelatedClasses.XtrGridTools.PrepareGridContextItem((ToolStripControlHost)Items[i]);
             } 
             
         }

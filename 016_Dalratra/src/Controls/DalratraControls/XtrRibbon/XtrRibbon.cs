@@ -6,9 +6,10 @@ using System.Data;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Elegant.Ui;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Control = System.Windows.Forms.Control;
 
-namespace Dalratra.Controls.DalratraControls.XtrRibbon
+namespace Dalratra.Controls.XtraControls.XtrRibbon
 {
     /// <summary>
     /// Toggle button that keeps the untranslated word in wrd apart from the text it shows.

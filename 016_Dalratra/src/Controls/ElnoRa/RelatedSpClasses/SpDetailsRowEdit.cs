@@ -12,6 +12,7 @@ using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.DataEntry.Tools.RelatedForm;
 using Dalratra.Forms.Tools.Messages;
 using Dalratra.Properties;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Controls.ElnoRa.RelatedSpClasses {
     public class SpDetailsRowEdit : FormOKCancel {

@@ -6,13 +6,13 @@ using Dalratra.Classes;
 using System.Data;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.SpIxmetecControls;
+using Dalratra.Controls.SpLaptikaControls;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Tools.Messages;
 
-using Dalratra.Forms.WebCatalog;
-using Translator = Dalratra.Forms.Settings.CaptionsForm.Translator;
+using Translator = Dalratra.Translator;
+using StringAndBool = StaticClasses.StringAndBool;
 
 // ReSharper disable once CheckNamespace
 // ReSharper disable once IdentifierTypo
@@ -258,7 +258,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls {
             SetButton(false);
         }
 
-        public Dalratra.Controls.SpIxmetecControls.lButton mBt = new();
+        public Dalratra.Controls.SpLaptikaControls.lButton mBt = new();
 
 
         /// <summary>

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using VelviVan.LaptikaControls;
+using VelviVan.IxmetecControls;
 using Dalratra.Classes;
 using Dalratra.Controls.XtraControls.XtrGrid;
 

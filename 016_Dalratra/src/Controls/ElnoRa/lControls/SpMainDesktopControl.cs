@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using VelviVan;
-using VelviVan.LaptikaControls;
+using VelviVan.IxmetecControls;
 using Dalratra.Classes;
 
 

@@ -3,17 +3,16 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Dalratra.Forms.PosForms;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Classes;
-using Xtra.Globals;
 using VelviVan.IxmetecControls;
 using VelviVan.IxmetecForms;
 using Dalratra.Controls.XtraControls;
 using System.Management;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using System.Media;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Controls.ElnoRa.lControls
 {

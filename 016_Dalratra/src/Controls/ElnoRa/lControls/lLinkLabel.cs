@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using VelviVan.LaptikaControls;
+using VelviVan.IxmetecControls;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 

@@ -42,7 +42,7 @@ namespace Dalratra.Controls.EnterData.RatedForms
       this.BtCalc = new Dalratra.Controls.Ribbon.ObdavoButton();
       this.NmbTotal = new EnterNumberData();
       this.UdZoom = new Dalratra.Controls.Ribbon.ObdavoNumeric();
-      this.NmbRnd = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+      this.NmbRnd = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
       this.obdavoPanel1.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
@@ -317,6 +317,6 @@ namespace Dalratra.Controls.EnterData.RatedForms
     private Dalratra.Controls.Ribbon.ObdavoButton BtCalc;
     private EnterNumberData NmbTotal;
     public Dalratra.Controls.Ribbon.ObdavoNumeric UdZoom;
-    private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRnd;
+    private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRnd;
   }
 }

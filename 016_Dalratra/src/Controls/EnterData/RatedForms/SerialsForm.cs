@@ -7,6 +7,7 @@ using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.Forms;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Controls.EnterData.RatedForms
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData.ViewData.Tree;
-using Dalratra.Controls.SetTr;
 
 namespace Dalratra.Controls.EnterData.ViewData
 {

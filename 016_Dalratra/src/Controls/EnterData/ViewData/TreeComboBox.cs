@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Dalratra.Controls.EnterData.ViewData.Tree;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.SetTr;
 using Dalratra.Classes;
 using XPExplorerBar;
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Elegant.Ui;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Controls.EnterData.YXDateTime
 {

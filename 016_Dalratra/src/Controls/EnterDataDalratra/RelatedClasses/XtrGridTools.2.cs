@@ -1,18 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using DalratraControls.XtrGrid;
+using XtraControls.XtrGrid;
 using EvteRio.Windows.iGridLib;
-using DalratraControls;
+using XtraControls;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.EnterData;
 using FastReport;
 
-namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
+namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {
     /// <summary>
     /// Contains things to work with grids
@@ -633,11 +633,11 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
                                 if(myGr.CurCell.Col.Tag is XtrColInformations) RecalcRow(myGr.CurCell.RowIndex, (XtrColInformations)myGr.CurCell.Col.Tag, myGr);
 
                                 bool CheckPriceChange = true;
-                                if (myGr.MyForm is Forms.DataEntry.Warehouses.FrmBill)
+                                if (myGr.MyForm is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
                                 {
                                     // On bill forms the price step runs only when MySide is
                                     // negative. On every other form it always runs.
-                                    CheckPriceChange = (((Forms.DataEntry.Warehouses.FrmBill)(myGr.MyForm)).MyBillsTools.MySide < 0);
+                                    CheckPriceChange = (((Dalratra.Forms.DataEntry.Warehouses.FrmBill)(myGr.MyForm)).MyBillsTools.MySide < 0);
                                 }
                                 // Price handling needs all of these: a "Pa" column, the
                                 // RecalcAtEnter extra property set, a non-empty Pa cell, and the

@@ -4,10 +4,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Classes;
 
-namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
+namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {
     public static partial class XtrGridTools
     {
@@ -58,8 +58,8 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
                 if (DatabaseProperties.PasteWithoutValidations)
                 {
                     Tv.PauseEvents = true;
-                    if (fr is Forms.InheritsDalratra.DataForm)
-                        ((Dalratra.Forms.InheritsDalratra.DataForm)fr).InShowData = true;
+                    if (fr is Dalratra.Forms.InheritsXtra.DataForm)
+                        ((Dalratra.Forms.InheritsXtra.DataForm)fr).InShowData = true;
                 }
                 if (CppData.StartsWith("<html>"))
                     LastTopPastRow = PastHtmlData(Tv, CppData);
@@ -69,8 +69,8 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
                 if (DatabaseProperties.PasteWithoutValidations)
                 {
                     Tv.PauseEvents = false;
-                    if (fr is Forms.InheritsDalratra.DataForm)
-                        ((Dalratra.Forms.InheritsDalratra.DataForm)fr).InShowData = false;
+                    if (fr is Dalratra.Forms.InheritsXtra.DataForm)
+                        ((Dalratra.Forms.InheritsXtra.DataForm)fr).InShowData = false;
                 }
             }
         }

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using EvteRio.Windows.iGridLib;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 
-namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
+namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {
     public static partial class XtrGridTools
     {
@@ -78,13 +78,13 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
             if (SpFun.NoText(Store))
             {
                 Form frmx = EGDetails.FindForm();
-                if (frmx is Forms.DataEntry.Warehouses.FrmBill)
+                if (frmx is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
                 {
-                    Store = ((Forms.DataEntry.Warehouses.FrmBill)frmx).SrhStore.Value;
-                    Guide = ((Forms.DataEntry.Warehouses.FrmBill)frmx).CurrentGuide;
+                    Store = ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)frmx).SrhStore.Value;
+                    Guide = ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)frmx).CurrentGuide;
                 }
-                else if (frmx is Forms.DataEntry.Warehouses.EntryStockTransfer)
-                    Store = ((Forms.DataEntry.Warehouses.EntryStockTransfer)frmx).SrhFromStore.Value;
+                else if (frmx is Dalratra.Forms.DataEntry.Warehouses.EntryStockTransfer)
+                    Store = ((Dalratra.Forms.DataEntry.Warehouses.EntryStockTransfer)frmx).SrhFromStore.Value;
             }
             if (!SpFun.NoText(MatNo))
             {
@@ -135,19 +135,19 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
             if (SpFun.NoText(Store))
             {
                 Form frmx = EGDetails.FindForm();
-                if (frmx is Forms.DataEntry.Warehouses.FrmBill)
+                if (frmx is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
                 {
-                    RetSales = ((Forms.DataEntry.Warehouses.FrmBill)frmx).MyOrd.GetBoolean("lInnerInitialize");
-                    Store = ((Forms.DataEntry.Warehouses.FrmBill)frmx).SrhStore.Value;
+                    RetSales = ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)frmx).MyOrd.GetBoolean("lInnerInitialize");
+                    Store = ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)frmx).SrhStore.Value;
                 }
-                else if (frmx is Forms.DataEntry.Warehouses.EntryStockTransfer)
-                    Store = ((Forms.DataEntry.Warehouses.EntryStockTransfer)frmx).SrhFromStore.Value;
+                else if (frmx is Dalratra.Forms.DataEntry.Warehouses.EntryStockTransfer)
+                    Store = ((Dalratra.Forms.DataEntry.Warehouses.EntryStockTransfer)frmx).SrhFromStore.Value;
             }
             if (!SpFun.NoText(EGDetails["MatNo", Rw]))
             {
                 object Result = EGDetails.GetExtraProperties("CallFromOutside");
                 if (Result == null)
-                    Result = new Forms.DataEntry.Warehouses.POSItems.FrmXprDate(EGDetails, _readUnPosted).GetDate_Patch(EGDetails["MatNo", Rw].ToString(), Store, H, SpFun.CInt(EGDetails["AdjustMethod", Rw]), SpFun.CNumber(EGDetails["Units", Rw]) + SpFun.CNumber(EGDetails["FreeQty", Rw]),Rw,RetSales,_todate);
+                    Result = new Dalratra.Forms.DataEntry.Warehouses.POSItems.FrmXprDate(EGDetails, _readUnPosted).GetDate_Patch(EGDetails["MatNo", Rw].ToString(), Store, H, SpFun.CInt(EGDetails["AdjustMethod", Rw]), SpFun.CNumber(EGDetails["Units", Rw]) + SpFun.CNumber(EGDetails["FreeQty", Rw]),Rw,RetSales,_todate);
                 if (Result is yDataTable)
                 {
                     int j = Rw;
@@ -262,9 +262,9 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
         static bool GetOption(Control fCr, int opID)
         {
             Form frmx = fCr.FindForm();
-            if (frmx is Forms.DataEntry.Warehouses.FrmBill)
+            if (frmx is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
             {
-                return ((Forms.DataEntry.Warehouses.FrmBill)frmx).MyBillsTools.ReadUnPostedTransactions;
+                return ((Dalratra.Forms.DataEntry.Warehouses.FrmBill)frmx).MyBillsTools.ReadUnPostedTransactions;
             }
             return false;
         }

@@ -5,12 +5,13 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.DataEntry.Custumize;
 using Dalratra.Forms.FindForms;
 using SpFun = Dalratra.Classes.SpFun;
+using StringAndInt = StaticClasses.StringAndInt;
 
-namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
+namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {
     public static partial class XtrGridTools
     {

@@ -5,13 +5,12 @@ using EvteRio.Windows.iGridLib;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
-using Dalratra.Controls.DalratraControls.Pictures;
 using Dalratra.Classes.Database;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 
-namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
+namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {
     public static partial class XtrGridTools
     {
@@ -547,12 +546,12 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedClasses
             Rt.Tag = Clmt;
             return Rt;
         }
-        public static iGCol AddTime(Dalratra.Controls.DalratraControls.XtrGrid.xGrid Cr, string ColKey, string ColText, int Wdth, bool IsNeeded, string ColFormat)
+        public static iGCol AddTime(Dalratra.Controls.XtraControls.XtrGrid.xGrid Cr, string ColKey, string ColText, int Wdth, bool IsNeeded, string ColFormat)
         {
             // This overload defaults to the 12-hour view.
             return AddTime(Cr, ColKey, ColText, Wdth,IsNeeded, ColFormat,true);
         }
-        public static iGCol AddTime(Dalratra.Controls.DalratraControls.XtrGrid.xGrid Cr, string ColKey, string ColText, int Wdth, bool IsNeeded, string ColFormat, bool Is12HView)
+        public static iGCol AddTime(Dalratra.Controls.XtraControls.XtrGrid.xGrid Cr, string ColKey, string ColText, int Wdth, bool IsNeeded, string ColFormat, bool Is12HView)
         {
             // This overload passes true for the last argument of the fuller AddTime overload.
             return AddTime(Cr, ColKey, ColText, Wdth, IsNeeded, ColFormat, Is12HView, true);

@@ -1,4 +1,4 @@
-namespace Dalratra.Controls.EnterDataDalratra.RelatedDataControls
+namespace Dalratra.Controls.EnterDataXtra.RelatedDataControls
 {
     partial class GridExporter
     {
@@ -28,7 +28,7 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedDataControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.BtCancel = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtCancel = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.Pgs = new Elegant.Ui.ProgressBar();
             this.Lp = new Elegant.Ui.Label();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
@@ -93,7 +93,7 @@ namespace Dalratra.Controls.EnterDataDalratra.RelatedDataControls
 
         #endregion
 
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtCancel;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtCancel;
         private Elegant.Ui.ProgressBar Pgs;
         private Elegant.Ui.Label Lp;
     }

@@ -9,7 +9,7 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 
-namespace Dalratra.Controls.EnterDataDalratra.RelatedDataControls
+namespace Dalratra.Controls.EnterDataXtra.RelatedDataControls
 {
     /// <summary>
     /// A form to export a EvteRio.Windows.iGridLib.iGrid to Excel

@@ -5,13 +5,12 @@ using System.Drawing;
 using EvteRio.Windows.iGridLib;
 using Elegant.Ui;
 using Dalratra.Classes;
-using Dalratra.Classes.DealWithDateTime;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.Search;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.XtraControls.XtrPopup;
 using Dalratra.Forms.Reports;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {

@@ -787,9 +787,9 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             // This applies only when the owning form is a FormDataEntryXtra.
             if (noSecureFlag)
             {
-                if (Tv.MyForm is Forms.InheritsXtra.FormDataEntryXtra)
-                    ((Forms.InheritsXtra.FormDataEntryXtra)Tv.MyForm).BtnUpdate.Enabled =
-                    ((Forms.InheritsXtra.FormDataEntryXtra)Tv.MyForm).BtnDelete.Enabled = false;
+                if (Tv.MyForm is Dalratra.Forms.InheritsXtra.FormDataEntryXtra)
+                    ((Dalratra.Forms.InheritsXtra.FormDataEntryXtra)Tv.MyForm).BtnUpdate.Enabled =
+                    ((Dalratra.Forms.InheritsXtra.FormDataEntryXtra)Tv.MyForm).BtnDelete.Enabled = false;
             }
             Tv.InShow = false;
         }

@@ -14,7 +14,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
     /// Static helpers for XtrEnterDataGrid. One reads a cell's typed value according to its column
     /// settings, and the other fills a bill grid from an exported ssp text file.
     /// </summary>
-    public static class XtrGridTools
+    public static partial class XtrGridTools
     {
         /// <summary>
         /// Columns whose Tag is not an XtrColInformations have no typed settings, so the cell's raw

@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Collections.Generic;
 using Dalratra.Classes;
-using Xtra.Globals;
 using EvteRio.Windows.iGridLib;
 using System.Windows.Forms;
 using Dalratra.Controls;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using Xtra.Data;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 using System.Drawing.Drawing2D;

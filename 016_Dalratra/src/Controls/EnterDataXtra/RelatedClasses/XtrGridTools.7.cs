@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using Dalratra.Classes;
-using Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
+using static Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses {
     public static partial class XtrGridTools {
-        static int TmpFCnt;
 
     public static string GetSaveStatement(XtrEnterDataGrid Cr, int Rw, string ByGuide, string RKey,
             bool WithExtrasValues, List<TowStringsValue> ExtrValues, bool ExtraCheck) {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Classes;
-using InputIng;
 using System.Data;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses

@@ -4,21 +4,10 @@ using System.Web;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataXtra.PreveReportControler;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.DataEntry.EditCellsContolers;
-using Dalratra.Forms.DataEntry.GridScrolling;
-using Dalratra.Forms.DataEntry.ValidationsTools;
-using Xtra.UI;
-using Xtra.UI.Controls;
-using Xtra.UI.Forms;
 using Dalratra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.UI.SplitContainerXtra;
-using Dalratra.Forms.MessagesBoxes;
 using Elegant.Ui;
-using Dalratra.Controls.Camers;
-using Xtra.Models;
 using msi = Microsoft.Office.Interop.Word;
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Forms.DataEntry.Reports.ManyToManyReports;
 using System.Data;
-using Dalratra.Forms.Managment.OperationLogForms;
-using Dalratra.Forms.DataEntry.Reports;
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
     {
     public static partial class XtrGridTools

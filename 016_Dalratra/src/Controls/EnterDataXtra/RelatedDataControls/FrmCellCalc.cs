@@ -5,12 +5,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using greenCommon;
-using DataAccessLayer;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.VSControls;
-using Dalratra.Forms.DataEntry.C;
 using Dalratra.Forms.DataEntry;
 
 #endregion

@@ -14,6 +14,7 @@ using Dalratra.Controls.Forms;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.Ribbon;
 using Elegant.Ui;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.Report.DesignCard
 {

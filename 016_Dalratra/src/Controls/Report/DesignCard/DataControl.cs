@@ -6,7 +6,7 @@ using Dalratra.Classes.Barcode.BarcodeLib;
 
 namespace Dalratra.Controls.Report.DesignCard
 {
-    public class DataControl : Dalratra.Controls.LabelControl
+    public class DataControl : Dalratra.Controls.Report.DesignCard.LabelControl
     {
         private ImageType _img = ImageType.None;
         private System.Drawing.Image _myImage = null;
@@ -60,7 +60,7 @@ namespace Dalratra.Controls.Report.DesignCard
                     }
                     catch (Exception ex)
                     {
-                        SpFun.MsgBox(Dalratra.Classes.Translator.Term("متاسفانه در ترسیم باکد خطایی رخ داده است") + "." + ex.Message);
+                        SpFun.MsgBox(Dalratra.Translator.Term("متاسفانه در ترسیم باکد خطایی رخ داده است") + "." + ex.Message);
                     }
                     // Clearing the text keeps the field placeholder from drawing over the barcode.
                     Text = "";

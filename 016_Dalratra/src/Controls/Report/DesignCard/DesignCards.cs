@@ -1,12 +1,12 @@
 using System;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls;
 using System.Windows.Forms;
 using System.Drawing;
 using Dalratra.Classes;
 using Dalratra.Controls.ForProgram;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Controls.Report.DesignCard
@@ -34,7 +34,7 @@ namespace Dalratra.Controls.Report.DesignCard
             }
             return 0;
         }
-        public static int EGridImageHight(Dalratra.Controls.DalratraControls.XtrGrid.xGrid Gv, Int32 GID)
+        public static int EGridImageHight(Dalratra.Controls.XtraControls.XtrGrid.xGrid Gv, Int32 GID)
         {
             for (int i = 0; i < Gv.ExstraCols.Count; i++)
             {
@@ -58,17 +58,17 @@ namespace Dalratra.Controls.Report.DesignCard
     /// </summary>
     public class FrmQuickPrint : Dalratra.Controls.Forms.XtrForm
     {
-        Dalratra.Forms.InheritsDalratra.DataForm Frm;
+        Dalratra.Forms.InheritsXtra.DataForm Frm;
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtAccept;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtAccept;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton PtPreview;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton PtPreview;
 
-        public FrmQuickPrint(Dalratra.Forms.InheritsDalratra.DataForm ForForm)
+        public FrmQuickPrint(Dalratra.Forms.InheritsXtra.DataForm ForForm)
         {
             PublicDtls.CheckUp();
             InitializeComponent();
@@ -107,7 +107,7 @@ namespace Dalratra.Controls.Report.DesignCard
                 {
                     DataFunctions.ExcuteThis("insert into TempReportData(rs_id,ControlIndex) values(" + SpFun.CInt(Tv[2, i]).ToString() + "," + SpFun.CString(Tv.Rows[i].Key) + ")");
                     // Copies are numbered from 1, and a count of zero or less prints none.
-                    for (int x = 0; x < SpFun.CInt(Tv[2, i]); x++) Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.QuickPrint(Frm, SpFun.CString(Tv.Rows[i].Key), "", x + 1);
+                    for (int x = 0; x < SpFun.CInt(Tv[2, i]); x++) Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.QuickPrint(Frm, SpFun.CString(Tv.Rows[i].Key), "", x + 1);
                 } catch { }
             }
             this.Close();
@@ -118,9 +118,9 @@ namespace Dalratra.Controls.Report.DesignCard
             // The dialog closes before the print command runs. The row of the current cell, or
             // else the current row, is handed over through TempID.
             Close();
-            if (Tv.CurCell != null) Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.TempID = Tv.CurCell.RowIndex;
-            else if (Tv.CurRow != null) Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.TempID = Tv.CurRow.Index;
-            Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.RunFormCommand(Frm, FormCommand.RecordPrint);
+            if (Tv.CurCell != null) Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.TempID = Tv.CurCell.RowIndex;
+            else if (Tv.CurRow != null) Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.TempID = Tv.CurRow.Index;
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.RunFormCommand(Frm, FormCommand.RecordPrint);
         }
 
         protected override void Dispose(bool disposing)
@@ -134,13 +134,13 @@ namespace Dalratra.Controls.Report.DesignCard
 
         private void InitializeComponent()
         {
-            this.BtAccept = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.BtAccept = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new iGCellStyle(true);
-            this.PtPreview = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.PtPreview = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.SuspendLayout();

@@ -13,6 +13,7 @@ using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Controls.Report.DesignCard;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.ElnoRa;
+using StringAndBool = StaticClasses.StringAndBool;
 namespace Dalratra.Controls.Report.DesignCard
 {
     public class FrmCardDesign : Dalratra.Controls.Forms.XtrForm
@@ -772,16 +773,16 @@ namespace Dalratra.Controls.Report.DesignCard
             }
             loadItem();
         }
-        Dalratra.Classes.RelatedObject GetRelatedObject(ObjectType Tp)
+        RelatedObject GetRelatedObject(ObjectType Tp)
         {
             if (!SpFun.NoText(Tv.MyObjects))
             {
-                foreach (Dalratra.Classes.RelatedObject Rl in Tv.MyObjects.Items)
+                foreach (RelatedObject Rl in Tv.MyObjects.Items)
                 {
                     if (Rl.ObjectType == Tp) return Rl;
                 }
             }
-            return new Dalratra.Classes.RelatedObject(ObjectType.None, null, null, "");
+            return new RelatedObject(ObjectType.None, null, null, "");
         }
         private void AdjustBarcode(DataControl Cr, int CrID)
         {

@@ -15,7 +15,7 @@ namespace Dalratra.Controls.Report.DesignCard
     /// Preview window that pairs a FastPreview with the toolbar buttons, which FastPreviewControler
     /// wires to the loader.
     /// </summary>
-    public class FrmFastPreview : DalratraForm
+    public class FrmFastPreview : XtraForm
     {
         FastPreviewControler mTols;
         FastPreviewLoader Pl;
@@ -33,17 +33,17 @@ namespace Dalratra.Controls.Report.DesignCard
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel TabMain;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList TbLst;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbOptions1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Dalratra.Controls.EnterDataDalratra.XtrNumeric xtrNumeric2;
-        private Dalratra.Controls.EnterDataDalratra.XtrNumeric xtrNumeric1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.XtrNumeric xtrNumeric2;
+        private Dalratra.Controls.EnterDataXtra.XtrNumeric xtrNumeric1;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber4;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber2;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber3;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber4;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber2;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber3;
         private System.Windows.Forms.PropertyGrid propertyGrid1;
         private Dalratra.Controls.Ribbon.ObdavoRibbonGroup ribbonGroup1;
         private Dalratra.Controls.Ribbon.ObdavoButton BtLoad;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPrint;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPrint;
         private Dalratra.Controls.Ribbon.ObdavoButton BtNew;
         private Dalratra.Controls.Ribbon.ObdavoButton BtDesign;
         private Dalratra.Controls.Ribbon.ObdavoButton BtDelete;
@@ -134,7 +134,7 @@ namespace Dalratra.Controls.Report.DesignCard
             this.ribbonGroup1 = new Dalratra.Controls.Ribbon.ObdavoRibbonGroup();
             this.BtLoad = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.tranparentPanel8 = new Dalratra.Controls.ForProgram.TranparentPanel();
-            this.CmbPrint = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbPrint = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.BtNew = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.BtDesign = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.BtDelete = new Dalratra.Controls.Ribbon.ObdavoButton();
@@ -149,12 +149,12 @@ namespace Dalratra.Controls.Report.DesignCard
             this.TbOptions1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.propertyGrid1 = new System.Windows.Forms.PropertyGrid();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrDataNumber4 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber2 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber3 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrNumeric2 = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
-            this.xtrNumeric1 = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
+            this.xtrDataNumber4 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber2 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber3 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrNumeric2 = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
+            this.xtrNumeric1 = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
             this.Fv = new Dalratra.Controls.Report.ForFastReport.FastPreview();
             ((System.ComponentModel.ISupportInitialize)(this.RbMainBt)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.applicationMenu1)).BeginInit();
@@ -335,8 +335,8 @@ namespace Dalratra.Controls.Report.DesignCard
             this.CmbPrint.SourceStatement = "";
             this.CmbPrint.TabIndex = 9;
             this.CmbPrint.TextEditorWidth = 229;
-            this.CmbPrint.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbPrint.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPrint.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbPrint.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPrint.Word = "";
             // 
             // BtNew

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.ComponentModel;
 using FastReport.Design;
 using FastReport.Utils;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Controls.Report.DesignCard
 {
@@ -21,7 +22,7 @@ namespace Dalratra.Controls.Report.DesignCard
         public bool AutoHeight = true;
         public System.Drawing.Font DetailsFont = new Font("Arial", 8);
         public Dalratra.Controls.ForProgram.EGrid MyGrid;
-        public Dalratra.Controls.DalratraControls.XtrGrid.xGrid MyXtrGrid;
+        public Dalratra.Controls.XtraControls.XtrGrid.xGrid MyXtrGrid;
 
         public EvteRio.Windows.iGridLib.iGrid Grid
         {
@@ -84,8 +85,8 @@ namespace Dalratra.Controls.Report.DesignCard
                         t.ValueType = ValueColType.CheckBox;
                         break;
                 }
-            else if (Cl.Tag is Forms.Reports.ColTotalsInfo)
-                switch (((Forms.Reports.ColTotalsInfo)Cl.Tag).ValueType)
+            else if (Cl.Tag is Dalratra.Forms.Reports.ColTotalsInfo)
+                switch (((Dalratra.Forms.Reports.ColTotalsInfo)Cl.Tag).ValueType)
                 {
                     case ValueType.Number:
                         t.ValueType = ValueColType.Number;
@@ -131,7 +132,7 @@ namespace Dalratra.Controls.Report.DesignCard
         nUnderControl _myMain;
 
         Dalratra.Controls.ForProgram.EGrid SGw;
-        Dalratra.Controls.DalratraControls.XtrGrid.xGrid xSGw;
+        Dalratra.Controls.XtraControls.XtrGrid.xGrid xSGw;
         public GridBox(nUnderControl MainCr)
         {
             _myMain = MainCr;
@@ -151,7 +152,7 @@ namespace Dalratra.Controls.Report.DesignCard
             this.Size = new Size(Wdth, Hgt);
             LocalLoad();
         }
-        public GridBox(Dalratra.Controls.DalratraControls.XtrGrid.xGrid Cr, int x, int y, int Wdth, int Hgt, nUnderControl MainCr)
+        public GridBox(Dalratra.Controls.XtraControls.XtrGrid.xGrid Cr, int x, int y, int Wdth, int Hgt, nUnderControl MainCr)
         {
             MyXtrGrid = Cr;
             this.LoadCols();
@@ -199,7 +200,7 @@ namespace Dalratra.Controls.Report.DesignCard
         /// </summary>
         private void RsXtrDblClick()
         {
-            Dalratra.Controls.DalratraControls.XtrGrid.xGrid Gw = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+            Dalratra.Controls.XtraControls.XtrGrid.xGrid Gw = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
             Gw.Header.BackColor = Color.White;
             Gw.BackColor = Color.White;
             Gw.Location = this.Location;
@@ -309,7 +310,7 @@ namespace Dalratra.Controls.Report.DesignCard
         /// </summary>
         private void Gw_EllipsisButtonClick(object sender, EvteRio.Windows.iGridLib.iGEllipsisButtonClickEventArgs e)
         {
-            EvteRio.Windows.iGridLib.iGCol Nw = ((Dalratra.Controls.DalratraControls.XtrGrid.xGrid)sender).Cols[e.ColIndex];
+            EvteRio.Windows.iGridLib.iGCol Nw = ((Dalratra.Controls.XtraControls.XtrGrid.xGrid)sender).Cols[e.ColIndex];
             eColInfo Cu = ThisCol(Dalratra.Classes.SpFun.CString(Nw.Key));
             switch (Cu.ValueType)
             {
@@ -479,7 +480,7 @@ namespace Dalratra.Controls.Report.DesignCard
         /// back into weights: visible widths 200, 50 and 200 (total 450) on a 450-pixel box give
         /// 200, 50 and 200. Hidden columns get 0.
         /// </summary>
-        private void ResetMe(Dalratra.Controls.DalratraControls.XtrGrid.xGrid Gw)
+        private void ResetMe(Dalratra.Controls.XtraControls.XtrGrid.xGrid Gw)
         {
             System.Collections.Generic.List<eColInfo> MyNewCols = new System.Collections.Generic.List<eColInfo>();
             // After the first reset the editor is hidden, so later click or focus events on the

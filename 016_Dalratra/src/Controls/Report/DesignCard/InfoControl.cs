@@ -4,7 +4,7 @@ using Dalratra.Classes;
 
 namespace Dalratra.Controls.Report.DesignCard
 {
-    public class InfoControl : Dalratra.Controls.LabelControl
+    public class InfoControl : Dalratra.Controls.Report.DesignCard.LabelControl
     {
         private int _tp = 0;
         /// <summary>

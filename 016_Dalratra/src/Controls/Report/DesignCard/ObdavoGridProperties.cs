@@ -173,7 +173,7 @@ namespace Dalratra.Controls.Report.DesignCard
             switch (Hss)
             {
                 case ("numberlanguage"):
-                    (FCr as EnterData.DataControl).IntValue = this.Cells[Rw, "Value"].ImageIndex;
+                    (FCr as Dalratra.Controls.Report.DesignCard.DataControl).IntValue = this.Cells[Rw, "Value"].ImageIndex;
                     break;
                 case ("bordered"):
                     (FCr as ReportControles.nUnderControl).AutoSetMargins = Convert.ToBoolean(this.Cells[Rw, "Value"].ImageIndex);
@@ -215,13 +215,13 @@ namespace Dalratra.Controls.Report.DesignCard
                         switch (FCr.GetType().Name)
                         {
                             case "DataCheckControl":
-                                (FCr as EnterData.DataCheckControl).FieldSource = ToStr(Cells[Rw, "Value"].Value);
+                                (FCr as Dalratra.Controls.Report.DesignCard.DataCheckControl).FieldSource = ToStr(Cells[Rw, "Value"].Value);
                                 break;
                             case "ImageControl":
                                 (FCr as ImageControl).FieldSource = ToStr(Cells[Rw, "Value"].Value);
                                 break;
                             default:
-                                (FCr as EnterData.DataControl).FieldSource = ToStr(Cells[Rw, "Value"].Value);
+                                (FCr as Dalratra.Controls.Report.DesignCard.DataControl).FieldSource = ToStr(Cells[Rw, "Value"].Value);
                                 break;
                         }
                     }
@@ -253,7 +253,7 @@ namespace Dalratra.Controls.Report.DesignCard
                     (FCr as GridBox).ImageHight = Classes.SpFun.CInt(this.Cells[Rw, "Value"].Value); ;
                     break;
                 case ("showpunct"):
-                    (FCr as EnterData.DataControl).ShowPunctuation = (byte)EnCoding.Val(this.Cells[Rw, "Value"].ImageIndex);
+                    (FCr as Dalratra.Controls.Report.DesignCard.DataControl).ShowPunctuation = (byte)EnCoding.Val(this.Cells[Rw, "Value"].ImageIndex);
                     break;
                 case ("bodylanguageB"):
                     FCr.Text = ToStr(this.Cells[Rw, "Value"].Value);
@@ -296,7 +296,7 @@ namespace Dalratra.Controls.Report.DesignCard
                         (FCr as ReportControles.InfoControl).Format = ToStr(Cells[Rw, "Value"].Value);
                         Reload();
                     }
-                    else (FCr as EnterData.DataControl).Format = ToStr(Cells[Rw, "Value"].Value);
+                    else (FCr as Dalratra.Controls.Report.DesignCard.DataControl).Format = ToStr(Cells[Rw, "Value"].Value);
                     break;
                 // The row set depends on the information type, so the grid is rebuilt after the
                 // change.
@@ -308,7 +308,7 @@ namespace Dalratra.Controls.Report.DesignCard
                     (FCr as ReportControles.nUnderControl).AutoHight = Convert.ToBoolean(this.Cells[Rw, "Value"].ImageIndex);
                     break;
                 case ("type"):
-                    (FCr as EnterData.DataControl).BarcodeType = this.Cells[Rw, "Value"].ImageIndex;
+                    (FCr as Dalratra.Controls.Report.DesignCard.DataControl).BarcodeType = this.Cells[Rw, "Value"].ImageIndex;
                     break;
                 case ("rowsnot"):
                     (FCr as GridBox).HideHeader = Convert.ToBoolean(this.Cells[Rw, "Value"].ImageIndex);
@@ -446,7 +446,7 @@ namespace Dalratra.Controls.Report.DesignCard
             if (MyCr is GridBox)
                 s1 = (MyCr as GridBox).DataSource;
             else
-                s1 = (MyCr as EnterData.DataControl).FieldSource;
+                s1 = (MyCr as Dalratra.Controls.Report.DesignCard.DataControl).FieldSource;
 
             string CellSource = "";
 
@@ -467,7 +467,7 @@ namespace Dalratra.Controls.Report.DesignCard
             if (MyCr is GridBox)
                 (MyCr as GridBox).DataSource = CellSource;
             else
-                (MyCr as EnterData.DataControl).FieldSource = CellSource;
+                (MyCr as Dalratra.Controls.Report.DesignCard.DataControl).FieldSource = CellSource;
         }
 
         /// <summary>
@@ -1381,7 +1381,7 @@ namespace Dalratra.Controls.Report.DesignCard
                     AddImageProperty("picture", Translator.Term("picture"), (MyCr as ReportControles.ImageBox).Image);
                     break;
                 case PropertyType.BarcodeType:
-                    AddMultiChoices("type", Translator.Term("Barcode"), Classes.Statics.BarcodeTypes(), (MyCr as EnterData.DataControl).BarcodeType);
+                    AddMultiChoices("type", Translator.Term("Barcode"), Classes.Statics.BarcodeTypes(), (MyCr as Dalratra.Controls.Report.DesignCard.DataControl).BarcodeType);
                     break;
                 case PropertyType.InformationType:
                     AddMultiChoices("InformationType", Translator.Term("The Information To Show"), Classes.Statics.InformationTypes(), (MyCr as ReportControles.InfoControl).InfoType);
@@ -1402,7 +1402,7 @@ namespace Dalratra.Controls.Report.DesignCard
         /// Each ChoiceValue.Value is stored as the item's ImageIndex. If adding an item throws, the
         /// row stays without a dropdown or value.
         /// </summary>
-        void AddMultiChoices(string PrName, String PrText, List<Classes.ChoiceValue> Lst, int DefaultValue)
+        void AddMultiChoices(string PrName, String PrText, List<Dalratra.ChoiceValue> Lst, int DefaultValue)
         {
             iGRow TextSpac = Rows.Add();
             TextSpac.Key = PrName;

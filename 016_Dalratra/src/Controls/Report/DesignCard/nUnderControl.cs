@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Management;
 using System.Windows.Forms;
-using Dalratra.Controls.ViewGrids;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.Managment;
-using Dalratra.Forms.Managment.FrmUsers;
-using Xtra.Print;
 
 namespace Dalratra.Controls.Report.DesignCard
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 using System.Windows.Forms;
 using Dalratra.Controls.Forms;

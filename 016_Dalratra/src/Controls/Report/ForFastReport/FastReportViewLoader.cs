@@ -11,12 +11,10 @@ using FastReport.Utils;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Classes.Database;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.DalratraControls.XtrGrid;
-using Dalratra.Forms.Classes;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.Properties;
 
 namespace Dalratra.Controls.Report.ForFastReport
 {
@@ -42,7 +40,7 @@ namespace Dalratra.Controls.Report.ForFastReport
             }
         }
 
-        public DataSet GetDataSource(Dalratra.Controls.DalratraControls.XtrGrid.xGrid eTv)
+        public DataSet GetDataSource(Dalratra.Controls.XtraControls.XtrGrid.xGrid eTv)
         {
             return MyTools.GetReportData(eTv);
         }

@@ -1,6 +1,6 @@
 using Dalratra.Classes.Database;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -6,7 +6,7 @@ using System.Drawing;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 
 namespace Dalratra.Controls.ViewData.ObdavoReportView
 {

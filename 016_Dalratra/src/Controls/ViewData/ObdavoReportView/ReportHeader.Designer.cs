@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using Dalratra.ObdavoReportInfo;
 namespace Dalratra.Controls.ViewData.ObdavoReportView
 {
     public class ReportHeader : InheritsReportGrid

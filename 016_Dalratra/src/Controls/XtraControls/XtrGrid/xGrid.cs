@@ -9,18 +9,16 @@ using Dalratra.Controls.Forms;
 using Dalratra.Controls.ViewData.ObdavoReportView;
 using EvteRio.Windows.iGridLib;
 using EvteRio.Windows.iGridLib.Filtering;
-using Xtra.Destinations.Destination_Outgo;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataXtra.RelatedClasses.General;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.ControlsTools;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Controls.XtraControls.XtrPopup;
 using Dalratra.Forms.Reports;
-using Dalratra.Forms.SingleCardSearch.AgentCardType;
-using Dalratra.Controls.XtraControls.XtrExcelButton;
+using StringAndInt = StaticClasses.StringAndInt;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
 namespace Dalratra.Controls.XtraControls.XtrGrid
     {

@@ -4,6 +4,7 @@ using System.Drawing;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes;
 using Dalratra.Controls.XtraControls;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Controls.XtraControls.XtrRibbon
 {
@@ -21,12 +22,12 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
     {
         public bool AskEveryTime = false;
         public Dalratra.Classes.yDataTable CommandsList;
-        Forms.DataEntry.Custumize.Tools.SpCommandExecuting MyCmd = null;
+        Dalratra.Forms.DataEntry.Custumize.Tools.SpCommandExecuting MyCmd = null;
 
         public SpQuickCommandButton()
         {
             Click += new EventHandler(QuickCommandButton_Click);
-            MyCmd = new Forms.DataEntry.Custumize.Tools.SpCommandExecuting();
+            MyCmd = new Dalratra.Forms.DataEntry.Custumize.Tools.SpCommandExecuting();
             MyCmd.DataReload += new EventHandler(MyCmd_DataReload);
             MyCmd.ParamsCalled += new StringAndBoolEventHandler(MyCmd_ParamsCalled);
             MyCmd.ValueCalled += new StringAndBoolEventHandler(MyCmd_ValueCalled);
@@ -72,10 +73,10 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
             else
                 ID = '\'' + ID.Replace("'", "''") + '\'';
             // All three placeholder names receive the same identifier of the current record.
-            e.StringValue = Forms.DataEntry.Custumize.Tools.StatementsTools.Replace(e.StringValue, "UdeId", ID);
-            e.StringValue = Forms.DataEntry.Custumize.Tools.StatementsTools.Replace(e.StringValue, "ModelId", ID);
-            e.StringValue = Forms.DataEntry.Custumize.Tools.StatementsTools.Replace(e.StringValue, "DataId", ID);
-            e.StringValue = Forms.DataEntry.Custumize.Tools.StatementsTools.GetCommand(e.StringValue, MyForm);
+            e.StringValue = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.Replace(e.StringValue, "UdeId", ID);
+            e.StringValue = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.Replace(e.StringValue, "ModelId", ID);
+            e.StringValue = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.Replace(e.StringValue, "DataId", ID);
+            e.StringValue = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.GetCommand(e.StringValue, MyForm);
         }
 
         void MyCmd_DataReload(object sender, EventArgs e)

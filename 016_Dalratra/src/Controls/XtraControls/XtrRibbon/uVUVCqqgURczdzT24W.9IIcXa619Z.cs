@@ -132,7 +132,7 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
                 default:
                     // Other commands require the containing form to be a DataForm, or the cast
                     // throws InvalidCastException.
-                    Forms.InheritsXtra.RelatedClasses.DataEntryMethods.RunFormCommand((Forms.InheritsXtra.DataForm)(this.FindForm()), _cmnd);
+                    Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.RunFormCommand((Dalratra.Forms.InheritsXtra.DataForm)(this.FindForm()), _cmnd);
                     break;
             }
         }

@@ -240,16 +240,16 @@ namespace Dalratra.Controls.XtraControls.XtrToolStrip
             switch (_cmnd)
             {
                 case FormCommand.GotoFirstRecord :
-                    Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(_cmnd, (Forms.InheritsXtra.FormDataEntryXtra)(this.Parent.FindForm()));
+                    Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(_cmnd, (Dalratra.Forms.InheritsXtra.FormDataEntryXtra)(this.Parent.FindForm()));
                     break;
                 case FormCommand.GotoLastRecord:
-                    Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(_cmnd, (Forms.InheritsXtra.FormDataEntryXtra)(this.Parent.FindForm()));
+                    Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(_cmnd, (Dalratra.Forms.InheritsXtra.FormDataEntryXtra)(this.Parent.FindForm()));
                     break;
                 case FormCommand.GotoNextRecord:
-                    Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(_cmnd, (Forms.InheritsXtra.FormDataEntryXtra)(this.Parent.FindForm()));
+                    Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(_cmnd, (Dalratra.Forms.InheritsXtra.FormDataEntryXtra)(this.Parent.FindForm()));
                     break;
                 case FormCommand.GotoPrevuisRecord:
-                    Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(_cmnd, (Forms.InheritsXtra.FormDataEntryXtra)(this.Parent.FindForm()));
+                    Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(_cmnd, (Dalratra.Forms.InheritsXtra.FormDataEntryXtra)(this.Parent.FindForm()));
                     break;
                 
             }

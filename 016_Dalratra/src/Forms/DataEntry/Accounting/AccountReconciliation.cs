@@ -6,32 +6,32 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Accounting {
-public class AccountReconciliation : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+public class AccountReconciliation : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
  {
 TBReader MyOrd;
 Color MtColor = Color.LightGreen;
     private System.ComponentModel.IContainer components;
-	public Dalratra.Controls.EnterDataDalratra.XtrDataDate eFromDate;
-	private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbBondNumber;
-	public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-	public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
-	private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-	public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-	private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-	public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-	public Dalratra.Controls.EnterDataDalratra.XtrDataDate eToDate;
-	private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGrd;
-	private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbType;
+	public Dalratra.Controls.EnterDataXtra.XtrDataDate eFromDate;
+	private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbBondNumber;
+	public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+	public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+	private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+	public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+	private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+	public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
+	public Dalratra.Controls.EnterDataXtra.XtrDataDate eToDate;
+	private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGrd;
+	private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbType;
 	private Dalratra.Controls.VSControls.ObdavoSplitContainer ObdavoSpp;
-	private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvStmnt;
-	private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtCalculate;
+	private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvStmnt;
+	private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtCalculate;
 	private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
 	private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-	public Dalratra.Controls.EnterDataDalratra.XtrDataDate eDate;
+	public Dalratra.Controls.EnterDataXtra.XtrDataDate eDate;
 	private Dalratra.Controls.Ribbon.ObdavoGroupBox Grp;
 	private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
 	private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
@@ -42,9 +42,9 @@ Color MtColor = Color.LightGreen;
 	internal Dalratra.Controls.Explorer.StyledCheckBoxes ChkOptions;
 	private Dalratra.Controls.Ribbon.ObdavoLabel LbCredit;
 	private Dalratra.Controls.Ribbon.ObdavoLabel LbDebit;
-	private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-	private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
-	private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtMatched;
+	private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+	private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
+	private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtMatched;
 
 public AccountReconciliation() {
 InitializeComponent();
@@ -624,36 +624,36 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 }
  private void InitializeComponent() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Dalratra.Forms.DataEntry.Accounting.AccountReconciliation));
-			this.eFromDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-			this.NmbBondNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-			this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.eToDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-			this.EGrd = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
-			this.CmbType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+			this.eFromDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+			this.NmbBondNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+			this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.eToDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+			this.EGrd = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
+			this.CmbType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
 			this.ObdavoSpp = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
 			this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-			this.TvStmnt = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+			this.TvStmnt = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
 			this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-			this.BtCalculate = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+			this.BtCalculate = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
 			this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
 			this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-			this.eDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+			this.eDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
 			this.Grp = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
 			this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
 			this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
 			this.xtrAnderControl1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
 			this.LbCredit = new Dalratra.Controls.Ribbon.ObdavoLabel();
 			this.LbDebit = new Dalratra.Controls.Ribbon.ObdavoLabel();
-			this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+			this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
 			this.xtrAnderControl2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
 			this.ChkOptions = new Dalratra.Controls.Explorer.StyledCheckBoxes();
-			this.BtMatched = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+			this.BtMatched = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
 			((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.EGrd)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.ObdavoSpp)).BeginInit();
@@ -753,7 +753,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhBranch
 			// 
 			this.SrhBranch.ClearOnNew = true;
-			this.SrhBranch.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+			this.SrhBranch.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
 			this.SrhBranch.DefaultValue = "";
 			this.SrhBranch.Id = "f175dfa1-8191-4811-9840-d6c353d11fab";
 			this.SrhBranch.IsNeeded = false;
@@ -780,7 +780,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhProject
 			// 
 			this.SrhProject.ClearOnNew = true;
-			this.SrhProject.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+			this.SrhProject.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
 			this.SrhProject.DefaultValue = "";
 			this.SrhProject.Id = "224f0f7d-1fa9-4514-9816-17061bb4e382";
 			this.SrhProject.IsNeeded = false;
@@ -830,7 +830,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhCostCenter
 			// 
 			this.SrhCostCenter.ClearOnNew = true;
-			this.SrhCostCenter.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+			this.SrhCostCenter.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
 			this.SrhCostCenter.DefaultValue = "";
 			this.SrhCostCenter.Id = "1df6b367-a7cc-48c4-80a3-cb5c517aa56b";
 			this.SrhCostCenter.IsNeeded = false;
@@ -857,7 +857,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhCurrency
 			// 
 			this.SrhCurrency.ClearOnNew = true;
-			this.SrhCurrency.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+			this.SrhCurrency.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
 			this.SrhCurrency.DefaultValue = "";
 			this.SrhCurrency.Id = "8e32d5f8-7178-410b-9235-2f9c1dee19ac";
 			this.SrhCurrency.IsNeeded = true;
@@ -884,7 +884,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhAccount
 			// 
 			this.SrhAccount.ClearOnNew = true;
-			this.SrhAccount.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+			this.SrhAccount.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
 			this.SrhAccount.DefaultValue = "";
 			this.SrhAccount.Id = "27590d64-322c-489d-9b7a-a2c8c4ea9865";
 			this.SrhAccount.IsNeeded = true;
@@ -999,8 +999,8 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.CmbType.SourceStatement = "";
 			this.CmbType.TabIndex = 73;
 			this.CmbType.TextEditorWidth = 194;
-			this.CmbType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-			this.CmbType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+			this.CmbType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+			this.CmbType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
 			this.CmbType.Word = "BondType";
 			// 
 			// ObdavoSpp
@@ -1302,7 +1302,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// xtrSearchData2
 			// 
 			this.xtrSearchData2.ClearOnNew = true;
-			this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+			this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
 			this.xtrSearchData2.DefaultValue = "";
 			this.xtrSearchData2.Id = "b563ce12-70de-4c50-8240-2a29cc82edc8";
 			this.xtrSearchData2.IsNeeded = false;
@@ -1328,7 +1328,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// xtrSearchData1
 			// 
 			this.xtrSearchData1.ClearOnNew = true;
-			this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+			this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
 			this.xtrSearchData1.DefaultValue = "";
 			this.xtrSearchData1.Id = "6ed47eea-10a1-4a99-ace0-f9da296a397d";
 			this.xtrSearchData1.IsNeeded = false;

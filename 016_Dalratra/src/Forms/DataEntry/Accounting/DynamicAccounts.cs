@@ -5,12 +5,11 @@ using System.Drawing;
 using System.Web;
 using System.Data.SqlClient;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.CommandAction;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 namespace Dalratra.Forms.DataEntry.Accounting
 {
-    public class DynamicAccounts : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public class DynamicAccounts : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         public DynamicAccounts()
         {
@@ -106,12 +105,12 @@ namespace Dalratra.Forms.DataEntry.Accounting
         /// </summary>
         private void InitializeComponent()
         {
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.TxName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxCode = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.CmbAcType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.TxName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxCode = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.CmbAcType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
@@ -265,8 +264,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.CmbAcType.SourceStatement = "";
             this.CmbAcType.TabIndex = 2;
             this.CmbAcType.TextEditorWidth = 149;
-            this.CmbAcType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbAcType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbAcType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbAcType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbAcType.Word = "هذا الترافيك هو";
             // 
             // Tv

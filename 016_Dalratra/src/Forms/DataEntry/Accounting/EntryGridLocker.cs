@@ -7,7 +7,6 @@ using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Accounting;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.DataEntry.Warehouses.Document;
 
 namespace Dalratra.Forms.DataEntry.Accounting
 {

@@ -5,13 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using l2vD8Fitdl8qSVEp19;
 
 namespace Dalratra.Forms.DataEntry.Accounting
 {
-    public class FinancialStatementsCards : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public class FinancialStatementsCards : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         private IContainer components = null;
         private SecurityComboBox securityComboBox1;

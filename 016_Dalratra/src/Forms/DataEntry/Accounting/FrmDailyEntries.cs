@@ -17,6 +17,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
     using System.Windows.Forms;
     using EvteRio.Windows.iGridLib;
     using VelviVan;
+    using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
     /// <summary>
     /// Journal-entry screen. SaveRow writes each grid row itself, as one Jr record plus two line

@@ -10,15 +10,16 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
-using Dalratra.Controls.DalratraControls.XtrGrid;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.XtraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Forms.InheritsXtra;
 using EvteRio.Windows.iGridLib;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
 namespace Dalratra.Forms.DataEntry.Accounting;
 
@@ -763,24 +764,24 @@ public class FrmDaylyDocumentary : DataForm
     private void InitializeComponent()
     {
             components = new System.ComponentModel.Container();
-            EGrd = new Dalratra.Controls.EnterDataDalratra.XtrAutoSaveGrid();
+            EGrd = new Dalratra.Controls.EnterDataXtra.XtrAutoSaveGrid();
             eDate = new Dalratra.Controls.VSControls.DateSelector();
-            SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            BtSave = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            BtSave = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ChkSave = new XtrCheckBox();
-            BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            xtrButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            xtrButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             obdavoLabel1 = new ObdavoLabel();
-            DiffRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            DiffRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             LpCr = new ObdavoLabel();
-            NmbCredit = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            NmbCredit = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             LpDb = new ObdavoLabel();
-            NmbDebit = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            NmbDebit = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             LpEx = new ObdavoLabel();
-            NmbDifference = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            NmbDifference = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             ((System.ComponentModel.ISupportInitialize)Errp).BeginInit();
             ((System.ComponentModel.ISupportInitialize)EGrd).BeginInit();
             SuspendLayout();

@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.DalratraControls;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.XtraControls;
+using Dalratra.Forms.InheritsXtra;
 using System.ComponentModel;
 
 namespace Dalratra.Forms.DataEntry.Accounting
@@ -17,7 +17,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
     /// A voucher form with a debit grid (EGrdDbt) and a credit grid (EGrdCrt). The two grids share
     /// column setup, row handlers, and the header currency and rate.
     /// </summary>
-    public class FrmTwoCurrenciesBond : FormDataEntryDalratra
+    public class FrmTwoCurrenciesBond : FormDataEntryXtra
     {
         /// <summary>
         /// This options row is read once in LoadOptions. Grid layout, captions and defaults are all
@@ -27,32 +27,32 @@ namespace Dalratra.Forms.DataEntry.Accounting
         private IContainer components = null;
         public bool TempOption;
 
-        private Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Controls.EnterDataDalratra.XtrDataDate EdDoneIN;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbBondNumber;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        public Controls.EnterDataDalratra.XtrDataDate InDate;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
-        private Controls.DalratraControls.XtrRibbon.XtrButton BtEntry;
+        private Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Controls.EnterDataXtra.XtrDataDate EdDoneIN;
+        private Controls.EnterDataXtra.XtrDataNumber NmbBondNumber;
+        private Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        public Controls.EnterDataXtra.XtrDataDate InDate;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        private Controls.XtraControls.XtrRibbon.XtrButton BtEntry;
         private Controls.Ribbon.ObdavoButton BtBrowse;
         private Controls.EnterData.EnterImageData enterImageData1;
-        public Controls.EnterDataDalratra.XtrEnterDataGrid EGrdDbt;
+        public Controls.EnterDataXtra.XtrEnterDataGrid EGrdDbt;
         private Controls.Ribbon.ObdavoLabel LpDb;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbDebit;
+        private Controls.EnterDataXtra.XtrDataNumber NmbDebit;
         private Controls.Ribbon.ObdavoLabel LpEx;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbDifference;
+        private Controls.EnterDataXtra.XtrDataNumber NmbDifference;
         private Controls.Ribbon.ObdavoLabel LpCr;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbCredit;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText3;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText4;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText5;
-        private Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
+        private Controls.EnterDataXtra.XtrDataNumber NmbCredit;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText3;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText4;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText5;
+        private Controls.EnterDataXtra.XtrSearchData SrhAccount;
+        private Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
         private Controls.VSControls.ObdavoSplitContainer obdavoSplitContainer1;
-        public Controls.EnterDataDalratra.XtrEnterDataGrid EGrdCrt;
+        public Controls.EnterDataXtra.XtrEnterDataGrid EGrdCrt;
 
         public FrmTwoCurrenciesBond()
         {
@@ -380,32 +380,32 @@ namespace Dalratra.Forms.DataEntry.Accounting
 
         private void InitializeComponent()
         {
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.EdDoneIN = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.NmbBondNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.InDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrToggleButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
-            this.BtEntry = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.EdDoneIN = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.NmbBondNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.InDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrToggleButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
+            this.BtEntry = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.EGrdDbt = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.EGrdDbt = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.LpDb = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.NmbDebit = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.NmbDebit = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.LpEx = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.NmbDifference = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.NmbDifference = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.LpCr = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.NmbCredit = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText4 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText5 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.NmbCredit = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText4 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText5 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoSplitContainer1 = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
-            this.EGrdCrt = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.EGrdCrt = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.enterImageData1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.EGrdDbt)).BeginInit();

@@ -4,14 +4,13 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.DalratraDataControl;
-using Dalratra.Controls.DalratraDataTools;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Accounting
 {
-    public partial class FrmTwoCurrenciesSingleBond : FormDataEntryDalratra
+    public partial class FrmTwoCurrenciesSingleBond : FormDataEntryXtra
     {
         #region Properties
 

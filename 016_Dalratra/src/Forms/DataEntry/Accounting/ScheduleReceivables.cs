@@ -3,21 +3,21 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Classes;
 using System.Drawing;
 using Dalratra.Classes.Methods;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Accounting
 {
     /// <summary>
     /// دفتر اقساط المقبوضات المجدولة
     /// </summary>
-    public class ScheduleReceivables : FormDataEntryDalratra
+    public class ScheduleReceivables : FormDataEntryXtra
     {
         /// <summary>
         /// مجموعة المقبوضات و الضمانات 
@@ -50,42 +50,42 @@ namespace Dalratra.Forms.DataEntry.Accounting
 
         private System.ComponentModel.IContainer components = null;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbNumber;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDEditDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbNumber;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDEditDate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
         /// <summary>
         /// مركز الكلفة
         /// </summary>
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGrd;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRnd;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumeric NmbCnt;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton btCalc;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbTotal;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbPayment;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbInvrtl;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGrd;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRnd;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumeric NmbCnt;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton btCalc;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbTotal;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbPayment;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbInvrtl;
         /// <summary>
         /// العميل
         /// </summary>
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
         /// <summary>
         /// الحساب الرئيسي
         /// </summary>
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbValue;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDStartDate;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtEntry;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbValue;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDStartDate;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtEntry;
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
         private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory01;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory02;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhContraAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory01;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory02;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhContraAccount;
 
         public ScheduleReceivables():base()
         {
@@ -401,33 +401,33 @@ namespace Dalratra.Forms.DataEntry.Accounting
         /// </summary>
         private void InitializeComponent()
         {
-            this.NmbNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.EDEditDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.EGrd = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
-            this.NmbRnd = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbCnt = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
-            this.btCalc = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.NmbTotal = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbPayment = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.CmbInvrtl = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrToggleButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
-            this.NmbValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.EDStartDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.BtEntry = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.NmbNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.EDEditDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.EGrd = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
+            this.NmbRnd = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbCnt = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
+            this.btCalc = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.NmbTotal = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbPayment = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.CmbInvrtl = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrToggleButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
+            this.NmbValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.EDStartDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.BtEntry = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.SrhCategory01 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory02 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhContraAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCategory01 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory02 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhContraAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.EGrd)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NmbCnt)).BeginInit();
@@ -470,7 +470,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbNumber.DefaultValue = 0D;
             this.NmbNumber.ExtraKeysCondition = null;
             this.NmbNumber.FormatCostom = "##,##,##,##0";
-            this.NmbNumber.FormatType = Dalratra.Controls.EnterDataDalratra.XtrDataNumber.IFormatetype.Custom;
+            this.NmbNumber.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Custom;
             this.NmbNumber.Id = "Atm_103728";
             this.NmbNumber.IsNeeded = true;
             this.NmbNumber.IsUnique = true;
@@ -547,7 +547,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbRate.DefaultValue = 0D;
             this.NmbRate.ExtraKeysCondition = null;
             this.NmbRate.FormatCostom = "##,##,##,##0.######";
-            this.NmbRate.FormatType = Dalratra.Controls.EnterDataDalratra.XtrDataNumber.IFormatetype.Rate;
+            this.NmbRate.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Rate;
             this.NmbRate.Id = "Atm_101636";
             this.NmbRate.IsNeeded = false;
             this.NmbRate.IsUnique = false;
@@ -600,8 +600,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // EDEditDate
             // 
             this.EDEditDate.AllowNullValues = false;
-            this.EDEditDate.DateFormat = Dalratra.Controls.EnterDataDalratra.XtrDataDate.DateFormats.MinusShort;
-            this.EDEditDate.DateType = Dalratra.Controls.EnterDataDalratra.XtrDataDate.IDateType.Miladi;
+            this.EDEditDate.DateFormat = Dalratra.Controls.EnterDataXtra.XtrDataDate.DateFormats.MinusShort;
+            this.EDEditDate.DateType = Dalratra.Controls.EnterDataXtra.XtrDataDate.IDateType.Miladi;
             this.EDEditDate.DateValue = 45676D;
             this.EDEditDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EDEditDate.Id = "Atm_187716";
@@ -746,7 +746,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.EGrd.UseProgramStyle = true;
             this.EGrd.WindowKey = "";
             this.EGrd.Word = "";
-            this.EGrd.AfterCellValueChanged += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventHandler(this.EGrd_AfterCellValueChanged);
+            this.EGrd.AfterCellValueChanged += new Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventHandler(this.EGrd_AfterCellValueChanged);
             // 
             // NmbRnd
             // 
@@ -759,7 +759,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbRnd.DefaultValue = 1D;
             this.NmbRnd.ExtraKeysCondition = null;
             this.NmbRnd.FormatCostom = "##,##,##,##0";
-            this.NmbRnd.FormatType = Dalratra.Controls.EnterDataDalratra.XtrDataNumber.IFormatetype.Ammount;
+            this.NmbRnd.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Ammount;
             this.NmbRnd.Id = "Atm_204112";
             this.NmbRnd.IsNeeded = false;
             this.NmbRnd.IsUnique = false;
@@ -824,7 +824,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbTotal.DefaultValue = 0D;
             this.NmbTotal.ExtraKeysCondition = null;
             this.NmbTotal.FormatCostom = "##,##,##,##0";
-            this.NmbTotal.FormatType = Dalratra.Controls.EnterDataDalratra.XtrDataNumber.IFormatetype.Ammount;
+            this.NmbTotal.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Ammount;
             this.NmbTotal.Id = "Atm_102352";
             this.NmbTotal.IsNeeded = false;
             this.NmbTotal.IsUnique = false;
@@ -858,7 +858,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbPayment.DefaultValue = 0D;
             this.NmbPayment.ExtraKeysCondition = null;
             this.NmbPayment.FormatCostom = "##,##,##,##0";
-            this.NmbPayment.FormatType = Dalratra.Controls.EnterDataDalratra.XtrDataNumber.IFormatetype.Ammount;
+            this.NmbPayment.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Ammount;
             this.NmbPayment.Id = "Atm_1004180";
             this.NmbPayment.IsNeeded = false;
             this.NmbPayment.IsUnique = false;
@@ -908,8 +908,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.CmbInvrtl.SourceStatement = "";
             this.CmbInvrtl.TabIndex = 66;
             this.CmbInvrtl.TextEditorWidth = 197;
-            this.CmbInvrtl.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbInvrtl.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbInvrtl.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbInvrtl.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbInvrtl.Word = "الدور";
             // 
             // SrhAgent
@@ -987,7 +987,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbValue.DefaultValue = 1D;
             this.NmbValue.ExtraKeysCondition = null;
             this.NmbValue.FormatCostom = "##,##,##,##0";
-            this.NmbValue.FormatType = Dalratra.Controls.EnterDataDalratra.XtrDataNumber.IFormatetype.Ammount;
+            this.NmbValue.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Ammount;
             this.NmbValue.Id = "Atm_93754";
             this.NmbValue.IsNeeded = true;
             this.NmbValue.IsUnique = false;
@@ -1012,8 +1012,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // EDStartDate
             // 
             this.EDStartDate.AllowNullValues = true;
-            this.EDStartDate.DateFormat = Dalratra.Controls.EnterDataDalratra.XtrDataDate.DateFormats.MinusShort;
-            this.EDStartDate.DateType = Dalratra.Controls.EnterDataDalratra.XtrDataDate.IDateType.Miladi;
+            this.EDStartDate.DateFormat = Dalratra.Controls.EnterDataXtra.XtrDataDate.DateFormats.MinusShort;
+            this.EDStartDate.DateType = Dalratra.Controls.EnterDataXtra.XtrDataDate.IDateType.Miladi;
             this.EDStartDate.DateValue = 45676D;
             this.EDStartDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EDStartDate.Id = "Atm_099620";

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using com.calitha.commons;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Assets
 {

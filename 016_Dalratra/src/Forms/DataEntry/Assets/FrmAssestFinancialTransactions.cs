@@ -7,11 +7,11 @@ namespace Dalratra.Forms.DataEntry.Assets
     using System.Windows.Forms;
     using EvteRio.Windows.iGridLib;
     using Dalratra.Classes;
-    using Dalratra.Controls.EnterDataDalratra;
+    using Dalratra.Controls.EnterDataXtra;
     using Dalratra.Forms.DataEntry.Accounting;
-    using Dalratra.Forms.InheritsDalratra;
+    using Dalratra.Forms.InheritsXtra;
 
-    public class FrmAssestFinancialTransactions : FormDataEntryDalratra
+    public class FrmAssestFinancialTransactions : FormDataEntryXtra
     {
         /// <summary>
         /// Stays null until PrepareGrids runs on FormWillBeLoad.

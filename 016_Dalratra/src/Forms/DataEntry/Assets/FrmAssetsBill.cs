@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.XtraControls.XtrPopup;
-using Dalratra.Controls.XtraControls.XtrSearch;
 
 namespace Dalratra.Forms.DataEntry.Assets
 {

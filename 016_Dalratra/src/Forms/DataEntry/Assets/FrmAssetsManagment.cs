@@ -1,31 +1,31 @@
 using System;
 using System.Windows.Forms;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Assets
 {
     public class FrmAssetsManagment : ManagmentForm
     {
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData3;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData4;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData5;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData6;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData7;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAssetsCategory;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhFTB;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData5;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData6;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData7;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAssetsCategory;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhFTB;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
         private Dalratra.Controls.EnterData.EnterCheckBoxData ChkNotActive;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData9;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData9;
         private Dalratra.Controls.EnterData.EnterCheckBoxData enterCheckBoxData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhMaintenance;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhDepreciation;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhMaintenance;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhDepreciation;
         private Dalratra.Controls.EnterData.EnterCheckBoxData enterCheckBoxData2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData8;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData10;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData8;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData10;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
 
         public FrmAssetsManagment()
         {
@@ -84,25 +84,25 @@ namespace Dalratra.Forms.DataEntry.Assets
 
         private void InitializeComponent()
         {
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData6 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData7 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAssetsCategory = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhFTB = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData6 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData7 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAssetsCategory = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhFTB = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.ChkNotActive = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.xtrSearchData9 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData9 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.enterCheckBoxData1 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.SrhMaintenance = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhDepreciation = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhMaintenance = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhDepreciation = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.enterCheckBoxData2 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.xtrSearchData8 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData10 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.xtrSearchData8 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData10 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
             this.BtAccept.Location = new System.Drawing.Point(586, 313);

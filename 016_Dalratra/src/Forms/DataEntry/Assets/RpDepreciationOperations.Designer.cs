@@ -1,4 +1,4 @@
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 namespace Dalratra.Forms.DataEntry.Assets
 {
     partial class RpDepreciationOperations
@@ -29,10 +29,10 @@ namespace Dalratra.Forms.DataEntry.Assets
         /// </summary>
         private void InitializeComponent()
         {
-            this.SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
             this.SuspendLayout();

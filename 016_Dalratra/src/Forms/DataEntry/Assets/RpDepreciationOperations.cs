@@ -5,7 +5,7 @@ using EvteRio.Windows.iGridLib;
 using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.DataEntry.Assets
 {

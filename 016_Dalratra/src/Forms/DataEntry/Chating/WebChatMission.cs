@@ -5,11 +5,11 @@ using System.Web;
 using System.Windows.Forms;
 
 using Dalratra.Classes;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ForProgram;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls;
 using Dalratra.Properties;

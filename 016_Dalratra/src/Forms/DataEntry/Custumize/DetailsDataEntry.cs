@@ -11,11 +11,8 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Xtra.Enumerations;
-using Dalratra.Forms.Controls.EnterData;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.MigratedFromVB;
 
 using EvteRio.Windows.iGridLib;
 

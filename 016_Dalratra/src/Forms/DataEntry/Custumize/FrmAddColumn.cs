@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
-using Dalratra.Classes.View;
 using Xtra.Tables;
-using Dalratra.Controls.Grids;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Database.DatabaseDefinitions;
 
 namespace Dalratra.Forms.DataEntry.Custumize
 {

@@ -6,13 +6,12 @@ using Dalratra.Classes;
 using Dalratra.Classes.Database;
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls;
+using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.DalratraControls.XtrGrid;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.InheritsDalratra;
-using DalratraGrid=Dalratra.Controls.DalratraControls.XtrGrid.DalratraGrid;
-using iTools = Dalratra.Classes.Tools;
+using Dalratra.Controls.XtraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Forms.InheritsXtra;
+using StringAndBool = StaticClasses.StringAndBool;
 namespace Dalratra.Forms.DataEntry.Custumize
 { 
     /// <summary>

@@ -11,7 +11,7 @@ using Dalratra.Forms.Inherits;
 using Dalratra.Forms.Reports;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Custumize

@@ -3,14 +3,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.VSControls;
-using Dalratra.Controls.DalratraControls;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Classes;
 using Dalratra.Classes.Database;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 namespace Dalratra.Forms.DataEntry.Custumize
 {
@@ -66,7 +66,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
         private void InitializeComponent()
         {
             this.Tv = new System.Windows.Forms.ListView();
-            this.xtrButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.xtrButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
 
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();

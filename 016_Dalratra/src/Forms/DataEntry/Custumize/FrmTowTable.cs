@@ -3,22 +3,11 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterData.Classes;
-using Dalratra.Controls.EnterData.Config;
-using Dalratra.Controls.EnterData.DataEntry.Tools;
-using Dalratra.Controls.EnterData.ExcelOut.NumbersList;
-using Dalratra.Controls.EnterData.ViewData.ShowEx;
-using Dalratra.Controls.EnterData.Windows;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.EnterDataXtra.XtraGridFunctions;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.Xtra;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.DataEntry.View.Tools;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.Xtr;
-using Xtra.XtraTools.StandardTools;
 
 namespace Dalratra.Forms.DataEntry.Custumize
 {

@@ -4,15 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Classes.Database;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.VSControls;
-using Dalratra.Controls.DalratraControls;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using DalratraGrid = Dalratra.Controls.DalratraControls.XtrGrid.DalratraGrid;
 
 
 namespace Dalratra.Forms.DataEntry.Custumize
@@ -23,7 +22,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
     /// </summary>
     public class PropertiesForm : Dalratra.Controls.Forms.XtrForm
     {
-        public Dalratra.Controls.DalratraControls.XtrGrid.PropetiesGrid Tv;
+        public Dalratra.Controls.XtraControls.XtrGrid.PropetiesGrid Tv;
         public event EventHandler SelectedControlChanged;
 
         private IContainer components;
@@ -40,13 +39,13 @@ namespace Dalratra.Forms.DataEntry.Custumize
 
         private void InitializeComponent()
         {
-            this.Tv = new Dalratra.Controls.DalratraControls.XtrGrid.PropetiesGrid();
+            this.Tv = new Dalratra.Controls.XtraControls.XtrGrid.PropetiesGrid();
             this.propetiesGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.propetiesGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.propetiesGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.obdavoSplitContainer1 = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
             this.LpCap = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.Cmp = new Dalratra.Controls.EnterDataDalratra.XtrComboBox();
+            this.Cmp = new Dalratra.Controls.EnterDataXtra.XtrComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.obdavoSplitContainer1)).BeginInit();
@@ -293,6 +292,6 @@ namespace Dalratra.Forms.DataEntry.Custumize
         private EvteRio.Windows.iGridLib.iGCellStyle propetiesGrid1RowTextColCellStyle;
         public Dalratra.Controls.VSControls.ObdavoSplitContainer obdavoSplitContainer1;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpCap;
-        private Dalratra.Controls.EnterDataDalratra.XtrComboBox Cmp;
+        private Dalratra.Controls.EnterDataXtra.XtrComboBox Cmp;
     }
 }

@@ -9,6 +9,7 @@ using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.DataEntry;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.DataEntryTools
 {

@@ -1,7 +1,7 @@
 using System;
 namespace Dalratra.Forms.DataEntry.Gym
 {
-	public class FrmCoachCard : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+	public class FrmCoachCard : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
 	{
 		public FrmCoachCard() : base()
 		{
@@ -63,41 +63,41 @@ namespace Dalratra.Forms.DataEntry.Gym
 
 		private void InitializeComponent()
 		{
-            this.TxAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.CardNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.AgentName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.TxAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.CardNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.AgentName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.obdavoGroupBox2 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.xtrDataDate1 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.TxNationalNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxLevel = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxWork = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxNationality = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxFullAdress = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxMobile = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxPhone2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxPhone = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxMail = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.xtrDataDate1 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.TxNationalNumber = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxLevel = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxWork = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxNationality = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxFullAdress = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxMobile = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxPhone2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxPhone = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxMail = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.TvMthds = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvMthds = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.Rdu1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            this.Rdu2 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            this.Rdu3 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            this.Rdu1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            this.Rdu2 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            this.Rdu3 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             this.obdavoGroupBox3 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.Rdu0 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            this.Rdu0 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             this.LplPrcntge = new Elegant.Ui.Label();
-            this.Nmb3 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.Nmb2 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.Nmb1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.enterTextData2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.Nmb3 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.Nmb2 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.Nmb1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.enterTextData2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.obdavoGroupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.enterImageData1)).BeginInit();
@@ -858,40 +858,40 @@ namespace Dalratra.Forms.DataEntry.Gym
 		}
 
 		private System.ComponentModel.IContainer components;
-		private Dalratra.Controls.EnterDataDalratra.XtrSearchData TxAcc;
-		private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataNumber CardNumber;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText AgentName;
+		private Dalratra.Controls.EnterDataXtra.XtrSearchData TxAcc;
+		private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+		private Dalratra.Controls.EnterDataXtra.XtrDataNumber CardNumber;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText AgentName;
 		private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox2;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNationality;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxFullAdress;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxMobile;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxPhone2;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxPhone;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxMail;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataDate xtrDataDate1;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNationalNumber;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxLevel;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText TxWork;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxNationality;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxFullAdress;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxMobile;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxPhone2;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxPhone;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxMail;
+		private Dalratra.Controls.EnterDataXtra.XtrDataDate xtrDataDate1;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxNationalNumber;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxLevel;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText TxWork;
 		private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
-		private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvMthds;
+		private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvMthds;
 		private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
 		private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
 		private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
 		private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
 		private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
 		private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-		private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio Rdu1;
-		private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio Rdu2;
-		private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio Rdu3;
+		private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio Rdu1;
+		private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio Rdu2;
+		private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio Rdu3;
 		private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox3;
 		private Elegant.Ui.Label LplPrcntge;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataNumber Nmb3;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataNumber Nmb2;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataNumber Nmb1;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-		private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio Rdu0;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataText enterTextData2;
+		private Dalratra.Controls.EnterDataXtra.XtrDataNumber Nmb3;
+		private Dalratra.Controls.EnterDataXtra.XtrDataNumber Nmb2;
+		private Dalratra.Controls.EnterDataXtra.XtrDataNumber Nmb1;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
+		private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio Rdu0;
+		private Dalratra.Controls.EnterDataXtra.XtrDataText enterTextData2;
 	}
 }

@@ -28,37 +28,37 @@ namespace Dalratra.Forms.DataEntry.Gym
         /// </summary>
         private void InitializeComponent()
         {
-            this.xtrToggleButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
+            this.xtrToggleButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
-            this.BtEntry = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtEntry = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.SrhContraAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.EdDoneIN = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.EDEditDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.NmbNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.RtlAc = new Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow();
-            this.NmbPaid = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbPaidRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbRateValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhCashAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbCardType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.SrhContraAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.EdDoneIN = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.EDEditDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.NmbNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.RtlAc = new Dalratra.Controls.EnterDataXtra.XtrRelatedWindow();
+            this.NmbPaid = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbPaidRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbRateValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhCashAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbCardType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhCoach = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.eDEndDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCoach = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.eDEndDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.enterImageData1)).BeginInit();
             this.RtlAc.SuspendLayout();
@@ -607,8 +607,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.CmbCardType.SourceStatement = "";
             this.CmbCardType.TabIndex = 71;
             this.CmbCardType.TextEditorWidth = 198;
-            this.CmbCardType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbCardType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbCardType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbCardType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbCardType.Word = "Card Type";
             // 
             // Tv
@@ -842,36 +842,36 @@ namespace Dalratra.Forms.DataEntry.Gym
 
         #endregion
 
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtEntry;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtEntry;
         private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhContraAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdDoneIN;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDEditDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow RtlAc;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRateValue;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbValue;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbCardType;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhContraAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdDoneIN;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDEditDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrRelatedWindow RtlAc;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRateValue;
+        public Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbValue;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbCardType;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbPaid;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCashAcc;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbPaidRate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCoach;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDEndDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbPaid;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCashAcc;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbPaidRate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCoach;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDEndDate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
     }
 }

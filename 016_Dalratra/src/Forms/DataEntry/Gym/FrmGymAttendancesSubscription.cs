@@ -3,17 +3,16 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Enums;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.Linkers;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Gym 
 {
-    public partial class FrmGymAttendancesSubscription : FormDataEntryDalratra
+    public partial class FrmGymAttendancesSubscription : FormDataEntryXtra
 	{
         private bool IsPayment = false;
         private AddAgentAccountLoc AgntLocker;

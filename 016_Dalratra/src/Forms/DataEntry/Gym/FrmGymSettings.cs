@@ -9,15 +9,15 @@ using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Classes.MyTreeViewItm;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Grid;
 using Dalratra.Controls.PrintDalratra;
-using Dalratra.Controls.DalratraControls;
-using Dalratra.Controls.DalratraControls.Grid;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls;
+using Dalratra.Controls.XtraControls.Grid;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.HandleReportException;
-using Dalratra.Controls.DalratraControls.TreeView;
+using Dalratra.Controls.XtraControls.TreeView;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.DataEntry.Gym
@@ -265,30 +265,30 @@ namespace Dalratra.Forms.DataEntry.Gym
 		{
 			this.BtAccept = new XtrButton();
 			this.BtClose = new XtrButton();
-			this.SrhKidsAccounts = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhContractType = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhEmployeesAc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhCashAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+			this.SrhKidsAccounts = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhContractType = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhEmployeesAc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhCashAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
 			this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
 			this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
 			this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
-			this.SrhCat1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhCat2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhCat3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.TxtCat1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			this.TxtCat2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			this.TxtCat3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			this.SrhCoachGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhAdCstBond = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhPlayersGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhDefSport = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.CmbDevice1 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-			this.SrhAttCategory = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-			this.CmbFingerPrintField = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+			this.SrhCat1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhCat2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhCat3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.TxtCat1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			this.TxtCat2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			this.TxtCat3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+			this.SrhCoachGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhAdCstBond = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhPlayersGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhDefSport = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.CmbDevice1 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+			this.SrhAttCategory = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+			this.CmbFingerPrintField = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
 			((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -716,8 +716,8 @@ namespace Dalratra.Forms.DataEntry.Gym
 			this.CmbDevice1.SourceStatement = "";
 			this.CmbDevice1.TabIndex = 21;
 			this.CmbDevice1.TextEditorWidth = 315;
-			this.CmbDevice1.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-			this.CmbDevice1.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+			this.CmbDevice1.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+			this.CmbDevice1.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
 			this.CmbDevice1.Word = "Default device";
 			// 
 			// SrhAttCategory
@@ -888,8 +888,8 @@ namespace Dalratra.Forms.DataEntry.Gym
 			this.CmbFingerPrintField.SourceStatement = "";
 			this.CmbFingerPrintField.TabIndex = 37;
 			this.CmbFingerPrintField.TextEditorWidth = 156;
-			this.CmbFingerPrintField.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-			this.CmbFingerPrintField.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+			this.CmbFingerPrintField.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+			this.CmbFingerPrintField.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
 			this.CmbFingerPrintField.Word = "Default fingerprint";
 			// 
 			// FrmGymSettings

@@ -5,29 +5,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.EnterDataXtra.XtrRadioButton;
-using Dalratra.Controls.Infrastructure;
-using Xtra.EnteringTools;
-using Xtra.EnteringTools.Extentions;
+using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 using Xtra.Base;
 using Dalratra.Classes;
 using Dalratra.Controls.Ribbon;
-using Xtra.FastReportTools;
-using Dalratra.Controls.Infrastructure.Classes;
-using XtraClasses.Classes;
 using System.Data.SqlClient;
-using Xtra.Facade;
 using System.Data.OleDb;
-using XtraClasses.Facade;
-using Xtra.Exceptions;
 using System.Text.RegularExpressions;
-using Xtra.Drawing;
 using System.Drawing.Imaging;
-using Xtra.Printing;
-using Xtra.Net;
-using Xtra.WindowsSocket;
 using DeviceManager;
-using XtraClasses.Classes.Data;
 
 namespace Dalratra.Forms.DataEntry.Gym
 {

@@ -6,16 +6,11 @@ using System.Windows.Forms.Ribbon;
 using Elegant.Ui;
 using FastReport;
 using Dalratra.Classes;
-using Dalratra.Classes.Star;
-using Dalratra.Classes.DalratraClasses;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.DataEntry.ConstructionAndInstallation;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Gym;
-using Dalratra.Forms.DataEntry.Production;
-using Dalratra.Forms.DataEntry.Store;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Message = Dalratra.Classes.Message;
 namespace Dalratra.Forms.DataEntry.Gym {
     partial class FrmSubscriptionsCards {
@@ -45,22 +40,22 @@ namespace Dalratra.Forms.DataEntry.Gym {
         /// </summary>
         private void InitializeComponent()
         {
-            NmbValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            NmbCount = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            CmbType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            EdDoneIN = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            eDDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            SrhAgAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            xtrDataNumber2 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            SrhContractAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhCashAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            eDEndDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            NmbValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            NmbCount = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            CmbType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            EdDoneIN = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            eDDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            SrhAgAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            xtrDataNumber2 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            SrhContractAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhCashAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            eDEndDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             TgState = new XtrToggleButton();
             BtEntry = new XtrButton();
             ((System.ComponentModel.ISupportInitialize)(Errp)).BeginInit();

@@ -1,16 +1,15 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.DalratraClasses;
 using Dalratra.Controls;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Gym
 {
     /// <summary>
     ///     بطاقات الاشتراكات بالنوادي الرياضية
     /// </summary>
-    public partial class FrmSubscriptionsCards : FormDataEntryDalratra
+    public partial class FrmSubscriptionsCards : FormDataEntryXtra
     {
         /// <summary>
         /// نسبة الرسم

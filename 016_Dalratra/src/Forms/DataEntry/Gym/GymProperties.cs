@@ -3,7 +3,7 @@ using Dalratra.Classes;
 using Dalratra.Classes.DataBaseSituation;
 using Dalratra.Controls;
 using StaticClasses;
-using Dalratra.Classes.Statics;
+using static Dalratra.Classes.Statics;
 using XPExplorerBar;
 using VelviVan;
 using Dalratra.Forms;

@@ -4,23 +4,23 @@ namespace Dalratra.Forms.DataEntry.HR
     {
         private System.ComponentModel.IContainer components = null;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText3;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText3;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrEquation;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumeric NmbSuspendDays;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumeric NmbSuspendDays;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio Rdu1;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio xtrDataRadio1;
-        private Dalratra.Controls.EnterDataDalratra.DataScriptingText RcSalaryFunction;
-        private Dalratra.Controls.EnterDataDalratra.DataScriptingText RcSuspendDayFunction;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio Rdu1;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio xtrDataRadio1;
+        private Dalratra.Controls.EnterDataXtra.DataScriptingText RcSalaryFunction;
+        private Dalratra.Controls.EnterDataXtra.DataScriptingText RcSuspendDayFunction;
         private Dalratra.Controls.EnterData.EnterCheckBoxData ChkDaysCutOffType;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbCalcOnRefinement;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbCalcOnRefinement;
 
         protected override void Dispose(bool disposing)
         {
@@ -34,20 +34,20 @@ namespace Dalratra.Forms.DataEntry.HR
 
         private void InitializeComponent()
         {
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.GrEquation = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.RcSalaryFunction = new Dalratra.Controls.EnterDataDalratra.DataScriptingText();
-            this.NmbSuspendDays = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
+            this.RcSalaryFunction = new Dalratra.Controls.EnterDataXtra.DataScriptingText();
+            this.NmbSuspendDays = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.RcSuspendDayFunction = new Dalratra.Controls.EnterDataDalratra.DataScriptingText();
-            this.Rdu1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            this.xtrDataRadio1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            this.RcSuspendDayFunction = new Dalratra.Controls.EnterDataXtra.DataScriptingText();
+            this.Rdu1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            this.xtrDataRadio1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             this.ChkDaysCutOffType = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbCalcOnRefinement = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbCalcOnRefinement = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.GrEquation.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NmbSuspendDays)).BeginInit();
@@ -362,8 +362,8 @@ namespace Dalratra.Forms.DataEntry.HR
             this.CmbCalcOnRefinement.SourceStatement = "";
             this.CmbCalcOnRefinement.TabIndex = 87;
             this.CmbCalcOnRefinement.TextEditorWidth = 269;
-            this.CmbCalcOnRefinement.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbCalcOnRefinement.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbCalcOnRefinement.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbCalcOnRefinement.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbCalcOnRefinement.Word = "نوعية الحسم";
             // 
             // AdditionsAndDeductionsTypes

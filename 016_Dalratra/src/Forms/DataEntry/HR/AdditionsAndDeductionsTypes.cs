@@ -2,7 +2,7 @@ using System;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public partial class AdditionsAndDeductionsTypes : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class AdditionsAndDeductionsTypes : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         public AdditionsAndDeductionsTypes()
         {

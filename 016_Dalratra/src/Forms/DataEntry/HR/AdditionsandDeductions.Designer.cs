@@ -16,15 +16,15 @@ namespace Dalratra.Forms.DataEntry.HR
 
 		private void InitializeComponent()
 		{
-			this.xtrDataNumber1 = new global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-			this.securityComboBox1 = new global::Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-			this.TxDescription = new global::Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			this.eDDate = new global::Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-			this.xtrDataText2 = new global::Dalratra.Controls.EnterDataDalratra.XtrDataText();
-			this.SrhProcessType = new global::Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.Tv = new global::Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
-			this.SrhCategory2 = new global::Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-			this.SrhCategory1 = new global::Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+			this.xtrDataNumber1 = new global::Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+			this.securityComboBox1 = new global::Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+			this.TxDescription = new global::Dalratra.Controls.EnterDataXtra.XtrDataText();
+			this.eDDate = new global::Dalratra.Controls.EnterDataXtra.XtrDataDate();
+			this.xtrDataText2 = new global::Dalratra.Controls.EnterDataXtra.XtrDataText();
+			this.SrhProcessType = new global::Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.Tv = new global::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
+			this.SrhCategory2 = new global::Dalratra.Controls.EnterDataXtra.XtrSearchData();
+			this.SrhCategory1 = new global::Dalratra.Controls.EnterDataXtra.XtrSearchData();
 			this.ChkActivated = new global::Dalratra.Controls.EnterData.EnterCheckBoxData();
 			((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
@@ -228,7 +228,7 @@ namespace Dalratra.Forms.DataEntry.HR
 			this.Tv.UseProgramStyle = true;
 			this.Tv.WindowKey = "";
 			this.Tv.Word = "";
-			this.Tv.AfterCellValueChanged += new global::Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventHandler(this.Tv_AfterCellValueChanged);
+			this.Tv.AfterCellValueChanged += new global::Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventHandler(this.Tv_AfterCellValueChanged);
 			this.Tv.CellMouseEnter += new EvteRio.Windows.iGridLib.iGCellMouseEnterLeaveEventHandler(this.Tv_CellMouseEnter);
 			// 
 			// SrhCategory2
@@ -337,15 +337,15 @@ namespace Dalratra.Forms.DataEntry.HR
 			this.PerformLayout();
 		}
 
-		private global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-		private global::Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-		private global::Dalratra.Controls.EnterDataDalratra.XtrDataText TxDescription;
-		private global::Dalratra.Controls.EnterDataDalratra.XtrDataDate eDDate;
-		private global::Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-		private global::Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProcessType;
-		private global::Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
-		private global::Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory2;
-		private global::Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory1;
+		private global::Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+		private global::Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+		private global::Dalratra.Controls.EnterDataXtra.XtrDataText TxDescription;
+		private global::Dalratra.Controls.EnterDataXtra.XtrDataDate eDDate;
+		private global::Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
+		private global::Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProcessType;
+		private global::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
+		private global::Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory2;
+		private global::Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory1;
 		private global::Dalratra.Controls.EnterData.EnterCheckBoxData ChkActivated;
 	}
 }

@@ -3,14 +3,14 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Reports;
 using Dalratra.Forms.Tools;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public partial class AdditionsandDeductions : FormDataEntryDalratra
+    public partial class AdditionsandDeductions : FormDataEntryXtra
     {
         public AdditionsandDeductions()
         {
@@ -50,7 +50,7 @@ namespace Dalratra.Forms.DataEntry.HR
             Tv.CellValueChanged += Tv_CellValueChanged;
         }
 
-        void Tv_CellValueChanged(Controls.EnterDataDalratra.XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.CellEventArgs e)
+        void Tv_CellValueChanged(Controls.EnterDataXtra.XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.CellEventArgs e)
         {
         }
 
@@ -120,7 +120,7 @@ namespace Dalratra.Forms.DataEntry.HR
             ShowTip(Tv, e.Bounds.Location, Term("Amount") + ":" + salary.ToString("#,##0.##"));
         }
 
-        private void Tv_AfterCellValueChanged(Controls.EnterDataDalratra.XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.CellEventArgs e)
+        private void Tv_AfterCellValueChanged(Controls.EnterDataXtra.XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.CellEventArgs e)
         {
             lastRow = -1;
         }

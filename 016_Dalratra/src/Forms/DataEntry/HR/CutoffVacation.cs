@@ -4,28 +4,26 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Controls2;
-using StaticPath;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
     /// <summary>
     /// فرم اصلی قطعی نمودن مرخصی
     /// </summary>
-    public class CutoffVacation : FormDataEntryDalratra
+    public class CutoffVacation : FormDataEntryXtra
     {
         #region Components
 
         private System.ComponentModel.IContainer components;
-        private Controls.EnterDataDalratra.XtrDataText SrhDescription;
-        private Controls.EnterDataDalratra.XtrDataDate xtrDataDate1;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Controls.EnterDataDalratra.XtrDataDate xtrDataDate2;
+        private Controls.EnterDataXtra.XtrDataText SrhDescription;
+        private Controls.EnterDataXtra.XtrDataDate xtrDataDate1;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Controls.EnterDataXtra.XtrDataDate xtrDataDate2;
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
         private Controls.EnterData.EnterImageData enterImageData1;
-        public Controls.EnterDataDalratra.XtrSearchData SrhVacation;
+        public Controls.EnterDataXtra.XtrSearchData SrhVacation;
         #endregion
 
         #region متدها
@@ -73,12 +71,12 @@ namespace Dalratra.Forms.DataEntry.HR
         /// </summary>
         private void InitializeComponent()
         {
-            this.SrhDescription = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataDate1 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataDate2 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhVacation = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhDescription = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataDate1 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataDate2 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhVacation = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();

@@ -2,9 +2,9 @@ namespace Dalratra.Forms.DataEntry.HR {
 	using System.Collections.Generic;
 	using System.Data;
 	using Dalratra.Classes;
-	using Dalratra.Controls.EnterDataDalratra;
-	using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-	using Dalratra.Forms.InheritsDalratra;
+	using Dalratra.Controls.EnterDataXtra;
+	using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+	using Dalratra.Forms.InheritsXtra;
 
 	public class DiscountsExtras {
 

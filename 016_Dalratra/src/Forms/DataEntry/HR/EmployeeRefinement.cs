@@ -6,13 +6,9 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.GridView;
-using Dalratra.Forms.FinalReportForm;
 using Dalratra.Forms.Inherits;
-using Sellador_net.classes;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Properties;
-using Dalratra.Classes.Grids;
-using Dalratra.Controls.TabFields;
 namespace Dalratra.Forms.DataEntry.HR
 {
     public partial class EmployeeRefinement : FinalReport

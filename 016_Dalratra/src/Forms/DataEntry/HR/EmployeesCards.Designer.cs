@@ -6,14 +6,14 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public partial class EmployeesCards : FormDataEntryDalratra
+    public partial class EmployeesCards : FormDataEntryXtra
     {
         private void InitializeComponent()
         {
@@ -21,33 +21,33 @@ namespace Dalratra.Forms.DataEntry.HR
             this.separator5 = new Elegant.Ui.Separator();
             this.obdavoToggleButton2 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.TbGeneral = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrDataText21 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText17 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxIBAN = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataRadio1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            this.Rdu1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            this.xtrDataText21 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText17 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxIBAN = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataRadio1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            this.Rdu1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrDataText14 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxtAdress = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.xtrDataText14 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxtAdress = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.xtrDataDate3 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.xtrDataDate4 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.eDBiginningDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.xtrDataDate1 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.TxMail = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.SrhSection = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.TxAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.enterTextData7 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.enterTextData4 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.enterTextData3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.enterTextData2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.xtrDataDate3 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.xtrDataDate4 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.eDBiginningDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.xtrDataDate1 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.TxMail = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.SrhSection = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.TxAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.enterTextData7 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.enterTextData4 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.enterTextData3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.enterTextData2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.separator2 = new Elegant.Ui.Separator();
             this.obdavoToggleButton1 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GrSalary = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.enterCheckBoxData8 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.obdavoGroupBox2 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.enterCheckBoxData7 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
@@ -57,76 +57,76 @@ namespace Dalratra.Forms.DataEntry.HR
             this.enterCheckBoxData4 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.enterCheckBoxData2 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.enterCheckBoxData1 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.SrhVacationsObtainable = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhPermanenceCards = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.NmbAbsenteeDayDiscount = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbHourRebateAllowance = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbExtraAttendanceDaySalary = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbOvertimeHourSalary = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbBasicSalary = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.SrhVacationsObtainable = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhPermanenceCards = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.NmbAbsenteeDayDiscount = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbHourRebateAllowance = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbExtraAttendanceDaySalary = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbOvertimeHourSalary = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbBasicSalary = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvExtras = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvExtras = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.separator1 = new Elegant.Ui.Separator();
             this.obdavoToggleButton3 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GrInformations = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.eDExpDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhCategory05 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory04 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory03 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory02 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory01 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.ShrCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText4 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText5 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.eDExpDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhCategory05 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory04 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory03 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory02 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory01 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.ShrCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText4 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText5 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoButton1 = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.ImgView = new Dalratra.Controls.EnterData.EnterImageData();
-            this.TvInfo = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvInfo = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.separator3 = new Elegant.Ui.Separator();
             this.obdavoToggleButton4 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GrSummary = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.obdavoGroupBox5 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvBiginning = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvBiginning = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.obdavoGroupBox3 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvVacations = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvVacations = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle1 = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle1 = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.obdavoGroupBox4 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvContracts = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvContracts = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.separator4 = new Elegant.Ui.Separator();
             this.obdavoToggleButton5 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.TvInialInfo = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.GrInsurance = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvInsurance = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvInsurance = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.obdavoGroupBox6 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvOLDVacations = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvOLDVacations = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle2 = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle2 = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.separator6 = new Elegant.Ui.Separator();
             this.obdavoToggleButton6 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GtGenAccounts = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.GrOpAccounts = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvOpAccounts = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvOpAccounts = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.separator7 = new Elegant.Ui.Separator();
             this.obdavoToggleButton7 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GrCustom = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvAttByWeekday = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvAttByWeekday = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.separator8 = new Elegant.Ui.Separator();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle1 = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle2 = new EvteRio.Windows.iGridLib.iGCellStyle();
-            this.TxLatinName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.TxName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
+            this.TxLatinName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.TxName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
             this.ChkNotActive = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.obdavoNavigationBar1.SuspendLayout();
@@ -610,7 +610,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhSection
             // 
             this.SrhSection.ClearOnNew = false;
-            this.SrhSection.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhSection.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhSection.DefaultValue = "";
             this.SrhSection.Id = "1414676";
             this.SrhSection.IsNeeded = true;
@@ -638,7 +638,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "1414752";
             this.xtrSearchData1.IsNeeded = false;
@@ -665,7 +665,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // TxAcc
             // 
             this.TxAcc.ClearOnNew = true;
-            this.TxAcc.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.TxAcc.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.TxAcc.DefaultValue = "";
             this.TxAcc.Id = "1414828";
             this.TxAcc.IsNeeded = false;
@@ -845,7 +845,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = "1415396";
             this.xtrSearchData3.IsNeeded = false;
@@ -873,7 +873,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = "1415554";
             this.xtrSearchData2.IsNeeded = false;
@@ -1034,7 +1034,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhVacationsObtainable
             // 
             this.SrhVacationsObtainable.ClearOnNew = true;
-            this.SrhVacationsObtainable.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhVacationsObtainable.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhVacationsObtainable.DefaultValue = "";
             this.SrhVacationsObtainable.Id = "1416322";
             this.SrhVacationsObtainable.IsNeeded = false;
@@ -1062,7 +1062,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhPermanenceCards
             // 
             this.SrhPermanenceCards.ClearOnNew = true;
-            this.SrhPermanenceCards.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhPermanenceCards.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhPermanenceCards.DefaultValue = "";
             this.SrhPermanenceCards.Id = "1416490";
             this.SrhPermanenceCards.IsNeeded = false;
@@ -1400,7 +1400,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory05
             // 
             this.SrhCategory05.ClearOnNew = false;
-            this.SrhCategory05.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory05.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory05.DefaultValue = "";
             this.SrhCategory05.Id = "1417844";
             this.SrhCategory05.IsNeeded = false;
@@ -1428,7 +1428,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory04
             // 
             this.SrhCategory04.ClearOnNew = false;
-            this.SrhCategory04.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory04.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory04.DefaultValue = "";
             this.SrhCategory04.Id = "1417920";
             this.SrhCategory04.IsNeeded = false;
@@ -1456,7 +1456,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory03
             // 
             this.SrhCategory03.ClearOnNew = false;
-            this.SrhCategory03.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory03.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory03.DefaultValue = "";
             this.SrhCategory03.Id = "1417996";
             this.SrhCategory03.IsNeeded = false;
@@ -1484,7 +1484,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory02
             // 
             this.SrhCategory02.ClearOnNew = false;
-            this.SrhCategory02.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory02.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory02.DefaultValue = "";
             this.SrhCategory02.Id = "1418072";
             this.SrhCategory02.IsNeeded = false;
@@ -1512,7 +1512,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory01
             // 
             this.SrhCategory01.ClearOnNew = false;
-            this.SrhCategory01.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory01.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory01.DefaultValue = "";
             this.SrhCategory01.Id = "1418148";
             this.SrhCategory01.IsNeeded = false;
@@ -1540,7 +1540,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = false;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = "1418224";
             this.xtrSearchData5.IsNeeded = false;
@@ -1568,7 +1568,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = false;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = "1418300";
             this.xtrSearchData4.IsNeeded = false;
@@ -1596,7 +1596,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // ShrCostCenter
             // 
             this.ShrCostCenter.ClearOnNew = false;
-            this.ShrCostCenter.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.ShrCostCenter.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.ShrCostCenter.DefaultValue = "";
             this.ShrCostCenter.Id = "1418376";
             this.ShrCostCenter.IsNeeded = false;
@@ -1836,7 +1836,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.TvInfo.UseProgramStyle = true;
             this.TvInfo.WindowKey = "";
             this.TvInfo.Word = "";
-            this.TvInfo.RowWillBeSaved += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventHandler(this.TvInfo_RowWillBeSaved);
+            this.TvInfo.RowWillBeSaved += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(this.TvInfo_RowWillBeSaved);
             this.TvInfo.CurCellChanged += new System.EventHandler(this.TvInfo_CurCellChanged);
             // 
             // separator3

@@ -6,7 +6,6 @@ using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.XtraGrid;
 using StaticClasses;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.InheritsXtra;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.DataEntry.HR
 {

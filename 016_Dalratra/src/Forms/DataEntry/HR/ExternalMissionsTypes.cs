@@ -4,16 +4,14 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.JournalDalratra;
-using Dalratra.Controls.LookUpDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Properties;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public class ExternalMissionsTypes : FormDataEntryDalratra
+    public class ExternalMissionsTypes : FormDataEntryXtra
     {
 
         private IContainer components = null;
@@ -62,15 +60,15 @@ namespace Dalratra.Forms.DataEntry.HR
 
         private void InitializeComponent()
         {
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.RdDayly = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            this.RdHourly = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.RdDayly = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            this.RdHourly = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             this.GrEquation = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.RcSalaryFunction = new Dalratra.Controls.EnterDataDalratra.DataScriptingText();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataRadio1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            this.RcSalaryFunction = new Dalratra.Controls.EnterDataXtra.DataScriptingText();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataRadio1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.GrEquation.SuspendLayout();
             this.SuspendLayout();
@@ -129,7 +127,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = "";
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = "xtrDataNumber1";
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;

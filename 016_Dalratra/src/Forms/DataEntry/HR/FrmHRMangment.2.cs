@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Elegant.Ui;
 using Microsoft.Office.Interop.Excel;
-using Montage.QUADATO.Communication;
-using ObjectValue = Dalratra.Classes.ObjectValue;
 using ValueType = Dalratra.Classes.ValueType;
 using Navigator = Dalratra.Classes.Navigator;
 using Messages = Dalratra.Forms.Tools.Messages;
@@ -14,7 +12,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.Libraries;
+using StringAndBool = StaticClasses.StringAndBool;
 
 #endregion
 

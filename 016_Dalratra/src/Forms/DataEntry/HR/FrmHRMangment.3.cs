@@ -1,17 +1,11 @@
 using System;
 using System.Data;
-using Dalratra.Core;
 using Dalratra.Forms;
 using Dalratra.Forms.DataEntry;
-using Dalratra.Attributes;
-using Dalratra.Services;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.Helpers.Class;
-using Dalratra.Forms.Helpers.Interface;
 using ComponentFactory.Krypton.Toolkit;
-using Dalratra.Forms.Printing.Reports;
 using EvteRio.Windows.iGridLib;
 
 

@@ -136,7 +136,7 @@ namespace Dalratra.Forms.DataEntry.HR
                 // The comparison uses the lowercased field value against the option stored for the
                 // lowercased field name. Any difference counts as a change of payroll voucher type
                 // and needs confirmation.
-                if (this.SrhPayrollBond.Value.ToLowerInvariant() != global::Dalratra.Classes.DatabaseProperties.GetGuidOption(this.SrhPayrollBond.SaveInField.ToLowerInvariant()))
+                if (this.SrhPayrollBond.Value.ToLowerInvariant() != global::Dalratra.DatabaseProperties.GetGuidOption(this.SrhPayrollBond.SaveInField.ToLowerInvariant()))
                 {
                     // Declining cancels the whole save, not just the voucher change. The return
                     // also keeps both property writes below from running.
@@ -185,7 +185,7 @@ namespace Dalratra.Forms.DataEntry.HR
         private void FrmHRMangment_FormClosing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
         {
             global::Dalratra.Forms.DataEntry.HR.HRStaticsTools.PrepareEmployeeCardForView();
-            global::Dalratra.Classes.DatabaseProperties.ClearProperties();
+            global::Dalratra.DatabaseProperties.ClearProperties();
         }
 
         private void FrmHRMangment_FormLoaded(object sender, global::System.EventArgs e)
@@ -263,19 +263,19 @@ namespace Dalratra.Forms.DataEntry.HR
             this.TvVacationTypes.AddNumber(ISettingsManagmentStore.Resource.Get(107874), ISettingsManagmentStore.Resource.Get(4716), false, "", "", ISettingsManagmentStore.Resource.Get(103728)).Width = 100;
             // The list is filled after the script columns are added and only used by the combo
             // column below.
-            global::System.Collections.Generic.List<global::Dalratra.Controls.EnterDataXtra.TowStringsValue> MoenyUnits = new global::System.Collections.Generic.List<global::Dalratra.Controls.EnterDataXtra.TowStringsValue>();
+            global::System.Collections.Generic.List<TowStringsValue> MoenyUnits = new global::System.Collections.Generic.List<TowStringsValue>();
             global::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(this.TvVacationTypes, ISettingsManagmentStore.Resource.Get(107464), ISettingsManagmentStore.Resource.Get(404754), "", 200, false, global::Dalratra.Forms.DataEntry.HR.HRStaticsTools.GetFunctions());
             global::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(this.TvVacationTypes, ISettingsManagmentStore.Resource.Get(107488), ISettingsManagmentStore.Resource.Get(1416682), "", 200, false, global::Dalratra.Forms.DataEntry.HR.HRStaticsTools.GetFunctions());
             global::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(this.TvVacationTypes, ISettingsManagmentStore.Resource.Get(1198792), ISettingsManagmentStore.Resource.Get(1446454), "", 200, false, global::Dalratra.Forms.DataEntry.HR.HRStaticsTools.GetFunctions());
-            MoenyUnits.Add(new global::Dalratra.Controls.EnterDataXtra.TowStringsValue(ISettingsManagmentStore.Resource.Get(103728), ISettingsManagmentStore.Resource.Get(1446498)));
-            MoenyUnits.Add(new global::Dalratra.Controls.EnterDataXtra.TowStringsValue(ISettingsManagmentStore.Resource.Get(744), ISettingsManagmentStore.Resource.Get(1446532)));
-            MoenyUnits.Add(new global::Dalratra.Controls.EnterDataXtra.TowStringsValue(ISettingsManagmentStore.Resource.Get(117334), ISettingsManagmentStore.Resource.Get(1138854)));
-            MoenyUnits.Add(new global::Dalratra.Controls.EnterDataXtra.TowStringsValue(ISettingsManagmentStore.Resource.Get(117340), ISettingsManagmentStore.Resource.Get(1446568)));
+            MoenyUnits.Add(new TowStringsValue(ISettingsManagmentStore.Resource.Get(103728), ISettingsManagmentStore.Resource.Get(1446498)));
+            MoenyUnits.Add(new TowStringsValue(ISettingsManagmentStore.Resource.Get(744), ISettingsManagmentStore.Resource.Get(1446532)));
+            MoenyUnits.Add(new TowStringsValue(ISettingsManagmentStore.Resource.Get(117334), ISettingsManagmentStore.Resource.Get(1138854)));
+            MoenyUnits.Add(new TowStringsValue(ISettingsManagmentStore.Resource.Get(117340), ISettingsManagmentStore.Resource.Get(1446568)));
             global::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(this.TvVacationTypes, ISettingsManagmentStore.Resource.Get(234288), ISettingsManagmentStore.Resource.Get(680), 100, MoenyUnits, true);
             // The vacation types grid is saved under this key. The same value is also registered
             // as an extra key pair, and ResetExtraKeys is called after KeysToSave changes.
             this.CustomControlsValues[this.TvVacationTypes.Name] = ISettingsManagmentStore.Resource.Get(356264);
-            this.TvVacationTypes.KeysToSave.Add(new global::Dalratra.Controls.EnterDataXtra.TowStringsValue(ISettingsManagmentStore.Resource.Get(107154), ISettingsManagmentStore.Resource.Get(356264)));
+            this.TvVacationTypes.KeysToSave.Add(new TowStringsValue(ISettingsManagmentStore.Resource.Get(107154), ISettingsManagmentStore.Resource.Get(356264)));
             this.TvVacationTypes.ResetExtraKeys();
             this.CustomControlsValues[this.TvAccounts.Name] = ISettingsManagmentStore.Resource.Get(1446628);
             this.CustomControlsValues[this.TvOpAccounts.Name] = ISettingsManagmentStore.Resource.Get(1446696);
@@ -286,10 +286,10 @@ namespace Dalratra.Forms.DataEntry.HR
             string guidOption = "";
             // Read once while the grids are prepared. A change to this field or to xtrSearchData3
             // during the session is not reflected in the filter until the form is opened again.
-            guidOption = global::Dalratra.Classes.DatabaseProperties.GetGuidOption(xtrSearchData14.SaveInField);
+            guidOption = global::Dalratra.DatabaseProperties.GetGuidOption(xtrSearchData14.SaveInField);
             if (guidOption.Length > 0)
                 categoryFilter = ISettingsManagmentStore.Resource.Get(430454) + guidOption + ISettingsManagmentStore.Resource.Get(12);
-            guidOption = global::Dalratra.Classes.DatabaseProperties.GetGuidOption(xtrSearchData3.SaveInField);
+            guidOption = global::Dalratra.DatabaseProperties.GetGuidOption(xtrSearchData3.SaveInField);
             if (guidOption.Length > 0)
             {
                 if (categoryFilter.Length > 0)
@@ -336,7 +336,7 @@ namespace Dalratra.Forms.DataEntry.HR
         {
             // Runs before the cached properties are cleared a second time.
             global::Dalratra.Forms.DataEntry.HR.HRStaticsTools.CheckSinglePayrollBond();
-            global::Dalratra.Classes.DatabaseProperties.ClearProperties();
+            global::Dalratra.DatabaseProperties.ClearProperties();
         }
 
         private void BtLogTypes_Click(object sender, global::System.EventArgs e)

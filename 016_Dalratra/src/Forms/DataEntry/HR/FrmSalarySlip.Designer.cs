@@ -15,25 +15,25 @@ namespace Dalratra.Forms.DataEntry.HR
 
         private void InitializeComponent()
         {
-            this.NmbCardNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhEmployee = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.eFromDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.NmbCardNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhEmployee = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.eFromDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbSalary = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbSalary = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.eToDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.CmbPeriod = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.eToDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.CmbPeriod = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.enterImageData1)).BeginInit();
@@ -413,8 +413,8 @@ namespace Dalratra.Forms.DataEntry.HR
             this.CmbPeriod.TabIndex = 5;
             this.CmbPeriod.Text = " ";
             this.CmbPeriod.TextEditorWidth = 198;
-            this.CmbPeriod.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbPeriod.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.Text;
+            this.CmbPeriod.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbPeriod.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.Text;
             this.CmbPeriod.Word = "Period";
             // 
             // SrhProject
@@ -559,24 +559,24 @@ namespace Dalratra.Forms.DataEntry.HR
             this.PerformLayout();
         }
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbCardNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhEmployee;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eFromDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbCardNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhEmployee;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eFromDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
         public Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
         public Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbSalary;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbSalary;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eToDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPeriod;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eToDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPeriod;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
     }
 }

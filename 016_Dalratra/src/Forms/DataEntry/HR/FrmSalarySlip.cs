@@ -7,14 +7,13 @@ using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Forms.DataEntry.Accounting;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Controls.LinkedFields;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 using FastReport;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public partial class FrmSalarySlip : FormDataEntryDalratra
+    public partial class FrmSalarySlip : FormDataEntryXtra
     {
         private TBReader MyOrd = null;
         private EntryGridLocker Cls1 = null;

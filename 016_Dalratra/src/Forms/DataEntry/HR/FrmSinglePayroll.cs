@@ -10,7 +10,6 @@ using static StaticClasses.Enums.FormatEnums;
 using static StaticClasses.Enums.FormTypes;
 using EvteRio.Windows.iGridLib;
 using StaticClasses;
-using Dalratra.Classes.ProjectClasses.Printing;
 using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.HR {

@@ -28,14 +28,14 @@ namespace Dalratra.Forms.DataEntry.HR
         /// </summary>
         private void InitializeComponent()
         {
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.SuspendLayout();
@@ -220,13 +220,13 @@ namespace Dalratra.Forms.DataEntry.HR
 
         #endregion
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText3;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText3;
     }
 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public partial class FrmVacationsTypes : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class FrmVacationsTypes : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         public FrmVacationsTypes()
         {
@@ -29,9 +29,9 @@ namespace Dalratra.Forms.DataEntry.HR
             // The search uses ICardType.HRGeneral_Vacation, the same card name the constructor
             // sets as SecurityCardName.
             Tv.AddSearchColumn("105630", "92670", true, ICardType.HRGeneral_Vacation);
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, "106944", "92546", "", 100, true, HRStaticsTools.GetFunctions());
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, "106968", "92542", "", 100, false, HRStaticsTools.GetFunctions());
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, "105962", "92530", "", 100, false, HRStaticsTools.GetFunctions());
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, "106944", "92546", "", 100, true, HRStaticsTools.GetFunctions());
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, "106968", "92542", "", 100, false, HRStaticsTools.GetFunctions());
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, "105962", "92530", "", 100, false, HRStaticsTools.GetFunctions());
             Tv.AddTextColumn("107574", "99302", 150, false);
             Tv.AddBoolean("94354", "105426");
 
@@ -41,7 +41,7 @@ namespace Dalratra.Forms.DataEntry.HR
 
             Paramters.Add(new TowStringsValue("93326", Term("105456")));
 
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddComo(Tv, "106912", "101778", 150, Paramters, false);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(Tv, "106912", "101778", 150, Paramters, false);
 
 
 

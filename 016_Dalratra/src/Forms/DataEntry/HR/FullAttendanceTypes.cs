@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Forms.DataEntry.Financial;
-using Dalratra.Forms.IForms.InheritsIForms;
 using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.HR

@@ -1,6 +1,6 @@
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.VSControls;
 
 namespace Dalratra.Forms.DataEntry.HR
@@ -21,29 +21,29 @@ namespace Dalratra.Forms.DataEntry.HR
         private void InitializeComponent()
         {
             this.eDate = new Dalratra.Controls.VSControls.DataDateSelector();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.NmbBondNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.NmbBondNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
             this.BtFlds = new Dalratra.Controls.Ribbon.ObdavoDropDownButton();
-            this.SrhCategory01 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory02 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory04 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory03 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory05 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.BtreQuery = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtReBuild = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData6 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCategory01 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory02 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory04 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory03 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory05 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.BtreQuery = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtReBuild = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData6 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.SuspendLayout();
@@ -188,10 +188,10 @@ namespace Dalratra.Forms.DataEntry.HR
             this.Tv.UseProgramStyle = true;
             this.Tv.WindowKey = "";
             this.Tv.Word = "";
-            this.Tv.BeforeCellValueChange += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventHandler(this.Tv_BeforeCellValueChange);
-            this.Tv.AfterCellValueChanged += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventHandler(this.Tv_AfterCellValueChanged);
-            this.Tv.RowSaved += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventHandler(this.Tv_RowSaved);
-            this.Tv.RowLoaded += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.RowEventHandler(this.Tv_RowLoaded);
+            this.Tv.BeforeCellValueChange += new Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventHandler(this.Tv_BeforeCellValueChange);
+            this.Tv.AfterCellValueChanged += new Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventHandler(this.Tv_AfterCellValueChanged);
+            this.Tv.RowSaved += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(this.Tv_RowSaved);
+            this.Tv.RowLoaded += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(this.Tv_RowLoaded);
             this.Tv.CellEllipsisButtonClick += new EvteRio.Windows.iGridLib.iGEllipsisButtonClickEventHandler(this.Tv_EllipsisButtonClick);
             this.Tv.CurCellChanged += new System.EventHandler(this.Tv_CurCellChanged);
             this.Tv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Tv_KeyDown);
@@ -671,28 +671,28 @@ namespace Dalratra.Forms.DataEntry.HR
         }
 
         private Dalratra.Controls.VSControls.DataDateSelector eDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbBondNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbBondNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
         private Dalratra.Controls.Ribbon.ObdavoDropDownButton BtFlds;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory01;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory02;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory04;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory03;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory05;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData4;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtreQuery;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtReBuild;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText3;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData3;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData5;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData6;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory01;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory02;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory04;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory03;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory05;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData4;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtreQuery;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtReBuild;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData5;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData6;
     }
 }

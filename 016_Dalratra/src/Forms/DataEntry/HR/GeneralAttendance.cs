@@ -5,16 +5,15 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.BasicFormPropertyRelated;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms.DataEntry.HR.HRRelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.Popups;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public partial class GeneralAttendance : FormDataEntryDalratra
+    public partial class GeneralAttendance : FormDataEntryXtra
     {
         TBReader MyOrd;
 
@@ -419,7 +418,7 @@ namespace Dalratra.Forms.DataEntry.HR
             if (EmTb == null) return;
             if (EmTb.Count == 0) return;
             CurRow = -1;
-            var PFrm = new InheritsDalratra.ProgressForm();
+            var PFrm = new InheritsXtra.ProgressForm();
             PFrm.CurrentStepChanged += PFrm_CurrentStepChanged;
             PFrm.StartProgress("%please_wait%", EmTb.Count);
         }

@@ -7,12 +7,12 @@ using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public class HRSectionsGuide : InheritsDalratra.XtrDataTreeView
+    public class HRSectionsGuide : InheritsXtra.XtrDataTreeView
     {
         /// <summary>
         /// Used when a agent is been change

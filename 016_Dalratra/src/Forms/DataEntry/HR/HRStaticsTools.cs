@@ -9,10 +9,9 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Tools.Messages;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Reports;
-using Dalratra.Forms.Xtra_Reports_Run;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.DataEntry.HR.Windows;
-using Dalratra.Forms.Xtra_Windows;
+using StringAndBool = StaticClasses.StringAndBool;
 
 
 namespace Dalratra.Forms.DataEntry.HR

@@ -1,9 +1,9 @@
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.XtrRadioButton;
+using Dalratra.Controls.EnterDataXtra;
+using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 
 namespace Dalratra.Forms.DataEntry.HR
 {

@@ -14,14 +14,14 @@ using Dalratra;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Trees;
 using Dalratra.Forms;
 using Dalratra.Forms.Buttons;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.DataEntry.HR.HRRelatedClasses;
 using Dalratra.Forms.EditGuids;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.LinksManagement;
 using Dalratra.Forms.Select;
 using Dalratra.Printing;
@@ -34,7 +34,7 @@ using Brush = System.Drawing.Brush;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-     public partial class HrAdministrativeOrder : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+     public partial class HrAdministrativeOrder : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         public HrAdministrativeOrder()
         {
@@ -112,7 +112,7 @@ namespace Dalratra.Forms.DataEntry.HR
             con = con+" and "+ StatementsTools.Replace(TvE.ShowStatement, "Acadimic", "Academic").Replace(TvE.SaveinTable+"." , DBTables.EmployeesGuidesAlias);
 
             // The rows found are loaded into the employee grid, which saves them to its own table.
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.ShowGridData(TvE,SpFun.GetTable(con,DataAccessingType.Gens));
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvE,SpFun.GetTable(con,DataAccessingType.Gens));
         }
 
         private void CmbBasicSalary_SelectedIndexChanged(object sender, EventArgs e)

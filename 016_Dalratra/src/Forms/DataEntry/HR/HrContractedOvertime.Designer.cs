@@ -15,25 +15,25 @@ namespace Dalratra.Forms.DataEntry.HR
 
         private void InitializeComponent()
         {
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.EdFDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.EdTDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.EdFDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.EdTDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
-            this.BtBuild = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtBuild = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.GrEquation = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.RcSalaryFunction = new Dalratra.Controls.EnterDataDalratra.DataScriptingText();
+            this.RcSalaryFunction = new Dalratra.Controls.EnterDataXtra.DataScriptingText();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.TvAgnts = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvAgnts = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.ChkActivated = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.dataScriptingText1 = new Dalratra.Controls.EnterDataDalratra.DataScriptingText();
-            this.SrhPermanenceCards = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.dataScriptingText1 = new Dalratra.Controls.EnterDataXtra.DataScriptingText();
+            this.SrhPermanenceCards = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.GrEquation.SuspendLayout();
@@ -479,24 +479,24 @@ namespace Dalratra.Forms.DataEntry.HR
 
         }
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdFDate;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdTDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdFDate;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdTDate;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtBuild;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtBuild;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrEquation;
-        private Dalratra.Controls.EnterDataDalratra.DataScriptingText RcSalaryFunction;
+        private Dalratra.Controls.EnterDataXtra.DataScriptingText RcSalaryFunction;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvAgnts;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvAgnts;
         private Dalratra.Controls.EnterData.EnterCheckBoxData ChkActivated;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
-        private Dalratra.Controls.EnterDataDalratra.DataScriptingText dataScriptingText1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhPermanenceCards;
+        private Dalratra.Controls.EnterDataXtra.DataScriptingText dataScriptingText1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhPermanenceCards;
     }
 }

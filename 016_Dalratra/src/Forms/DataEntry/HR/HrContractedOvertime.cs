@@ -5,15 +5,14 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Forms.Functions;
 
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public partial class HrContractedOvertime : FormDataEntryDalratra
+    public partial class HrContractedOvertime : FormDataEntryXtra
     {
         public HrContractedOvertime()
         {

@@ -7,22 +7,23 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
 using EvteRio.Windows.iGridLib;
 using Dalratra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.EnterData;
+using VelviVan;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public class HRTimeCard : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public class HRTimeCard : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
 
-         private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
+         private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
         private XtrDataCombo CmbCalcType;
        
         private XtrEnterDataGrid TvTEES = null;
@@ -290,9 +291,9 @@ namespace Dalratra.Forms.DataEntry.HR
             TvR.KeysToSave.Add(new TowStringsValue(TvC_Type, "1"));
             TvR.ExtraOnShowStatement = " SELECT * FROM HRTimeCardRules where RecID = " + guideValue + " AND " + TvC_Type + " = 1";
 
-            EnterDataDalratra.RelatedClasses.XtrGridTools.AddTime(TvR, HrTv_FromTime, "Start rest time", 125, true, "", false);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddTime(TvR, HrTv_FromTime, "Start rest time", 125, true, "", false);
 
-            EnterDataDalratra.RelatedClasses.XtrGridTools.AddTime(TvR, HrTv_ToTime, "End rest time", 125, true, "", false);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddTime(TvR, HrTv_ToTime, "End rest time", 125, true, "", false);
 
         }
 
@@ -416,21 +417,21 @@ namespace Dalratra.Forms.DataEntry.HR
             else if (Tp >= 8 && Tp <= 12)
             {
 
-                EnterDataDalratra.RelatedClasses.XtrGridTools.AddTime(Tv, HrTv_FromTime, "From Time", 125, false, "", true);
+                Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddTime(Tv, HrTv_FromTime, "From Time", 125, false, "", true);
 
-                EnterDataDalratra.RelatedClasses.XtrGridTools.AddTime(Tv, HrTv_ToTime, "To Time", 125, false, "", true);
+                Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddTime(Tv, HrTv_ToTime, "To Time", 125, false, "", true);
             }
             else
             {
 
-                EnterDataDalratra.RelatedClasses.XtrGridTools.AddTime(Tv, HrTv_FromTime, "برای مدت", 125, false, "", false);
+                Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddTime(Tv, HrTv_FromTime, "برای مدت", 125, false, "", false);
 
-                EnterDataDalratra.RelatedClasses.XtrGridTools.AddTime(Tv, HrTv_ToTime, "To Time", 125, false, "", false);
+                Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddTime(Tv, HrTv_ToTime, "To Time", 125, false, "", false);
 
             }
 
 
-            Tv.AddNumber("ConstQty", "Value", false, "", "", global::DatabaseProperties.ValuesFormat);
+            Tv.AddNumber("ConstQty", "Value", false, "", "", global::Dalratra.DatabaseProperties.ValuesFormat);
 
             List<TowStringsValue> Lst = new List<TowStringsValue>();
             Lst.Add(new TowStringsValue("TRUE", "TRUE"));
@@ -451,8 +452,8 @@ namespace Dalratra.Forms.DataEntry.HR
 
       
 
-            EnterDataDalratra.RelatedClasses.XtrGridTools.AddComo(Tv, TvC_RoundType, "round", 125, Lst2, true);
-            EnterDataDalratra.RelatedClasses.XtrGridTools.AddComo(Tv, TvC_IfAsFixed, "Adjust times as fixed time", 125, Lst, true);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(Tv, TvC_RoundType, "round", 125, Lst2, true);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(Tv, TvC_IfAsFixed, "Adjust times as fixed time", 125, Lst, true);
          
            
             // Set after the columns are added, so the 25 rows are shown with every column.
@@ -597,26 +598,26 @@ namespace Dalratra.Forms.DataEntry.HR
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(HRTimeCard));
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.CmbCalcType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.CmbCalcType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.obdavoNavigationBar1 = new Dalratra.Controls.Ribbon.ObdavoNavigationBar();
             this.TgbShifts = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GrShifts = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrDataNumeric2 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
-            this.xtrDataNumeric1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
+            this.xtrDataNumeric2 = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
+            this.xtrDataNumeric1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
             this.ChkIgnogeFingerPrints = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.ChkFixedValue = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.enterCheckBoxData3 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.enterCheckBoxData2 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.GrRestTime = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvR = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvR = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.obdavoLabel6 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrDataTime1 = new Dalratra.Controls.EnterDataDalratra.XtrDataTime();
-            this.eTTimeIn = new Dalratra.Controls.EnterDataDalratra.XtrDataTime();
+            this.xtrDataTime1 = new Dalratra.Controls.EnterDataXtra.XtrDataTime();
+            this.eTTimeIn = new Dalratra.Controls.EnterDataXtra.XtrDataTime();
             this.ChkOutOfRange = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.ChkAdjByTimes = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.enterCheckBoxData1 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
@@ -629,13 +630,13 @@ namespace Dalratra.Forms.DataEntry.HR
             this.GrGeneral = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.GrConsts = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.ChkCnt = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.CmbTimeTerm = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbTimeTerm = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.obdavoSplitContainer5 = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
-            this.TvEA = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvEA = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.obdavoLabel7 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.TvLA = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvLA = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.obdavoLabel8 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.NmbQty = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
+            this.NmbQty = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
             this.separator1 = new Elegant.Ui.Separator();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.GrRulesTimes = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
@@ -758,8 +759,8 @@ namespace Dalratra.Forms.DataEntry.HR
             this.CmbCalcType.SourceStatement = "";
             this.CmbCalcType.TabIndex = 6;
             this.CmbCalcType.TextEditorWidth = 153;
-            this.CmbCalcType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbCalcType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbCalcType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbCalcType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbCalcType.Word = "حساب";
             this.CmbCalcType.SelectedIndexChanged += new System.EventHandler(this.CmbCalcType_SelectedIndexChanged);
             // 
@@ -1274,8 +1275,8 @@ namespace Dalratra.Forms.DataEntry.HR
             this.CmbTimeTerm.SourceStatement = "";
             this.CmbTimeTerm.TabIndex = 7;
             this.CmbTimeTerm.TextEditorWidth = 146;
-            this.CmbTimeTerm.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbTimeTerm.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbTimeTerm.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbTimeTerm.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbTimeTerm.Word = "برای مدت";
             // 
             // obdavoSplitContainer5

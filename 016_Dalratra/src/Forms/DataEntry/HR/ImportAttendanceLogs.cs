@@ -3,16 +3,14 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Agent.StaticClasses;
-using Agent.StaticClasses.PersianDate;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Forms.InheritsXtra;
 
 #endregion
 
@@ -31,15 +29,15 @@ namespace Dalratra.Forms.DataEntry.HR
         private System.ComponentModel.IContainer components;
         private Dalratra.Controls.ElnoRa.SpFlowLayoutPanel Pnl;
         private Dalratra.Controls.Ribbon.ObdavoLabel Lpl;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDFDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDTDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbTp;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtGenerate;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDFDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDTDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbTp;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtGenerate;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
         private Dalratra.Controls.Ribbon.ObdavoProgressBar Pgs;
         private System.Windows.Forms.Label Lpp;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkKeepManual;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtnEmptyLog;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtnEmptyLog;
 
 
         public ImportAttendanceLogs()
@@ -474,15 +472,15 @@ namespace Dalratra.Forms.DataEntry.HR
         {
             Pnl = new Dalratra.Controls.ElnoRa.SpFlowLayoutPanel();
             Lpl = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            eDFDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            eDTDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            CmbTp = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            BtGenerate = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            eDFDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            eDTDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            CmbTp = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            BtGenerate = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             Pgs = new Dalratra.Controls.Ribbon.ObdavoProgressBar();
             Lpp = new System.Windows.Forms.Label();
             ChkKeepManual = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            BtnEmptyLog = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            BtnEmptyLog = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)Errp).BeginInit();
             Pnl.SuspendLayout();
             SuspendLayout();
@@ -583,8 +581,8 @@ namespace Dalratra.Forms.DataEntry.HR
             CmbTp.SourceStatement = "";
             CmbTp.TabIndex = 3;
             CmbTp.TextEditorWidth = 277;
-            CmbTp.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            CmbTp.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            CmbTp.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            CmbTp.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             CmbTp.Word = "· [[[357594]]] ·";
             // 
             // BtGenerate

@@ -4,8 +4,8 @@ namespace Dalratra.Forms.DataEntry.HR {
 	using System.Drawing;
 	using System.Windows.Forms;
 	using Dalratra.Classes;
-	using Dalratra.Controls.EnterDataDalratra;
-	using Dalratra.Forms.InheritsDalratra;
+	using Dalratra.Controls.EnterDataXtra;
+	using Dalratra.Forms.InheritsXtra;
 
 	public class ReportPeriodClass {
 

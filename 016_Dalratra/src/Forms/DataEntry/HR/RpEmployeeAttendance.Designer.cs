@@ -16,11 +16,11 @@ namespace Dalratra.Forms.DataEntry.HR
         private void InitializeComponent()
         {
             this.lpEmployee = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhEmployee = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbPeriod = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.SrhEmployee = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbPeriod = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.lpSection = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhSection = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhSection = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             TbConsts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TbReport)).BeginInit();
             this.SuspendLayout();
@@ -214,8 +214,8 @@ namespace Dalratra.Forms.DataEntry.HR
             this.CmbPeriod.SourceStatement = "";
             this.CmbPeriod.TabIndex = 40;
             this.CmbPeriod.TextEditorWidth = 214;
-            this.CmbPeriod.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbPeriod.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.Text;
+            this.CmbPeriod.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbPeriod.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.Text;
             this.CmbPeriod.Word = "";
             // 
             // obdavoLabel2
@@ -285,11 +285,11 @@ namespace Dalratra.Forms.DataEntry.HR
         }
 
         private Dalratra.Controls.Ribbon.ObdavoLabel lpEmployee;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhEmployee;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhEmployee;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPeriod;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPeriod;
         private Dalratra.Controls.Ribbon.ObdavoLabel lpSection;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhSection;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhSection;
 
     }
 }

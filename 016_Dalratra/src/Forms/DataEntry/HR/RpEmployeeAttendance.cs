@@ -9,11 +9,12 @@ using Microsoft.Win32;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Report.ForFastReport;
 using Dalratra.Interfaces.EntryBond;
 using Dalratra.Forms.Reports;
 using EvteRio.Windows.iGridLib;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
@@ -1241,7 +1242,7 @@ namespace Dalratra.Forms.DataEntry.HR
             TW.BreakSetTotal = true;
             // Starts the voucher grid with 25 rows beyond the report's row count.
             if (TW.EGrd.Rows.Count < (eTv.Details.Rows.Count + 25))
-                Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.SetRowsCount(eTv.Details.Rows.Count + 25, TW.EGrd);
+                Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetRowsCount(eTv.Details.Rows.Count + 25, TW.EGrd);
             TW.InDate.Value = EDToDate.Value;
             int M = 0;
             for (int i = 0; i < eTv.Details.Rows.Count; i++)

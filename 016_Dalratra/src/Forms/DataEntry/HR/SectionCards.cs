@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.HR
@@ -9,7 +9,7 @@ namespace Dalratra.Forms.DataEntry.HR
     /// <summary>
     /// الأقسام
     /// </summary>
-    public class SectionCards : InheritsDalratra.FormDataEntryDalratra
+    public class SectionCards : InheritsXtra.FormDataEntryXtra
     {
         public string MainSectionGuide = "";
         private IContainer components = null;

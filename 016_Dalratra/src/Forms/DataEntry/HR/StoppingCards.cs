@@ -7,7 +7,6 @@ using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.XtrGrid;
-using Xtra.CreateRepositories;
 using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.HR

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using Dalratra.Classes;
 using static StringTable;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Controls.VSControls;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
@@ -69,8 +69,8 @@ namespace Dalratra.Forms.DataEntry.HR
             Tv.AddTextColumn(Te(1529814), Te(1529832), 100, false);
             Tv.AddDateColumn(Te(1529864), Te(294340), 150, false, DatabaseProperties.DateFormat);
             Tv.AddDateColumn(Te(1529892), Te(294448), 150, false, DatabaseProperties.DateFormat);
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddTime(Tv, Te(1424350), Te(911826), 150, false, Te(1501214));
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddTime(Tv, Te(1424226), Te(911848), 150, false, Te(1501214));
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddTime(Tv, Te(1424350), Te(911826), 150, false, Te(1501214));
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddTime(Tv, Te(1424226), Te(911848), 150, false, Te(1501214));
             Tv.AfectRowSaveEvent = true;
             //--
             TvG.AddTextColumn(Te(25518), Te(680), 150, false);
@@ -136,8 +136,8 @@ namespace Dalratra.Forms.DataEntry.HR
 
         private void LoadData()
         {
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.ShowGridData(Tv,SpFun.GetTable(MyStatement(true)));
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.ShowGridData(TvG,SpFun.GetTable(MyTotalsStatement()));
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(Tv,SpFun.GetTable(MyStatement(true)));
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvG,SpFun.GetTable(MyTotalsStatement()));
             // The reload can replace or clear the current cell, so the buttons are re-checked
             // afterwards.
             SetCurCell();
@@ -307,33 +307,33 @@ namespace Dalratra.Forms.DataEntry.HR
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewVacations));
-            this.SrhEmployee = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhSection = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhEmployee = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhSection = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbConsts1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.eTD = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.eFD = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhCategory2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCategory1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.eTD = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.eFD = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhCategory2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCategory1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.TbOptions2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkOptions = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.xtrPanel1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrPanel();
             this.xtrPanel2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrPanel();
-            this.xtrButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.xtrToolStrip1 = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStrip();
-            this.xtrToolStripCheckBox1 = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripCheckBox();
-            this.xtrToolStripCheckBox2 = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripCheckBox();
-            this.BtReafresh = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripButton();
+            this.xtrButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.xtrToolStrip1 = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStrip();
+            this.xtrToolStripCheckBox1 = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripCheckBox();
+            this.xtrToolStripCheckBox2 = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripCheckBox();
+            this.BtReafresh = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.BtVacationsCards = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripButton();
-            this.BtCuttoff = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripButton();
-            this.BtViewVecation = new Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripButton();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.BtVacationsCards = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripButton();
+            this.BtCuttoff = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripButton();
+            this.BtViewVecation = new Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripButton();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
@@ -343,7 +343,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.statusBarPane3 = new Elegant.Ui.StatusBarPane();
             this.Lpdng = new Elegant.Ui.Label();
             this.obdavoSplitContainer1 = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
-            this.TvG = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvG = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.TabMain.SuspendLayout();
             this.TbLst.SuspendLayout();
@@ -1041,8 +1041,8 @@ namespace Dalratra.Forms.DataEntry.HR
 
         #endregion //Windows Form Designer generated code
 
-        private Controls.EnterDataDalratra.XtrSearchData SrhEmployee;
-        private Controls.EnterDataDalratra.XtrSearchData SrhSection;
+        private Controls.EnterDataXtra.XtrSearchData SrhEmployee;
+        private Controls.EnterDataXtra.XtrSearchData SrhSection;
         private Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel TabMain;
         private Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList TbLst;
         private Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbConsts1;
@@ -1052,20 +1052,20 @@ namespace Dalratra.Forms.DataEntry.HR
         private Controls.Ribbon.ObdavoLabel obdavoLabel1;
         private Controls.CYDETOR.CompatibleWithProgram.XtrPanel xtrPanel1;
         private Controls.CYDETOR.CompatibleWithProgram.XtrPanel xtrPanel2;
-        private Controls.DalratraControls.XtrRibbon.XtrButton xtrButton1;
-        protected Controls.DalratraControls.XtrToolStrip.XtrToolStrip xtrToolStrip1;
-        private Controls.DalratraControls.XtrToolStrip.XtrToolStripButton BtReafresh;
+        private Controls.XtraControls.XtrRibbon.XtrButton xtrButton1;
+        protected Controls.XtraControls.XtrToolStrip.XtrToolStrip xtrToolStrip1;
+        private Controls.XtraControls.XtrToolStrip.XtrToolStripButton BtReafresh;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private Controls.DalratraControls.XtrToolStrip.XtrToolStripButton BtVacationsCards;
-        private Controls.DalratraControls.XtrToolStrip.XtrToolStripButton BtViewVecation;
-        private Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Controls.XtraControls.XtrToolStrip.XtrToolStripButton BtVacationsCards;
+        private Controls.XtraControls.XtrToolStrip.XtrToolStripButton BtViewVecation;
+        private Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripCheckBox xtrToolStripCheckBox1;
-        private Dalratra.Controls.DalratraControls.XtrToolStrip.XtrToolStripCheckBox xtrToolStripCheckBox2;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCategory2;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCategory1;
+        private Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripCheckBox xtrToolStripCheckBox1;
+        private Dalratra.Controls.XtraControls.XtrToolStrip.XtrToolStripCheckBox xtrToolStripCheckBox2;
+        private Controls.EnterDataXtra.XtrSearchData SrhCategory2;
+        private Controls.EnterDataXtra.XtrSearchData SrhCategory1;
         private Controls.Ribbon.ObdavoLabel obdavoLabel4;
         private Controls.Ribbon.ObdavoLabel obdavoLabel3;
         private Controls.Ribbon.ObdavoStatusBar obdavoStatusBar1;
@@ -1073,10 +1073,10 @@ namespace Dalratra.Forms.DataEntry.HR
         private Elegant.Ui.StatusBarControlsArea statusBarControlsArea1;
         private Elegant.Ui.StatusBarPane statusBarPane3;
         public Elegant.Ui.Label Lpdng;
-        private Controls.DalratraControls.XtrToolStrip.XtrToolStripButton BtCuttoff;
-        private Controls.EnterDataDalratra.XtrDataDate eTD;
-        private Controls.EnterDataDalratra.XtrDataDate eFD;
+        private Controls.XtraControls.XtrToolStrip.XtrToolStripButton BtCuttoff;
+        private Controls.EnterDataXtra.XtrDataDate eTD;
+        private Controls.EnterDataXtra.XtrDataDate eFD;
         private Controls.VSControls.ObdavoSplitContainer obdavoSplitContainer1;
-        private Controls.EnterDataDalratra.XtrEnterDataGrid TvG;
+        private Controls.EnterDataXtra.XtrEnterDataGrid TvG;
     }
 }

@@ -4,16 +4,16 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.XtrRadioButton;
+using Dalratra.Controls.EnterDataXtra;
+using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms.DataEntry.HR;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.HrCompany
 {
-    public class HrCAbsenceTypes : FormDataEntryDalratra
+    public class HrCAbsenceTypes : FormDataEntryXtra
     {
         TBReader MyOrd;
 

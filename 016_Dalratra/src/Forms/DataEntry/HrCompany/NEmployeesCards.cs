@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Dalratra;
 using Dalratra.Classes;
-using ComponentFactory;
 using ComponentFactory.Krypton.Toolkit;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.DataEntry.HR;

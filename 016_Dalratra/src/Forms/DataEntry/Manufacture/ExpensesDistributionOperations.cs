@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
-    public partial class ExpensesDistributionOperations : FormDataEntryDalratra
+    public partial class ExpensesDistributionOperations : FormDataEntryXtra
     {
         public ExpensesDistributionOperations()
         {

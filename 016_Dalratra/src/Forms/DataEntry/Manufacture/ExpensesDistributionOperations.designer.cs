@@ -28,15 +28,15 @@ namespace Dalratra.Forms.DataEntry.Manufacture
         /// </summary>
         private void InitializeComponent()
         {
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbDistributingMethod = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbDistributBy = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.SrhBill = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbDistributingMethod = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbDistributBy = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.SrhBill = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.ChkContinuousInventory = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
@@ -241,8 +241,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.CmbDistributingMethod.SourceStatement = "";
             this.CmbDistributingMethod.TabIndex = 7;
             this.CmbDistributingMethod.TextEditorWidth = 175;
-            this.CmbDistributingMethod.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbDistributingMethod.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbDistributingMethod.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbDistributingMethod.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbDistributingMethod.Word = "طريقة التوزيع";
             // 
             // CmbDistributBy
@@ -273,8 +273,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.CmbDistributBy.TabIndex = 7;
             this.CmbDistributBy.TabStop = false;
             this.CmbDistributBy.TextEditorWidth = 190;
-            this.CmbDistributBy.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbDistributBy.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbDistributBy.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbDistributBy.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbDistributBy.Word = "توزع حسب";
             this.CmbDistributBy.SelectedIndexChanged += new System.EventHandler(this.CmbDistributBy_SelectedIndexChanged);
             // 
@@ -364,15 +364,15 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 
         #endregion
 
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText3;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbDistributingMethod;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbDistributBy;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBill;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+        private Controls.EnterDataXtra.XtrDataCombo CmbDistributingMethod;
+        private Controls.EnterDataXtra.XtrDataCombo CmbDistributBy;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBill;
         private Controls.EnterData.EnterCheckBoxData ChkContinuousInventory;
     }
 }

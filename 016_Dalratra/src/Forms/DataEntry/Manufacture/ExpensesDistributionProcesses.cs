@@ -14,7 +14,7 @@ using Dalratra.Classes;
 #endregion
 namespace Dalratra.Forms.DataEntry.Manufacture
     {
-        public class ExpensesDistributionProcesses : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+        public class ExpensesDistributionProcesses : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
             {
                 private TBReader MyOrd;
                 private string BillField;
@@ -22,28 +22,28 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 				private List<string> CheckAfterUpdate;
 
                 private IContainer components = null;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbCardNumber;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataDate eFromDate;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataDate eToDate;
+                private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbCardNumber;
+                private Dalratra.Controls.EnterDataXtra.XtrDataDate eFromDate;
+                private Dalratra.Controls.EnterDataXtra.XtrDataDate eToDate;
                 private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
                 private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
                 private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
                 private Dalratra.Controls.VSControls.ObdavoSplitContainer obdavoSplitContainer1;
-                private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvBills;
-                private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvAcc;
-                private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton xtrButton2;
-                private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtCalculate;
-                private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhContraAccount;
-                private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdDoneIN;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbAccTotal;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbBillTotal;
-                private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbUnit;
-                private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-                private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
-                private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
+                private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvBills;
+                private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvAcc;
+                private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton xtrButton2;
+                private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtCalculate;
+                private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhContraAccount;
+                private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+                private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRate;
+                private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes;
+                private Dalratra.Controls.EnterDataXtra.XtrDataDate EdDoneIN;
+                private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbAccTotal;
+                private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbBillTotal;
+                private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbUnit;
+                private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+                private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+                private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
 							
                 public ExpensesDistributionProcesses()
                     {
@@ -199,7 +199,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 
                     }
 
-            private void TvBills_AfterCellValueChanged(Controls.EnterDataDalratra.XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.CellEventArgs e)
+            private void TvBills_AfterCellValueChanged(Controls.EnterDataXtra.XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.CellEventArgs e)
             {
                 string Key = TvBills.Cols[e.ColIndex].Key.ToLowerInvariant();
 
@@ -217,7 +217,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             }
 
 
-            private void TvAcc_AfterCellValueChanged(Controls.EnterDataDalratra.XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.CellEventArgs e)
+            private void TvAcc_AfterCellValueChanged(Controls.EnterDataXtra.XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.CellEventArgs e)
             {
                 string Key = TvAcc.Cols[e.ColIndex].Key.ToLowerInvariant();
 
@@ -253,7 +253,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                 SetRate(TvAcc, Rw);
 
             }
-            private void SetRate(Controls.EnterDataDalratra.XtrEnterDataGrid eV, int Rw)
+            private void SetRate(Controls.EnterDataXtra.XtrEnterDataGrid eV, int Rw)
             {
 
                 // Every path that writes BALANCE calls this so the hidden converted column stays
@@ -489,28 +489,28 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 
                 private void InitializeComponent()
                     {
-                        this.NmbCardNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-                        this.eFromDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-                        this.eToDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+                        this.NmbCardNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+                        this.eFromDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+                        this.eToDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
                         this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
                         this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
                         this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
                         this.obdavoSplitContainer1 = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
-                        this.TvAcc = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
-                        this.xtrButton2 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-                        this.NmbAccTotal = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-                        this.TvBills = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
-                        this.NmbBillTotal = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-                        this.BtCalculate = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-                        this.SrhContraAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-                        this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-                        this.NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-                        this.TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-                        this.EdDoneIN = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-                        this.CmbUnit = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-                        this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-                        this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-                        this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+                        this.TvAcc = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
+                        this.xtrButton2 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+                        this.NmbAccTotal = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+                        this.TvBills = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
+                        this.NmbBillTotal = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+                        this.BtCalculate = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+                        this.SrhContraAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+                        this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+                        this.NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+                        this.TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+                        this.EdDoneIN = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+                        this.CmbUnit = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+                        this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+                        this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+                        this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
                         ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
                         this.obdavoSplitContainer1.Panel1.SuspendLayout();
                         this.obdavoSplitContainer1.Panel2.SuspendLayout();
@@ -949,8 +949,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                         this.CmbUnit.SourceStatement = "";
                         this.CmbUnit.TabIndex = 20;
                         this.CmbUnit.TextEditorWidth = 118;
-                        this.CmbUnit.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-                        this.CmbUnit.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+                        this.CmbUnit.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+                        this.CmbUnit.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
                         this.CmbUnit.Visible = false;
                         this.CmbUnit.Word = "Distribution Unit";
                         // 

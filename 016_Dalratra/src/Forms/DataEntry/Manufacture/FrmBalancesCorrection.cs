@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 
 namespace Dalratra.Forms.DataEntry.Manufacture

@@ -4,8 +4,8 @@ using StaticClasses;
 using Dalratra.Controls;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
@@ -87,11 +87,11 @@ namespace Dalratra.Forms.DataEntry.Manufacture
         /// </summary>
         private void InitializeComponent()
         {
-            this.SrhManufactureOrderCategory = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhEditCat = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhBuildBillPosted = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhBuildBillUnPosted = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhManufacturingStagesCategory = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhManufactureOrderCategory = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhEditCat = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhBuildBillPosted = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhBuildBillUnPosted = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhManufacturingStagesCategory = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
             // 

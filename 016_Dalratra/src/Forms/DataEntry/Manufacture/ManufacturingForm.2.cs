@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Classes;
-using Dalratra.Controls.MyEsElements;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using System.Data;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
-    public partial class ManufacturingForm : FormDataEntryDalratra
+    public partial class ManufacturingForm : FormDataEntryXtra
     {
         private void LoadOptions()
         {

@@ -4,14 +4,14 @@ using System.Data;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
-    public partial class ManufacturingForm : FormDataEntryDalratra
+    public partial class ManufacturingForm : FormDataEntryXtra
     {
         public void AddItem(DataRow Dr, int Rw, XtrEnterDataGrid EGDetails)
         {
@@ -349,7 +349,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                 if (this.DataChanged)
                     this.BtnPrint.Enabled = false;
                 else
-                    DataEntryMethods.CheckFormPrinting((FormDataEntryDalratra)this);
+                    DataEntryMethods.CheckFormPrinting((FormDataEntryXtra)this);
             }
         }
 

@@ -111,8 +111,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
         }
         private void LoadColumns()
         {
-            AddColumn("Manufacturing_Title", Term("Kind"), 100, Dalratra.Properties.DatabaseProperties.ShortDateFormat);
-            AddColumn(@"Designer_Name", Term("Designer"), 100, Dalratra.Properties.DatabaseProperties.ShortDateFormat);
+            AddColumn("Manufacturing_Title", Term("Kind"), 100, Dalratra.DatabaseProperties.ShortDateFormat);
+            AddColumn(@"Designer_Name", Term("Designer"), 100, Dalratra.DatabaseProperties.ShortDateFormat);
             AddColumn(@"Manufacturing_StartedDate", Term("Date"), 100, DatabaseProperties.ShortDateFormat);
             AddColumn(@"Manufacturing_StartedBy", Term("Employee"), 100, DatabaseProperties.ShortDateFormat);
             AddColumn(@"Manufacturing_EndedDate", Term("Date"), 100, DatabaseProperties.ShortDateFormat);
@@ -168,8 +168,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                             And IsNull(Manufacturing_EndedDate,0) < 1000
                             And Manufacturing_StageID = " + StageID;
 
-            if (EDFDate.DateValue > 10) Stm += @"  And Manufacturing_StartedDate >= '" + EDFDate.DateValue.ToString(Dalratra.Properties.DatabaseProperties.ShortDateFormat);
-            if (EDToDate.DateValue > 10) Stm += @"  And Manufacturing_StartedDate <= '" + (EDToDate.DateValue + 1).ToString(Dalratra.Properties.DatabaseProperties.ShortDateFormat);
+            if (EDFDate.DateValue > 10) Stm += @"  And Manufacturing_StartedDate >= '" + EDFDate.DateValue.ToString(Dalratra.DatabaseProperties.ShortDateFormat);
+            if (EDToDate.DateValue > 10) Stm += @"  And Manufacturing_StartedDate <= '" + (EDToDate.DateValue + 1).ToString(Dalratra.DatabaseProperties.ShortDateFormat);
             return Stm;
         }
         protected override void Dispose(bool disposing)

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.DevGridHelper;
-using Dalratra.Classes.DevR;
-using Dalratra.Classes.DevVis;
-using Dalratra.Classes.DevVisDesigner;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {

@@ -6,12 +6,8 @@ using System.Collections.Generic;
 using System.Windows.Forms.VisualStyles;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Codes;
-using Dalratra.Forms.Annotate;
 using Dalratra.Forms.Reports;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.Listing;
-using Dalratra.Forms.Popups;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {

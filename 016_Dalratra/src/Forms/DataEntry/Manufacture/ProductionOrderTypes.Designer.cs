@@ -1,9 +1,9 @@
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
-    partial class ProductionOrderTypes : FormDataEntryDalratra
+    partial class ProductionOrderTypes : FormDataEntryXtra
     {
         /// <summary>
         /// Required designer variable.
@@ -55,21 +55,21 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             TbLst = new Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             TbConsts1 = new Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             obdavoLabel4 = new Controls.Ribbon.ObdavoLabel();
-            xtrSearchData3 = new Controls.EnterDataDalratra.XtrSearchData();
+            xtrSearchData3 = new Controls.EnterDataXtra.XtrSearchData();
             obdavoLabel3 = new Controls.Ribbon.ObdavoLabel();
-            xtrSearchData2 = new Controls.EnterDataDalratra.XtrSearchData();
+            xtrSearchData2 = new Controls.EnterDataXtra.XtrSearchData();
             obdavoLabel2 = new Controls.Ribbon.ObdavoLabel();
-            xtrSearchData1 = new Controls.EnterDataDalratra.XtrSearchData();
+            xtrSearchData1 = new Controls.EnterDataXtra.XtrSearchData();
             obdavoLabel1 = new Controls.Ribbon.ObdavoLabel();
-            SrhStore = new Controls.EnterDataDalratra.XtrSearchData();
+            SrhStore = new Controls.EnterDataXtra.XtrSearchData();
             PnlFields = new Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             ChkFields = new Controls.Explorer.StyledCheckBoxes();
             TbOptions2 = new Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             ChkOptions = new Controls.Explorer.StyledCheckBoxes();
             TbStores = new Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            TvStores = new Controls.EnterDataDalratra.XtrEnterDataGrid();
-            xtrDataText1 = new Controls.EnterDataDalratra.XtrDataText();
-            xtrDataText2 = new Controls.EnterDataDalratra.XtrDataText();
+            TvStores = new Controls.EnterDataXtra.XtrEnterDataGrid();
+            xtrDataText1 = new Controls.EnterDataXtra.XtrDataText();
+            xtrDataText2 = new Controls.EnterDataXtra.XtrDataText();
             ((System.ComponentModel.ISupportInitialize)(Errp)).BeginInit();
             TabMain.SuspendLayout();
             TbLst.SuspendLayout();

@@ -1,12 +1,12 @@
 using System;
 using Dalratra.Controls;
 using Dalratra.Controls.Explorer;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Methods;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
-    public partial class ProductionOrderTypes : FormDataEntryDalratra
+    public partial class ProductionOrderTypes : FormDataEntryXtra
     {
         public ProductionOrderTypes()
         {

@@ -7,8 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.FindObjectsInCodes;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.NotificationTools
 {
@@ -20,7 +19,7 @@ namespace Dalratra.Forms.DataEntry.NotificationTools
         private XtrRadioButton.XtrDataRadio Rdu1;
         private XtrRadioButton.XtrDataRadio Rdu0;
         private XtrDataCombo CmbType;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhValue;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhValue;
       
       
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrBalance;
@@ -30,8 +29,8 @@ namespace Dalratra.Forms.DataEntry.NotificationTools
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrTable;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
         private DataScriptingText TblTv;
-        private Controls.DalratraControls.XtrRibbon.XtrButton BtTest;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvFlds;
+        private Controls.XtraControls.XtrRibbon.XtrButton BtTest;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvFlds;
         bool _incheck = false;
         public FrmAddNotificationValue() : base()
         { 
@@ -323,7 +322,7 @@ namespace Dalratra.Forms.DataEntry.NotificationTools
         private void FrmAddNotificationValue_FormWillBeLoad(object sender, EventArgs e)
         {
             TvFlds.AddTextColumn("FldWord", "خانة الحقل", 125, true);
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddBooleanCol(TvFlds, "IsDateFld", "عمود تاريخ");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddBooleanCol(TvFlds, "IsDateFld", "عمود تاريخ");
             TvFlds.AddTextColumn("FldName", "إسم الجدول", 125, false);
             TvFlds.AddTextColumn("Title", "إسم العمود", 125, false);
         }
@@ -360,7 +359,7 @@ namespace Dalratra.Forms.DataEntry.NotificationTools
             TBReader TB = SpFun.GetTBReader("select * from (" + TblTv.GetEmptyScript() + ") ttt", DataAccessingType.SqlAccessing);
             if(TB != null && TB.Columns.Count > 0)
             {
-                Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.SetRowsCount(TB.Columns.Count, TvFlds);
+                Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetRowsCount(TB.Columns.Count, TvFlds);
                 for(int i =0; i<TB.Columns.Count;i++)
                 {
                     TvFlds["FldWord", i] = TB.Columns[i].ColumnName;
@@ -379,19 +378,19 @@ namespace Dalratra.Forms.DataEntry.NotificationTools
         private IContainer components;
         private void InitializeComponent()
         {
-            this.Rdu1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            this.Rdu0 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            this.Rdu1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            this.Rdu0 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             this.GrBalance = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.GrEquation = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.DataScriptingText();
-            this.SrhValue = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.DataScriptingText();
+            this.SrhValue = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.GrTable = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.BtTest = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.TvFlds = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.BtTest = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.TvFlds = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TblTv = new Dalratra.Controls.EnterDataDalratra.DataScriptingText();
-            this.TxName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.TblTv = new Dalratra.Controls.EnterDataXtra.DataScriptingText();
+            this.TxName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.GrBalance.SuspendLayout();
             this.GrEquation.SuspendLayout();
@@ -535,8 +534,8 @@ namespace Dalratra.Forms.DataEntry.NotificationTools
             this.CmbType.SourceStatement = "";
             this.CmbType.TabIndex = 0;
             this.CmbType.TextEditorWidth = 205;
-            this.CmbType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbType.Word = "النوع";
             this.CmbType.SelectedIndexChanged += new System.EventHandler(this.CmbType_SelectedIndexChanged);
             // 

@@ -17,11 +17,11 @@ namespace Dalratra.Forms.DataEntry.Restaurant
 
         private void InitializeComponent()
         {
-            this.CmbPayType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.NmbValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.CmbPayType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.NmbValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.BtGetNmb = new Elegant.Ui.Button();
-            this.SrhCredit = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCredit = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
             // 
@@ -53,8 +53,8 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.CmbPayType.SourceStatement = "";
             this.CmbPayType.TabIndex = 3;
             this.CmbPayType.TextEditorWidth = 225;
-            this.CmbPayType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbPayType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPayType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbPayType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPayType.Word = "Payment Method";
             this.CmbPayType.SelectedIndexChanged += new System.EventHandler(this.CmbPayType_SelectedIndexChanged);
             // 
@@ -174,10 +174,10 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.PerformLayout();
         }
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPayType;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbValue;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPayType;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbValue;
         private Elegant.Ui.Button BtGetNmb;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCredit;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCredit;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
     }
 }

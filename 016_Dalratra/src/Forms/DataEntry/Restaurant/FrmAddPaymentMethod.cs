@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Dalratra.Classes;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.Restaurant
 {
@@ -34,20 +35,20 @@ namespace Dalratra.Forms.DataEntry.Restaurant
                 // the result.
                 string SFie = "";
                 //-------------------
-                if (Co is Controls.EnterDataDalratra.XtrDataNumber)
+                if (Co is Controls.EnterDataXtra.XtrDataNumber)
                 {
-                    Va = (Co as Controls.EnterDataDalratra.XtrDataNumber).Value;
-                    SFie = (Co as Controls.EnterDataDalratra.XtrDataNumber).SaveInField;
+                    Va = (Co as Controls.EnterDataXtra.XtrDataNumber).Value;
+                    SFie = (Co as Controls.EnterDataXtra.XtrDataNumber).SaveInField;
                 }
-                else if (Co is Controls.EnterDataDalratra.XtrSearchData)
+                else if (Co is Controls.EnterDataXtra.XtrSearchData)
                 {
-                    Va = (Co as Controls.EnterDataDalratra.XtrSearchData).Value;
-                    SFie = (Co as Controls.EnterDataDalratra.XtrSearchData).SaveInField;
+                    Va = (Co as Controls.EnterDataXtra.XtrSearchData).Value;
+                    SFie = (Co as Controls.EnterDataXtra.XtrSearchData).SaveInField;
                 }
-                else if (Co is Controls.EnterDataDalratra.XtrDataCombo)
+                else if (Co is Controls.EnterDataXtra.XtrDataCombo)
                 {
-                    Va = (Co as Controls.EnterDataDalratra.XtrDataCombo).Value;
-                    SFie = (Co as Controls.EnterDataDalratra.XtrDataCombo).SaveInField;
+                    Va = (Co as Controls.EnterDataXtra.XtrDataCombo).Value;
+                    SFie = (Co as Controls.EnterDataXtra.XtrDataCombo).SaveInField;
                 }
                 //-------------------
                 if (Va != null) Rt[SFie] = Va;

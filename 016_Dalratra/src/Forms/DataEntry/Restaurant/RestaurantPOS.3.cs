@@ -2,19 +2,19 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using Dalratra.Data.SqlTypes;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls;
 using Dalratra.Forms;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Controls.Ribbon;
 using Elegant.Ui;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using DeviceManager;
 using EvteRio.Windows.iGridLib;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.DataEntry.Restaurant
 {

@@ -5,6 +5,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Tools.RelatedForm;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Tools.Messages;
+using StringAndBool = StaticClasses.StringAndBool;
 namespace Dalratra.Forms.DataEntry.Restaurant
 {
     public partial class RestaurantPOS : DataForm

@@ -2,18 +2,18 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.Customize;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Forms.Tools.HTMLPrint;
 
 namespace Dalratra.Forms.DataEntry.Restaurant
 {
-	public partial class RestaurantsTypesManagment : FormDataEntryDalratra
+	public partial class RestaurantsTypesManagment : FormDataEntryXtra
 	{
 		private System.ComponentModel.IContainer components = null;
 		private XtrDataText TxCardName;

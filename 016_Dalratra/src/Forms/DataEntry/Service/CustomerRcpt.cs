@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.DataEntry.Service.Inhirets;
-using Dalratra.Forms.DataEntry.Service.Inhirets.EnterDataBasic;
 using l2vD8Fitdl8qSVEp19;
 
 namespace Dalratra.Forms.DataEntry.Service

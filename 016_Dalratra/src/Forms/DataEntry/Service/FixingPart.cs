@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Service.Inhirets;
-using Dalratra.Forms.DataEntry.Service.Inhirets.EnterDataBasic;
 using l2vD8Fitdl8qSVEp19;
 
 namespace Dalratra.Forms.DataEntry.Service

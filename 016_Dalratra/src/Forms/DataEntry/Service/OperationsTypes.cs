@@ -8,7 +8,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.Reports.ReportFunctions;
 using FastReport;
 using FastReport.Data;
 

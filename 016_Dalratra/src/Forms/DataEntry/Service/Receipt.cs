@@ -2,15 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using MainXtraSetup;
-using Pb;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
-using Dalratra.Forms.Accounts;
 using Dalratra.Forms.Inherits;
 using MaintenanceProperties = Dalratra.Classes.Jobs.Maintenance.Properties;
 

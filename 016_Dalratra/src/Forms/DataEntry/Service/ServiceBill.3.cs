@@ -7,10 +7,8 @@ using System.Windows.Forms;
 
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Classes.Icons;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Forms.DataEntry.Stores.BillsIN;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using System.Linq;

@@ -6,21 +6,18 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using EGoodsRight;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
 using EvteRio.Windows.iGridLib;
 using StaticClasses;
-using Zalridor;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-using Dalratra.Forms.DataEntry.Service.RelatedClasses;
-using Dalratra.Forms.DataEntry.EntryBase;
 using Dalratra.Forms.DataEntry.Service.Components;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
 namespace Dalratra.Forms.DataEntry.Service
 {
-    public partial class ServiceBill : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class ServiceBill : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         IntAndDouble TaxRound = new IntAndDouble(0, 0);
         public PriceType MnPrice = PriceType.AgentPrice;
@@ -66,46 +63,46 @@ namespace Dalratra.Forms.DataEntry.Service
         int Rw = 0;
 
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdDoneIN;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhStore;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdDoneIN;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhStore;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
         private Dalratra.Controls.VSControls.ObdavoSplitContainer SpBill;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataDate InDate;
+        public Dalratra.Controls.EnterDataXtra.XtrDataDate InDate;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGOthers;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGOthers;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle1;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle1;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCreditCard;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbNetTotal;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCreditCard;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbNetTotal;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpEx;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbEx;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbEx;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpDs;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbDs;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbDs;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpTotal;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbTotal;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbTotal;
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
         private Dalratra.Controls.EnterData.EnterImageData BillImage;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtEntry;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgAccount;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPayMethod;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        internal Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        internal Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText3;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtnPayments;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtEntry;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgAccount;
+        public Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPayMethod;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        internal Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        internal Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText3;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtnPayments;
         private Dalratra.Controls.GenaralControls.SpDropDown BtRBill;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataDate xtrDataDate1;
+        public Dalratra.Controls.EnterDataXtra.XtrDataDate xtrDataDate1;
         private Dalratra.Controls.Ribbon.ObdavoNavigationBar obdavoNavigationBar1;
         private Elegant.Ui.Separator separator5;
         private Dalratra.Controls.Ribbon.ObdavoToggleButton toggleButton1;
@@ -114,10 +111,10 @@ namespace Dalratra.Forms.DataEntry.Service
         private Dalratra.Controls.Ribbon.ObdavoToggleButton toggleButton2;
         private Elegant.Ui.Separator separator3;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrBill;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton ByAddOp;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton ByAddOp;
         private Dalratra.Forms.DataEntry.Service.Components.ServicesViewer Tv;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbDownPayment;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCashAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbDownPayment;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCashAccount;
         private Dalratra.Controls.Ribbon.ObdavoToggleButton TgOLD;
         private Elegant.Ui.Separator separator4;
         private Dalratra.Controls.Ribbon.ObdavoToggleButton obdavoToggleButton1;
@@ -127,8 +124,8 @@ namespace Dalratra.Forms.DataEntry.Service
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle2;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle2;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle2;
-        private Dalratra.Controls.DalratraControls.XtrGrid.xGrid TvRpt;
-        public Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGDetails;
+        private Dalratra.Controls.XtraControls.XtrGrid.xGrid TvRpt;
+        public Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGDetails;
 
         public ServiceBill()
             : base()

@@ -7,7 +7,7 @@ using Dalratra.Controls.ViewData;
 using System.Data;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.FormOperations;
+using static Dalratra.Classes.FormOperations;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
@@ -16,6 +16,7 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Tools.Messages;
 using Dalratra.Properties;
 using EvteRio.Windows.iGridLib;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 #pragma warning disable
 namespace Dalratra.Forms.DataEntry.Tools
 {

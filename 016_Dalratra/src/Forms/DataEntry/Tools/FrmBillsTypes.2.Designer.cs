@@ -1,13 +1,13 @@
 namespace Dalratra.Forms.DataEntry.Tools
 {
     using System;
-    using Dalratra.Forms.InheritsDalratra;
-    public partial class FrmBillsTypes : FormDataEntryDalratra
+    using Dalratra.Forms.InheritsXtra;
+    public partial class FrmBillsTypes : FormDataEntryXtra
     {
         private void InitializeComponentPart5()
         {
-            this.CmbPrice2.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbPrice2.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPrice2.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbPrice2.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPrice2.Word = "מספר מחיר שני";
             //
             // CmbDefPay
@@ -39,8 +39,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbDefPay.SourceStatement = "";
             this.CmbDefPay.TabIndex = 0;
             this.CmbDefPay.TextEditorWidth = 123;
-            this.CmbDefPay.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbDefPay.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbDefPay.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbDefPay.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbDefPay.Word = "חשבון ברירת מחדל";
             //
             // Btn
@@ -86,8 +86,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBillTp.SourceStatement = "";
             this.CmbBillTp.TabIndex = 4;
             this.CmbBillTp.TextEditorWidth = 139;
-            this.CmbBillTp.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbBillTp.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBillTp.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbBillTp.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBillTp.Word = "בסיס לתחשיב";
             //
             // CmbPriceType
@@ -119,8 +119,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbPriceType.SourceStatement = "";
             this.CmbPriceType.TabIndex = 3;
             this.CmbPriceType.TextEditorWidth = 153;
-            this.CmbPriceType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbPriceType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPriceType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbPriceType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPriceType.Word = "סוג תמחיר";
             //
             // CmbSide
@@ -152,8 +152,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbSide.SourceStatement = "";
             this.CmbSide.TabIndex = 2;
             this.CmbSide.TextEditorWidth = 153;
-            this.CmbSide.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbSide.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbSide.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbSide.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbSide.Word = "צד";
             this.CmbSide.SelectedIndexChanged += new System.EventHandler(this.CmbSide_SelectedIndexChanged);
             //
@@ -186,8 +186,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBarcodeType.SourceStatement = "";
             this.CmbBarcodeType.TabIndex = 5;
             this.CmbBarcodeType.TextEditorWidth = 148;
-            this.CmbBarcodeType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbBarcodeType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBarcodeType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbBarcodeType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBarcodeType.Word = "סוג ברקוד למעקב";
             //
             // CmbUnit
@@ -219,8 +219,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbUnit.SourceStatement = "";
             this.CmbUnit.TabIndex = 6;
             this.CmbUnit.TextEditorWidth = 148;
-            this.CmbUnit.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbUnit.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbUnit.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbUnit.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbUnit.Word = "יחידת מדידה";
             //
             // NmbTypeNumber
@@ -286,8 +286,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBillMethod.SourceStatement = "";
             this.CmbBillMethod.TabIndex = 39;
             this.CmbBillMethod.TextEditorWidth = 148;
-            this.CmbBillMethod.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbBillMethod.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBillMethod.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbBillMethod.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBillMethod.Word = "מקור מספור שטרות";
             this.CmbBillMethod.SelectedIndexChanged += new System.EventHandler(this.CmbBillMethod_SelectedIndexChanged);
             //
@@ -335,8 +335,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbAttType.SourceStatement = "";
             this.CmbAttType.TabIndex = 4;
             this.CmbAttType.TextEditorWidth = 65;
-            this.CmbAttType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbAttType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbAttType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbAttType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbAttType.Word = "סוג נוכחות ";
             //
             // BtPoints
@@ -455,8 +455,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbRecipientPayType.SourceStatement = "";
             this.CmbRecipientPayType.TabIndex = 46;
             this.CmbRecipientPayType.TextEditorWidth = 137;
-            this.CmbRecipientPayType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbRecipientPayType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbRecipientPayType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbRecipientPayType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbRecipientPayType.Word = "שיטת בחירת חשבון";
             //
             // NmbDefVarUnit

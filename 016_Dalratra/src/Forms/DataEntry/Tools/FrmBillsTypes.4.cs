@@ -2,17 +2,15 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.ConnectForms;
-using Dalratra.DataLib;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls;
 using Dalratra.Controls.Explorer;
 using StaticClasses;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
-    public partial class FrmBillsTypes : FormDataEntryDalratra
+    public partial class FrmBillsTypes : FormDataEntryXtra
     {
         /// <summary>
         /// Continues control setup; GrCntuInv starts disabled, and each SaveInField names where
@@ -528,8 +526,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbTaxMethod.SourceStatement = "";
             this.CmbTaxMethod.TabIndex = 45;
             this.CmbTaxMethod.TextEditorWidth = 208;
-            this.CmbTaxMethod.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbTaxMethod.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbTaxMethod.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbTaxMethod.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbTaxMethod.Word = "طريقة احتساب الضريبة";
             // 
             // obdavoLabel27
@@ -674,7 +672,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber3.DefaultValue = ((double)(0));
             this.xtrDataNumber3.ExtraKeysCondition = null;
             this.xtrDataNumber3.FormatCostom = "0.00";
-            this.xtrDataNumber3.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Custom;
+            this.xtrDataNumber3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
             this.xtrDataNumber3.Id = ((int)(27946082));
             this.xtrDataNumber3.IsNeeded = false;
             this.xtrDataNumber3.IsUnique = false;
@@ -706,7 +704,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber1.DefaultValue = ((double)(0));
             this.xtrDataNumber1.ExtraKeysCondition = null;
             this.xtrDataNumber1.FormatCostom = "0.00";
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = ((int)(27946162));
             this.xtrDataNumber1.IsNeeded = false;
             this.xtrDataNumber1.IsUnique = false;

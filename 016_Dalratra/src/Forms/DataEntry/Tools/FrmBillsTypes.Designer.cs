@@ -1,4 +1,3 @@
-using Xtra.Directives;
 using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.DataEntry.Tools

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Elegant.Ui;
 using Dalratra.Controls;
-using Dalratra.Controls.Zoom_Objects;
 using EvteRio.Windows.iGridLib;
-using Xtra.Data;
 using Dalratra.Classes;
 using Dalratra.Forms.InheritsXtra;
 

@@ -57,7 +57,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         private void InitializeComponent()
         {
-            xtrCalc1 = new Controls.DalratraControls.XtrCalculator.XtrCalc();
+            xtrCalc1 = new Controls.XtraControls.XtrCalculator.XtrCalc();
             ((System.ComponentModel.ISupportInitialize)(Errp)).BeginInit();
             SuspendLayout();
 
@@ -91,7 +91,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         #region Variables declarations
 
-        internal Controls.DalratraControls.XtrCalculator.XtrCalc xtrCalc1;
+        internal Controls.XtraControls.XtrCalculator.XtrCalc xtrCalc1;
 
         #endregion
 

@@ -1,10 +1,7 @@
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.EnterData;
 using Dalratra.Classes;
-using Dalratra.Controls.Inherits;
-using Dalratra.Identity;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Models.Essentials;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -3,15 +3,11 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls.Explorer;
-using Translator = Dalratra.Classes.Translator;
+using Translator = Dalratra.Translator;
 using Dalratra.Controls.EnterData;
 using Dalratra.Classes;
-using Dalratra.Controls.Inherits;
-using Dalratra.Identity;
 using Elegant.Ui;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Models.Essentials;
-using EnterPassword;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

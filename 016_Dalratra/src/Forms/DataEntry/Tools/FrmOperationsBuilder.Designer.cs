@@ -3,18 +3,18 @@ namespace Dalratra.Forms.DataEntry.Tools
     partial class FrmOperationsBuilder
     {
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio xtrRadioButton1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio xtrRadioButton1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrdAcc;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid AcTv;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid AcTv;
         private EvteRio.Windows.iGridLib.iGCellStyle enterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle enterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle enterDataGrid1RowTextColCellStyle;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData3;
 
         protected override void Dispose(bool disposing)
         {
@@ -27,15 +27,15 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         private void InitializeComponent()
         {
-            this.xtrRadioButton1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.xtrRadioButton1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.GrdAcc = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.AcTv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.AcTv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.enterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.enterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.enterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);

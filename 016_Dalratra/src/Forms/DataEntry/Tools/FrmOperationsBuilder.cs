@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
-    public partial class FrmOperationsBuilder : FormDataEntryDalratra
+    public partial class FrmOperationsBuilder : FormDataEntryXtra
     {
         public FrmOperationsBuilder()
         {

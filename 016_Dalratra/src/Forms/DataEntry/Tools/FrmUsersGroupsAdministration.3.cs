@@ -1,6 +1,6 @@
 namespace Dalratra.Forms.DataEntry.Tools
 {
-    public partial class FrmUsersGroupsAdministration : InheritsDalratra.FormDataEntryDalratra
+    public partial class FrmUsersGroupsAdministration : InheritsXtra.FormDataEntryXtra
     {
         /// <summary>
         /// Empty hook; the grid keeps its default setup.

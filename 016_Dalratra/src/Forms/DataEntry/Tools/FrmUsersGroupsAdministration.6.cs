@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using Xtra.CodeHelper;
 using Dalratra.Controls;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.EnterDataXtra;

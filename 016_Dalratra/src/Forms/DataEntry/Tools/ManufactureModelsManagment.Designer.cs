@@ -21,30 +21,30 @@ namespace Dalratra.Forms.DataEntry.Tools
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ManufactureModelsManagment));
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbMnfcInput = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmpPriceType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbMnfcInput = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmpPriceType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.GrInPut = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrSearchData13 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData12 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData11 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData13 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData12 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData11 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrSearchData14 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData15 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData16 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbMnfcOutput = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData6 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData7 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData8 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData9 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData10 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData14 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData15 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData16 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbMnfcOutput = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData6 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData7 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData8 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData9 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData10 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbConsts = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
@@ -215,8 +215,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbMnfcInput.SourceStatement = "";
             this.CmbMnfcInput.TabIndex = 0;
             this.CmbMnfcInput.TextEditorWidth = 244;
-            this.CmbMnfcInput.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbMnfcInput.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbMnfcInput.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbMnfcInput.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbMnfcInput.Word = TextTable.Get(23892);
             // 
             // xtrSearchData3
@@ -272,8 +272,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmpPriceType.SourceStatement = "";
             this.CmpPriceType.TabIndex = 0;
             this.CmpPriceType.TextEditorWidth = 109;
-            this.CmpPriceType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmpPriceType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmpPriceType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmpPriceType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmpPriceType.Word = TextTable.Get(111136);
             // 
             // GrInPut
@@ -553,8 +553,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbMnfcOutput.SourceStatement = "";
             this.CmbMnfcOutput.TabIndex = 0;
             this.CmbMnfcOutput.TextEditorWidth = 244;
-            this.CmbMnfcOutput.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbMnfcOutput.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbMnfcOutput.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbMnfcOutput.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbMnfcOutput.Word = TextTable.Get(23892);
             // 
             // xtrSearchData4
@@ -1014,24 +1014,24 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         #endregion
 
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbMnfcInput;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData3;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmpPriceType;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbMnfcInput;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData3;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmpPriceType;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrInPut;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData5;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbMnfcOutput;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData4;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData6;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData7;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData8;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData9;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData10;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData5;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbMnfcOutput;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData6;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData7;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData8;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData9;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData10;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel TabMain;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList TbLst;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbConsts;
@@ -1039,11 +1039,11 @@ namespace Dalratra.Forms.DataEntry.Tools
         internal Dalratra.Controls.Explorer.StyledCheckBoxes ChkOptions;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl xtrAnderControl1;
         private Dalratra.Controls.ViewData.CompleteTree Gps;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData13;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData12;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData11;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData14;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData15;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData16;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData13;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData12;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData11;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData14;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData15;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData16;
     }
 }

@@ -5,16 +5,16 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.CYDETOR;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.ViewData;
 using Dalratra.Properties;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using EncodedText;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
-    public partial class ManufactureModelsManagment : FormDataEntryDalratra
+    public partial class ManufactureModelsManagment : FormDataEntryXtra
     {
         
         public ManufactureModelsManagment()

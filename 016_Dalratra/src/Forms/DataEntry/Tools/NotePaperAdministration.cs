@@ -6,7 +6,6 @@ using Dalratra.Classes;
 using Dalratra.Classes.Database;
 using Dalratra.Controls;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
-using Dalratra.Controls.CYDETOR.CompatibleWithProgram.BSE;
 using Dalratra.Controls.Explorer;
 
 namespace Dalratra.Forms.DataEntry.Tools
@@ -14,55 +13,55 @@ namespace Dalratra.Forms.DataEntry.Tools
     /// <summary>
     /// Data-entry form for cheque book types, saved to the ChequeTypes table.
     /// </summary>
-    public class NotePaperAdministration : InheritsDalratra.FormDataEntryDalratra
+    public class NotePaperAdministration : InheritsXtra.FormDataEntryXtra
     {
         private IContainer components;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbDefPay;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText3;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbTypeNumber;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText1;
+        private Controls.EnterDataXtra.XtrDataCombo CmbDefPay;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText3;
+        private Controls.EnterDataXtra.XtrDataNumber NmbTypeNumber;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText1;
         private XtrTabPanel TabMain;
         private XtrAnderControlList TbLst;
         private XtrAnderControl TbConsts1;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData4;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData4;
         private Controls.Ribbon.ObdavoLabel obdavoLabel5;
-        private Controls.EnterDataDalratra.XtrSearchData SrhIntermediateAcc;
+        private Controls.EnterDataXtra.XtrSearchData SrhIntermediateAcc;
         private Controls.Ribbon.ObdavoLabel obdavoLabel4;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
+        private Controls.EnterDataXtra.XtrSearchData SrhCurrency;
         private Controls.Ribbon.ObdavoLabel obdavoLabel3;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCollectAcc;
+        private Controls.EnterDataXtra.XtrSearchData SrhCollectAcc;
         private Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
         private Controls.Ribbon.ObdavoLabel obdavoLabel1;
         private XtrAnderControl PnlFields;
         internal StyledCheckBoxes ChkFields;
         private XtrAnderControl TbOptions2;
         internal StyledCheckBoxes ChkOptions;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbOtherBond;
-        private Controls.EnterDataDalratra.XtrDataCombo CmdDebit;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbCredit;
+        private Controls.EnterDataXtra.XtrDataCombo CmbOtherBond;
+        private Controls.EnterDataXtra.XtrDataCombo CmdDebit;
+        private Controls.EnterDataXtra.XtrDataCombo CmbCredit;
         private Controls.Ribbon.ObdavoGroupBox GrOtherEntry;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbCardMode;
+        private Controls.EnterDataXtra.XtrDataCombo CmbCardMode;
         private XtrAnderControl TbOptions1;
         private Controls.Ribbon.ObdavoLabel LpPrnt;
-        private Controls.EnterDataDalratra.XtrSearchData SrhPrnt;
+        private Controls.EnterDataXtra.XtrSearchData SrhPrnt;
         private Controls.Ribbon.ObdavoLabel obdavoLabel13;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData12;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData12;
         private Controls.Ribbon.ObdavoLabel obdavoLabel14;
         private Controls.Ribbon.ObdavoLabel obdavoLabel15;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData13;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData14;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData13;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData14;
         private Controls.Ribbon.ObdavoLabel obdavoLabel16;
         private Controls.Ribbon.ObdavoLabel obdavoLabel17;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData15;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData16;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData15;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData16;
         private Controls.Ribbon.ObdavoLabel obdavoLabel7;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData27;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText4;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData27;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText4;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
         private Controls.Ribbon.ObdavoLabel obdavoLabel6;
-        internal Controls.EnterDataDalratra.XtrDataCombo CmbAttType;
+        internal Controls.EnterDataXtra.XtrDataCombo CmbAttType;
 
         /// <summary>
         /// Wires the focus, save and load handlers. ItemChecked is wired later, in Shown.
@@ -305,52 +304,52 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         private void InitializeComponent()
         {
-            this.CmbDefPay = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.NmbTypeNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.CmbDefPay = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.NmbTypeNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbConsts1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.obdavoLabel7 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData27 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData27 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel6 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhIntermediateAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhIntermediateAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhCollectAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCollectAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.PnlFields = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkFields = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.TbOptions1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.LpPrnt = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhPrnt = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhPrnt = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel13 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData12 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData12 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel14 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel15 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData13 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData14 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData13 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData14 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel16 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel17 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData15 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData16 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData15 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData16 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TbOptions2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkOptions = new Dalratra.Controls.Explorer.StyledCheckBoxes();
-            this.CmbOtherBond = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmdDebit = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbCredit = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbOtherBond = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmdDebit = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbCredit = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.GrOtherEntry = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrDataText4 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.CmbCardMode = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbAttType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.xtrDataText4 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.CmbCardMode = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbAttType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.TabMain.SuspendLayout();
             this.TbLst.SuspendLayout();
@@ -413,8 +412,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbDefPay.SourceStatement = "";
             this.CmbDefPay.TabIndex = 45;
             this.CmbDefPay.TextEditorWidth = 184;
-            this.CmbDefPay.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbDefPay.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbDefPay.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbDefPay.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbDefPay.Word = "استفاده از پیشفرض محل پرداخت چک در ضمانت نامه";
             // 
             // xtrDataText3
@@ -1287,8 +1286,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbOtherBond.SourceStatement = "";
             this.CmbOtherBond.TabIndex = 45;
             this.CmbOtherBond.TextEditorWidth = 184;
-            this.CmbOtherBond.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbOtherBond.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbOtherBond.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbOtherBond.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbOtherBond.Word = "ایجاد ردیف دیگری در سند بر حسب کسروات acase2023";
             // 
             // CmdDebit
@@ -1319,8 +1318,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmdDebit.SourceStatement = "";
             this.CmdDebit.TabIndex = 45;
             this.CmdDebit.TextEditorWidth = 147;
-            this.CmdDebit.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmdDebit.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmdDebit.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmdDebit.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmdDebit.Word = "بدهکار به";
             // 
             // CmbCredit
@@ -1351,8 +1350,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbCredit.SourceStatement = "";
             this.CmbCredit.TabIndex = 45;
             this.CmbCredit.TextEditorWidth = 147;
-            this.CmbCredit.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbCredit.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbCredit.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbCredit.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbCredit.Word = "بستانکار به";
             // 
             // GrOtherEntry
@@ -1446,8 +1445,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbCardMode.SourceStatement = "";
             this.CmbCardMode.TabIndex = 45;
             this.CmbCardMode.TextEditorWidth = 184;
-            this.CmbCardMode.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbCardMode.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbCardMode.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbCardMode.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbCardMode.Word = "نوع کاربرد";
             this.CmbCardMode.SelectedIndexChanged += new System.EventHandler(this.CmbCardMode_SelectedIndexChanged);
             // 
@@ -1479,8 +1478,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbAttType.SourceStatement = "";
             this.CmbAttType.TabIndex = 47;
             this.CmbAttType.TextEditorWidth = 88;
-            this.CmbAttType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbAttType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbAttType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbAttType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbAttType.Word = "نوع پیوست";
             // 
             // NotePaperAdministration

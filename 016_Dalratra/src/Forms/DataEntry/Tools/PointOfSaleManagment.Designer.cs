@@ -1,6 +1,6 @@
 namespace Dalratra.Forms.DataEntry.Tools
 {
-    public partial class PointOfSaleManagment : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class PointOfSaleManagment : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         private void InitializeComponent()
         {
@@ -8,48 +8,48 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbConsts1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.CmbPrice2 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbPrice2 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.ChkDefAcc = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.obdavoLabel20 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhPostPrnt = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhPostPrnt = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel18 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhPrnt = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhPrnt = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.CmbPriceType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbBill2 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbBill = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbPriceType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbBill2 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbBill = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.TbConsts2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.TxtFormat = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.TxtFormat = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.obdavoLabel6 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel9 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel10 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData9 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData10 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData9 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData10 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.PnlFields = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkFields = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.TbOptions2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkOptions = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.TbOptions1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.obdavoLabel7 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel13 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData12 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData12 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel14 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel12 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel15 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.CmbPostToBill = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrSearchData13 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData14 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.CmbPostToBill = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrSearchData13 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData14 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel16 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel17 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData15 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData16 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData15 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData16 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.xtrAnderControl3 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.BtLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbOptions3 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
@@ -59,29 +59,29 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.MnColor = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
             this.MnSort = new Dalratra.Controls.VSControls.ObdavoToolStripItem();
             this.TbOptions4 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.CrdGrd = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.CrdGrd = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrAnderControl1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.xtrSearchData7 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.BtEditPrintTypes = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.Grd = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.xtrSearchData7 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.BtEditPrintTypes = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.Grd = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrAnderControl2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.BtGroups = new Dalratra.Controls.Explorer.XtrFontOptions();
             this.BtItems = new Dalratra.Controls.Explorer.XtrFontOptions();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrSearchData6 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.TxCardName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.CmbWinForm = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbPOSType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.BtDsRst = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.CmbDefPay = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrSearchData25 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData26 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData11 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrSearchData6 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.TxCardName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.CmbWinForm = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbPOSType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.BtDsRst = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.CmbDefPay = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrSearchData25 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData26 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData11 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.TabMain.SuspendLayout();
             this.TbLst.SuspendLayout();
@@ -268,8 +268,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbPrice2.SourceStatement = "";
             this.CmbPrice2.TabIndex = 16;
             this.CmbPrice2.TextEditorWidth = 178;
-            this.CmbPrice2.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbPrice2.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPrice2.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbPrice2.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPrice2.Word = "اسم الصنف 2";
             // 
             // ChkDefAcc
@@ -312,7 +312,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhPostPrnt.Name = "SrhPostprn";
             this.SrhPostPrnt.RelatedLabel = null;
             this.SrhPostPrnt.SaveInField = "PostPrnt";
-            this.SrhPostPrnt.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Templates;
+            this.SrhPostPrnt.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Templates;
             this.SrhPostPrnt.SearchCondition = "";
             this.SrhPostPrnt.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhPostPrnt.Size = new System.Drawing.Size(223, 21);
@@ -348,7 +348,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhPrnt.Name = "SrhPrint";
             this.SrhPrnt.RelatedLabel = null;
             this.SrhPrnt.SaveInField = "Prnt";
-            this.SrhPrnt.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Templates;
+            this.SrhPrnt.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Templates;
             this.SrhPrnt.SearchCondition = "";
             this.SrhPrnt.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhPrnt.Size = new System.Drawing.Size(223, 21);
@@ -407,8 +407,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbPriceType.SourceStatement = "";
             this.CmbPriceType.TabIndex = 10;
             this.CmbPriceType.TextEditorWidth = 154;
-            this.CmbPriceType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbPriceType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPriceType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbPriceType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPriceType.Word = "نوع السعر";
             // 
             // CmbBill2
@@ -438,8 +438,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBill2.SourceStatement = "";
             this.CmbBill2.TabIndex = 0;
             this.CmbBill2.TextEditorWidth = 148;
-            this.CmbBill2.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbBill2.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBill2.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbBill2.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBill2.Word = "";
             // 
             // CmbBill
@@ -469,8 +469,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBill.SourceStatement = "";
             this.CmbBill.TabIndex = 0;
             this.CmbBill.TextEditorWidth = 148;
-            this.CmbBill.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbBill.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBill.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbBill.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBill.Word = "";
             // 
             // TbConsts2
@@ -571,7 +571,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData4.Name = "SrhCashBranch";
             this.xtrSearchData4.RelatedLabel = null;
             this.xtrSearchData4.SaveInField = "CashBranch";
-            this.xtrSearchData4.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.NormalBonds;
+            this.xtrSearchData4.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalBonds;
             this.xtrSearchData4.SearchCondition = "No Like \'50%\'";
             this.xtrSearchData4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData4.Size = new System.Drawing.Size(223, 21);
@@ -607,7 +607,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData3.Name = "SrhCashAcc";
             this.xtrSearchData3.RelatedLabel = null;
             this.xtrSearchData3.SaveInField = "CashAcc";
-            this.xtrSearchData3.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.NormalAccounts;
+            this.xtrSearchData3.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalAccounts;
             this.xtrSearchData3.SearchCondition = "";
             this.xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData3.Size = new System.Drawing.Size(223, 21);
@@ -653,7 +653,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData9.Name = "SrhBill";
             this.xtrSearchData9.RelatedLabel = null;
             this.xtrSearchData9.SaveInField = "Bill";
-            this.xtrSearchData9.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.NormalAccounts;
+            this.xtrSearchData9.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalAccounts;
             this.xtrSearchData9.SearchCondition = "";
             this.xtrSearchData9.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData9.Size = new System.Drawing.Size(223, 21);
@@ -679,7 +679,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData10.Name = "SrhBill2";
             this.xtrSearchData10.RelatedLabel = null;
             this.xtrSearchData10.SaveInField = "Bill2";
-            this.xtrSearchData10.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.NormalAccounts;
+            this.xtrSearchData10.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalAccounts;
             this.xtrSearchData10.SearchCondition = "";
             this.xtrSearchData10.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData10.Size = new System.Drawing.Size(223, 21);
@@ -896,7 +896,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData5.Name = "SrhProcBillCreditBill2";
             this.xtrSearchData5.RelatedLabel = null;
             this.xtrSearchData5.SaveInField = "ProcBillCreditBill2";
-            this.xtrSearchData5.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.ItemsGroups;
+            this.xtrSearchData5.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.ItemsGroups;
             this.xtrSearchData5.SearchCondition = "";
             this.xtrSearchData5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData5.Size = new System.Drawing.Size(223, 22);
@@ -932,7 +932,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData1.Name = "SrhProcBillCreditBill";
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = "ProcBillCreditBill";
-            this.xtrSearchData1.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Templates;
+            this.xtrSearchData1.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Templates;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(223, 22);
@@ -968,7 +968,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData12.Name = "SrhProcTax0";
             this.xtrSearchData12.RelatedLabel = null;
             this.xtrSearchData12.SaveInField = "ProcTax0";
-            this.xtrSearchData12.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData12.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
             this.xtrSearchData12.SearchCondition = "";
             this.xtrSearchData12.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData12.Size = new System.Drawing.Size(223, 22);
@@ -1036,8 +1036,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbPostToBill.SourceStatement = "";
             this.CmbPostToBill.TabIndex = 0;
             this.CmbPostToBill.TextEditorWidth = 241;
-            this.CmbPostToBill.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbPostToBill.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPostToBill.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbPostToBill.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPostToBill.Word = "";
             this.CmbPostToBill.SelectedIndexChanged += new System.EventHandler(this.CmbPostToBill_SelectedIndexChanged);
             // 
@@ -1056,7 +1056,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData13.Name = "SrhProcTax4";
             this.xtrSearchData13.RelatedLabel = null;
             this.xtrSearchData13.SaveInField = "ProcTax4";
-            this.xtrSearchData13.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData13.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
             this.xtrSearchData13.SearchCondition = "";
             this.xtrSearchData13.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData13.Size = new System.Drawing.Size(223, 22);
@@ -1082,7 +1082,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData14.Name = "SrhProcTax10";
             this.xtrSearchData14.RelatedLabel = null;
             this.xtrSearchData14.SaveInField = "ProcTax10";
-            this.xtrSearchData14.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData14.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
             this.xtrSearchData14.SearchCondition = "";
             this.xtrSearchData14.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData14.Size = new System.Drawing.Size(223, 22);
@@ -1128,7 +1128,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData15.Name = "SrhProcTax1";
             this.xtrSearchData15.RelatedLabel = null;
             this.xtrSearchData15.SaveInField = "ProcTax1";
-            this.xtrSearchData15.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData15.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
             this.xtrSearchData15.SearchCondition = "";
             this.xtrSearchData15.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData15.Size = new System.Drawing.Size(223, 22);
@@ -1154,7 +1154,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData16.Name = "SrhProcTax2";
             this.xtrSearchData16.RelatedLabel = null;
             this.xtrSearchData16.SaveInField = "ProcTax2";
-            this.xtrSearchData16.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData16.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
             this.xtrSearchData16.SearchCondition = "";
             this.xtrSearchData16.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData16.Size = new System.Drawing.Size(223, 22);
@@ -1487,7 +1487,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData7.Name = "xtrSearchData7";
             this.xtrSearchData7.RelatedLabel = null;
             this.xtrSearchData7.SaveInField = "HisTmp";
-            this.xtrSearchData7.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Templates;
+            this.xtrSearchData7.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Templates;
             this.xtrSearchData7.SearchCondition = "";
             this.xtrSearchData7.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData7.Size = new System.Drawing.Size(240, 21);
@@ -1651,7 +1651,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData2.Name = "xtrSearchData2";
             this.xtrSearchData2.RelatedLabel = null;
             this.xtrSearchData2.SaveInField = "StoreName";
-            this.xtrSearchData2.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Stores;
+            this.xtrSearchData2.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Stores;
             this.xtrSearchData2.SearchCondition = "";
             this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(325, 21);
@@ -1673,7 +1673,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.ExtraKeysCondition = null;
             this.xtrDataNumber1.FormatCostom = "0";
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Ammount;
+            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
             this.xtrDataNumber1.Id = "xtrDataNumber1";
             this.xtrDataNumber1.IsNeeded = false;
             this.xtrDataNumber1.IsUnique = false;
@@ -1710,7 +1710,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData6.Name = "xtrSearchData6";
             this.xtrSearchData6.RelatedLabel = null;
             this.xtrSearchData6.SaveInField = "PriceClass";
-            this.xtrSearchData6.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Currency;
+            this.xtrSearchData6.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Currency;
             this.xtrSearchData6.SearchCondition = "";
             this.xtrSearchData6.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData6.Size = new System.Drawing.Size(325, 21);
@@ -1795,8 +1795,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbWinForm.SourceStatement = "";
             this.CmbWinForm.TabIndex = 10;
             this.CmbWinForm.TextEditorWidth = 213;
-            this.CmbWinForm.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbWinForm.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbWinForm.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbWinForm.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbWinForm.Word = "بيئة ش ع الرئيسي";
             this.CmbWinForm.SelectedIndexChanged += new System.EventHandler(this.CmbWinForm_SelectedIndexChanged);
             // 
@@ -1828,8 +1828,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbPOSType.SourceStatement = "";
             this.CmbPOSType.TabIndex = 10;
             this.CmbPOSType.TextEditorWidth = 213;
-            this.CmbPOSType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbPOSType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPOSType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbPOSType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPOSType.Word = "نظام التشغيل";
             // 
             // BtDsRst
@@ -1874,8 +1874,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbDefPay.SourceStatement = "";
             this.CmbDefPay.TabIndex = 39;
             this.CmbDefPay.TextEditorWidth = 213;
-            this.CmbDefPay.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbDefPay.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbDefPay.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbDefPay.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbDefPay.Word = "طريقة الدفع الافتراضيه";
             // 
             // xtrSearchData25
@@ -1894,7 +1894,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData25.Name = "xtrSearchData25";
             this.xtrSearchData25.RelatedLabel = null;
             this.xtrSearchData25.SaveInField = "DefaultProject";
-            this.xtrSearchData25.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Projects;
+            this.xtrSearchData25.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Projects;
             this.xtrSearchData25.SearchCondition = "";
             this.xtrSearchData25.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData25.Size = new System.Drawing.Size(325, 21);
@@ -1921,7 +1921,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData26.Name = "xtrSearchData26";
             this.xtrSearchData26.RelatedLabel = null;
             this.xtrSearchData26.SaveInField = "DefaultBranch";
-            this.xtrSearchData26.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Branches;
+            this.xtrSearchData26.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Branches;
             this.xtrSearchData26.SearchCondition = "";
             this.xtrSearchData26.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData26.Size = new System.Drawing.Size(325, 21);
@@ -1948,7 +1948,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData11.Name = "xtrSearchData11";
             this.xtrSearchData11.RelatedLabel = null;
             this.xtrSearchData11.SaveInField = "DefaultCostCenter";
-            this.xtrSearchData11.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.CostCenters;
+            this.xtrSearchData11.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CostCenters;
             this.xtrSearchData11.SearchCondition = "";
             this.xtrSearchData11.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData11.Size = new System.Drawing.Size(325, 21);

@@ -10,23 +10,17 @@ using EvteRio.Windows.iGridLib;
 
 using Dalratra.Classes;
 
-using Dalratra.Classes.CYDETOR;
 
-using Dalratra.Forms.CYDETOR;
 
-using Dalratra.Forms.DataEntry.Accounts;
 
 using Dalratra.Forms.DataEntry.Sales;
 
-using Dalratra.Forms.DataEntry.TreeFiles;
 
-using Dalratra.Forms.DataEntry.Warehouses.InvItems;
 
 using Dalratra.Forms.DataEntry.Warehouses.POSItems;
 
-using Dalratra.Forms.DataEntry.Warehouses.Warehouse;
 
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 using Dalratra.Controls.Explorer;
 
@@ -36,11 +30,11 @@ using Dalratra.Controls.VSControls;
 
 using Dalratra.Controls.CYDETOR;
 
-using Dalratra.Controls.DalratraControls;
+using Dalratra.Controls.XtraControls;
 
 using Dalratra.Controls.EnterData;
 
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 
 using Dalratra.Controls.ViewData;
 
@@ -52,7 +46,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 
 {
 
-    public partial class PointOfSaleManagment: FormDataEntryDalratra
+    public partial class PointOfSaleManagment: FormDataEntryXtra
 
     {
 
@@ -148,7 +142,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         private XtrDataCombo CmbPOSType;
 
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtDsRst;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtDsRst;
 
         private ObdavoLabel obdavoLabel20;
 
@@ -196,7 +190,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         private ObdavoToolStripItem MnSort;
 
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtEditPrintTypes;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtEditPrintTypes;
 
         private XtrDataCombo CmbDefPay;
 

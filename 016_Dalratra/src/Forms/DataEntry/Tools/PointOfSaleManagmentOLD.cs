@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using Dalratra.Controls.EnterData;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.ViewData;
 using Dalratra.Classes;
 using Dalratra.Controls.Ribbon;
@@ -468,7 +468,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       Dalratra.Forms.DataEntry.Warehouses.POS wForm = new Warehouses.POS();
       wForm.KeysToSave["IsPrint"] = CurrentGuide;
       wForm.Prepare();
-      Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.RunFormCommand(wForm, FormCommand.RecordPrint);
+      Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.RunFormCommand(wForm, FormCommand.RecordPrint);
     }
 
     /// <summary>

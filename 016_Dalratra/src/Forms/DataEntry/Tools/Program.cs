@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.VSControls;
-using Dalratra.Controls.PathOman1;
-using Dalratra.Controls.PathOman1.Tables;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -8,6 +8,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -3,18 +3,12 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using System.Drawing;
 using Dalratra.Controls.XtraControls.XtrGrid;
-using Dalratra.Controls.XtraContainers;
 using Dalratra.Controls.EnterDataXtra;
 using StaticClasses;
 using Elegant.Ui;
 using System.Collections.Generic;
-using AppSets;
-using ChartArea;
-using DataList;
 using FastReport;
-using FastReport.Design.StandardDesigner;
 using FastReport.Utils;
-using Models;
 namespace Dalratra.Forms.DataEntry.Tools
 {
     public partial class ReportBuilder : Dalratra.Forms.InheritsXtra.FormDataEntryXtra

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Classes.Reports;
@@ -15,12 +15,12 @@ using FastReport;
 using FastReport.Data;
 using Dalratra.Controls.GenaralControls;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrGrid;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
-    public partial class ReportBuilder : FormDataEntryDalratra
+    public partial class ReportBuilder : FormDataEntryXtra
     {
         CommandsGridloader EvClass;
 
@@ -49,7 +49,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         private DataScriptingText Rc;
         private XtrEnterDataGrid TvControls;
         private Dalratra.Controls.VSControls.ObdavoSplitContainer PnlRc;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtTest;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtTest;
         private XtrEnterDataGrid TvFlds;
         private SpDropDown BtTemplates;
         private Dalratra.Controls.VSControls.ObdavoSplitContainer SppExtras;
@@ -73,7 +73,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         private Elegant.Ui.Separator separator4;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrRpC;
         private XtrEnterDataGrid TvRpC;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtCheck;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtCheck;
 
         public ReportBuilder()
         {

@@ -17,6 +17,8 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Tools.RelatedForms;
 using DataAccessingType = Dalratra.Classes.DataAccessingType;
 using DataForm = Dalratra.Forms.InheritsXtra.DataForm;
+using StringAndBool = StaticClasses.StringAndBool;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -2,7 +2,6 @@ using System;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.Tools.RelatedForms;
-using SD=Dalratra.Forms.InheritsXtra.RelatedClasses.StaticData;
 using Dalratra.Classes;
 using System.CodeDom.Compiler;
 

@@ -1,6 +1,6 @@
 namespace Dalratra.Forms.DataEntry.Tools
 {
-    public partial class TransfersAdministration : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class TransfersAdministration : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         #region IDE built Code
         private void InitializeComponent()
@@ -12,37 +12,37 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.TbConsts1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkContinuousInventory = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.GrCntuInv = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.SrhCntuCost = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData30 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCntuStore = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData23 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData22 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbBillTp1 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrSearchData20 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData17 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData16 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCntuCost = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData30 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCntuStore = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData23 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData22 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbBillTp1 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrSearchData20 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData17 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData16 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TbConsts2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.enterCheckBoxData1 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrSearchData26 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData27 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData28 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData24 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData25 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData21 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbBillTp2 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrSearchData18 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData19 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData6 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData7 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData8 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData9 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData10 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData26 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData27 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData28 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData24 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData25 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData21 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbBillTp2 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrSearchData18 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData19 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData6 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData7 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData8 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData9 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData10 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.PnlFields = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkFields = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.TbOptions1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
@@ -54,27 +54,27 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrAnderControl1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.xtrAnderControlList1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.xtrAnderControl2 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.TvRB = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvRB = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrAnderControl3 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.Gps = new Dalratra.Controls.ViewData.CompleteTree();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbAcType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbPrice2 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrSearchData11 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData12 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData13 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData14 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData15 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.AcTv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbAcType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbPrice2 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrSearchData11 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData12 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData13 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData14 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData15 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.AcTv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.obdavoLabel11 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.Btn = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.CmbBarcodeType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.SrhPrnt = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CmbTaxMethod = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbUPrice2 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.Btn = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.CmbBarcodeType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.SrhPrnt = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CmbTaxMethod = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbUPrice2 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.TabMain.SuspendLayout();
             this.TbLst.SuspendLayout();
@@ -271,7 +271,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhCntuCost
             // 
             this.SrhCntuCost.ClearOnNew = true;
-            this.SrhCntuCost.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCntuCost.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCntuCost.DefaultValue = "";
             this.SrhCntuCost.Id = StringTable.Get(1266192);
             this.SrhCntuCost.IsNeeded = false;
@@ -298,7 +298,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData30
             // 
             this.xtrSearchData30.ClearOnNew = true;
-            this.xtrSearchData30.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData30.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData30.DefaultValue = "";
             this.xtrSearchData30.Id = StringTable.Get(1266306);
             this.xtrSearchData30.IsNeeded = false;
@@ -325,7 +325,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhCntuStore
             // 
             this.SrhCntuStore.ClearOnNew = true;
-            this.SrhCntuStore.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCntuStore.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCntuStore.DefaultValue = "";
             this.SrhCntuStore.Id = StringTable.Get(1266420);
             this.SrhCntuStore.IsNeeded = false;
@@ -352,7 +352,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData23
             // 
             this.xtrSearchData23.ClearOnNew = true;
-            this.xtrSearchData23.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData23.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData23.DefaultValue = "";
             this.xtrSearchData23.Id = StringTable.Get(1266534);
             this.xtrSearchData23.IsNeeded = false;
@@ -379,7 +379,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData22
             // 
             this.xtrSearchData22.ClearOnNew = true;
-            this.xtrSearchData22.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData22.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData22.DefaultValue = "";
             this.xtrSearchData22.Id = StringTable.Get(1266610);
             this.xtrSearchData22.IsNeeded = false;
@@ -431,14 +431,14 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBillTp1.SourceStatement = "";
             this.CmbBillTp1.TabIndex = 53;
             this.CmbBillTp1.TextEditorWidth = 254;
-            this.CmbBillTp1.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbBillTp1.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBillTp1.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbBillTp1.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBillTp1.Word = StringTable.Get(491874);
             // 
             // xtrSearchData20
             // 
             this.xtrSearchData20.ClearOnNew = true;
-            this.xtrSearchData20.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData20.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData20.DefaultValue = "";
             this.xtrSearchData20.Id = StringTable.Get(1266818);
             this.xtrSearchData20.IsNeeded = false;
@@ -465,7 +465,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData17
             // 
             this.xtrSearchData17.ClearOnNew = true;
-            this.xtrSearchData17.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData17.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData17.DefaultValue = "";
             this.xtrSearchData17.Id = StringTable.Get(1266930);
             this.xtrSearchData17.IsNeeded = false;
@@ -492,7 +492,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData16
             // 
             this.xtrSearchData16.ClearOnNew = true;
-            this.xtrSearchData16.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData16.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData16.DefaultValue = "";
             this.xtrSearchData16.Id = StringTable.Get(1267042);
             this.xtrSearchData16.IsNeeded = false;
@@ -519,7 +519,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = true;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = StringTable.Get(1267154);
             this.xtrSearchData5.IsNeeded = false;
@@ -546,7 +546,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = StringTable.Get(1267230);
             this.xtrSearchData3.IsNeeded = false;
@@ -573,7 +573,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = true;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = StringTable.Get(1267306);
             this.xtrSearchData4.IsNeeded = false;
@@ -600,7 +600,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = StringTable.Get(1267382);
             this.xtrSearchData2.IsNeeded = false;
@@ -627,7 +627,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = StringTable.Get(1267458);
             this.xtrSearchData1.IsNeeded = false;
@@ -739,7 +739,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData26
             // 
             this.xtrSearchData26.ClearOnNew = true;
-            this.xtrSearchData26.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData26.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData26.DefaultValue = "";
             this.xtrSearchData26.Id = StringTable.Get(1267610);
             this.xtrSearchData26.IsNeeded = false;
@@ -766,7 +766,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData27
             // 
             this.xtrSearchData27.ClearOnNew = true;
-            this.xtrSearchData27.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData27.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData27.DefaultValue = "";
             this.xtrSearchData27.Id = StringTable.Get(1267724);
             this.xtrSearchData27.IsNeeded = false;
@@ -793,7 +793,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData28
             // 
             this.xtrSearchData28.ClearOnNew = true;
-            this.xtrSearchData28.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData28.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData28.DefaultValue = "";
             this.xtrSearchData28.Id = StringTable.Get(1267838);
             this.xtrSearchData28.IsNeeded = false;
@@ -820,7 +820,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData24
             // 
             this.xtrSearchData24.ClearOnNew = true;
-            this.xtrSearchData24.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData24.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData24.DefaultValue = "";
             this.xtrSearchData24.Id = StringTable.Get(1267952);
             this.xtrSearchData24.IsNeeded = false;
@@ -847,7 +847,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData25
             // 
             this.xtrSearchData25.ClearOnNew = true;
-            this.xtrSearchData25.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData25.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData25.DefaultValue = "";
             this.xtrSearchData25.Id = StringTable.Get(1268028);
             this.xtrSearchData25.IsNeeded = false;
@@ -874,7 +874,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData21
             // 
             this.xtrSearchData21.ClearOnNew = true;
-            this.xtrSearchData21.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData21.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData21.DefaultValue = "";
             this.xtrSearchData21.Id = StringTable.Get(1268104);
             this.xtrSearchData21.IsNeeded = false;
@@ -926,14 +926,14 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBillTp2.SourceStatement = "";
             this.CmbBillTp2.TabIndex = 63;
             this.CmbBillTp2.TextEditorWidth = 244;
-            this.CmbBillTp2.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbBillTp2.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBillTp2.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbBillTp2.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBillTp2.Word = StringTable.Get(491874);
             // 
             // xtrSearchData18
             // 
             this.xtrSearchData18.ClearOnNew = true;
-            this.xtrSearchData18.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData18.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData18.DefaultValue = "";
             this.xtrSearchData18.Id = StringTable.Get(1268350);
             this.xtrSearchData18.IsNeeded = false;
@@ -960,7 +960,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData19
             // 
             this.xtrSearchData19.ClearOnNew = true;
-            this.xtrSearchData19.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData19.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData19.DefaultValue = "";
             this.xtrSearchData19.Id = StringTable.Get(1268462);
             this.xtrSearchData19.IsNeeded = false;
@@ -987,7 +987,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData6
             // 
             this.xtrSearchData6.ClearOnNew = true;
-            this.xtrSearchData6.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData6.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
             this.xtrSearchData6.Id = StringTable.Get(1268574);
             this.xtrSearchData6.IsNeeded = false;
@@ -1014,7 +1014,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData7
             // 
             this.xtrSearchData7.ClearOnNew = true;
-            this.xtrSearchData7.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData7.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData7.DefaultValue = "";
             this.xtrSearchData7.Id = StringTable.Get(1268650);
             this.xtrSearchData7.IsNeeded = false;
@@ -1041,7 +1041,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData8
             // 
             this.xtrSearchData8.ClearOnNew = true;
-            this.xtrSearchData8.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData8.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData8.DefaultValue = "";
             this.xtrSearchData8.Id = StringTable.Get(1268726);
             this.xtrSearchData8.IsNeeded = false;
@@ -1068,7 +1068,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData9
             // 
             this.xtrSearchData9.ClearOnNew = true;
-            this.xtrSearchData9.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData9.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData9.DefaultValue = "";
             this.xtrSearchData9.Id = StringTable.Get(1268838);
             this.xtrSearchData9.IsNeeded = false;
@@ -1095,7 +1095,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData10
             // 
             this.xtrSearchData10.ClearOnNew = true;
-            this.xtrSearchData10.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData10.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData10.DefaultValue = "";
             this.xtrSearchData10.Id = StringTable.Get(1268950);
             this.xtrSearchData10.IsNeeded = false;
@@ -1636,7 +1636,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhCurrency
             // 
             this.SrhCurrency.ClearOnNew = true;
-            this.SrhCurrency.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCurrency.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCurrency.DefaultValue = "";
             this.SrhCurrency.Id = StringTable.Get(1269308);
             this.SrhCurrency.IsNeeded = false;
@@ -1690,8 +1690,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbType.TabIndex = 46;
             this.CmbType.TextEditorWidth = 148;
             this.CmbType.ValueMember = StringTable.Get(23232);
-            this.CmbType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbType.Word = StringTable.Get(111136);
             // 
             // CmbAcType
@@ -1724,8 +1724,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbAcType.TabIndex = 46;
             this.CmbAcType.TextEditorWidth = 223;
             this.CmbAcType.ValueMember = StringTable.Get(23232);
-            this.CmbAcType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbAcType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbAcType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbAcType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbAcType.Word = StringTable.Get(1193120);
             // 
             // CmbPrice2
@@ -1758,14 +1758,14 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbPrice2.TabIndex = 46;
             this.CmbPrice2.TextEditorWidth = 147;
             this.CmbPrice2.ValueMember = StringTable.Get(23232);
-            this.CmbPrice2.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbPrice2.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPrice2.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbPrice2.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPrice2.Word = StringTable.Get(1188970);
             // 
             // xtrSearchData11
             // 
             this.xtrSearchData11.ClearOnNew = true;
-            this.xtrSearchData11.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData11.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData11.DefaultValue = "";
             this.xtrSearchData11.Id = StringTable.Get(1269634);
             this.xtrSearchData11.IsNeeded = false;
@@ -1792,7 +1792,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData12
             // 
             this.xtrSearchData12.ClearOnNew = true;
-            this.xtrSearchData12.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData12.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData12.DefaultValue = "";
             this.xtrSearchData12.Id = StringTable.Get(1269710);
             this.xtrSearchData12.IsNeeded = false;
@@ -1819,7 +1819,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData13
             // 
             this.xtrSearchData13.ClearOnNew = true;
-            this.xtrSearchData13.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData13.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData13.DefaultValue = "";
             this.xtrSearchData13.Id = StringTable.Get(1269786);
             this.xtrSearchData13.IsNeeded = false;
@@ -1846,7 +1846,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData14
             // 
             this.xtrSearchData14.ClearOnNew = true;
-            this.xtrSearchData14.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData14.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData14.DefaultValue = "";
             this.xtrSearchData14.Id = StringTable.Get(1269862);
             this.xtrSearchData14.IsNeeded = false;
@@ -1873,7 +1873,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData15
             // 
             this.xtrSearchData15.ClearOnNew = true;
-            this.xtrSearchData15.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData15.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData15.DefaultValue = "";
             this.xtrSearchData15.Id = StringTable.Get(1269938);
             this.xtrSearchData15.IsNeeded = false;
@@ -2002,14 +2002,14 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBarcodeType.SourceStatement = "";
             this.CmbBarcodeType.TabIndex = 74;
             this.CmbBarcodeType.TextEditorWidth = 159;
-            this.CmbBarcodeType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbBarcodeType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBarcodeType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbBarcodeType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBarcodeType.Word = StringTable.Get(1095608);
             // 
             // SrhPrnt
             // 
             this.SrhPrnt.ClearOnNew = true;
-            this.SrhPrnt.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhPrnt.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhPrnt.DefaultValue = "";
             this.SrhPrnt.Enabled = false;
             this.SrhPrnt.Id = StringTable.Get(1270276);
@@ -2062,8 +2062,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbTaxMethod.SourceStatement = "";
             this.CmbTaxMethod.TabIndex = 76;
             this.CmbTaxMethod.TextEditorWidth = 158;
-            this.CmbTaxMethod.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbTaxMethod.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbTaxMethod.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbTaxMethod.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbTaxMethod.Word = StringTable.Get(570870);
             // 
             // CmbUPrice2
@@ -2096,8 +2096,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbUPrice2.TabIndex = 46;
             this.CmbUPrice2.TextEditorWidth = 148;
             this.CmbUPrice2.ValueMember = StringTable.Get(23232);
-            this.CmbUPrice2.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbUPrice2.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbUPrice2.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbUPrice2.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbUPrice2.Word = StringTable.Get(1265002);
             // 
             // TransfersAdministration

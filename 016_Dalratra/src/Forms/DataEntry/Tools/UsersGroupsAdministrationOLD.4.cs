@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterData.EnterDataGrid;
+using static Dalratra.Controls.EnterData.EnterDataGrid;
 using Dalratra.Controls.ForProgram;
 using Dalratra.Forms.Inherits;
 // ReSharper disable UnusedParameter.Local

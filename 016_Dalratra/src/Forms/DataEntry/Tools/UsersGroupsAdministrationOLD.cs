@@ -1,5 +1,4 @@
 using Elegant.Ui;
-using Khamsat;
 using StaticClasses;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
@@ -8,7 +7,6 @@ using Dalratra.Controls.EnterData.ViewData.Tree;
 using Dalratra.Controls.ForProgram;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
-using Xtra.DataEntry.ProgramUsersGroupsTableAdapters;
 
 
 namespace Dalratra.Forms.DataEntry.Tools

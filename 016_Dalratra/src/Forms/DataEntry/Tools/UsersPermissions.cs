@@ -7,13 +7,13 @@ using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterData.ViewData.Tree;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 namespace Dalratra.Forms.DataEntry.Tools
 {
-	public class UsersPermissions : FormDataEntryDalratra
+	public class UsersPermissions : FormDataEntryXtra
 	{
 		private XtrDataColor BtColor;
 		private IContainer components;

@@ -5,12 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Tools.RelatedForm;
 using Dalratra.Forms.Reports.Controls;
 

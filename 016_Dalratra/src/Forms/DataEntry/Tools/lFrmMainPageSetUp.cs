@@ -10,6 +10,7 @@ using Dalratra.Controls.ElnoRa.SpDataControls;
 using Dalratra.Controls.Ribbon;
 using Elegant.Ui;
 using Dalratra.Controls;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -4,21 +4,21 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 using DeviceManager;
 using Dalratra.Controls.Ribbon;
 using Elegant.Ui;
 using Dalratra.Controls.Parts;
 using Dalratra.Controls.GenaralControls;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses.SDElements;
+using static Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
+using Dalratra.Forms.InheritsXtra.RelatedClasses.SDElements;
 using Dalratra.Controls.Reporting.ReportForm;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
-    public partial class AgentsCards : FormDataEntryDalratra
+    public partial class AgentsCards : FormDataEntryXtra
     {
         private bool LoadDesignedCards = false;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Controls;
-using EntityStaticClasses;
 using Dalratra.Classes;
 using Elegant.Ui;
 namespace Dalratra.Forms.DataEntry.Warehouses

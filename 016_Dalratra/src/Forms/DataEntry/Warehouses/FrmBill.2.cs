@@ -9,14 +9,13 @@ using System.Xml.Linq;
 using Application = System.Windows.Forms.Application;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Classes.Methods;
-using Dalratra.Forms.DataProcess;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses {
-public partial class FrmBill : FormDataEntryDalratra {
+public partial class FrmBill : FormDataEntryXtra {
 /// <summary>
 /// Doubles single quotes so a value can sit inside a quoted SQL literal; a null value gives an
 /// empty string rather than null.
@@ -210,7 +209,7 @@ void NbRatio_LostFocus(object sender, EventArgs e) { if (!RatioAdded) SetRatio()
 /// </summary>
 void SetRatio() {
 NmbDs.Value = 0; NmbDisc.Value = 0; double a;
-if (EGDetails.Cols.KeyExists("ExtraDiscount")) { for (int i = 0; i < EGDetails.Rows.Count; i++) if (SpFun.CNumber(EGDetails["ExtraDiscount", i]) > 0) { EGDetails["ExtraDiscount", i] = 0; Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.RecalcCell(EGDetails, "Gi_Total", i); } }
+if (EGDetails.Cols.KeyExists("ExtraDiscount")) { for (int i = 0; i < EGDetails.Rows.Count; i++) if (SpFun.CNumber(EGDetails["ExtraDiscount", i]) > 0) { EGDetails["ExtraDiscount", i] = 0; Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.RecalcCell(EGDetails, "Gi_Total", i); } }
 InRecalcTotals();
 a = EnCoding.Val(NbDiscRatio.Text);
 NmbDisc.Value = NmbNetTotal.Value * a / 100;

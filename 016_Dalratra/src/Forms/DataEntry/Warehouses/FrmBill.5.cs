@@ -12,10 +12,8 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
-using Dalratra.Controls.XtraControls.XtraRibbon;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra;
-using Xtra.HelpClasses;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

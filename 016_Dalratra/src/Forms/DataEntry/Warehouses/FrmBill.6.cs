@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
-    public partial class FrmBill : FormDataEntryDalratra
+    public partial class FrmBill : FormDataEntryXtra
     {
         /// <summary>
         /// Event handler: copies the selected store's key into a shared static for other screens to

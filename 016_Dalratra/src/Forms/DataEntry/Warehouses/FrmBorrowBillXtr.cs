@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BrisanoFormExtensions;
-using RelationObjects;
-using Modularity;
-using BrisanoRelationManager;
-using EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses

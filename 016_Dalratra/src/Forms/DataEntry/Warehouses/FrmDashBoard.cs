@@ -2,16 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.CommonPaths;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Xtra.ForceRegister;
-using Dalratra.Forms.DataEntry.Base;
 using Dalratra.Forms.DataEntry.Warehouses.POSItems;
-using MessageBox = VelviVan.LaptikaMessageBox;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -15,15 +15,13 @@ using Dalratra.Controls.VSControls;
 
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.VSControls.CalcGridClasses;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Classes.DbRelatedClasses.TableMaintenance.RelatedClasses;
 using Dalratra.Forms.DataEntry.Accounting;
 
-using Dalratra.Forms.InheritsXtra.RelatedClasses.BillRelationsTasks;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -9,8 +9,6 @@ using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Xtra.Enums;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Forms.DataEntry.Basic;
-using Dalratra.Forms.DynamicForm;
 using Dalratra.Forms.Reports;
 using Dalratra.Controls.Dialogs;
 

@@ -4,12 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Dalratra.Codes;
-using Dalratra.Codes.Ordering;
-using Dalratra.Codes.VariousClasses;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.Controls;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using DataSet = System.Data.DataSet;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
@@ -18,7 +14,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 {
     public class FrmPOS2 : POS
     {
-        internal Dalratra.Controls.EnterDataDalratra.NumberButtons Nmbs;
+        internal Dalratra.Controls.EnterDataXtra.NumberButtons Nmbs;
         private IContainer components;
 
         public FrmPOS2()
@@ -49,7 +45,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // Cost center starts 5 pixels right of the rate box: 220 + 150 + 5 = 375.
             this.SrhCostCenter.Location = new Point(this.NmbRate.Left + this.NmbRate.Width + 5, this.NmbRate.Top);
 
-            this.Nmbs = new Dalratra.Controls.EnterDataDalratra.NumberButtons();
+            this.Nmbs = new Dalratra.Controls.EnterDataXtra.NumberButtons();
             this.Nmbs.Name = "Nmbs";
             this.Controls.Add(this.Nmbs);
             this.TxNotes.Location = new Point(this.SrhAgent.Left, this.SrhCurrency.Top + 27);

@@ -1,4 +1,3 @@
-using Xtra.DevExpressXtra;
 
 using System;
 using System.Windows.Forms;
@@ -6,10 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
-using Xtra.Framework;
 using Dalratra.Classes;
-using Xtra.Tools;
-using Xtra.Tools.User;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Warehouses

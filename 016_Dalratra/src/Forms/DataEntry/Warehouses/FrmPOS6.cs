@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Laptika;
 using Dalratra;
-using Map;
 using System.Drawing;
-using Dalratra.Controls.BussinessClasses;
 using Elegant.Ui;
 using System.Drawing.Drawing2D;
 using EvteRio.Windows.iGridLib;

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls;
-using Xtra.Devices.Interfaces;
-using Dalratra.Forms.Bases.SpGrTrans;
 using Dalratra.Forms.DataEntry.Warehouses.POS3Components;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Controls.ElnoRa;

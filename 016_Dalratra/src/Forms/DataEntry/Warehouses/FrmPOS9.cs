@@ -12,12 +12,12 @@ namespace Dalratra.Forms.DataEntry.Warehouses
     {
         #region Definde veriables and controls
 
-        Dalratra.Controls.EnterDataDalratra.NumberButtons Nmbs;
+        Dalratra.Controls.EnterDataXtra.NumberButtons Nmbs;
         Dalratra.Controls.ElnoRa.SpSearchData BtCredit;
 
-        Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItem;
+        Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItem;
         #endregion
-        Dalratra.Controls.EnterDataDalratra.FindExtraTools FndIm;
+        Dalratra.Controls.EnterDataXtra.FindExtraTools FndIm;
         Dalratra.Forms.DataEntry.Warehouses.POS3Components.ButtonsList BtPayMethod;
         bool IsFindItem = false, ChengeTmpV = true;
         ///<summary>
@@ -50,7 +50,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         void LocalSetForm()
         {
-            SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             Controls.Add(SrhItem);
             // SrhItem takes SrhCurrency's spot, so this must run before SrhCurrency is moved
             // further down. The same holds for NmbOrderNumber and SrhStore.
@@ -124,7 +124,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             BtTg1.Location = new System.Drawing.Point(NmbOrderNumber.Left + NmbOrderNumber.Width + 5, NmbOrderNumber.Top);
             BtTg2.Location = new System.Drawing.Point(BtTg1.Left + BtTg1.Width + 5, BtTg1.Top);
 
-            Nmbs = new Dalratra.Controls.EnterDataDalratra.NumberButtons();
+            Nmbs = new Dalratra.Controls.EnterDataXtra.NumberButtons();
             Controls.Add(Nmbs);
             Nmbs.Size = new System.Drawing.Size(200, 165);
             Nmbs.Location = new System.Drawing.Point(SrhAgent.Left, SrhAgent.Top + SrhAgent.Height + 10);
@@ -273,7 +273,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // IsEqualString(IT.Value, 4) holds gets no button.
             for (int i = 0; i < CmbPayMethod.Items.Count; i++)
             {
-                var IT = (Dalratra.Controls.EnterDataDalratra.XtrComboboxItem)CmbPayMethod.Items[i];
+                var IT = (Dalratra.Controls.EnterDataXtra.XtrComboboxItem)CmbPayMethod.Items[i];
                 if (!Dalratra.Classes.SpFun.IsEqualString(IT.Value, 4)) BtPayMethod.AddButton("BtPayMethod" + i.ToString(), IT.Text, IT.Value);
             }
         }
@@ -289,8 +289,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         void FrmPOS9_Shown(object sender, EventArgs e)
         {
             BtPayMethod.ValueChanged += new EventHandler(BtPayMethod_ValueChanged);
-            FndIm = new Dalratra.Controls.EnterDataDalratra.FindExtraTools(SrhItem);
-            FndIm.ValueFound += new Dalratra.Controls.EnterDataDalratra.FindEventHandler(FndIm_ValueFound);
+            FndIm = new Dalratra.Controls.EnterDataXtra.FindExtraTools(SrhItem);
+            FndIm.ValueFound += new Dalratra.Controls.EnterDataXtra.FindEventHandler(FndIm_ValueFound);
             ResitSearchTimer();
         }
 
@@ -377,17 +377,17 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                     if (Dalratra.Classes.SpFun.CNumber(TmpV["QS"]) > 0)
                     {
                         EGDetails["qty", LstRc] = TmpV["QS"];
-                        Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.RecalcCell(EGDetails, "qty", LstRc);
+                        Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.RecalcCell(EGDetails, "qty", LstRc);
                     }
                     if (Dalratra.Classes.SpFun.CNumber(TmpV["CP"]) > 0)
                     {
                         EGDetails["BonusCF", LstRc] = TmpV["CP"];
-                        Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.RecalcCell(EGDetails, "BonusCF", LstRc);
+                        Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.RecalcCell(EGDetails, "BonusCF", LstRc);
                     }
                     if (Dalratra.Classes.SpFun.CNumber(TmpV["SaleP"]) > 0)
                     {
                         EGDetails["SaleP", LstRc] = TmpV["SaleP"];
-                        Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.RecalcCell(EGDetails, "SaleP", LstRc);
+                        Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.RecalcCell(EGDetails, "SaleP", LstRc);
                     }
 
                     if (!Dalratra.Classes.SpFun.NoText(TmpV["Notes1"]))

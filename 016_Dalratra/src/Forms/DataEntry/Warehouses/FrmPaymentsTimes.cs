@@ -3,11 +3,9 @@ using System.Data;
 using System.Drawing;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Others;
 using Dalratra.Reports;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.Database;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

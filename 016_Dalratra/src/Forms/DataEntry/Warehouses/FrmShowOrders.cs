@@ -5,11 +5,11 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using EvteRio.Windows.iGridLib;
 
 

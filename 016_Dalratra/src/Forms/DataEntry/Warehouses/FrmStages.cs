@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Dalratra.Classes.Documents.Methods;
-using Dalratra.Classes.DataAccess.Sync;
 using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses

@@ -18,19 +18,20 @@ using iGTextAlign = EvteRio.Windows.iGridLib.iGTextAlign;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.GenaralControls;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Data;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.FormView;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.OnTaskEvents;
 using Dalratra.Properties;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.TableOptions;
+using Control = System.Windows.Forms.Control;
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
-    public partial class POS : FormDataEntryDalratra
+    public partial class POS : FormDataEntryXtra
     {
         public event EventHandler ValueCalculated;
         void SetTitleTotal()

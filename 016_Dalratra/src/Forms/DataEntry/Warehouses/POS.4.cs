@@ -197,7 +197,6 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         /// The column index is cached on first read, so the column order must not change after the
         /// first use.
         /// </summary>
-        int _prIx = -1;
         internal int ItemCol
         {
             get
@@ -207,7 +206,6 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             }
         }
 
-        int _qtIx = -1;
         internal int QuantityCol
         {
             get

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
@@ -10,25 +10,26 @@ using Dalratra.Properties;
 using Dalratra.Classes;
 using System.ComponentModel;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes.Database;
 using Dalratra.Classes.Printing;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra.Events;
-using Dalratra.Controls.EnterDataDalratra.MyData;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.Events;
+using Dalratra.Controls.EnterDataXtra.MyData;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.Tools;
 using Dalratra.Forms.Tools.Messages;
 using Dalratra.Classes.Communication;
 using Dalratra.Printers;
 using Dalratra.Poses;
+using Dalratra.Controls.Forms;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
     /// <summary>
     /// the old form used in selling goods.
     /// </summary>
-    public partial class POS : FormDataEntryDalratra
+    public partial class POS : FormDataEntryXtra
     {
 
 

@@ -1,13 +1,12 @@
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Tools.Messages;
 using System;
-using Dalratra.Forms.Display.Presentations;
 
 namespace Dalratra.Forms.DataEntry.Warehouses {
-    public partial class POS : FormDataEntryDalratra {
+    public partial class POS : FormDataEntryXtra {
 
         private void CloseCash0() {
             string txt = SpFun.InpuBox("الرصيد الفعلى للخزينة", "", "", Dalratra.Forms.Tools.Messages.ValueType.Number).StringValue;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 
 using Dalratra.Classes;
-using Dalratra.Classes.StaticVariables;
 
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
@@ -16,7 +15,6 @@ using Dalratra.Forms.DataEntry.Tools.RelatedForm;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.DataEntry.Warehouses.POSItems;
 using Dalratra.Forms.DataEntry.Tools;
-using Access;
 using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses

@@ -8,9 +8,9 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.DataEntry.Warehouses.POSItems;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 
 namespace Dalratra.Forms.DataEntry.Warehouses
@@ -18,27 +18,27 @@ namespace Dalratra.Forms.DataEntry.Warehouses
     /// <summary>
     /// نقاط البيع
     /// </summary>
-    public partial class POS : FormDataEntryDalratra
+    public partial class POS : FormDataEntryXtra
     {
         #region FormComponent
 
         private System.ComponentModel.IContainer components = null;
         public XtrDataDate InDate;
         public Controls.VSControls.ObdavoSplitContainer POSButtonsPanel;
-        public Controls.DalratraControls.XtrRibbon.XtrButtonsGroup GrItems;
-        public Controls.DalratraControls.XtrRibbon.XtrButtonsGroup GrGroups;
-        public Controls.DalratraControls.XtrRibbon.XtrButtonsGroup GrPrints;
-        public Controls.DalratraControls.XtrRibbon.XtrButton BtnPayments;
+        public Controls.XtraControls.XtrRibbon.XtrButtonsGroup GrItems;
+        public Controls.XtraControls.XtrRibbon.XtrButtonsGroup GrGroups;
+        public Controls.XtraControls.XtrRibbon.XtrButtonsGroup GrPrints;
+        public Controls.XtraControls.XtrRibbon.XtrButton BtnPayments;
         public XtrDataNumber NmbOrderNumber;
-        public Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
-        public Controls.DalratraControls.XtrRibbon.XtrButton BtAddQty;
-        public Controls.DalratraControls.XtrRibbon.XtrButton BtDeleteQty;
+        public Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        public Controls.XtraControls.XtrRibbon.XtrButton BtAddQty;
+        public Controls.XtraControls.XtrRibbon.XtrButton BtDeleteQty;
         public Controls.Ribbon.ObdavoLabel LpNetTotal;
         public Controls.Ribbon.ObdavoLabel LpDiscRatio;
         public Controls.Ribbon.ObdavoLabel LpDisc;
-        public Controls.DalratraControls.XtrRibbon.XtrButton BtOpenCash;
+        public Controls.XtraControls.XtrRibbon.XtrButton BtOpenCash;
         internal Controls.GenaralControls.SpDropDown BtRBill;
-        public Controls.DalratraControls.XtrRibbon.XtrButton BtReturn;
+        public Controls.XtraControls.XtrRibbon.XtrButton BtReturn;
         internal XtrSearchData SrhBrnch;
         internal XtrSearchData SrhPrjct;
         public PaymentsDetailsButton BtPayments;
@@ -147,7 +147,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         private string DefBankAccount = "";
         private bool IsRestaurant = false;
         private System.Data.DataView CodeDv;
-        private InheritsDalratra.RelatedClasses.AddAgentAccountLoc AgntLocker;
+        private InheritsXtra.RelatedClasses.AddAgentAccountLoc AgntLocker;
         private string PrintButtun = "";
         private CreditAccountLoc AgLoc = null;
         private bool _cancelPrintCurrentAction = false;
@@ -232,8 +232,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
      
 
-        private void EGDetails_BeforeCellEdit(Controls.EnterDataDalratra.XtrEnterDataGrid sender,
-            Controls.EnterDataDalratra.RelatedClasses.CellEventArgs e)
+        private void EGDetails_BeforeCellEdit(Controls.EnterDataXtra.XtrEnterDataGrid sender,
+            Controls.EnterDataXtra.RelatedClasses.CellEventArgs e)
         {
             SetTempQty();
         }
@@ -366,7 +366,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             }
         }
 
-        private void EGDetails_RowLoaded(XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+        private void EGDetails_RowLoaded(XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
         {
             // A rights value other than 1 makes the loaded row read-only.
             if (IsPosted && !(AccessLevel.EditItemsForPosted == 1))

@@ -12,68 +12,68 @@ namespace Dalratra.Forms.DataEntry.Warehouses
     /// Entry form for one received or paid note. It switches its field mapping by IsPayment and
     /// blocks saves or deletes that break lock dates or account rules.
     /// </summary>
-    public class SingleNotePaper : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public class SingleNotePaper : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         public StringAndDouble TempValue;
         private bool IsPayment = false;
         private TBReader MyOrd;
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbInternalNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDEditDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        private Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow RtlAc;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxBeneficiary;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbInternalNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDEditDate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        private Dalratra.Controls.EnterDataXtra.XtrRelatedWindow RtlAc;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxBeneficiary;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
         private Dalratra.Controls.Ribbon.ObdavoLabel LpDes;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxDescription;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxDescription;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxBnkName;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhContraCostCenter;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhContraAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxBnkName;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhContraCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhContraAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdDate;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrCollect;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDCollected;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio RdEndorse;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio RdCollect;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio RdNotCollected;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDCollected;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio RdEndorse;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio RdCollect;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio RdNotCollected;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrEndorse;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhIndorseAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDEndorsed;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRateValue;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdDoneIN;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtEntry;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbValue;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio RdReturn;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhIndorseAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDEndorsed;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRateValue;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdDoneIN;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtEntry;
+        public Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbValue;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio RdReturn;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrReturn;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDReturn;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxtReturnNotes;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtCollect;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDReturn;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxtReturnNotes;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtCollect;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
         private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataButton BtRelateBill;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData3;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrDataButton BtRelateBill;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData4;
         private Dalratra.Controls.EnterData.EnterCheckBoxData enterCheckBoxData3;
         private Dalratra.Controls.EnterData.EnterCheckBoxData enterCheckBoxData1;
         private Dalratra.Controls.EnterData.EnterCheckBoxData enterCheckBoxData2;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDSetoff;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtViewSetoffEntry;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDSetoff;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtViewSetoffEntry;
         private Dalratra.Controls.EnterData.EnterCheckBoxData RdSetoff;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhSetoffAcc;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxDocumentNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhIntermediateAccount;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtViewReturnedEntry;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData5;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBankAgent;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhSetoffAcc;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxDocumentNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhIntermediateAccount;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtViewReturnedEntry;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData5;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBankAgent;
 
         public SingleNotePaper()
         {
@@ -150,7 +150,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         {
             SrhCostCenter.DefaultValue = SpFun.CString(MyOrd["BankCostCenter"]);
             SrhCurrency.DefaultValue = SpFun.CString(MyOrd["Currency"]);
-            new Dalratra.Forms.InheritsDalratra.RelatedClasses.AddNmbLocRate(NmbValue, NmbRateValue, NmbRate, this);
+            new Dalratra.Forms.InheritsXtra.RelatedClasses.AddNmbLocRate(NmbValue, NmbRateValue, NmbRate, this);
             IsPayment = DatabaseValues.SingleBondIsPayment(Name);
             // Endorsement is offered only on receipts.
             RdEndorse.Visible = !IsPayment;
@@ -179,7 +179,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             AddSpecialValue(SpecialValueTypes.AssignValue, "SingleAccount", SrhAccount.Name, ValueColType.All);
             SrhIntermediateAccount.Visible = MyOrd.GetBoolean("ShowIntermediateAccount");
             NmbNumber.AllowSaveData = MyOrd.GetBoolean("GetNumber");
-            InheritsDalratra.RelatedClasses.DataEntryMethods.PrepareFormWithGroupRules(this, SrhContraCostCenter, xtrSearchData4, xtrSearchData2);
+            InheritsXtra.RelatedClasses.DataEntryMethods.PrepareFormWithGroupRules(this, SrhContraCostCenter, xtrSearchData4, xtrSearchData2);
             if (MyOrd.GetBoolean("ShowBankAgent"))
             {
                 TxBnkName.Hide(); SrhBankAgent.Show();
@@ -187,14 +187,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                 // Single quotes are doubled for the SQL literal, so A'B becomes A''B.
                 if (!SpFun.NoValue(BankAgnetProperty)) SrhBankAgent.SearchCondition = "AgentPropertyValue = '" + BankAgnetProperty.Replace("'", "''") + "'";
             }
-            InheritsDalratra.RelatedClasses.DataEntryMethods.CheckAndPrepareDataNumber(NmbNumber, this, SrhContraCostCenter, xtrSearchData4, xtrSearchData2);
+            InheritsXtra.RelatedClasses.DataEntryMethods.CheckAndPrepareDataNumber(NmbNumber, this, SrhContraCostCenter, xtrSearchData4, xtrSearchData2);
         }
 
         private void TxNotes_GotFocus(object sender, EventArgs e) { SetTxtNotes(TxNotes); }
 
         private void TxDescription_GotFocus(object sender, EventArgs e) { SetTxtNotes(TxDescription); }
 
-        private void SetTxtNotes(Controls.EnterDataDalratra.XtrDataText Txt)
+        private void SetTxtNotes(Controls.EnterDataXtra.XtrDataText Txt)
         {
             // A default description is filled in only when the field is empty, so text the user
             // typed is never replaced.
@@ -297,7 +297,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             MyOrd = SpFun.GetTBReader("Select * From AmtGross_N Where AmtGross_ID = '" + Name.Replace("'", "''") + "'", DataAccessingType.Read);
             MyOrd.Read();
             ControlsLibraries.PrepareXtrPostedToggleButton(xtrToggleButton1, !Convert.ToBoolean(MyOrd["ADD_Posted"]), this, securityComboBox1);
-            InheritsDalratra.RelatedClasses.RelatedBillButtonLocker RelatedBillButtonLocker1 = new InheritsDalratra.RelatedClasses.RelatedBillButtonLocker(this, BtRelateBill, SrhCurrency, NmbRate, NmbValue, SrhAccount);
+            InheritsXtra.RelatedClasses.RelatedBillButtonLocker RelatedBillButtonLocker1 = new InheritsXtra.RelatedClasses.RelatedBillButtonLocker(this, BtRelateBill, SrhCurrency, NmbRate, NmbValue, SrhAccount);
             enterImageData1.FileType = MyOrd.GetInt("ImgFileType");
         }
 
@@ -354,7 +354,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // While there are unsaved changes, printing is disabled. The exception is a nonzero
             // PrintingUnSaved level that is at least CurrentSecurity.
             if (AccessLevel.PrintingUnSaved == 0 || AccessLevel.PrintingUnSaved < CurrentSecurity)
-                if (DataChanged) BtnPrint.Enabled = false; else InheritsDalratra.RelatedClasses.DataEntryMethods.CheckFormPrinting(this);
+                if (DataChanged) BtnPrint.Enabled = false; else InheritsXtra.RelatedClasses.DataEntryMethods.CheckFormPrinting(this);
         }
 
         protected override void Dispose(bool disposing)
@@ -368,62 +368,62 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         private void InitializeComponent()
         {
-            NmbNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            NmbInternalNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            NmbValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            EDEditDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            RtlAc = new Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow();
-            BtViewSetoffEntry = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            eDSetoff = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            NmbNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            NmbInternalNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            NmbValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            EDEditDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            RtlAc = new Dalratra.Controls.EnterDataXtra.XtrRelatedWindow();
+            BtViewSetoffEntry = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            eDSetoff = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             enterCheckBoxData3 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             RdSetoff = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             enterCheckBoxData1 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             enterCheckBoxData2 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            RdReturn = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            RdEndorse = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            RdCollect = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            RdNotCollected = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            RdReturn = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            RdEndorse = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            RdCollect = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            RdNotCollected = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             LpDes = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            TxDescription = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            TxBeneficiary = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            NmbRateValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            SrhIntermediateAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhSetoffAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            EdDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            TxDescription = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            TxBeneficiary = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            NmbRateValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            SrhIntermediateAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhSetoffAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            EdDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             GrReturn = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            BtViewReturnedEntry = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            eDReturn = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            TxtReturnNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            BtViewReturnedEntry = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            eDReturn = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            TxtReturnNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             GrEndorse = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            SrhIndorseAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            EDEndorsed = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            SrhIndorseAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            EDEndorsed = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             GrCollect = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            BtCollect = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            EDCollected = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            BtCollect = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            EDCollected = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            TxBnkName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            SrhContraCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhContraAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            EdDoneIN = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            BtEntry = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            xtrToggleButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
+            TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            TxBnkName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            SrhContraCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhContraAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            EdDoneIN = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            BtEntry = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            xtrToggleButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
             BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            BtRelateBill = new Dalratra.Controls.EnterDataDalratra.XtrDataButton();
-            xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            TxDocumentNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            SrhBankAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            BtRelateBill = new Dalratra.Controls.EnterDataXtra.XtrDataButton();
+            xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            TxDocumentNumber = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            SrhBankAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(Errp)).BeginInit();
             RtlAc.SuspendLayout();
             GrReturn.SuspendLayout();

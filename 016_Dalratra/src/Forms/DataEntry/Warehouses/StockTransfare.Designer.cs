@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -6,11 +6,11 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.INheritedForms;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.SearchFind.Finder;
 using Dalratra.Forms.System.Reports;
 using Elegant.Ui;
@@ -18,7 +18,7 @@ using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
-    public partial class StockTransfare : FormDataEntryDalratra
+    public partial class StockTransfare : FormDataEntryXtra
     {
         TBReader MyOrd;
         List<Strings6Int3> AddValues;

@@ -3,10 +3,10 @@ using System.Data;
 using System.Collections.Generic;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
@@ -15,7 +15,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
     /// grid holds the item lines. Quantities are checked against stock in the source store, and
     /// follow-up processing runs after each save.
     /// </summary>
-    public class StockTransfare2 : FormDataEntryDalratra
+    public class StockTransfare2 : FormDataEntryXtra
     {
         #region Fields
         TBReader MyOrd;
@@ -36,18 +36,18 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         // Required designer variable.
         private System.ComponentModel.IContainer components = null;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataDate InDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid EGDetails;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhFromStore;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdDoneIN;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhToStore;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        public Dalratra.Controls.EnterDataXtra.XtrDataDate InDate;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid EGDetails;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhFromStore;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdDoneIN;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhToStore;
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
         private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
         #endregion
 
         #region  Constructor
@@ -448,18 +448,18 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         /// </summary>
         private void InitializeComponent()
         {
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.InDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.EGDetails = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.SrhFromStore = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.EdDoneIN = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhToStore = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.InDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.EGDetails = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.SrhFromStore = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.EdDoneIN = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhToStore = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.xtrToggleButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrToggleButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.EGDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.enterImageData1)).BeginInit();
@@ -500,7 +500,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = StringTable.Get(103728);
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataDalratra.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
             ((Elegant.Ui.Control)(this.xtrDataNumber1)).Id = StringTable.Get(1663642);
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
@@ -544,8 +544,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // InDate
             // 
             this.InDate.AllowNullValues = false;
-            this.InDate.DateFormat = Dalratra.Controls.EnterDataDalratra.DateFormats.MinusShort;
-            this.InDate.DateType = Dalratra.Controls.EnterDataDalratra.IDateType.Miladi;
+            this.InDate.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
+            this.InDate.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
             this.InDate.DateValue = 44101D;
             this.InDate.DefaultValue = new System.DateTime(0L);
             ((Elegant.Ui.Control)(this.InDate)).Id = StringTable.Get(1663794);
@@ -601,7 +601,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.EGDetails.UseProgramStyle = true;
             this.EGDetails.WindowKey = "";
             this.EGDetails.Word = StringTable.Get(49390);
-            this.EGDetails.BeforeCellNotFoundSearch += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.CancelCellEventHandler(this.EGDetails_BeforeCellNotFoundSearch);
+            this.EGDetails.BeforeCellNotFoundSearch += new Dalratra.Controls.EnterDataXtra.RelatedClasses.CancelCellEventHandler(this.EGDetails_BeforeCellNotFoundSearch);
             // 
             // xtrDataText1
             // 
@@ -627,7 +627,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhFromStore
             // 
             this.SrhFromStore.ClearOnNew = true;
-            this.SrhFromStore.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhFromStore.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhFromStore.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhFromStore)).Id = StringTable.Get(1663946);
             this.SrhFromStore.IsNeeded = true;
@@ -639,7 +639,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhFromStore.Name = StringTable.Get(1664046);
             this.SrhFromStore.RelatedLabel = null;
             this.SrhFromStore.SaveInField = StringTable.Get(217848);
-            this.SrhFromStore.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Stores;
+            this.SrhFromStore.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Stores;
             this.SrhFromStore.SearchCondition = "";
             this.SrhFromStore.Size = new System.Drawing.Size(263, 21);
             this.SrhFromStore.TabIndex = 21;
@@ -652,8 +652,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // EdDoneIN
             // 
             this.EdDoneIN.AllowNullValues = false;
-            this.EdDoneIN.DateFormat = Dalratra.Controls.EnterDataDalratra.DateFormats.MinusShort;
-            this.EdDoneIN.DateType = Dalratra.Controls.EnterDataDalratra.IDateType.Miladi;
+            this.EdDoneIN.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
+            this.EdDoneIN.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
             this.EdDoneIN.DateValue = 44101D;
             this.EdDoneIN.DefaultValue = new System.DateTime(0L);
             this.EdDoneIN.Enabled = false;
@@ -677,7 +677,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhToStore
             // 
             this.SrhToStore.ClearOnNew = true;
-            this.SrhToStore.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhToStore.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhToStore.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhToStore)).Id = StringTable.Get(1664150);
             this.SrhToStore.IsNeeded = true;
@@ -689,7 +689,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhToStore.Name = StringTable.Get(1664246);
             this.SrhToStore.RelatedLabel = null;
             this.SrhToStore.SaveInField = StringTable.Get(320932);
-            this.SrhToStore.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.Stores;
+            this.SrhToStore.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Stores;
             this.SrhToStore.SearchCondition = "";
             this.SrhToStore.Size = new System.Drawing.Size(259, 21);
             this.SrhToStore.TabIndex = 21;
@@ -744,7 +744,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhCostCenter
             // 
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Controls.EnterDataDalratra.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhCostCenter)).Id = StringTable.Get(1664422);
             this.SrhCostCenter.IsNeeded = false;
@@ -756,7 +756,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhCostCenter.Name = StringTable.Get(518644);
             this.SrhCostCenter.RelatedLabel = null;
             this.SrhCostCenter.SaveInField = StringTable.Get(304);
-            this.SrhCostCenter.SearchAutoType = Dalratra.Controls.EnterDataDalratra.ICardType.CostCenters;
+            this.SrhCostCenter.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CostCenters;
             this.SrhCostCenter.SearchCondition = "";
             this.SrhCostCenter.Size = new System.Drawing.Size(207, 21);
             this.SrhCostCenter.TabIndex = 47;

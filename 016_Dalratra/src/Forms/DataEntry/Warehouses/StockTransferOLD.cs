@@ -12,15 +12,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.Inherits;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls;
-using Dalratra.Classes.Translate;
-using Dalratra.Classes.Basics;
-using Dalratra.Classes.Dalratra;
-using Dalratra.Controls.Inherits;
 using Dalratra.Controls.Grid;
-using Dalratra.EGLVariables.Classes;
-using Dalratra.EGLVariables.Controls;
-using Dalratra.EGLVariables.Forms;
-using Dalratra.EGLVariables.Forms.Inherits;
 using System.Linq;
 using System.Data.SqlClient;
 using EvteRio.Windows.iGridLib;
@@ -29,8 +21,6 @@ using Dalratra;
 using Dalratra.Properties;
 using Dalratra.Classes.Printing;
 using Dalratra.Forms.Reports;
-using Dalratra.Forms.Fun;
-using Dalratra.Controls.Navigation;
 #endregion
 
 namespace Dalratra.Forms.DataEntry.Warehouses

@@ -2,13 +2,14 @@ using System;
 using System.Text;
 using Dalratra.Classes;
 using System.Windows.Forms;
-using Dalratra.Controls.DalratraControls;
+using Dalratra.Controls.XtraControls;
 using System.Data;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes.Barcode.BarcodeLib;
+using StringAndInt = StaticClasses.StringAndInt;
 
-namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
+namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {
     public static class HTMLPrintTools
     {

@@ -1,4 +1,4 @@
-namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
+namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {
     partial class JsPrintPrepview
     {
@@ -15,14 +15,14 @@ namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
 
         private void InitializeComponent()
         {
-            this.CmbPage = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbPrinter = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.Rd01 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton();
-            this.Rd02 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton();
-            this.Rd03 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton();
-            this.Nmb1 = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
-            this.Nmb2 = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
-            this.TxPages = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.CmbPage = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbPrinter = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.Rd01 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton();
+            this.Rd02 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton();
+            this.Rd03 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton();
+            this.Nmb1 = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
+            this.Nmb2 = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
+            this.TxPages = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Nmb1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Nmb2)).BeginInit();
@@ -55,8 +55,8 @@ namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
             this.CmbPage.SourceStatement = "";
             this.CmbPage.TabIndex = 10;
             this.CmbPage.TextEditorWidth = 224;
-            this.CmbPage.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbPage.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPage.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbPage.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPage.Word = "Page";
             // 
             // CmbPrinter
@@ -85,8 +85,8 @@ namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
             this.CmbPrinter.SourceStatement = "";
             this.CmbPrinter.TabIndex = 9;
             this.CmbPrinter.TextEditorWidth = 224;
-            this.CmbPrinter.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbPrinter.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.Text;
+            this.CmbPrinter.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbPrinter.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.Text;
             this.CmbPrinter.Word = "Printer";
             this.CmbPrinter.SelectedIndexChanged += new System.EventHandler(this.CmbPrinter_SelectedIndexChanged);
             // 
@@ -210,13 +210,13 @@ namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
             this.PerformLayout();
         }
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPage;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPrinter;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton Rd01;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton Rd02;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton Rd03;
-        private Dalratra.Controls.EnterDataDalratra.XtrNumeric Nmb1;
-        private Dalratra.Controls.EnterDataDalratra.XtrNumeric Nmb2;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxPages;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPage;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPrinter;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton Rd01;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton Rd02;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton Rd03;
+        private Dalratra.Controls.EnterDataXtra.XtrNumeric Nmb1;
+        private Dalratra.Controls.EnterDataXtra.XtrNumeric Nmb2;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxPages;
     }
 }

@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using System.Drawing.Printing;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra.HTMLPrint;
+using Dalratra.Forms.InheritsXtra.HTMLPrint;
 
-namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
+namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {
     public partial class JsPrintPrepview : Controls.Forms.FormOKCancel
     {

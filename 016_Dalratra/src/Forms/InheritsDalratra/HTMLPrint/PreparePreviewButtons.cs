@@ -4,8 +4,8 @@ using System.Text;
 using System.Windows.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
+using Dalratra.Controls.EnterDataXtra;
+namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {
     /// <summary>
     /// Wires a form's ribbon buttons and layout combo to a preview control so that designs can be

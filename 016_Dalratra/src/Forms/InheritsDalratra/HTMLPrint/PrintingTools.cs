@@ -5,8 +5,9 @@ using Dalratra.Classes;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Management.Instrumentation;
+using StringAndInt = StaticClasses.StringAndInt;
 
-namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
+namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {
     /// <summary>
     /// Lists the installed printers and can make one the Windows default with a paper size and

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using Dalratra.Classes;
 using System.Windows.Forms;
 
-namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
+namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {
     /// <summary>
     /// Lays out the card stored under PrintID, adding its elements to the page in stored order.

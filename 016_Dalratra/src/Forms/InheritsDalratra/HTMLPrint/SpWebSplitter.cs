@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Dalratra.Forms.InheritsDalratra.HTMLPrint
+namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {
     /// <summary>
     /// A plain 4-pixel gray bar with no dragging behaviour of its own.

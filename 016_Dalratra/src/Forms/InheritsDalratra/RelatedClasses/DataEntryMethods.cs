@@ -4,23 +4,18 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Custumize;
-using Dalratra.Forms.DataEntry.Custumize.Menu;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Controls.EnterDataDalratra;
-using FastReport.Controls;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Report.ForFastReport;
 using Dalratra.Controls.Report.DesignCard;
 using Dalratra.Forms.Reports;
-using Dalratra.Menu;
 using Dalratra.Controls.Forms;
 using EvteRio.Windows.iGridLib;
 using Elegant.Ui;
-using Dalratra.Forms.Security.FormLogic.Countries;
-using Dalratra.Menu.ReportGroups;
 
 
-namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
+namespace Dalratra.Forms.InheritsXtra.RelatedClasses
     {
     public static partial class DataEntryMethods
         {
@@ -109,8 +104,8 @@ namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
         public static bool PrintFromRecord(DataForm Frm)
             {
             object PropertyValue = null; string ForCode = ""; string ShowComment = "";
-            if (Frm is FormDataEntryDalratra)
-                PropertyValue = ((FormDataEntryDalratra)Frm).BtnPrint.Tag;
+            if (Frm is FormDataEntryXtra)
+                PropertyValue = ((FormDataEntryXtra)Frm).BtnPrint.Tag;
             if (PropertyValue is List<ObjectAndInt>)
                 {
                 foreach (ObjectAndInt Val in (List<ObjectAndInt>)PropertyValue)
@@ -382,8 +377,8 @@ namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
                         myCardPrentr.GridCondition.Add(new Strings5AndInt(GridName, NStrSql.Replace("g.Guide", "'" + _LocalTBFull.Value2 + "'"), ConditionsValues[0].Value1, ConditionsValues[0].Value2, "", "", 0));
                     myCardPrentr.Print();
                     }
-                if (Frm is FormDataEntryDalratra)
-                    ((FormDataEntryDalratra)Frm).ReSelect();
+                if (Frm is FormDataEntryXtra)
+                    ((FormDataEntryXtra)Frm).ReSelect();
                 return true;
                 }
             catch (Exception)
@@ -437,9 +432,9 @@ namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
                     if (RunFormCommand(Frm, FormCommand.RecordUpdate_Insert) && Frm.CurrentGuide.Length > 0)
                         {
                         RunFormCommand(Frm, FormCommand.RecordPrint);
-                        // The cast requires Frm to be a FormDataEntryDalratra. Other DataForm
+                        // The cast requires Frm to be a FormDataEntryXtra. Other DataForm
                         // types throw here, and this method does not catch it.
-                        GotoRecord(FormCommand.RecordNew, (FormDataEntryDalratra)Frm);
+                        GotoRecord(FormCommand.RecordNew, (FormDataEntryXtra)Frm);
                         }
                     break;
                 case FormCommand.QuickPrint:
@@ -495,12 +490,12 @@ namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
                     // ForceNoMsg suppresses messages even when the form has WithMsg set. The
                     // combined commands above call without it, so they follow WithMsg.
                     Result = DataRecordInsert(Frm, !ForceNoMsg && Frm.WithMsg);
-                    if ((Frm is FormDataEntryDalratra) && Result)
-                        GotoRecord(Frm.CurrentGuide, (DataForm)(FormDataEntryDalratra)Frm, (Frm is FormDataEntryDalratra));
+                    if ((Frm is FormDataEntryXtra) && Result)
+                        GotoRecord(Frm.CurrentGuide, (DataForm)(FormDataEntryXtra)Frm, (Frm is FormDataEntryXtra));
                     return Result;
                 case FormCommand.RecordInsertAndNew: //إضافة السجل وتجهيز سجل جديد
                     if (DataRecordInsert(Frm, Frm.WithMsg))
-                        GotoRecord(FormCommand.RecordNew, (FormDataEntryDalratra)Frm);
+                        GotoRecord(FormCommand.RecordNew, (FormDataEntryXtra)Frm);
                     else
                         return false;
                     break;
@@ -509,8 +504,8 @@ namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
                         Frm.ReadyForEnterData = true;
                     return DataRecordUpdate(Frm, !ForceNoMsg && Frm.WithMsg);
                 case FormCommand.RecordNew:
-                    if (Frm is FormDataEntryDalratra)
-                        Result = GotoRecord(FormCommand.RecordNew, (FormDataEntryDalratra)Frm);
+                    if (Frm is FormDataEntryXtra)
+                        Result = GotoRecord(FormCommand.RecordNew, (FormDataEntryXtra)Frm);
                     else
                         Result = SetNewRecord(Frm);
                     if (!Frm.ReadyForEnterData)
@@ -519,7 +514,7 @@ namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
                 case FormCommand.RecordDelete:
                     // The delete result is not checked, and this command always returns true.
                     DataRecordDelete(Frm, Frm.WithMsg);
-                    if (Frm is FormDataEntryDalratra && DatabaseProperties.GeneralProperties.GetBoolean("NewAfterDeleteRecord"))
+                    if (Frm is FormDataEntryXtra && DatabaseProperties.GeneralProperties.GetBoolean("NewAfterDeleteRecord"))
                         RunFormCommand(Frm, FormCommand.RecordNew);
                     break;
                 case FormCommand.PrintPreview:
@@ -530,7 +525,7 @@ namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
                     if (Frm.CurrentGuide.Length > 5)
                         {
                         if (RunFormCommand(Frm, FormCommand.RecordUpdate)) //إضافة السجل وتجهيز سجل جديد
-                            GotoRecord(FormCommand.RecordNew, (FormDataEntryDalratra)Frm);
+                            GotoRecord(FormCommand.RecordNew, (FormDataEntryXtra)Frm);
                         else
                             return false;
                         }
@@ -562,7 +557,7 @@ namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
                     if (DataRecordInsert(Frm, Frm.WithMsg))
                         {
                         RunFormCommand(Frm, FormCommand.RecordPrint);
-                        GotoRecord(FormCommand.RecordNew, (FormDataEntryDalratra)Frm);
+                        GotoRecord(FormCommand.RecordNew, (FormDataEntryXtra)Frm);
                         }
                     else
                         return false;

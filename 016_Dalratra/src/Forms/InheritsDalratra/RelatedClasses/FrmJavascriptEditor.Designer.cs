@@ -1,7 +1,7 @@
 using Dalratra.Controls.ElnoRa.SpScriptingText;
 using Dalratra.Controls.VSControls;
 
-namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
+namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 {
     public partial class FrmJavascriptEditor:Controls.Forms.FormOKCancel
     {

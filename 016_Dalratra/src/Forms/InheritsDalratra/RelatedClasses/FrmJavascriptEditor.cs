@@ -1,6 +1,7 @@
 using FastColoredTextBoxNS;
+using StringAndBool = StaticClasses.StringAndBool;
 
-namespace Dalratra.Forms.InheritsDalratra.RelatedClasses
+namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 {
     public partial class FrmJavascriptEditor
     {

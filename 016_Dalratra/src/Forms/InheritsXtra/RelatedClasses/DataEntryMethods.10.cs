@@ -6,7 +6,6 @@ using Dalratra.Classes.Database;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.ExtraEvents;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses

@@ -7,7 +7,8 @@ using Dalratra.Classes;
 using EvteRio.Windows.iGridLib;
 using System.Data;
 using Elegant.Ui;
-using Dalratra.Classes.Database.ExternalValues;
+using static Dalratra.Classes.Database.ExternalValues;
+using Control = System.Windows.Forms.Control;
 
 #endregion
 

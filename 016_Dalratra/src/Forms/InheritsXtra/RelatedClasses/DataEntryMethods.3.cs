@@ -1,9 +1,7 @@
 using System;
 using Dalratra.Classes;
 using Dalratra.Classes.DbAnalyze;
-using Dalratra.Controls.Calender;
 using Dalratra.Controls.EnterData;
-using Dalratra.Forms.Customize;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Xl = Dalratra.Forms.DataEntry.Custumize.Tools.DataEntryFormProp;
 

@@ -7,12 +7,10 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Forms.GeneralTools;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.Styles;
 using Dalratra.Controls.ElnoRa.SpDataControls;
-using Dalratra.Controls.EnterDataXtra.XtrRadioButton;
+using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 {

@@ -5,7 +5,7 @@ using Dalratra.Classes.Database;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.EnterDataXtra.XtrRadioButton;
+using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.ElnoRa.SpDataControls;
 using Dalratra.Controls.VSControls;

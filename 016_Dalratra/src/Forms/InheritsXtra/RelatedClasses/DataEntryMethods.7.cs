@@ -2,25 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.DataAnalysis;
 using Dalratra.Forms.DataEntry;
-using Dalratra.Forms.DataEntry.Reports;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Forms.Explorer;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Dalratra.Forms.Records;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Records;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.ElnoRa.SpDataControls;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.DataEntry.Custumize.Tools.Statements;
-using Dalratra.Forms.DataEntry.Custumize.Tools.Expressions;
 using Dalratra.Classes.Expressions.Variables;
-using Dalratra.Forms.QuarryTools;
 
 #pragma warning disable CS0108 // '_' hides inherited member '_'. Use the new keyword if hiding was intended.
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses
@@ -39,7 +32,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 
             if (!Frm.SaveCondition_Insert.NoText())
             {
-                string _CommandText = Tools.StatementsTools.GetCommand(Frm.SaveCondition_Insert, Frm);
+                string _CommandText = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools.GetCommand(Frm.SaveCondition_Insert, Frm);
                 
                 if(Dalratra.Classes.SpFun.GetNumber("SELECT By1 FROM " + _CommandText + Tools.EnterDataXtraTrLocalized_Keep.SaveConditionEnd, DataAccessingType.DataSet) < 1)
                 {

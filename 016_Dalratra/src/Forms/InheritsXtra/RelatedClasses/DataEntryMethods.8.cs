@@ -10,7 +10,7 @@ using SignClient;
 using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.EnterDataXtra.XtrRadioButton;
+using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.Explorer;

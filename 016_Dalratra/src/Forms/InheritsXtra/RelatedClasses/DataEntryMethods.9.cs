@@ -8,11 +8,6 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
     {
         #region Update Related Methods
 
-        private static String EscapeSqlText(String Value)
-        {
-            return Value == null ? null : Value.Replace("'", "''");
-        }
-
         private static String GetUpdateForSpSearchData(Controls.ElnoRa.SpSearchData Cr, DataForm Frm)
         {
             if (Cr.SaveInField.Length > 0)

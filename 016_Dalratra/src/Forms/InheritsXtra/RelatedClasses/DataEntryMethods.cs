@@ -8,28 +8,12 @@ using System.Windows.Forms;
 using Elegant.Ui;
 
 using FastReport;
-using FastReport.Export.Image;
 
 using EvteRio.Windows.iGridLib;
 
-using Xtra.Agent.Relations;
-using Xtra.Agent.WebControlsReciver;
 using Dalratra.Classes;
-using Dalratra.Classes.CrossSite;
-using Dalratra.Classes.Data;
-using Dalratra.Classes.Data.QueryMaker;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Database.GridMethods;
-using Dalratra.Classes.Forms;
-using Dalratra.Classes.GeneralFunctionsShortCuts;
-using Dalratra.Classes.MachinesFunctions;
-using Dalratra.Classes.MachinesFunctions.CommandTemplates;
-using Dalratra.Classes.SynchronousClasses;
-using Dalratra.Classes.Types;
-using Dalratra.Classes.UserActions;
-using Dalratra.Classes.WebPublicFunctions;
 using Dalratra.Controls;
-using Dalratra.Controls.Data;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
@@ -38,16 +22,12 @@ using Dalratra.Controls.Forms;
 using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.Report.ForFastReport;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.SynchControls;
 using Dalratra.Controls.ViewData;
 using Dalratra.Forms;
-using Dalratra.Forms.Administrator;
-using Xtra.Repository.TableRows;
-using Xtra.Static_classes;
-using Xtra.StaticXtraClasses;
 
 using FileTools = StaticClasses.FileTools;
 using ImageExportFormat = FastReport.Export.Image.ImageExportFormat;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using Dalratra.Classes;
-using Xtra.Enums_Info;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 {

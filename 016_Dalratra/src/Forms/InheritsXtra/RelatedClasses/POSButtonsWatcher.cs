@@ -6,7 +6,6 @@ using Dalratra.Classes.Database;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Controls.VSControls;
-using Dalratra.Forms.PopForms.XtraForms.Search.VS;
 using Dalratra.Forms.DataEntry.Warehouses.POSItems;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses

@@ -16,7 +16,7 @@ using Dalratra.Forms.DataEntry.Tools.ViewForm;
 using Dalratra.Forms.DataEntry.Hr;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
+using static Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
 using Dalratra.Forms.Tools.Messages;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses{

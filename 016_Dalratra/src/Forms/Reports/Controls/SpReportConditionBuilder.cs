@@ -9,6 +9,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.XtraControls.XtrToolStrip;
+using StringAndBool = StaticClasses.StringAndBool;
 
 #endregion
 

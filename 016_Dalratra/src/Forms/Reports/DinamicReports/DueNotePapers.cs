@@ -7,6 +7,7 @@ using Dalratra.Controls;
 using Dalratra.Forms.Inherits;
 using Dalratra.Forms.Tools;
 using Dalratra.Properties;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Reports.DinamicReports
 {

@@ -3,7 +3,7 @@ namespace Dalratra.Forms.Tools.HTMLPrint
     using System;
     
     
-    public partial class FrmHTMLPrintPreview : global::Dalratra.Controls.Forms.DalratraForm
+    public partial class FrmHTMLPrintPreview : global::Dalratra.Controls.Forms.XtraForm
     {
         
         private System.ComponentModel.IContainer components = null;
@@ -32,19 +32,19 @@ namespace Dalratra.Forms.Tools.HTMLPrint
         
         private global::Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbOptions1;
         
-        private global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
+        private global::Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
         
-        private global::Dalratra.Controls.EnterDataDalratra.XtrNumeric xtrNumeric2;
+        private global::Dalratra.Controls.EnterDataXtra.XtrNumeric xtrNumeric2;
         
-        private global::Dalratra.Controls.EnterDataDalratra.XtrNumeric xtrNumeric1;
+        private global::Dalratra.Controls.EnterDataXtra.XtrNumeric xtrNumeric1;
         
         private global::Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
         
-        private global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber4;
+        private global::Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber4;
         
-        private global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber2;
+        private global::Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber2;
         
-        private global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber3;
+        private global::Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber3;
         
         private System.Windows.Forms.PropertyGrid propertyGrid1;
         
@@ -52,7 +52,7 @@ namespace Dalratra.Forms.Tools.HTMLPrint
 
         private global::Dalratra.Controls.Ribbon.ObdavoButton BtLoad;
         
-        private global::Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPrint;
+        private global::Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPrint;
         
         private global::Dalratra.Controls.Ribbon.ObdavoButton BtNew;
         
@@ -95,7 +95,7 @@ namespace Dalratra.Forms.Tools.HTMLPrint
             this.ribbonGroup1 = new global::Dalratra.Controls.Ribbon.ObdavoRibbonGroup();
             this.BtLoad = new global::Dalratra.Controls.Ribbon.ObdavoButton();
             this.tranparentPanel8 = new global::Dalratra.Controls.ForProgram.TranparentPanel();
-            this.CmbPrint = new global::Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbPrint = new global::Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.BtNew = new global::Dalratra.Controls.Ribbon.ObdavoButton();
             this.BtDesign = new global::Dalratra.Controls.Ribbon.ObdavoButton();
             this.BtDelete = new global::Dalratra.Controls.Ribbon.ObdavoButton();
@@ -111,12 +111,12 @@ namespace Dalratra.Forms.Tools.HTMLPrint
             this.TbOptions1 = new global::Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.propertyGrid1 = new System.Windows.Forms.PropertyGrid();
             this.obdavoGroupBox1 = new global::Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrDataNumber4 = new global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber2 = new global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber3 = new global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber1 = new global::Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrNumeric2 = new global::Dalratra.Controls.EnterDataDalratra.XtrNumeric();
-            this.xtrNumeric1 = new global::Dalratra.Controls.EnterDataDalratra.XtrNumeric();
+            this.xtrDataNumber4 = new global::Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber2 = new global::Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber3 = new global::Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber1 = new global::Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrNumeric2 = new global::Dalratra.Controls.EnterDataXtra.XtrNumeric();
+            this.xtrNumeric1 = new global::Dalratra.Controls.EnterDataXtra.XtrNumeric();
             ((System.ComponentModel.ISupportInitialize)(this.RbMainBt)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.applicationMenu1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.applicationMenuRightPanePopupMenu1)).BeginInit();
@@ -295,8 +295,8 @@ namespace Dalratra.Forms.Tools.HTMLPrint
             this.CmbPrint.SourceStatement = "";
             this.CmbPrint.TabIndex = 9;
             this.CmbPrint.TextEditorWidth = 229;
-            this.CmbPrint.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbPrint.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbPrint.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbPrint.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbPrint.Word = "";
             // 
             // BtNew

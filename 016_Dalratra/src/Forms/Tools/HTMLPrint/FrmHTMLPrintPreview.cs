@@ -4,13 +4,12 @@ using Elegant.Ui;
 using FastColoredTextBoxNS;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.Classes;
 using Dalratra.Controls.Forms;
-using Dalratra.Forms.InheritsDalratra.HTMLPrint;
+using Dalratra.Forms.InheritsXtra.HTMLPrint;
 
 namespace Dalratra.Forms.Tools.HTMLPrint
 {
-    public partial class FrmHTMLPrintPreview : DalratraForm
+    public partial class FrmHTMLPrintPreview : XtraForm
     {
         public FrmHTMLPrintPreview(Form ForForm)
         {

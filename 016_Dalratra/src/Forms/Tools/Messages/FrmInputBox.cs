@@ -2,6 +2,7 @@ using Elegant.Ui;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Tools.Messages
 {

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.SpIxmetecControls;
+using Dalratra.Controls.SpLaptikaControls;
 
 namespace Dalratra.Forms.Tools.Messages
 {
@@ -23,7 +23,7 @@ namespace Dalratra.Forms.Tools.Messages
 
         private void InitializeComponent()
         {
-            this._lpQuickFind1 = new Dalratra.Controls.SpIxmetecControls.LpQuickFind();
+            this._lpQuickFind1 = new Dalratra.Controls.SpLaptikaControls.LpQuickFind();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
             // 

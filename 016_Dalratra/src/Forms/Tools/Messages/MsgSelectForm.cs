@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.FormOperations;
+using static Dalratra.Classes.FormOperations;
 using Dalratra.Controls.Forms;
 
 

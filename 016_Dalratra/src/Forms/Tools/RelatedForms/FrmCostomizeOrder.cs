@@ -11,7 +11,6 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Customize;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Controls.XtraControls.XtrForms;
 using Dalratra.Controls.XtraControls;
 
 using Control = System.Windows.Forms.Control;

@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using Dalratra.Classes;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes.Database;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {
@@ -322,7 +323,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
         private void InitializeComponent()
         {
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();

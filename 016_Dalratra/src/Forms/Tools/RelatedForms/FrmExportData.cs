@@ -5,13 +5,11 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
     using Dalratra.Classes;
     using Dalratra.Controls;
-    using Dalratra.Controls.EnterDataDalratra;
+    using Dalratra.Controls.EnterDataXtra;
     using Dalratra.Controls.Explorer;
-    using Dalratra.Controls.DalratraControls.XtrRibbon;
-    using Dalratra.Forms.Edata.OwnerForms;
+    using Dalratra.Controls.XtraControls.XtrRibbon;
 
     using System.Data;
-    using Dalratra.Controls.VSControls.Dock;
     using EvteRio.Windows.iGridLib;
     using Dalratra.Controls.VSControls;
     using Dalratra.Controls.Forms;
@@ -34,29 +32,29 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
         private System.ComponentModel.IContainer components;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton RdDetailed;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton RdDailyTotals;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton RdTotals;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton RdDetailed;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton RdDailyTotals;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton RdTotals;
         private Dalratra.Controls.Explorer.StyledCheckBoxes TvOptions;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtAccept;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvBills;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtAccept;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvBills;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox Grp1;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton RdNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton RdDate;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton RdNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton RdDate;
         private Dalratra.Controls.Ribbon.ObdavoLabel Lpl1;
         private Dalratra.Controls.Ribbon.ObdavoLabel Lpl2;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvBonds;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvBonds;
         private Dalratra.Controls.VSControls.ObdavoSplitContainer Sp;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrDate;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel4;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel3;
-        private Dalratra.Controls.EnterDataDalratra.XtrDateControl TDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDateControl FDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDateControl TDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDateControl FDate;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkExportBills;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkExportBonds;
         private System.Windows.Forms.PictureBox Img;
@@ -1600,29 +1598,29 @@ namespace Dalratra.Forms.Tools.RelatedForms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmExportData));
-            this.RdDetailed = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton();
-            this.RdDailyTotals = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton();
-            this.RdTotals = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton();
+            this.RdDetailed = new Dalratra.Controls.EnterDataXtra.XtrRadioButton();
+            this.RdDailyTotals = new Dalratra.Controls.EnterDataXtra.XtrRadioButton();
+            this.RdTotals = new Dalratra.Controls.EnterDataXtra.XtrRadioButton();
             this.TvOptions = new Dalratra.Controls.Explorer.StyledCheckBoxes();
-            this.BtAccept = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.TvBills = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.BtAccept = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.TvBills = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.Grp1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.RdNumber = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton();
-            this.RdDate = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton();
+            this.RdNumber = new Dalratra.Controls.EnterDataXtra.XtrRadioButton();
+            this.RdDate = new Dalratra.Controls.EnterDataXtra.XtrRadioButton();
             this.Lpl1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.Lpl2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.TvBonds = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvBonds = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.Sp = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
             this.GrDate = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel3 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.TDate = new Dalratra.Controls.EnterDataDalratra.XtrDateControl();
-            this.FDate = new Dalratra.Controls.EnterDataDalratra.XtrDateControl();
+            this.TDate = new Dalratra.Controls.EnterDataXtra.XtrDateControl();
+            this.FDate = new Dalratra.Controls.EnterDataXtra.XtrDateControl();
             this.ChkExportBills = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkExportBonds = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.Img = new System.Windows.Forms.PictureBox();

@@ -5,7 +5,7 @@ using System.Resources;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.DalratraControls;
+using Dalratra.Controls.XtraControls;
 using Encoder = System.Drawing.Imaging.Encoder; 
 
 namespace Dalratra.Forms.Tools.RelatedForms

@@ -5,7 +5,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
     using Dalratra.Classes;
     using Dalratra.Controls;
     using Dalratra.Controls.Forms;
-    using Dalratra.Controls.DalratraControls.XtrGrid;
+    using Dalratra.Controls.XtraControls.XtrGrid;
     public partial class FrmImportData:XtrForm {
         // 
         // Methods

@@ -1,13 +1,11 @@
 using CamraTester;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
-using Xtra.Helpers;
 using System.Data;
 using System.Data.OleDb;
 using System.Web.Security;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using Xtra.License;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.Tools;
-using Dalratra.LanuchingControl;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {

@@ -1,22 +1,7 @@
 namespace Dalratra.Forms.Tools.RelatedForms
 {
-    public class FrmImportData : Dalratra.Controls.Forms.XtrForm
+    public partial class FrmImportData : Dalratra.Controls.Forms.XtrForm
     {
-        private System.Data.DataSet Ds;
-        private System.Data.DataTable TBL010;
-        private System.Data.DataTable TBL011;
-        private System.Data.DataTable TBL012;
-        private System.Data.DataTable TBL022;
-        private System.Data.DataTable TBL038;
-        private System.Data.DataTable TBL049;
-        private System.Data.DataTable TBL050;
-        private System.Data.DataTable TBL063;
-        private System.Data.DataTable TBL067;
-        private System.Data.DataTable TBL078;
-        private System.Data.DataTable TBL079;
-        private System.Data.DataTable TBL080;
-        private System.Data.DataTable TBL081;
-        private Dalratra.Controls.XtraControls.XtrGrid.xGrid Tv;
 
         private void SetTBL033()
         {

@@ -2,18 +2,6 @@ namespace Dalratra.Forms.Tools.RelatedForms
 {
     public partial class FrmImportData : Controls.Forms.XtrForm
     {
-        private Controls.XtraControls.XtrRibbon.XtrButton BtSave;
-        private Controls.XtraControls.XtrRibbon.XtrButton BtClose;
-        private Controls.EnterDataXtra.XtrDataText TxName;
-        private Controls.EnterDataXtra.XtrDataText TxLoc;
-        private Controls.XtraControls.XtrRibbon.XtrButton BtBrowse;
-        private Controls.XtraControls.XtrRibbon.XtrButton BtAccept;
-        private Controls.XtraControls.XtrGrid.xGrid Tv;
-        private EvteRio.Windows.iGridLib.iGCellStyle xGrid1DefaultCellStyle;
-        private EvteRio.Windows.iGridLib.iGColHdrStyle xGrid1DefaultColHdrStyle;
-        private EvteRio.Windows.iGridLib.iGCellStyle xGrid1RowTextColCellStyle;
-        private Controls.Ribbon.ObdavoProgressBar Pg;
-        private Controls.Explorer.StyledCheckBoxes TvOptions;
 
         private void InitializeComponent()
         {

@@ -6,12 +6,12 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Classes.PlugInHandler;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrGrid;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using EvteRio.Windows.iGridLib;
 using Follow;
 

@@ -6,9 +6,10 @@ using Dalratra.Controls.Ribbon;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Dalratra.Controls.Customize.YXTreeView_Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using System.Collections.Generic;
+using StringAndBool = StaticClasses.StringAndBool;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {

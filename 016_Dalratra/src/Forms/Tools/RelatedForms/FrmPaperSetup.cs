@@ -5,10 +5,9 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.EnterDataXtra.XtrRadioButton;
+using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.SupportControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 
 namespace Dalratra.Forms.Tools.RelatedForms

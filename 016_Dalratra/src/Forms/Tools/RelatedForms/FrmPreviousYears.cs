@@ -5,9 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.IGridTools;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {
@@ -15,7 +14,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
     /// Grid form for choosing previous-year data files from the recent-files list; selections are
     /// saved in the PreviousYears table.
     /// </summary>
-    public class FrmPreviousYears : Dalratra.Forms.InheritsDalratra.FrmAutoSaveGrid
+    public class FrmPreviousYears : Dalratra.Forms.InheritsXtra.FrmAutoSaveGrid
     {
         public FrmPreviousYears()
         {

@@ -5,8 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using static Dalratra.Classes.EnCoding;
 using static Dalratra.Classes.Statics;
 
@@ -22,7 +22,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
         private ICardType Tp;
 
         private IContainer components;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
@@ -102,7 +102,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
         /// </summary>
         private void InitializeComponent()
         {
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);

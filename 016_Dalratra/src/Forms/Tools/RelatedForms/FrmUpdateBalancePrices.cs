@@ -13,16 +13,16 @@ namespace Dalratra.Forms.Tools.RelatedForms
     {
         private DataTable GrDt;
         private IContainer components;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtAccept;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtAccept;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
         private Dalratra.Controls.ViewData.CompleteTree Tv;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxtLoc;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtnLoc;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxtLoc;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtnLoc;
         private Dalratra.Controls.Ribbon.XtrCheckBox TxName;
         private Dalratra.Controls.Ribbon.XtrCheckBox TxPrice;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbPrice;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbPrice;
         private Dalratra.Controls.Ribbon.XtrCheckBox TxAddNew;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxCap;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxCap;
         private PictureBox pictureBox1;
 
         public FrmUpdateBalancePrices()
@@ -139,7 +139,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     return;
                 }
             }
-            string str3 = ((Dalratra.Controls.EnterDataDalratra.XtrComboboxItem)this.CmbPrice.SelectedItem).Value.ToString();
+            string str3 = ((Dalratra.Controls.EnterDataXtra.XtrComboboxItem)this.CmbPrice.SelectedItem).Value.ToString();
             bool @checked = this.TxAddNew.Checked;
             bool flag1 = this.TxName.Checked;
             bool flag2 = this.TxPrice.Checked;
@@ -299,16 +299,16 @@ namespace Dalratra.Forms.Tools.RelatedForms
         {
             this.components = new System.ComponentModel.Container();
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(FrmUpdateBalancePrices));
-            this.BtAccept = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtAccept = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.Tv = new Dalratra.Controls.ViewData.CompleteTree();
-            this.TxtLoc = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.BtnLoc = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.TxtLoc = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.BtnLoc = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.TxName = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.TxPrice = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.CmbPrice = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbPrice = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.TxAddNew = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.TxCap = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.TxCap = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)this.Errp).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
@@ -422,8 +422,8 @@ namespace Dalratra.Forms.Tools.RelatedForms
             this.CmbPrice.Sorted = false;
             ((Control)this.CmbPrice).TabIndex = 20;
             ((Elegant.Ui.InputControlWithLabel)this.CmbPrice).TextEditorWidth = 241;
-            this.CmbPrice.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbPrice.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.Text;
+            this.CmbPrice.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbPrice.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.Text;
             this.CmbPrice.Word = "قیمت فروش مراکز";
             ((Elegant.Ui.Control)this.TxAddNew).Id = "TxAddNew";
             ((Control)this.TxAddNew).Location = new System.Drawing.Point(283, 47);

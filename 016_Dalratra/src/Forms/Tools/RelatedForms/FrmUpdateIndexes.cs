@@ -5,7 +5,7 @@ using static Dalratra.Classes.Statics;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {
-    public class FrmUpdateIndexes : Dalratra.Forms.InheritsDalratra.ProgressForm
+    public class FrmUpdateIndexes : Dalratra.Forms.InheritsXtra.ProgressForm
     {
         private DatabaseFactory Flc;
         private TBReader TbIndexes;

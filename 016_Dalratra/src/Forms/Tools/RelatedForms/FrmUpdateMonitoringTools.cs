@@ -132,10 +132,10 @@ namespace Dalratra.Forms.Tools.RelatedForms
                         }
                     }
                     if (!RemovingTask)
-                        foreach (Classes.TowStringsValue rld in new Classes.TowStringsValue[] { new Classes.TowStringsValue("[GPrmtTblCnclbl]","FOREIGN KEY (IDCN) REFERENCES dbo." + Rd.GetString(0) + "(IDCN)"),
-                    new Classes.TowStringsValue("[PrmtTblCnclbl]","FOREIGN KEY (IDCN) REFERENCES dbo." + Rd.GetString(0) + "(IDCN)"),
-                    new Classes.TowStringsValue("[PrmtTblCnclbl]","FOREIGN KEY (IDCNFmTbl) REFERENCES dbo." + Rd.GetString(0) + "(IDCN)"),
-                    new Classes.TowStringsValue("[Patients]","FOREIGN KEY (IDCN) REFERENCES dbo.MNSTTOOLS(IDCN)")})
+                        foreach (TowStringsValue rld in new TowStringsValue[] { new TowStringsValue("[GPrmtTblCnclbl]","FOREIGN KEY (IDCN) REFERENCES dbo." + Rd.GetString(0) + "(IDCN)"),
+                    new TowStringsValue("[PrmtTblCnclbl]","FOREIGN KEY (IDCN) REFERENCES dbo." + Rd.GetString(0) + "(IDCN)"),
+                    new TowStringsValue("[PrmtTblCnclbl]","FOREIGN KEY (IDCNFmTbl) REFERENCES dbo." + Rd.GetString(0) + "(IDCN)"),
+                    new TowStringsValue("[Patients]","FOREIGN KEY (IDCN) REFERENCES dbo.MNSTTOOLS(IDCN)")})
                         {
                             if (GetNumber("SELECT COUNT(b.parent_object_id) FROM INFORMATION_SCHEMA.TABLES as a INNER JOIN sys.foreign_keys as b  ON a.TABLE_NAME =object_name(b.parent_object_id) WHERE TABLE_NAME='" + rld.Value1 + "' AND object_name(b.referenced_object_id)='" + Rd.GetString(0) + "'") < 1)
                             {

@@ -8,7 +8,6 @@ using Dalratra.Controls.Forms;
 using Dalratra.Controls.EnterData.ViewData.Tree;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Controls.XtraControls.XtraPanel;
 using Dalratra.Properties;
 using FormsMessages = Dalratra.Forms.Mesages.FormsMessages;
 

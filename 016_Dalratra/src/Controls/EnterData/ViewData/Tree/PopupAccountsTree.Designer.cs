@@ -72,7 +72,7 @@ namespace Dalratra.Controls.EnterData.ViewData.Tree
         }
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Button BtClick;
-        public Controls.EnterData.ViewData.Tree.AccountTreeView MyView;
+        public Dalratra.Controls.EnterData.ViewData.AccountTreeView MyView;
         private Elegant.Ui.Panel panel1;
         private void InitializeComponent()
         {
@@ -80,7 +80,7 @@ namespace Dalratra.Controls.EnterData.ViewData.Tree
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Controls.EnterData.ViewData.Tree.PopupAccountsTree));
             this.BtClick = new System.Windows.Forms.Button();
             this.panel1 = new Elegant.Ui.Panel();
-            this.MyView = new Dalratra.Controls.EnterData.ViewData.Tree.AccountTreeView();
+            this.MyView = new Dalratra.Controls.EnterData.ViewData.AccountTreeView();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             //

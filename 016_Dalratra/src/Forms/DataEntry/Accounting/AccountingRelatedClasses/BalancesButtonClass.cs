@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.ElnoRa;
 
 namespace Dalratra.Forms.DataEntry.Accounting.AccountingRelatedClasses

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 #region Usings
-using Dalratra.Forms.PatternsLib;
-using Dalratra.Classes.Fonts;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 #endregion
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools

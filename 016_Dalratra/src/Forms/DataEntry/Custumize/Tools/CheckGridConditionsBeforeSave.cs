@@ -3,9 +3,10 @@ using System.Collections.Generic;
 
 using Dalratra.Classes;
 using System.ComponentModel;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
@@ -18,12 +19,12 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         #region EVENTS
         #endregion
         #region ATTRIBUTES
-        private FormDataEntryDalratra Frm;
+        private FormDataEntryXtra Frm;
         private XtrEnterDataGrid Tv;
         List<string> UniqueFlds;
         #endregion
         #region CONSTRUCTURES
-        public CheckGridConditionsBeforeSave(FormDataEntryDalratra _frm, XtrEnterDataGrid _cr,List<string> _unqflds)
+        public CheckGridConditionsBeforeSave(FormDataEntryXtra _frm, XtrEnterDataGrid _cr,List<string> _unqflds)
         {
             Frm = null;
             Tv = null;

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
     /// <summary>
@@ -57,7 +57,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             Frm.FormWillBeLoad += new EventHandler(Frm_FormWillBeLoad);
             // Only data-entry forms drive load and save from record events. Other forms leave the
             // grid's own auto load and save as they are.
-            if (Frm is FormDataEntryDalratra) PrepareDataForm((FormDataEntryDalratra)Frm);
+            if (Frm is FormDataEntryXtra) PrepareDataForm((FormDataEntryXtra)Frm);
             // The empty handlers keep RowLoaded and RowSaved non-null, so SetRowSaved and both
             // LoadData overloads can raise them without a null check.
             this.RowLoaded += new RowEventHandler(CommandsGridloader_RowLoaded);
@@ -65,7 +65,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         }
         void CommandsGridloader_RowSaved(XtrEnterDataGrid sender, RowEventArgs e) { }
         void CommandsGridloader_RowLoaded(XtrEnterDataGrid sender, RowEventArgs e) { }
-        private void PrepareDataForm(FormDataEntryDalratra dFrm)
+        private void PrepareDataForm(FormDataEntryXtra dFrm)
         {
             // With auto load and save off, the grid is written to the table only by SaveData,
             // after the form's own insert or update has succeeded, and is filled only from

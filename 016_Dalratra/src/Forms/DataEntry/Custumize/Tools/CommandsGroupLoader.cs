@@ -2,11 +2,10 @@ using System;
 using Dalratra.Classes;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.FormBuilder;
-using Dalratra.Classes.FormWriteTools;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
@@ -86,7 +85,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         if (!SpFun.NoText(tTable) && !SpFun.NoText(s.Value2))
                         {
                             DataForm f = DatabaseVoids.OpenDesignedForm(s.Value1, tTable);
-                            InheritsDalratra.RelatedClasses.DataEntryMethods.QuickPrint(f, s.Value2, "");
+                            InheritsXtra.RelatedClasses.DataEntryMethods.QuickPrint(f, s.Value2, "");
                             f.Close();
                         }
                         break;

@@ -12,12 +12,11 @@ using System.Data;
 using System.Data.SqlClient;
 
 using Dalratra.Classes;
-using Dalratra.Controls.Panels;
 using Dalratra.Controls.Buttons;
 using Dalratra.Controls;
-using Dalratra.Controls.Other;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
+using Dalratra.Controls.Report.DesignCard;
 
 
   namespace Dalratra.Forms.DataEntry.Custumize.Tools

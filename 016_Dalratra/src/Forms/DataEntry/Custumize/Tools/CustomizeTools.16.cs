@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using System.Data;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools

@@ -6,15 +6,11 @@ using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Xtra.CodeBehind;
-using Xtra.CodeBehind.Permissions;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.FastReport;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.DataEntry.General;
-using Dalratra.Forms.DataEntry.IndivProcessingFunctions;
 using Dalratra.Properties;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
@@ -165,7 +161,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         Frm.DataCondition = " (" + Frm.DataCondition + ") " + " AND GROUP_ID=" + Lstr + "";
                         Frm.SetProperty("المستخدم في مجموعة",Lstr);
                     }
-                    Dalratra.Forms.DataEntry.General.UsersTools UT = new UsersTools(Frm);
+                    Dalratra.Forms.DataEntry.Custumize.Tools.UsersTools UT = new UsersTools(Frm);
                     break;
                 case ICardType.CostCenters:
                     Lstr = Frm.FormProperty("حفظ مركز التكلفة في جدول", FormPropertyTbl);

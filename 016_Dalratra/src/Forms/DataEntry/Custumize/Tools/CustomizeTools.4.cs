@@ -1,12 +1,11 @@
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
-    public static class CustomizeTools
+    public static partial class CustomizeTools
     {
         /// <summary>
         /// Shared by every SetControl call. It must be set to the form being loaded before rows
         /// that build image capture, scanner, matching-save or grid helpers are applied.
         /// </summary>
-        public static DataFormDesignLoader _tmpFrmToLoad;
 
         private static void SetControl(Dalratra.Controls.EnterData.EnterImageData Cr, System.Data.DataRow Dr, bool ArLan, System.Windows.Forms.Control MainCr)
         {

@@ -1,23 +1,10 @@
 using System;
-using AxInterop.ZKFPEngXControl;
 using VelviVan;
 using System.Data;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Classes.EnterData;
-using Dalratra.Classes.Learning;
-using Dalratra.Classes.Units;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.LookupData;
-using Dalratra.Controls.Misc;
-using Dalratra.Controls.Mix;
-using Dalratra.Forms.DataEntry.Custumize.Statics;
-using Dalratra.Forms.ProgForms.btns.IdealController;
-using Dalratra.Forms.ProgForms.btns.IdealOptions;
-using Dalratra.Forms.ProgForms.Misc;
-using Dalratra.Forms.Za_uForms.Iso;
-using Dalratra.Forms.Action;
-using Dalratra.Forms.Action.Misc;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools {
     public static partial class CustomizeTools {

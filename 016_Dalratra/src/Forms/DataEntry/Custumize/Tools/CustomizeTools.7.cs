@@ -7,7 +7,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Controls.XtraControls.XtrStatus;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -8,6 +8,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls.XtrRibbon;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

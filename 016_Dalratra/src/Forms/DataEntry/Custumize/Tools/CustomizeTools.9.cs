@@ -8,14 +8,10 @@ using Dalratra.Controls;
 using Dalratra.Controls.Customize;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.FormControl;
 using Dalratra.Controls.GenaralControls;
-using Dalratra.Controls.MultiTab;
-using Dalratra.Controls.OtherControls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Xtra.DataProcessing.Scanners;
 using Dalratra.Forms.DataEntry.Custumize;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools

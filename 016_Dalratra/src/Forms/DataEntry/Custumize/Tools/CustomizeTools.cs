@@ -11,17 +11,11 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
     using Dalratra.Controls.EnterData;
     using Dalratra.Controls.EnterDataXtra;
     using Dalratra.Controls.GenaralControls;
-    using Dalratra.Controls.RibbonControls;
     using Dalratra.Controls.VSControls;
-    using Dalratra.Controls.XtraButtonsControl;
     using Dalratra.Controls.XtraControls.XtrGrid;
     using Dalratra.Controls.XtraControls.XtrRibbon;
-    using Dalratra.Forms.AccountingCards.KodFeshar;
     using Dalratra.Forms.DataEntry;
     using Dalratra.Forms.InheritsXtra;
-    using Dalratra.Forms.Maintenance.Archive.SearchInKodFeshar;
-    using Dalratra.Forms.Maintenance.Notes;
-    using Dalratra.Forms.Maintenance.Notes.SaveCraditNotes;
     using Dalratra.Forms.Tools;
 
     public static partial class CustomizeTools 

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using Dalratra.Classes;
 using System.Windows.Forms;
-using Xtra.Logic;
 using StaticClasses;
-using SmartCard;
 using System.Drawing;
 using Dalratra;
 

@@ -1,5 +1,4 @@
 using Dalratra.Classes;
-using Dalratra.Classes.Vouch;
 using Dalratra.Controls.Customize;
 using Dalratra.Controls.ElnoRa;
 using System.Data.SqlClient;

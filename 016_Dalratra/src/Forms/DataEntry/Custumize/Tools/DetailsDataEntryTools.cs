@@ -2,8 +2,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools {
     using System.Collections.Generic;
     using System.Windows.Forms;
     using Dalratra.Classes;
-    using Dalratra.Controls.EnterDataDalratra;
-    using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+    using Dalratra.Controls.EnterDataXtra;
+    using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
     public class DetailsDataEntryTools {
         /// <summary>

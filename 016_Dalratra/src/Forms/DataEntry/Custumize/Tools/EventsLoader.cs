@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using TranslateDLL;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.DalratraControls.XtrGrid;
-using Dalratra.DialogsBoxes.SearchDialog;
-using Dalratra.DialogsBoxes.TableChoices;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.XtraControls.XtrGrid;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
@@ -120,9 +117,9 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             // The edited row name is the event type's name, so it maps straight back to the key in
             // MyEvents of the first selected control. The struct-style copy is written back after
             // Statement is set.
-            var evnt = ((FormDataEntryDalratra)CnD.SelectedControls[0]).MyEvents[SpFun.StringToEvent(e.Name)];
+            var evnt = ((FormDataEntryXtra)CnD.SelectedControls[0]).MyEvents[SpFun.StringToEvent(e.Name)];
             evnt.Statement = SpFun.CString(e.Value);
-            ((FormDataEntryDalratra)CnD.SelectedControls[0]).MyEvents[SpFun.StringToEvent(e.Name)] = evnt;
+            ((FormDataEntryXtra)CnD.SelectedControls[0]).MyEvents[SpFun.StringToEvent(e.Name)] = evnt;
         }
 
         /// <summary>
@@ -143,10 +140,10 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             var Rt = new List<DataFormEvent>();
             // Only the immediate base type is checked, so a control deriving from
-            // FormDataEntryDalratra through an extra level falls through to the
+            // FormDataEntryXtra through an extra level falls through to the
             // DialogWindowDesigner test.
             var TpCl = Cr.GetType().BaseType;
-            if (TpCl.Name == "FormDataEntryDalratra")
+            if (TpCl.Name == "FormDataEntryXtra")
             {
                 AddEventToList(ref Rt, EventType.OnFirstLoading, (DataForm)Cr);
                 AddEventToList(ref Rt, EventType.OnLoad, (DataForm)Cr);
@@ -184,7 +181,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             return Rt;
         }
 
-        private List<TowStringsValue> LoadEvents(FormDataEntryDalratra Cr)
+        private List<TowStringsValue> LoadEvents(FormDataEntryXtra Cr)
         {
             var Rt = new List<TowStringsValue>();
             var TpCl = Cr.GetType().BaseType;

@@ -4,15 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Classes.guids;
-using Dalratra.Common.Globals;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
-using Dalratra.DB;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.DataEntry.Accounts;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Dalratra.Classes;
 using Dalratra.Controls;
+using StringAndBool = StaticClasses.StringAndBool;
 
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools

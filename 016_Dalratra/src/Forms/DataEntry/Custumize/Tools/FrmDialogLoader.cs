@@ -18,8 +18,6 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
     using Dalratra.Controls.EnterDataXtra;
     using Dalratra.Controls.EnterDataXtra.RelatedClasses;
     using Dalratra.Controls.Forms;
-    using Dalratra.Controls.Tools;
-    using Dalratra.Controls.XtraControls.XtrGr;
     using Dalratra.Forms.Tools.HTMLPrint;
 
     #endregion

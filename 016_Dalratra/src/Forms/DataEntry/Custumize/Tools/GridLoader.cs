@@ -9,7 +9,6 @@ using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.XtraControls.XtraCalendar;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.InheritsXtra;
 namespace Dalratra.Forms.DataEntry.Custumize.Tools

@@ -12,6 +12,8 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Explorer;
 using Dalratra.Forms.InheritsXtra;
+using StringAndBool = StaticClasses.StringAndBool;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -1,8 +1,8 @@
 using Elegant.Ui;
 using Dalratra.Classes;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.Explorer;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
@@ -16,9 +16,9 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 		public Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbOptions;
 		public Dalratra.Controls.Ribbon.ObdavoRibbonTabPage TbTools;
 		internal Dalratra.Controls.Ribbon.ObdavoRibbonGroup GrFind;
-        internal Dalratra.Controls.EnterDataDalratra.XtrDataText TxFind;
+        internal Dalratra.Controls.EnterDataXtra.XtrDataText TxFind;
         public Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbValues;
-        Dalratra.Controls.DalratraControls.XtrGrid.xGrid TvVls;
+        Dalratra.Controls.XtraControls.XtrGrid.xGrid TvVls;
 		private EvteRio.Windows.iGridLib.iGCellStyle xGrid1DefaultCellStyle;
 		private EvteRio.Windows.iGridLib.iGColHdrStyle xGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1RowTextColCellStyle;
@@ -27,7 +27,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         private Elegant.Ui.FormFrameSkinner formFrameSkinner;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
         internal Dalratra.Controls.Ribbon.ObdavoRibbon RbMainBt;
-        internal Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbCndt;
+        internal Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbCndt;
         internal Dalratra.Controls.Explorer.StyledCheckBoxes TvCndt;
 
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkConditions;
@@ -56,10 +56,10 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             this.ChkConditions = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.TvCndt = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.CmbCndt = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbCndt = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.TbOptions = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.TbValues = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.TvVls = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+            this.TvVls = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
             this.xGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
@@ -68,7 +68,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             this.ribbonGroup1 = new Dalratra.Controls.Ribbon.ObdavoRibbonGroup();
             this.BtView = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.GrFind = new Dalratra.Controls.Ribbon.ObdavoRibbonGroup();
-            this.TxFind = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.TxFind = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.formFrameSkinner = new Elegant.Ui.FormFrameSkinner();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.TabMain.SuspendLayout();
@@ -261,8 +261,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             this.CmbCndt.SourceStatement = "";
             this.CmbCndt.TabIndex = 29;
             ((Elegant.Ui.InputControlWithLabel)(this.CmbCndt)).TextEditorWidth = 175;
-            this.CmbCndt.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbCndt.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbCndt.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbCndt.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbCndt.Word = "";
             this.CmbCndt.SelectedIndexChanged += new System.EventHandler(this.CmbCndt_SelectedIndexChanged);
             // 

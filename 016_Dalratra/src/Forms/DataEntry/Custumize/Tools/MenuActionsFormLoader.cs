@@ -7,9 +7,10 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrGrid;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrGrid;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.Explorer;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -5,6 +5,7 @@ using Dalratra.Controls.XtraControls.XtrGrid;
 
 using AccessDatabase.BookMii;
 using Dalratra.Classes;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -10,6 +10,8 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.GenaralControls;
 using Dalratra.Forms.DataEntry.Service.Components;
 using Dalratra.Forms.InheritsXtra;
+using StringAndBool = StaticClasses.StringAndBool;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.CustumizeControl;
-using Dalratra.Controls.DeviceControls;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.Customize;
 using Dalratra.Controls.EnterData;

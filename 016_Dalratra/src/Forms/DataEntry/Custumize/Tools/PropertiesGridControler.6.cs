@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Code;
 using Dalratra.Data;
-using Dalratra.Forms.TabletForms.Custumize.Design;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.Customize;
-using Dalratra.Data.Tasks;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -9,9 +9,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
     /// Fills the property grid for a designer text box or find box, one row per editable setting,
     /// and caches the list of data tables.
     /// </summary>
-    public class PropertiesGridControler:MultiChoicesPrepare
+    public partial class PropertiesGridControler:MultiChoicesPrepare
     {
-        private List<string> _tbList;
 
         /// <summary>
         /// Rows at level 0 are section headers and rows at level 1 are the settings under them; the

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.Tables;
 using SystemTable = Dalratra.Classes.SystemTable;
-using Dalratra.Classes.Libraries;
-using Dalratra.Forms.Dialogs.DataSearch;
 using Dalratra.Forms.Reports;
 
 
@@ -20,7 +17,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         /// group; a name that matches neither branch adds no rows. The grid is filled in call
         /// order, so the row order here is the order the user sees.
         /// </summary>
-        private void LoadProperties(DataEntry.XtrDataEntryDesigner Frm,string PrName)
+        private void LoadProperties(Dalratra.Forms.DataEntry.Custumize.XtrDataEntryDesigner Frm,string PrName)
         {
             // The same looked-up string is used as the group name, as the row key and as the
             // caption, so the three must stay equal for this group to be found.

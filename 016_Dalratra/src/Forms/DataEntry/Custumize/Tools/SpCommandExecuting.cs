@@ -11,15 +11,13 @@ using Dalratra.Controls.Ribbon;
 using System.Data;
 
 using IDataTable = Dalratra.Classes.yDataTable;
-using Dalratra.Controls.ControlsBank;
 using Dalratra.Controls.Forms;
-using Dalratra.Forms.ReportEntry;
 using Dalratra.Forms.DataEntry;
-using Dalratra.Forms.LargeDataForm;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
+using StringAndBool = StaticClasses.StringAndBool;
 
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools {
@@ -42,7 +40,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools {
             
 		}
 
-		private void SpCommandExecuting_ParamsCalled(ref Dalratra.Forms.DataEntry.Custumize.Tools.StringAndBool e) {
+		private void SpCommandExecuting_ParamsCalled(ref StaticClasses.StringAndBool e) {
 
 		}
 
@@ -137,7 +135,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools {
 					ts1 = PublicCommand(Nt.Value2,ref p);
 					ts2 = PublicCommand(Nt.Value3,ref p,true);
 					Rst = DatabaseVoids.RunCommand(Dalratra.Controls.Ribbon.CommandType.FormBuilder, Nt.Value1, DatabaseValues.DesignedFormType(Nt.Value1), ts1.Replace(":", ""), ts2);
-                    if (Rst is Dalratra.Forms.DataEntry.Custumize.Tools.DataFormDesignLoader)
+                    if (Rst is Dalratra.Forms.DataEntry.Custumize.DataFormDesignLoader)
 					{
 						tTable = null;
 						if (!Nt.Value4.NoText()) {

@@ -5,15 +5,14 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.EnterData.RadioClasses;
-using Dalratra.Controls.EnterDataDalratra.XtrRadioButton;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 using Dalratra.Controls.EnterData;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

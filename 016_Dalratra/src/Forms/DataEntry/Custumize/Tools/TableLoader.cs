@@ -9,6 +9,7 @@ using Dalratra.Controls;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
+using StringAndInt = StaticClasses.StringAndInt;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
@@ -329,7 +330,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
     /// </summary>
     public class ColorCellDropDown : Component, IiGDropDownControl
     {
-        private DalratraControls.ColorEditor MyClr;
+        private XtraControls.ColorEditor MyClr;
         private iGrid myGrid;
         /// <summary>
         /// MyClr is created only in GetDropDownControl, so Value, SelectedItem, Width and Height
@@ -377,7 +378,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             if (MyClr == null)
             {
                 myGrid = grid;
-                MyClr = new DalratraControls.ColorEditor();
+                MyClr = new XtraControls.ColorEditor();
                 MyClr.RightToLeft = ProgramProperties.RightToLeft;
                 MyClr.PrepareMe();
                 MyClr.ValueChanged += new EventHandler(MyClr_ValueChanged);
@@ -406,8 +407,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 myGrid.CancelEditCurCell();
                 // The braced block below is not part of this if; it raises ValueChanged for every
                 // grid type.
-                if (myGrid is DalratraControls.XtrGrid.PropetiesGrid)
-                    ((DalratraControls.XtrGrid.PropetiesGrid)myGrid).SetValueChanged(myGrid.CurCell.RowIndex);
+                if (myGrid is Dalratra.Controls.XtraControls.XtrGrid.PropetiesGrid)
+                    ((Dalratra.Controls.XtraControls.XtrGrid.PropetiesGrid)myGrid).SetValueChanged(myGrid.CurCell.RowIndex);
                 {
                     // Copying the handler to a local first keeps the null check and the call on
                     // the same delegate.

@@ -9,7 +9,7 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Classes.DataEntering;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Data;
 
 namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
@@ -188,14 +188,14 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
         /// </summary>
         private void InitializeComponent()
         {
-            Tv = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
-            SrhCategory1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhCategory2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            SrhShift = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            BtSelect = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            Tv = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
+            SrhCategory1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhCategory2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            SrhShift = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            BtSelect = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.SuspendLayout();
@@ -437,13 +437,13 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
         }
         #endregion
 
-        private Dalratra.Controls.DalratraControls.XtrGrid.xGrid Tv;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCategory2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhShift;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtSelect;
+        private Dalratra.Controls.XtraControls.XtrGrid.xGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCategory2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhShift;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtSelect;
     }
 }

@@ -5,13 +5,13 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses {
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
         private Dalratra.Controls.VSControls.ObdavoSplitContainer Spp;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox Grp1;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TmAbTv;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TmAbTv;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox Grp2;
 
         /// <summary>
@@ -31,14 +31,14 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses {
         ///  the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             Spp = new Controls.VSControls.ObdavoSplitContainer();
             Grp1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             Grp2 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            TmAbTv = new Controls.EnterDataDalratra.XtrEnterDataGrid();
+            TmAbTv = new Controls.EnterDataXtra.XtrEnterDataGrid();
             ((System.ComponentModel.ISupportInitialize)Errp).BeginInit();
             ((System.ComponentModel.ISupportInitialize)Tv).BeginInit();
             ((System.ComponentModel.ISupportInitialize)Spp).BeginInit();

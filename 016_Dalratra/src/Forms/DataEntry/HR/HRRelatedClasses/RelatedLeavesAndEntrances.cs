@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses {
     public partial class RelatedLeavesAndEntrances : Controls.Forms.FormOKCancel {

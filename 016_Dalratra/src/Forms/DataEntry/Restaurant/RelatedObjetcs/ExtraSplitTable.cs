@@ -1,8 +1,5 @@
 namespace Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs
 {
-    using Euro.Com;
-    using Euro.Com.Classes;
-    using Euro.Com.Classes.Controls;
     using System;
     using System.Diagnostics;
     using System.Drawing;

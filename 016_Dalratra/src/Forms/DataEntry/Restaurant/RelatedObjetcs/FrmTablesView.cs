@@ -7,11 +7,10 @@ using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
-using Dalratra.Controls.DalratraControls.XtrToolStrip;
+using Dalratra.Controls.XtraControls.XtrToolStrip;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Properties;
 using Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs;
-using Dalratra.Forms.ViewData.BraceletsAndWristWatchs;
 using Dalratra.Forms.ViewData.Restaurant;
 
 namespace Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs

@@ -1,11 +1,11 @@
 using System;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
-    public class CourceAttendance : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public class CourceAttendance : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         public bool InSet;
         string BndTp;
@@ -77,10 +77,10 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                 if (this.SrhMethod.Value.Length > 1)
                 {
                     if (Dalratra.Classes.SpFun.NoText(BndTp))
-                        BndTp = Dalratra.Classes.DatabaseProperties.GeneralProperties.GetKey("COURSETP1");
+                        BndTp = Dalratra.DatabaseProperties.GeneralProperties.GetKey("COURSETP1");
 
                     if (Dalratra.Classes.SpFun.NoText(TtrBnd))
-                        TtrBnd = Dalratra.Classes.DatabaseProperties.GeneralProperties.GetKey("COURSETR1");
+                        TtrBnd = Dalratra.DatabaseProperties.GeneralProperties.GetKey("COURSETR1");
                     if (Dalratra.Classes.SpFun.NoText(BndTp)) return;
                     if (Dalratra.Classes.SpFun.NoText(TtrBnd)) return;
                     XtrGridTools.ShowGridData(Tv, Dalratra.Classes.SpFun.
@@ -146,15 +146,15 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         }
         void InitializeComponent()
         {
-            this.SrhCource = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.CardDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.SrhCource = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.CardDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.CardNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhMethod = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.CardNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhMethod = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.SuspendLayout();

@@ -22,6 +22,8 @@ using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.Reports.SP.Education;
 using EvteRio.Windows.iGridLib;
+using StringAndInt = StaticClasses.StringAndInt;
+using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 
 #endregion
 

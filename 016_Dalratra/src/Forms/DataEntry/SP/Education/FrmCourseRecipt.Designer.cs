@@ -28,26 +28,26 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         /// </summary>
         private void InitializeComponent()
         {
-            this.xtrToggleButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
+            this.xtrToggleButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
-            this.BtEntry = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtEntry = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.SrhContraAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.NmbRate = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhCurrency = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.EdDoneIN = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.EDEditDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.NmbNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.RtlAc = new Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow();
-            this.NmbRateValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbValue = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhContraCost = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCource = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.SrhContraAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.NmbRate = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhCurrency = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.EdDoneIN = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.EDEditDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.NmbNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.RtlAc = new Dalratra.Controls.EnterDataXtra.XtrRelatedWindow();
+            this.NmbRateValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbValue = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhContraCost = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCource = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.enterImageData1)).BeginInit();
             this.RtlAc.SuspendLayout();
@@ -609,25 +609,25 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         #endregion
 
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtEntry;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtEntry;
         private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhContraAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdDoneIN;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDEditDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrRelatedWindow RtlAc;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbRateValue;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbValue;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhContraCost;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCource;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhContraAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdDoneIN;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDEditDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrRelatedWindow RtlAc;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbRateValue;
+        public Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbValue;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhContraCost;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCource;
     }
 }

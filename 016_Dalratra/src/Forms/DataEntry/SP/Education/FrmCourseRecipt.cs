@@ -1,12 +1,12 @@
 using System;
 using System.ComponentModel;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
-    public partial class FrmCourseRecipt : FormDataEntryDalratra
+    public partial class FrmCourseRecipt : FormDataEntryXtra
     {
         private bool IsPayment = true;
         private AddAgentAccountLoc AgntLocker;

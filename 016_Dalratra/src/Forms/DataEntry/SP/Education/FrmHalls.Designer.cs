@@ -1,4 +1,4 @@
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
@@ -28,11 +28,11 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         {
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.TxName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
-            this.CardNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.TxName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
+            this.CardNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.enterImageData1)).BeginInit();
             this.SuspendLayout();
@@ -256,10 +256,10 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         #endregion
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
         private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxName;
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber CardNumber;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxName;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber CardNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
     }
 }

@@ -1,10 +1,9 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Dalratra.Settings.Controls.EnterDataDalratra;
 
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
-    public partial class FrmHalls : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public partial class FrmHalls : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         public FrmHalls()
         {

@@ -1,58 +1,58 @@
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
-    public class FrmStudents : Dalratra.Forms.InheritsDalratra.FormDataEntryDalratra
+    public class FrmStudents : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
         private System.ComponentModel.IContainer components;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber CardNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber CardNumber;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText AgentName;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText AgentName;
 
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNationalNumber;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNationalNumber;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxFirstName;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxFirstName;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxLevel;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxLevel;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxLastName;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxLastName;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxLatinName;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxLatinName;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxFatherName;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxFatherName;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxMotherName;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxMotherName;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate xtrDataDate1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate xtrDataDate1;
 
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox2;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxWork;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxWork;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNationality;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNationality;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxFullAdress;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxFullAdress;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxBuilding;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxBuilding;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxLiver;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxLiver;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxMobile;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxMobile;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxPhone2;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxPhone2;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxPhone;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxPhone;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxMail;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxMail;
 
-        private Dalratra.Controls.EnterDataDalratra.SecurityComboBox securityComboBox1;
+        private Dalratra.Controls.EnterDataXtra.SecurityComboBox securityComboBox1;
 
         private Dalratra.Controls.Ribbon.ObdavoButton BtBrowse;
 
         private Dalratra.Controls.EnterData.EnterImageData enterImageData1;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData TxAcc;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData TxAcc;
 
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox3;
 
@@ -60,15 +60,15 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox5;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrCategorySelector LstKnowIn;
+        private Dalratra.Controls.EnterDataXtra.XtrCategorySelector LstKnowIn;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrCategorySelector LstJoinFor;
+        private Dalratra.Controls.EnterDataXtra.XtrCategorySelector LstJoinFor;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrCategorySelector LstInterests;
+        private Dalratra.Controls.EnterDataXtra.XtrCategorySelector LstInterests;
 
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GnCourses;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvCources;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvCources;
 
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
 
@@ -76,11 +76,11 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
 
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtAddToCourse;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtAddToCourse;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio xtrDataRadio1;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio xtrDataRadio1;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio Rdu1;
+        private Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio Rdu1;
 
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
 
@@ -102,41 +102,41 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox7;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbC5;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbC5;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbC4;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbC4;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbC3;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbC3;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbC2;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbC2;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbC1;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbC1;
 
         private Dalratra.Controls.Ribbon.ObdavoToggleButton obdavoToggleButton3;
 
         private Elegant.Ui.Separator separator3;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate xtrDataDate4;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate xtrDataDate4;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText12;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText12;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText11;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText11;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText10;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText10;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText9;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText9;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText xtrDataText8;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText8;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNotes;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNotes;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid TvInfo;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid TvInfo;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData5;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData5;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData4;
 
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
 
         public FrmStudents()
         {
@@ -189,7 +189,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                 AgentName.ReadOnly = false;
             }
             else
-                Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.AddThreeTextLocker(this, TxFirstName, TxFatherName, TxLastName,AgentName);
+                Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.AddThreeTextLocker(this, TxFirstName, TxFatherName, TxLastName,AgentName);
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         /// hidden, as set in the designer. Items are appended, never cleared, so each combo must be
         /// prepared only once.
         /// </summary>
-        private void PrepareComb(Dalratra.Controls.EnterDataDalratra.XtrDataCombo Cr,int Nmb)
+        private void PrepareComb(Dalratra.Controls.EnterDataXtra.XtrDataCombo Cr,int Nmb)
         {
             string MyStr = DatabaseProperties.GetXtrStrinOption(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1314152) + Nmb.ToString(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(24282)), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(15288));
 
@@ -273,8 +273,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             TvInfo.AddDateColumn(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1141692), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(481790), 100, false, DatabaseProperties.DateFormat);
             TvInfo.AddNumber(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(838480), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(4752), false, "", "", "");
 
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddImageCol(TvInfo, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(99746), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(24094), false);
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddAttachmentCol(TvInfo, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1100914), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1100914), false);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddImageCol(TvInfo, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(99746), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(24094), false);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddAttachmentCol(TvInfo, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1100914), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1100914), false);
 
             // The key is added before ResetExtraKeys runs, so the reset sees it.
             TvInfo.KeysToSave.Add(new TowStringsValue(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(134202), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1100938)));
@@ -348,7 +348,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         void Frm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.ShowGridData(TvCources, CurrentGuide);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvCources, CurrentGuide);
         }
 
         private void FrmStudents_DataInsertedSuccessfully(object sender, System.EventArgs e)
@@ -405,73 +405,73 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         private void InitializeComponent()
         {
-            this.CardNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.AgentName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.CardNumber = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.AgentName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.xtrDataDate1 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.TxNationalNumber = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxFirstName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxLevel = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxLastName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxLatinName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxFatherName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxMotherName = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxWork = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
+            this.xtrDataDate1 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.TxNationalNumber = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxFirstName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxLevel = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxLastName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxLatinName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxFatherName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxMotherName = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxWork = new Dalratra.Controls.EnterDataXtra.XtrDataText();
             this.obdavoGroupBox2 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TxNationality = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxFullAdress = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxBuilding = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxLiver = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxMobile = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxPhone2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxPhone = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.TxMail = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.securityComboBox1 = new Dalratra.Controls.EnterDataDalratra.SecurityComboBox();
+            this.TxNationality = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxFullAdress = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxBuilding = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxLiver = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxMobile = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxPhone2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxPhone = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.TxMail = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.securityComboBox1 = new Dalratra.Controls.EnterDataXtra.SecurityComboBox();
             this.BtBrowse = new Dalratra.Controls.Ribbon.ObdavoButton();
             this.enterImageData1 = new Dalratra.Controls.EnterData.EnterImageData();
-            this.TxAcc = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.TxAcc = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoGroupBox3 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.LstKnowIn = new Dalratra.Controls.EnterDataDalratra.XtrCategorySelector();
+            this.LstKnowIn = new Dalratra.Controls.EnterDataXtra.XtrCategorySelector();
             this.obdavoGroupBox4 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.LstJoinFor = new Dalratra.Controls.EnterDataDalratra.XtrCategorySelector();
+            this.LstJoinFor = new Dalratra.Controls.EnterDataXtra.XtrCategorySelector();
             this.obdavoGroupBox5 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.LstInterests = new Dalratra.Controls.EnterDataDalratra.XtrCategorySelector();
+            this.LstInterests = new Dalratra.Controls.EnterDataXtra.XtrCategorySelector();
             this.GnCourses = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TvCources = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.TvCources = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
-            this.BtAddToCourse = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.xtrDataRadio1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
-            this.Rdu1 = new Dalratra.Controls.EnterDataDalratra.XtrRadioButton.XtrDataRadio();
+            this.BtAddToCourse = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.xtrDataRadio1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
+            this.Rdu1 = new Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoNavigationBar1 = new Dalratra.Controls.Ribbon.ObdavoNavigationBar();
             this.separator1 = new Elegant.Ui.Separator();
             this.obdavoToggleButton2 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GtGeneral = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.TxNotes = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText12 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText11 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText10 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText9 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText8 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataDate4 = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            this.TxNotes = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText12 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText11 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText10 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText9 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText8 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataDate4 = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             this.separator2 = new Elegant.Ui.Separator();
             this.obdavoToggleButton1 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.GnInfo = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.obdavoGroupBox7 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.CmbC5 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbC4 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbC3 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbC2 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbC1 = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.TvInfo = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.CmbC5 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbC4 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbC3 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbC2 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbC1 = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.TvInfo = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.separator5 = new Elegant.Ui.Separator();
             this.obdavoToggleButton3 = new Dalratra.Controls.Ribbon.ObdavoToggleButton();
             this.separator3 = new Elegant.Ui.Separator();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.obdavoGroupBox1.SuspendLayout();
             this.obdavoGroupBox2.SuspendLayout();
@@ -1666,8 +1666,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.CmbC5.SourceStatement = "";
             this.CmbC5.TabIndex = 4;
             this.CmbC5.TextEditorWidth = 206;
-            this.CmbC5.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbC5.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbC5.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbC5.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbC5.Visible = false;
             this.CmbC5.Word = "";
             // 
@@ -1696,8 +1696,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.CmbC4.SourceStatement = "";
             this.CmbC4.TabIndex = 3;
             this.CmbC4.TextEditorWidth = 206;
-            this.CmbC4.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbC4.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbC4.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbC4.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbC4.Visible = false;
             this.CmbC4.Word = "";
             // 
@@ -1726,8 +1726,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.CmbC3.SourceStatement = "";
             this.CmbC3.TabIndex = 2;
             this.CmbC3.TextEditorWidth = 206;
-            this.CmbC3.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbC3.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbC3.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbC3.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbC3.Visible = false;
             this.CmbC3.Word = "";
             // 
@@ -1756,8 +1756,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.CmbC2.SourceStatement = "";
             this.CmbC2.TabIndex = 1;
             this.CmbC2.TextEditorWidth = 206;
-            this.CmbC2.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbC2.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbC2.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbC2.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbC2.Visible = false;
             this.CmbC2.Word = "";
             // 
@@ -1786,8 +1786,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.CmbC1.SourceStatement = "";
             this.CmbC1.TabIndex = 0;
             this.CmbC1.TextEditorWidth = 206;
-            this.CmbC1.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbC1.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbC1.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbC1.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbC1.Visible = false;
             this.CmbC1.Word = "";
             // 

@@ -7,11 +7,10 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Definitions;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms;
-using Dalratra.Controls.DalratraControls.XtrToolStrip;
+using Dalratra.Controls.XtraControls.XtrToolStrip;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Records;
 using Dalratra.Controls.EnterData;
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
@@ -181,7 +180,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.Text = 1331362.NamedValue();
             this.Word = 1331362.NamedValue();
             this.FormWillBeLoad += new System.EventHandler(this.MethodsGuide_FormWillBeLoad);
-            this.NewCodeNeeded += new Dalratra.Forms.InheritsDalratra.IntAndStringEventHandler(this.MethodsGuide_NewCodeNeeded);
+            this.NewCodeNeeded += new Dalratra.Forms.InheritsXtra.IntAndStringEventHandler(this.MethodsGuide_NewCodeNeeded);
             this.FormLoaded += new System.EventHandler(this.MethodsGuide_FormLoaded);
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).EndInit();
             this.ResumeLayout(false);

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Dalratra.Controls;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
@@ -25,15 +25,15 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         }
         private void InitializeComponent()
         {
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData6 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData7 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData6 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData7 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.enterCheckBoxData2 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.xtrSearchData13 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData13 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.PnlStudents = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
@@ -41,18 +41,18 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.PnlTeatches = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.PnlCategories = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.xtrSearchData12 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData11 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData10 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData9 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData8 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData12 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData11 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData10 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData9 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData8 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.enterCheckBoxData1 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
             this.enterCheckBoxData3 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.xtrSearchData14 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData15 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData14 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData15 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.TabMain.SuspendLayout();
             this.TbLst.SuspendLayout();

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Controls;
-using Dalratra.Forms.InheritsDalratra;
-using SpecialProgram.Forms.DataEntry.SP.Education.Commons;
-using Dalratra.Forms.DataEntry.SP.Education.ListReports;
-using Dalratra.Forms.DataEntry.SP.Education.StudyItems;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.SP.Education
 {

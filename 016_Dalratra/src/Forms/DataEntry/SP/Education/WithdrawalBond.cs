@@ -7,11 +7,11 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 
 namespace Dalratra.Forms.DataEntry.SP.Education
@@ -20,10 +20,10 @@ namespace Dalratra.Forms.DataEntry.SP.Education
     /// Withdrawal voucher form: header fields go to Bonds, and the account rows in RtlAc go to
     /// BondAccounts.
     /// </summary>
-    public class WithdrawalBond : FormDataEntryDalratra
+    public class WithdrawalBond : FormDataEntryXtra
     {
         bool IsPayment = true;
-        Dalratra.Forms.InheritsDalratra.RelatedClasses.AddAgentAccountLoc AgntLocker;
+        Dalratra.Forms.InheritsXtra.RelatedClasses.AddAgentAccountLoc AgntLocker;
         TBReader MyOrd;
         bool InSet;
         private IContainer components = null;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Extensions;
 using System.Data.SqlClient;
 using Elegant.Ui;
 
@@ -17,7 +16,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
     /// Grid form whose rows save automatically to MKT_AgentsWants, keyed by ROW_ID; the grid and
     /// the form must name the same table and key.
     /// </summary>
-    public class AgentsWants  : Dalratra.Forms.InheritsDalratra.FrmAutoSaveGrid        
+    public class AgentsWants  : Dalratra.Forms.InheritsXtra.FrmAutoSaveGrid        
     {
 
         private System.ComponentModel.IContainer components=null;

@@ -7,18 +7,18 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private Controls.EnterDataDalratra.XtrDateControl ED;
+        private Controls.EnterDataXtra.XtrDateControl ED;
         private Controls.VSControls.ObdavoSplitContainer Pnl;
         private Controls.Ribbon.XtrCheckBox Chk;
-        private Controls.DalratraControls.XtrRibbon.XtrButton BtSave;
+        private Controls.XtraControls.XtrRibbon.XtrButton BtSave;
         private Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
-        private Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
-        private Controls.EnterDataDalratra.XtrAutoSaveGrid TvM;
+        private Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Controls.EnterDataXtra.XtrAutoSaveGrid TvM;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrAutoSaveGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrAutoSaveGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrAutoSaveGrid1RowTextColCellStyle;
-        private Controls.EnterDataDalratra.XtrAutoSaveGrid TvS;
-        private Controls.DalratraControls.XtrRibbon.XtrToggleButton Tgb;
+        private Controls.EnterDataXtra.XtrAutoSaveGrid TvS;
+        private Controls.XtraControls.XtrRibbon.XtrToggleButton Tgb;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
 
         /// <summary>
@@ -43,19 +43,19 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ED = new Dalratra.Controls.EnterDataDalratra.XtrDateControl();
+            this.ED = new Dalratra.Controls.EnterDataXtra.XtrDateControl();
             this.Pnl = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
-            this.TvM = new Dalratra.Controls.EnterDataDalratra.XtrAutoSaveGrid();
+            this.TvM = new Dalratra.Controls.EnterDataXtra.XtrAutoSaveGrid();
             this.xtrAutoSaveGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrAutoSaveGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrAutoSaveGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.TvS = new Dalratra.Controls.EnterDataDalratra.XtrAutoSaveGrid();
+            this.TvS = new Dalratra.Controls.EnterDataXtra.XtrAutoSaveGrid();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.Chk = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.BtSave = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtSave = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.Tgb = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.Tgb = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)this.Errp).BeginInit();
             this.Pnl.Panel1.SuspendLayout();
             this.Pnl.Panel2.SuspendLayout();

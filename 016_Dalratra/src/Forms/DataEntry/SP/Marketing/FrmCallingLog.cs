@@ -26,7 +26,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
             TvM.CellValueChanged+=TvM_CellValueChanged;
         }
 
-        private void TvM_CellValueChanged(Controls.EnterDataDalratra.XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.CellEventArgs e)
+        private void TvM_CellValueChanged(Controls.EnterDataXtra.XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.CellEventArgs e)
         {
             var colName = TvM.Cols[e.ColIndex].Key;
             if (colName != "ContactKey") return;
@@ -112,11 +112,11 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
                     // selected call and not to an earlier one.
                     TvS.ExtraValuesToSave.Clear();
                     TvS.ExtraValuesToSave.Add(new ObjectValue(ValueType.Text, "CallingLogKey", TvM.CurCell.RowKey));
-                    Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.ShowGridData(TvS, TvM.CurCell.RowKey.ToString());
+                    Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvS, TvM.CurCell.RowKey.ToString());
                 }
         }
 
-        private void TvS_NewRowAdded(Controls.EnterDataDalratra.XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+        private void TvS_NewRowAdded(Controls.EnterDataXtra.XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
         {
             TvS["ModifyDateTime", e.RowIndex] = DateTime.Now;
             TvS["AddedUser", e.RowIndex] = Statics.CurrentUser;
@@ -128,11 +128,11 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
             // The day is a half-open range on DateValue: d=41663 selects values from 41663 up to
             // but not including 41664. Newest calls come first. Details are cleared because no
             // call is selected for the new day.
-            Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.ShowGridData(TvM, SpFun.GetTable( TvM.ShowStatement + " AND DateValue >=" + d.ToString() + " AND DateValue <" + (d+1).ToString() + " ORDER BY ModifyDateTime DESC"));
+            Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvM, SpFun.GetTable( TvM.ShowStatement + " AND DateValue >=" + d.ToString() + " AND DateValue <" + (d+1).ToString() + " ORDER BY ModifyDateTime DESC"));
             TvS.Rows.Clear();
         }
 
-        private void TvM_NewRowAdded(Controls.EnterDataDalratra.XtrEnterDataGrid sender, Controls.EnterDataDalratra.RelatedClasses.RowEventArgs e)
+        private void TvM_NewRowAdded(Controls.EnterDataXtra.XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
         {
             TvM["ModifyDateTime", e.RowIndex] = DateTime.Now;
             TvM["AddedUser", e.RowIndex] = Statics.CurrentUser;

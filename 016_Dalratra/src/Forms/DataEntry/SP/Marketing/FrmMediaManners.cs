@@ -1,20 +1,20 @@
 using System.ComponentModel;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.SP.Marketing
 {
     /// <summary>
     /// FrmMediaManners
     /// </summary>
-    public class FrmMediaManners : FormDataEntryDalratra
+    public class FrmMediaManners : FormDataEntryXtra
     {
         #region Designer
         private IContainer components;
 
-        #region FormDataEntryDalratra Methods
+        #region FormDataEntryXtra Methods
 
         public FrmMediaManners()
         {

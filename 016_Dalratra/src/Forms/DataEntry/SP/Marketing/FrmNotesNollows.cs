@@ -2,8 +2,8 @@ using System;
 using System.ComponentModel;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.SP.Marketing
 {
@@ -41,7 +41,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
         /// Fills Date on a row's first edit. An existing date is kept, so later edits don't move
         /// the stamp.
         /// </summary>
-        private void Tv_CellValueChanged(Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid sender, CellEventArgs e)
+        private void Tv_CellValueChanged(Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid sender, CellEventArgs e)
         {
             if (SpFun.NoText(Tv[ColDateTn, e.RowIndex]))
                 Tv[ColDateTn, e.RowIndex] = DateTime.Now;

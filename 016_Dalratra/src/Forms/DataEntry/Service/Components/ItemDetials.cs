@@ -7,11 +7,11 @@ using Dalratra.Classes;
 using Dalratra.Classes.Database;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.SpLaptikaControls;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Service.Components;
 using Dalratra.Forms.DataEntry.Service.Forms;
 namespace Dalratra.Forms.DataEntry.Service.Components
@@ -140,12 +140,12 @@ namespace Dalratra.Forms.DataEntry.Service.Components
             this.components = new System.ComponentModel.Container();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.LvM = new Dalratra.Controls.SpLaptikaControls.lDataTileViewList();
-            this.BtInPlan = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtAccept = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtCancel = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtInPlan = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtAccept = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtCancel = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.LvR = new Dalratra.Controls.TransparentCrx.ImagesListView();
-            this.BtAttachImage = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtInfo = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtAttachImage = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtInfo = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.obdavoGroupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -318,7 +318,7 @@ namespace Dalratra.Forms.DataEntry.Service.Components
             // are kept, so ticking an already recorded item adds it again.
             if (LvM.GetCheckedItems().Count > 0)
             {
-                foreach (VelviVan.LaptikaControls.lListView.lTileViewCheckItem it in LvM.GetCheckedItems())
+                foreach (VelviVan.IxmetecControls.lListView.lTileViewCheckItem it in LvM.GetCheckedItems())
                 {
                     ServiceValue var = new ServiceValue(it.Name);
                     if (it.Tag is yDataRow)
@@ -506,9 +506,9 @@ namespace Dalratra.Forms.DataEntry.Service.Components
                                 if (!Matched)
                                     break;
                             }
-                            if (Matched && it is VelviVan.LaptikaControls.lListView.lTileViewCheckItem)
+                            if (Matched && it is VelviVan.IxmetecControls.lListView.lTileViewCheckItem)
                             {
-                                ((VelviVan.LaptikaControls.lListView.lTileViewCheckItem)it).Checked = true;
+                                ((VelviVan.IxmetecControls.lListView.lTileViewCheckItem)it).Checked = true;
                             }
                         }
                     }

@@ -52,7 +52,7 @@ namespace Dalratra.Forms.DataEntry.Service.Components
             // with no rows gives an empty table with no columns.
             var Dt = (yDataTable)null;
             System.Windows.Forms.Form ParentForm = FindForm();
-            Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid eg = null;
+            Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid eg = null;
             if (ParentForm is Dalratra.Forms.DataEntry.Service.ServiceBill)
                 eg = ((Dalratra.Forms.DataEntry.Service.ServiceBill)ParentForm).EGDetails;
             if (eg != null)

@@ -26,16 +26,16 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
         private Controls.Ribbon.ObdavoGroupBox GrItems;
         private Controls.Ribbon.XtrCheckBox ChkAutoBuildBill;
         private Elegant.Ui.Separator separator4;
-        private Controls.EnterDataDalratra.XtrSearchData TxProfitAcc;
-        private Controls.EnterDataDalratra.XtrSearchData TxFeesAcc;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCurrency;
-        private Controls.EnterDataDalratra.XtrSearchData TxAcc;
-        private Controls.EnterDataDalratra.XtrSearchData TxStore;
-        private Controls.EnterDataDalratra.XtrSearchData SrhReceiversGroup;
-        private Controls.EnterDataDalratra.XtrSearchData SrhTechnicalsGroup;
-        private Controls.EnterDataDalratra.XtrSearchData SrhTemplatesCategory;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbBill;
-        private Controls.EnterDataDalratra.XtrDataCombo CmbBillTp;
+        private Controls.EnterDataXtra.XtrSearchData TxProfitAcc;
+        private Controls.EnterDataXtra.XtrSearchData TxFeesAcc;
+        private Controls.EnterDataXtra.XtrSearchData SrhCurrency;
+        private Controls.EnterDataXtra.XtrSearchData TxAcc;
+        private Controls.EnterDataXtra.XtrSearchData TxStore;
+        private Controls.EnterDataXtra.XtrSearchData SrhReceiversGroup;
+        private Controls.EnterDataXtra.XtrSearchData SrhTechnicalsGroup;
+        private Controls.EnterDataXtra.XtrSearchData SrhTemplatesCategory;
+        private Controls.EnterDataXtra.XtrDataCombo CmbBill;
+        private Controls.EnterDataXtra.XtrDataCombo CmbBillTp;
 
         public FrmMaintenanceSettings()
         {
@@ -149,20 +149,20 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.obdavoNavigationBar1 = new Controls.Ribbon.ObdavoNavigationBar();
             this.obdavoToggleButton2 = new Controls.Ribbon.ObdavoToggleButton();
             this.GrAccounts = new Controls.Ribbon.ObdavoGroupBox();
-            this.CmbBillTp = new Controls.EnterDataDalratra.XtrDataCombo();
-            this.SrhReceiversGroup = new Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhTechnicalsGroup = new Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhTemplatesCategory = new Controls.EnterDataDalratra.XtrSearchData();
-            this.TxProfitAcc = new Controls.EnterDataDalratra.XtrSearchData();
-            this.TxFeesAcc = new Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCurrency = new Controls.EnterDataDalratra.XtrSearchData();
-            this.TxAcc = new Controls.EnterDataDalratra.XtrSearchData();
+            this.CmbBillTp = new Controls.EnterDataXtra.XtrDataCombo();
+            this.SrhReceiversGroup = new Controls.EnterDataXtra.XtrSearchData();
+            this.SrhTechnicalsGroup = new Controls.EnterDataXtra.XtrSearchData();
+            this.SrhTemplatesCategory = new Controls.EnterDataXtra.XtrSearchData();
+            this.TxProfitAcc = new Controls.EnterDataXtra.XtrSearchData();
+            this.TxFeesAcc = new Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCurrency = new Controls.EnterDataXtra.XtrSearchData();
+            this.TxAcc = new Controls.EnterDataXtra.XtrSearchData();
             this.TxReceiver = new Controls.EnterData.EnterBySearch();
             this.separator1 = new Elegant.Ui.Separator();
             this.toggleButton1 = new Controls.Ribbon.ObdavoToggleButton();
             this.GrItems = new Controls.Ribbon.ObdavoGroupBox();
-            this.CmbBill = new Controls.EnterDataDalratra.XtrDataCombo();
-            this.TxStore = new Controls.EnterDataDalratra.XtrSearchData();
+            this.CmbBill = new Controls.EnterDataXtra.XtrDataCombo();
+            this.TxStore = new Controls.EnterDataXtra.XtrSearchData();
             this.ChkAutoBuildBill = new Controls.Ribbon.XtrCheckBox();
             this.separator4 = new Elegant.Ui.Separator();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
@@ -256,8 +256,8 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.CmbBillTp.SourceStatement = "";
             this.CmbBillTp.TabIndex = 31;
             this.CmbBillTp.TextEditorWidth = 227;
-            this.CmbBillTp.ValueMemberType = Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbBillTp.ValueType = Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBillTp.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbBillTp.ValueType = Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBillTp.Word = "Generated Entry";
             // 
             // SrhReceiversGroup
@@ -518,8 +518,8 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.CmbBill.SourceStatement = "";
             this.CmbBill.TabIndex = 26;
             this.CmbBill.TextEditorWidth = 185;
-            this.CmbBill.ValueMemberType = Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbBill.ValueType = Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbBill.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbBill.ValueType = Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBill.Word = "Fixing Items Bill";
             // 
             // TxStore

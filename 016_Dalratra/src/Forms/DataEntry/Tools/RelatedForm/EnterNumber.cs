@@ -3,8 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Elegant.Ui;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 {
@@ -117,7 +118,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 
         private void InitializeComponent()
         {
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.NumberButtons();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.NumberButtons();
             this.Tx = new Elegant.Ui.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();

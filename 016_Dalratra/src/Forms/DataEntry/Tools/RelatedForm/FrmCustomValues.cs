@@ -10,7 +10,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.DataEntry.DataEntryTools;
-using XtraSettings;
+using StringAndBool = StaticClasses.StringAndBool;
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 {
     public class FrmCustomValues : XtrForm

@@ -28,23 +28,23 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
         /// </summary>
         private void InitializeComponent()
         {
-            this.Tv = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+            this.Tv = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
             this.xGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.TxCap = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.eDt = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.TxNote = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.SrhCrd = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.BtAdd = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtDelete = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.TxCap = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.eDt = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.TxNote = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.SrhCrd = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.BtAdd = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtDelete = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.GrBalance = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.bTv = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+            this.bTv = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
             this.xGrid1DefaultCellStyle1 = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xGrid1DefaultColHdrStyle1 = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xGrid1RowTextColCellStyle1 = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.BtGetBalance = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtGetBalance = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.GrBalance.SuspendLayout();
@@ -279,33 +279,33 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
         #endregion
 
         #region Form objects defines 
-        #region Dalratra.Controls.DalratraControls.XtrGrid.xGrid Tv
-        private Dalratra.Controls.DalratraControls.XtrGrid.xGrid Tv;
+        #region Dalratra.Controls.XtraControls.XtrGrid.xGrid Tv
+        private Dalratra.Controls.XtraControls.XtrGrid.xGrid Tv;
         // default cell style for main "Tv"
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1DefaultCellStyle;
         // default column header style for main "Tv"
         private EvteRio.Windows.iGridLib.iGColHdrStyle xGrid1DefaultColHdrStyle;
         // cell style for the row text column for main "Tv"
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1RowTextColCellStyle;
-        #endregion Dalratra.Controls.DalratraControls.XtrGrid.xGrid Tv
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxCap;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDt;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataText TxNote;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCrd;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtAdd;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtDelete;
+        #endregion Dalratra.Controls.XtraControls.XtrGrid.xGrid Tv
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxCap;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDt;
+        private Dalratra.Controls.EnterDataXtra.XtrDataText TxNote;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCrd;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtAdd;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtDelete;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox GrBalance;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtGetBalance;
-        #region Dalratra.Controls.DalratraControls.XtrGrid.xGrid bTv
-        private Dalratra.Controls.DalratraControls.XtrGrid.xGrid bTv;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtGetBalance;
+        #region Dalratra.Controls.XtraControls.XtrGrid.xGrid bTv
+        private Dalratra.Controls.XtraControls.XtrGrid.xGrid bTv;
         // default cell style for "bTv"
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1DefaultCellStyle1;
         // default column header style for "bTv"
         private EvteRio.Windows.iGridLib.iGColHdrStyle xGrid1DefaultColHdrStyle1;
         // cell style for the row text column for "bTv"
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1RowTextColCellStyle1;
-        #endregion Dalratra.Controls.DalratraControls.XtrGrid.xGrid bTv
+        #endregion Dalratra.Controls.XtraControls.XtrGrid.xGrid bTv
         #endregion
     }
 }

@@ -9,7 +9,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 
     #region Other
     using Dalratra.Classes;
-    using Dalratra.Controls.EnterDataDalratra;
+    using Dalratra.Controls.EnterDataXtra;
     using EvteRio.Windows.iGridLib;
     #endregion
 

@@ -15,9 +15,9 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 
         private void InitializeComponent()
         {
-            this.BtAccept = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.SrhAccount = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.BtAccept = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.SrhAccount = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoGroupBox1 = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.ChkPaid = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkOnlyAddItems = new Dalratra.Controls.Ribbon.XtrCheckBox();
@@ -25,20 +25,20 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             this.ChkRtlToBondBills = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkRtlBills = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.Lpl = new Elegant.Ui.Label();
-            this.eDToDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.eDFDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            this.eDToDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.eDFDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             this.NmbBillNum = new Dalratra.Controls.Ribbon.ObdavoNumeric();
-            this.CmbView = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.CmbType = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.BtView = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtEmpty = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.Tv = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+            this.CmbView = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.CmbType = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.BtView = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtEmpty = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.Tv = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
             this.xGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
             this.xGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
             this.xGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
-            this.CmbDbs = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.CmbDbs = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.obdavoGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NmbBillNum)).BeginInit();
@@ -329,8 +329,8 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             this.CmbView.SourceStatement = "";
             this.CmbView.TabIndex = 14;
             this.CmbView.TextEditorWidth = 232;
-            this.CmbView.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbView.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbView.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbView.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbView.Visible = false;
             this.CmbView.Word = "View";
             // 
@@ -361,8 +361,8 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             this.CmbType.SourceStatement = "";
             this.CmbType.TabIndex = 14;
             this.CmbType.TextEditorWidth = 232;
-            this.CmbType.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.CmbType.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbType.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbType.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbType.Word = "Bill Type";
             // 
             // BtView
@@ -441,8 +441,8 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             this.CmbDbs.SourceStatement = "";
             this.CmbDbs.TabIndex = 16;
             this.CmbDbs.TextEditorWidth = 191;
-            this.CmbDbs.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.CmbDbs.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.CmbDbs.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbDbs.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbDbs.Visible = false;
             this.CmbDbs.Word = "View";
             // 
@@ -474,29 +474,29 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 
         }
 
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtAccept;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAccount;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtAccept;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAccount;
         private Dalratra.Controls.Ribbon.ObdavoGroupBox obdavoGroupBox1;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtView;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtEmpty;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbType;
-        private Dalratra.Controls.DalratraControls.XtrGrid.xGrid Tv;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtView;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtEmpty;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbType;
+        private Dalratra.Controls.XtraControls.XtrGrid.xGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1RowTextColCellStyle;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDToDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDFDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDToDate;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDFDate;
         private Dalratra.Controls.Ribbon.ObdavoNumeric NmbBillNum;
         private Elegant.Ui.Label Lpl;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhAgent;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhAgent;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkRtlBills;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkPCash;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkRtlToBondBills;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbView;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbView;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkOnlyAddItems;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbDbs;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbDbs;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkPaid;
     }
 }

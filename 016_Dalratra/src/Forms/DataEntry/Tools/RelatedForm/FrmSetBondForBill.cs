@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.DataEntry.Bills.RelatedClasses;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
@@ -536,7 +535,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             {
                 foreach (Control C in AutoFindControl)
                 {
-                    if (C is Controls.EnterDataDalratra.XtrSearchData) ((Controls.EnterDataDalratra.XtrSearchData)C).StartSearch(true);
+                    if (C is Controls.EnterDataXtra.XtrSearchData) ((Controls.EnterDataXtra.XtrSearchData)C).StartSearch(true);
                 }
             }
             SetCustomValues();
@@ -567,7 +566,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             {
                 if (SpFun.IsEqualString(CX.Value1, Cr.Name))
                 {
-                    if (Cr is Controls.EnterDataDalratra.XtrSearchData) ((Controls.EnterDataDalratra.XtrSearchData)Cr).Value = CX.Value2;
+                    if (Cr is Controls.EnterDataXtra.XtrSearchData) ((Controls.EnterDataXtra.XtrSearchData)Cr).Value = CX.Value2;
                 }
             }
         }

@@ -3,12 +3,9 @@ using System.Windows.Forms;
 using Dalratra.Forms.InheritsXtra;
 using CamraTester;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.MatchinimeForms.ExceForms;
 using StaticClasses;
 using Dalratra.Controls.EnterDataXtra;
-using Xtra.SecurityManager;
 using VelviVan;
-using Xtra.Alarm.Monitor;
 using Dalratra.Controls.Ribbon;
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm

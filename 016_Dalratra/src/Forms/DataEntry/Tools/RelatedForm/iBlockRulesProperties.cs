@@ -1,4 +1,4 @@
-using Dalratra.Classes.Database.UserProperties;
+using static Dalratra.Classes.Database.UserProperties;
 using Dalratra.Classes.OperationsData;
 using Xtra.Enums.Database;
 

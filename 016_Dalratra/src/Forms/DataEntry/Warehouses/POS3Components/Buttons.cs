@@ -5,11 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Elegant.Ui;
 using Dalratra;
-using Xtra.Languages;
 using Dalratra.Classes;
-using Xtra.CustomDesign;
 using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.ElnoRa;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.POS3Components
 {
@@ -128,7 +127,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POS3Components
             Bt.Visible = true;
             // Both the size and the location read NewTopPoint or NewLeftPoint before the Add, so
             // they count only the buttons already there.
-            if (this.ButtonsType == Warehouses.POS3Components.ButtonsType.Vertical)
+            if (this.ButtonsType == POS3Components.ButtonsType.Vertical)
             {
                 this.Size = new System.Drawing.Size(BtSize.Width + 10, NewTopPoint);
                 Bt.Location = new Point(5, NewTopPoint);
@@ -165,7 +164,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POS3Components
         }
         public ListBottonsBody()
         {
-            this.ButtonsType = Warehouses.POS3Components.ButtonsType.Vertical;
+            this.ButtonsType = POS3Components.ButtonsType.Vertical;
             BtSize = new Size(100, 40);
         }
     }
@@ -187,7 +186,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POS3Components
             {
                 Ls.ButtonsType = value;
                 this.Clear();
-                if (Ls.ButtonsType == Warehouses.POS3Components.ButtonsType.Vertical)
+                if (Ls.ButtonsType == POS3Components.ButtonsType.Vertical)
                 {
                     BtUp.Dock = DockStyle.Top;
                     BtDn.Dock = DockStyle.Bottom;
@@ -204,7 +203,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POS3Components
         {
             get
             {
-                return this.ButtonsType == Warehouses.POS3Components.ButtonsType.Vertical;
+                return this.ButtonsType == POS3Components.ButtonsType.Vertical;
             }
         }
         public ListBottonsBody MyList
@@ -228,7 +227,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POS3Components
             BtDn.Click += new EventHandler(BtDn_Click);
             // Runs the setter, which needs Ls, BtUp and BtDn already created; it docks the scroll
             // buttons on the axis that matches the direction.
-            this.ButtonsType = Warehouses.POS3Components.ButtonsType.Vertical;
+            this.ButtonsType = POS3Components.ButtonsType.Vertical;
             this.Controls.Add(Pnl);
             Pnl.Controls.Add(Ls);
             this.Controls.Add(BtUp);

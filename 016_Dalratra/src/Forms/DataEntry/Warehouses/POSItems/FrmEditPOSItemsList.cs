@@ -1,16 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Forms.DataEntry.OrderEntry;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Classes;
 using Dalratra.Classes.DPUruNet;
-using Dalratra.Classes.StaticMembers;
-using Dalratra.Controls.EnterDataDalratra.EnterDataEDPanel;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Forms.DataEntry.Centers;
-using Dalratra.Forms.DataEntry.OrderEntry.HotelSpecial;
-using Dalratra.Forms.General.GeneralDatum.HotelSpecial;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Functions;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.POSItems

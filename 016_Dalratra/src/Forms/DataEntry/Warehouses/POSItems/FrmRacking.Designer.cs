@@ -28,11 +28,11 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
         /// </summary>
         private void InitializeComponent()
         {
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.Cmb = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
+            this.Cmb = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
             this.Chk = new Dalratra.Controls.Ribbon.XtrCheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
@@ -102,8 +102,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
             this.Cmb.SourceStatement = "";
             this.Cmb.TabIndex = 4;
             this.Cmb.TextEditorWidth = 193;
-            this.Cmb.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.String;
-            this.Cmb.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.Cmb.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.Cmb.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.Cmb.Word = "";
             // 
             // Chk
@@ -141,11 +141,11 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 
         #endregion
 
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataCombo Cmb;
+        private Dalratra.Controls.EnterDataXtra.XtrDataCombo Cmb;
         private Dalratra.Controls.Ribbon.XtrCheckBox Chk;
     }
 }

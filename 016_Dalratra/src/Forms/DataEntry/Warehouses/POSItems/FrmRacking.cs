@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 {
@@ -30,8 +30,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                 exceptCondition = " DiGUID Not in (" + exceptCondition + "'";
             }
 
-            Tv.AddSearchColumn("acName", StringsTr.Account, true, Controls.EnterDataDalratra.ICardType.EntryBills, 200, "", null, "", "", exceptCondition);
-            Tv.AddSearchColumn("buFORMATEDNUMBER", StringsTr.StorealsNumber, false, Controls.EnterDataDalratra.ICardType.Stores);
+            Tv.AddSearchColumn("acName", StringsTr.Account, true, Controls.EnterDataXtra.ICardType.EntryBills, 200, "", null, "", "", exceptCondition);
+            Tv.AddSearchColumn("buFORMATEDNUMBER", StringsTr.StorealsNumber, false, Controls.EnterDataXtra.ICardType.Stores);
             XtrGridTools.SetRowsCount(1000, Tv);
         }
 

@@ -10,20 +10,20 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 		bool LoadForGenerateData = false;
 		System.Collections.Generic.List<RowExpiryInfo> LoadQt = null;
 		#region Contained Components ...
-		private Dalratra.Controls.DalratraControls.XtrGrid.xGrid Tv;
+		private Dalratra.Controls.XtraControls.XtrGrid.xGrid Tv;
 		System.ComponentModel.IContainer components = null;
 		private EvteRio.Windows.iGridLib.iGCellStyle eGrid1DefaultCellStyle;
 		private EvteRio.Windows.iGridLib.iGColHdrStyle eGrid1DefaultColHdrStyle;
 		private EvteRio.Windows.iGridLib.iGCellStyle eGrid1RowTextColCellStyle;
-		private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton xtrButton1;
-		private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtOK;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbTotal;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbQty;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataCombo CmbUnit;
-		private Dalratra.Controls.EnterDataDalratra.XtrNumeric NmbVariableUnit;
-		private Dalratra.Controls.EnterDataDalratra.XtrDataNumber NmbVQty;
-		private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtUR;
-		private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtVUR;
+		private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton xtrButton1;
+		private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtOK;
+		private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbTotal;
+		private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbQty;
+		private Dalratra.Controls.EnterDataXtra.XtrDataCombo CmbUnit;
+		private Dalratra.Controls.EnterDataXtra.XtrNumeric NmbVariableUnit;
+		private Dalratra.Controls.EnterDataXtra.XtrDataNumber NmbVQty;
+		private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtUR;
+		private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtVUR;
 		private struct RowExpiryInfo {
 			public string PatchCode;
 			public string ItemID;
@@ -58,12 +58,12 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 			}
 		}
 		#endregion
-		Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Gv = null;
+		Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Gv = null;
         double ToDate = 0;
 		bool ReadUnPosted = false;
 		#endregion
 		#region Constructions ...
-		public FrmXprDate(Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid iGv, bool _readUnPosted)
+		public FrmXprDate(Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid iGv, bool _readUnPosted)
         {
             InitializeComponent();
             ReadUnPosted = _readUnPosted;
@@ -185,7 +185,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 			}
 			Tv.ReadOnly = !DatabaseProperties.GeneralProperties.GetBoolean("MainValues.Navigator_Price");
 			NmbQty.Visible = NmbTotal.Visible = !Tv.ReadOnly;
-			if (MaxValue < 0) MaxValue = Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.GetTotal(Tv, "QTY_1");
+			if (MaxValue < 0) MaxValue = Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.GetTotal(Tv, "QTY_1");
 			if (MaxValue > 0) {
 				if (NmbQty.Value <= 0) NmbQty.Value = 1;
 				else NmbQty_ValueChanged(NmbQty, null);
@@ -281,8 +281,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 			if (LoadForPatches) Tv.Cols.Add("PATCHCODE", Translator.Term("Patch_No"), 125).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
 			if (LoadForGenerateData) Tv.Cols.Add("CREATE_DATE", Translator.Term("Create_Date"), 125).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
 			if (ActiveSalePrice) Tv.Cols.Add("INFO01", ProgramLanguage.Term("Price"), 125).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
-			Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.SetFieldFormat(Tv.Cols.Add("Number", Translator.Term("Number"), 125), DatabaseProperties.ValuesFormat);
-			Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.SetFieldFormat(Tv.Cols.Add("VNumber", Translator.Term("VNumber"), 125), DatabaseProperties.ValuesFormat);
+			Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetFieldFormat(Tv.Cols.Add("Number", Translator.Term("Number"), 125), DatabaseProperties.ValuesFormat);
+			Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetFieldFormat(Tv.Cols.Add("VNumber", Translator.Term("VNumber"), 125), DatabaseProperties.ValuesFormat);
             switch (DatabaseProperties.UnitUsage)
             {
                 case yUnitUsage.Unit:
@@ -294,12 +294,12 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
             }
 			EvteRio.Windows.iGridLib.iGCol col = Tv.Cols.Add("QTY_1", Translator.Term("QTY_1"), 125);
 			col.CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
-			Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.SetFieldFormat(col, DatabaseProperties.ValuesFormat);
+			Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetFieldFormat(col, DatabaseProperties.ValuesFormat);
 			col = Tv.Cols.Add("VQty", Translator.Term("V_Qty") + " [" + Translator.Term("QTY_1") + "]", 125);
 			col.CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
-			Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.SetFieldFormat(col, DatabaseProperties.ValuesFormat);
+			Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetFieldFormat(col, DatabaseProperties.ValuesFormat);
 			if (DatabaseProperties.GeneralProperties.GetBoolean("MainValues.Navigator_Price"))
-				Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddBooleanCol(Tv, "Selected", "Selected");
+				Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddBooleanCol(Tv, "Selected", "Selected");
 			Dalratra.Classes.TBReader rdr = ("Select I.[UNIT], I.UNIT_A, I.QTR_A, I.UNIT_C, I.QTR_C From [dbo].FUNC2_ItemsAsWMWM(1) As I Where I.ItemID = "
 			                             + Itm + ";").GetTBReader(DataAccessingType.Miner);
 			if (rdr.Read()) {
@@ -522,19 +522,19 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmXprDate));
-			Tv = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+			Tv = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
 			eGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
 			eGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle();
 			eGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle();
-			xtrButton1 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-			BtOK = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-			NmbTotal = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-			NmbQty = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-			CmbUnit = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-			NmbVariableUnit = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
-			NmbVQty = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-			BtUR = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-			BtVUR = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+			xtrButton1 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+			BtOK = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+			NmbTotal = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+			NmbQty = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+			CmbUnit = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+			NmbVariableUnit = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
+			NmbVQty = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+			BtUR = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+			BtVUR = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
 			((System.ComponentModel.ISupportInitialize)Errp).BeginInit();
 			((System.ComponentModel.ISupportInitialize)Tv).BeginInit();
 			((System.ComponentModel.ISupportInitialize)NmbVariableUnit).BeginInit();
@@ -690,8 +690,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 			CmbUnit.SourceStatement = "";
 			CmbUnit.TabIndex = 5;
 			CmbUnit.TextEditorWidth = 194;
-			CmbUnit.ValueMemberType = Dalratra.Controls.EnterDataDalratra.XtrValueMemberType.Number;
-			CmbUnit.ValueType = Dalratra.Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+			CmbUnit.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+			CmbUnit.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
 			CmbUnit.Word = "Unit";
 			// 
 			// NmbVariableUnit

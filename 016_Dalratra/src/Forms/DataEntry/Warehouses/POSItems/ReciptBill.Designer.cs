@@ -15,17 +15,17 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 
         private void InitializeComponent()
         {
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.BtRecipt = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.TxPaid = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.Nmbs = new Dalratra.Controls.EnterDataDalratra.NumberButtons();
-            this.TxRest = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.BtRecipt = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.TxPaid = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.Nmbs = new Dalratra.Controls.EnterDataXtra.NumberButtons();
+            this.TxRest = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.ChkTables = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkOutword = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.xtrButton2 = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.xtrButton2 = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.SuspendLayout();
@@ -228,16 +228,16 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
             this.PerformLayout();
         }
 
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xGrid1RowTextColCellStyle;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtRecipt;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber TxPaid;
-        private Dalratra.Controls.EnterDataDalratra.NumberButtons Nmbs;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumber TxRest;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtRecipt;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber TxPaid;
+        private Dalratra.Controls.EnterDataXtra.NumberButtons Nmbs;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumber TxRest;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkTables;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkOutword;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton xtrButton2;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton xtrButton2;
     }
 }

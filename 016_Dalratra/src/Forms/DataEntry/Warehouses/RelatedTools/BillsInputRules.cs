@@ -1,9 +1,9 @@
 using System;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.DataEntry.Warehouses;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools {

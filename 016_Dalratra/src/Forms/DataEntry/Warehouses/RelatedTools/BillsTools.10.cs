@@ -4,27 +4,15 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using Xtra.ToolMeans;
-using Xtra.Textil.Forms.CommonForm;
-using Dalratra.Forms.MiniTools;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.SearchData;
-using DeviceManager.Forms;
 using DeviceManager;
 using Dalratra.Forms.DataEntry.Accounting;
-using Xtra.CommonForm;
-using People;
-using People.Forms;
-using Ixmetec.Graphic;
 using Dalratra.Forms;
 using Dalratra.Forms.DataEntry;
-using Dalratra.Classes.ClassRelatedTools;
-using Xtra.Textil.Forms;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Controls.Script;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools {
     public partial class BillsTools

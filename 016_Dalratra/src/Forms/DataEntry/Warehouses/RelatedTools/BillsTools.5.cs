@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {

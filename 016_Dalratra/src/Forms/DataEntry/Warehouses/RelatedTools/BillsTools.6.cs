@@ -1,23 +1,18 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using model;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.XtraControls.XtrGrid;
-using Dalratra.Forms.DataEntry.CardBills.Receptions;
-using Dalratra.Forms.DataEntry.CardBills.ReceptionsRefund;
-using Dalratra.Forms.DataEntry.SellingPoints;
 using Dalratra.Classes;
 using Halp = Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls;
-using Xtra.Excel;
-using Dalratra.Controls.ControlsLibraries;
-using DevLibrary.Languages; using System.Threading;
-using EvteRio.Windows.iGridLib; using DevLibrary.Libraries;
-using System.Linq; using DevLibrary.Logic;
+using static Dalratra.Controls.ControlsLibraries;
+using System.Threading;
+using EvteRio.Windows.iGridLib;
+using System.Linq;
 using System.Diagnostics; using FastReport;
-using Microsoft.Office.Interop.Word; using ZK;
+using Microsoft.Office.Interop.Word;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {

@@ -8,7 +8,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.DataEntry.Warehouses.Tools;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using EvteRio.Windows.iGridLib;

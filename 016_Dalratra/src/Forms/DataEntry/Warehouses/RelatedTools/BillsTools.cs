@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using FastReport;
-using FastReport.Barcode;
 using System.IO;
 using System.Collections.Generic;
 using System.Data;
@@ -9,11 +8,7 @@ using System.Web;
 using Windows = System.Windows;
 using System.Xml.Serialization;
 using Dalratra;
-using Xtra.DB;
 using Dalratra.Classes;
-using Xtra.ControlBase;
-using Xtra.Dependences;
-using Xtra.Dependences.SmartPOS;
 using Dalratra.Controls;
 using Dalratra.Controls.Buttons;
 using Dalratra.Forms;
@@ -22,11 +17,8 @@ using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.DataEntry.Warehouses.UpdatingForms;
 using Dalratra.Forms.DataEntry.Accounting;
-using Dalratra.Forms.DataEntry.Services;
 using Dalratra.Forms.DataEntry.General;
-using Dalratra.Forms.DataEntry.AccountingNew;
 
 using File = System.IO.File;
 

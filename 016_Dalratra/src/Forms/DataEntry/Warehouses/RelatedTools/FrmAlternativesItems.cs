@@ -4,8 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using EvteRio.Windows.iGridLib;
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
@@ -103,11 +103,11 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
         private void InitializeComponent()
         {
-            this.Tv = new Dalratra.Controls.DalratraControls.XtrGrid.xGrid();
+            this.Tv = new Dalratra.Controls.XtraControls.XtrGrid.xGrid();
             this.xGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.SuspendLayout();

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Dalratra;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools

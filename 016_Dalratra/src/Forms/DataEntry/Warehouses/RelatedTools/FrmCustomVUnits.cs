@@ -4,8 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes;
+using StringAndInt = StaticClasses.StringAndInt;
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
 	public class FrmCustomVUnits: DataForm
@@ -18,26 +19,26 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         private SpBoolean _allowBarcodeDoublicate = SpBoolean.NotSet;
         public List<StringAndObject> KeysList;
         private System.ComponentModel.IContainer components;
-        public Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtPrint;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtSave;
+        public Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtPrint;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtSave;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkSave;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtRefresh;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtRefresh;
         internal Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel TabMain;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList TbLst;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbConsts1;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl xtrAnderControl1;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrPanel xtrPanel1;
-        private Dalratra.Controls.EnterDataDalratra.XtrAutoSaveGrid Tv;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataNumeric NmbVUCount;
+        private Dalratra.Controls.EnterDataXtra.XtrAutoSaveGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrDataNumeric NmbVUCount;
         private Dalratra.Controls.Explorer.StyledCheckBoxes ChkFields;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItemCardCategory2;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItemCardCategory1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhGroup;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItemCardCategory5;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItemCardCategory4;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItemCardCategory3;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhItem;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItemCardCategory2;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItemCardCategory1;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhGroup;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItemCardCategory5;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItemCardCategory4;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItemCardCategory3;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhItem;
         #endregion
 
 		public FrmCustomVUnits()
@@ -115,8 +116,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // The Level choices are fixed at 1 to 5.
             for (int i = 1; i <= 5; i++)
                 Cc.Add(new TowStringsValue(i.ToString(), i.ToString()));
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddComo(Tv, "Level", "Level", 150, Cc, false);
-            Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.AddSearchCol(Tv, "Variable Units", Term("Level") + " "
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(Tv, "Level", "Level", 150, Cc, false);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddSearchCol(Tv, "Variable Units", Term("Level") + " "
                 + Term("Page") + " ?", false, ICardType.VariableUnits, 120, "", null, "", "", "VUStr");
             LoadExFields();
             Tv.NewRecord();
@@ -204,7 +205,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         private void BtRefresh_Click(object sender, EventArgs e)
         {
             string so = "";
-            foreach (Dalratra.Controls.EnterDataDalratra.XtrSearchData Ss in new Dalratra.Controls.EnterDataDalratra.XtrSearchData[] { SrhItem,
+            foreach (Dalratra.Controls.EnterDataXtra.XtrSearchData Ss in new Dalratra.Controls.EnterDataXtra.XtrSearchData[] { SrhItem,
                 SrhGroup, SrhItemCardCategory1, SrhItemCardCategory2, SrhItemCardCategory3, SrhItemCardCategory4,
                 SrhItemCardCategory5 })
             {
@@ -252,7 +253,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
 
 
-        private void Tv_AfterCellValueChanged(Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid sender, Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventArgs e)
+        private void Tv_AfterCellValueChanged(Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid sender, Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventArgs e)
         {
             CheckCellValue(Tv.Cols[e.ColIndex].Key, e.RowIndex);
         }
@@ -689,26 +690,26 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.BtPrint = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtSave = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtPrint = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtSave = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.ChkSave = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.BtRefresh = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtRefresh = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbConsts1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
-            this.NmbVUCount = new Dalratra.Controls.EnterDataDalratra.XtrDataNumeric();
+            this.NmbVUCount = new Dalratra.Controls.EnterDataXtra.XtrDataNumeric();
             this.xtrAnderControl1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.ChkFields = new Dalratra.Controls.Explorer.StyledCheckBoxes();
             this.xtrPanel1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrPanel();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrAutoSaveGrid();
-            this.SrhItemCardCategory2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhItemCardCategory1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhGroup = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhItemCardCategory5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhItemCardCategory4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhItemCardCategory3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrAutoSaveGrid();
+            this.SrhItemCardCategory2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItemCardCategory1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhGroup = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItemCardCategory5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItemCardCategory4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItemCardCategory3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.TabMain.SuspendLayout();
             this.TbLst.SuspendLayout();
@@ -1053,7 +1054,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.Tv.WindowKey = "";
             this.Tv.WithEvents = false;
             this.Tv.Word = "";
-            this.Tv.AfterCellValueChanged += new Dalratra.Controls.EnterDataDalratra.RelatedClasses.CellEventHandler(this.Tv_AfterCellValueChanged);
+            this.Tv.AfterCellValueChanged += new Dalratra.Controls.EnterDataXtra.RelatedClasses.CellEventHandler(this.Tv_AfterCellValueChanged);
             // 
             // SrhItemCardCategory2
             // 

@@ -5,15 +5,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Advanced.Data;
 using Elegant.Ui;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
-    public class FrmCustomizPrices : Dalratra.Forms.InheritsDalratra.DataForm
+    public class FrmCustomizPrices : Dalratra.Forms.InheritsXtra.DataForm
     {
         private int StartTop = 35;
         private int CrWidth;
@@ -21,17 +20,17 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         private List<XtrSearchData> FindControls;
         private List<TowStringsValue> FilterItems;
         private System.ComponentModel.IContainer components = null;
-        public Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtPrint;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtClose;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtSave;
+        public Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtPrint;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtClose;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtSave;
         private Dalratra.Controls.Ribbon.XtrCheckBox ChkSave;
-        private Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton BtRefresh;
+        private Dalratra.Controls.XtraControls.XtrRibbon.XtrButton BtRefresh;
         internal Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel TabMain;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList TbLst;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbConsts1;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl xtrAnderControl1;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrPanel xtrPanel1;
-        private Dalratra.Controls.EnterDataDalratra.XtrAutoSaveGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrAutoSaveGrid Tv;
 
         public FrmCustomizPrices()
         {
@@ -250,17 +249,17 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmCustomizPrices));
-            this.BtPrint = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtSave = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtPrint = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtSave = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.ChkSave = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.BtRefresh = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtRefresh = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbConsts1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.xtrAnderControl1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.xtrPanel1 = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrPanel();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrAutoSaveGrid();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrAutoSaveGrid();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.TabMain.SuspendLayout();
             this.TbLst.SuspendLayout();

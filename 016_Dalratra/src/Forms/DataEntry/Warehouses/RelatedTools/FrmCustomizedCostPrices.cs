@@ -3,13 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.DalratraControls.XtrGrid;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
     /// <summary>
@@ -77,8 +77,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
         private void InitializeComponent()
         {
-            this.BtAdd = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtShow = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtAdd = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtShow = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
@@ -104,7 +104,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.BtAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.BtAdd.Id = "17000002";
             this.BtAdd.Location = new System.Drawing.Point(17, 306);
-            this.BtAdd.MyCommand = Dalratra.Controls.EnterDataDalratra.FormCommand.None;
+            this.BtAdd.MyCommand = Dalratra.Controls.EnterDataXtra.FormCommand.None;
             this.BtAdd.Name = "BtAdd";
             this.BtAdd.Size = new System.Drawing.Size(136, 29);
             this.BtAdd.TabIndex = 8;
@@ -118,7 +118,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.BtShow.Enabled = false;
             this.BtShow.Id = "17000003";
             this.BtShow.Location = new System.Drawing.Point(193, 306);
-            this.BtShow.MyCommand = Dalratra.Controls.EnterDataDalratra.FormCommand.None;
+            this.BtShow.MyCommand = Dalratra.Controls.EnterDataXtra.FormCommand.None;
             this.BtShow.Name = "BtShow";
             this.BtShow.Size = new System.Drawing.Size(136, 29);
             this.BtShow.TabIndex = 8;

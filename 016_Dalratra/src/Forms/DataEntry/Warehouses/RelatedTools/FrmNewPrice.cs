@@ -5,7 +5,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
-using Xtra.CoolTexts;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.RestCommands;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.XtraControls.XtrRibbon;

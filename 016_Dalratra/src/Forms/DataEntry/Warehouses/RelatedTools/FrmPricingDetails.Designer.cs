@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using Elegant.Ui;
-using Infrastructure.Globals;
-using Infrastructure.Language;
 using Dalratra.Controls;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
@@ -12,14 +10,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         /// Required designer variable.
         /// </summary>
         private IContainer components = null;
-        private Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        private Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Controls.EnterDataDalratra.XtrSearchData SrhProject;
+        private Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        private Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Controls.EnterDataXtra.XtrSearchData SrhProject;
         private Controls.Ribbon.XtrCheckBox ChkPByCost;
         private Controls.Ribbon.XtrCheckBox ChkPByProject;
         private Controls.Ribbon.XtrCheckBox ChkPByBranch;
         private Controls.Ribbon.XtrCheckBox ChkPByStore;
-        private Controls.EnterDataDalratra.XtrSearchData SrhStore;
+        private Controls.EnterDataXtra.XtrSearchData SrhStore;
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
@@ -41,14 +39,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         /// </summary>
         private void InitializeComponent()
         {
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.ChkPByCost = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkPByProject = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkPByBranch = new Dalratra.Controls.Ribbon.XtrCheckBox();
             this.ChkPByStore = new Dalratra.Controls.Ribbon.XtrCheckBox();
-            this.SrhStore = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhStore = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
             // 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ExtraLibraries.Classes.DataEntryObjects;
 using Dalratra.Controls;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools

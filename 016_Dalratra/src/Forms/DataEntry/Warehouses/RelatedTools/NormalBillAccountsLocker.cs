@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Forms.ListEditor;
 using Dalratra.Forms.Tools.Messages;
 using EvteRio.Windows.iGridLib;
 using System.Data;
 using Dalratra.Controls;
+using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {

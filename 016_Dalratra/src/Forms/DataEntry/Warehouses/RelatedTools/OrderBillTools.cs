@@ -10,7 +10,6 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms;
-using Xtra.Main;
 using Dalratra.Properties;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Forms.DataEntry.DailyUse.RelatedTools;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools

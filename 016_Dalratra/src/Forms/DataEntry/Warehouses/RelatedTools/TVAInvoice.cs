@@ -356,25 +356,4 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             InRecalc = false;
         }
     }
-    public struct ItemQuantityLimit
-    {
-        public string Item;
-        public string Store;
-        public double MinLimit;
-        public double MaxLimit;
-        public ItemQuantityLimit(string Im, string St)
-        {
-            Item = Im.ToLowerInvariant();
-            Store = St.ToLowerInvariant();
-            MinLimit = 0;
-            MaxLimit = 0;
-        }
-        public ItemQuantityLimit(string Im, string St, double Ml, double Xl)
-        {
-            Item = Im.ToLowerInvariant();
-            Store = St.ToLowerInvariant();
-            MinLimit = Ml;
-            MaxLimit = Xl;
-        }
-    }
 }

@@ -1,14 +1,14 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
     /// <summary>
     /// Summary description for VariableUnits.
     /// </summary>
-    public class VariableUnits : FormDataEntryDalratra
+    public class VariableUnits : FormDataEntryXtra
     {
         #region Properties
         #endregion
@@ -20,37 +20,37 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         #region Form Fields
 
         private System.ComponentModel.IContainer components = null;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber1;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText1;
-        private Controls.EnterDataDalratra.XtrDataCombo Cmb;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText2;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText3;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber2;
-        private Controls.EnterDataDalratra.XtrDataText xtrDataText4;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber3;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber4;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber5;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber6;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber7;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber8;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber9;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber10;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber1;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText1;
+        private Controls.EnterDataXtra.XtrDataCombo Cmb;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText2;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText3;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber2;
+        private Controls.EnterDataXtra.XtrDataText xtrDataText4;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber3;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber4;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber5;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber6;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber7;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber8;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber9;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber10;
         private Controls.Ribbon.ObdavoLabel obdavoLabel1;
         private Controls.EnterData.EnterCheckBoxData enterCheckBoxData2;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbDWeight;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbDWidth;
-        private Controls.EnterDataDalratra.XtrDataNumber xtrDataNumber11;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbDQty;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbDHieght;
-        private Controls.EnterDataDalratra.XtrDataNumber NmbDLength;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData1;
+        private Controls.EnterDataXtra.XtrDataNumber NmbDWeight;
+        private Controls.EnterDataXtra.XtrDataNumber NmbDWidth;
+        private Controls.EnterDataXtra.XtrDataNumber xtrDataNumber11;
+        private Controls.EnterDataXtra.XtrDataNumber NmbDQty;
+        private Controls.EnterDataXtra.XtrDataNumber NmbDHieght;
+        private Controls.EnterDataXtra.XtrDataNumber NmbDLength;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData1;
         private Controls.Ribbon.ObdavoLabel obdavoLabel2;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData2;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData3;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData4;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData5;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData6;
-        private Controls.EnterDataDalratra.XtrSearchData xtrSearchData7;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData2;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData3;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData4;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData5;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData6;
+        private Controls.EnterDataXtra.XtrSearchData xtrSearchData7;
         #endregion
 
         public VariableUnits()
@@ -209,37 +209,37 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         /// </summary>
         private void InitializeComponent()
         {
-            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText1 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.Cmb = new Dalratra.Controls.EnterDataDalratra.XtrDataCombo();
-            this.xtrDataText2 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataText3 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataNumber2 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataText4 = new Dalratra.Controls.EnterDataDalratra.XtrDataText();
-            this.xtrDataNumber3 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber4 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber5 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber6 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber7 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber8 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber9 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber10 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.xtrDataNumber1 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText1 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.Cmb = new Dalratra.Controls.EnterDataXtra.XtrDataCombo();
+            this.xtrDataText2 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataText3 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataNumber2 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataText4 = new Dalratra.Controls.EnterDataXtra.XtrDataText();
+            this.xtrDataNumber3 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber4 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber5 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber6 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber7 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber8 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber9 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber10 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.enterCheckBoxData2 = new Dalratra.Controls.EnterData.EnterCheckBoxData();
-            this.NmbDWeight = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbDWidth = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrDataNumber11 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbDQty = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbDHieght = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.NmbDLength = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.xtrSearchData1 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.NmbDWeight = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbDWidth = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrDataNumber11 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbDQty = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbDHieght = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.NmbDLength = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.xtrSearchData1 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.xtrSearchData2 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData3 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData4 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData5 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData6 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.xtrSearchData7 = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.xtrSearchData2 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData3 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData4 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData5 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData6 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.xtrSearchData7 = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.SuspendLayout();
             // 
@@ -350,8 +350,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.Cmb.SourceStatement = "";
             this.Cmb.TabIndex = 6;
             this.Cmb.TextEditorWidth = 185;
-            this.Cmb.ValueMemberType = Controls.EnterDataDalratra.XtrValueMemberType.Number;
-            this.Cmb.ValueType = Controls.EnterDataDalratra.XtrComboValueType.ValueMember;
+            this.Cmb.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.Cmb.ValueType = Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.Cmb.Word = "BxUnit";
             // 
             // xtrDataText2

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Dalratra.Classes;
-using Dalratra.Forms.InheritsDalratra;
+using Dalratra.Forms.InheritsXtra;
 
   namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
   {
@@ -38,10 +38,10 @@ using Dalratra.Forms.InheritsDalratra;
     {
 
     public bool AutoPost = false;
-    private FormDataEntryDalratra Frm = null;
-    private Controls.DalratraControls.XtrRibbon.XtrToggleButton PostedButton = null;
+    private FormDataEntryXtra Frm = null;
+    private Controls.XtraControls.XtrRibbon.XtrToggleButton PostedButton = null;
     private List<System.Windows.Forms.Control> ControlsToLock = null;
-    private Controls.EnterDataDalratra.XtrDataText TxBillTaxNo = null;
+    private Controls.EnterDataXtra.XtrDataText TxBillTaxNo = null;
     private string FormKey = "";
     private bool InWorking = false;
     
@@ -68,7 +68,7 @@ using Dalratra.Forms.InheritsDalratra;
     private void AddListLockControls(System.Windows.Forms.Control MCr)
     {
       // Recursion stops at a data-entry control, so its child controls are never added.
-      if (MCr is Controls.EnterDataDalratra.XtrDataText || MCr is Controls.EnterDataDalratra.XtrDataDate || MCr is Controls.EnterDataDalratra.XtrDataCombo || MCr is Controls.EnterDataDalratra.XtrSearchData || MCr is Controls.EnterDataDalratra.XtrEnterDataGrid)
+      if (MCr is Controls.EnterDataXtra.XtrDataText || MCr is Controls.EnterDataXtra.XtrDataDate || MCr is Controls.EnterDataXtra.XtrDataCombo || MCr is Controls.EnterDataXtra.XtrSearchData || MCr is Controls.EnterDataXtra.XtrEnterDataGrid)
         AddLockControl(MCr);
       else
       {
@@ -93,8 +93,8 @@ using Dalratra.Forms.InheritsDalratra;
       foreach (System.Windows.Forms.Control Cr in ControlsToLock)
       {
         // Grids are set read-only instead of being disabled.
-        if (Cr is Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid)
-          ((Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid)Cr).ReadOnly = Lckn;
+        if (Cr is Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid)
+          ((Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid)Cr).ReadOnly = Lckn;
         else
           Cr.Enabled = !Lckn;
       }
@@ -112,7 +112,7 @@ using Dalratra.Forms.InheritsDalratra;
       }
     }
     
-    private void LocalLoad(FormDataEntryDalratra _frm, Controls.DalratraControls.XtrRibbon.XtrToggleButton _pstButton)
+    private void LocalLoad(FormDataEntryXtra _frm, Controls.XtraControls.XtrRibbon.XtrToggleButton _pstButton)
     {
       Frm = _frm;
       PostedButton = _pstButton;
@@ -179,7 +179,7 @@ using Dalratra.Forms.InheritsDalratra;
       {
         // Posting saves the record first; if the save fails, the posted state is undone and the
         // controls unlocked.
-        if (!Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.RunFormCommand(Frm, FormCommand.RecordUpdate_InsertAndNew))
+        if (!Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.RunFormCommand(Frm, FormCommand.RecordUpdate_InsertAndNew))
         {
           Frm.IsPosted = false;
           PostedButton.Pressed = false;
@@ -199,8 +199,8 @@ using Dalratra.Forms.InheritsDalratra;
     }
     private void LockRecord()
     {
-      Controls.DalratraControls.XtrRibbon.XtrButton Nw = Frm.BtnInsert;
-      Controls.DalratraControls.XtrRibbon.XtrButton Up = Frm.BtnUpdate;
+      Controls.XtraControls.XtrRibbon.XtrButton Nw = Frm.BtnInsert;
+      Controls.XtraControls.XtrRibbon.XtrButton Up = Frm.BtnUpdate;
       // The posted button is disabled as well, so a posted bill cannot be unposted from this form.
       Up.Enabled = Nw.Enabled = Frm.BtnDelete.Enabled = PostedButton.Enabled = false;
       SetLockControlsState(true);
@@ -214,10 +214,10 @@ using Dalratra.Forms.InheritsDalratra;
   public class BillExpiryDateMenu
   {
     private DataForm Frm;
-    private Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
-    private Controls.EnterDataDalratra.XtrSearchData SrhStr;
+    private Controls.EnterDataXtra.XtrEnterDataGrid Tv;
+    private Controls.EnterDataXtra.XtrSearchData SrhStr;
             
-    public BillExpiryDateMenu(DataForm _frm, Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid _tv,Dalratra.Controls.EnterDataDalratra.XtrSearchData _store)
+    public BillExpiryDateMenu(DataForm _frm, Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid _tv,Dalratra.Controls.EnterDataXtra.XtrSearchData _store)
     {
       Frm = _frm;
       Tv = _tv;
@@ -302,7 +302,7 @@ using Dalratra.Forms.InheritsDalratra;
            Tv.NewRecord();
            if (Trd.Count > Tv.Rows.Count - 10)
            {
-             Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.SetRowsCount(Trd.Count+20, Tv);
+             Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetRowsCount(Trd.Count+20, Tv);
            }
            while (Trd.Read())
            {
@@ -442,7 +442,7 @@ using Dalratra.Forms.InheritsDalratra;
         {
           Tv.Rows.RemoveAt(Rw);
         }else
-          Dalratra.Controls.EnterDataDalratra.RelatedClasses.XtrGridTools.RecalcRow(Rw, (Controls.EnterDataDalratra.XtrColInformations)Tv.Cols[@"aUnt"].Tag,Tv);
+          Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.RecalcRow(Rw, (Controls.EnterDataXtra.XtrColInformations)Tv.Cols[@"aUnt"].Tag,Tv);
 
         RefCount++;
       

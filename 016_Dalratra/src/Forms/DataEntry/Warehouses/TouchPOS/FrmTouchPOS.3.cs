@@ -5,13 +5,14 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using XPExplorerBar;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.DalratraControls;
+using Dalratra.Controls.XtraControls;
+using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 {
-	public partial class FrmTouchPOS : Dalratra.Forms.InheritsDalratra.DataForm
+	public partial class FrmTouchPOS : Dalratra.Forms.InheritsXtra.DataForm
 
 	{
 		private void PrepareTotalsGrid()
@@ -160,16 +161,6 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 				numberButtons1.Left -= 3;
 			PrepareAsReady();
 			LoadGroups("");
-		}
-
-		/// <summary>
-		/// Doubles single quotes for SQL literals, so it's becomes it''s; null stays null.
-		/// </summary>
-		private static string SqlText(string Value)
-		{
-			if (Value == null)
-				return null;
-			return Value.Replace("'", "''");
 		}
 
 		private void LoadGroups(string MainGr)
@@ -389,7 +380,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 		private void SetNewRecord()
 		{
 			DataChanged = false;
-			Dalratra.Forms.InheritsDalratra.RelatedClasses.DataEntryMethods.GotoRecordForNormalForm(FormCommand.RecordNew, this);
+			Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecordForNormalForm(FormCommand.RecordNew, this);
 			// Defaults are set after moving to the new record, so they apply to it.
 			SrhCostCenter.Value = DatabaseProperties.GeneralProperties.GetText("CostCenter");
 			EdInDate.Value = SpFun.Now();

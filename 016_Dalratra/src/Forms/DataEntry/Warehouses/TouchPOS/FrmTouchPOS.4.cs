@@ -7,19 +7,17 @@ using System.Collections.Generic;
 
 using Dalratra.Classes;
 using Dalratra.Classes.EnterData;
-using Dalratra.Classes.EnterData.Panels;
-using Dalratra.Classes.Permissions;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms.Reports;
-using Dalratra.Controls.EnterDataDalratra;
+using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.DataEntry.Restaurant;
 using Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs;
-using Dalratra.Forms.InheritsDalratra;
-using Dalratra.Forms.InheritsDalratra.RelatedClasses;
+using Dalratra.Forms.InheritsXtra;
+using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.Tools.HTMLPrint;
-using Dalratra.Controls.DalratraControls.XtrRibbon;
+using Dalratra.Controls.XtraControls.XtrRibbon;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 {

@@ -1,50 +1,50 @@
 namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 {
-    public partial class FrmTouchPOS : Dalratra.Forms.InheritsDalratra.DataForm
+    public partial class FrmTouchPOS : Dalratra.Forms.InheritsXtra.DataForm
     {
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
-            this.GrGroups = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButtonsGroup();
-            this.numberButtons1 = new Dalratra.Controls.EnterDataDalratra.NumberButtons();
-            this.GrItems = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButtonsGroup();
-            this.GrItemDetails = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButtonsGroup();
+            this.GrGroups = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButtonsGroup();
+            this.numberButtons1 = new Dalratra.Controls.EnterDataXtra.NumberButtons();
+            this.GrItems = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButtonsGroup();
+            this.GrItemDetails = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButtonsGroup();
             this.Tv = new Dalratra.Controls.ElnoRa.DataListDetailsView();
             this.SrhCostCenter = new Dalratra.Controls.ElnoRa.SpSearchData();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhItem = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhItem = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.Lpl = new Elegant.Ui.Label();
-            this.BtSave = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtNew = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.NmbOrder = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.BtSave = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtNew = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.NmbOrder = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.GrDetails = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.NmbDownPayment = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
+            this.NmbDownPayment = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
             this.GrCr = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
-            this.NmbRest = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.GrCurrencies = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButtonsGroup();
-            this.SrhAgent = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.NmbRest = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.GrCurrencies = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButtonsGroup();
+            this.SrhAgent = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.SppTp = new Dalratra.Controls.ElnoRa.SpSplitSearshButton();
             this.obdavoLabel5 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.BtCloseOrder = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtPrint = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.DTm = new Dalratra.Controls.EnterDataDalratra.XtrDataTime();
+            this.BtCloseOrder = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtPrint = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.DTm = new Dalratra.Controls.EnterDataXtra.XtrDataTime();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.SpButtons = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
             this.GrInfo = new Dalratra.Controls.VSControls.ObdavoSplitContainer();
             this.ATv = new Dalratra.Controls.ElnoRa.DataListDetailsView();
             this.obdavoLabel4 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.EdInDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
+            this.EdInDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
             this.GrPayments = new Dalratra.Controls.Ribbon.ObdavoGroupBox();
             this.PTv = new Dalratra.Controls.ElnoRa.DataListDetailsView();
-            this.BtPayMethod = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtCancelRecord = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.xtrDataNumber2 = new Dalratra.Controls.EnterDataDalratra.XtrDataNumber();
-            this.BtSplit = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtBack = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtPosted = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrToggleButton();
+            this.BtPayMethod = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtCancelRecord = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.xtrDataNumber2 = new Dalratra.Controls.EnterDataXtra.XtrDataNumber();
+            this.BtSplit = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtBack = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtPosted = new Dalratra.Controls.XtraControls.XtrRibbon.XtrToggleButton();
             this.SpSplitBill = new Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs.SplitTablePanel();
-            this.BtCloseCash = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
-            this.BtClose = new Dalratra.Controls.DalratraControls.XtrRibbon.XtrButton();
+            this.BtCloseCash = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
+            this.BtClose = new Dalratra.Controls.XtraControls.XtrRibbon.XtrButton();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.GrDetails.SuspendLayout();
             this.GrCr.SuspendLayout();
@@ -81,7 +81,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.numberButtons1.StyleColor2 = System.Drawing.Color.LightGray;
             this.numberButtons1.TabIndex = 2;
             this.numberButtons1.Text = "numberButtons1";
-            this.numberButtons1.ButtonClicked += new Dalratra.Controls.EnterDataDalratra.ButtonEventHandler(this.numberButtons1_ButtonClicked);
+            this.numberButtons1.ButtonClicked += new Dalratra.Controls.EnterDataXtra.ButtonEventHandler(this.numberButtons1_ButtonClicked);
             // 
             // GrItems
             // 
@@ -196,7 +196,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtSave.Font = new System.Drawing.Font("Tahoma", 20F);
             this.BtSave.Id = "48340";
             this.BtSave.Location = new System.Drawing.Point(551, 472);
-            this.BtSave.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtSave.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtSave.Name = "BtSave";
             this.BtSave.Size = new System.Drawing.Size(224, 80);
             this.BtSave.TabIndex = 73;
@@ -210,7 +210,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtNew.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtNew.Id = "48338";
             this.BtNew.Location = new System.Drawing.Point(443, 472);
-            this.BtNew.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtNew.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtNew.Name = "BtNew";
             this.BtNew.Size = new System.Drawing.Size(100, 80);
             this.BtNew.TabIndex = 73;
@@ -424,7 +424,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtCloseOrder.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtCloseOrder.Id = "70997";
             this.BtCloseOrder.Location = new System.Drawing.Point(191, 472);
-            this.BtCloseOrder.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtCloseOrder.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtCloseOrder.Name = "BtCloseOrder";
             this.BtCloseOrder.Size = new System.Drawing.Size(105, 80);
             this.BtCloseOrder.TabIndex = 73;
@@ -441,7 +441,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtPrint.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
             new Elegant.Ui.ControlImage("PrintOrder/30X30", global::Dalratra.Properties.Resources.Pic088)});
             this.BtPrint.Location = new System.Drawing.Point(302, 515);
-            this.BtPrint.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtPrint.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtPrint.Name = "BtPrint";
             this.BtPrint.Size = new System.Drawing.Size(135, 37);
             this.BtPrint.SmallImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
@@ -567,7 +567,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             // 
             this.EdInDate.AllowNullValues = false;
             this.EdInDate.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.EdInDate.DateFormat = Dalratra.Controls.EnterDataDalratra.DateFormats.MinusShort;
+            this.EdInDate.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
             this.EdInDate.DateType = IDateType.Miladi;
             this.EdInDate.DateValue = 43788D;
             this.EdInDate.DefaultValue = new System.DateTime(1, 1, 1, 0, 0, 0, 0);
@@ -630,7 +630,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtPayMethod.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtPayMethod.Id = "70965";
             this.BtPayMethod.Location = new System.Drawing.Point(252, 23);
-            this.BtPayMethod.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtPayMethod.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtPayMethod.Name = "BtPayMethod";
             this.BtPayMethod.Size = new System.Drawing.Size(100, 109);
             this.BtPayMethod.TabIndex = 73;
@@ -646,7 +646,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtCancelRecord.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtCancelRecord.Id = "70966";
             this.BtCancelRecord.Location = new System.Drawing.Point(550, 368);
-            this.BtCancelRecord.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtCancelRecord.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtCancelRecord.Name = "BtCancelRecord";
             this.BtCancelRecord.Size = new System.Drawing.Size(227, 50);
             this.BtCancelRecord.TabIndex = 73;
@@ -691,7 +691,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtSplit.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtSplit.Id = "70999";
             this.BtSplit.Location = new System.Drawing.Point(550, 422);
-            this.BtSplit.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtSplit.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtSplit.Name = "BtSplit";
             this.BtSplit.Size = new System.Drawing.Size(227, 46);
             this.BtSplit.TabIndex = 80;
@@ -706,7 +706,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtBack.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtBack.Id = "70998";
             this.BtBack.Location = new System.Drawing.Point(550, 368);
-            this.BtBack.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtBack.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtBack.Name = "BtBack";
             this.BtBack.Size = new System.Drawing.Size(227, 50);
             this.BtBack.TabIndex = 80;
@@ -744,7 +744,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtCloseCash.Font = new System.Drawing.Font("Tahoma", 10F);
             this.BtCloseCash.Id = "70999";
             this.BtCloseCash.Location = new System.Drawing.Point(94, 520);
-            this.BtCloseCash.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.None;
+            this.BtCloseCash.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
             this.BtCloseCash.Name = "BtCloseCash";
             this.BtCloseCash.Size = new System.Drawing.Size(92, 32);
             this.BtCloseCash.TabIndex = 82;
@@ -758,7 +758,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtClose.Font = new System.Drawing.Font("Tahoma", 10F);
             this.BtClose.Id = "70992";
             this.BtClose.Location = new System.Drawing.Point(7, 520);
-            this.BtClose.MyCommand = Dalratra.Controls.DalratraControls.XtrRibbon.FormCommand.CloseForm;
+            this.BtClose.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.CloseForm;
             this.BtClose.Name = "BtClose";
             this.BtClose.Size = new System.Drawing.Size(84, 32);
             this.BtClose.TabIndex = 82;
@@ -801,7 +801,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.PostedField = "Posted";
             this.SaveInTable = "Orders";
             this.Text = "نقطة البيع";
-            this.DataWillBeInserted += new Dalratra.Controls.DalratraControls.XtrRibbon.BooleanEventHandler(this.RestaurantPOS_DataWillBeInserted);
+            this.DataWillBeInserted += new Dalratra.Controls.XtraControls.XtrRibbon.BooleanEventHandler(this.RestaurantPOS_DataWillBeInserted);
             this.Shown += new System.EventHandler(this.RestaurantPOS_Shown);
             this.DataWillBeUpdated += new System.EventHandler(this.RestaurantPOS_DataWillBeUpdated);
             this.DataRecordLoaded += new System.EventHandler(this.RestaurantPOS_DataRecordLoaded);

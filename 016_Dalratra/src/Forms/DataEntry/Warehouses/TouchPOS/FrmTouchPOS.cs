@@ -14,10 +14,7 @@ using Dalratra.Controls.VSControls;
 using System.ComponentModel;
 using System.Drawing;
 using Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs;
-using Dalratra.Controls.EnterDataXtra_flds;
-using Dalratra.Forms.DataEntry.Financials.Vocher.CUstom;
 using System.Threading;
-using Dalratra.Forms.DataEntry.Warehouses.Items;
 using System.Media;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS

@@ -8,8 +8,8 @@ using System.Data;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.EnterDataDalratra;
-using Dalratra.Controls.EnterDataDalratra.RelatedClasses;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using System.Linq;
 
 namespace Dalratra.Forms.Reports.SP.Education
@@ -285,16 +285,16 @@ namespace Dalratra.Forms.Reports.SP.Education
 
         private void InitializeComponent()
         {
-            this.EDStartDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhCostCenter = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhCource = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.Tv = new Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid();
+            this.EDStartDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhCostCenter = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhCource = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.Tv = new Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid();
             this.xtrEnterDataGrid1DefaultCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
             this.xtrEnterDataGrid1DefaultColHdrStyle = new EvteRio.Windows.iGridLib.iGColHdrStyle(true);
             this.xtrEnterDataGrid1RowTextColCellStyle = new EvteRio.Windows.iGridLib.iGCellStyle(true);
-            this.EdEndDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhHall = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.TmFTime = new Dalratra.Controls.EnterDataDalratra.XtrDataTime();
+            this.EdEndDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhHall = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.TmFTime = new Dalratra.Controls.EnterDataXtra.XtrDataTime();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tv)).BeginInit();
             this.SuspendLayout();
@@ -522,15 +522,15 @@ namespace Dalratra.Forms.Reports.SP.Education
             this.PerformLayout();
         }
 
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EDStartDate;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCostCenter;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhCource;
-        private Dalratra.Controls.EnterDataDalratra.XtrEnterDataGrid Tv;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EDStartDate;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCostCenter;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhCource;
+        private Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid Tv;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1DefaultCellStyle;
         private EvteRio.Windows.iGridLib.iGColHdrStyle xtrEnterDataGrid1DefaultColHdrStyle;
         private EvteRio.Windows.iGridLib.iGCellStyle xtrEnterDataGrid1RowTextColCellStyle;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate EdEndDate;
-        public Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhHall;
-        public Dalratra.Controls.EnterDataDalratra.XtrDataTime TmFTime;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate EdEndDate;
+        public Dalratra.Controls.EnterDataXtra.XtrSearchData SrhHall;
+        public Dalratra.Controls.EnterDataXtra.XtrDataTime TmFTime;
     }
 }

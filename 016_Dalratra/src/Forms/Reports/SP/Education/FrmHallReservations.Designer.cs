@@ -18,16 +18,16 @@ namespace Dalratra.Forms.Reports.SP.Education
             Dalratra.Controls.ViewData.HjDayView.DrawTool drawTool1 = new Dalratra.Controls.ViewData.HjDayView.DrawTool();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmHallReservations));
             this.Tv = new Dalratra.Controls.ViewData.DayView();
-            this.NmbUpDn = new Dalratra.Controls.EnterDataDalratra.XtrNumeric();
-            this.eDDate = new Dalratra.Controls.EnterDataDalratra.XtrDataDate();
-            this.SrhHall = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.NmbUpDn = new Dalratra.Controls.EnterDataXtra.XtrNumeric();
+            this.eDDate = new Dalratra.Controls.EnterDataXtra.XtrDataDate();
+            this.SrhHall = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             this.TabMain = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel();
             this.TbLst = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList();
             this.TbConsts = new Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl();
             this.obdavoLabel2 = new Dalratra.Controls.Ribbon.ObdavoLabel();
             this.obdavoLabel1 = new Dalratra.Controls.Ribbon.ObdavoLabel();
-            this.SrhBranch = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
-            this.SrhProject = new Dalratra.Controls.EnterDataDalratra.XtrSearchData();
+            this.SrhBranch = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
+            this.SrhProject = new Dalratra.Controls.EnterDataXtra.XtrSearchData();
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NmbUpDn)).BeginInit();
             this.TabMain.SuspendLayout();
@@ -341,16 +341,16 @@ namespace Dalratra.Forms.Reports.SP.Education
 
         }
 
-        private Dalratra.Controls.EnterDataDalratra.XtrNumeric NmbUpDn;
-        private Dalratra.Controls.EnterDataDalratra.XtrDataDate eDDate;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhHall;
+        private Dalratra.Controls.EnterDataXtra.XtrNumeric NmbUpDn;
+        private Dalratra.Controls.EnterDataXtra.XtrDataDate eDDate;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhHall;
         private Dalratra.Controls.ViewData.DayView Tv;
         internal Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrTabPanel TabMain;
         private Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControlList TbLst;
         public Dalratra.Controls.CYDETOR.CompatibleWithProgram.XtrAnderControl TbConsts;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel2;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel1;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhBranch;
-        private Dalratra.Controls.EnterDataDalratra.XtrSearchData SrhProject;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhBranch;
+        private Dalratra.Controls.EnterDataXtra.XtrSearchData SrhProject;
     }
 }
