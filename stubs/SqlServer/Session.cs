@@ -337,6 +337,9 @@ sealed class Session
             case CreateProcedureStatement or CreateOrAlterProcedureStatement or AlterProcedureStatement:
                 StoreProcedure((ProcedureStatementBody)st, script);
                 break;
+            case FunctionStatementBody f:
+                CreateFunction(f, script);
+                break;
             default:
                 Run(st, script);
                 break;
@@ -507,6 +510,38 @@ sealed class Session
     {
         new NpgsqlCommand($"CREATE DATABASE {Rewriter.Quote(db)}", pg).ExecuteNonQuery();
         new NpgsqlCommand($"COMMENT ON DATABASE {Rewriter.Quote(db)} IS '{db.Replace("'", "''")}'", pg).ExecuteNonQuery();
+        Done(-1, 0);
+    }
+
+    // ---- functions: a scalar one that RETURNs one expression, an inline table one (RETURNS TABLE AS RETURN SELECT) ----
+
+    void CreateFunction(FunctionStatementBody f, string script)
+    {
+        var rw = NewRewriter(script);
+        // the parameters become $1, $2 … in their declared order
+        foreach (var prm in f.Parameters) rw.Vars.Add(prm.VariableName.Value.ToLowerInvariant());
+        var body = f.StatementList?.Statements.ToList();
+        if (body?.Count == 1 && body[0] is BeginEndBlockStatement b) body = b.StatementList.Statements.ToList();
+        string returns, select;
+        if (f.ReturnType is ScalarFunctionReturnType s && body?.Count == 1 && body[0] is ReturnStatement { Expression: not null } r)
+        {
+            returns = Rewriter.MapType(s.DataType);
+            select = "SELECT " + rw.Text(r.Expression);
+        }
+        else if (f.ReturnType is SelectFunctionReturnType t)
+        {
+            select = rw.Text(t.SelectStatement);
+            // PostgreSQL wants the columns of the table it returns: described from the SELECT with typed parameters
+            using var cmd = new NpgsqlCommand(select, pg);
+            foreach (var prm in f.Parameters) cmd.Parameters.Add(new NpgsqlParameter { DataTypeName = Rewriter.MapType(prm.DataType).Split('(')[0], Value = DBNull.Value });
+            using var cols = cmd.ExecuteReader(CommandBehavior.SchemaOnly);
+            returns = "TABLE (" + string.Join(", ", Enumerable.Range(0, cols.FieldCount).Select(i => Rewriter.Quote(cols.GetName(i)) + " " + cols.GetDataTypeName(i))) + ")";
+        }
+        else throw new SqlError(50000, "The stand-in keeps scalar functions that RETURN one expression and inline table functions only.");
+        RememberNames(rw.Names);
+        var args = string.Join(", ", f.Parameters.Select(prm => Rewriter.MapType(prm.DataType)));
+        var create = f is CreateFunctionStatement ? "CREATE" : "CREATE OR REPLACE";
+        new NpgsqlCommand($"{create} FUNCTION {Rewriter.Quote(f.Name.BaseIdentifier.Value)}({args}) RETURNS {returns} LANGUAGE sql AS $tds$ {select} $tds$", pg).ExecuteNonQuery();
         Done(-1, 0);
     }
 

@@ -11,11 +11,15 @@ namespace Tests.SqlServer
     // The SQL Server stand-in (stubs/SqlServer on PostgreSQL) at 127.0.0.1:SQLSERVER_PORT (14330) with the sa login
     // (SQLSERVER_PASSWORD, start.sh's default). When nothing listens there, start.sh starts one in a temporary folder
     // and Dispose stops it and removes the folder; one that CI or a person started is used and left running.
-    // Other parts' tests can take it as a class fixture and call ConnectionString(catalog).
+    // Other parts' tests can take it as a class fixture and call ConnectionString(catalog); test classes run in
+    // parallel, so their fixtures share one started server and the last one disposed stops it.
     public class StandIn : IDisposable
     {
         public readonly string Server;
-        readonly string Root, Folder;
+        readonly string Root;
+        static readonly object Gate = new object();
+        static string Folder;
+        static int Users;
 
         public StandIn()
         {
@@ -24,15 +28,19 @@ namespace Tests.SqlServer
                 Root = Path.GetDirectoryName(Root) ?? throw new InvalidOperationException("stubs/SqlServer/start.sh not found above " + AppDomain.CurrentDomain.BaseDirectory);
             string Port = Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "14330";
             Server = "Data Source=127.0.0.1," + Port + ";User ID=sa;Password=" + (Environment.GetEnvironmentVariable("SQLSERVER_PASSWORD") ?? "StandIn-Pass1");
-            if (!Listening(int.Parse(Port)))
+            lock (Gate)
             {
-                Folder = Path.Combine(Path.GetTempPath(), "sqlserver-standin-" + Guid.NewGuid().ToString("N"));
-                Script("start.sh");
-            }
-            using (SqlConnection Cn = new SqlConnection(ConnectionString("master")))
-            {
-                Cn.Open();
-                new SqlCommand("IF NOT EXISTS (SELECT name FROM sys.databases WHERE name = N'StandInTests') CREATE DATABASE [StandInTests]", Cn).ExecuteNonQuery();
+                if (Folder == null && !Listening(int.Parse(Port)))
+                {
+                    Folder = Path.Combine(Path.GetTempPath(), "sqlserver-standin-" + Guid.NewGuid().ToString("N"));
+                    Script("start.sh");
+                }
+                Users++;
+                using (SqlConnection Cn = new SqlConnection(ConnectionString("master")))
+                {
+                    Cn.Open();
+                    new SqlCommand("IF NOT EXISTS (SELECT name FROM sys.databases WHERE name = N'StandInTests') CREATE DATABASE [StandInTests]", Cn).ExecuteNonQuery();
+                }
             }
         }
 
@@ -60,7 +68,8 @@ namespace Tests.SqlServer
 
         public void Dispose()
         {
-            if (Folder != null) Script("stop.sh");
+            lock (Gate)
+                if (--Users == 0 && Folder != null) { Script("stop.sh"); Folder = null; }
         }
     }
 
