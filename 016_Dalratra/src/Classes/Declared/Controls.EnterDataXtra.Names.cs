@@ -1,0 +1,15 @@
+// Declarations of Dalratra.Controls.EnterDataXtra that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+
+namespace Dalratra.Controls.EnterDataXtra
+{
+    public static class Helper
+    {
+        public const string IFormatetype = "IFormatetype";
+    }
+
+    public static class XtrDataImageType
+    {
+        public const string Images = "Images";
+    }
+
+}

@@ -1,0 +1,11 @@
+// Declarations of Dalratra.Controls.ViewData.ObdavoReportView that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+
+namespace Dalratra.Controls.ViewData.ObdavoReportView
+{
+    public static class MFrm
+    {
+        public const string POS_TypePice = "POS_TypePice";
+        public const string POS_CostConc = "POS_CostConc";
+    }
+
+}

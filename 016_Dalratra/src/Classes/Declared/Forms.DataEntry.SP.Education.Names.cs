@@ -1,0 +1,83 @@
+// Declarations of Dalratra.Forms.DataEntry.SP.Education that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+
+namespace Dalratra.Forms.DataEntry.SP.Education
+{
+    public static class AccSystems
+    {
+        public const string Levels = "Levels";
+    }
+
+    public static class AccountType
+    {
+        public const string StudentAccounts = "StudentAccounts";
+        public const string EducationAccountsTotal = "EducationAccountsTotal";
+        public const string Halls = "Halls";
+        public const string ceylon = "ceylon";
+    }
+
+    public static class DataBaseCommand
+    {
+        public const string EducationAttendances = "EducationAttendances";
+        public const string TabulatedLedgers = "TabulatedLedgers";
+        public const string EducationSetCources = "EducationSetCources";
+        public const string EducationStRegisterLedger = "EducationStRegisterLedger";
+        public const string StForigenKey = "StForigenKey";
+        public const string EducationMarksLedgers = "EducationMarksLedgers";
+        public const string EducatiohDeleteLessonsBeforDateChange = "EducatiohDeleteLessonsBeforDateChange";
+    }
+
+    public static class DataBaseTable
+    {
+        public const string EducationLessons = "EducationLessons";
+        public const string SetCourceLedgers = "SetCourceLedgers";
+        public const string Bonds = "Bonds";
+    }
+
+    public static class DatabaseDefaultValues
+    {
+        public const string RegisterStNumberKey = "RegisterStNumberKey";
+    }
+
+    public static class GeneralParamName
+    {
+        public const string PaperRuntimeUse = "PaperRuntimeUse";
+    }
+
+    public static class Param
+    {
+        public const string ApardehStatePart = "ApardehStatePart";
+    }
+
+    public static class SavedImageType
+    {
+        public const string Normal = "Normal";
+    }
+
+    public static class SpParamName
+    {
+        public const string ItemNumCedit = "ItemNumCedit";
+        public const string ItemNumDepit = "ItemNumDepit";
+        public const string ItemStateColname = "ItemStateColname";
+        public const string UpdDateColname = "UpdDateColname";
+        public const string SorohParam = "SorohParam";
+        public const string AgentsCardscolname = "AgentsCardscolname";
+        public const string Descolname = "Descolname";
+        public const string DescIDColName = "DescIDColName";
+    }
+
+    public static class Tbasetool
+    {
+        public const string DataTypes = "DataTypes";
+    }
+
+    public static class Text_Fields
+    {
+        public const string Factory5 = "Factory5";
+    }
+
+    public static class Word_Title
+    {
+        public const string Section = "Section";
+    }
+
+}

@@ -1,0 +1,123 @@
+// Declarations of Dalratra.Forms.DataEntry.Warehouses.RelatedTools that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+
+namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
+{
+    public static class BStringsFormatting
+    {
+        public const string Text59476 = "Text59476";
+        public const string Text43863 = "Text43863";
+        public const string Text11776 = "Text11776";
+        public const string Text20992 = "Text20992";
+        public const string Text59749 = "Text59749";
+        public const string Text59843 = "Text59843";
+        public const string Text0101 = "Text0101";
+        public const string Text59652 = "Text59652";
+        public const string Text59657 = "Text59657";
+        public const string Text43740 = "Text43740";
+        public const string Text33545 = "Text33545";
+        public const string Text115541 = "Text115541";
+        public const string Text59718 = "Text59718";
+        public const string Text59731 = "Text59731";
+        public const string Text59744 = "Text59744";
+        public const string Text59751 = "Text59751";
+        public const string Text59758 = "Text59758";
+        public const string Text59763 = "Text59763";
+        public const string Text59768 = "Text59768";
+        public const string Text59775 = "Text59775";
+        public const string Text59783 = "Text59783";
+        public const string Text59788 = "Text59788";
+        public const string Text59802 = "Text59802";
+        public const string Text59809 = "Text59809";
+        public const string Text59825 = "Text59825";
+        public const string Text59836 = "Text59836";
+        public const string Text21890 = "Text21890";
+    }
+
+    public static class DatabaseCommands
+    {
+        public const string InventoryPropertites = "InventoryPropertites";
+    }
+
+    public static class FormKeyword
+    {
+        public const string Expirable = "Expirable";
+        public const string SerialNumber = "SerialNumber";
+        public const string GeneralName = "GeneralName";
+        public const string WriteDesc = "WriteDesc";
+        public const string Fixed = "Fixed";
+        public const string ExpireDate = "ExpireDate";
+        public const string AgentsTypes = "AgentsTypes";
+        public const string ItemsTypes = "ItemsTypes";
+        public const string TrsTable = "TrsTable";
+        public const string BalanceCondition = "BalanceCondition";
+        public const string TrsCondition = "TrsCondition";
+        public const string ExistedSNOutg = "ExistedSNOutg";
+        public const string ExistedSNAll = "ExistedSNAll";
+        public const string SelectedAgent = "SelectedAgent";
+        public const string ItemsTypeCondition = "ItemsTypeCondition";
+        public const string SnTrsCondition = "SnTrsCondition";
+        public const string BalanceDet = "BalanceDet";
+        public const string BalanceTrs = "BalanceTrs";
+        public const string Compsites = "Compsites";
+        public const string CompsitesSn = "CompsitesSn";
+        public const string CompsitesExpire = "CompsitesExpire";
+        public const string CompsitesNormal = "CompsitesNormal";
+        public const string CompsitesSnOnly = "CompsitesSnOnly";
+        public const string CompsitesSnOk = "CompsitesSnOk";
+        public const string CompsitesAll = "CompsitesAll";
+        public const string CompsitesTrs = "CompsitesTrs";
+        public const string CompsitesNumeric = "CompsitesNumeric";
+        public const string cFrmStockdetail = "cFrmStockdetail";
+        public const string cFrmStockDetWithoutDetail = "cFrmStockDetWithoutDetail";
+        public const string cFrmStockDetWithoutAss = "cFrmStockDetWithoutAss";
+        public const string cFrmStockDetWithoutAssDetail = "cFrmStockDetWithoutAssDetail";
+        public const string HideMatrixOut = "HideMatrixOut";
+        public const string NetFirstLevel = "NetFirstLevel";
+        public const string AccountsCondition = "AccountsCondition";
+    }
+
+    public static class MenuTag
+    {
+        public const string TAG_CURRENCY_TRANSFERINGS = "TAG_CURRENCY_TRANSFERINGS";
+    }
+
+    public static class ProgramMessage
+    {
+        public const string ZERO_ITEM_PRICES_IN_SELL_INVOICE = "ZERO_ITEM_PRICES_IN_SELL_INVOICE";
+    }
+
+    public static class RpErrLofs
+    {
+        public const string TEXT25902 = "TEXT25902";
+    }
+
+    public static class SpQst
+    {
+        public const string DELETE_OLD = "DELETE_OLD";
+        public const string GET_ROWB_OFFERE = "GET_ROWB_OFFERE";
+        public const string TBL_OFFER_BILL = "TBL_OFFER_BILL";
+    }
+
+    public static class Statements
+    {
+        public const string DEqual = "DEqual";
+        public const string OrderById = "OrderById";
+        public const string RParentheses = "RParentheses";
+    }
+
+    public static class StaticTables
+    {
+        public const string Tb_item = "Tb_item";
+    }
+
+    public static class StaticTextVariables
+    {
+        public const string DocumentProcessingPreventsChanges = "DocumentProcessingPreventsChanges";
+    }
+
+    public static class Xtr
+    {
+        public const string Bill = "Bill";
+    }
+
+}

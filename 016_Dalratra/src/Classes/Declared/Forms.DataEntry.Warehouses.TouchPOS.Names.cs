@@ -1,0 +1,16 @@
+// Declarations of Dalratra.Forms.DataEntry.Warehouses.TouchPOS that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+
+namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
+{
+    public static class DataEntryKeys
+    {
+        public const string Identify = "Identify";
+    }
+
+    public static class StaticWordsStore
+    {
+        public const string ChangesOnThisRecordWillNotBeSaved = "ChangesOnThisRecordWillNotBeSaved";
+        public const string CloseOrder = "CloseOrder";
+    }
+
+}

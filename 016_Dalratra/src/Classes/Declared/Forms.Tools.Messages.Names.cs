@@ -1,0 +1,25 @@
+// Declarations of Dalratra.Forms.Tools.Messages that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+
+namespace Dalratra.Forms.Tools.Messages
+{
+    public static class CalendarConvertor
+    {
+        public const string DateFormats = "DateFormats";
+        public const string IDateType = "IDateType";
+    }
+
+    public static class HREnumTools
+    {
+        public const string fldAttstatusAbsence = "fldAttstatusAbsence";
+        public const string fldAttstatusAttendance = "fldAttstatusAttendance";
+        public const string fldAttStatusVacation = "fldAttStatusVacation";
+        public const string fldAttstatusOfficialWork = "fldAttstatusOfficialWork";
+        public const string fldAttstatusOfficial = "fldAttstatusOfficial";
+    }
+
+    public static class MainStatics
+    {
+        public const string Administration = "Administration";
+    }
+
+}
