@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using PublicTools;
+using TransactionsController.Classes;
 
 namespace JobsExecutingService
 {
@@ -182,12 +182,11 @@ namespace JobsExecutingService
             if (OK)
             {
                 if (Jp.Job.StartAt.HasValue)
-                    OK = Functions.IsMoreOrEqual(DateTime.Now, (DateTime)Jp.Job.StartAt);
+                    OK = DateTime.Now >= DateTime.Today.AddSeconds((int)Jp.Job.StartAt);
 
                 if (OK && Jp.Job.StopAt.HasValue)
                 {
-                    OK = Functions.IsLessOrEqual(
-                        DateTime.Now, (DateTime)Jp.Job.StopAt);
+                    OK = DateTime.Now <= DateTime.Today.AddSeconds((int)Jp.Job.StopAt);
                 }
             }
 

@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using PublicTools;
+using TransactionsController.Classes;
 
 namespace JobsExecutingService
 {
@@ -60,8 +60,8 @@ namespace JobsExecutingService
 
             do
             {
-                Dt = ServerFunctions.GetTable("exec dbo.Prc010 " + CurrentCommand.ToString());
-                if (Functions.NoValue(Dt)) return;
+                Dt = PublicTools.GetTable("exec dbo.Prc010 " + CurrentCommand.ToString());
+                if (Functions.NoValue(Dt)) { EndRecive(true); return; }
             }
             while (Dt.MyData.Columns.IndexOf("Result") < 0);
 
@@ -92,7 +92,7 @@ namespace JobsExecutingService
                     Tmr.Enabled = true;
                 }
 
-            Tmr.Enabled = true;
+            Tmr.Enabled = CurrentCommand > 0;
         }
 
         public void CancelRecive()
@@ -112,8 +112,8 @@ namespace JobsExecutingService
         {
             LastCmd = Cmd;
             Reporting.SaveReport("Command Sending", Cmd);
-            ServerFunctions.GetTable("exec dbo.Prc006 '" + (DataID ?? "").Replace("'", "''") + "',N'" + Cmd.Replace("'", "''") + "'");
-            int MaxCmd = Functions.CInt(ServerFunctions.GetObject("Select Max(ID)From TBL006"));
+            PublicTools.GetTable("exec dbo.Prc006 '" + (DataID ?? "").Replace("'", "''") + "',N'" + Cmd.Replace("'", "''") + "'");
+            int MaxCmd = Functions.CInt(PublicTools.GetObject("Select Max(ID)From TBL006"));
             if (MaxCmd > 0)
             {
                 CmdStart = DateTime.Now.Ticks;

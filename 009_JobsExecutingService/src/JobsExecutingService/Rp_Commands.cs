@@ -1,5 +1,8 @@
-using PublicTools;
+using TransactionsController.Classes;
 using StaticClasses;
+using Functions = StaticClasses.Functions;
+using StringAndObject = TransactionsController.Classes.StringAndObject;
+using WebAppTools = TransactionsController.Classes.WebAppTools;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -219,7 +222,7 @@ namespace JobsExecutingService {
                     if (Functions.NoValue(Result)) {
                         break;
                     }
-                    PublicCommands.SaveMessage(Dvc_Commands.LastCommand, "Error During Printing : " + Result);
+                    PublicCommands.SaveMessage(Cmd, "Error During Printing : " + Result);
                     break;
                 #endregion
 
@@ -305,7 +308,7 @@ namespace JobsExecutingService {
                 TreeObject Tr = FileTools.LoadXMLFile(Lc);
 
                 SpDataSet Mc = new SpDataSet();
-                string Rs = Mc.SaveFrom(Tr, Spp);
+                string Rs = ""; Mc.SaveFrom(Tr, Spp);
 
                 if (!Functions.NoValue(Rs) && !Rs.StartsWith("Affected")) {
                     Reporting.SaveReport("Error When Importing File : " + Lc, Rs);
@@ -410,7 +413,7 @@ namespace JobsExecutingService {
                 SetValue(Extra, "FormText", Rd.GetString("FormText"));
 
                 if (EventType == 2) {
-                    FileTools.ExportData(Lc, DataVersion, Spp.DatabaseName, Ds, RecordTable, Extra, StCls, null, Rd.MyData);
+                    EventXmlExporter.Export(Lc, DataVersion, Spp.DatabaseName, Ds, RecordTable, Extra, StCls, null, Rd.MyData);
                     return null;
                 }
 
@@ -437,7 +440,7 @@ namespace JobsExecutingService {
 
                                     if (Tmp.MyData != null && Tmp.Count > 0) {
                                         string Prm = Rd.GetString("RelatedField");
-                                        StCls.AddItem(Rd.GetString("DataSource"), "MainID", Prm);
+                                        StCls.Add(Rd.GetString("DataSource"), "MainID", Prm);
 
                                         Tmp.MyData.TableName = Rd.GetString("DataSource");
 
@@ -453,10 +456,10 @@ namespace JobsExecutingService {
                                     Lst = Rd.GetListFromTable("TypeID");
                                 }
 
-                                FileTools.ExportData(Lc, DataVersion, Spp.DatabaseName, Ds, RecordTable, Extra, StCls, Lst, Rd.MyData);
+                                EventXmlExporter.Export(Lc, DataVersion, Spp.DatabaseName, Ds, RecordTable, Extra, StCls, Lst, Rd.MyData);
 
                             } else if (EventType == 2) {
-                                FileTools.ExportData(Lc, DataVersion, Spp.DatabaseName, Ds, RecordTable, Extra, StCls, null, Rd.MyData);
+                                EventXmlExporter.Export(Lc, DataVersion, Spp.DatabaseName, Ds, RecordTable, Extra, StCls, null, Rd.MyData);
                             }
 
                         }
@@ -1059,6 +1062,7 @@ namespace JobsExecutingService {
 
                 Values = "Insert Into " + QuoteName(TblName) + "(" + ColVal + ")Values(" + Values + ")";
                 Rs = Spp.Excute(Values);
+                if (Rs.StartsWith("تعداد سطر")) Rs = ""; // SpConnection.Excute's answer on success (the affected-row count)
                 if (Rs.Length > 30) {
                     return Rs;
                 }
@@ -1420,6 +1424,9 @@ namespace JobsExecutingService {
             "Rp_Copy" ,
             "Rp_ImportFromXml" ,
             "Rp_ExecuteWebLink" ,
+            "Rp_PostWebLink" ,
+            "Rp_ConvertImageField" ,
+            "Rp_ConvertImage" ,
             "Rp_PrintFastReport" ,
             "Rp_FullXMLExport" ,
             "Rp_FullXMLImport" ,

@@ -27,7 +27,8 @@ namespace TransactionsController.Classes
         {
             get
             {
-                string loc = Application.StartupPath;
+                // Not Application.StartupPath: under mono-service (the jobs service) that is mono-service's folder.
+                string loc = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
                 if (!loc.EndsWith("\\")) loc += "\\";
                 return loc;
             }

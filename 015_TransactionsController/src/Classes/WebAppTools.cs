@@ -20,10 +20,6 @@ namespace TransactionsController.Classes
         {
             try
             {
-                // The scheme is removed before the percent-code pass, so it never reaches the
-                // replacement table.
-                URL = URL.Replace("http://", "");
-                URL = URL.Replace("https://", "");
                 URL = GetUtfLocFromString(URL, false);
 
                 // This callback is process-wide: it replaces any earlier one and applies to every

@@ -3,7 +3,7 @@ using System.Text;
 using System.Net;
 using System.IO;
 
-using PublicTools;
+using TransactionsController.Classes;
 
 namespace JobsExecutingService.EventsClasses
 {
