@@ -18,7 +18,11 @@ namespace DeviceManager.Classes
     {
         COM,
         LPT,
-        IP
+        IP,
+        /// <summary>A network socket: the device talks over TCP as with IP.</summary>
+        ConnectorSocket,
+        /// <summary>A USB device seen as a serial port.</summary>
+        USB
     }
 
     public class ObjectValue
@@ -35,11 +39,11 @@ namespace DeviceManager.Classes
         }
     }
 
-    public class ObjectValueCollection : List<ObjectValue>
+    public partial class ObjectValueCollection : List<ObjectValue>
     {
     }
 
-    public abstract class GeneralDeviceClass
+    public abstract partial class GeneralDeviceClass
     {
         public string Name;
         public ConnectType ConnectType;

@@ -5,7 +5,7 @@ using DeviceManager.Classes;
 
 namespace DeviceManager
 {
-    public class DeviceManager
+    public partial class DeviceManager
     {
         public static IEnumerable<DeviceType> AvailableDevices => new[] { DeviceType.FingerPrint };
 

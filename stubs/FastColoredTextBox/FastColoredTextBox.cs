@@ -70,7 +70,7 @@ namespace FastColoredTextBoxNS
         }
     }
 
-    public class FastColoredTextBox : RichTextBox
+    public partial class FastColoredTextBox : RichTextBox
     {
         public FastColoredTextBox()
         {

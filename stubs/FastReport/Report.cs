@@ -11,7 +11,7 @@ namespace FastReport
         public string Printer = "";
     }
 
-    public class Report
+    public partial class Report
     {
         private string template;
 
