@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.IO.Compression;
+using System.Text;
 
 namespace StaticClasses
 {
@@ -66,6 +69,25 @@ namespace StaticClasses
         {
             Loc = CString(Loc);
             return Loc.Substring(0, Loc.LastIndexOfAny(new[] { '\\', '/' }) + 1);
+        }
+
+        /// <summary>Text packed with GZip (UTF-8) and written as Base64; Decompress reverses it.</summary>
+        public static string Compress(string Txt)
+        {
+            byte[] b = Encoding.UTF8.GetBytes(CString(Txt));
+            using (MemoryStream ms = new MemoryStream())
+            {
+                using (GZipStream gz = new GZipStream(ms, CompressionMode.Compress)) gz.Write(b, 0, b.Length);
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        /// <summary>Text that is no Base64 GZip throws (callers catch it).</summary>
+        public static string Decompress(string Txt)
+        {
+            using (GZipStream gz = new GZipStream(new MemoryStream(Convert.FromBase64String(CString(Txt))), CompressionMode.Decompress))
+            using (StreamReader rd = new StreamReader(gz, Encoding.UTF8))
+                return rd.ReadToEnd();
         }
 
         public static bool IsNumber(object Vlu)

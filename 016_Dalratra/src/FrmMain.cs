@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Net.Mime;
 using System.Windows.Forms;
-using CamraTester;
 using ComponentFactory.Krypton.Toolkit;
 using Elegant.Ui;
 using Elegant.Ui.Samples.ControlsSample;

@@ -1,3 +1,5 @@
+global using SpBoolean = StaticClasses.SpBoolean;
+global using TypeProgram = StaticClasses.TypeProgram;
 using System;
 using System.IO;
 using System.Diagnostics;

@@ -2,7 +2,6 @@ using System;
 using System.Management;
 using System.Windows.Forms;
 using FastReport;
-using MEYER;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using Dalratra;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Protection;
 using StaticClasses;
 using System.Windows.Forms;
 using Elegant.Ui;
@@ -9,7 +8,6 @@ using LaptikaDockingBase;
 using PriroRel;
 using VelviVan;
 using COMClasses;
-using iGProSort;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using LaptikaXMLClasses;
@@ -18,7 +16,6 @@ using HiTimer;
 using System.Drawing.Drawing2D;
 using LaptikaFilters;
 using Dalratra;
-using ZKFingerSDK;
 
 
 namespace Dalratra.Classes

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
-using CamraTester;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes.Database;
 using Dalratra.Forms.DataEntry;

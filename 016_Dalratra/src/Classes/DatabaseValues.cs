@@ -1,5 +1,4 @@
 using StaticClasses;
-using CamraTester;
 using Xtra.Reports;
 
 namespace Dalratra.Classes

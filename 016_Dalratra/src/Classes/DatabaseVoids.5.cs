@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraNavBar;
 using Dalratra.Forms.BaseForms;
 using Xtra.General.LocalResources;
-using ComponentFactory.Krypton.Navigator;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraRichEdit.Model;

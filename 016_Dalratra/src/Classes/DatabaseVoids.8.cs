@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using CamraTester;
 using StaticClasses;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls;

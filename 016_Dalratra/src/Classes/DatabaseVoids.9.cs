@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using FastColoredTextBoxNS;
 using FastReport;
-using CamraTester;
 using Microsoft.Win32;
 using EvteRio.Windows.iGridLib;
 using ComponentFactory.Krypton.Toolkit;

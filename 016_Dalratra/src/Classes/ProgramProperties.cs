@@ -9,10 +9,8 @@ using Dalratra.Classes.Methods;
 using Dalratra.Classes.Methods.SMXTools;
 using System.Globalization;
 using SignClient;
-using SignClient.Model;
 using StaticClasses;
 using System.Management;
-using SignClient.Log;
 using System.Data;
 using System.Drawing;
 namespace Dalratra.Classes

@@ -26,17 +26,17 @@ namespace Dalratra.Classes
         public static bool AllowUsingOfflineFiles;
 
         #region Reading
-        public static DataTable GetTable(string Qry)
+        public static DataTable GetTable(this string Qry)
         {
             return GetTable(Qry, DataAccessingType.Direct, 0);
         }
 
-        public static DataTable GetTable(string Qry, DataAccessingType Tp)
+        public static DataTable GetTable(this string Qry, DataAccessingType Tp)
         {
             return GetTable(Qry, Tp, 0);
         }
 
-        public static DataTable GetTable(string Qry, DataAccessingType Tp, int TmOut)
+        public static DataTable GetTable(this string Qry, DataAccessingType Tp, int TmOut)
         {
             if (NoText(Qry)) return null;
             return DataFunctions.OnlineGetTable(Qry, TmOut);
@@ -56,18 +56,18 @@ namespace Dalratra.Classes
             }
         }
 
-        public static TBReader GetTBReader(string Qry)
+        public static TBReader GetTBReader(this string Qry)
         {
             return GetTBReader(Qry, DataAccessingType.Direct, 0);
         }
 
-        public static TBReader GetTBReader(string Qry, DataAccessingType Tp)
+        public static TBReader GetTBReader(this string Qry, DataAccessingType Tp)
         {
             return GetTBReader(Qry, Tp, 0);
         }
 
         /// <summary>The rows of the statement in a reader; null when the statement fails.</summary>
-        public static TBReader GetTBReader(string Qry, DataAccessingType Tp, int TmOut)
+        public static TBReader GetTBReader(this string Qry, DataAccessingType Tp, int TmOut)
         {
             DataTable tb = GetTable(Qry, Tp, TmOut);
             return tb == null ? null : new TBReader(tb);
@@ -109,30 +109,30 @@ namespace Dalratra.Classes
             return GetReader(Qry);
         }
 
-        public static object GetObject(string Qry)
+        public static object GetObject(this string Qry)
         {
             return GetObject(Qry, DataAccessingType.Direct, 0);
         }
 
-        public static object GetObject(string Qry, DataAccessingType Tp)
+        public static object GetObject(this string Qry, DataAccessingType Tp)
         {
             return GetObject(Qry, Tp, 0);
         }
 
         /// <summary>The first column of the first row; null when there is none.</summary>
-        public static object GetObject(string Qry, int TmOut, DataAccessingType Tp)
+        public static object GetObject(this string Qry, int TmOut, DataAccessingType Tp)
         {
             return GetObject(Qry, Tp, TmOut);
         }
 
-        public static object GetObject(string Qry, DataAccessingType Tp, int TmOut)
+        public static object GetObject(this string Qry, DataAccessingType Tp, int TmOut)
         {
             object o = DataFunctions.OnlineGetObject(Qry, TmOut);
             return o is DBNull ? null : o;
         }
 
         /// <summary>The first value of a statement run on another database of the server.</summary>
-        public static object GetObject(string Qry, string DbName, int TmOut, bool IgnoreError)
+        public static object GetObject(this string Qry, string DbName, int TmOut, bool IgnoreError)
         {
             try
             {
@@ -152,27 +152,27 @@ namespace Dalratra.Classes
             }
         }
 
-        public static double GetNumber(string Qry)
+        public static double GetNumber(this string Qry)
         {
             return CNumber(GetObject(Qry));
         }
 
-        public static double GetNumber(string Qry, DataAccessingType Tp)
+        public static double GetNumber(this string Qry, DataAccessingType Tp)
         {
             return CNumber(GetObject(Qry, Tp));
         }
 
-        public static double GetNumber(string Qry, int TmOut, DataAccessingType Tp)
+        public static double GetNumber(this string Qry, int TmOut, DataAccessingType Tp)
         {
             return CNumber(GetObject(Qry, Tp, TmOut));
         }
 
-        public static string GetString(string Qry)
+        public static string GetString(this string Qry)
         {
             return CString(GetObject(Qry));
         }
 
-        public static string GetString(string Qry, DataAccessingType Tp)
+        public static string GetString(this string Qry, DataAccessingType Tp)
         {
             return CString(GetObject(Qry, Tp));
         }
@@ -201,13 +201,13 @@ namespace Dalratra.Classes
             return CDate(o);
         }
 
-        public static Image GetImage(string Qry)
+        public static Image GetImage(this string Qry)
         {
             return CImage(GetObject(Qry));
         }
 
         /// <summary>The first column of every row, as text.</summary>
-        public static List<string> GetList(string Qry)
+        public static List<string> GetList(this string Qry)
         {
             var l = new List<string>();
             DataTable tb = GetTable(Qry);
@@ -269,7 +269,7 @@ namespace Dalratra.Classes
             }
         }
 
-        public static int GetTableNumber(string Table)
+        public static int GetTableNumber(this string Table)
         {
             using (var cm = new SqlCommand("SELECT TableNo FROM Tables WHERE Name=@n", Statics.DataConnection))
             {
@@ -284,17 +284,17 @@ namespace Dalratra.Classes
         /// table number (kept for the events log); Log writes the statement to the events log.
         /// Returns the count of rows inserted.
         /// </summary>
-        public static int InsertValues(int TableNo, string Table, string Values, bool Log)
+        public static int InsertValues(this int TableNo, string Table, string Values, bool Log)
         {
             return InsertValues(TableNo, Table, Values, Log, 0);
         }
 
-        public static int InsertValues(int TableNo, string Table, string Values)
+        public static int InsertValues(this int TableNo, string Table, string Values)
         {
             return InsertValues(TableNo, Table, Values, false, 0);
         }
 
-        public static int InsertValues(int TableNo, string Table, string Values, bool Log, int TmOut)
+        public static int InsertValues(this int TableNo, string Table, string Values, bool Log, int TmOut)
         {
             string q = Table.TrimStart().StartsWith("insert", StringComparison.OrdinalIgnoreCase) ||
                        Table.TrimEnd().EndsWith("(")
@@ -346,13 +346,13 @@ namespace Dalratra.Classes
         }
 
         /// <summary>Deletes the row of a numbered table whose guide is Key; returns the count deleted.</summary>
-        public static int DeleteThis(int TableNo, string Key)
+        public static int DeleteThis(this int TableNo, string Key)
         {
             return DeleteThis(TableNo, Key, true);
         }
 
         /// <summary>Ask shows a question first; a "no" deletes nothing.</summary>
-        public static int DeleteThis(int TableNo, string Key, bool Ask)
+        public static int DeleteThis(this int TableNo, string Key, bool Ask)
         {
             return DeleteThis(GetTableName(TableNo), Key, Ask, "Guide");
         }
@@ -480,13 +480,13 @@ namespace Dalratra.Classes
         #endregion
 
         #region XML
-        public static DataSet ReadXMLFile(string Location)
+        public static DataSet ReadXMLFile(this string Location)
         {
             return ReadXMLFile(Location, false);
         }
 
         /// <summary>The data set of an XML file; null when there is no file (or it cannot be read and Silent).</summary>
-        public static DataSet ReadXMLFile(string Location, bool Silent)
+        public static DataSet ReadXMLFile(this string Location, bool Silent)
         {
             if (!File.Exists(Location)) return null;
             var ds = new DataSet();
@@ -561,7 +561,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>The tree of an XML text written by ObjectsTreeToXMLString.</summary>
-        public static ObjectsTree ObjectsTreeFromXMLString(string Xml)
+        public static ObjectsTree ObjectsTreeFromXMLString(this string Xml)
         {
             var tr = new ObjectsTree();
             if (NoText(Xml)) return tr;

@@ -17,13 +17,13 @@ namespace Dalratra.Classes
     public static partial class SpFun
     {
         #region Messages
-        public static void MsgBox(string Msg)
+        public static void MsgBox(this string Msg)
         {
             MsgBox(Msg, MyMessageBoxStyle.OKOnly);
         }
 
         /// <summary>Shows a translated message; YesNo answers Ok for yes and Cancel for no.</summary>
-        public static MyMessageBoxResult MsgBox(string Msg, MyMessageBoxStyle Style)
+        public static MyMessageBoxResult MsgBox(this string Msg, MyMessageBoxStyle Style)
         {
             MessageBoxOptions op = ProgramLanguage.IsRightToLeft ? MessageBoxOptions.RtlReading | MessageBoxOptions.RightAlign : 0;
             MessageBoxButtons bt = Style == MyMessageBoxStyle.YesNo ? MessageBoxButtons.YesNo :
@@ -34,7 +34,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>A yes/no question; true for yes.</summary>
-        public static bool BooleanMessege(string Msg)
+        public static bool BooleanMessege(this string Msg)
         {
             return MsgBox(Msg, MyMessageBoxStyle.YesNo) == MyMessageBoxResult.Ok;
         }
@@ -98,20 +98,20 @@ namespace Dalratra.Classes
 
         #region Controls of a screen
         /// <summary>The control of that name inside Parent (at any depth); null when there is none.</summary>
-        public static Control FindControl(string Name, Control Parent)
+        public static Control FindControl(this string Name, Control Parent)
         {
             if (Parent == null || NoText(Name)) return null;
             Control[] f = Parent.Controls.Find(Name, true);
             return f.Length > 0 ? f[0] : null;
         }
 
-        public static Control FindControl(string Name, Control Parent, bool Deep)
+        public static Control FindControl(this string Name, Control Parent, bool Deep)
         {
             if (Deep) return FindControl(Name, Parent);
             return Parent == null ? null : Parent.Controls.Cast<Control>().FirstOrDefault(c => c.Name == Name);
         }
 
-        public static Control FindControlBySaveInField(string Field, Control Parent)
+        public static Control FindControlBySaveInField(this string Field, Control Parent)
         {
             return Forms.DataEntry.Custumize.Tools.StatementsTools.FindControlBySaveInField(Field, Parent);
         }
@@ -159,7 +159,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>A saved colour (its ARGB number or its name) as a colour; Empty when none.</summary>
-        public static Color CColor(object Vlu)
+        public static Color CColor(this object Vlu)
         {
             if (Vlu is Color) return (Color)Vlu;
             if (NoText(Vlu)) return Color.Empty;
@@ -177,7 +177,7 @@ namespace Dalratra.Classes
             return Cl.ToArgb();
         }
 
-        public static Color IfNullColor(Color Cl, Color Other)
+        public static Color IfNullColor(this Color Cl, Color Other)
         {
             return NoColor(Cl) ? Other : Cl;
         }
@@ -198,7 +198,7 @@ namespace Dalratra.Classes
 
         #region Images
         /// <summary>A saved picture (bytes, base-64 text or an image) as an image; null when none.</summary>
-        public static Image CImage(object Vlu)
+        public static Image CImage(this object Vlu)
         {
             if (Vlu is Image) return (Image)Vlu;
             byte[] b = Vlu as byte[];
@@ -209,7 +209,7 @@ namespace Dalratra.Classes
             catch (ArgumentException) { return null; }
         }
 
-        public static Image AsImage(object Vlu)
+        public static Image AsImage(this object Vlu)
         {
             return CImage(Vlu);
         }
@@ -245,7 +245,7 @@ namespace Dalratra.Classes
             return sb.ToString();
         }
 
-        public static string ConvertImageToString(Image Img, bool Compress)
+        public static string ConvertImageToString(this Image Img, bool Compress)
         {
             return ConvertBytesToString(ImageToBytes(Img, Compress));
         }

@@ -25,26 +25,26 @@ namespace Dalratra.Classes
         public static bool AllowColors = true;
 
         #region Conversions
-        public static string CString(object Vlu)
+        public static string CString(this object Vlu)
         {
             if (Vlu == null || Vlu is DBNull) return "";
             return Vlu.ToString();
         }
 
-        public static string CString(object Vlu, string Frmt)
+        public static string CString(this object Vlu, string Frmt)
         {
             if (Vlu is IFormattable) return ((IFormattable)Vlu).ToString(Frmt, null);
             return CString(Vlu);
         }
 
         /// <summary>Null, DBNull and blank text count as no text.</summary>
-        public static bool NoText(object Vlu)
+        public static bool NoText(this object Vlu)
         {
             return CString(Vlu).Trim().Length == 0;
         }
 
         /// <summary>No text, or a number that is zero.</summary>
-        public static bool NoValue(object Vlu)
+        public static bool NoValue(this object Vlu)
         {
             if (NoText(Vlu)) return true;
             if (Vlu is IConvertible && !(Vlu is string) && !(Vlu is bool) && !(Vlu is DateTime))
@@ -53,7 +53,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>The value as a number: text is read from its start (Val), anything unreadable gives 0.</summary>
-        public static double CNumber(object Vlu)
+        public static double CNumber(this object Vlu)
         {
             if (NoText(Vlu)) return 0;
             if (Vlu is bool) return (bool)Vlu ? 1 : 0;
@@ -64,12 +64,12 @@ namespace Dalratra.Classes
         }
 
         /// <summary>The value as a number rounded to Digits decimals.</summary>
-        public static double CNumber(object Vlu, int Digits)
+        public static double CNumber(this object Vlu, int Digits)
         {
             return Math.Round(CNumber(Vlu), Digits);
         }
 
-        public static int CInt(object Vlu)
+        public static int CInt(this object Vlu)
         {
             double d = CNumber(Vlu);
             if (d > int.MaxValue || d < int.MinValue) return 0;
@@ -81,7 +81,7 @@ namespace Dalratra.Classes
             return CInt(Vlu);
         }
 
-        public static bool CBoolean(object Vlu)
+        public static bool CBoolean(this object Vlu)
         {
             if (NoText(Vlu)) return false;
             if (Vlu is bool) return (bool)Vlu;
@@ -92,7 +92,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>The value as a date: a date, a saved day number (OADate) or date text; otherwise DateTime.MinValue.</summary>
-        public static DateTime CDate(object Vlu)
+        public static DateTime CDate(this object Vlu)
         {
             if (Vlu is DateTime) return (DateTime)Vlu;
             if (NoText(Vlu)) return DateTime.MinValue;
@@ -105,7 +105,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>A time text ("13:45") as today's date at that time; null when it is no time.</summary>
-        public static DateTime? CTime(string Vlu)
+        public static DateTime? CTime(this string Vlu)
         {
             TimeSpan t;
             if (TimeSpan.TryParse(CString(Vlu).Trim(), out t)) return DateTime.Today.Add(t);
@@ -119,7 +119,7 @@ namespace Dalratra.Classes
             return Vlu < 0 ? 0 : Vlu;
         }
 
-        public static bool IsNumber(object Vlu)
+        public static bool IsNumber(this object Vlu)
         {
             if (Vlu is double || Vlu is int || Vlu is long || Vlu is float || Vlu is decimal || Vlu is short || Vlu is byte) return true;
             double d;
@@ -132,36 +132,36 @@ namespace Dalratra.Classes
             return !NoText(Vlu) && Vlu.All(char.IsDigit);
         }
 
-        public static bool NoNumber(object Vlu)
+        public static bool NoNumber(this object Vlu)
         {
             return CNumber(Vlu) == 0;
         }
 
-        public static bool NoNumber(object Vlu, int Digits)
+        public static bool NoNumber(this object Vlu, int Digits)
         {
             return CNumber(Vlu, Digits) == 0;
         }
 
         /// <summary>The number, or Other when it is zero.</summary>
-        public static double IsNoNumber(object Vlu, double Other)
+        public static double IsNoNumber(this object Vlu, double Other)
         {
             double d = CNumber(Vlu);
             return d == 0 ? Other : d;
         }
 
         /// <summary>Vlu, or Other when Vlu is null or DBNull.</summary>
-        public static object IsNull(object Vlu, object Other)
+        public static object IsNull(this object Vlu, object Other)
         {
             return (Vlu == null || Vlu is DBNull) ? Other : Vlu;
         }
 
         /// <summary>The text of Vlu, or of Other when Vlu has no text.</summary>
-        public static string IsEmpty(object Vlu, object Other)
+        public static string IsEmpty(this object Vlu, object Other)
         {
             return NoText(Vlu) ? CString(Other) : CString(Vlu);
         }
 
-        public static bool IsGuid(string Vlu)
+        public static bool IsGuid(this string Vlu)
         {
             Guid g;
             return Guid.TryParse(CString(Vlu).Trim(), out g);
@@ -198,13 +198,13 @@ namespace Dalratra.Classes
             return Math.Round(CNumber(V1) - CNumber(V2), 4) == 0;
         }
 
-        public static bool IsEqualDate(object V1, object V2)
+        public static bool IsEqualDate(this object V1, object V2)
         {
             return CDate(V1).Date == CDate(V2).Date;
         }
 
         /// <summary>Whether Item is one of the items of a list separated by commas or semicolons.</summary>
-        public static bool InRange(string Item, string Lst)
+        public static bool InRange(this string Item, string Lst)
         {
             if (NoText(Lst)) return false;
             foreach (string s in Lst.Split(new[] { ',', ';' }))
@@ -217,7 +217,7 @@ namespace Dalratra.Classes
             return Vlu >= From && Vlu <= To;
         }
 
-        public static bool KeyExist(string Key, string Keys)
+        public static bool KeyExist(this string Key, string Keys)
         {
             return InRange(Key, Keys);
         }
@@ -242,7 +242,7 @@ namespace Dalratra.Classes
 
         #region Numbers
         /// <summary>V1 / V2, or 0 when V2 is 0.</summary>
-        public static double Ratio(double V1, double V2)
+        public static double Ratio(this double V1, double V2)
         {
             return V2 == 0 ? 0 : V1 / V2;
         }
@@ -288,7 +288,7 @@ namespace Dalratra.Classes
             catch { return 0; }
         }
 
-        public static string GetCalculate(string Expression)
+        public static string GetCalculate(this string Expression)
         {
             return Calculate(Expression).ToString(EnglishDigit);
         }
@@ -332,7 +332,7 @@ namespace Dalratra.Classes
 
         #region Text
         /// <summary>Text with tabs and repeated spaces removed.</summary>
-        public static string NetText(string Txt)
+        public static string NetText(this string Txt)
         {
             Txt = CString(Txt).Replace("\t", " ").Trim();
             while (Txt.Contains("  ")) Txt = Txt.Replace("  ", " ");
@@ -374,7 +374,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>The next value of a code: its last number part plus one ("A009" gives "A010").</summary>
-        public static string CopyAndNewValue(string Vlu)
+        public static string CopyAndNewValue(this string Vlu)
         {
             Vlu = CString(Vlu);
             int i = Vlu.Length;
@@ -552,7 +552,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>The date as the day number it is saved as (OADate without the time).</summary>
-        public static double GetDateValue(DateTime Dt)
+        public static double GetDateValue(this DateTime Dt)
         {
             return Math.Floor(Dt.ToOADate());
         }

@@ -43,14 +43,14 @@ namespace Dalratra.Classes
                     // The flag is cleared before DeviceReady is called, so the device setup runs
                     // at most once per process, even if that call throws.
                     FirstCheckDevice = false;
-                    SMXTools.lSMXTools.DeviceReady();
+                    Methods.SMXTools.lSMXTools.DeviceReady();
                 }
 
                 // The serial check takes precedence, so a ready serial gives the full edition
                 // without consulting the feature flags.
                 if (ySerial.SerialStaticTools.SerialReady())
                     return false;
-                return !SMXTools.lSMXTools.FeatureIsActivated(yApplicationFeature.Pro);
+                return !Methods.SMXTools.lSMXTools.FeatureIsActivated(yApplicationFeature.Pro);
             }
         }
 

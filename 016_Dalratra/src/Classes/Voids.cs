@@ -121,7 +121,7 @@ namespace Dalratra.Classes
             }
 
             string Loc = ProgramProperties.MyLocation;
-            Loc += "\\Hlep.exe";
+            Loc += "\\Help.exe";
 
             if (!L.EndsWith("\\")) L += "\\";
             L += "}";

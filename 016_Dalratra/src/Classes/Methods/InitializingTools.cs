@@ -46,7 +46,7 @@ namespace Dalratra.Classes.Methods
 
         public static string GetStaticEncrypt(string mn, string ky)
         {
-            string Result = Functions.QuickEncrypt(mn, ky);
+            string Result = PriroRel.Functions.QuickEncrypt(mn, ky);
             try
             {
                 Result = Functions.Compress(Result);
@@ -68,7 +68,7 @@ namespace Dalratra.Classes.Methods
             {
                 Result = mn;
             }
-            Result = Functions.QuickDeEncrypt(Result, ky);
+            Result = PriroRel.Functions.QuickDeEncrypt(Result, ky);
             return Result;
         }
 

@@ -5,7 +5,7 @@ using Dalratra.Controls.VSControls;
 using Dalratra.Controls.ViewData.ObdavoReportView;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using L2VD8Fitdl8qSVEp19;
+using l2vD8Fitdl8qSVEp19;
 using Dalratra.Forms.Inherits;
 
 namespace Dalratra.Controls.ViewData

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Selrizo12NameSpace;
+using Dalratra.Classes;
 namespace Dalratra.Forms.Inherits
 {
 	public partial class HallReservations : Dalratra.Controls.Forms.XtraForm
@@ -562,7 +562,7 @@ namespace Dalratra.Forms.Inherits
 			ChkFields.AddChoice(KeyField, Chk, TrmKey);
 			// Every field column starts 150 wide and visible only if checked.
 			eTv.Details.AddColumn(KeyField, TrmKey, 150, Frmt).Visible = Chk;
-			IndItem ItMx = new IndItem();
+			iTmcOl ItMx = new iTmcOl();
 			ItMx.Item = KeyField;
 			ItMx.Col = KeyField;
 			ItMx.Col2 = Col2;

@@ -158,7 +158,7 @@ namespace Dalratra.Forms.Inherits
             if (Text.Length > 0)
                 Tv.AddHeaderText(Text, SideControl.Middle, f, Color.Blue);
             fi(Tv, null);
-            Tv.AddHeaderText(SrhCurrency.LabelText + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(568) + SrhCurrency.Text, SideControl.Far, SrhCurrency.Font, SrhCurrency.ForeColor);
+            Tv.AddHeaderText(SrhCurrency.LabelText + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(568) + SrhCurrency.Text, SideControl.Far, SrhCurrency.Font, SrhCurrency.ForeColor);
             Tv.InvalidatePreview();
         }
         private void obdavoButton1_Click(object sender, EventArgs e)
@@ -168,9 +168,9 @@ namespace Dalratra.Forms.Inherits
         }
         internal void AddCollapseAll()
         {
-            var CollapseAll = eTv.AddMenu(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390070), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(133460));
+            var CollapseAll = eTv.AddMenu(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390070), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(133460));
             CollapseAll.Click += new EventHandler(this.FinalCollapseAll_Click);
-            var ExpandAll = eTv.AddMenu(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390100), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(133510));
+            var ExpandAll = eTv.AddMenu(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390100), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(133510));
             // FinalReport_Click expands every row and FinalCollapseAll_Click collapses them.
             ExpandAll.Click += new EventHandler(this.FinalReport_Click);
         }
@@ -282,16 +282,16 @@ namespace Dalratra.Forms.Inherits
             CmbCurOptions.Items.Clear();
             // This fixed entry is added before the saved sets, so it is always at index 0, which
             // the delete handler selects afterwards.
-            CmbCurOptions.AddItem(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(155920));
-            var TbLSaveOptions = SpFun.GetTBReader(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390126) + Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390204), DataAccessingType.ReturnData);
+            CmbCurOptions.AddItem(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(155920));
+            var TbLSaveOptions = SpFun.GetTBReader(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390126) + Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390204), DataAccessingType.ReturnData);
             while (TbLSaveOptions.Read())
             {
-                CmbCurOptions.AddItem(TbLSaveOptions[C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1246)], TbLSaveOptions[C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(106910)].ToString(), null);
+                CmbCurOptions.AddItem(TbLSaveOptions[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1246)], TbLSaveOptions[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(106910)].ToString(), null);
             }
         }
         private void LoadOption(string OpID)
         {
-            var Tb = SpFun.GetTable(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390250) + OpID + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390330), DataAccessingType.ReturnData);
+            var Tb = SpFun.GetTable(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390250) + OpID + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390330), DataAccessingType.ReturnData);
             foreach (Control Cr in TbConsts.Controls)
             {
                 LoadControlOptions(Cr, Tb);
@@ -306,13 +306,13 @@ namespace Dalratra.Forms.Inherits
             // The dispatch matches the exact runtime type name, so a control derived from one of
             // these four types has a different name and is skipped here, as in SaveControlOption.
             var TypeName = Cr.GetType().Name;
-            if (TypeName == C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(131616))
+            if (TypeName == l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(131616))
                 LoadThisControl((XtrSearchData)Cr, Dt);
-            else if (TypeName == C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390366))
+            else if (TypeName == l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390366))
                 LoadThisControl((StyledCheckBoxes)Cr, Dt);
-            else if (TypeName == C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390402))
+            else if (TypeName == l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390402))
                 LoadThisControl((EnterComboData)Cr, Dt);
-            else if (TypeName == C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390434))
+            else if (TypeName == l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390434))
                 LoadThisControl((ObdavoReportGrid)Cr, Dt);
         }
 
@@ -321,7 +321,7 @@ namespace Dalratra.Forms.Inherits
             var DV = new DataView(Dt);
             foreach (iGCol Clmn in Cr.Details.Cols)
             {
-                DV.RowFilter = C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390494) + Clmn.Key.CString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390538);
+                DV.RowFilter = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390494) + Clmn.Key.CString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390538);
                 // A column is shown only if the saved set has a row for it. Only visible columns
                 // are saved, so hidden columns load as hidden, and a set with no column rows hides
                 // every column.
@@ -331,7 +331,7 @@ namespace Dalratra.Forms.Inherits
             // to it. Groups are added in the order the filtered rows come back, and Group()
             // applies them.
             eTv.Details.GroupObject.Clear();
-            DV.RowFilter = C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390650);
+            DV.RowFilter = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390650);
             foreach (DataRow Group in DV.ToTable().Rows)
                 eTv.Details.GroupObject.Add(Group["PropertyValue"].CString());
             eTv.Details.Group();
@@ -339,16 +339,16 @@ namespace Dalratra.Forms.Inherits
         private void LoadThisControl(EnterComboData Cr, DataTable Dt)
         {
             var DV = new DataView(Dt);
-            DV.RowFilter = C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390708);
+            DV.RowFilter = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390708);
             // The selection changes only when a saved row exists; otherwise the combo keeps its
             // current index.
             if (DV.ToTable().Rows.Count > 0)
-                Cr.SelectedIndex = DV.ToTable().Rows[0][C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(233506)].CInt();
+                Cr.SelectedIndex = DV.ToTable().Rows[0][l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(233506)].CInt();
         }
         private void LoadThisControl(XtrSearchData Cr, DataTable Dt)
         {
             var DV = new DataView(Dt);
-            DV.RowFilter = C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390762);
+            DV.RowFilter = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390762);
             // An empty search value is never saved, so loading a set leaves such a control's
             // current value unchanged.
             if (DV.ToTable().Rows.Count > 0)
@@ -360,7 +360,7 @@ namespace Dalratra.Forms.Inherits
             var DV = new DataView(Dt);
             foreach (ListViewItem Itm in Cr.Items)
             {
-                DV.RowFilter = C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390816) + Itm.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390858);
+                DV.RowFilter = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390464) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390816) + Itm.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390858);
                 // An item is checked only if a row exists for it. Unchecked items are never saved,
                 // so this also clears items that were checked before the load.
                 Itm.Checked = DV.ToTable().Rows.Count > 0;
@@ -368,13 +368,13 @@ namespace Dalratra.Forms.Inherits
         }
         private void BtSaveOptionsAS_Click(object sender, EventArgs e)
         {
-            var OpName = SpFun.InpuBox(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390914), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390978), this.Text + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(3296) + CmbCurOptions.Items.Count.ToString()).StringValue;
+            var OpName = SpFun.InpuBox(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390914), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390978), this.Text + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(3296) + CmbCurOptions.Items.Count.ToString()).StringValue;
             // An empty name, as from a cancelled input box, saves nothing.
             if (OpName.Length > 0)
             {
                 // A new GUID keys each set, so two sets may share a display name.
                 var OpID = Guid.NewGuid().ToString();
-                SpFun.InsertValues(33, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391010), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + this.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391068) + QuoteText(OpName) + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
+                SpFun.InsertValues(33, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391010), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + this.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391068) + QuoteText(OpName) + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
                 SaveOption(OpID);
                 LoadSavedOptions();
                 // The list is rebuilt from the database, so the new set is found again by its id.
@@ -396,12 +396,12 @@ namespace Dalratra.Forms.Inherits
         /// </summary>
         private static string QuoteText(string Value)
         {
-            var Q = C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12);
+            var Q = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12);
             return Value.Replace(Q, Q + Q);
         }
         private void SaveOption(string OpID)
         {
-            DataFunctions.ExcuteThis(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391094) + OpID + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12));
+            DataFunctions.ExcuteThis(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391094) + OpID + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12));
             foreach (Control Cr in TbConsts.Controls)
             {
                 SaveControlOption(Cr,OpID);
@@ -414,70 +414,70 @@ namespace Dalratra.Forms.Inherits
         private void SaveControlOption(Control Cr, string OpID)
         {
             var TypeName = Cr.GetType().Name;
-            if (TypeName == C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(131616))
+            if (TypeName == l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(131616))
                 SaveThisControl((XtrSearchData)Cr, OpID);
-            else if (TypeName == C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390366))
+            else if (TypeName == l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390366))
                 SaveThisControl((StyledCheckBoxes)Cr, OpID);
-            else if (TypeName == C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390402))
+            else if (TypeName == l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390402))
                 SaveThisControl((EnterComboData)Cr, OpID);
-            else if (TypeName == C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390434))
+            else if (TypeName == l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(390434))
                 SaveThisControl(eTv, OpID);
         }
         private void SaveThisControl(ObdavoReportGrid Cr, string OpID)
         {
-            SpFun.InsertValues(34, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391170), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
+            SpFun.InsertValues(34, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391170), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
             // OpRowID is read right after the table 34 insert and passed into every table 35
             // insert below, so this call must stay directly after that insert.
-            var OpRowID = SpFun.GetNumber(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391216), DataAccessingType.ReturnData).ToInt();
+            var OpRowID = SpFun.GetNumber(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391216), DataAccessingType.ReturnData).ToInt();
             foreach (iGCol Clmn in Cr.Details.Cols)
             {
                 // Only visible columns are written. On load, a column's visibility comes from
                 // whether its row exists, so the stored flag here is always 1.
                 if (Clmn.Visible)
                 {
-                    SpFun.InsertValues(35, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391272), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpRowID.ToString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391382) + Clmn.Key.CString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(9982) + Convert.ToByte(Clmn.Visible).ToString(), true);
+                    SpFun.InsertValues(35, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391272), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpRowID.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391382) + Clmn.Key.CString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(9982) + Convert.ToByte(Clmn.Visible).ToString(), true);
                 }
             }
             for (int i = 0; i < eTv.Details.GroupObject.Count; i++)
             {
-                SpFun.InsertValues(35, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391412), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpRowID.ToString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391482) + eTv.Details.Cols[eTv.Details.GroupObject[i].ColIndex].Key.CString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
+                SpFun.InsertValues(35, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391412), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpRowID.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391482) + eTv.Details.Cols[eTv.Details.GroupObject[i].ColIndex].Key.CString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
             }
         }
         private void SaveThisControl(EnterComboData Cr, string OpID)
         {
-            SpFun.InsertValues(34, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391170), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
-            var OpRowID = SpFun.GetNumber(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391216), DataAccessingType.ReturnData).ToInt();
-            SpFun.InsertValues(35, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391512), OpRowID.ToString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391594) + Cr.SelectedIndex + "", true);
+            SpFun.InsertValues(34, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391170), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
+            var OpRowID = SpFun.GetNumber(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391216), DataAccessingType.ReturnData).ToInt();
+            SpFun.InsertValues(35, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391512), OpRowID.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391594) + Cr.SelectedIndex + "", true);
         }
         private void SaveThisControl(XtrSearchData Cr, string OpID)
         {
             // An empty value writes nothing at all, not even the table 34 row.
             if (Cr.Value.Length > 0)
             {
-                SpFun.InsertValues(34, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391170), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
-                var OpRowID = SpFun.GetNumber(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391216), DataAccessingType.ReturnData).ToInt();
-                SpFun.InsertValues(35, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391412), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpRowID.ToString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391616) + QuoteText(Cr.Value) + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
+                SpFun.InsertValues(34, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391170), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
+                var OpRowID = SpFun.GetNumber(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391216), DataAccessingType.ReturnData).ToInt();
+                SpFun.InsertValues(35, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391412), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpRowID.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391616) + QuoteText(Cr.Value) + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
             }
         }
         private void SaveThisControl(StyledCheckBoxes Cr, string OpID)
         {
-            SpFun.InsertValues(34, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391170), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Cr.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
-            var OpRowID = SpFun.GetNumber(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391216), DataAccessingType.ReturnData).ToInt();
+            SpFun.InsertValues(34, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391170), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpID + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Cr.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
+            var OpRowID = SpFun.GetNumber(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391216), DataAccessingType.ReturnData).ToInt();
             foreach (ListViewItem Itm in Cr.Items)
             {
                 // Only checked items are written. On load, the presence of a row is what checks an
                 // item.
                 if (Itm.Checked)
                 {
-                    SpFun.InsertValues(35, C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391512), C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpRowID.ToString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Itm.Name + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Convert.ToByte(Itm.Checked).ToString() + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
+                    SpFun.InsertValues(35, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391512), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + OpRowID.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Itm.Name + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + Convert.ToByte(Itm.Checked).ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "", true);
                 }
             }
         }
         private void BtDeleteSavedOptions_Click(object sender, EventArgs e)
         {
-            if (SpFun.BooleanMessege(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(222304)))
+            if (SpFun.BooleanMessege(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(222304)))
             {
-                DataFunctions.ExcuteThis(C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(222376) + CmbCurOptions.Value + C2C.l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "");
+                DataFunctions.ExcuteThis(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(222376) + CmbCurOptions.Value + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + "");
                 LoadSavedOptions();
                 // After the list is rebuilt, the deleted set is gone, so the selection falls back
                 // to the fixed first entry.

@@ -183,7 +183,7 @@ namespace Dalratra.Forms.Reports
             // SrhAgentGroup
             // 
             this.SrhAgentGroup.ClearOnNew = true;
-            this.SrhAgentGroup.CostomFilter = Zenroto.Forms.CustomSecurityFilter.NeedToSet;
+            this.SrhAgentGroup.CostomFilter = CustomSecurityFilter.NeedToSet;
             this.SrhAgentGroup.DefaultValue = "";
             this.SrhAgentGroup.Id = "CC-XTR-809030";
             this.SrhAgentGroup.IsNeeded = false;
@@ -217,7 +217,7 @@ namespace Dalratra.Forms.Reports
             // SrhAccount
             // 
             this.SrhAccount.ClearOnNew = true;
-            this.SrhAccount.CostomFilter = Zenroto.Forms.CustomSecurityFilter.NeedToSet;
+            this.SrhAccount.CostomFilter = CustomSecurityFilter.NeedToSet;
             this.SrhAccount.DefaultValue = "";
             this.SrhAccount.Id = "CC-XTR-809188";
             this.SrhAccount.IsNeeded = false;
@@ -251,7 +251,7 @@ namespace Dalratra.Forms.Reports
             // SrhMainCost
             // 
             this.SrhMainCost.ClearOnNew = true;
-            this.SrhMainCost.CostomFilter = Zenroto.Forms.CustomSecurityFilter.NeedToSet;
+            this.SrhMainCost.CostomFilter = CustomSecurityFilter.NeedToSet;
             this.SrhMainCost.DefaultValue = "";
             this.SrhMainCost.Id = "CC-XTR-809342";
             this.SrhMainCost.IsNeeded = false;
@@ -285,7 +285,7 @@ namespace Dalratra.Forms.Reports
             // SrhDnmcAcc
             // 
             this.SrhDnmcAcc.ClearOnNew = true;
-            this.SrhDnmcAcc.CostomFilter = Zenroto.Forms.CustomSecurityFilter.NeedToSet;
+            this.SrhDnmcAcc.CostomFilter = CustomSecurityFilter.NeedToSet;
             this.SrhDnmcAcc.DefaultValue = "";
             this.SrhDnmcAcc.Id = "CC-XTR-809492";
             this.SrhDnmcAcc.IsNeeded = false;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Zenroto.Forms;
 using Elegant.Ui;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;

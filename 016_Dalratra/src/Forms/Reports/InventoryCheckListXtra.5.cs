@@ -8,7 +8,6 @@ using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using static Dalratra.Classes.ConstantValues;
 using static Dalratra.Classes.ConstantValues.SalesProgram;
-using static Protection.StringDecoder;
 using Control = System.Windows.Forms.Control;
 using GeneralProperties = StaticClasses.GeneralProperties;
 using StringAndBool = StaticClasses.StringAndBool;

@@ -157,7 +157,7 @@ namespace Dalratra.Classes.Methods.SMXTools
 
                 if (NeedToResit)
                 {
-                    _isReady = !PriroRel.Functions.NoText(Values[2]) && !PriroRel.Functions.NoText(Values[3]);
+                    _isReady = !StaticClasses.Functions.NoText(Values[2]) && !StaticClasses.Functions.NoText(Values[3]);
                     NeedToResit = false;
                 }
 
@@ -228,10 +228,10 @@ namespace Dalratra.Classes.Methods.SMXTools
             this.Command = _cmd;
 
             this.MsgInfo = new PriroRel.lMessage(clCmd.DefaultData);
-            this.MsgInfo[PriroRel.lMessageInfoType.CommandID] = ((byte)_cmd).ToString();
+            this.MsgInfo[PriroRel.lMessageInfoType.Command_ID] = ((byte)_cmd).ToString();
 
-            this.MsgInfo[PriroRel.lMessageInfoType.replay] =(clCmd.LocalIP);
-            this.MsgInfo[PriroRel.lMessageInfoType.CommandDetails] = ((byte)clCmd.ProgramType).ToString();
+            this.MsgInfo[PriroRel.lMessageInfoType.Client_Network_IP] =(clCmd.LocalIP);
+            this.MsgInfo[PriroRel.lMessageInfoType.Command_Details] = ((byte)clCmd.ProgramType).ToString();
             this.MsgData = this.MsgInfo.DataArray;
         }
     }
@@ -413,7 +413,7 @@ namespace Dalratra.Classes.Methods.SMXTools
                 case lCommandType.DeviceAllowed:
                     if (MyDevice != null) if (MyDevice.IsReady) return;
                     this.MyDevice= new QuickDeviceInfo(db.GetMessageText());
-                    ServerIP = PriroRel.Functions.CString(db[PriroRel.lMessageInfoType.replay]);
+                    ServerIP = PriroRel.Functions.CString(db[PriroRel.lMessageInfoType.Client_Network_IP]);
 
                     
                     break;
@@ -433,21 +433,21 @@ namespace Dalratra.Classes.Methods.SMXTools
         /// قراءة قيمة القادمة من الإتصال بالجهاز
         /// </summary>
         /// <param name="db"></param>
-        private void MessageRecived(lMessage db)
+        private void MessageRecived(ylMessage db)
         {
 
             switch ((lCommandType)(byte)db.CommandID)
             {
                 case lCommandType.DeviceAllowed:
                     if (MyDevice != null) if (MyDevice.IsReady) return;
-                    this.MyDevice= new QuickDeviceInfo(db[lMessageInfoType.TextMessage].Replace(MsgTxtNL,"\n").Replace(MsgTxtEQ,":"));
-                    ServerIP = db[lMessageInfoType.ServerAddress];
+                    this.MyDevice= new QuickDeviceInfo(db[lMessageInfoType.DataValue].Replace(MsgTxtNL,"\n").Replace(MsgTxtEQ,":"));
+                    ServerIP = db[lMessageInfoType.Client_Network_IP];
 
                     break;
                 case lCommandType.PageData:
                     if (MyDevice != null)
                     {
-                        MyDevice[SpFun.CInt(db.CommandDetails)] = db[lMessageInfoType.Data];
+                        MyDevice[SpFun.CInt(db.CommandDetails)] = db[lMessageInfoType.DataValue];
                         
                     }
                     break;
@@ -504,18 +504,18 @@ namespace Dalratra.Classes.Methods.SMXTools
             {
                 if (UseWebSocket)
                 {
-                    lMessage ms = SendByWeb(ServerIP, PriroRel.lCommandType.PageData, i.ToString());
+                    ylMessage ms = SendByWeb(ServerIP, PriroRel.lCommandType.PageData, i.ToString());
                     if (ms != null)
                     {
-                        if (SpFun.CString(ms[lMessageInfoType.Data]).Length > 10)
-                            MyDevice[i] = ms[lMessageInfoType.Data];
+                        if (SpFun.CString(ms[lMessageInfoType.DataValue]).Length > 10)
+                            MyDevice[i] = ms[lMessageInfoType.DataValue];
                         continue;
                     }
                 }
 
 
                 PriroRel.lMessage M = this.GetMessage(lCommandType.PageData).MsgInfo;
-                M[PriroRel.lMessageInfoType.CommandDetails] = i.ToString();
+                M[PriroRel.lMessageInfoType.Command_Details] = i.ToString();
                 this.SendMessage(M, this.ServerIP);
                 
             }
@@ -525,7 +525,7 @@ namespace Dalratra.Classes.Methods.SMXTools
         bool FirstLoad = true;
         int WebCnt = 5;
         int RetryOnWeb = 3;
-        private lMessage SendByWeb(string _srvIP, PriroRel.lCommandType cmdTp, string cmdDet)
+        private ylMessage SendByWeb(string _srvIP, PriroRel.lCommandType cmdTp, string cmdDet)
         {
 
             if (InWebWork)
@@ -549,11 +549,11 @@ namespace Dalratra.Classes.Methods.SMXTools
                     FirstLoad = false;
                     PriroRel.GeneralTools.Prepare(Statics.ProgramType==TypeProgram.Xtra?StaticClasses.TypeProgram.Xtra: StaticClasses.TypeProgram.GarlaTro,ProgramProperties.ProgramViewVersion);
                 }
-                PriroRel.lMessage md = new PriroRel.lMessage(cmdTp);
+                PriroRel.ylMessage md = new PriroRel.ylMessage(cmdTp);
                
-                md[lMessageInfoType.CommandDetails] = cmdDet;
+                md[lMessageInfoType.Command_Details] = cmdDet;
                 string ResQ = md.ToString();
-                ResQ = PriroRel.Functions.Compress(ResQ);
+                ResQ = StaticClasses.Functions.Compress(ResQ);
                 ResQ = System.Net.WebUtility.UrlEncode(ResQ);
 
                 ResQ =  "secrit=" + ResQ + "&server=server";
@@ -567,8 +567,8 @@ namespace Dalratra.Classes.Methods.SMXTools
                 {
                     _res = System.Net.WebUtility.UrlDecode(_res);
                     _res = StaticClasses.Functions.Decompress(_res);
-                    PriroRel.lMessage wb = new PriroRel.lMessage(_res);
-                    wb[lMessageInfoType.ServerAddress] = _srvIP;
+                    PriroRel.ylMessage wb = new PriroRel.ylMessage(_res);
+                    wb[lMessageInfoType.Client_Network_IP] = _srvIP;
                     this.MessageRecived(wb);
                     InWebWork = false;
                     return wb;

@@ -400,7 +400,7 @@ namespace Dalratra.Classes.Methods.SMXTools
                         break;
                 }
                 #endregion
-                FunctionClasses.String4 d = new FunctionClasses.String4(DeviceID + "-" + ShortID, FullDeviceNumber + "-" + Hex(Convert.ToInt64(ShortID)), FlPin, FlPin2);
+                String4 d = new String4(DeviceID + "-" + ShortID, FullDeviceNumber + "-" + Hex(Convert.ToInt64(ShortID)), FlPin, FlPin2);
 
                 m = d.Value1.Length;
                 if (m < d.Value2.Length) m = d.Value2.Length;
@@ -604,7 +604,7 @@ namespace Dalratra.Classes.Methods.SMXTools
             if (SpFun.NoText(ShortID)) return "";
             var s = ReadPage(PgIX);
             if (s.Length < 10) return "";
-            var ds = Functions.QuickDeEncrypt(s, id);
+            var ds = PriroRel.Functions.QuickDeEncrypt(s, id);
             return ds;
         }
         private static String ReadPage(Int32 PgIX)

@@ -1,7 +1,6 @@
 using System.Drawing;
 using BSE.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Controls.XtraControls.KnownColorSelectorClasses;
 
 namespace Dalratra.Controls.CYDETOR.CompatibleWithProgram
 {

@@ -6,7 +6,6 @@ using BSE.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.XtraControls.KnownColorSelectorClasses;
 
 namespace Dalratra.Controls.CYDETOR.CompatibleWithProgram
 {

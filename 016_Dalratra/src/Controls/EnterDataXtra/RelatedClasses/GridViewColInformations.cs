@@ -18,7 +18,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         private XtrEnterDataGrid Tv;
         private System.Windows.Forms.Timer Tmr;
         private int ColID = -1;
-        private Dalratra.Classes.SpBoolean AllowPOPUp = SpBoolean.NotSet;
+        private SpBoolean AllowPOPUp = SpBoolean.NotSet;
         private Dalratra.Forms.InheritsXtra.FormDataEntryXtra _xFrm;
         private TowStringsValueCollection Trms = null; 
 

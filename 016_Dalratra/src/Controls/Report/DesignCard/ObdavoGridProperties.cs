@@ -404,7 +404,7 @@ namespace Dalratra.Controls.Report.DesignCard
             if (SpFun.NoText(this.Cells[Rw, "Value"].AuxValue)) return;
             RelatedObject RO = (RelatedObject)this.Cells[Rw, "Value"].AuxValue;
           
-            Constructs.Class.ICardType IT = (Constructs.Class.ICardType)RO.Value1;          
+            ICardType IT = (ICardType)RO.Value1;          
             List<string> Lis;
 
             if (SpFun.NoText(RO.Value3))
@@ -954,7 +954,7 @@ namespace Dalratra.Controls.Report.DesignCard
         /// through the indexer only when _value has text, because the DataSearch setter looks up
         /// its display text.
         /// </summary>
-        public void AddSearchProperty(string Ky, string Txt, string _value, Dalratra.Classes.Constructs.Class.ICardType SearchFor)
+        public void AddSearchProperty(string Ky, string Txt, string _value, ICardType SearchFor)
         {
             var TextSpac = Rows.Add();
             TextSpac.Key = Ky;

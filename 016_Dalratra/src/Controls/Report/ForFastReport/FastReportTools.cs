@@ -1,4 +1,3 @@
-using CamraTester;
 using Elegant.Ui;
 using System;
 using System.Collections.Generic;

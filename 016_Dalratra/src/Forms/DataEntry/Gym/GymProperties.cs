@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using FastReport;
 using System.Data;
-using SignClient.Home;
 using Dalratra.Forms.DataEntry;
 using Xtra.ERP.BaseForm;
 using Dalratra.Forms.Opearational.HolidaysPlanningCal;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DataLayer.Info;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls;
@@ -624,7 +623,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.SrhSection.Name = "Xjiu";
             this.SrhSection.RelatedLabel = null;
             this.SrhSection.SaveInField = "XjiuEpabst";
-            this.SrhSection.SearchAutoType = DataLayer.Info.ICardType.HRSectionsGuide;
+            this.SrhSection.SearchAutoType = ICardType.HRSectionsGuide;
             this.SrhSection.SearchCondition = "";
             this.SrhSection.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhSection.Size = new System.Drawing.Size(302, 21);
@@ -651,7 +650,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrSearchData1.Name = "Eedrsootwwsl";
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = "Petiyzw";
-            this.xtrSearchData1.SearchAutoType = DataLayer.Info.ICardType.NormalAccounts;
+            this.xtrSearchData1.SearchAutoType = ICardType.NormalAccounts;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(341, 21);
@@ -679,7 +678,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.TxAcc.Name = "Ozcochjg";
             this.TxAcc.RelatedLabel = null;
             this.TxAcc.SaveInField = "Kzcoh";
-            this.TxAcc.SearchAutoType = DataLayer.Info.ICardType.NormalAccounts;
+            this.TxAcc.SearchAutoType = ICardType.NormalAccounts;
             this.TxAcc.SearchCondition = "";
             this.TxAcc.SearchType = Dalratra.Controls.SearchType.Normal;
             this.TxAcc.Size = new System.Drawing.Size(302, 21);
@@ -858,7 +857,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrSearchData3.Name = "Yyoyebbsnk";
             this.xtrSearchData3.RelatedLabel = null;
             this.xtrSearchData3.SaveInField = "Dntqxwdsj";
-            this.xtrSearchData3.SearchAutoType = DataLayer.Info.ICardType.AllAdministrationCards;
+            this.xtrSearchData3.SearchAutoType = ICardType.AllAdministrationCards;
             this.xtrSearchData3.SearchCondition = "";
             this.xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData3.Size = new System.Drawing.Size(299, 21);
@@ -886,7 +885,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrSearchData2.Name = "Flzzpshdz";
             this.xtrSearchData2.RelatedLabel = null;
             this.xtrSearchData2.SaveInField = "Lgojvm";
-            this.xtrSearchData2.SearchAutoType = DataLayer.Info.ICardType.Currency;
+            this.xtrSearchData2.SearchAutoType = ICardType.Currency;
             this.xtrSearchData2.SearchCondition = "";
             this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(329, 21);
@@ -1047,7 +1046,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.SrhVacationsObtainable.Name = "Pcacaffyawzqxgg";
             this.SrhVacationsObtainable.RelatedLabel = null;
             this.SrhVacationsObtainable.SaveInField = "Dntouhks1";
-            this.SrhVacationsObtainable.SearchAutoType = DataLayer.Info.ICardType.HRVacation_Types;
+            this.SrhVacationsObtainable.SearchAutoType = ICardType.HRVacation_Types;
             this.SrhVacationsObtainable.SearchCondition = "";
             this.SrhVacationsObtainable.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhVacationsObtainable.Size = new System.Drawing.Size(299, 21);
@@ -1075,7 +1074,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.SrhPermanenceCards.Name = "Bzxxrkcziferifi";
             this.SrhPermanenceCards.RelatedLabel = null;
             this.SrhPermanenceCards.SaveInField = "Dophwito glu brd";
-            this.SrhPermanenceCards.SearchAutoType = DataLayer.Info.ICardType.HRPermanenceCards;
+            this.SrhPermanenceCards.SearchAutoType = ICardType.HRPermanenceCards;
             this.SrhPermanenceCards.SearchCondition = "";
             this.SrhPermanenceCards.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhPermanenceCards.Size = new System.Drawing.Size(299, 21);
@@ -1414,7 +1413,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.SrhCategory05.Name = "Sennho5";
             this.SrhCategory05.RelatedLabel = null;
             this.SrhCategory05.SaveInField = "Lnbcw5";
-            this.SrhCategory05.SearchAutoType = DataLayer.Info.ICardType.Category;
+            this.SrhCategory05.SearchAutoType = ICardType.Category;
             this.SrhCategory05.SearchCondition = "";
             this.SrhCategory05.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory05.Size = new System.Drawing.Size(294, 21);
@@ -1442,7 +1441,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.SrhCategory04.Name = "Sennho4";
             this.SrhCategory04.RelatedLabel = null;
             this.SrhCategory04.SaveInField = "Lnbcw4";
-            this.SrhCategory04.SearchAutoType = DataLayer.Info.ICardType.Category;
+            this.SrhCategory04.SearchAutoType = ICardType.Category;
             this.SrhCategory04.SearchCondition = "";
             this.SrhCategory04.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory04.Size = new System.Drawing.Size(294, 21);
@@ -1470,7 +1469,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.SrhCategory03.Name = "Sennho3";
             this.SrhCategory03.RelatedLabel = null;
             this.SrhCategory03.SaveInField = "Lnbcw3";
-            this.SrhCategory03.SearchAutoType = DataLayer.Info.ICardType.Category;
+            this.SrhCategory03.SearchAutoType = ICardType.Category;
             this.SrhCategory03.SearchCondition = "";
             this.SrhCategory03.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory03.Size = new System.Drawing.Size(294, 21);
@@ -1498,7 +1497,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.SrhCategory02.Name = "Sennho2";
             this.SrhCategory02.RelatedLabel = null;
             this.SrhCategory02.SaveInField = "Lnbcw2";
-            this.SrhCategory02.SearchAutoType = DataLayer.Info.ICardType.Category;
+            this.SrhCategory02.SearchAutoType = ICardType.Category;
             this.SrhCategory02.SearchCondition = "";
             this.SrhCategory02.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory02.Size = new System.Drawing.Size(294, 21);
@@ -1526,7 +1525,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.SrhCategory01.Name = "Sennho1";
             this.SrhCategory01.RelatedLabel = null;
             this.SrhCategory01.SaveInField = "Lnbcw1";
-            this.SrhCategory01.SearchAutoType = DataLayer.Info.ICardType.Category;
+            this.SrhCategory01.SearchAutoType = ICardType.Category;
             this.SrhCategory01.SearchCondition = "";
             this.SrhCategory01.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory01.Size = new System.Drawing.Size(294, 21);
@@ -1554,7 +1553,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrSearchData5.Name = "Xwsote";
             this.xtrSearchData5.RelatedLabel = null;
             this.xtrSearchData5.SaveInField = "Pdy";
-            this.xtrSearchData5.SearchAutoType = DataLayer.Info.ICardType.Branches;
+            this.xtrSearchData5.SearchAutoType = ICardType.Branches;
             this.xtrSearchData5.SearchCondition = "";
             this.xtrSearchData5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData5.Size = new System.Drawing.Size(294, 21);
@@ -1582,7 +1581,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrSearchData4.Name = "Bwqpr";
             this.xtrSearchData4.RelatedLabel = null;
             this.xtrSearchData4.SaveInField = "Ohxvedmx";
-            this.xtrSearchData4.SearchAutoType = DataLayer.Info.ICardType.Projects;
+            this.xtrSearchData4.SearchAutoType = ICardType.Projects;
             this.xtrSearchData4.SearchCondition = "";
             this.xtrSearchData4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData4.Size = new System.Drawing.Size(294, 21);
@@ -1610,7 +1609,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.ShrCostCenter.Name = "Yijlntfyfgfaycutt";
             this.ShrCostCenter.RelatedLabel = null;
             this.ShrCostCenter.SaveInField = "Rleihykqct";
-            this.ShrCostCenter.SearchAutoType = DataLayer.Info.ICardType.CostCenters;
+            this.ShrCostCenter.SearchAutoType = ICardType.CostCenters;
             this.ShrCostCenter.SearchCondition = "";
             this.ShrCostCenter.SearchType = Dalratra.Controls.SearchType.Normal;
             this.ShrCostCenter.Size = new System.Drawing.Size(294, 21);

@@ -3,7 +3,6 @@ using Elegant.Ui.Commands;
 using Elegant.Ui.TabPagesAppearances;
 using Leave_Form;
 using Loading;
-using MEYER.Shared;
 using Microsoft.SqlServer.Server;
 using System;
 using System.Linq;

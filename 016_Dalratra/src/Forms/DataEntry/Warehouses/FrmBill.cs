@@ -24,7 +24,6 @@ using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.Helpers;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Xtra.Reports.Warehouse;
 using Xtra.SchemaObjectAssistant;
 using Xtra.SchemaObjectAssistant.Accountings;
 using Xtra.SchemaObjectAssistant.Warehouses;

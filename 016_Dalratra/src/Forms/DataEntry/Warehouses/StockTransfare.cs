@@ -14,6 +14,7 @@ using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.SearchFind.Finder;
 using Dalratra.Forms.System.Reports;
 using Elegant.Ui;
+using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 
 namespace Dalratra.Forms.DataEntry.Warehouses

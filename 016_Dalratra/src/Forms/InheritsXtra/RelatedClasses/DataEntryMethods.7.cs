@@ -48,7 +48,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     if (Frm.CancelDataInsert()) return false;
                 if (Frm.DataChanged == false && Frm.CurrentGuide.Length > 0)
                     if (!SpFun.BooleanMessege(EnterDataXtraTrLocalized_Keep.DataNotChanged)) return (false);
-                if (Frm.WithEvents && !CheckForEvent(Frm.MyEvents[EventType.BeforeSave], new List<TowStringsValue>(), Frm, Frm.MyEvents[EventType.BeforeSave].MessageType > 0 ? SpBoolean.@false : SpBoolean.@true)) return false;
+                if (Frm.WithEvents && !CheckForEvent(Frm.MyEvents[EventType.BeforeSave], new List<TowStringsValue>(), Frm, Frm.MyEvents[EventType.BeforeSave].MessageType > 0 ? SpBoolean.False : SpBoolean.True)) return false;
                 if (WithMsg)
                     if (!_DataReadyForInsert) if (Frm.AskBeforeInsert) if (!SpFun.BooleanMessege(EnterDataXtraTrLocalized_Keep.AskForAddInsert)) return (false); ;
                 if (!_DataReadyForInsert && Frm.SetDataWillBeInsert())

@@ -1,4 +1,3 @@
-using CamraTester;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using System.Data;

@@ -25,7 +25,6 @@ using FastColoredTextBoxNS;
 using AxZKFPEngXControl;
 using FastReport;
 using FastReport.Export.Pdf;
-using Bidi;
 using VelviVan;
 using XPExplorerBar;
 using EvteRio.Windows.iGridLib;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Forms.InheritsXtra;
-using CamraTester;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using StaticClasses;
 using Dalratra.Controls.EnterDataXtra;

@@ -1,6 +1,5 @@
 using static Dalratra.Classes.Database.UserProperties;
 using Dalratra.Classes.OperationsData;
-using Xtra.Enums.Database;
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Classes;
 using Dalratra.Classes.DPUruNet;

@@ -8,7 +8,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
     /// </summary>
     public partial class FrmPricingDetails : Controls.Forms.FormOKCancel
     {
-        private List<ExtraLibraries.Classes.IntAndString> RtValue;
+        private List<IntAndString> RtValue;
 
         #region Constructors
 
@@ -27,7 +27,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         /// <summary>
         /// הצגת הפריטים כמו קבוע עם החרגות
         /// </summary>
-        public List<ExtraLibraries.Classes.IntAndString> GetConsts()
+        public List<IntAndString> GetConsts()
         {
             ShowMeAsDialog();
             // Null unless the Accepted handler ran while the dialog was shown. Callers must tell
@@ -39,29 +39,29 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         {
             // A fresh list is built on each accept. If nothing was picked or ticked, it returns
             // empty rather than null.
-            RtValue = new List<ExtraLibraries.Classes.IntAndString>();
+            RtValue = new List<IntAndString>();
 
             // Codes 1–4 carry the picked values: cost center, project, branch and warehouse. Empty
             // pickers are skipped.
             if (!SrhCostCenter.IsEmpty)
-                RtValue.Add(new ExtraLibraries.Classes.IntAndString(1, SrhCostCenter.Value));
+                RtValue.Add(new IntAndString(1, SrhCostCenter.Value));
             if (!SrhProject.IsEmpty)
-                RtValue.Add(new ExtraLibraries.Classes.IntAndString(2, SrhProject.Value));
+                RtValue.Add(new IntAndString(2, SrhProject.Value));
             if (!SrhBranch.IsEmpty)
-                RtValue.Add(new ExtraLibraries.Classes.IntAndString(3, SrhBranch.Value));
+                RtValue.Add(new IntAndString(3, SrhBranch.Value));
             if (!SrhStore.IsEmpty)
-                RtValue.Add(new ExtraLibraries.Classes.IntAndString(4, SrhStore.Value));
+                RtValue.Add(new IntAndString(4, SrhStore.Value));
 
 
             // Codes 11–14 are split flags. Their text only repeats the code.
             if (ChkPByCost.Checked)
-                RtValue.Add(new ExtraLibraries.Classes.IntAndString(11, "11"));
+                RtValue.Add(new IntAndString(11, "11"));
             if (ChkPByProject.Checked)
-                RtValue.Add(new ExtraLibraries.Classes.IntAndString(12, "12"));
+                RtValue.Add(new IntAndString(12, "12"));
             if (ChkPByBranch.Checked)
-                RtValue.Add(new ExtraLibraries.Classes.IntAndString(13, "13"));
+                RtValue.Add(new IntAndString(13, "13"));
             if (ChkPByStore.Checked)
-                RtValue.Add(new ExtraLibraries.Classes.IntAndString(14, "14"));
+                RtValue.Add(new IntAndString(14, "14"));
         }
     }
 }
