@@ -105,7 +105,7 @@ namespace Help.SpForms
                     Path = Nd.Name + "\\" + Path;
                 }
             }
-            Path = "http://203.0.113.10/help/" + Path + "/index.html";
+            Path = Classes.MyProperties.HelpServer + Path + "/index.html";
             return Path;
         }
 
