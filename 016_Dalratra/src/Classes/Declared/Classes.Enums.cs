@@ -2,11 +2,6 @@
 
 namespace Dalratra.Classes
 {
-    public enum BaseColor
-    {
-        BLACK
-    }
-
     public enum BorderEdge
     {
         All,

@@ -163,7 +163,10 @@ namespace Dalratra.Classes
         public const string DefaultUnpaidChequesDescription = "DefaultUnpaidChequesDescription";
         public const string Option_DateFormat = "Option_DateFormat";
         public const string Option_ShortDateFormat = "Option_ShortDateFormat";
-        public const string GroupOperations = "GroupOperations";
+        public static class GroupOperations
+        {
+            public const string Separater_BarCode = "Separater_BarCode";
+        }
     }
 
     public static class DataBaseConstants
@@ -184,7 +187,12 @@ namespace Dalratra.Classes
 
     public static class DatabaseObjects
     {
-        public const string Fields = "Fields";
+        public static class Fields
+        {
+            public const string AlternativeBarcodeFld = "AlternativeBarcodeFld";
+            public const string BarcodeFld = "BarcodeFld";
+            public const string MFGBarcode = "MFGBarcode";
+        }
     }
 
     public static class Database_Tables
@@ -201,12 +209,6 @@ namespace Dalratra.Classes
     public static class DocFileType
     {
         public const string Image = "Image";
-    }
-
-    public static class Element
-    {
-        public const string ALIGN_CENTER = "ALIGN_CENTER";
-        public const string ALIGN_LEFT = "ALIGN_LEFT";
     }
 
     public static class ExecuteStyle
@@ -246,25 +248,6 @@ namespace Dalratra.Classes
         public const string GrpID = "GrpID";
     }
 
-    public static class Keys
-    {
-        public const string CheckListTypes = "CheckListTypes";
-        public const string GParentGuid = "GParentGuid";
-        public const string Price1 = "Price1";
-        public const string Price2 = "Price2";
-        public const string Price3 = "Price3";
-        public const string Price4 = "Price4";
-        public const string Price5 = "Price5";
-        public const string Price6 = "Price6";
-        public const string PriceList1 = "PriceList1";
-        public const string PriceList1Column = "PriceList1Column";
-        public const string PriceList2 = "PriceList2";
-        public const string PriceList2Column = "PriceList2Column";
-        public const string Warehouse = "Warehouse";
-        public const string FilterTypes = "FilterTypes";
-        public const string DataTables = "DataTables";
-    }
-
     public static class Lan
     {
         public const string onWord = "onWord";
@@ -294,10 +277,10 @@ namespace Dalratra.Classes
         public const string TableNameEqual = "TableNameEqual";
         public const string IndexSecondField = "IndexSecondField";
         public const string OnDeleteCascFin = "OnDeleteCascFin";
-        public const string InsertInto = "InsertInto";
-        public const string TableIndexBegin = "TableIndexBegin";
-        public const string Values1_2 = "Values1_2";
-        public const string FinishNoKey = "FinishNoKey";
+        public const string InsertInto = "INSERT INTO /*";
+        public const string TableIndexBegin = "*/ ";
+        public const string Values1_2 = " ";
+        public const string FinishNoKey = "";
         public const string ChildRelError = "ChildRelError";
         public const string AddRelation = "AddRelation";
         public const string RelationforTbl = "RelationforTbl";
@@ -320,10 +303,24 @@ namespace Dalratra.Classes
 
     public static class LapData
     {
-        public const string InventoryDocumentsSub = "InventoryDocumentsSub";
-        public const string SPItems = "SPItems";
-        public const string InventoryDocumentsSubAttached = "InventoryDocumentsSubAttached";
-        public const string SystemFlagValues = "SystemFlagValues";
+        public static class InventoryDocumentsSub
+        {
+            public const string TStaticTableName = "TStaticTableName";
+            public const string WHERE_DocMasterGuid = "WHERE_DocMasterGuid";
+        }
+        public static class SPItems
+        {
+            public const string SelectPriceFromDb = "SelectPriceFromDb";
+        }
+        public static class InventoryDocumentsSubAttached
+        {
+            public const string TStaticTableName = "TStaticTableName";
+            public const string WHERE_DocSubGuid = "WHERE_DocSubGuid";
+        }
+        public static class SystemFlagValues
+        {
+            public const string GuidCalculateExpiredDatesByWH = "GuidCalculateExpiredDatesByWH";
+        }
     }
 
     public static class MvType

@@ -133,7 +133,10 @@ namespace Dalratra.Controls.ElnoRa
 
     public static class XtraMasterConfig
     {
-        public const string Settings = "Settings";
+        public static class Settings
+        {
+            public const string UseMultiCosts = "UseMultiCosts";
+        }
     }
 
 }

@@ -4,7 +4,10 @@ namespace Dalratra.Controls.Explorer
 {
     public static class DatabasesCaptions
     {
-        public const string PriceTbl = "PriceTbl";
+        public static class PriceTbl
+        {
+            public const string TblNam = "TblNam";
+        }
     }
 
     public static class DbObjType
@@ -28,10 +31,37 @@ namespace Dalratra.Controls.Explorer
 
     public static class StaticConsts
     {
-        public const string FileDbRecources = "FileDbRecources";
-        public const string OtherValues = "OtherValues";
-        public const string Keys = "Keys";
-        public const string FileDbType = "FileDbType";
+        public static class FileDbRecources
+        {
+            public const string Accounts_Images = "Accounts_Images";
+            public const string Batch_Images = "Batch_Images";
+            public const string Customers_Images = "Customers_Images";
+            public const string Items_Images = "Items_Images";
+            public const string LoginFiles = "LoginFiles";
+            public const string LoginFiles_Images = "LoginFiles_Images";
+            public const string ProductCategories_Images = "ProductCategories_Images";
+            public const string Serial_Images = "Serial_Images";
+        }
+        public static class OtherValues
+        {
+            public const string Accounts_Balance_Will_Close_Automatically = "Accounts_Balance_Will_Close_Automatically";
+            public const string Accounts_Will_Be_Clean_Automatically = "Accounts_Will_Be_Clean_Automatically";
+            public const string Allow_Negative_Stock = "Allow_Negative_Stock";
+            public const string Allow_Repetition_Of_Items_Name = "Allow_Repetition_Of_Items_Name";
+            public const string Balance_Will_Close_Automatically = "Balance_Will_Close_Automatically";
+            public const string NextProductCode = "NextProductCode";
+            public const string Price_Decimal_size = "Price_Decimal_size";
+            public const string Quantity_Decimal_size = "Quantity_Decimal_size";
+            public const string Rate_Decimal_size = "Rate_Decimal_size";
+        }
+        public static class Keys
+        {
+            public const string Program = "Program";
+        }
+        public static class FileDbType
+        {
+            public const string EmptyDb = "EmptyDb";
+        }
     }
 
 }

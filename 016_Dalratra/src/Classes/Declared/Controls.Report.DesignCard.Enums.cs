@@ -10,15 +10,17 @@ namespace Dalratra.Controls.Report.DesignCard
         Right
     }
 
+    /// <summary>Sides of a border, combined as flags (ObdavoBorders: 8 right, 4 left, 2 down, 1 up).</summary>
+    [System.Flags]
     public enum BorderLines
     {
-        None,
-        Left,
-        Right,
-        Up,
-        Down,
-        Bottom,
-        Top
+        None = 0,
+        Up = 1,
+        Top = 1,
+        Down = 2,
+        Bottom = 2,
+        Left = 4,
+        Right = 8
     }
 
     public enum DataType

@@ -4,7 +4,10 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
 {
     public static class AttributesStore
     {
-        public const string MyAttributes = "MyAttributes";
+        public static class MyAttributes
+        {
+            public const string InPlan = "InPlan";
+        }
     }
 
     public static class DataLPath
@@ -17,7 +20,10 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
 
     public static class FormHelper
     {
-        public const string MedicalConnector = "MedicalConnector";
+        public static class MedicalConnector
+        {
+            public const string SingleHosId = "SingleHosId";
+        }
     }
 
     public static class FormsId

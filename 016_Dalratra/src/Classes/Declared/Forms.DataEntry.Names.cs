@@ -40,22 +40,42 @@ namespace Dalratra.Forms.DataEntry
 
     public static class CField
     {
-        public const string EnterDataCols = "EnterDataCols";
-        public const string TableItem = "TableItem";
-        public const string Accounts = "Accounts";
-        public const string MainTable = "MainTable";
-        public const string TableItemGroups = "TableItemGroups";
-        public const string Items = "Items";
+        public static class EnterDataCols
+        {
+            public const string ExpireyDate = "ExpireyDate";
+            public const string Quan = "Quan";
+            public const string UnitV = "UnitV";
+        }
+        public static class TableItem
+        {
+            public const string AccountID = "AccountID";
+            public const string CheckExpiryDate = "CheckExpiryDate";
+            public const string Code = "Code";
+        }
+        public static class Accounts
+        {
+            public const string AccGuid = "AccGuid";
+            public const string AccName = "AccName";
+            public const string AccNumber = "AccNumber";
+            public const string AccParent = "AccParent";
+        }
+        public static class MainTable
+        {
+            public const string QDate = "QDate";
+        }
+        public static class TableItemGroups
+        {
+            public const string AccSite = "AccSite";
+        }
+        public static class Items
+        {
+            public const string AccountID = "AccountID";
+        }
     }
 
     public static class CS
     {
         public const string n = "n";
-    }
-
-    public static class CardType
-    {
-        public const string ICardType = "ICardType";
     }
 
     public static class CommonValues
@@ -463,10 +483,6 @@ namespace Dalratra.Forms.DataEntry
         public const string Agents = "Agents";
     }
 
-    public static class ODBCFast
-    {
-        public const string Sql = "Sql";
-    }
 
     public static class Occutrens
     {
@@ -513,14 +529,30 @@ namespace Dalratra.Forms.DataEntry
 
     public static class Tables
     {
-        public const string CHEQUECTR = "CHEQUECTR";
-        public const string BNKACCOUNTS = "BNKACCOUNTS";
+        public static class CHEQUECTR
+        {
+            public const string AccountID = "AccountID";
+            public const string BankAccountID = "BankAccountID";
+            public const string ChequeID = "ChequeID";
+            public const string ChequeNumber = "ChequeNumber";
+            public const string CntrAccountID = "CntrAccountID";
+            public const string TableName = "TableName";
+        }
+        public static class BNKACCOUNTS
+        {
+            public const string BankName = "BankName";
+            public const string ID = "ID";
+            public const string TableName = "TableName";
+        }
         public const string Address = "Address";
         public const string ExportDetails = "ExportDetails";
         public const string MunefactureMethod = "MunefactureMethod";
         public const string ManufacturingTotType = "ManufacturingTotType";
         public const string ManufacutreBillsSond = "ManufacutreBillsSond";
-        public const string JOURNALDetail = "JOURNALDetail";
+        public static class JOURNALDetail
+        {
+            public const string ParentChequeID = "ParentChequeID";
+        }
         public const string SelectedItems = "SelectedItems";
         public const string ItemsReport = "ItemsReport";
         public const string ManufacutreBills = "ManufacutreBills";

@@ -4,7 +4,10 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 {
     public static class AccSystems
     {
-        public const string Levels = "Levels";
+        public static class Levels
+        {
+            public const string _1_EducationalSituation = "_1_EducationalSituation";
+        }
     }
 
     public static class AccountType
@@ -65,10 +68,6 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         public const string DescIDColName = "DescIDColName";
     }
 
-    public static class Tbasetool
-    {
-        public const string DataTypes = "DataTypes";
-    }
 
     public static class Text_Fields
     {

@@ -32,10 +32,6 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
         public const string NotProgramDatabase = "NotProgramDatabase";
     }
 
-    public static class Operations
-    {
-        public const string IFormatetype = "IFormatetype";
-    }
 
     public static class ProgramDetails
     {

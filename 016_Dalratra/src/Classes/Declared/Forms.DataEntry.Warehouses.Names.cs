@@ -4,28 +4,36 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 {
     public static class AccessLayerData
     {
-        public const string NameOrIndex = "NameOrIndex";
+        public static class NameOrIndex
+        {
+            public const string MainAccount = "MainAccount";
+        }
     }
 
-    public static class ArabicGeneralDateFormat
-    {
-        public const string DateFormats = "DateFormats";
-    }
 
     public static class DataTables
     {
-        public const string Agents = "Agents";
-        public const string EntryData = "EntryData";
+        public static class Agents
+        {
+            public const string AgCode = "AgCode";
+            public const string AgSubCode = "AgSubCode";
+            public const string AuxiliaryCategory = "AuxiliaryCategory";
+            public const string AuxiliaryGrp = "AuxiliaryGrp";
+            public const string Name = "Name";
+        }
+        public static class EntryData
+        {
+            public const string Currency = "Currency";
+            public const string CurrencyRate = "CurrencyRate";
+        }
         public const string VariableUnitValues = "VariableUnitValues";
         public const string CodesCards = "CodesCards";
-        public const string Accounts = "Accounts";
+        public static class Accounts
+        {
+            public const string AuxiliaryGuide = "AuxiliaryGuide";
+        }
     }
 
-    public static class Generals
-    {
-        public const string CustomSecurityFilter = "CustomSecurityFilter";
-        public const string FormCommand = "FormCommand";
-    }
 
     public static class XtraProperties
     {

@@ -2,10 +2,6 @@
 
 namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 {
-    public static class CamraDAL
-    {
-        public const string DataAccessingType = "DataAccessingType";
-    }
 
     public static class SM
     {

@@ -117,7 +117,30 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
     public static class Xtr
     {
-        public const string Bill = "Bill";
+        public static class Bill
+        {
+            public const string BillBoxNumberName = "BillBoxNumberName";
+            public const string BillCashInAccountName = "BillCashInAccountName";
+            public const string BillDealerOrStoreNumber = "BillDealerOrStoreNumber";
+            public const string BillInputRuleBankEnable = "BillInputRuleBankEnable";
+            public const string BillInputRuleBankSideEnable = "BillInputRuleBankSideEnable";
+            public const string BillInputRuleCashInAccountEnable = "BillInputRuleCashInAccountEnable";
+            public const string BillInputRuleCashInAccountSideEnable = "BillInputRuleCashInAccountSideEnable";
+            public const string BillInputRuleCustomEnable = "BillInputRuleCustomEnable";
+            public const string BillInputRuleCustomEnableCustID = "BillInputRuleCustomEnableCustID";
+            public const string BillInputRuleCustomSideEnable = "BillInputRuleCustomSideEnable";
+            public const string BillInputRuleDealerCustomEnable = "BillInputRuleDealerCustomEnable";
+            public const string BillInputRuleDealerCustomSideEnable = "BillInputRuleDealerCustomSideEnable";
+            public const string BillInputRuleDoublePiecePriceEnable = "BillInputRuleDoublePiecePriceEnable";
+            public const string BillInputRuleDoublePiecePriceSideEnable = "BillInputRuleDoublePiecePriceSideEnable";
+            public const string BillInputRuleEnable = "BillInputRuleEnable";
+            public const string BillInputRulePiecePriceEnable = "BillInputRulePiecePriceEnable";
+            public const string BillInputRulePiecePriceSideEnable = "BillInputRulePiecePriceSideEnable";
+            public const string BillInputRuleSideEnable = "BillInputRuleSideEnable";
+            public const string BillItemDoublePriceName = "BillItemDoublePriceName";
+            public const string BillItemPriceName = "BillItemPriceName";
+            public const string BillItemsInputRuleName = "BillItemsInputRuleName";
+        }
     }
 
 }

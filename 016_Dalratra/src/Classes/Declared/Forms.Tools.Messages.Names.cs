@@ -2,11 +2,6 @@
 
 namespace Dalratra.Forms.Tools.Messages
 {
-    public static class CalendarConvertor
-    {
-        public const string DateFormats = "DateFormats";
-        public const string IDateType = "IDateType";
-    }
 
     public static class HREnumTools
     {
@@ -19,7 +14,10 @@ namespace Dalratra.Forms.Tools.Messages
 
     public static class MainStatics
     {
-        public const string Administration = "Administration";
+        public static class Administration
+        {
+            public const string Table_Name = "Table_Name";
+        }
     }
 
 }

@@ -4,7 +4,10 @@ namespace Dalratra.Forms.Tools.RelatedForms
 {
     public static class Cda
     {
-        public const string Properties = "Properties";
+        public static class Properties
+        {
+            public const string Resources = "Resources";
+        }
     }
 
     public static class DataFieldKeys
@@ -34,10 +37,5 @@ namespace Dalratra.Forms.Tools.RelatedForms
         public const string TBL066 = "TBL066";
     }
 
-    public static class Types
-    {
-        public const string FormCommand = "FormCommand";
-        public const string DataAccessingType = "DataAccessingType";
-    }
 
 }

@@ -4,7 +4,10 @@ namespace Dalratra.GlobalObjects
 {
     public static class MyGlobal
     {
-        public const string ActiveUser = "ActiveUser";
+        public static class ActiveUser
+        {
+            public const string ServerName = "ServerName";
+        }
     }
 
 }

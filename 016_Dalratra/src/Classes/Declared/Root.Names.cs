@@ -2,17 +2,6 @@
 
 namespace Dalratra
 {
-    public static class CodeHelper
-    {
-        public const string ICardType = "ICardType";
-    }
-
-    public static class EntryData
-    {
-        public const string ICardType = "ICardType";
-        public const string IDateType = "IDateType";
-    }
-
     public static class StaticValues
     {
         public const string MainAppOptions = "MainAppOptions";
