@@ -6,6 +6,7 @@ using System.Xml;
 using System.Collections.Generic;
 using Dalratra.Classes;
 using System.Drawing;
+using Dalratra;
 
 [Serializable]
 public struct RelatedObject

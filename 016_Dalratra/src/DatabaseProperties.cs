@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using Xtra.Acc;
 using Dalratra.Classes;
 using Dalratra.Classes.Database;
 using Dalratra.Forms.DataEntry.Tools.RelatedForm;

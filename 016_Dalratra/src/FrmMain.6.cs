@@ -15,7 +15,6 @@ using Elegant.Ui;
 using System.Web;
 using System.Drawing.Drawing2D;
 using System.Dynamic;
-using Utilities = Dalratra.Classes.Utilities;
 using System.Security.Cryptography.X509Certificates;
 using System.Data.SqlClient;
 using System.Security.AccessControl;

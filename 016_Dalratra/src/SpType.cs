@@ -1,4 +1,5 @@
 using System;
+using Dalratra.Classes;
 
 public struct Margins
 {
@@ -210,7 +211,7 @@ public struct GeneralCondition
     {
         // The global:: prefix makes this name refer to the enum type, not the field of the same
         // name.
-        ConditionType = global::ConditionType.Equal;
+        ConditionType = global::Dalratra.Classes.ConditionType.Equal;
         Field = _Field;
         Value = _Value;
         ValueType = _ValueType;

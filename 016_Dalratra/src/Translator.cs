@@ -4,7 +4,6 @@ using Dalratra.Forms;
 using Dalratra.Classes;
 using System.Windows.Forms;
 using System.Web;
-using Dalratra.Reports;
 
 namespace Dalratra
 {

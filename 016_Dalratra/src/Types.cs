@@ -14,10 +14,10 @@ using System.IO.Compression;
 using Microsoft.Office.Interop;
 using Microsoft.Win32;
 using FastReport;
-using FastReport.Data;
 using VelviVan;
 using ComponentFactory.Krypton.Toolkit;
 using System.Runtime.CompilerServices;
+using Dalratra.Classes;
 
 namespace Dalratra
 {

@@ -35,11 +35,19 @@ namespace Dalratra.Classes
             canvas.Stroke();
         }
 
+        // iTextSharp reads images from their encoded bytes: the picture is handed over as PNG.
+        private static byte[] PngBytes(System.Drawing.Image Img)
+        {
+            var Ms = new MemoryStream();
+            Img.Save(Ms, System.Drawing.Imaging.ImageFormat.Png);
+            return Ms.ToArray();
+        }
+
 
         private void DrawRictangle(PdfWriter dw, ylPDFPagraphProperties Prp)
         {
             PdfContentByte canvas = dw.DirectContent;
-            canvas.SetColorStroke(BaseColor.BLACK);
+            canvas.SetColorStroke(BaseColor.Black);
             if (Prp.Borders > 7)
             {
                 DrawLine(canvas, new Point(Prp.Left + Prp.Width, Prp.Top), new Point(Prp.Left + Prp.Width, Prp.Top + Prp.Height));
@@ -302,7 +310,7 @@ namespace Dalratra.Classes
                     case (int)CardControlsType.gcPic:
                         DrawRictangle(dw, PrP);
                         System.Drawing.Image img = SpFun.GetImage("ylPDFCardImage" + PrP.ControlID);
-                        iTextSharp.text.Image CImg = iTextSharp.text.Image.GetInstance(img, System.Drawing.Imaging.ImageFormat.Png);
+                        iTextSharp.text.Image CImg = iTextSharp.text.Image.GetInstance(PngBytes(img));
                         CImg.ScaleAbsolute(PrP.Width, PrP.Height);
                         CImg.Alignment = iTextSharp.text.Image.ALIGN_CENTER;
                         CImg.SetAbsolutePosition(PrP.Left, PrP.Top);
@@ -317,7 +325,7 @@ namespace Dalratra.Classes
                             System.Drawing.Image DiImg = ((PictureBox)Ctr).Image;
                             if (DiImg != null)
                             {
-                                iTextSharp.text.Image DCImg = iTextSharp.text.Image.GetInstance(DiImg, System.Drawing.Imaging.ImageFormat.Png);
+                                iTextSharp.text.Image DCImg = iTextSharp.text.Image.GetInstance(PngBytes(DiImg));
                                 DCImg.ScaleAbsolute(PrP.Width, PrP.Height);
                                 DCImg.Alignment = iTextSharp.text.Image.ALIGN_CENTER;
                                 DCImg.SetAbsolutePosition(PrP.Left, PrP.Top);

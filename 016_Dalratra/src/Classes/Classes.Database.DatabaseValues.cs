@@ -6,16 +6,9 @@ namespace Dalratra.Classes
     using System;
     using System.Data;
     using Dalratra.Properties;
-    using Dalratra.Controls.Extender;
-    using Xtra.Arrays;
-    using Dalratra.Classes.DataEntry;
-    using Dalratra.Classes.SelectionDialog;
-    using Dalratra.Classes.ShowAst;
     using Dalratra.Controls;
     using Dalratra.Controls.EnterDataXtra;
     using Dalratra.Controls.NewSearchBox;
-    using Dalratra.Controls.TreeViewComboBox;
-    using Xtra.Functions;
     using Dalratra.Classes.Database;
     using static Dalratra.Classes.Database.DatabaseCacheHandler;
 
@@ -555,7 +548,7 @@ namespace Dalratra.Classes
         }
 
         public static string GetRandomSearch(string Txt, string StyleName,
-                       ICardType Ctp, bool AnyWay, CustomSecurityFilter cSecrity)
+                       ICardType Ctp, bool AnyWay, CustomSecurityFilter cSecrity = CustomSecurityFilter.None)
         {
             return GetRandomSearch(Txt, StyleName, Ctp, AnyWay, "", cSecrity);
 

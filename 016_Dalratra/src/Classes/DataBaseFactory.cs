@@ -40,7 +40,7 @@ namespace Dalratra.Classes
         private bool InWork;
         private string NewDBCurrency;
         private string NewDBUser;
-        private int TotalBuildNewDatabaseSteps;
+        private int TotalBuildNewDatabaseSteps = 11;
         private FormNewDatabase FrmNew;
         public SqlConnection DatabaseConnection;
         private byte ServerVersion;
@@ -54,7 +54,7 @@ namespace Dalratra.Classes
         private Timer TmrUpd;
         private int CurUpdtStep;
         private bool InUpdtAction;
-        public int TablesCount;
+        public int TablesCount = NewDatabaseTablesCount;
         public int FunctionsCount;
         public int ViewsCount;
         public int ProceduresCount;

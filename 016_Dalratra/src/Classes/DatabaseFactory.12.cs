@@ -108,7 +108,7 @@ namespace Dalratra.Classes
                     // The constraint is dropped before the relation is added again under the same
                     // name. Reversing the order would leave a name clash.
                     DropCONSTRAINT("POSOutReadSettingAccounts_POSOutReadSetting", (int)TablesEnum.POSOutReadSettingAccounts);
-                    AddRelation(7, TablesEnum.POSOutReadSettingAccounts, "ID", "POSOutReadSettingAccounts_POSOutReadSetting", RelationType.Normal);
+                    AddRelation(7, (int)TablesEnum.POSOutReadSettingAccounts, "ID", "POSOutReadSettingAccounts_POSOutReadSetting", RelationType.Normal);
                 }
                 if (V < 23092)
                 {
@@ -155,7 +155,7 @@ namespace Dalratra.Classes
                     // method, a false result is always paired with a follow-up action: a relation
                     // here, and a table drop at line 200 and line 205.
                     if (!CheckAndAddColumn("DepartmentSetingItemsID", "DepartementsDetails", DatabaseProperties.ForeignKeyDataType))
-                        AddRelation(13, TablesEnum.DepartementsDetails, "ID", "DepartmentSetingItemsID", DatabaseFactory.RelationType.DeleteAndUpdate);
+                        AddRelation(13, (int)TablesEnum.DepartementsDetails, "ID", "DepartmentSetingItemsID", DatabaseFactory.RelationType.DeleteAndUpdate);
 
                     ExcuteThis(@"ALTER TABLE dbo.[AccountsTypecs] ADD
                             IsIFRSWage bit NULL DEFAULT ((0))");
@@ -393,7 +393,7 @@ CREATE INDEX EmpInformationIndex ON [dbo].[Employees] (fo1,fo2,fo3,fo4)");
                     // Inserts the general settings row for the current language when company 1's
                     // TekbitesLevel is missing or below 1. A missing row makes the subquery return
                     // null; this is compared through GetNumber.
-                    if (GetNumber("SELECT (SELECT TOP (1) TekbitesLevel FROM dbo.Adtechsetting WHERE Company=1)") < 1) SpFun.InsertValues(TablesEnum.Adtechsetting, ((int)SaveProperties.اعدادات_عامة).ToString(), ((int)ProgramLanguage.CurrentLanguageID).ToString(), true);
+                    if (GetNumber("SELECT (SELECT TOP (1) TekbitesLevel FROM dbo.Adtechsetting WHERE Company=1)") < 1) SpFun.InsertValues((int)TablesEnum.Adtechsetting, ((int)SaveProperties.اعدادات_عامة).ToString(), ((int)ProgramLanguage.CurrentLanguageID).ToString(), true);
                 }
 
                 if (V < 1210)
@@ -869,13 +869,13 @@ CREATE INDEX EmpInformationIndex ON [dbo].[Employees] (fo1,fo2,fo3,fo4)");
             // Makes sure a main company row exists. The same check is repeated three times, and
             // each repeat inserts only if the earlier insert did not produce a matching row.
             if (!IFIsExist("pfoCompanyInfo", "WHERE IsMainCompany=1"))
-                InsertThis(TablesEnum.bfoCompanyInfo, "DEFAULT VALUES", "SET IsMainCompany=1");
+                InsertThis((int)TablesEnum.bfoCompanyInfo, "DEFAULT VALUES", "SET IsMainCompany=1");
 
             if (!IFIsExist("pfoCompanyInfo", "WHERE IsMainCompany=1"))
-                InsertThis(TablesEnum.bfoCompanyInfo, "DEFAULT VALUES", "SET IsMainCompany=1");
+                InsertThis((int)TablesEnum.bfoCompanyInfo, "DEFAULT VALUES", "SET IsMainCompany=1");
 
             if (!IFIsExist("pfoCompanyInfo", "WHERE IsMainCompany=1"))
-                InsertThis(TablesEnum.bfoCompanyInfo, "DEFAULT VALUES", "SET IsMainCompany=1");
+                InsertThis((int)TablesEnum.bfoCompanyInfo, "DEFAULT VALUES", "SET IsMainCompany=1");
 
 
             // This block and the ones after it use V and sit outside the main try, so they run
@@ -903,7 +903,7 @@ CREATE INDEX EmpInformationIndex ON [dbo].[Employees] (fo1,fo2,fo3,fo4)");
 
                     // Records a login entry with code 142 once the foreign keys are in place. If
                     // either ALTER throws, this entry is not written.
-                    InsertThis(TablesEnum.LogIn, "(LogUp,LogUpLoad,Dateandtime1) VALUES (142,1,GETDATE())");
+                    InsertThis((int)TablesEnum.LogIn, "LogIn", "(LogUp,LogUpLoad,Dateandtime1) VALUES (142,1,GETDATE())");
                 }
                 catch
                 {

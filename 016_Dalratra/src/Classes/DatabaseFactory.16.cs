@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using StaticClasses;
 using Dalratra.Properties;
 using System.Data;
-using DBFun;
 using System.Windows.Forms;
 
 namespace Dalratra.Classes

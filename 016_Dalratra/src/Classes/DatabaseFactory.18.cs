@@ -431,7 +431,7 @@ namespace Dalratra.Classes
                 #region 13 Users
                 case 13:
                     ExcuteThis(@"UPDATE Users SET UserName = " + '\'' + ("" + FrmNew.TxUserName.Value).Replace("'", "''") + 
-                                @"', LoginDate = " + '\'' + SpFun.GetDateValue(System.DateTime.Now) +
+                                @"', LoginDate = " + '\'' + System.DateTime.Now.ToString("s") +
                                 "' Where UserCode = 'admin';");
 
                     // LoginDate is written first and then read back from the database. The

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using Ixmetec.AttributesClasses;
 using StaticClasses;
 
 namespace Dalratra.Classes

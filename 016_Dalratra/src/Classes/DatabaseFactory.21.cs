@@ -71,7 +71,7 @@ namespace Dalratra.Classes
         private bool TableExsit(string TblName) 
         {
             TblName = TblName == null ? null : TblName.Replace("'", "''");
-            return GetNumber("Select * from sys.tables WHERE name ='" + TblName + "'") > 0;
+            return GetNumber("Select Count(*) from sys.tables WHERE name ='" + TblName + "'") > 0;
         }
         private void DropTbl(int Tbl) 
         {
@@ -161,8 +161,8 @@ namespace Dalratra.Classes
            DropTbl(Statics.DBInfoTableName);
            if (!TableExsit(Statics.DBInfoTableName))
            {
-               string qry = "CREATE TABLE dbo." + Statics.DBInfoTableName + " (Inf nvarchar(100));INSERT INTO dbo. VALUES('" + FileVesion() + "');" +
-                                "ALTER TABLE dbo." + Statics.DBInfoTableName + " ADD CONSTRAINT  Default '" + FileVesion() + "' for Inf ;";
+               string qry = "CREATE TABLE dbo." + Statics.DBInfoTableName + " (Inf nvarchar(100), ProductID int);INSERT INTO dbo." + Statics.DBInfoTableName + " VALUES('" + FileVesion() + "', " + (int)Statics.ProgramType + ");" +
+                                "ALTER TABLE dbo." + Statics.DBInfoTableName + " ADD CONSTRAINT DF_" + Statics.DBInfoTableName + "_Inf Default '" + FileVesion() + "' for Inf ;";
                ExcuteThis(qry);
            }
         }

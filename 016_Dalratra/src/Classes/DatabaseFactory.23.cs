@@ -4,17 +4,11 @@ using System.Data.SqlTypes;
 using StaticClasses;
 using System.Windows.Forms;
 using Elegant.Ui;
-using LaptikaDockingBase;
 using PriroRel;
 using VelviVan;
-using COMClasses;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
-using LaptikaXMLClasses;
-using DllLib;
-using HiTimer;
 using System.Drawing.Drawing2D;
-using LaptikaFilters;
 using Dalratra;
 
 

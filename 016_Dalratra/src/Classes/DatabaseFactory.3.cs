@@ -101,7 +101,7 @@ namespace Dalratra.Classes
 		/// Inserts each row of Dt into Table_&lt;InTable&gt; with a literal INSERT statement. The
 		/// ID column is never sent. Operator is sent only for table 91.
 		/// </summary>
-		private void CopyToTable(DataTable Dt, int InTable, string Ky, string inFld)
+		private void CopyToTable(DataTable Dt, int InTable, string Ky = "", string inFld = "")
 		{
 			CheckTableBeforeSave(Dt, InTable);
 			// ADO.NET objects

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.Tools;
-using Xtra.P_Classes;
 
 namespace Dalratra.Classes
 {

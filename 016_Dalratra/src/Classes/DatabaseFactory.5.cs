@@ -6,7 +6,6 @@ using System.Data.Odbc;
 using EvteRio.Windows.iGridLib;
 using System.Text;
 using Dalratra.Forms.DataEntry.Assets;
-using Dalratra.Forms.DataEntry.Inventory;
 
 namespace Dalratra.Classes
 {

@@ -8,22 +8,17 @@ namespace Dalratra.Classes {
     using Dalratra.Classes.Database;
     using Dalratra.Classes.Devices;
     using Dalratra.Classes.Methods.SMXTools;
-    using Dalratra.Classes.Database.Forms;
     using Dalratra.Controls.Ribbon;
     using Dalratra.Forms.DataEntry.Restaurant;
     using Dalratra.Forms.DataEntry.Tools.RelatedForm;
     using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-    using Dalratra.Forms.Stores.NewStore;
     using Dalratra.Forms.Tools;
     using Dalratra.Forms.Tools.RelatedForms;
-    using Dalratra.Forms.Tools.RelatedForms.ManufatureTools;
     using Dalratra.Forms.ViewData.Restaurant;
-    using Dalratra.Forms.ViewData.ManufaturingForms.ManufatureTools;
     using Elegant.Ui;
     using Microsoft.Win32;
     using Dalratra.Controls.XtraControls.XtrRibbon;
     using Dalratra.Classes.Methods;
-    using Dalratra.Classes.AddedLanguages;
     using Dalratra.Properties;
     using Dalratra.Controls.ElnoRa.lControls;
     using Dalratra.Controls;
@@ -624,7 +619,7 @@ namespace Dalratra.Classes {
 
         public static bool IsNotMyData(string DBName, bool WithMsg) {
             try {
-                if (SpFun.GetNumber("SELECT Count(ProductID) FROM " + Statics.DBInfoTableName + " WITH (NOLOCK) WHERE ProductID = ", DBName) == 0) return true;
+                if (SpFun.GetNumber("SELECT Count(ProductID) FROM " + Statics.DBInfoTableName + " WITH (NOLOCK) WHERE ProductID = " + (int)Statics.ProgramType, DBName) == 0) return true;
                 else return false;
             } catch {
                 if (WithMsg) SpFun.MsgBox(Messege.NotProgramDatabase);

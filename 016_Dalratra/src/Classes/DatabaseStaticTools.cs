@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Dalratra.Classes.DataSources;
 using System.Windows.Forms;
 using Dalratra.Controls;
-using Dalratra.Printing;
 using System.Runtime;
 using System.Runtime.InteropServices;
 

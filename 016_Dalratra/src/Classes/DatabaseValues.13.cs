@@ -171,7 +171,7 @@ insert into #QTPrices (Price1, price2 , Price3) exec LastCustomerPrice '" + Esca
         public static double ItemPrice(string Itm, string AgentID, int Unt, PriceType Ptp, string ForCr, double Rte) {
             return ItemPrice(Itm, AgentID, Unt, Ptp, ForCr, Rte, 0D, "", "", "", "", true, "");
         }
-        public static double ItemPrice(string Itm, string AgentID, int Unt, PriceType Ptp, string ForCr, double Rte, string CostCenter, string Project, string Branch, string Store) {
+        public static double ItemPrice(string Itm, string AgentID, int Unt, PriceType Ptp, string ForCr, double Rte, string CostCenter, string Project, string Branch, string Store = "") {
             return ItemPrice(Itm, AgentID, Unt, Ptp, ForCr, Rte, 0D, CostCenter, Project, Branch, Store, true, "");
         }
         public static bool ItemPriceAllowed(PriceType Ptp) {

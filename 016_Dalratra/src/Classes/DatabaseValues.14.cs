@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Data;
-using static GeneralLib.StaticClasses;
 
 namespace Dalratra.Classes {
     public static partial class DatabaseValues {

@@ -13,7 +13,6 @@ using Microsoft.Office.Interop.Excel;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using FastReport;
-using FastReport.Data;
 using EvteRio.Windows.iGridLib;
 using Elegant.Ui;
 using System.Net.Cache;

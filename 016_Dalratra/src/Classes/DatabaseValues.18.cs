@@ -21,7 +21,7 @@ namespace Dalratra.Classes
                 "SELECT *,dbo.fnCrAccountFatherGet(" + GroupOperations.GetViewName(GroupNameViews.AccountName) 
                    + ".ID)AS AccountFatherID FROM   " + GroupOperations.GetViewName(GroupNameViews.AccountName)
                 + " WHERE AccountParentID = " + SqlQuoted(AccountID) + " ORDER BY " + SqlOrderBy(OrderByColumn),
-                Globals.DataAccessingType.CacheFirst);
+                Dalratra.DataAccessingType.CacheFirst);
         }
         #endregion
 
@@ -37,7 +37,7 @@ namespace Dalratra.Classes
                 "SELECT *,dbo.fnCrAccountFatherGet(" + GroupOperations.GetViewName(GroupNameViews.AccountName) 
                    + ".ID)AS AccountFatherID FROM   " + GroupOperations.GetViewName(GroupNameViews.AccountName)
                 + " WHERE AccountParentID IS NULL ORDER BY " + SqlOrderBy(OrderByColumn),
-                Globals.DataAccessingType.CacheFirst);
+                Dalratra.DataAccessingType.CacheFirst);
         }
         #endregion
 
@@ -46,27 +46,27 @@ namespace Dalratra.Classes
         public static string BillDefaultStore(string BillID)
         {
             return SpFun.GetString("SELECT Store From Bills WHERE ID= " + SqlQuoted(BillID) + "",
-                Globals.DataAccessingType.DirectNew);
+                Dalratra.DataAccessingType.DirectNew);
         }
 
         public static bool BillDynamicPost(string BillID)
         {
             // The posting function's result is negated, so true means it returned false.
             return !SpFun.GetBoolean("SELECT dbo.fnPostingsCurrentGet(ID,PostingHDynamic) FROM Bills WHERE ID= " + SqlQuoted(BillID) + "",
-                Globals.DataAccessingType.DirectNew);
+                Dalratra.DataAccessingType.DirectNew);
         }
 
         public static bool ShortBill(string BillID)
         {
             return SpFun.GetBoolean("SELECT ShortBill FROM Bills WHERE ID= " + SqlQuoted(BillID) + "",
-                Globals.DataAccessingType.DirectNew);
+                Dalratra.DataAccessingType.DirectNew);
         }
 
         public static int ItemDefaultUint(string ItemID)
         {
             // A missing default unit reads as 1, and the number is cast to int.
             return (int)SpFun.GetNumber("SELECT ISNULL(UnitDefaultUse,1) FROM Items WHERE ID= " + SqlQuoted(ItemID) + "",
-                Globals.DataAccessingType.CacheFirst);
+                Dalratra.DataAccessingType.CacheFirst);
         }
         #endregion
 
@@ -74,7 +74,7 @@ namespace Dalratra.Classes
         public static IntDoubleString UnitFact(string ItemID, int Unt)
         {
             TBReader rdr = SpFun.GetTBReader("SELECT * FROM Items WHERE ID= " + SqlQuoted(ItemID) + "",
-                Globals.DataAccessingType.CacheFirst);
+                Dalratra.DataAccessingType.CacheFirst);
             if (rdr.Read())
             {
                 // Unit 3 is used only when its factor is positive. Otherwise any unit above 1

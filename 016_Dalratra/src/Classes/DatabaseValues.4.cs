@@ -403,7 +403,7 @@ namespace Dalratra.Classes
                 return SpFun.GetString("Select Unit From Units,Il_Items Where (Units.ID = Il_Items.Main_Unit) And (Il_Items.ID = '" + EscapeText(Im) + "')", DataAccessingType.SafeTimes);
         }
 
-        public static double GetItemFactor(string Im, int Unt, double ZeroValue)
+        public static double GetItemFactor(string Im, int Unt, double ZeroValue = 1)
         {
             double Rst = 0;
             if (Im.Length < 8)

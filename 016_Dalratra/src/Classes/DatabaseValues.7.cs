@@ -4,9 +4,7 @@ using System.Text;
 using System.Web.UI.WebControls;
 
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Items;
 using Xtra.Reports;
-using Xtra.Report;
 
 namespace Dalratra.Classes
 {

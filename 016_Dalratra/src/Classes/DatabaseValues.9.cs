@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Dalratra.DatabaseCE;
 
 namespace Dalratra.Classes
 {
@@ -13,14 +12,14 @@ namespace Dalratra.Classes
         /// </summary>
         public static string EntryName(string EntryGuide)
         {
-            Dalratra.Classes.TBReader reader = Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetTBReader("SELECT * FROM EntryGuids WHERE Guid = '" + EscapeSqlText(EntryGuide) + "'", Dalratra.Classes.Class.ReadDataBase.DataAccessingType.DatabaseOnly);
+            Dalratra.Classes.TBReader reader = Dalratra.Classes.SpFun.GetTBReader("SELECT * FROM EntryGuids WHERE Guid = '" + EscapeSqlText(EntryGuide) + "'", Dalratra.DataAccessingType.DatabaseOnly);
             string EntryName = "";
             // When no row matches, the result is an empty string.
             if (reader.Read()) 
             {
                 // The name for the current language comes first, and the other language's name is
                 // used when it is empty.
-                if (!Dalratra.Classes.Class.ProgramLanguage.IsSecondLang)
+                if (!Dalratra.Classes.ProgramLanguage.IsSecondLang)
                 {
                     EntryName = reader["Name"].ToString();
                     if( EntryName.Length == 0 )
@@ -42,7 +41,7 @@ namespace Dalratra.Classes
         /// </summary>
         public static int EntryType(string EntryTp)
         {
-            return (int)Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetNumber("SELECT EntryType FROM EntryGuids WHERE Guid = '" + EscapeSqlText(EntryTp) + "'", Dalratra.Classes.Class.ReadDataBase.DataAccessingType.DatabaseOnly);
+            return (int)Dalratra.Classes.SpFun.GetNumber("SELECT EntryType FROM EntryGuids WHERE Guid = '" + EscapeSqlText(EntryTp) + "'", Dalratra.DataAccessingType.DatabaseOnly);
         }
         #endregion
 
@@ -87,7 +86,7 @@ namespace Dalratra.Classes
             if (DateFieldType == 2) // خيار على أساس التاريخ الحقيقي
                 DatabaseVoids.CheckEntriesDates();
 
-            bool CurIsHomeCurr = Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.IsEqualString(DatabaseProperties.DefaultCurrency, CurID);
+            bool CurIsHomeCurr = Dalratra.Classes.SpFun.IsEqualString(DatabaseProperties.DefaultCurrency, CurID);
 
             string CurrExchCndn;
             // Rates come from dbo.CurrExchItem per entry date. The currency ID goes in as the
@@ -135,8 +134,8 @@ namespace Dalratra.Classes
 
             System.Data.DataTable Tbl;
             // The order does not change the totals, which are simple sums.
-            Tbl = Class.ReadDataBase.DataBaseCE.SpFun.GetTable(CommandS + " ORDER BY ENTRYDATA.JDAT",
-                                                               Class.ReadDataBase.DataAccessingType.CompanyDatabase);
+            Tbl = Dalratra.Classes.SpFun.GetTable(CommandS + " ORDER BY ENTRYDATA.JDAT",
+                                                               Dalratra.DataAccessingType.CompanyDatabase);
 
             // A null table returns the zero balance before sub-accounts and inventory are read.
             if (Tbl == null) 
@@ -144,15 +143,15 @@ namespace Dalratra.Classes
 
             for (int r = 0; r < Tbl.Rows.Count; r++)
             {
-                TotalBalance.DebitBalance += Class.ReadDataBase.DataBaseCE.SpFun.CNumber(Tbl.Rows[r][0]);
-                TotalBalance.CreditBalance += Class.ReadDataBase.DataBaseCE.SpFun.CNumber(Tbl.Rows[r][1]);
+                TotalBalance.DebitBalance += Dalratra.Classes.SpFun.CNumber(Tbl.Rows[r][0]);
+                TotalBalance.CreditBalance += Dalratra.Classes.SpFun.CNumber(Tbl.Rows[r][1]);
             }
 
             // Sub-accounts come from the common database, and each is summed recursively with the
             // same filters, rate and dates. ReadInventoryBalance is passed down too, so every
             // sub-account adds its own inventory figures.
-            Tbl = Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetTable("SELECT AcID FROM AccGuids WHERE ParentAcID = '" + EscapeSqlText(ClAcID) + "'",
-                                                                      Dalratra.Classes.Class.ReadDataBase.DataAccessingType.CommonDatabase);
+            Tbl = Dalratra.Classes.SpFun.GetTable("SELECT AcID FROM AccGuids WHERE ParentAcID = '" + EscapeSqlText(ClAcID) + "'",
+                                                                      Dalratra.DataAccessingType.CommonDatabase);
             foreach (DataRow Gr in Tbl.Rows)
             {
                 AccountBalanceValue branchBalance = DatabaseValues.ClosingAccountBalance(Gr[0].ToString(), FDte, TDte, TypePrice, CurID, Rte, Jb, ReadPosted, ReadUnPosted, _Project, _Branch, ReadInventoryBalance, DetailPriceByCostCenter, DetailPriceByProject, DetailPriceByBranch,
@@ -196,14 +195,14 @@ namespace Dalratra.Classes
             if (FDte > 0) CommandS += " AND ENTRYDATA.ENTRYDATE >= " + FDte.ToString();
             if (TDte > 0) CommandS += " AND ENTRYDATA.ENTRYDATE <= " + TDte.ToString();
 
-            System.Data.DataTable Tbl = Class.ReadDataBase.DataBaseCE.SpFun.GetTable(CommandS, Class.ReadDataBase.DataAccessingType.CompanyDatabase);
+            System.Data.DataTable Tbl = Dalratra.Classes.SpFun.GetTable(CommandS, Dalratra.DataAccessingType.CompanyDatabase);
 
             AccountBalanceValue BalanceFB = new AccountBalanceValue() { DebitBalance = 0d, CreditBalance = 0d };
             // SUM returns one row even when nothing matches. A null sum is passed to CNumber.
             if (Tbl.Rows.Count > 0)
             {
-                BalanceFB.DebitBalance = Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.CNumber(Tbl.Rows[0][0]);
-                BalanceFB.CreditBalance = Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.CNumber(Tbl.Rows[0][1]);
+                BalanceFB.DebitBalance = Dalratra.Classes.SpFun.CNumber(Tbl.Rows[0][0]);
+                BalanceFB.CreditBalance = Dalratra.Classes.SpFun.CNumber(Tbl.Rows[0][1]);
             }
             return BalanceFB;
         }
@@ -217,8 +216,8 @@ namespace Dalratra.Classes
         /// </summary>
         public static int BillDefaultPayType(string BillID)
         {
-            return (int)Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetNumber("SELECT DefaultPayType FROM Bills WHERE BillID = N'" + EscapeSqlText(BillID) + "'",
-                Dalratra.Classes.Class.ReadDataBase.DataAccessingType.DatabaseOnly);
+            return (int)Dalratra.Classes.SpFun.GetNumber("SELECT DefaultPayType FROM Bills WHERE BillID = N'" + EscapeSqlText(BillID) + "'",
+                Dalratra.DataAccessingType.DatabaseOnly);
         }
 
         /// <summary>
@@ -228,10 +227,10 @@ namespace Dalratra.Classes
         {
             // The tax value is returned only when LocalAdminTaxBinder is non-empty. Otherwise the
             // result is 0, whatever LocalAdminTax holds.
-            if(Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetString("SELECT LocalAdminTaxBinder FROM Bills WHERE BillID = N'" + EscapeSqlText(BillID) + "'",
-                Dalratra.Classes.Class.ReadDataBase.DataAccessingType.DatabaseOnly).Length > 0)
-                return Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetNumber("SELECT LocalAdminTax FROM Bills WHERE BillID = N'" + EscapeSqlText(BillID) + "'",
-                    Dalratra.Classes.Class.ReadDataBase.DataAccessingType.DatabaseOnly);
+            if(Dalratra.Classes.SpFun.GetString("SELECT LocalAdminTaxBinder FROM Bills WHERE BillID = N'" + EscapeSqlText(BillID) + "'",
+                Dalratra.DataAccessingType.DatabaseOnly).Length > 0)
+                return Dalratra.Classes.SpFun.GetNumber("SELECT LocalAdminTax FROM Bills WHERE BillID = N'" + EscapeSqlText(BillID) + "'",
+                    Dalratra.DataAccessingType.DatabaseOnly);
             else
                 return 0;
         }
@@ -241,8 +240,8 @@ namespace Dalratra.Classes
         /// </summary>
         public static bool BillShowSearchOnNew(string BillID)
         {
-            return Dalratra.Classes.Class.ReadDataBase.DataBaseCE.SpFun.GetBoolean("SELECT ShowSearchOnNew FROM Bills WHERE BillID = N'" + EscapeSqlText(BillID) + "'",
-                Dalratra.Classes.Class.ReadDataBase.DataAccessingType.DatabaseOnly);
+            return Dalratra.Classes.SpFun.GetBoolean("SELECT ShowSearchOnNew FROM Bills WHERE BillID = N'" + EscapeSqlText(BillID) + "'",
+                Dalratra.DataAccessingType.DatabaseOnly);
         }
         #endregion
 
@@ -277,8 +276,8 @@ namespace Dalratra.Classes
         /// </summary>
         public static string ClosingAccountCode(string AcID)
         {
-            return Class.ReadDataBase.DataBaseCE.SpFun.GetString("SELECT AcCode FROM AccGuids WHERE AcID = '" + EscapeSqlText(AcID) + "'", 
-                Class.ReadDataBase.DataAccessingType.CommonDatabase); // رقم الحساب
+            return Dalratra.Classes.SpFun.GetString("SELECT AcCode FROM AccGuids WHERE AcID = '" + EscapeSqlText(AcID) + "'", 
+                Dalratra.DataAccessingType.CommonDatabase); // رقم الحساب
         }
 
         /// <summary>
@@ -286,8 +285,8 @@ namespace Dalratra.Classes
         /// </summary>
         public static string ClosingAccountName(string AcID)
         {
-            return Class.ReadDataBase.DataBaseCE.SpFun.GetString("SELECT AcName FROM AccGuids WHERE AcID = '" + EscapeSqlText(AcID) + "'",
-                Class.ReadDataBase.DataAccessingType.CommonDatabase); // اسم الحساب
+            return Dalratra.Classes.SpFun.GetString("SELECT AcName FROM AccGuids WHERE AcID = '" + EscapeSqlText(AcID) + "'",
+                Dalratra.DataAccessingType.CommonDatabase); // اسم الحساب
         }
 
     }

@@ -1,4 +1,3 @@
-using Obdavo_Report;
 using System;
 using System.Data;
 using Dalratra.Forms.DataEntry;

@@ -220,7 +220,7 @@ namespace Dalratra.Classes {
             }
         }
 
-        public static object RunCommand(CommandType _mtp, string _mCommand, object RelatedObject) {
+        public static object RunCommand(Dalratra.Controls.Ribbon.CommandType _mtp, string _mCommand, object RelatedObject) {
             return RunCommand(_mtp, _mCommand, RelatedObject, "");
         }
 
@@ -243,7 +243,7 @@ namespace Dalratra.Classes {
             Frm.ShowMe(Rd);
         }
 
-        public static object RunCommand(CommandType _mtp, string _mCommand, object RelatedObject, string CmdStr) {
+        public static object RunCommand(Dalratra.Controls.Ribbon.CommandType _mtp, string _mCommand, object RelatedObject, string CmdStr) {
             return RunCommand(_mtp, _mCommand, RelatedObject, CmdStr, "");
         }
 

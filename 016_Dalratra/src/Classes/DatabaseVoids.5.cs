@@ -2,25 +2,15 @@ using System;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
-using Xtra.DataBase.LocalResources;
 using Dalratra.Forms;
 using Dalratra.Forms.InheritsXtra;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraNavBar;
 using Dalratra.Forms.BaseForms;
-using Xtra.General.LocalResources;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraRichEdit.Model;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls;
-using Xtra.General.Forms;
 using System.Data.SqlClient;
-using Xtra.General.Forms.BaseForms;
-using Xtra.General.MenuBuilder;
-using Xtra.General.Forms.WorkFlow;
 using Elegant.Ui;
 
 namespace Dalratra.Classes

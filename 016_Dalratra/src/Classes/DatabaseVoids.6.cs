@@ -4,7 +4,6 @@ using Dalratra.Classes.Database;
 using Dalratra.Controls;
 using Dalratra.Classes;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.ElnoRa.SpBase;
 using Dalratra.Forms.Tools;
 using Dalratra.Forms.Tools.Messages;
 using Dalratra.Forms.Tools.RelatedForms;
@@ -26,7 +25,6 @@ using Dalratra.Forms.DataEntry.Restaurant;
 using Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs;
 using Dalratra.Forms.ViewData.Restaurant;
 using Dalratra.Forms.DataEntry.Assets;
-using Dalratra.Forms.Reports.Assets;
 using Dalratra.Forms.DataEntry.Gym;
 using Dalratra.Forms.DataEntry.SP.Education;
 using Dalratra.Forms.DataEntry.SP.Marketing;
@@ -45,13 +43,11 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Dalratra.Controls.Forms;
-using Xtra.Degines;
 using Dalratra.Properties;
 using Excel = Microsoft.Office.Interop.Excel;
 using Dalratra.Forms.Inherits;
 using System.Media;
 using Dalratra.Forms.Chating;
-using SpFun = Dalratra.Classes.Functions;
 namespace Dalratra.Classes
 {
 	public static partial class DatabaseVoids
@@ -81,6 +77,15 @@ namespace Dalratra.Classes
 			}
 			switch (CommandName)
 			{
+				case "checkupdate":
+					// The updater (Initializing) reads the program's database, edition and version, downloads the
+					// new setup and, once it is complete, runs it.
+					Initializing.MyTools.ConnectionString = Statics.DataConnection.ConnectionString;
+					Initializing.MyTools.ProgramType = (int)Statics.ProgramType;
+					Initializing.MyTools.MyVersion = (int)ProgramProperties.ProgramVersion;
+					var UpdFile = new Initializing.FrmDownload().ShowMe();
+					if (UpdFile.Number == 1) new Initializing.FrmUpdate().ShowMe(UpdFile.Value2, Application.StartupPath);
+					break;
 				case "Command/Restaurant/Admin":
 					if (!Statics.IsAdminGroup) {
 						SpFun.MsgBox("فقط مدير النظام مصرح له بعرض ادارة المطعم");
@@ -280,7 +285,7 @@ namespace Dalratra.Classes
 				case "Command/ErrorLog/Click":
 					// Only a zero sum counts as empty; the query filters on CID>1 and CPID>100
 					// before summing.
-					if (SpFun.GetNumber("SELECT SUM(CID) FROM CompanyDepositsBill WHERE CID>1 AND CPID>100", Database.DataAccessingType.SoftwareReadRecord) == 0)
+					if (SpFun.GetNumber("SELECT SUM(CID) FROM CompanyDepositsBill WHERE CID>1 AND CPID>100", Dalratra.DataAccessingType.SoftwareReadRecord) == 0)
 					{
 						SpFun.MsgBox("مجلد سجل الاخطاء فارغ حالياً");
 						return null;
@@ -421,7 +426,7 @@ namespace Dalratra.Classes
 						Dalratra.Classes.TBReader MainPage;
 						// Only the first row of POFM is read; no row, a separate user group, no
 						// desktop picture or the new style all fall back to Command/Desktop.
-						MainPage = SpFun.GetTBReader("Select * From POFM", Database.DataAccessingType.HardwareReadRecord);
+						MainPage = SpFun.GetTBReader("Select * From POFM", Dalratra.DataAccessingType.HardwareReadRecord);
 						bool BadRead;
 						BadRead = false;
 						if (MainPage.Read()) 
@@ -751,14 +756,14 @@ namespace Dalratra.Classes
 					// Key2 is taken as a model code. When Key1 is empty it is looked up to get the
 					// CUS of that code.
 					if (SpFun.NoText(Key1) && !SpFun.NoText(Key2)) 
-						Key1 = SpFun.GetString("SELECT CUS FROM MM WHERE CODE='" + EscapeSqlLiteral(Key2) + "'", Database.DataAccessingType.SoftwareReadRecord); 
+						Key1 = SpFun.GetString("SELECT CUS FROM MM WHERE CODE='" + EscapeSqlLiteral(Key2) + "'", Dalratra.DataAccessingType.SoftwareReadRecord); 
 					// If Key1 matches no CUS it is treated as a code: it moves into Key2 and its
 					// CUS is looked up. A value that is neither leaves Key1 empty and the method
 					// returns null.
-					if (SpFun.GetNumber("SELECT Count(1) FROM MM WHERE CUS='" + EscapeSqlLiteral(Key1) + "'", Database.DataAccessingType.SoftwareReadRecord) < 1) 
+					if (SpFun.GetNumber("SELECT Count(1) FROM MM WHERE CUS='" + EscapeSqlLiteral(Key1) + "'", Dalratra.DataAccessingType.SoftwareReadRecord) < 1) 
 					{
 						Key2 = Key1;
-						Key1 = SpFun.GetString("SELECT CUS FROM MM WHERE CODE='" + EscapeSqlLiteral(Key2) + "'", Database.DataAccessingType.SoftwareReadRecord);
+						Key1 = SpFun.GetString("SELECT CUS FROM MM WHERE CODE='" + EscapeSqlLiteral(Key2) + "'", Dalratra.DataAccessingType.SoftwareReadRecord);
 					}
 					if (SpFun.NoText(Key1)) return null;
 					new ManufacturingForm(Key1).ShowMe(Key2);
@@ -831,7 +836,7 @@ namespace Dalratra.Classes
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					// The CODE lookup is tried only for Key2 longer than 10 characters. A null
 					// Key2 throws here when Key1 is empty.
-					if (SpFun.NoText(Key1) && Key2.Length > 10) Key1 = SpFun.GetString("SELECT CUS FROM MM WHERE CODE='" + EscapeSqlLiteral(Key2) + "'", Database.DataAccessingType.SoftwareReadRecord);
+					if (SpFun.NoText(Key1) && Key2.Length > 10) Key1 = SpFun.GetString("SELECT CUS FROM MM WHERE CODE='" + EscapeSqlLiteral(Key2) + "'", Dalratra.DataAccessingType.SoftwareReadRecord);
 					if (SpFun.NoText(Key1)) return null;
 					FrmOrderBill FormUse;
 					FormUse = new FrmOrderBill();
@@ -859,7 +864,7 @@ namespace Dalratra.Classes
 				case "Command/EntryInventoryAdjustmentBill/CyclicInventory":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					// The adjustment form opens only when at least one IT row exists for this CUS.
-					if (SpFun.GetNumber("SELECT IsNull(Count(1),0) FROM IT WHERE CUS='" + EscapeSqlLiteral(Key1) + "'", Database.DataAccessingType.QuickReadRecord) > 0) 
+					if (SpFun.GetNumber("SELECT IsNull(Count(1),0) FROM IT WHERE CUS='" + EscapeSqlLiteral(Key1) + "'", Dalratra.DataAccessingType.QuickReadRecord) > 0) 
 					{
 						InventoryAdjustmentBill FielLoad;
 						FielLoad = new InventoryAdjustmentBill();
@@ -974,7 +979,7 @@ namespace Dalratra.Classes
 					// is empty when no IVA row matches.
 					if (Key1.Length > 0) 
 					{
-						Key1 = SpFun.GetString("SELECT PR FROM IVA WHERE CUS='" + EscapeSqlLiteral(Key1) + "'", Database.DataAccessingType.SoftwareReadRecord);
+						Key1 = SpFun.GetString("SELECT PR FROM IVA WHERE CUS='" + EscapeSqlLiteral(Key1) + "'", Dalratra.DataAccessingType.SoftwareReadRecord);
 					}
 					new StockTransfare().ShowMe(Key1);
 					break;
@@ -1233,7 +1238,7 @@ namespace Dalratra.Classes
 					string XSectType;
 					// The transaction guide needs the bonus type stored under CODE 810; ISNULL
 					// makes a missing row come back as empty text.
-					XSectType = SpFun.GetString(" SELECT ISNULL((SELECT TOP 1 _Internal FROM ORG_BonusRefinementTypes WHERE CODE=810),'')", Database.DataAccessingType.HardwareReadRecord);
+					XSectType = SpFun.GetString(" SELECT ISNULL((SELECT TOP 1 _Internal FROM ORG_BonusRefinementTypes WHERE CODE=810),'')", Dalratra.DataAccessingType.HardwareReadRecord);
 					if (SpFun.NoText(XSectType)) 
 					{
 						SpFun.MsgBox("لم يتم تحديد نوع الاستحقاق والاضافات والخصومات لرصيد حساب الموظفين");
@@ -1267,7 +1272,7 @@ namespace Dalratra.Classes
 					if (SpFun.NoText(Key1)) 
 					{
 						if (SpFun.NoText(Key2)) return null;
-						Key1 = SpFun.GetString("Select CAD From HrCards Where ATID='" + EscapeSqlLiteral(Key2) + "'", Database.DataAccessingType.QuickReadRecord);
+						Key1 = SpFun.GetString("Select CAD From HrCards Where ATID='" + EscapeSqlLiteral(Key2) + "'", Dalratra.DataAccessingType.QuickReadRecord);
 					}
 					if (SpFun.NoText(Key1)) return null;
 					new FullAttendance().ShowMe(Key1, Key2);
@@ -1277,14 +1282,14 @@ namespace Dalratra.Classes
 					if (SpFun.NoText(Key1))
 					{
 						if (SpFun.NoText(Key2)) return null;
-						Key1 = SpFun.GetString("Select CAD From HrCards Where ATID='" + EscapeSqlLiteral(Key2) + "'", Database.DataAccessingType.SoftwareReadRecord);
+						Key1 = SpFun.GetString("Select CAD From HrCards Where ATID='" + EscapeSqlLiteral(Key2) + "'", Dalratra.DataAccessingType.SoftwareReadRecord);
 					}
 					if (SpFun.NoText(Key1)) return null;
 					GeneralAttendance Form999;
 					Form999 = new GeneralAttendance();
 					// Permanence is shown only when the resolved CAD exists in HrCards. Key2
 					// becomes the current guide even when it was used only for the lookup.
-					if (SpFun.GetNumber("Select Count(1) From HrCards Where CAD='" + EscapeSqlLiteral(Key1) + "'", Database.DataAccessingType.QuickReadRecord) > 0) Form999.ShowPermanence();
+					if (SpFun.GetNumber("Select Count(1) From HrCards Where CAD='" + EscapeSqlLiteral(Key1) + "'", Dalratra.DataAccessingType.QuickReadRecord) > 0) Form999.ShowPermanence();
 					Form999.CurrentGuide = Key2;
 					Form999.ShowMe(Key1);
 					break;
@@ -1311,7 +1316,7 @@ namespace Dalratra.Classes
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					FrmWantCource M9G;
 					M9G = new FrmWantCource();
-					M9G.Name = SpFun.GetString("909", Database.DataAccessingType.HardwareReadRecord);
+					M9G.Name = SpFun.GetString("909", Dalratra.DataAccessingType.HardwareReadRecord);
 					M9G.ShowMe(Key1);
 					return M9G;
 				case "Query/GetXtrCources":
@@ -1377,7 +1382,7 @@ namespace Dalratra.Classes
 					// still returned.
 					try
 					{
-						M9J.Name = SpFun.GetString("812", Database.DataAccessingType.HardwareReadRecord);
+						M9J.Name = SpFun.GetString("812", Dalratra.DataAccessingType.HardwareReadRecord);
 						M9J.ShowMe(Key1);
 
 					}
@@ -1391,7 +1396,7 @@ namespace Dalratra.Classes
 					M9K = new WithdrawalBond();
 					try
 					{
-						M9K.Name = SpFun.GetString("1280", Database.DataAccessingType.HardwareReadRecord);
+						M9K.Name = SpFun.GetString("1280", Dalratra.DataAccessingType.HardwareReadRecord);
 						M9K.ShowMe(Key1);
 					}
 					catch

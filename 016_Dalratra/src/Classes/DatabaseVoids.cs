@@ -442,7 +442,7 @@ _____________End _____________________________________________
         /// <param name="ObjectID">Related Object ID, such as customer ID, 1 is for Current User</param>
         /// <param name="FormName"></param>
         /// <returns>Event ID</returns>
-        public static int AddEventToData(int EventID, int ObjectID, string FormName)
+        public static int AddEventToData(int EventID, int ObjectID = 0, string FormName = "")
         {
             return AddEventToData("", "", EventID, ObjectID, FormName, "");
         }

@@ -46,11 +46,6 @@ namespace Dalratra.Classes
             return SpFun.GetPass(Txt, Key);
         }
 
-        public static string ServerVersion()
-        {
-            return SpFun.ServerVersion();
-        }
-
         public static void MsgBox(string Msg)
         {
             SpFun.MsgBox(Msg);

@@ -5,6 +5,7 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using Control = System.Windows.Forms.Control;
+using Dalratra.Forms.DataEntry.Custumize.Tools;
 
 namespace Dalratra.Classes {
     /// <summary>

@@ -1,4 +1,5 @@
 using Dalratra.Helpers;
+using Dalratra.Forms.Tools.Messages;
 namespace Dalratra.Classes 
 {
     

@@ -245,9 +245,10 @@ namespace Dalratra.Classes
             return GetTable("SELECT name FROM sys.databases WHERE database_id > 4 ORDER BY name");
         }
 
-        public static string ServerVersion()
+        /// <summary>The server's major version (ProductVersion "15.0.2000.5" gives 15).</summary>
+        public static int ServerVersion()
         {
-            return CString(GetObject("SELECT SERVERPROPERTY('ProductVersion')"));
+            return (int)EnCoding.Val(CString(GetObject("SELECT SERVERPROPERTY('ProductVersion')")).Split('.')[0]);
         }
 
         /// <summary>Bytes of a file kept in the database, read by its statement.</summary>

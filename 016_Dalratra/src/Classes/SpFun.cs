@@ -217,12 +217,22 @@ namespace Dalratra.Classes
             return Vlu >= From && Vlu <= To;
         }
 
+        public static bool InRange(this string Item, string[] Lst)
+        {
+            return Lst != null && Array.Exists(Lst, s => IsEqualString(s, Item));
+        }
+
         public static bool KeyExist(this string Key, string Keys)
         {
             return InRange(Key, Keys);
         }
 
-        public static bool ArreyContainvalue(string Arry, string Vlu)
+        public static bool KeyExist(this string Key, string[] Keys)
+        {
+            return InRange(Key, Keys);
+        }
+
+        public static bool ArreyContainvalue(string[] Arry, string Vlu)
         {
             return InRange(Vlu, Arry);
         }

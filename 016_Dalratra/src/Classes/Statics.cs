@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Classes.CardsBasic;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -13,15 +12,9 @@ using System.Data;
 using Elegant.Ui;
 using Dalratra.Classes.Methods;
 using Dalratra.Controls.Grid.Cells;
-using Dalratra.Controls.Devices_Controls;
-using Dalratra.Classes.Reports;
-using CacTools;
-using StaticClasses.Methods;
 using DeviceManager;
 using Dalratra.Forms.Tools;
-using My_QRCode;
-using Sonic.Classes.Methods;
-using Dalratra.Classes.Methods.Security;
+using ySerial = Dalratra.Classes.Methods.ySerial;
 
 namespace Dalratra.Classes
 {

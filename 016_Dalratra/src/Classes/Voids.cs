@@ -25,7 +25,6 @@ using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.Report.DesignCard;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.ElnoRa.SpScriptingText;
 using Dalratra.Controls.TransparentCrx;
 using Dalratra.Controls.ViewData;
 using Dalratra.Controls.VSControls;
@@ -204,11 +203,11 @@ namespace Dalratra.Classes
                 ObdavoRibbonGroup Rbg = RibbonTools.AddRibbonGroup("DbTasks", "DbTasks", ref Rbn);
 
                 RibbonTools.AddRibbonButton(
-                    ref Rbg, "Option", "DbTasks", "OpenOption", CommandType.OpenCard,
+                    ref Rbg, "Option", "DbTasks", "OpenOption", Dalratra.Controls.Ribbon.CommandType.OpenCard,
                     ProgramIcons.ToolsFileOptions);
 
                 RibbonTools.AddRibbonButton(
-                    ref Rbg, "MobileManager", "Mobiles", "MobileManager", CommandType.OpenCard,
+                    ref Rbg, "MobileManager", "Mobiles", "MobileManager", Dalratra.Controls.Ribbon.CommandType.OpenCard,
                     ProgramIcons.ManagmentPointOfSale);
             }
 
@@ -484,7 +483,7 @@ namespace Dalratra.Classes
             PrepareForLanguage(Cr, null);
         }
 
-        public static void PrepareFileDialog(FileDialog Fd, string FltrTrm, string FltrEx)
+        public static void PrepareFileDialog(System.Windows.Forms.FileDialog Fd, string FltrTrm, string FltrEx)
         {
             // Builds a FileDialog filter. For example, a term "Text files" with "*.txt" gives
             // "Text files (*.txt)|*.txt|All File (*.*)|*.*", with the terms translated. With no

@@ -50,7 +50,7 @@ namespace Dalratra.Forms
                 string NewId = System.Guid.NewGuid().ToString();
                 // The title is placed inside a quoted SQL literal, so each single quote is
                 // doubled; a title like O'Neil is sent as 'O''Neil'.
-                Classes.SpFun.InsertValues(Classes.Tables.Address, "ID,NoticeTitleToView", "'" + NewId + "','" + stringAndBool.StringValue.Replace("'", "''") + "'", true);
+                Classes.SpFun.InsertValues(Dalratra.Forms.DataEntry.Tables.Address, "ID,NoticeTitleToView", "'" + NewId + "','" + stringAndBool.StringValue.Replace("'", "''") + "'", true);
                 xGMain.ReLoad(NewId);
             }
 
@@ -60,7 +60,7 @@ namespace Dalratra.Forms
         {
             // The tree is reloaded only when DeleteThis returns more than zero; otherwise the view
             // stays unchanged.
-            if (Classes.SpFun.DeleteThis(Classes.Tables.Address, this.SelectedNode) > 0)
+            if (Classes.SpFun.DeleteThis(Dalratra.Forms.DataEntry.Tables.Address, this.SelectedNode) > 0)
                 xGMain.LoadTree();
 
         }

@@ -160,7 +160,7 @@ namespace Dalratra.Forms
           // 
           this.NmbSumDebit.AllowPart = true;
           this.NmbSumDebit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-          this.NmbSumDebit.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Custom;
+          this.NmbSumDebit.Formatetype = Dalratra.IFormatetype.Custom;
           this.NmbSumDebit.Id = "c1c0e3e0-a92d-11de-abc1-0019b9e1b0c9";
           this.NmbSumDebit.Location = new System.Drawing.Point(6, 453);
           this.NmbSumDebit.MyControl1 = null;
@@ -181,7 +181,7 @@ namespace Dalratra.Forms
           // 
           this.NmbSumCredit.AllowPart = true;
           this.NmbSumCredit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-          this.NmbSumCredit.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Custom;
+          this.NmbSumCredit.Formatetype = Dalratra.IFormatetype.Custom;
           this.NmbSumCredit.Id = "c1c0e3e1-a92d-11de-abc1-0019b9e1b0c9";
           this.NmbSumCredit.Location = new System.Drawing.Point(163, 453);
           this.NmbSumCredit.MyControl1 = null;

@@ -135,7 +135,7 @@ namespace Dalratra.Forms
                 this.SrhBill.RelatedLabel = null;
                 this.SrhBill.ReturnFields = "GuideID";
                 this.SrhBill.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(106864);
-                this.SrhBill.SearchFor = Dalratra.Controls.EnterData.SearchControlType.None;
+                this.SrhBill.SearchFor = Dalratra.SearchControlType.None;
                 this.SrhBill.SearchIDField = "TableBaseID";
                 this.SrhBill.SearchinFields = "GuideID";
                 this.SrhBill.SearchSource = "QUV_TBL_EnterGuide";
@@ -162,7 +162,7 @@ namespace Dalratra.Forms
                 // 
                 this.NmbDifference.AllowPart = true;
                 this.NmbDifference.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-                this.NmbDifference.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Ammount;
+                this.NmbDifference.Formatetype = Dalratra.IFormatetype.Ammount;
                 this.NmbDifference.Id = "Prog.DataEntry.FrmNotePapre.NmbDifference";
                 this.NmbDifference.Location = new System.Drawing.Point(14, 486);
                 this.NmbDifference.MaximumSize = new System.Drawing.Size(165, 21);
@@ -187,7 +187,7 @@ namespace Dalratra.Forms
                 // 
                 this.NmbDebit.AllowPart = true;
                 this.NmbDebit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-                this.NmbDebit.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Ammount;
+                this.NmbDebit.Formatetype = Dalratra.IFormatetype.Ammount;
                 this.NmbDebit.Id = "Prog.DataEntry.FrmNotePapre.NmbDebit";
                 this.NmbDebit.Location = new System.Drawing.Point(14, 441);
                 this.NmbDebit.MaximumSize = new System.Drawing.Size(165, 21);
@@ -265,7 +265,7 @@ namespace Dalratra.Forms
                 this.NmbRate.CaptionLenght = ((short)(18));
                 this.NmbRate.CaptionWidth = ((short)(125));
                 this.NmbRate.ClearOnNew = false;
-                this.NmbRate.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Rate;
+                this.NmbRate.Formatetype = Dalratra.IFormatetype.Rate;
                 this.NmbRate.Id = "Prog.DataEntry.FrmNotePapre.NmbCurrRate";
                 this.NmbRate.IsNeeded = true;
                 this.NmbRate.IsUnique = false;
@@ -291,7 +291,7 @@ namespace Dalratra.Forms
                 // 
                 this.NmbCredit.AllowPart = true;
                 this.NmbCredit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-                this.NmbCredit.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Ammount;
+                this.NmbCredit.Formatetype = Dalratra.IFormatetype.Ammount;
                 this.NmbCredit.Id = "Prog.DataEntry.FrmNotePapre.NmbCredit";
                 this.NmbCredit.Location = new System.Drawing.Point(194, 441);
                 this.NmbCredit.MaximumSize = new System.Drawing.Size(165, 21);
@@ -374,7 +374,7 @@ namespace Dalratra.Forms
                 this.SrhCurrency.RelatedLabel = null;
                 this.SrhCurrency.ReturnFields = "Currency";
                 this.SrhCurrency.SaveInField = "DCurrency";
-                this.SrhCurrency.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Currencies;
+                this.SrhCurrency.SearchFor = Dalratra.SearchControlType.Currencies;
                 this.SrhCurrency.SearchIDField = "TableBaseID";
                 this.SrhCurrency.SearchinFields = "Currency";
                 this.SrhCurrency.SearchSource = "SQUV_TBL_CurrencyGuide";
@@ -445,7 +445,7 @@ namespace Dalratra.Forms
                 this.SrhAccount.RelatedLabel = null;
                 this.SrhAccount.ReturnFields = "AccountGuideName";
                 this.SrhAccount.SaveInField = "AccID";
-                this.SrhAccount.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Accounts;
+                this.SrhAccount.SearchFor = Dalratra.SearchControlType.Accounts;
                 this.SrhAccount.SearchIDField = "TableBaseID";
                 this.SrhAccount.SearchinFields = "AccountGuideName";
                 this.SrhAccount.SearchSource = "CGAVUV_TBL_OnlyRootGuide";
@@ -465,7 +465,7 @@ namespace Dalratra.Forms
                 this.enterNumberData1.CaptionLenght = ((short)(13));
                 this.enterNumberData1.CaptionWidth = ((short)(100));
                 this.enterNumberData1.ClearOnNew = false;
-                this.enterNumberData1.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Custom;
+                this.enterNumberData1.Formatetype = Dalratra.IFormatetype.Custom;
                 this.enterNumberData1.Id = "Prog.DataEntry.FrmNotePapre.EntryNoForCard";
                 this.enterNumberData1.IsNeeded = false;
                 this.enterNumberData1.IsUnique = false;
@@ -638,7 +638,7 @@ namespace Dalratra.Forms
                 // 
                 this.NmbCollected.AllowPart = true;
                 this.NmbCollected.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-                this.NmbCollected.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Ammount;
+                this.NmbCollected.Formatetype = Dalratra.IFormatetype.Ammount;
                 this.NmbCollected.Id = "Prog.DataEntry.FrmNotePapre.NmbAmmountCollected";
                 this.NmbCollected.Location = new System.Drawing.Point(194, 486);
                 this.NmbCollected.MaximumSize = new System.Drawing.Size(165, 21);
@@ -663,12 +663,12 @@ namespace Dalratra.Forms
                 // 
                 this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
                 this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-                this.Card_SecurityType = Dalratra.Controls.EnterData.CardSecurityType.Bond;
+                this.Card_SecurityType = Dalratra.CardSecurityType.Bond;
                 this.CardCurrency = this.SrhCurrency;
                 this.CardCurrencyRate = this.NmbRate;
                 this.ClientSize = new System.Drawing.Size(780, 520);
                 this.MyDataSource = "GeneralGuide";
-                this.MySecurityType = Dalratra.Controls.EnterData.SecurityType.ByLevel;
+                this.MySecurityType = Dalratra.SecurityType.ByLevel;
                 this.Name = "FrmNotePapre";
                 this.Text = "FrmNotePapre";
                 this.TypeField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(106864);

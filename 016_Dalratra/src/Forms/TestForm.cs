@@ -10,7 +10,6 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ElnoRa.SimpleChart;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Classes.Methods;
-using Dalratra.Classes.DataEntry;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Controls.Forms;

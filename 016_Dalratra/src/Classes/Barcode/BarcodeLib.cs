@@ -1,6 +1,4 @@
 using System.Drawing;
-using ZXing;
-using ZXing.Common;
 
 namespace Dalratra.Classes.Barcode.BarcodeLib
 {

@@ -16,7 +16,7 @@ using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.Barcode;
+using Dalratra.Forms.DataEntry.Custumize.Tools;
 namespace Dalratra.Classes.Database
 {
     /// <summary>

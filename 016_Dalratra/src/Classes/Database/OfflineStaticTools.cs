@@ -35,7 +35,7 @@ namespace Dalratra.Classes.Database {
 
         public static bool ExecutByService {
             get {
-                string path = "Software\\Elrofen\\" + Dalratra.Tools.ProgramProperties.ProgamName + "\\Users\\" +
+                string path = "Software\\Elrofen\\" + Dalratra.Classes.ProgramProperties.ProgamName + "\\Users\\" +
                         Dalratra.DatabaseProperties.DatabaseName + "\\OfflineHistory";
                 return SpFun.CBoolean(StaticClasses.RegTools.GetValueRegestry(path, "EnterToService"));
             }
@@ -141,8 +141,8 @@ namespace Dalratra.Classes.Database {
                     ValCl_new["OfflineToUpdate"] = null;
                     ValCl_new["Password"] = null;
                 }
-                Dalratra.Tools.ProgramProperties.SetToRegestry(
-                                "Software\\Elrofen\\" + Dalratra.Tools.ProgramProperties.ProgamName + "\\Users\\" +
+                Dalratra.Classes.ProgramProperties.SetToRegestry(
+                                "Software\\Elrofen\\" + Dalratra.Classes.ProgramProperties.ProgamName + "\\Users\\" +
                         Dalratra.DatabaseProperties.DatabaseName + "\\", ValCl_new, true, true, false);
             }
         }
@@ -187,7 +187,7 @@ namespace Dalratra.Classes.Database {
             }
             if (!Fa) {
                 StaticClasses.FolderTools.CheckAndRemoveDir(Lc);
-                StaticClasses.FolderTools.CopyFolder(Dalratra.Tools.ProgramProperties.MyLocation, Lc);
+                StaticClasses.FolderTools.CopyFolder(Dalratra.Classes.ProgramProperties.MyLocation, Lc);
             }
             return Fa;
         }

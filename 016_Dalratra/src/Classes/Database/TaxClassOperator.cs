@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Xtra.Statics;
 using System.Security.Cryptography;
 namespace Dalratra.Classes.Database
 {
@@ -203,7 +202,7 @@ namespace Dalratra.Classes.Database
                 // become Int2=0 and Int3=0, so the method returns true.
                 obj.Int1 = 0;
             }
-            string iUrl = ProgramValues.DownloadFile("SyriaTaxCardDesign/", Statics.ProgramLanguage.Term("الرجاء تحديد مسار حفظ الملف في حاسوبك ثم إضغط موافق"));
+            string iUrl = ProgramValues.DownloadFile("SyriaTaxCardDesign/", ProgramLanguage.Term("الرجاء تحديد مسار حفظ الملف في حاسوبك ثم إضغط موافق"));
             // An empty path aborts with false before any design is imported.
             if (iUrl.NoText())
             {
@@ -234,10 +233,10 @@ namespace Dalratra.Classes.Database
                 string Key = "HKEY_CURRENT_USER\\Software\\VELMETO-SCALE\\Xtra\\"
                    + DatabaseProperties.DatabaseName + "\\";
                 StaticClasses.RegTools.SetValueRegestry(Key, "RemeberPassword", "True");
-                StaticClasses.RegTools.SetValueRegestry(Key, "DatabasePassword", SpFun.GetPass(Statics.Statics.DataConnection.ConnectionString, DatabaseProperties.DatabaseName));
+                StaticClasses.RegTools.SetValueRegestry(Key, "DatabasePassword", SpFun.GetPass(Statics.DataConnection.ConnectionString, DatabaseProperties.DatabaseName));
                 Key = @"HKEY_CURRENT_USER\Software\VELMETO-SCALE\Xtra\"
                    + DatabaseProperties.DatabaseName + @"\-2546585785";
-                StaticClasses.RegTools.SetValueRegestry(Key, "DatabasePassword", SpFun.GetPass(Statics.Statics.DataConnection.ConnectionString, DatabaseProperties.DatabaseName));
+                StaticClasses.RegTools.SetValueRegestry(Key, "DatabasePassword", SpFun.GetPass(Statics.DataConnection.ConnectionString, DatabaseProperties.DatabaseName));
                 StaticClasses.RegTools.SetValueRegestry(Key, "RemeberPassword", "True");
                 StaticClasses.RegTools.SetValueRegestry(Key, "ActiveLanguage", "1");
 

@@ -1,4 +1,3 @@
-using FastReport.Data;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;

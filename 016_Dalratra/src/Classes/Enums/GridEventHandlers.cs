@@ -6,11 +6,13 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
     public delegate void CellEventHandler(XtrEnterDataGrid sender, CellEventArgs e);
 
     public delegate void CancelCellEventHandler(XtrEditableGrid sender, CancelCellEventArgs e);
-
-    public delegate void CancelRowEventHandler(object sender, Dalratra.Controls.EnterData.CancelRowEventArgs e);
 }
 
 namespace Dalratra.Controls.EnterData
 {
     public delegate void ColEventHandler(object sender, ColEventArgs e);
+
+    public delegate void RowEventHandler(object sender, RowEventArgs e);
+
+    public delegate void CancelRowEventHandler(object sender, CancelRowEventArgs e);
 }

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.Controls;
 using Dalratra.Controls.Components;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Report.DesignCard;

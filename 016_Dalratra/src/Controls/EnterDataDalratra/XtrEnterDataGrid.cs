@@ -1121,7 +1121,7 @@ namespace Dalratra.Controls.EnterDataXtra
             return AddTextColumn(ColName, ColName, 250, false);
         }
 
-        public iGCol AddTextColumn(string ColKey, string ColText, int Wdth, bool _IsNeeded)
+        public iGCol AddTextColumn(string ColKey, string ColText, int Wdth, bool _IsNeeded = false)
         {
             // Duplicates are allowed by default.
             return AddTextColumn(ColKey, ColText, Wdth, _IsNeeded, true);
@@ -1175,7 +1175,7 @@ namespace Dalratra.Controls.EnterDataXtra
             // Default width is 150.
             return AddNumber(ColKey, ColText, _IsNeeded, 150, ClcStatement, RecalcCols, null, ColFormat, 0d, "");
         }
-        public iGCol AddNumber(string ColKey, string ColText, bool _IsNeeded, int Wdth, string ClcStatement, string RecalcCols, System.Windows.Forms.Control DefaultValueControl, string ColFormat, double DefaultValue, string OrNeededKey)
+        public iGCol AddNumber(string ColKey, string ColText, bool _IsNeeded, int Wdth, string ClcStatement, string RecalcCols, System.Windows.Forms.Control DefaultValueControl, string ColFormat, double DefaultValue = 0d, string OrNeededKey = "")
         {
             return AddNumber(ColKey, ColText, _IsNeeded, Wdth, ClcStatement, RecalcCols, DefaultValueControl, ColFormat, 0d, OrNeededKey, false);
         }

@@ -8,6 +8,7 @@ using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.XtraControls;
 using System.Drawing;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
+using RowEventHandler = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler;
 
 namespace Dalratra.Controls.EnterDataXtra
 {

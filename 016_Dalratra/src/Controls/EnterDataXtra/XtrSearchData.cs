@@ -6,7 +6,6 @@ using    System.Drawing;
 using    System.Windows.Forms;
 using    System.Data;
 
-using    DrasaLiaCommon.CostomAttributes;
 
 using    Elegant.Ui;
 

@@ -395,7 +395,7 @@ namespace Dalratra.Controls.Explorer
         }
 
 
-        public ListViewItem AddChoice(string Ky, string term, bool cheched)
+        public ListViewItem AddChoice(string Ky, string term, bool cheched = false)
         {
             return AddChoice(Ky, term, cheched, SpBoolean.NotSet);
         }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Collections.Generic;
 using Dalratra.Controls.Forms.FormRelatedControls;
 using Dalratra.Properties;
+using Dalratra.Classes;
 
 namespace Dalratra.Controls.Forms
 {

@@ -14,6 +14,7 @@ using Dalratra.Controls.VSControls;
 using Dalratra.Forms.DataEntry.Custumize;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Forms.DataEntry.Tools.RelatedForm;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Controls.Forms
 {

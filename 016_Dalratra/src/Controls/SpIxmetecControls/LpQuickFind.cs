@@ -7,6 +7,7 @@ using System.Drawing;
 using Elegant.Ui;
 using Control = System.Windows.Forms.Control;
 using Timer = System.Windows.Forms.Timer;
+using Dalratra.Classes;
 
 namespace Dalratra.Controls.SpLaptikaControls
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Windows.FormControls;
 using Dalratra.Classes;
 
 namespace Dalratra.Controls.SpLaptikaControls

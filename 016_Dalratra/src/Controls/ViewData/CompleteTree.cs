@@ -328,7 +328,7 @@ namespace Dalratra.Controls.ViewData
         public void LoadAllNodes()
         {
             Nodes.Clear();
-            Dalratra.Classes.TBReader Rd = Dalratra.Classes.SpFun.GetTBReader("Select * from " + _table + " " + MainOrderBy + "", Dalratra.Enums.DataAccessingType.Online);
+            Dalratra.Classes.TBReader Rd = Dalratra.Classes.SpFun.GetTBReader("Select * from " + _table + " " + MainOrderBy + "", Dalratra.DataAccessingType.Online);
             LoadAllNodes(null, Rd, Rd.GetTable(_mainFld + "=0;"));
             if(Nodes.Count>0) this.SelectedNode = this.Nodes[0];
         }

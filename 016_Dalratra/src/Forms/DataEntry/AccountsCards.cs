@@ -1,6 +1,5 @@
 namespace Dalratra.Forms.DataEntry
 {
-    using Veldevan.Classes;
     using Elegant.Ui;
     using System;
     using System.ComponentModel;
@@ -500,7 +499,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0.0;
             this.xtrDataNumber1.FormatCostom = "";
-            this.xtrDataNumber1.FormatType = Operations.IFormatetype.Ammount;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Ammount;
             this.xtrDataNumber1.Id = "0xf766";
             this.xtrDataNumber1.IsNeeded = false;
             this.xtrDataNumber1.IsUnique = false;
@@ -527,7 +526,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber2.ClearOnNew = true;
             this.xtrDataNumber2.DefaultValue = 0.0;
             this.xtrDataNumber2.FormatCostom = "";
-            this.xtrDataNumber2.FormatType = Operations.IFormatetype.Ammount;
+            this.xtrDataNumber2.FormatType = Dalratra.IFormatetype.Ammount;
             this.xtrDataNumber2.Id = "0xf7aa";
             this.xtrDataNumber2.IsNeeded = false;
             this.xtrDataNumber2.IsUnique = false;
@@ -568,7 +567,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber4.ClearOnNew = true;
             this.xtrDataNumber4.DefaultValue = 0.0;
             this.xtrDataNumber4.FormatCostom = "";
-            this.xtrDataNumber4.FormatType = Operations.IFormatetype.Ammount;
+            this.xtrDataNumber4.FormatType = Dalratra.IFormatetype.Ammount;
             this.xtrDataNumber4.Id = "0xf810";
             this.xtrDataNumber4.IsNeeded = false;
             this.xtrDataNumber4.IsUnique = false;
@@ -595,7 +594,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber3.ClearOnNew = true;
             this.xtrDataNumber3.DefaultValue = 0.0;
             this.xtrDataNumber3.FormatCostom = "";
-            this.xtrDataNumber3.FormatType = Operations.IFormatetype.Ammount;
+            this.xtrDataNumber3.FormatType = Dalratra.IFormatetype.Ammount;
             this.xtrDataNumber3.Id = "0xf856";
             this.xtrDataNumber3.IsNeeded = false;
             this.xtrDataNumber3.IsUnique = false;

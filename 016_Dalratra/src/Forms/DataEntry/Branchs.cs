@@ -4,12 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Control.InputControl;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Accounting.AccountingRelatedClasses;
 using Dalratra.Properties;
-using Dalratra.Controls.Functions;
 
 namespace Dalratra.Forms.DataEntry
 {
@@ -160,7 +158,7 @@ namespace Dalratra.Forms.DataEntry
             this.SrhMainCost.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhMainCost.ClearOnNew = false;
-            this.SrhMainCost.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhMainCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMainCost.DefaultValue = "";
             this.SrhMainCost.Id = "167";
             this.SrhMainCost.IsNeeded = false;
@@ -172,7 +170,7 @@ namespace Dalratra.Forms.DataEntry
             this.SrhMainCost.Name = "SrhMainCost";
             this.SrhMainCost.RelatedLabel = null;
             this.SrhMainCost.SaveInField = "RelatedParentsGUID";
-            this.SrhMainCost.SearchAutoType = Dalratra.Controls.Functions.ICardType.BranchesAllWithMain;
+            this.SrhMainCost.SearchAutoType = Dalratra.Classes.ICardType.BranchesAllWithMain;
             this.SrhMainCost.SearchCondition = "";
             this.SrhMainCost.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhMainCost.Size = new System.Drawing.Size(314, 21);
@@ -314,7 +312,7 @@ namespace Dalratra.Forms.DataEntry
             // SrhAccounts
             // 
             this.SrhAccounts.ClearOnNew = true;
-            this.SrhAccounts.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhAccounts.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAccounts.DefaultValue = "";
             this.SrhAccounts.Id = "173";
             this.SrhAccounts.IsNeeded = false;
@@ -326,7 +324,7 @@ namespace Dalratra.Forms.DataEntry
             this.SrhAccounts.Name = "SrhAccounts";
             this.SrhAccounts.RelatedLabel = null;
             this.SrhAccounts.SaveInField = "ReleatedAccountsGUID";
-            this.SrhAccounts.SearchAutoType = Dalratra.Controls.Functions.ICardType.NormalAccounts;
+            this.SrhAccounts.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhAccounts.SearchCondition = "";
             this.SrhAccounts.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAccounts.Size = new System.Drawing.Size(314, 21);

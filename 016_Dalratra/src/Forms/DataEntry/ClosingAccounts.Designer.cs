@@ -172,7 +172,7 @@ namespace Dalratra.Forms.DataEntry
 			this.enterBySearch2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 																				| System.Windows.Forms.AnchorStyles.Right)));
 			this.enterBySearch2.ClearOnNew = false;
-			this.enterBySearch2.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.enterBySearch2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.enterBySearch2.DefaultValue = "";
 			this.enterBySearch2.Id = "145196734";
 			this.enterBySearch2.IsNeeded = false;
@@ -184,7 +184,7 @@ namespace Dalratra.Forms.DataEntry
 			this.enterBySearch2.Name = "enterBySearch2";
 			this.enterBySearch2.RelatedLabel = null;
 			this.enterBySearch2.SaveInField = "RelatedGroup";
-			this.enterBySearch2.SearchAutoType = Dalratra.Controls.ICardType.ClosingAccounts;
+			this.enterBySearch2.SearchAutoType = Dalratra.Classes.ICardType.ClosingAccounts;
 			this.enterBySearch2.SearchCondition = "";
 			this.enterBySearch2.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.enterBySearch2.Size = new System.Drawing.Size(365, 21);
@@ -312,7 +312,7 @@ namespace Dalratra.Forms.DataEntry
 			this.SrhBeginningInventoryAccount.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 																				| System.Windows.Forms.AnchorStyles.Right)));
 			this.SrhBeginningInventoryAccount.ClearOnNew = false;
-			this.SrhBeginningInventoryAccount.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhBeginningInventoryAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhBeginningInventoryAccount.DefaultValue = "";
 			this.SrhBeginningInventoryAccount.Id = "145196862";
 			this.SrhBeginningInventoryAccount.IsNeeded = false;
@@ -323,7 +323,7 @@ namespace Dalratra.Forms.DataEntry
 			this.SrhBeginningInventoryAccount.Name = "SrhBeginningInventoryAccount";
 			this.SrhBeginningInventoryAccount.RelatedLabel = null;
 			this.SrhBeginningInventoryAccount.SaveInField = "omniRelatedBeginningAccount";
-			this.SrhBeginningInventoryAccount.SearchAutoType = Dalratra.Controls.ICardType.NormalAccounts;
+			this.SrhBeginningInventoryAccount.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
 			this.SrhBeginningInventoryAccount.SearchCondition = "";
 			this.SrhBeginningInventoryAccount.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.SrhBeginningInventoryAccount.Size = new System.Drawing.Size(416, 21);
@@ -339,7 +339,7 @@ namespace Dalratra.Forms.DataEntry
 			this.SrhClosingInventoryAccount.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 																				| System.Windows.Forms.AnchorStyles.Right)));
 			this.SrhClosingInventoryAccount.ClearOnNew = false;
-			this.SrhClosingInventoryAccount.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhClosingInventoryAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhClosingInventoryAccount.DefaultValue = "";
 			this.SrhClosingInventoryAccount.Id = "145196898";
 			this.SrhClosingInventoryAccount.IsNeeded = false;
@@ -350,7 +350,7 @@ namespace Dalratra.Forms.DataEntry
 			this.SrhClosingInventoryAccount.Name = "SrhClosingInventoryAccount";
 			this.SrhClosingInventoryAccount.RelatedLabel = null;
 			this.SrhClosingInventoryAccount.SaveInField = "omniRelatedClosingAccount";
-			this.SrhClosingInventoryAccount.SearchAutoType = Dalratra.Controls.ICardType.NormalAccounts;
+			this.SrhClosingInventoryAccount.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
 			this.SrhClosingInventoryAccount.SearchCondition = "";
 			this.SrhClosingInventoryAccount.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.SrhClosingInventoryAccount.Size = new System.Drawing.Size(416, 21);
@@ -366,7 +366,7 @@ namespace Dalratra.Forms.DataEntry
 			this.SrhBalanceAccount.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
 																				| System.Windows.Forms.AnchorStyles.Right)));
 			this.SrhBalanceAccount.ClearOnNew = false;
-			this.SrhBalanceAccount.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhBalanceAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhBalanceAccount.DefaultValue = "";
 			this.SrhBalanceAccount.Id = "145196934";
 			this.SrhBalanceAccount.IsNeeded = false;
@@ -377,7 +377,7 @@ namespace Dalratra.Forms.DataEntry
 			this.SrhBalanceAccount.Name = "SrhBalanceAccount";
 			this.SrhBalanceAccount.RelatedLabel = null;
 			this.SrhBalanceAccount.SaveInField = "omniRelatedBalanceAccount";
-			this.SrhBalanceAccount.SearchAutoType = Dalratra.Controls.ICardType.NormalAccounts;
+			this.SrhBalanceAccount.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
 			this.SrhBalanceAccount.SearchCondition = "";
 			this.SrhBalanceAccount.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.SrhBalanceAccount.Size = new System.Drawing.Size(416, 21);

@@ -145,7 +145,7 @@ namespace Dalratra.Forms.DataEntry {
             this.SrhMainCost.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhMainCost.ClearOnNew = false;
-            this.SrhMainCost.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhMainCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMainCost.DefaultValue = "";
             this.SrhMainCost.Id = "NmOsbzJdcOdOwCBhHiDue";
             this.SrhMainCost.IsNeeded = false;
@@ -542,7 +542,7 @@ namespace Dalratra.Forms.DataEntry {
             this.xtrDataNumber2.DefaultValue = 0D;
             this.xtrDataNumber2.ExtraKeysCondition = null;
             this.xtrDataNumber2.FormatCostom = "N4";
-            this.xtrDataNumber2.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.xtrDataNumber2.FormatType = Dalratra.IFormatetype.Ammount;
             this.xtrDataNumber2.Id = "yXℛ19";
             this.xtrDataNumber2.IsNeeded = false;
             this.xtrDataNumber2.IsUnique = false;
@@ -567,7 +567,7 @@ namespace Dalratra.Forms.DataEntry {
             // 
             this.xtrSearchData1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "kgkg6fPJOiX3KQRwqrUoZ";
             this.xtrSearchData1.IsNeeded = false;

@@ -121,8 +121,8 @@ namespace Dalratra.Forms.DataEntry
 			// EdDoneIN
 			// 
 			this.EdDoneIN.AllowNullValues = false;
-			this.EdDoneIN.DateFormat = Dalratra.Controls.DateFormats.MinusShort;
-			this.EdDoneIN.DateType = Dalratra.Classes.IDateType.Miladi;
+			this.EdDoneIN.DateFormat = Dalratra.DateFormats.MinusShort;
+			this.EdDoneIN.DateType = Dalratra.IDateType.Miladi;
 			this.EdDoneIN.DateValue = 45723D;
 			this.EdDoneIN.DefaultValue = new System.DateTime(((long)(0)));
 			this.EdDoneIN.Enabled = false;
@@ -155,7 +155,7 @@ namespace Dalratra.Forms.DataEntry
 			this.NmbBondNumber.DefaultValue = 0;
 			this.NmbBondNumber.ExtraKeysCondition = null;
 			this.NmbBondNumber.FormatCostom = "################################";
-			this.NmbBondNumber.FormatType = Dalratra.Classes.IFormatetype.Custom;
+			this.NmbBondNumber.FormatType = Dalratra.IFormatetype.Custom;
 			this.NmbBondNumber.Id = "x7FAFF2F3";
 			this.NmbBondNumber.IsNeeded = true;
 			this.NmbBondNumber.IsUnique = true;
@@ -181,7 +181,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhCostCenter
 			// 
 			this.SrhCostCenter.ClearOnNew = true;
-			this.SrhCostCenter.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCostCenter.DefaultValue = "";
 			this.SrhCostCenter.Id = "x1704C0E7";
 			this.SrhCostCenter.IsNeeded = false;
@@ -208,7 +208,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhCurrency
 			// 
 			this.SrhCurrency.ClearOnNew = true;
-			this.SrhCurrency.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCurrency.DefaultValue = "";
 			this.SrhCurrency.Id = "x26059DB6";
 			this.SrhCurrency.IsNeeded = true;
@@ -243,7 +243,7 @@ namespace Dalratra.Forms.DataEntry
 			this.NmbRate.DefaultValue = 0;
 			this.NmbRate.ExtraKeysCondition = null;
 			this.NmbRate.FormatCostom = "######################";
-			this.NmbRate.FormatType = Dalratra.Classes.IFormatetype.Rate;
+			this.NmbRate.FormatType = Dalratra.IFormatetype.Rate;
 			this.NmbRate.Id = "xB94C52E6";
 			this.NmbRate.IsNeeded = true;
 			this.NmbRate.IsUnique = false;
@@ -269,8 +269,8 @@ namespace Dalratra.Forms.DataEntry
 			// InDate
 			// 
 			this.InDate.AllowNullValues = false;
-			this.InDate.DateFormat = Dalratra.Controls.DateFormats.MinusShort;
-			this.InDate.DateType = Dalratra.Classes.IDateType.Miladi;
+			this.InDate.DateFormat = Dalratra.DateFormats.MinusShort;
+			this.InDate.DateType = Dalratra.IDateType.Miladi;
 			this.InDate.DateValue = 45723D;
 			this.InDate.DefaultValue = new System.DateTime(((long)(0)));
 			this.InDate.Id = "x3B8844DD";
@@ -350,7 +350,7 @@ namespace Dalratra.Forms.DataEntry
 			this.BtEntry.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right))));
 			this.BtEntry.Id = "x11A12727";
 			this.BtEntry.Location = new System.Drawing.Point(506, 414);
-			this.BtEntry.MyCommand = Dalratra.Controls.FormCommand.None;
+			this.BtEntry.MyCommand = Dalratra.Classes.FormCommand.None;
 			this.BtEntry.Name = "BtEntry";
 			this.BtEntry.PauseEvent = false;
 			this.BtEntry.Size = new System.Drawing.Size(248, 23);
@@ -465,7 +465,7 @@ namespace Dalratra.Forms.DataEntry
 			this.NmbDebit.DefaultValue = 0;
 			this.NmbDebit.ExtraKeysCondition = null;
 			this.NmbDebit.FormatCostom = "######################";
-			this.NmbDebit.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+			this.NmbDebit.FormatType = Dalratra.IFormatetype.Ammount;
 			this.NmbDebit.Id = "x51F3E8ED";
 			this.NmbDebit.IsNeeded = false;
 			this.NmbDebit.IsUnique = false;
@@ -512,7 +512,7 @@ namespace Dalratra.Forms.DataEntry
 			this.NmbDifference.DefaultValue = 0;
 			this.NmbDifference.ExtraKeysCondition = null;
 			this.NmbDifference.FormatCostom = "######################";
-			this.NmbDifference.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+			this.NmbDifference.FormatType = Dalratra.IFormatetype.Ammount;
 			this.NmbDifference.Id = "x6800B3A0";
 			this.NmbDifference.IsNeeded = false;
 			this.NmbDifference.IsUnique = false;
@@ -559,7 +559,7 @@ namespace Dalratra.Forms.DataEntry
 			this.NmbCredit.DefaultValue = 0;
 			this.NmbCredit.ExtraKeysCondition = null;
 			this.NmbCredit.FormatCostom = "######################";
-			this.NmbCredit.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+			this.NmbCredit.FormatType = Dalratra.IFormatetype.Ammount;
 			this.NmbCredit.Id = "x61305877";
 			this.NmbCredit.IsNeeded = false;
 			this.NmbCredit.IsUnique = false;
@@ -606,7 +606,7 @@ namespace Dalratra.Forms.DataEntry
 			this.DiffRate.DefaultValue = 0;
 			this.DiffRate.ExtraKeysCondition = null;
 			this.DiffRate.FormatCostom = "######################";
-			this.DiffRate.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+			this.DiffRate.FormatType = Dalratra.IFormatetype.Ammount;
 			this.DiffRate.Id = "x64216B1F";
 			this.DiffRate.IsNeeded = false;
 			this.DiffRate.IsUnique = false;
@@ -632,7 +632,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhBranch
 			// 
 			this.SrhBranch.ClearOnNew = true;
-			this.SrhBranch.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhBranch.DefaultValue = "";
 			this.SrhBranch.Id = "xD421B833";
 			this.SrhBranch.IsNeeded = false;
@@ -659,7 +659,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhProject
 			// 
 			this.SrhProject.ClearOnNew = true;
-			this.SrhProject.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhProject.DefaultValue = "";
 			this.SrhProject.Id = "x54B2BDF1";
 			this.SrhProject.IsNeeded = false;
@@ -745,7 +745,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhCategory01
 			// 
 			this.SrhCategory01.ClearOnNew = true;
-			this.SrhCategory01.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhCategory01.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCategory01.DefaultValue = "";
 			this.SrhCategory01.Id = "xC4AB6DE";
 			this.SrhCategory01.IsNeeded = false;
@@ -773,7 +773,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhCategory05
 			// 
 			this.SrhCategory05.ClearOnNew = true;
-			this.SrhCategory05.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhCategory05.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCategory05.DefaultValue = "";
 			this.SrhCategory05.Id = "x4673DD63";
 			this.SrhCategory05.IsNeeded = false;
@@ -801,7 +801,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhCategory04
 			// 
 			this.SrhCategory04.ClearOnNew = true;
-			this.SrhCategory04.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhCategory04.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCategory04.DefaultValue = "";
 			this.SrhCategory04.Id = "x413E97D0";
 			this.SrhCategory04.IsNeeded = false;
@@ -829,7 +829,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhCategory02
 			// 
 			this.SrhCategory02.ClearOnNew = true;
-			this.SrhCategory02.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhCategory02.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCategory02.DefaultValue = "";
 			this.SrhCategory02.Id = "x40DB29AF";
 			this.SrhCategory02.IsNeeded = false;
@@ -857,7 +857,7 @@ namespace Dalratra.Forms.DataEntry
 			// SrhCategory03
 			// 
 			this.SrhCategory03.ClearOnNew = true;
-			this.SrhCategory03.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+			this.SrhCategory03.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCategory03.DefaultValue = "";
 			this.SrhCategory03.Id = "x418A4668";
 			this.SrhCategory03.IsNeeded = false;

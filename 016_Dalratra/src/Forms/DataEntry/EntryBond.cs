@@ -9,7 +9,6 @@ using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Dalratra.Forms.DataEntry.Inventory;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.EnterDataXtra;
 

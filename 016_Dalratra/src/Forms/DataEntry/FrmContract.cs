@@ -7,6 +7,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra;
 namespace Dalratra.Forms.DataEntry
 {
     public class FrmContract : FormDataEntryXtra
@@ -61,8 +62,8 @@ namespace Dalratra.Forms.DataEntry
         public FrmContract()
         {
             InitializeComponent();
-            SecurityType = global::SecurityType.ByAllow;
-            CardSecurityType = global::CardSecurityType.Bond;
+            SecurityType = global::Dalratra.SecurityType.ByAllow;
+            CardSecurityType = global::Dalratra.CardSecurityType.Bond;
             this.BtnPrint.DefaultSmallImage = Dalratra.Classes.ProgramResource.BTPrint1;
             SecurityCardName = "NormalAccountsEntryCard";
         }

@@ -156,7 +156,7 @@ namespace Dalratra.Forms.DataEntry
             // SrhMainGroup
             // 
             this.SrhMainGroup.ClearOnNew = false;
-            this.SrhMainGroup.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhMainGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMainGroup.DefaultValue = "";
             this.SrhMainGroup.Id = "Group";
             this.SrhMainGroup.IsNeeded = false;
@@ -169,7 +169,7 @@ namespace Dalratra.Forms.DataEntry
             this.SrhMainGroup.Name = "SrhMainGroup";
             this.SrhMainGroup.RelatedLabel = null;
             this.SrhMainGroup.SaveInField = "Group";
-            this.SrhMainGroup.SearchAutoType = Dalratra.Controls.ICardType.ItemsGroups;
+            this.SrhMainGroup.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhMainGroup.SearchCondition = "";
             this.SrhMainGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhMainGroup.Size = new System.Drawing.Size(299, 21);
@@ -347,7 +347,7 @@ namespace Dalratra.Forms.DataEntry
             // SrhBalance
             // 
             this.SrhBalance.ClearOnNew = false;
-            this.SrhBalance.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhBalance.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBalance.DefaultValue = "";
             this.SrhBalance.Id = "BalanceSheetAccount";
             this.SrhBalance.IsNeeded = true;
@@ -360,7 +360,7 @@ namespace Dalratra.Forms.DataEntry
             this.SrhBalance.Name = "SrhBalance";
             this.SrhBalance.RelatedLabel = null;
             this.SrhBalance.SaveInField = "BalanceSheetAccount";
-            this.SrhBalance.SearchAutoType = Dalratra.Controls.ICardType.ClosingAccounts;
+            this.SrhBalance.SearchAutoType = Dalratra.Classes.ICardType.ClosingAccounts;
             this.SrhBalance.SearchCondition = "";
             this.SrhBalance.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBalance.Size = new System.Drawing.Size(279, 21);
@@ -374,7 +374,7 @@ namespace Dalratra.Forms.DataEntry
             // SrhTrade
             // 
             this.SrhTrade.ClearOnNew = false;
-            this.SrhTrade.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhTrade.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhTrade.DefaultValue = "";
             this.SrhTrade.Id = "TradingAccount";
             this.SrhTrade.IsNeeded = true;
@@ -387,7 +387,7 @@ namespace Dalratra.Forms.DataEntry
             this.SrhTrade.Name = "SrhTrade";
             this.SrhTrade.RelatedLabel = null;
             this.SrhTrade.SaveInField = "TradingAccount";
-            this.SrhTrade.SearchAutoType = Dalratra.Controls.ICardType.ClosingAccounts;
+            this.SrhTrade.SearchAutoType = Dalratra.Classes.ICardType.ClosingAccounts;
             this.SrhTrade.SearchCondition = "";
             this.SrhTrade.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhTrade.Size = new System.Drawing.Size(279, 21);

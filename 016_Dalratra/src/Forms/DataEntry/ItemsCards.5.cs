@@ -8,12 +8,10 @@ using Dalratra.Controls;
 using Dalratra.Forms;
 using Microsoft.Office.Interop.Excel;
 using Dalratra.Classes;
-using Dalratra.Reports;
 using System.Drawing;
 using System.Web.UI.WebControls;
 using Dalratra.Controls.EnterDataXtra;
 using System.Data.SqlClient;
-using Dalratra.Data;
 
 namespace Dalratra.Forms.DataEntry
 {
@@ -404,7 +402,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWeight3.DefaultValue = 0;
       this.NmbDWeight3.ExtraKeysCondition = null;
       this.NmbDWeight3.FormatCostom = "Free";
-      this.NmbDWeight3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDWeight3.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDWeight3.Id = "";
       this.NmbDWeight3.IsNeeded = false;
       this.NmbDWeight3.IsUnique = false;
@@ -438,7 +436,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWidth3.DefaultValue = 0;
       this.NmbDWidth3.ExtraKeysCondition = null;
       this.NmbDWidth3.FormatCostom = "Free";
-      this.NmbDWidth3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDWidth3.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDWidth3.Id = "";
       this.NmbDWidth3.IsNeeded = false;
       this.NmbDWidth3.IsUnique = false;
@@ -472,7 +470,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDQty3.DefaultValue = 0;
       this.NmbDQty3.ExtraKeysCondition = null;
       this.NmbDQty3.FormatCostom = "Free";
-      this.NmbDQty3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDQty3.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDQty3.Id = "";
       this.NmbDQty3.IsNeeded = false;
       this.NmbDQty3.IsUnique = false;
@@ -506,7 +504,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDHieght3.DefaultValue = 0;
       this.NmbDHieght3.ExtraKeysCondition = null;
       this.NmbDHieght3.FormatCostom = "Free";
-      this.NmbDHieght3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDHieght3.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDHieght3.Id = "";
       this.NmbDHieght3.IsNeeded = false;
       this.NmbDHieght3.IsUnique = false;
@@ -540,7 +538,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDLength3.DefaultValue = 0;
       this.NmbDLength3.ExtraKeysCondition = null;
       this.NmbDLength3.FormatCostom = "Free";
-      this.NmbDLength3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDLength3.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDLength3.Id = "";
       this.NmbDLength3.IsNeeded = false;
       this.NmbDLength3.IsUnique = false;
@@ -574,7 +572,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWeight2.DefaultValue = 0;
       this.NmbDWeight2.ExtraKeysCondition = null;
       this.NmbDWeight2.FormatCostom = "Free";
-      this.NmbDWeight2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDWeight2.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDWeight2.Id = "";
       this.NmbDWeight2.IsNeeded = false;
       this.NmbDWeight2.IsUnique = false;
@@ -608,7 +606,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWidth2.DefaultValue = 0;
       this.NmbDWidth2.ExtraKeysCondition = null;
       this.NmbDWidth2.FormatCostom = "Free";
-      this.NmbDWidth2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDWidth2.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDWidth2.Id = "";
       this.NmbDWidth2.IsNeeded = false;
       this.NmbDWidth2.IsUnique = false;
@@ -642,7 +640,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDQty2.DefaultValue = 0;
       this.NmbDQty2.ExtraKeysCondition = null;
       this.NmbDQty2.FormatCostom = "Free";
-      this.NmbDQty2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDQty2.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDQty2.Id = "";
       this.NmbDQty2.IsNeeded = false;
       this.NmbDQty2.IsUnique = false;
@@ -676,7 +674,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDHieght2.DefaultValue = 0;
       this.NmbDHieght2.ExtraKeysCondition = null;
       this.NmbDHieght2.FormatCostom = "Free";
-      this.NmbDHieght2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDHieght2.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDHieght2.Id = "";
       this.NmbDHieght2.IsNeeded = false;
       this.NmbDHieght2.IsUnique = false;
@@ -710,7 +708,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDLength2.DefaultValue = 0;
       this.NmbDLength2.ExtraKeysCondition = null;
       this.NmbDLength2.FormatCostom = "Free";
-      this.NmbDLength2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDLength2.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDLength2.Id = "";
       this.NmbDLength2.IsNeeded = false;
       this.NmbDLength2.IsUnique = false;
@@ -744,7 +742,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWeight.DefaultValue = 0;
       this.NmbDWeight.ExtraKeysCondition = null;
       this.NmbDWeight.FormatCostom = "Free";
-      this.NmbDWeight.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDWeight.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDWeight.Id = "";
       this.NmbDWeight.IsNeeded = false;
       this.NmbDWeight.IsUnique = false;
@@ -778,7 +776,7 @@ namespace Dalratra.Forms.DataEntry
       this.NmbDWidth.DefaultValue = 0;
       this.NmbDWidth.ExtraKeysCondition = null;
       this.NmbDWidth.FormatCostom = "Free";
-      this.NmbDWidth.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Quantity;
+      this.NmbDWidth.FormatType = Dalratra.IFormatetype.Quantity;
       this.NmbDWidth.Id = "";
       this.NmbDWidth.IsNeeded = false;
       this.NmbDWidth.IsUnique = false;

@@ -193,7 +193,7 @@ namespace Dalratra.Forms.DataEntry
             this.SrhGroup.Name = "SrhGroup";
             this.SrhGroup.RelatedLabel = null;
             this.SrhGroup.SaveInField = "Father";
-            this.SrhGroup.SearchAutoType = Dalratra.Controls.ICardType.ItemsGroups;
+            this.SrhGroup.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup.SearchCondition = "";
             this.SrhGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhGroup.Size = new System.Drawing.Size(303, 21);

@@ -6,7 +6,6 @@ using Elegant.Ui;
 using Control = System.Windows.Forms.Control;
 using Image = System.Drawing.Image;
 using Dalratra.Classes;
-using Dalratra.Classes.StaticClasses;
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.InheritsXtra;

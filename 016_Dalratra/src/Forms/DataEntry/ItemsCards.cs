@@ -8,11 +8,8 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using static Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
-using Dalratra.Forms.InheritsXtra.RelatedClasses.ListidMethods;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.SheradControl;
-using Dalratra.Classes.ShiftDatas;
 
 namespace Dalratra.Forms.DataEntry
 {

@@ -361,7 +361,7 @@ namespace Dalratra.Forms.DataEntry
             this.NmbLastP.DefaultValue = 0D;
             this.NmbLastP.ExtraKeysCondition = null;
             this.NmbLastP.FormatCostom = "N";
-            this.NmbLastP.FormatType = Dalratra.Forms.InheritsXtra.IFormatetype.Ammount;
+            this.NmbLastP.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbLastP.Id = "NmbAdvancedPayment";
             this.NmbLastP.IsNeeded = false;
             this.NmbLastP.IsUnique = false;
@@ -407,7 +407,7 @@ namespace Dalratra.Forms.DataEntry
             // 
             this.xtrSearchData9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.xtrSearchData9.ClearOnNew = true;
-            this.xtrSearchData9.CostomFilter = Dalratra.Forms.InheritsXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData9.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData9.DefaultValue = "";
             this.xtrSearchData9.Id = "TxtSearch";
             this.xtrSearchData9.IsNeeded = false;
@@ -420,7 +420,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrSearchData9.Name = "SearchBox1";
             this.xtrSearchData9.RelatedLabel = null;
             this.xtrSearchData9.SaveInField = "DefinitionWord";
-            this.xtrSearchData9.SearchAutoType = Dalratra.Forms.InheritsXtra.ICardType.VariableUnits;
+            this.xtrSearchData9.SearchAutoType = Dalratra.Classes.ICardType.VariableUnits;
             this.xtrSearchData9.SearchCondition = "F.CardType IN(6)";
             this.xtrSearchData9.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData9.Size = new System.Drawing.Size(258, 21);
@@ -436,7 +436,7 @@ namespace Dalratra.Forms.DataEntry
             this.BtEditUnits.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.BtEditUnits.Id = "xtrButton1";
             this.BtEditUnits.Location = new System.Drawing.Point(17, 467);
-            this.BtEditUnits.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtEditUnits.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtEditUnits.Name = "xtrButton1";
             this.BtEditUnits.PauseEvent = false;
             this.BtEditUnits.Size = new System.Drawing.Size(165, 23);
@@ -597,7 +597,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.xtrButton1.Id = "xtrButton1";
             this.xtrButton1.Location = new System.Drawing.Point(17, 469);
-            this.xtrButton1.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.xtrButton1.MyCommand = Dalratra.Classes.FormCommand.None;
             this.xtrButton1.Name = "xtrButton1";
             this.xtrButton1.PauseEvent = false;
             this.xtrButton1.Size = new System.Drawing.Size(163, 23);

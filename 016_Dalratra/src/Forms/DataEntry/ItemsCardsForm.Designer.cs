@@ -36,7 +36,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.Tprc73)).Enabled = false;
             this.Tprc73.ExtraKeysCondition = null;
             this.Tprc73.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc73.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc73.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc73)).Id = "Val_2rw1_p";
             this.Tprc73.IsNeeded = false;
             this.Tprc73.IsUnique = false;
@@ -74,7 +74,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.Tprc72)).Enabled = false;
             this.Tprc72.ExtraKeysCondition = null;
             this.Tprc72.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc72.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc72.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc72)).Id = "Val_2rw1_b";
             this.Tprc72.IsNeeded = false;
             this.Tprc72.IsUnique = false;
@@ -111,7 +111,7 @@ namespace Dalratra.Forms.DataEntry
             this.Tprc7.DefaultValue = ((double)(0));
             this.Tprc7.ExtraKeysCondition = null;
             this.Tprc7.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc7.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc7.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc7)).Id = "Val_2rw1_6";
             this.Tprc7.IsNeeded = false;
             this.Tprc7.IsUnique = false;
@@ -150,7 +150,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber13.DefaultValue = ((double)(0));
             this.xtrDataNumber13.ExtraKeysCondition = null;
             this.xtrDataNumber13.FormatCostom = "#,###,##0;-#,###,##0";
-            this.xtrDataNumber13.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.xtrDataNumber13.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.xtrDataNumber13)).Id = "Val_2rw1_2";
             this.xtrDataNumber13.IsNeeded = false;
             this.xtrDataNumber13.IsUnique = false;
@@ -187,7 +187,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber14.DefaultValue = ((double)(0));
             this.xtrDataNumber14.ExtraKeysCondition = null;
             this.xtrDataNumber14.FormatCostom = "#,###,##0;-#,###,##0";
-            this.xtrDataNumber14.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.xtrDataNumber14.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.xtrDataNumber14)).Id = "Val_2rw1_5";
             this.xtrDataNumber14.IsNeeded = false;
             this.xtrDataNumber14.IsUnique = false;
@@ -246,7 +246,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber15.DefaultValue = ((double)(0));
             this.xtrDataNumber15.ExtraKeysCondition = null;
             this.xtrDataNumber15.FormatCostom = "#,###,##0;-#,###,##0";
-            this.xtrDataNumber15.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.xtrDataNumber15.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.xtrDataNumber15)).Id = "Val_2rw1_7";
             this.xtrDataNumber15.IsNeeded = false;
             this.xtrDataNumber15.IsUnique = false;
@@ -283,7 +283,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber16.DefaultValue = ((double)(0));
             this.xtrDataNumber16.ExtraKeysCondition = null;
             this.xtrDataNumber16.FormatCostom = "#,###,##0;-#,###,##0";
-            this.xtrDataNumber16.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.xtrDataNumber16.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.xtrDataNumber16)).Id = "Val_2rw1_3";
             this.xtrDataNumber16.IsNeeded = false;
             this.xtrDataNumber16.IsUnique = false;
@@ -320,7 +320,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber17.DefaultValue = ((double)(0));
             this.xtrDataNumber17.ExtraKeysCondition = null;
             this.xtrDataNumber17.FormatCostom = "#,###,##0;-#,###,##0";
-            this.xtrDataNumber17.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.xtrDataNumber17.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.xtrDataNumber17)).Id = "Val_2rw1_4";
             this.xtrDataNumber17.IsNeeded = false;
             this.xtrDataNumber17.IsUnique = false;
@@ -357,7 +357,7 @@ namespace Dalratra.Forms.DataEntry
             this.xtrDataNumber18.DefaultValue = ((double)(0));
             this.xtrDataNumber18.ExtraKeysCondition = null;
             this.xtrDataNumber18.FormatCostom = "#,###,##0;-#,###,##0";
-            this.xtrDataNumber18.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.xtrDataNumber18.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.xtrDataNumber18)).Id = "Val_2rw1_n";
             this.xtrDataNumber18.IsNeeded = false;
             this.xtrDataNumber18.IsUnique = false;
@@ -385,7 +385,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.xtrSearchData1)).Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.xtrSearchData1.ClearOnNew = false;
-            this.xtrSearchData1.CostomFilter = ODBCFast.Sql.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             ((Elegant.Ui.Control)(this.xtrSearchData1)).Id = "Txt_a";
             this.xtrSearchData1.IsNeeded = false;
@@ -397,7 +397,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.xtrSearchData1)).Name = "xtrSearchData1";
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = "Val_2tx0";
-            this.xtrSearchData1.SearchAutoType = Dalratra.Controls.ICardType.Currency;
+            this.xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.Currency;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             ((System.Windows.Forms.Control)(this.xtrSearchData1)).Size = new System.Drawing.Size(135, 21);
@@ -422,7 +422,7 @@ namespace Dalratra.Forms.DataEntry
             this.NmbLstPr3.DefaultValue = ((double)(0));
             this.NmbLstPr3.ExtraKeysCondition = null;
             this.NmbLstPr3.FormatCostom = "#,###,##0;-#,###,##0";
-            this.NmbLstPr3.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.NmbLstPr3.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbLstPr3)).Id = "Val_2rw6_z";
             this.NmbLstPr3.IsNeeded = false;
             this.NmbLstPr3.IsUnique = false;
@@ -461,7 +461,7 @@ namespace Dalratra.Forms.DataEntry
             this.NmbLstPr2.DefaultValue = ((double)(0));
             this.NmbLstPr2.ExtraKeysCondition = null;
             this.NmbLstPr2.FormatCostom = "#,###,##0;-#,###,##0";
-            this.NmbLstPr2.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.NmbLstPr2.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbLstPr2)).Id = "Val_2tw1_y";
             this.NmbLstPr2.IsNeeded = false;
             this.NmbLstPr2.IsUnique = false;
@@ -500,7 +500,7 @@ namespace Dalratra.Forms.DataEntry
             this.NmbLstPr1.DefaultValue = ((double)(0));
             this.NmbLstPr1.ExtraKeysCondition = null;
             this.NmbLstPr1.FormatCostom = "#,###,##0;-#,###,##0";
-            this.NmbLstPr1.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.NmbLstPr1.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbLstPr1)).Id = "Val_2rw6_x";
             this.NmbLstPr1.IsNeeded = false;
             this.NmbLstPr1.IsUnique = false;
@@ -541,7 +541,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.Tprc63)).Enabled = false;
             this.Tprc63.ExtraKeysCondition = null;
             this.Tprc63.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc63.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc63.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc63)).Id = "Val_2rw0_p";
             this.Tprc63.IsNeeded = false;
             this.Tprc63.IsUnique = false;
@@ -579,7 +579,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.Tprc62)).Enabled = false;
             this.Tprc62.ExtraKeysCondition = null;
             this.Tprc62.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc62.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc62.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc62)).Id = "Val_2rw0_b";
             this.Tprc62.IsNeeded = false;
             this.Tprc62.IsUnique = false;
@@ -616,7 +616,7 @@ namespace Dalratra.Forms.DataEntry
             this.Tprc6.DefaultValue = ((double)(0));
             this.Tprc6.ExtraKeysCondition = null;
             this.Tprc6.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc6.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc6.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc6)).Id = "Val_2rw0_6";
             this.Tprc6.IsNeeded = false;
             this.Tprc6.IsUnique = false;
@@ -656,7 +656,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.Tprc53)).Enabled = false;
             this.Tprc53.ExtraKeysCondition = null;
             this.Tprc53.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc53.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc53.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc53)).Id = "Val_2rw2_p";
             this.Tprc53.IsNeeded = false;
             this.Tprc53.IsUnique = false;
@@ -694,7 +694,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.Tprc52)).Enabled = false;
             this.Tprc52.ExtraKeysCondition = null;
             this.Tprc52.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc52.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc52.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc52)).Id = "Val_2rw2_b";
             this.Tprc52.IsNeeded = false;
             this.Tprc52.IsUnique = false;
@@ -731,7 +731,7 @@ namespace Dalratra.Forms.DataEntry
             this.Tprc5.DefaultValue = ((double)(0));
             this.Tprc5.ExtraKeysCondition = null;
             this.Tprc5.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tprc5.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tprc5.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tprc5)).Id = "Val_2rw2_6";
             this.Tprc5.IsNeeded = false;
             this.Tprc5.IsUnique = false;
@@ -793,7 +793,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.Tsc3)).Enabled = false;
             this.Tsc3.ExtraKeysCondition = null;
             this.Tsc3.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tsc3.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tsc3.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tsc3)).Id = "Val_2rw3_p";
             this.Tsc3.IsNeeded = false;
             this.Tsc3.IsUnique = false;
@@ -831,7 +831,7 @@ namespace Dalratra.Forms.DataEntry
             ((System.Windows.Forms.Control)(this.Tsc2)).Enabled = false;
             this.Tsc2.ExtraKeysCondition = null;
             this.Tsc2.FormatCostom = "#,###,##0;-#,###,##0";
-            this.Tsc2.FormatType = Dalratra.Controls.IFormatetype.Ammount;
+            this.Tsc2.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.Tsc2)).Id = "Val_2rw3_b";
             this.Tsc2.IsNeeded = false;
             this.Tsc2.IsUnique = false;

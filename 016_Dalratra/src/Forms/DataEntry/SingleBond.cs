@@ -6,6 +6,7 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry
 {

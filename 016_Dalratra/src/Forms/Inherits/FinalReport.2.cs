@@ -1,7 +1,5 @@
 using Elegant.Ui;
 using FastReport;
-using FastReport.Editor;
-using FastReport.Export.Pdf;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,25 +14,16 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.Barcode;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterData.ViewData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.Griding;
 using Dalratra.Controls.Report;
 using Dalratra.Controls.Report.ForFastReport;
-using Dalratra.Controls.ReportsUI;
-using Dalratra.Controls.Simple;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.ElnoRa.Ribbon;
-using Dalratra.Controls.UiPrinting;
-using Dalratra.Controls.UiReport;
 using Dalratra.Forms;
 using Dalratra.Forms.InheritsXtra.HTMLPrint;
 using Dalratra.Forms.Reports;
-using Dalratra.Forms.Reports.CardsReports;
-using Dalratra.Forms.Vouchers;
 
 namespace Dalratra.Forms.Inherits {
     public partial class FinalReport : XtraForm {

@@ -7,7 +7,6 @@ using FastReport;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.Forms;
-using Dalratra.Classes.DataStructure;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Properties;

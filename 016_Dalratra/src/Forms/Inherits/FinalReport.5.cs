@@ -11,20 +11,12 @@ using FastReport;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using static Dalratra.Classes.FormOperations;
-using Dalratra.Classes.Printing;
-using Dalratra.Classes.SystemAccess;
 using Dalratra.Controls;
-using Dalratra.Controls.Enter_Data;
-using Dalratra.Controls.Enter_Data.DockWin;
 using Dalratra.Controls.EnterData;
-using Dalratra.Controls.EnterData.DataSource;
-using Dalratra.Controls.EnterData.TreeView;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Controls.Ribbon.Plugge;
-using Dalratra.Forms.FinalReports.GeneralControls;
 using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.Inherits

@@ -2,28 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Elegant.Ui;
-using Xtra.BaseClasses;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using EvteRio.Windows.iGridLib;
 using System.Threading;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevPreview.Controls;
 using Dalratra.Classes.Customize;
 using System.Data.SqlClient;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ViewData;
 using System.Data;
 using System.Linq;
-using Xtra.Base;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.Members;
 using Dalratra.Forms.Reports;
-using BrimeLia;
-using Elegant.Ui.Visuals.Ribbon;
 using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.Inherits {

@@ -2,7 +2,6 @@ using BSE.Windows.Forms;
 using Elegant.Ui;
 using FastColoredTextBoxNS;
 using FastReport;
-using MyLib;
 using StaticClasses;
 using System;
 using System.Collections.Generic;

@@ -8,11 +8,7 @@ namespace Dalratra.Forms.Inherits
     using System.Windows.Forms;
     using System.Xml.Serialization;
     using Dalratra.Classes;
-    using Xtra.CodeDom.SPCmds;
     using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
-    using Dalratra.Controls.CYDETOR.ForProgram;
-    using Dalratra.Controls.CYDETOR.InherTempTypes;
-    using Dalratra.Controls.CYDETOR.SpDataObjects;
     using Dalratra.Controls.EnterData;
     using Dalratra.Controls.EnterDataXtra;
     using Dalratra.Controls.EnterDataXtra.RelatedClasses;
@@ -27,14 +23,10 @@ namespace Dalratra.Forms.Inherits
     using Dalratra.Controls.ViewData;
     using Dalratra.Controls.VSControls;
     using Dalratra.Controls.XtraControls;
-    using Xtra.CustomDrawSystem;
-    using Dalratra.Forms.FindAll;
-    using Dalratra.Forms.Inherits.Protected;
     using Dalratra.Forms.InheritsXtra;
     using Dalratra.Forms.InheritsXtra.HTMLPrint;
     using Dalratra.Forms.Reports;
     using Dalratra.Forms.Reports.Controls;
-    using Dalratra.Forms.Reports.Controls.Prp;
     using Dalratra.Forms.Tools;
     using Dalratra.Forms.Tools.HTMLPrint;
 

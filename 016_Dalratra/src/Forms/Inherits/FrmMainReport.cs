@@ -5,7 +5,7 @@ using Dalratra.Controls.ViewData;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.VSControls;
-using DataAccessingType = Dalratra.Controls.ViewData.DataAccessingType;
+using DataAccessingType = Dalratra.DataAccessingType;
 
 namespace Dalratra.Forms.Inherits
 {
@@ -900,7 +900,7 @@ namespace Dalratra.Forms.Inherits
             this.SrhCurrency.OrderByColumn = "";
             this.SrhCurrency.ReturnFields = "Caption";
             this.SrhCurrency.SaveInField = "BillCurrency";
-            this.SrhCurrency.SearchFor = Dalratra.Classes.SearchControlType.Currencies;
+            this.SrhCurrency.SearchFor = Dalratra.SearchControlType.Currencies;
             this.SrhCurrency.SearchIDField = "CurrencyID";
             this.SrhCurrency.SearchinFields = "Caption";
             this.SrhCurrency.SearchSource = "SearchforCurrency";
@@ -919,7 +919,7 @@ namespace Dalratra.Forms.Inherits
             this.NmbRate.CaptionLenght = 18;
             this.NmbRate.CaptionWidth = 125;
             this.NmbRate.ClearOnNew = false;
-            this.NmbRate.Formatetype = global::Dalratra.Controls.EnterData.IFormatetype.Rate;
+            this.NmbRate.Formatetype = Dalratra.IFormatetype.Rate;
             this.NmbRate.Id = "#CurrencyRate";
             this.NmbRate.IsNeeded = true;
             this.NmbRate.IsUnique = false;
@@ -1065,7 +1065,7 @@ namespace Dalratra.Forms.Inherits
             this.eGrd.CountField = "";
             this.eGrd.Dock = System.Windows.Forms.DockStyle.Fill;
             this.eGrd.FooterHeight = 40;
-            this.eGrd.FooterValuesType = Dalratra.Controls.ViewData.ReportGridFooterValues.None;
+            this.eGrd.FooterValuesType = Dalratra.Classes.ReportGridFooterValues.None;
             this.eGrd.HeaderVisible = true;
             this.eGrd.Location = new System.Drawing.Point(0, 80);
             this.eGrd.Name = "eGrd";

@@ -12,6 +12,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.EnterData;
 using Elegant.Ui;
 using Dalratra.Controls.ForProgram;
+using ObdavoReportView = Dalratra.Controls.ViewData.ObdavoReportView;
 
 namespace Dalratra.Forms.Inherits
 {

@@ -12,7 +12,6 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Report.DesignCard;
 using System.Data.SqlTypes;
-using Xtra.Functions;
 
 namespace Dalratra.Forms.Inherits
 {
@@ -503,7 +502,7 @@ namespace Dalratra.Forms.Inherits
             this.eTv.CountField = "";
             this.eTv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.eTv.FooterHeight = 40;
-            this.eTv.FooterValuesType = Dalratra.Controls.ViewData.ReportGridFooterValues.None;
+            this.eTv.FooterValuesType = Dalratra.Classes.ReportGridFooterValues.None;
             this.eTv.HeaderVisible = false;
             this.eTv.Location = new System.Drawing.Point(0, 0);
             this.eTv.Name = "eTv";
@@ -738,8 +737,8 @@ namespace Dalratra.Forms.Inherits
             this.EDFDate.AllowNullValues = true;
             this.EDFDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.EDFDate.DateFormat = Dalratra.Functions.Report.DateFormats.MinusShort;
-            this.EDFDate.DateType = Dalratra.Functions.Report.IDateType.Miladi;
+            this.EDFDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EDFDate.DateType = Dalratra.IDateType.Miladi;
             this.EDFDate.DateValue = 41313D;
             this.EDFDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EDFDate.Id = "TxbTimeSource";
@@ -765,7 +764,7 @@ namespace Dalratra.Forms.Inherits
             this.NmbRate.CaptionLenght = 18;
             this.NmbRate.CaptionWidth = 125;
             this.NmbRate.ClearOnNew = false;
-            this.NmbRate.Formatetype = Dalratra.Functions.Report.IFormatetype.Rate;
+            this.NmbRate.Formatetype = Dalratra.IFormatetype.Rate;
             this.NmbRate.Id = "#TbxRate";
             this.NmbRate.IsNeeded = true;
             this.NmbRate.IsUnique = false;
@@ -792,8 +791,8 @@ namespace Dalratra.Forms.Inherits
             this.EDToDate.AllowNullValues = true;
             this.EDToDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.EDToDate.DateFormat = Dalratra.Functions.Report.DateFormats.MinusShort;
-            this.EDToDate.DateType = Dalratra.Functions.Report.IDateType.Miladi;
+            this.EDToDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EDToDate.DateType = Dalratra.IDateType.Miladi;
             this.EDToDate.DateValue = 41313D;
             this.EDToDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EDToDate.Id = "TxbTimeSource";
@@ -824,7 +823,7 @@ namespace Dalratra.Forms.Inherits
             this.SrhCurrency.Name = "TxbCurrencyName";
             this.SrhCurrency.RelatedLabel = null;
             this.SrhCurrency.SaveInField = "CURRENCY_NAME";
-            this.SrhCurrency.SearchAutoType = Dalratra.Functions.Report.ICardType.Currency;
+            this.SrhCurrency.SearchAutoType = Dalratra.Classes.ICardType.Currency;
             this.SrhCurrency.SearchCondition = "";
             this.SrhCurrency.Size = new System.Drawing.Size(222, 21);
             this.SrhCurrency.TabIndex = 30;

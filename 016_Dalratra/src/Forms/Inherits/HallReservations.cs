@@ -5,17 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using Dalratra.Classes;
-using Dalratra.Controls.Report.DataSourceMacros;
-using Managers;
-using Dalratra.Controls.Report.Options;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterData.ViewData;
-using Custom_System;
-using Dalratra.Controls.EnterData.SelectReports;
-using Dalratra.Controls.EnterData.DataManagers;
 using Dalratra.Controls.Report.DesignCard;
-using Xtra.Tables;
 using DataValues = StaticClasses.DataValues;
 namespace Dalratra.Forms.Inherits
 {

@@ -8,7 +8,6 @@ using FastReport;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.Buttons;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
@@ -17,6 +16,7 @@ using Dalratra.Controls.Forms;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using Dalratra.Forms.DataEntry.Custumize.Tools;
 
 namespace Dalratra.Forms.InheritsXtra
 {
@@ -741,7 +741,7 @@ namespace Dalratra.Forms.InheritsXtra
             AddSpecialValue(Trm, SourceFunction, "", ValueColType.Formula);
         }
 
-        public void AddSpecialValue(string Trm, string SourceFunction, string RelatedControl, ValueColType Tp)
+        public void AddSpecialValue(string Trm, string SourceFunction, string RelatedControl, ValueColType Tp = ValueColType.Formula)
         {
             AddSpecialValue(Trm, SourceFunction, RelatedControl, Tp, 0);
         }

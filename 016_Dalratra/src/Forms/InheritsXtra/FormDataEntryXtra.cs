@@ -14,7 +14,7 @@ using Dalratra.Classes.Database;
 using Control = System.Windows.Forms.Control;
 using Timer = System.Windows.Forms.Timer;
 using Form = System.Windows.Forms.Form;
-using FormCommand = Dalratra.Classes.EnumValues.FormCommand;
+using FormCommand = Dalratra.Classes.FormCommand;
 using FormCustomValues = Dalratra.Forms.DataEntry.DataEntryTools.FormCustomValues;
 
 namespace Dalratra.Forms.InheritsXtra

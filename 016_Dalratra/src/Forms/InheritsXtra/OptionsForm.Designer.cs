@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.InheritsXtra
 {
     partial class OptionsForm

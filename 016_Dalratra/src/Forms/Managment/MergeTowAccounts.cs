@@ -274,7 +274,7 @@ namespace Dalratra.Forms.Managment
             // SrhFAc
             // 
             this.SrhFAc.ClearOnNew = true;
-            this.SrhFAc.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhFAc.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhFAc.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhFAc)).Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1021540);
             this.SrhFAc.IsNeeded = true;
@@ -287,7 +287,7 @@ namespace Dalratra.Forms.Managment
             ((System.Windows.Forms.Control)(this.SrhFAc)).Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1021644);
             this.SrhFAc.RelatedLabel = null;
             this.SrhFAc.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101270);
-            this.SrhFAc.SearchAutoType = Dalratra.Controls.CYDETOR.ICardType.NormalAccounts;
+            this.SrhFAc.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhFAc.SearchCondition = "";
             this.SrhFAc.SearchType = Dalratra.Controls.SearchType.Normal;
             ((System.Windows.Forms.Control)(this.SrhFAc)).Size = new System.Drawing.Size(326, 21);
@@ -302,7 +302,7 @@ namespace Dalratra.Forms.Managment
             // SrhTAc
             // 
             this.SrhTAc.ClearOnNew = true;
-            this.SrhTAc.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhTAc.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhTAc.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhTAc)).Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1021660);
             this.SrhTAc.IsNeeded = true;
@@ -315,7 +315,7 @@ namespace Dalratra.Forms.Managment
             ((System.Windows.Forms.Control)(this.SrhTAc)).Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1021760);
             this.SrhTAc.RelatedLabel = null;
             this.SrhTAc.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101270);
-            this.SrhTAc.SearchAutoType = Dalratra.Controls.CYDETOR.ICardType.NormalAccounts;
+            this.SrhTAc.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhTAc.SearchCondition = "";
             this.SrhTAc.SearchType = Dalratra.Controls.SearchType.Normal;
             ((System.Windows.Forms.Control)(this.SrhTAc)).Size = new System.Drawing.Size(326, 21);
@@ -379,7 +379,7 @@ namespace Dalratra.Forms.Managment
             ((Elegant.Ui.Control)(this.BtAccept)).Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1021966);
             ((Elegant.Ui.ButtonBase)(this.BtAccept)).ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             ((System.Windows.Forms.Control)(this.BtAccept)).Location = new System.Drawing.Point(561, 359);
-            this.BtAccept.MyCommand = Dalratra.Controls.CYDETOR.Commands.FormCommand.None;
+            this.BtAccept.MyCommand = Dalratra.Classes.FormCommand.None;
             ((System.Windows.Forms.Control)(this.BtAccept)).Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(129402);
             this.BtAccept.PauseEvent = false;
             ((System.Windows.Forms.Control)(this.BtAccept)).Size = new System.Drawing.Size(107, 30);
@@ -395,7 +395,7 @@ namespace Dalratra.Forms.Managment
             ((Elegant.Ui.Control)(this.BtClose)).Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1022042);
             ((Elegant.Ui.ButtonBase)(this.BtClose)).ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             ((System.Windows.Forms.Control)(this.BtClose)).Location = new System.Drawing.Point(445, 359);
-            this.BtClose.MyCommand = Dalratra.Controls.CYDETOR.Commands.FormCommand.CloseForm;
+            this.BtClose.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             ((System.Windows.Forms.Control)(this.BtClose)).Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(129498);
             this.BtClose.PauseEvent = false;
             ((System.Windows.Forms.Control)(this.BtClose)).Size = new System.Drawing.Size(107, 30);
@@ -407,7 +407,7 @@ namespace Dalratra.Forms.Managment
             // SrhTAg
             // 
             this.SrhTAg.ClearOnNew = true;
-            this.SrhTAg.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhTAg.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhTAg.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhTAg)).Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1022118);
             this.SrhTAg.IsNeeded = true;
@@ -420,7 +420,7 @@ namespace Dalratra.Forms.Managment
             ((System.Windows.Forms.Control)(this.SrhTAg)).Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1022214);
             this.SrhTAg.RelatedLabel = null;
             this.SrhTAg.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101270);
-            this.SrhTAg.SearchAutoType = Dalratra.Controls.CYDETOR.ICardType.AgentsCards;
+            this.SrhTAg.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhTAg.SearchCondition = "";
             this.SrhTAg.SearchType = Dalratra.Controls.SearchType.Normal;
             ((System.Windows.Forms.Control)(this.SrhTAg)).Size = new System.Drawing.Size(326, 21);
@@ -435,7 +435,7 @@ namespace Dalratra.Forms.Managment
             // SrhFAg
             // 
             this.SrhFAg.ClearOnNew = true;
-            this.SrhFAg.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhFAg.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhFAg.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhFAg)).Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1022230);
             this.SrhFAg.IsNeeded = true;
@@ -448,7 +448,7 @@ namespace Dalratra.Forms.Managment
             ((System.Windows.Forms.Control)(this.SrhFAg)).Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1022330);
             this.SrhFAg.RelatedLabel = null;
             this.SrhFAg.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101270);
-            this.SrhFAg.SearchAutoType = Dalratra.Controls.CYDETOR.ICardType.AgentsCards;
+            this.SrhFAg.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhFAg.SearchCondition = "";
             this.SrhFAg.SearchType = Dalratra.Controls.SearchType.Normal;
             ((System.Windows.Forms.Control)(this.SrhFAg)).Size = new System.Drawing.Size(326, 21);

@@ -1,5 +1,4 @@
 using Dalratra.Classes;
-using Dalratra.D;
 namespace Dalratra.Forms.Manufacture
 {
     partial class ManufactureModel
@@ -253,7 +252,7 @@ namespace Dalratra.Forms.Manufacture
             xtrDataNumber1.ClearOnNew = true;
             xtrDataNumber1.DefaultValue = 0d;
             xtrDataNumber1.FormatCostom = "000000";
-            xtrDataNumber1.FormatType = Dalratra.D.IFormatetype.Custom;
+            xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             xtrDataNumber1.Id = "NmbSerial";
             xtrDataNumber1.IsNeeded = true;
             xtrDataNumber1.IsUnique = true;
@@ -567,7 +566,7 @@ namespace Dalratra.Forms.Manufacture
             // SrhCurrency
             // 
             SrhCurrency.ClearOnNew = true;
-            SrhCurrency.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCurrency.DefaultValue = "";
             SrhCurrency.Id = "SrhCurrency";
             SrhCurrency.IsNeeded = true;
@@ -580,7 +579,7 @@ namespace Dalratra.Forms.Manufacture
             SrhCurrency.Name = "SrhCurrency";
             SrhCurrency.RelatedLabel = null;
             SrhCurrency.SaveInField = "Currency";
-            SrhCurrency.SearchAutoType = Dalratra.Controls.ICardType.Currency;
+            SrhCurrency.SearchAutoType = Dalratra.Classes.ICardType.Currency;
             SrhCurrency.SearchCondition = "";
             SrhCurrency.SearchType = Dalratra.Controls.SearchType.Normal;
             SrhCurrency.Size = new System.Drawing.Size(358, 21);
@@ -601,7 +600,7 @@ namespace Dalratra.Forms.Manufacture
             NmbRate.ClearOnNew = false;
             NmbRate.DefaultValue = 0d;
             NmbRate.FormatCostom = "###,###,###,###,###,##0.##";
-            NmbRate.FormatType = Dalratra.D.IFormatetype.Rate;
+            NmbRate.FormatType = Dalratra.IFormatetype.Rate;
             NmbRate.Id = "NmbRate";
             NmbRate.IsNeeded = true;
             NmbRate.IsUnique = false;
@@ -626,7 +625,7 @@ namespace Dalratra.Forms.Manufacture
             // SrhMainMethod
             // 
             SrhMainMethod.ClearOnNew = true;
-            SrhMainMethod.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            SrhMainMethod.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhMainMethod.DefaultValue = "";
             SrhMainMethod.Id = "SrhMainMethod";
             SrhMainMethod.IsNeeded = false;
@@ -639,7 +638,7 @@ namespace Dalratra.Forms.Manufacture
             SrhMainMethod.Name = "SrhMainMethod";
             SrhMainMethod.RelatedLabel = null;
             SrhMainMethod.SaveInField = "ItemCode";
-            SrhMainMethod.SearchAutoType = Dalratra.Controls.ICardType.AllManufactureMethods;
+            SrhMainMethod.SearchAutoType = Dalratra.Classes.ICardType.AllManufactureMethods;
             SrhMainMethod.SearchCondition = "";
             SrhMainMethod.SearchType = Dalratra.Controls.SearchType.Normal;
             SrhMainMethod.Size = new System.Drawing.Size(358, 21);
@@ -698,8 +697,8 @@ namespace Dalratra.Forms.Manufacture
             // xtrDataDate1
             // 
             xtrDataDate1.AllowNullValues = false;
-            xtrDataDate1.DateFormat = Dalratra.D.DateFormats.MinusShort;
-            xtrDataDate1.DateType = Dalratra.D.IDateType.Miladi;
+            xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+            xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             xtrDataDate1.DateValue = 45626d;
             xtrDataDate1.DefaultValue = new System.DateTime(0L);
             xtrDataDate1.Id = "xtrDataDate1";
@@ -849,7 +848,7 @@ namespace Dalratra.Forms.Manufacture
             // xtrSearchData3
             // 
             xtrSearchData3.ClearOnNew = true;
-            xtrSearchData3.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             xtrSearchData3.DefaultValue = "";
             xtrSearchData3.Id = "xtrSearchData1";
             xtrSearchData3.IsNeeded = false;
@@ -862,7 +861,7 @@ namespace Dalratra.Forms.Manufacture
             xtrSearchData3.Name = "xtrSearchData3";
             xtrSearchData3.RelatedLabel = null;
             xtrSearchData3.SaveInField = "Branch";
-            xtrSearchData3.SearchAutoType = Dalratra.Controls.ICardType.Branches;
+            xtrSearchData3.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             xtrSearchData3.SearchCondition = "";
             xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             xtrSearchData3.Size = new System.Drawing.Size(358, 21);
@@ -876,7 +875,7 @@ namespace Dalratra.Forms.Manufacture
             // xtrSearchData2
             // 
             xtrSearchData2.ClearOnNew = true;
-            xtrSearchData2.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             xtrSearchData2.DefaultValue = "";
             xtrSearchData2.Id = "xtrSearchData2";
             xtrSearchData2.IsNeeded = false;
@@ -889,7 +888,7 @@ namespace Dalratra.Forms.Manufacture
             xtrSearchData2.Name = "xtrSearchData2";
             xtrSearchData2.RelatedLabel = null;
             xtrSearchData2.SaveInField = "Project";
-            xtrSearchData2.SearchAutoType = Dalratra.Controls.ICardType.Projects;
+            xtrSearchData2.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             xtrSearchData2.SearchCondition = "";
             xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             xtrSearchData2.Size = new System.Drawing.Size(358, 21);
@@ -903,7 +902,7 @@ namespace Dalratra.Forms.Manufacture
             // xtrSearchData1
             // 
             xtrSearchData1.ClearOnNew = true;
-            xtrSearchData1.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             xtrSearchData1.DefaultValue = "";
             xtrSearchData1.Id = "xtrSearchData1";
             xtrSearchData1.IsNeeded = false;
@@ -916,7 +915,7 @@ namespace Dalratra.Forms.Manufacture
             xtrSearchData1.Name = "xtrSearchData1";
             xtrSearchData1.RelatedLabel = null;
             xtrSearchData1.SaveInField = "CostCenter";
-            xtrSearchData1.SearchAutoType = Dalratra.Controls.ICardType.CostCenters;
+            xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             xtrSearchData1.SearchCondition = "";
             xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             xtrSearchData1.Size = new System.Drawing.Size(358, 21);

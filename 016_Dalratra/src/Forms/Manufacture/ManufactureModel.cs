@@ -8,7 +8,6 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.D;
 
 namespace Dalratra.Forms.Manufacture
 {

@@ -233,7 +233,7 @@ namespace Dalratra.Forms.Rated
             this.SrhItem.OrderByColumn = "";
             this.SrhItem.ReturnFields = "ItemId,ItemName,MeasureName";
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Items;
+            this.SrhItem.SearchFor = Dalratra.SearchControlType.Items;
             this.SrhItem.SearchIDField = "ItemId";
             this.SrhItem.SearchinFields = "ItemId,ItemName,CatName,MeasureName";
             this.SrhItem.SearchSource = "ItemsSearch";

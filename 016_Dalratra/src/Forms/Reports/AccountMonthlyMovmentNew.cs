@@ -10,6 +10,7 @@ using System.ComponentModel;
 using Dalratra.Controls.Ribbon;
 using System.Drawing;
 using Dalratra;
+using ObdavoReportView = Dalratra.Controls.ViewData.ObdavoReportView;
 
 namespace Dalratra.Forms.Reports
 {
@@ -400,7 +401,7 @@ namespace Dalratra.Forms.Reports
             this.CmbGroup.AutoSetButtonLocation = false;
             this.CmbGroup.CaptionLenght = 18;
             this.CmbGroup.CaptionWidth = 125;
-            this.CmbGroup.ControlsType = Dalratra.Classes.SearchControlType.Groups;
+            this.CmbGroup.ControlsType = Dalratra.SearchControlType.Groups;
             this.CmbGroup.CustomLeft = 0;
             this.CmbGroup.CustomTop = 54;
             this.CmbGroup.Id = "iAexsKlC8UKr4GrWSJhzzQ==";
@@ -428,7 +429,7 @@ namespace Dalratra.Forms.Reports
             this.CmbAccount.AutoSetButtonLocation = false;
             this.CmbAccount.CaptionLenght = 18;
             this.CmbAccount.CaptionWidth = 125;
-            this.CmbAccount.ControlsType = Dalratra.Classes.SearchControlType.Accounts;
+            this.CmbAccount.ControlsType = Dalratra.SearchControlType.Accounts;
             this.CmbAccount.CustomLeft = 0;
             this.CmbAccount.CustomTop = 54;
             this.CmbAccount.Id = "Th5z1rrXQU6Pd11QZLE70g==";
@@ -501,7 +502,7 @@ namespace Dalratra.Forms.Reports
             this.CmbProject.AutoSetButtonLocation = false;
             this.CmbProject.CaptionLenght = 18;
             this.CmbProject.CaptionWidth = 125;
-            this.CmbProject.ControlsType = Dalratra.Classes.SearchControlType.Projects;
+            this.CmbProject.ControlsType = Dalratra.SearchControlType.Projects;
             this.CmbProject.CustomLeft = 0;
             this.CmbProject.CustomTop = 54;
             this.CmbProject.Id = "jWekaZRZRky5yLq/NrJPsg==";
@@ -530,7 +531,7 @@ namespace Dalratra.Forms.Reports
             this.CmbStore.AutoSetButtonLocation = false;
             this.CmbStore.CaptionLenght = 18;
             this.CmbStore.CaptionWidth = 125;
-            this.CmbStore.ControlsType = Dalratra.Classes.SearchControlType.Stors;
+            this.CmbStore.ControlsType = Dalratra.SearchControlType.Stors;
             this.CmbStore.CustomLeft = 0;
             this.CmbStore.CustomTop = 54;
             this.CmbStore.Id = "rIOvrq4nRUC/Ddoy7GTLKg==";
@@ -560,7 +561,7 @@ namespace Dalratra.Forms.Reports
             this.CmbBranch.AutoSetButtonLocation = false;
             this.CmbBranch.CaptionLenght = 18;
             this.CmbBranch.CaptionWidth = 125;
-            this.CmbBranch.ControlsType = Dalratra.Classes.SearchControlType.Branches;
+            this.CmbBranch.ControlsType = Dalratra.SearchControlType.Branches;
             this.CmbBranch.CustomLeft = 0;
             this.CmbBranch.CustomTop = 54;
             this.CmbBranch.Id = "zLuxjou3gkqYH4SJR5vQhw==";
@@ -589,7 +590,7 @@ namespace Dalratra.Forms.Reports
             this.CmbCostCenter.AutoSetButtonLocation = false;
             this.CmbCostCenter.CaptionLenght = 18;
             this.CmbCostCenter.CaptionWidth = 125;
-            this.CmbCostCenter.ControlsType = Dalratra.Classes.SearchControlType.CostCenters;
+            this.CmbCostCenter.ControlsType = Dalratra.SearchControlType.CostCenters;
             this.CmbCostCenter.CustomLeft = 0;
             this.CmbCostCenter.CustomTop = 54;
             this.CmbCostCenter.Id = "+HJBTtAyY0KlqJExOEJbuQ==";

@@ -251,7 +251,7 @@ namespace Dalratra.Forms.Reports
             this.SrhMainCost.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(99174);
             this.SrhMainCost.RelatedLabel = null;
             this.SrhMainCost.SaveInField = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(304);
-            this.SrhMainCost.SearchAutoType = Dalratra.ICardType.CostCenters;
+            this.SrhMainCost.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhMainCost.SearchCondition = "";
             this.SrhMainCost.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhMainCost.Size = new System.Drawing.Size(222, 21);
@@ -332,7 +332,7 @@ namespace Dalratra.Forms.Reports
             this.SrhGroup.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(116572);
             this.SrhGroup.RelatedLabel = null;
             this.SrhGroup.SaveInField = "";
-            this.SrhGroup.SearchAutoType = Dalratra.ICardType.ItemsGroups;
+            this.SrhGroup.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup.SearchCondition = "";
             this.SrhGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhGroup.Size = new System.Drawing.Size(222, 21);
@@ -360,7 +360,7 @@ namespace Dalratra.Forms.Reports
             this.SrhItem.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(130594);
             this.SrhItem.RelatedLabel = null;
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchAutoType = Dalratra.ICardType.Items;
+            this.SrhItem.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem.SearchCondition = "";
             this.SrhItem.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhItem.Size = new System.Drawing.Size(222, 21);
@@ -388,7 +388,7 @@ namespace Dalratra.Forms.Reports
             this.SrhStore.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(242530);
             this.SrhStore.RelatedLabel = null;
             this.SrhStore.SaveInField = "";
-            this.SrhStore.SearchAutoType = Dalratra.ICardType.StoresAllWithMain;
+            this.SrhStore.SearchAutoType = Dalratra.Classes.ICardType.StoresAllWithMain;
             this.SrhStore.SearchCondition = "";
             this.SrhStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhStore.Size = new System.Drawing.Size(222, 21);
@@ -446,7 +446,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBrnch.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(455814);
             this.SrhBrnch.RelatedLabel = null;
             this.SrhBrnch.SaveInField = "";
-            this.SrhBrnch.SearchAutoType = Dalratra.ICardType.BranchesAllWithMain;
+            this.SrhBrnch.SearchAutoType = Dalratra.Classes.ICardType.BranchesAllWithMain;
             this.SrhBrnch.SearchCondition = "";
             this.SrhBrnch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBrnch.Size = new System.Drawing.Size(243, 21);
@@ -473,7 +473,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat5.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(455910);
             this.SrhCat5.RelatedLabel = null;
             this.SrhCat5.SaveInField = "";
-            this.SrhCat5.SearchAutoType = Dalratra.ICardType.Category;
+            this.SrhCat5.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat5.SearchCondition = "";
             this.SrhCat5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat5.Size = new System.Drawing.Size(243, 21);
@@ -500,7 +500,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat4.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(456004);
             this.SrhCat4.RelatedLabel = null;
             this.SrhCat4.SaveInField = "";
-            this.SrhCat4.SearchAutoType = Dalratra.ICardType.Category;
+            this.SrhCat4.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat4.SearchCondition = "";
             this.SrhCat4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat4.Size = new System.Drawing.Size(243, 21);
@@ -527,7 +527,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat3.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(456098);
             this.SrhCat3.RelatedLabel = null;
             this.SrhCat3.SaveInField = "";
-            this.SrhCat3.SearchAutoType = Dalratra.ICardType.Category;
+            this.SrhCat3.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat3.SearchCondition = "";
             this.SrhCat3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat3.Size = new System.Drawing.Size(243, 21);
@@ -554,7 +554,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat2.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(456192);
             this.SrhCat2.RelatedLabel = null;
             this.SrhCat2.SaveInField = "";
-            this.SrhCat2.SearchAutoType = Dalratra.ICardType.Category;
+            this.SrhCat2.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat2.SearchCondition = "";
             this.SrhCat2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat2.Size = new System.Drawing.Size(243, 21);
@@ -581,7 +581,7 @@ namespace Dalratra.Forms.Reports
             this.SrhPrjct.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(456286);
             this.SrhPrjct.RelatedLabel = null;
             this.SrhPrjct.SaveInField = "";
-            this.SrhPrjct.SearchAutoType = Dalratra.ICardType.ProjectsAllWithMain;
+            this.SrhPrjct.SearchAutoType = Dalratra.Classes.ICardType.ProjectsAllWithMain;
             this.SrhPrjct.SearchCondition = "";
             this.SrhPrjct.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhPrjct.Size = new System.Drawing.Size(243, 21);
@@ -608,7 +608,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat1.Name = global::l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(456382);
             this.SrhCat1.RelatedLabel = null;
             this.SrhCat1.SaveInField = "";
-            this.SrhCat1.SearchAutoType = Dalratra.ICardType.Category;
+            this.SrhCat1.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat1.SearchCondition = "";
             this.SrhCat1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat1.Size = new System.Drawing.Size(243, 21);

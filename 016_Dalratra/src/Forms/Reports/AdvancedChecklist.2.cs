@@ -3,7 +3,6 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using FastReport;
 using System.Windows.Forms;
-using FastReport.Data;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.Reports

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.Reports {
     partial class AdvancedItemActivity {
         private System.ComponentModel.IContainer components = null;

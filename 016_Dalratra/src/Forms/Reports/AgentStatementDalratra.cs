@@ -10,6 +10,7 @@ using Dalratra.Controls.ViewData.ObdavoReportView;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.Reports
 {

@@ -117,7 +117,7 @@ namespace Dalratra.Forms.Reports
             ChkFields.AddChoice("ItemGuide", "ItemGuide", false);
             ChkFields.Visible = true;
             ChkOptions.AddChoice("ShowPrevBlnc", "Options.PreviousBalance", true);
-            DataTable Tb = SpFun.GetTable("Select * from View_ReportSources WHERE ReportSourcesType < 3 order by ReportSourcesName", Dalratra.Classes.DataAccessingType.OnlyData);
+            DataTable Tb = SpFun.GetTable("Select * from View_ReportSources WHERE ReportSourcesType < 3 order by ReportSourcesName", Dalratra.DataAccessingType.OnlyData);
             foreach (System.Data.DataRow Dr in Tb.Rows)
             {
                 // "&&" is removed only from the displayed caption. The option key keeps the raw

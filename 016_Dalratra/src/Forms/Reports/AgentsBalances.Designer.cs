@@ -194,7 +194,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgentGroup.Name = "SrhAgentGroup";
             this.SrhAgentGroup.RelatedLabel = null;
             this.SrhAgentGroup.SaveInField = "";
-            this.SrhAgentGroup.SearchAutoType = EntryData.ICardType.AgentsGroups;
+            this.SrhAgentGroup.SearchAutoType = Dalratra.Classes.ICardType.AgentsGroups;
             this.SrhAgentGroup.SearchCondition = "";
             this.SrhAgentGroup.Size = new System.Drawing.Size(222, 21);
             this.SrhAgentGroup.TabIndex = 32;
@@ -228,7 +228,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAccount.Name = "SrhAccount";
             this.SrhAccount.RelatedLabel = null;
             this.SrhAccount.SaveInField = "";
-            this.SrhAccount.SearchAutoType = EntryData.ICardType.AllAccounts;
+            this.SrhAccount.SearchAutoType = Dalratra.Classes.ICardType.AllAccounts;
             this.SrhAccount.SearchCondition = "";
             this.SrhAccount.Size = new System.Drawing.Size(222, 21);
             this.SrhAccount.TabIndex = 34;
@@ -262,7 +262,7 @@ namespace Dalratra.Forms.Reports
             this.SrhMainCost.Name = "SrhMainCost";
             this.SrhMainCost.RelatedLabel = null;
             this.SrhMainCost.SaveInField = "";
-            this.SrhMainCost.SearchAutoType = EntryData.ICardType.CostCenters;
+            this.SrhMainCost.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhMainCost.SearchCondition = "";
             this.SrhMainCost.Size = new System.Drawing.Size(222, 21);
             this.SrhMainCost.TabIndex = 36;
@@ -296,7 +296,7 @@ namespace Dalratra.Forms.Reports
             this.SrhDnmcAcc.Name = "SrhDnmcAcc";
             this.SrhDnmcAcc.RelatedLabel = null;
             this.SrhDnmcAcc.SaveInField = "";
-            this.SrhDnmcAcc.SearchAutoType = EntryData.ICardType.DynamicAccounts;
+            this.SrhDnmcAcc.SearchAutoType = Dalratra.Classes.ICardType.DynamicAccounts;
             this.SrhDnmcAcc.SearchCondition = "";
             this.SrhDnmcAcc.Size = new System.Drawing.Size(222, 21);
             this.SrhDnmcAcc.TabIndex = 72;
@@ -319,8 +319,8 @@ namespace Dalratra.Forms.Reports
             // XtrDtFromDt
             // 
             this.XtrDtFromDt.AllowNullValues = true;
-            this.XtrDtFromDt.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.XtrDtFromDt.DateType = Dalratra.EntryData.IDateType.Miladi;
+            this.XtrDtFromDt.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.XtrDtFromDt.DateType = Dalratra.IDateType.Miladi;
             this.XtrDtFromDt.DateValue = 44233;
             this.XtrDtFromDt.DefaultValue = new System.DateTime(((long)(0)));
             this.XtrDtFromDt.Id = "CC-XTR-809632";

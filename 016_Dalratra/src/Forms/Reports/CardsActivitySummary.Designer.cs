@@ -190,7 +190,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhBranch.ClearOnNew = false;
-            this.SrhBranch.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhBranch.Id = "243174";
@@ -218,7 +218,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhProject.ClearOnNew = false;
-            this.SrhProject.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhProject.Id = "243040";
@@ -246,7 +246,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCostCenter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhCostCenter.ClearOnNew = false;
-            this.SrhCostCenter.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             this.SrhCostCenter.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhCostCenter.Id = "243004";
@@ -305,7 +305,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAccount.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAccount.ClearOnNew = false;
-            this.SrhAccount.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAccount.DefaultValue = "";
             this.SrhAccount.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhAccount.Id = "243172";
@@ -334,7 +334,7 @@ namespace Dalratra.Forms.Reports
             this.SrhDynamicAccounts.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhDynamicAccounts.ClearOnNew = false;
-            this.SrhDynamicAccounts.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhDynamicAccounts.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhDynamicAccounts.DefaultValue = "";
             this.SrhDynamicAccounts.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhDynamicAccounts.Id = "243234";

@@ -229,7 +229,7 @@ namespace Dalratra.Forms.Reports
             // SrhCostCenter
             // 
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             this.SrhCostCenter.Id = "5F816972-3BEF-451d-B116-6EFB749283A8";
             this.SrhCostCenter.IsNeeded = false;
@@ -273,7 +273,7 @@ namespace Dalratra.Forms.Reports
             // SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = "A24AE6C0-A612-480e-AA1A-ABE31D021CD8";
             this.SrhProject.IsNeeded = false;
@@ -307,7 +307,7 @@ namespace Dalratra.Forms.Reports
             // SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = "1E0A4325-D0A4-45bc-AC9F-1E05CCE82E57";
             this.SrhBranch.IsNeeded = false;
@@ -331,7 +331,7 @@ namespace Dalratra.Forms.Reports
             // SrhGroup
             // 
             this.SrhGroup.ClearOnNew = true;
-            this.SrhGroup.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhGroup.DefaultValue = "";
             this.SrhGroup.Id = "F466CB16-751E-4257-97D5-1E4BF9F17482";
             this.SrhGroup.IsNeeded = false;
@@ -356,7 +356,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat1
             // 
             this.SrhCat1.ClearOnNew = true;
-            this.SrhCat1.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCat1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat1.DefaultValue = "";
             this.SrhCat1.Id = "569D8BD6-1DFE-42f9-A774-29A7453C08B5";
             this.SrhCat1.IsNeeded = false;
@@ -381,7 +381,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat2
             // 
             this.SrhCat2.ClearOnNew = true;
-            this.SrhCat2.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCat2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat2.DefaultValue = "";
             this.SrhCat2.Id = "004C247D-B78B-4a35-B9C3-0B3683FBA2CC";
             this.SrhCat2.IsNeeded = false;
@@ -406,7 +406,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat4
             // 
             this.SrhCat4.ClearOnNew = true;
-            this.SrhCat4.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCat4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat4.DefaultValue = "";
             this.SrhCat4.Id = "4A4F67E4-96DE-4195-9AA8-B1723C4F8E46";
             this.SrhCat4.IsNeeded = false;
@@ -431,7 +431,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat3
             // 
             this.SrhCat3.ClearOnNew = true;
-            this.SrhCat3.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCat3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat3.DefaultValue = "";
             this.SrhCat3.Id = "C663F8A6-0F79-4dda-8CFC-30A1BC525C23";
             this.SrhCat3.IsNeeded = false;
@@ -456,7 +456,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat5
             // 
             this.SrhCat5.ClearOnNew = true;
-            this.SrhCat5.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCat5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat5.DefaultValue = "";
             this.SrhCat5.Id = "58B3D951-FC25-4f12-A335-488A27C4F6F6";
             this.SrhCat5.IsNeeded = false;
@@ -481,7 +481,7 @@ namespace Dalratra.Forms.Reports
             // SrhItemCat2
             // 
             this.SrhItemCat2.ClearOnNew = true;
-            this.SrhItemCat2.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhItemCat2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItemCat2.DefaultValue = "";
             this.SrhItemCat2.Id = "AB0E67CC-C62B-4deb-AB7B-44B71E118DB3";
             this.SrhItemCat2.IsNeeded = false;
@@ -506,7 +506,7 @@ namespace Dalratra.Forms.Reports
             // SrhItemCat1
             // 
             this.SrhItemCat1.ClearOnNew = true;
-            this.SrhItemCat1.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhItemCat1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItemCat1.DefaultValue = "";
             this.SrhItemCat1.Id = "F230EE18-FDAC-40c6-B53C-1F52994BEFE5";
             this.SrhItemCat1.IsNeeded = false;

@@ -210,7 +210,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAcc.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAcc.ClearOnNew = false;
-            this.SrhAcc.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhAcc.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAcc.DefaultValue = "";
             this.SrhAcc.Id = "Cls001";
             this.SrhAcc.IsNeeded = false;
@@ -221,7 +221,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAcc.Name = "SrhAcc";
             this.SrhAcc.RelatedLabel = this.obdavoLabel0;
             this.SrhAcc.SaveInField = "StartAccount";
-            this.SrhAcc.SearchAutoType = Dalratra.Controls.ICardType.ClosingAccounts;
+            this.SrhAcc.SearchAutoType = Dalratra.Classes.ICardType.ClosingAccounts;
             this.SrhAcc.SearchCondition = "";
             this.SrhAcc.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAcc.Size = new System.Drawing.Size(206, 21);
@@ -348,7 +348,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhBranch.ClearOnNew = false;
-            this.SrhBranch.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhBranch.Id = "Cls009";
@@ -361,7 +361,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.Name = "SrhBranch";
             this.SrhBranch.RelatedLabel = null;
             this.SrhBranch.SaveInField = "BranchValue";
-            this.SrhBranch.SearchAutoType = Dalratra.Controls.ICardType.BranchesAllWithMain;
+            this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.BranchesAllWithMain;
             this.SrhBranch.SearchCondition = "";
             this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch.Size = new System.Drawing.Size(238, 21);
@@ -377,7 +377,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhProject.ClearOnNew = false;
-            this.SrhProject.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhProject.Id = "Cls010";
@@ -390,7 +390,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.Name = "SrhProject";
             this.SrhProject.RelatedLabel = null;
             this.SrhProject.SaveInField = "VoucherProject";
-            this.SrhProject.SearchAutoType = Dalratra.Controls.ICardType.ProjectsAllWithMain;
+            this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.ProjectsAllWithMain;
             this.SrhProject.SearchCondition = "";
             this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject.Size = new System.Drawing.Size(238, 21);
@@ -404,7 +404,7 @@ namespace Dalratra.Forms.Reports
             // CmbCostCenter
             // 
             this.CmbCostCenter.ClearOnNew = true;
-            this.CmbCostCenter.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.CmbCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.CmbCostCenter.DefaultValue = "";
             this.CmbCostCenter.Id = "Cls011";
             this.CmbCostCenter.IsNeeded = false;
@@ -415,7 +415,7 @@ namespace Dalratra.Forms.Reports
             this.CmbCostCenter.Name = "CmbCostCenter";
             this.CmbCostCenter.RelatedLabel = this.obdavoLabel4;
             this.CmbCostCenter.SaveInField = "";
-            this.CmbCostCenter.SearchAutoType = Dalratra.Controls.ICardType.CostCentersAllWithMain;
+            this.CmbCostCenter.SearchAutoType = Dalratra.Classes.ICardType.CostCentersAllWithMain;
             this.CmbCostCenter.SearchCondition = "";
             this.CmbCostCenter.SearchType = Dalratra.Controls.SearchType.Normal;
             this.CmbCostCenter.Size = new System.Drawing.Size(206, 21);
@@ -439,7 +439,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat5
             // 
             this.SrhCat5.ClearOnNew = true;
-            this.SrhCat5.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat5.DefaultValue = "";
             this.SrhCat5.Id = "Cls013";
             this.SrhCat5.IsNeeded = false;
@@ -451,7 +451,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat5.Name = "SrhCat5";
             this.SrhCat5.RelatedLabel = null;
             this.SrhCat5.SaveInField = "";
-            this.SrhCat5.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat5.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat5.SearchCondition = "";
             this.SrhCat5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat5.Size = new System.Drawing.Size(243, 21);
@@ -465,7 +465,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat4
             // 
             this.SrhCat4.ClearOnNew = true;
-            this.SrhCat4.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat4.DefaultValue = "";
             this.SrhCat4.Id = "Cls014";
             this.SrhCat4.IsNeeded = false;
@@ -477,7 +477,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat4.Name = "SrhCat4";
             this.SrhCat4.RelatedLabel = null;
             this.SrhCat4.SaveInField = "";
-            this.SrhCat4.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat4.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat4.SearchCondition = "";
             this.SrhCat4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat4.Size = new System.Drawing.Size(243, 21);
@@ -491,7 +491,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat3
             // 
             this.SrhCat3.ClearOnNew = true;
-            this.SrhCat3.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat3.DefaultValue = "";
             this.SrhCat3.Id = "Cls015";
             this.SrhCat3.IsNeeded = false;
@@ -503,7 +503,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat3.Name = "SrhCat3";
             this.SrhCat3.RelatedLabel = null;
             this.SrhCat3.SaveInField = "";
-            this.SrhCat3.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat3.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat3.SearchCondition = "";
             this.SrhCat3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat3.Size = new System.Drawing.Size(243, 21);
@@ -517,7 +517,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat2
             // 
             this.SrhCat2.ClearOnNew = true;
-            this.SrhCat2.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat2.DefaultValue = "";
             this.SrhCat2.Id = "Cls016";
             this.SrhCat2.IsNeeded = false;
@@ -529,7 +529,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat2.Name = "SrhCat2";
             this.SrhCat2.RelatedLabel = null;
             this.SrhCat2.SaveInField = "";
-            this.SrhCat2.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat2.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat2.SearchCondition = "";
             this.SrhCat2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat2.Size = new System.Drawing.Size(243, 21);
@@ -543,7 +543,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat1
             // 
             this.SrhCat1.ClearOnNew = true;
-            this.SrhCat1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat1.DefaultValue = "";
             this.SrhCat1.Id = "Cls017";
             this.SrhCat1.IsNeeded = false;
@@ -555,7 +555,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat1.Name = "SrhCat1";
             this.SrhCat1.RelatedLabel = null;
             this.SrhCat1.SaveInField = "";
-            this.SrhCat1.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat1.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat1.SearchCondition = "";
             this.SrhCat1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat1.Size = new System.Drawing.Size(243, 21);

@@ -1239,7 +1239,7 @@ namespace Dalratra.Forms.Reports
                 // Non-admin users see only accounts up to their security level; admins get no
                 // filter.
                 if (!DatabaseValues.IsAdminGroup)
-                    Str = " vAccount.SECU <= " + DatabaseValues.SecurityLevel(Dalratra.Controls.SearchControlType.Accounts).ToString();
+                    Str = " vAccount.SECU <= " + DatabaseValues.SecurityLevel(Dalratra.SearchControlType.Accounts).ToString();
                 if (Str.Length > 1) Str = "AND " + Str;
                 return Str;
             }

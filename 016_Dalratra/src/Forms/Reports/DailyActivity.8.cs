@@ -63,7 +63,7 @@ namespace Dalratra.Forms.Reports
         /// The cell shows the absolute value and stays blank for zero, while AuxValue keeps the
         /// signed number. For example, -1500 shows as 1500 with AuxValue -1500.
         /// </summary>
-        private void SetFooterValue(iGCell FRw, double Nmb, string Frmt)
+        private void SetFooterValue(iGCell FRw, double Nmb, string Frmt = "")
         {
             double V = Nmb;
             if (V < 0) V *= -1;

@@ -227,7 +227,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhItem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhItem.ClearOnNew = true;
-            this.SrhItem.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhItem.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItem.DefaultValue = "";
             this.SrhItem.Id = StringProtection.StringStore.Get(570992);
             this.SrhItem.IsNeeded = false;
@@ -239,7 +239,7 @@ namespace Dalratra.Forms.Reports
             this.SrhItem.Name = StringProtection.StringStore.Get(130594);
             this.SrhItem.RelatedLabel = null;
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchAutoType = Dalratra.Forms.Inherits.ICardType.Items;
+            this.SrhItem.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem.SearchCondition = "";
             this.SrhItem.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhItem.Size = new System.Drawing.Size(222, 21);
@@ -254,7 +254,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhGroup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhGroup.ClearOnNew = true;
-            this.SrhGroup.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhGroup.DefaultValue = "";
             this.SrhGroup.Id = StringProtection.StringStore.Get(571068);
             this.SrhGroup.IsNeeded = false;
@@ -266,7 +266,7 @@ namespace Dalratra.Forms.Reports
             this.SrhGroup.Name = StringProtection.StringStore.Get(116572);
             this.SrhGroup.RelatedLabel = null;
             this.SrhGroup.SaveInField = "";
-            this.SrhGroup.SearchAutoType = Dalratra.Forms.Inherits.ICardType.ItemsGroups;
+            this.SrhGroup.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup.SearchCondition = "";
             this.SrhGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhGroup.Size = new System.Drawing.Size(222, 21);
@@ -282,7 +282,7 @@ namespace Dalratra.Forms.Reports
             this.SrhStore.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhStore.ClearOnNew = true;
-            this.SrhStore.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhStore.DefaultValue = "";
             this.SrhStore.Id = StringProtection.StringStore.Get(571144);
             this.SrhStore.IsNeeded = false;
@@ -294,7 +294,7 @@ namespace Dalratra.Forms.Reports
             this.SrhStore.Name = StringProtection.StringStore.Get(242530);
             this.SrhStore.RelatedLabel = null;
             this.SrhStore.SaveInField = "";
-            this.SrhStore.SearchAutoType = Dalratra.Forms.Inherits.ICardType.StoresAllWithMain;
+            this.SrhStore.SearchAutoType = Dalratra.Classes.ICardType.StoresAllWithMain;
             this.SrhStore.SearchCondition = "";
             this.SrhStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhStore.Size = new System.Drawing.Size(222, 21);
@@ -309,7 +309,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhAgent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAgent.ClearOnNew = true;
-            this.SrhAgent.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
             this.SrhAgent.Id = StringProtection.StringStore.Get(571220);
             this.SrhAgent.IsNeeded = false;
@@ -321,7 +321,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgent.Name = StringProtection.StringStore.Get(242770);
             this.SrhAgent.RelatedLabel = null;
             this.SrhAgent.SaveInField = StringProtection.StringStore.Get(217712);
-            this.SrhAgent.SearchAutoType = Dalratra.Forms.Inherits.ICardType.AgentsCards;
+            this.SrhAgent.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhAgent.SearchCondition = "";
             this.SrhAgent.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgent.Size = new System.Drawing.Size(222, 21);
@@ -337,7 +337,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAccount.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAccount.ClearOnNew = true;
-            this.SrhAccount.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAccount.DefaultValue = "";
             this.SrhAccount.Font = new System.Drawing.Font(StringProtection.StringStore.Get(44896), 8.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhAccount.Id = StringProtection.StringStore.Get(571296);
@@ -350,7 +350,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAccount.Name = StringProtection.StringStore.Get(110336);
             this.SrhAccount.RelatedLabel = null;
             this.SrhAccount.SaveInField = StringProtection.StringStore.Get(102248);
-            this.SrhAccount.SearchAutoType = Dalratra.Forms.Inherits.ICardType.AllAccounts;
+            this.SrhAccount.SearchAutoType = Dalratra.Classes.ICardType.AllAccounts;
             this.SrhAccount.SearchCondition = "";
             this.SrhAccount.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAccount.Size = new System.Drawing.Size(222, 21);
@@ -366,7 +366,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgentsGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAgentsGroup.ClearOnNew = true;
-            this.SrhAgentsGroup.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhAgentsGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgentsGroup.DefaultValue = "";
             this.SrhAgentsGroup.Id = StringProtection.StringStore.Get(571372);
             this.SrhAgentsGroup.IsNeeded = false;
@@ -378,7 +378,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgentsGroup.Name = StringProtection.StringStore.Get(478530);
             this.SrhAgentsGroup.RelatedLabel = null;
             this.SrhAgentsGroup.SaveInField = "";
-            this.SrhAgentsGroup.SearchAutoType = Dalratra.Forms.Inherits.ICardType.AgentsGroups;
+            this.SrhAgentsGroup.SearchAutoType = Dalratra.Classes.ICardType.AgentsGroups;
             this.SrhAgentsGroup.SearchCondition = "";
             this.SrhAgentsGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgentsGroup.Size = new System.Drawing.Size(222, 21);
@@ -392,7 +392,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory5
             // 
             this.SrhCategory5.ClearOnNew = true;
-            this.SrhCategory5.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory5.DefaultValue = "";
             this.SrhCategory5.Id = StringProtection.StringStore.Get(571448);
             this.SrhCategory5.IsNeeded = false;
@@ -404,7 +404,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory5.Name = StringProtection.StringStore.Get(571524);
             this.SrhCategory5.RelatedLabel = null;
             this.SrhCategory5.SaveInField = "";
-            this.SrhCategory5.SearchAutoType = Dalratra.Forms.Inherits.ICardType.Category;
+            this.SrhCategory5.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory5.SearchCondition = "";
             this.SrhCategory5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory5.Size = new System.Drawing.Size(225, 21);
@@ -418,7 +418,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory4
             // 
             this.SrhCategory4.ClearOnNew = true;
-            this.SrhCategory4.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory4.DefaultValue = "";
             this.SrhCategory4.Id = StringProtection.StringStore.Get(571552);
             this.SrhCategory4.IsNeeded = false;
@@ -430,7 +430,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory4.Name = StringProtection.StringStore.Get(571628);
             this.SrhCategory4.RelatedLabel = null;
             this.SrhCategory4.SaveInField = "";
-            this.SrhCategory4.SearchAutoType = Dalratra.Forms.Inherits.ICardType.Category;
+            this.SrhCategory4.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory4.SearchCondition = "";
             this.SrhCategory4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory4.Size = new System.Drawing.Size(225, 21);
@@ -444,7 +444,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory3
             // 
             this.SrhCategory3.ClearOnNew = true;
-            this.SrhCategory3.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory3.DefaultValue = "";
             this.SrhCategory3.Id = StringProtection.StringStore.Get(571656);
             this.SrhCategory3.IsNeeded = false;
@@ -456,7 +456,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory3.Name = StringProtection.StringStore.Get(571732);
             this.SrhCategory3.RelatedLabel = null;
             this.SrhCategory3.SaveInField = "";
-            this.SrhCategory3.SearchAutoType = Dalratra.Forms.Inherits.ICardType.Category;
+            this.SrhCategory3.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory3.SearchCondition = "";
             this.SrhCategory3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory3.Size = new System.Drawing.Size(225, 21);
@@ -470,7 +470,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory2
             // 
             this.SrhCategory2.ClearOnNew = true;
-            this.SrhCategory2.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory2.DefaultValue = "";
             this.SrhCategory2.Id = StringProtection.StringStore.Get(571760);
             this.SrhCategory2.IsNeeded = false;
@@ -482,7 +482,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory2.Name = StringProtection.StringStore.Get(571836);
             this.SrhCategory2.RelatedLabel = null;
             this.SrhCategory2.SaveInField = "";
-            this.SrhCategory2.SearchAutoType = Dalratra.Forms.Inherits.ICardType.Category;
+            this.SrhCategory2.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory2.SearchCondition = "";
             this.SrhCategory2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory2.Size = new System.Drawing.Size(225, 21);
@@ -496,7 +496,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory1
             // 
             this.SrhCategory1.ClearOnNew = true;
-            this.SrhCategory1.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory1.DefaultValue = "";
             this.SrhCategory1.Id = StringProtection.StringStore.Get(571864);
             this.SrhCategory1.IsNeeded = false;
@@ -508,7 +508,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory1.Name = StringProtection.StringStore.Get(571940);
             this.SrhCategory1.RelatedLabel = null;
             this.SrhCategory1.SaveInField = "";
-            this.SrhCategory1.SearchAutoType = Dalratra.Forms.Inherits.ICardType.Category;
+            this.SrhCategory1.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory1.SearchCondition = "";
             this.SrhCategory1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCategory1.Size = new System.Drawing.Size(225, 21);
@@ -546,7 +546,7 @@ namespace Dalratra.Forms.Reports
             // SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = StringProtection.StringStore.Get(572192);
             this.SrhProject.IsNeeded = false;
@@ -558,7 +558,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.Name = StringProtection.StringStore.Get(243040);
             this.SrhProject.RelatedLabel = null;
             this.SrhProject.SaveInField = "";
-            this.SrhProject.SearchAutoType = Dalratra.Forms.Inherits.ICardType.ProjectsAllWithMain;
+            this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.ProjectsAllWithMain;
             this.SrhProject.SearchCondition = "";
             this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject.Size = new System.Drawing.Size(225, 21);
@@ -572,7 +572,7 @@ namespace Dalratra.Forms.Reports
             // SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = StringProtection.StringStore.Get(572268);
             this.SrhBranch.IsNeeded = false;
@@ -584,7 +584,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.Name = StringProtection.StringStore.Get(243174);
             this.SrhBranch.RelatedLabel = null;
             this.SrhBranch.SaveInField = "";
-            this.SrhBranch.SearchAutoType = Dalratra.Forms.Inherits.ICardType.BranchesAllWithMain;
+            this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.BranchesAllWithMain;
             this.SrhBranch.SearchCondition = "";
             this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch.Size = new System.Drawing.Size(225, 21);
@@ -598,7 +598,7 @@ namespace Dalratra.Forms.Reports
             // SrhMainCost
             // 
             this.SrhMainCost.ClearOnNew = true;
-            this.SrhMainCost.CostomFilter = Dalratra.Forms.Inherits.CustomSecurityFilter.NeedToSet;
+            this.SrhMainCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMainCost.DefaultValue = "";
             this.SrhMainCost.Id = StringProtection.StringStore.Get(572344);
             this.SrhMainCost.IsNeeded = false;
@@ -609,7 +609,7 @@ namespace Dalratra.Forms.Reports
             this.SrhMainCost.Name = StringProtection.StringStore.Get(99174);
             this.SrhMainCost.RelatedLabel = this.LpCost;
             this.SrhMainCost.SaveInField = "";
-            this.SrhMainCost.SearchAutoType = Dalratra.Forms.Inherits.ICardType.CostCentersAllWithMain;
+            this.SrhMainCost.SearchAutoType = Dalratra.Classes.ICardType.CostCentersAllWithMain;
             this.SrhMainCost.SearchCondition = "";
             this.SrhMainCost.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhMainCost.Size = new System.Drawing.Size(225, 21);

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Dalratra.Controls.Forms;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.Main;
 using Dalratra.Forms.DataEntry.DataEntryTools;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.Inherits;

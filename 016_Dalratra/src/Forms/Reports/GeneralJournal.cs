@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.Reports
 {

@@ -7,6 +7,7 @@ using Dalratra.Classes;
 using System.Windows.Forms;
 using System.Drawing;
 using Dalratra.Controls.ViewData;
+using ObdavoReportView = Dalratra.Controls.ViewData.ObdavoReportView;
 namespace Dalratra.Forms.Reports
 {
     public class GridTotalsClass

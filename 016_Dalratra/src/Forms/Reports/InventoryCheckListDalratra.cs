@@ -1,20 +1,13 @@
 using System;
 using System.Windows.Forms;
-using CaptionLanguageSpace;
 using Elegant.Ui;
-using Dalratra.Constants;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
-using Dalratra.Definitions;
-using Dalratra.Definitions.PublicStatement;
 using Dalratra.Forms.Inherits;
-using Dalratra.Globals;
-using Dalratra.Localization;
-using Dalratra.Reports;
 using EvteRio.Windows.iGridLib;
-using CaptionLanguages = Dalratra.Localization.CaptionLanguages;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.Reports
 {

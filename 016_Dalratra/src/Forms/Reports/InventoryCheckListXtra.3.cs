@@ -2,7 +2,6 @@
 #pragma warning disable CS0219
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using System.Windows.Forms.Ribbon;
 using Microsoft.Win32;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Interop.Word;

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using AxZKFPEngXControl;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-using SqlHelper = Ixmetec.EIS.Common.SQLUtilities.SqlHelper;
 using System.Xml.Serialization;
 
 namespace Dalratra.Forms.Reports

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using static Dalratra.Classes.ConstantValues;
-using static Dalratra.Classes.ConstantValues.SalesProgram;
 using Control = System.Windows.Forms.Control;
 using GeneralProperties = StaticClasses.GeneralProperties;
 using StringAndBool = StaticClasses.StringAndBool;

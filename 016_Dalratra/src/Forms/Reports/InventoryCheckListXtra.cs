@@ -7,7 +7,6 @@ using FastReport;
 using Microsoft.Office.Interop.Excel;
 using StaticClasses;
 using EvteRio.Windows.iGridLib;
-using FastReport.Design;
 
 namespace Dalratra.Forms.Reports
 {

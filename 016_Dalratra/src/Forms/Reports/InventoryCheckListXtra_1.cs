@@ -9,7 +9,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.Printing;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.Inherits;
 using Dalratra.Forms.InheritsXtra;

@@ -4,9 +4,6 @@ namespace Dalratra.Forms.Reports
     using System.Windows.Forms;
     using Classes;
     using Forms.Inherits;
-    using Support;
-    using Support.Int;
-    using xrd;
 
     public partial class ItemActivityReportXtra : FinalReport
     {

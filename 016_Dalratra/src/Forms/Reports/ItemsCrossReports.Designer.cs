@@ -207,7 +207,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhItem.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhItem.ClearOnNew = true;
-            this.SrhItem.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhItem.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItem.DefaultValue = "";
             this.SrhItem.Id = "urQrnKwJpUSGGMP3vH1GIA";
             this.SrhItem.IsNeeded = false;
@@ -219,7 +219,7 @@ namespace Dalratra.Forms.Reports
             this.SrhItem.Name = "SrhItem";
             this.SrhItem.RelatedLabel = null;
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchAutoType = Dalratra.Enums.ICardType.Items;
+            this.SrhItem.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem.SearchCondition = "";
             this.SrhItem.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhItem.Size = new System.Drawing.Size(237, 21);
@@ -234,7 +234,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhGroup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhGroup.ClearOnNew = true;
-            this.SrhGroup.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhGroup.DefaultValue = "";
             this.SrhGroup.Id = "uGyAQBjqiUeYF8qD2-KXvw";
             this.SrhGroup.IsNeeded = false;
@@ -247,7 +247,7 @@ namespace Dalratra.Forms.Reports
             this.SrhGroup.Name = "SrhGroup";
             this.SrhGroup.RelatedLabel = null;
             this.SrhGroup.SaveInField = "";
-            this.SrhGroup.SearchAutoType = Dalratra.Enums.ICardType.ItemsGroups;
+            this.SrhGroup.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup.SearchCondition = "";
             this.SrhGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhGroup.Size = new System.Drawing.Size(237, 21);
@@ -263,7 +263,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgentsGroups.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAgentsGroups.ClearOnNew = true;
-            this.SrhAgentsGroups.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhAgentsGroups.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgentsGroups.DefaultValue = "";
             this.SrhAgentsGroups.Id = "zZvGT5xFDk6-CBVdQIzq4A";
             this.SrhAgentsGroups.IsNeeded = false;
@@ -276,7 +276,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgentsGroups.Name = "SrhAgentsGroups";
             this.SrhAgentsGroups.RelatedLabel = null;
             this.SrhAgentsGroups.SaveInField = "";
-            this.SrhAgentsGroups.SearchAutoType = Dalratra.Enums.ICardType.AgentsGroups;
+            this.SrhAgentsGroups.SearchAutoType = Dalratra.Classes.ICardType.AgentsGroups;
             this.SrhAgentsGroups.SearchCondition = "";
             this.SrhAgentsGroups.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgentsGroups.Size = new System.Drawing.Size(237, 21);
@@ -333,7 +333,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgent.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAgent.ClearOnNew = true;
-            this.SrhAgent.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
             this.SrhAgent.Id = "7ziSquXQzUGiFpB9LZaucw";
             this.SrhAgent.IsNeeded = false;
@@ -345,7 +345,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgent.Name = "SrhAgent";
             this.SrhAgent.RelatedLabel = null;
             this.SrhAgent.SaveInField = "";
-            this.SrhAgent.SearchAutoType = Dalratra.Enums.ICardType.AgentsCards;
+            this.SrhAgent.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhAgent.SearchCondition = "";
             this.SrhAgent.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgent.Size = new System.Drawing.Size(237, 21);
@@ -371,7 +371,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCostCenter.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             this.SrhCostCenter.Id = "nN6PNJsRakGQYW8DP-F2Zg";
             this.SrhCostCenter.IsNeeded = false;
@@ -383,7 +383,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCostCenter.Name = "SrhCostCenter";
             this.SrhCostCenter.RelatedLabel = null;
             this.SrhCostCenter.SaveInField = "";
-            this.SrhCostCenter.SearchAutoType = Dalratra.Enums.ICardType.CostCenters;
+            this.SrhCostCenter.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhCostCenter.SearchCondition = "";
             this.SrhCostCenter.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCostCenter.Size = new System.Drawing.Size(237, 21);
@@ -399,7 +399,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = "d3CvXcnMNUScL8g2qEoVhQ";
             this.SrhProject.IsNeeded = false;
@@ -411,7 +411,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.Name = "SrhProject";
             this.SrhProject.RelatedLabel = null;
             this.SrhProject.SaveInField = "";
-            this.SrhProject.SearchAutoType = Dalratra.Enums.ICardType.Projects;
+            this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.SrhProject.SearchCondition = "";
             this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject.Size = new System.Drawing.Size(237, 21);
@@ -437,7 +437,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = "08lTfdoYEUG0USHIR1Gdxg";
             this.SrhBranch.IsNeeded = false;
@@ -449,7 +449,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.Name = "SrhBranch";
             this.SrhBranch.RelatedLabel = null;
             this.SrhBranch.SaveInField = "";
-            this.SrhBranch.SearchAutoType = Dalratra.Enums.ICardType.Branches;
+            this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.SrhBranch.SearchCondition = "";
             this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch.Size = new System.Drawing.Size(237, 21);
@@ -485,7 +485,7 @@ namespace Dalratra.Forms.Reports
             this.SrhStore.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhStore.ClearOnNew = true;
-            this.SrhStore.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhStore.DefaultValue = "";
             this.SrhStore.Id = "O0l9h8_ULUKbmFeTWnbxxw";
             this.SrhStore.IsNeeded = false;
@@ -497,7 +497,7 @@ namespace Dalratra.Forms.Reports
             this.SrhStore.Name = "SrhStore";
             this.SrhStore.RelatedLabel = null;
             this.SrhStore.SaveInField = "";
-            this.SrhStore.SearchAutoType = Dalratra.Enums.ICardType.Stores;
+            this.SrhStore.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.SrhStore.SearchCondition = "";
             this.SrhStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhStore.Size = new System.Drawing.Size(237, 21);

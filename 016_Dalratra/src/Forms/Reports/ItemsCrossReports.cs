@@ -302,7 +302,7 @@ namespace Dalratra.Forms.Reports
                     break;
             }
 
-            ReportRd = SpFun.GetTBReader(Qry, Dalratra.Controls.DataAccessingType.Result);
+            ReportRd = SpFun.GetTBReader(Qry, Dalratra.DataAccessingType.Result);
             // With no rows the timer does not start, so the totals and tree steps are skipped as
             // well.
             if (ReportRd.Count > 0) StartTimer();
@@ -927,7 +927,7 @@ namespace Dalratra.Forms.Reports
             try
             {
                 TBReader R1 = SpFun.GetTBReader("SELECT DISTINCT rY_zmyMB6k-hHmw3PlptVg AS xbRJrRk12Uey-0BjsDa5UA, " +
-                    " nY1XLLw-Y06ieSckFrElyw AS Level FROM sSGdB6w_-0ymM61Ld9mMkA WHERE Tma1rQrcrkGwysFT9NAkzw=" + RwT.ToString() + " ORDER BY Level DESC", Dalratra.Controls.DataAccessingType.Result);
+                    " nY1XLLw-Y06ieSckFrElyw AS Level FROM sSGdB6w_-0ymM61Ld9mMkA WHERE Tma1rQrcrkGwysFT9NAkzw=" + RwT.ToString() + " ORDER BY Level DESC", Dalratra.DataAccessingType.Result);
                 int MaxLevel = 0;
                 // Rows arrive deepest level first. So when a parent sums its direct children, each
                 // child already holds its own subtotal. Reading them in the other order would

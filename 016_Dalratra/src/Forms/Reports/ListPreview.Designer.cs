@@ -94,7 +94,7 @@ namespace Dalratra.Forms.Reports
             this.BtClose.Id = "BtClose";
             this.BtClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtClose.Location = new System.Drawing.Point(549, 442);
-            this.BtClose.MyCommand = Dalratra.Forms.FormCommand.None;
+            this.BtClose.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtClose.Name = "BtClose";
             this.BtClose.Size = new System.Drawing.Size(113, 41);
             this.BtClose.TabIndex = 1;
@@ -108,7 +108,7 @@ namespace Dalratra.Forms.Reports
             this.BtView.Id = "BtView";
             this.BtView.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
             this.BtView.Location = new System.Drawing.Point(552, 58);
-            this.BtView.MyCommand = Dalratra.Forms.FormCommand.None;
+            this.BtView.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtView.Name = "BtView";
             this.BtView.Size = new System.Drawing.Size(113, 82);
             this.BtView.TabIndex = 1;

@@ -293,7 +293,7 @@ namespace Dalratra.Forms.Reports
             this.SrhMainCost.OrderByColumn = "";
             this.SrhMainCost.ReturnFields = "Name";
             this.SrhMainCost.SaveInField = "No";
-            this.SrhMainCost.SearchFor = Dalratra.Classes.SearchControlType.CostCenters;
+            this.SrhMainCost.SearchFor = Dalratra.SearchControlType.CostCenters;
             this.SrhMainCost.SearchIDField = "ID";
             this.SrhMainCost.SearchinFields = "Name";
             this.SrhMainCost.SearchSource = "CostCenter";
@@ -338,7 +338,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAccount.OrderByColumn = "";
             this.SrhAccount.ReturnFields = "Code";
             this.SrhAccount.SaveInField = "AccountCode";
-            this.SrhAccount.SearchFor = Dalratra.Classes.SearchControlType.Accounts;
+            this.SrhAccount.SearchFor = Dalratra.SearchControlType.Accounts;
             this.SrhAccount.SearchIDField = "ID";
             this.SrhAccount.SearchinFields = "Code";
             this.SrhAccount.SearchSource = "Accounts";
@@ -363,7 +363,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.OrderByColumn = "";
             this.SrhBranch.ReturnFields = "Code";
             this.SrhBranch.SaveInField = "BranchCode";
-            this.SrhBranch.SearchFor = Dalratra.Classes.SearchControlType.Branches;
+            this.SrhBranch.SearchFor = Dalratra.SearchControlType.Branches;
             this.SrhBranch.SearchIDField = "ID";
             this.SrhBranch.SearchinFields = "Code";
             this.SrhBranch.SearchSource = "Branchs";
@@ -388,7 +388,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.OrderByColumn = "";
             this.SrhProject.ReturnFields = "Code";
             this.SrhProject.SaveInField = "ProjectCode";
-            this.SrhProject.SearchFor = Dalratra.Classes.SearchControlType.Projects;
+            this.SrhProject.SearchFor = Dalratra.SearchControlType.Projects;
             this.SrhProject.SearchIDField = "ID";
             this.SrhProject.SearchinFields = "Code";
             this.SrhProject.SearchSource = "Projects";

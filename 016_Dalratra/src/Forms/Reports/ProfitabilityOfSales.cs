@@ -646,7 +646,7 @@ namespace Dalratra.Forms.Reports
             this.SrhItem.OrderByColumn = "";
             this.SrhItem.ReturnFields = "Symbol,ItemName";
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Items;
+            this.SrhItem.SearchFor = Dalratra.SearchControlType.Items;
             this.SrhItem.SearchIDField = "ItemID";
             this.SrhItem.SearchinFields = "ItemName,Symbol";
             this.SrhItem.SearchSource = "Items";
@@ -671,7 +671,7 @@ namespace Dalratra.Forms.Reports
             this.SrhGroup.OrderByColumn = "";
             this.SrhGroup.ReturnFields = "GroupName";
             this.SrhGroup.SaveInField = "";
-            this.SrhGroup.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Groups;
+            this.SrhGroup.SearchFor = Dalratra.SearchControlType.Groups;
             this.SrhGroup.SearchIDField = "ItemID";
             this.SrhGroup.SearchinFields = "GroupName";
             this.SrhGroup.SearchSource = "Groups";
@@ -708,7 +708,7 @@ namespace Dalratra.Forms.Reports
             this.SrhStore.OrderByColumn = "";
             this.SrhStore.ReturnFields = "StoreName";
             this.SrhStore.SaveInField = "";
-            this.SrhStore.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Stors;
+            this.SrhStore.SearchFor = Dalratra.SearchControlType.Stors;
             this.SrhStore.SearchIDField = "ItemID";
             this.SrhStore.SearchinFields = "StoreName";
             this.SrhStore.SearchSource = "Stores";
@@ -727,7 +727,7 @@ namespace Dalratra.Forms.Reports
             this.NmbInput.CaptionLenght = 13;
             this.NmbInput.CaptionWidth = 125;
             this.NmbInput.ClearOnNew = false;
-            this.NmbInput.Formatetype = Dalratra.Classes.IFormatetype.Quantity;
+            this.NmbInput.Formatetype = Dalratra.IFormatetype.Quantity;
             this.NmbInput.Id = "TotalInputValue";
             this.NmbInput.IsNeeded = false;
             this.NmbInput.IsUnique = false;
@@ -756,7 +756,7 @@ namespace Dalratra.Forms.Reports
             this.NmbOutput.CaptionLenght = 13;
             this.NmbOutput.CaptionWidth = 125;
             this.NmbOutput.ClearOnNew = false;
-            this.NmbOutput.Formatetype = Dalratra.Classes.IFormatetype.Quantity;
+            this.NmbOutput.Formatetype = Dalratra.IFormatetype.Quantity;
             this.NmbOutput.Id = "TotalOutputValue";
             this.NmbOutput.IsNeeded = false;
             this.NmbOutput.IsUnique = false;
@@ -785,7 +785,7 @@ namespace Dalratra.Forms.Reports
             this.NmbProfit.CaptionLenght = 13;
             this.NmbProfit.CaptionWidth = 125;
             this.NmbProfit.ClearOnNew = false;
-            this.NmbProfit.Formatetype = Dalratra.Classes.IFormatetype.Quantity;
+            this.NmbProfit.Formatetype = Dalratra.IFormatetype.Quantity;
             this.NmbProfit.Id = "PerWat";
             this.NmbProfit.IsNeeded = false;
             this.NmbProfit.IsUnique = false;

@@ -8,28 +8,9 @@ using Microsoft.Office.Interop.Word;
 using System.Drawing.Imaging;
 using Dalratra.Forms.Base;
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.Helps;
-using Dalratra.Forms.Machines;
 using Dalratra.Forms.Reports;
-using Dalratra.Enums;
-using Dalratra.Base;
-using Dalratra.Forms.Vouchers;
 using Dalratra.Classes;
-using Dalratra.Forms.Payrolls;
-using Dalratra.Forms.Credits;
-using Dalratra.Forms.Configuration;
-using Dalratra.Forms.Personals;
-using Dalratra.Forms.Cameras;
-using Dalratra.Forms.Terminals;
 using Dalratra.Forms.Settings;
-using Dalratra.Forms.Products;
-using Dalratra.Module.Hr.DataSetHrTableAdapters;
-using Dalratra.Modules.Hr.Forms.Absences;
-using Dalratra.Module.Hr;
-using Dalratra.Classes.Output;
-using Dalratra.Classes.PayRateCalcs;
-using Dalratra.Classes.AtttendMach;
-using Dalratra.Procedures;
 
 namespace Dalratra.Forms.Reports {
     public partial class ProfitabilityOfSalesXtr : Dalratra.Forms.Inherits.FinalReport {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 
 using Dalratra.Forms.Inherits;
-using Dalratra.Forms.Lists;
 using FastReport;
 
 namespace Dalratra.Forms.Reports

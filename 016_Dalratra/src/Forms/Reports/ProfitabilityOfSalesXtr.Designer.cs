@@ -232,7 +232,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhItem.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.SrhItem.ClearOnNew = true;
-            this.SrhItem.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhItem.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItem.DefaultValue = "";
             this.SrhItem.Id = "500a013d-25b2-4717-abc4-db1a881f5f04";
             this.SrhItem.IsNeeded = false;
@@ -244,7 +244,7 @@ namespace Dalratra.Forms.Reports
             this.SrhItem.Name = "SrhItem";
             this.SrhItem.RelatedLabel = null;
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchAutoType = Dalratra.Controls.Enums.ICardType.Items;
+            this.SrhItem.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem.SearchCondition = "";
             this.SrhItem.Size = new System.Drawing.Size(234, 21);
             this.SrhItem.TabIndex = 1;
@@ -259,7 +259,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhGroup.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.SrhGroup.ClearOnNew = true;
-            this.SrhGroup.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhGroup.DefaultValue = "";
             this.SrhGroup.Id = "f06ac6d6-f037-4405-a147-efdacc304bbe";
             this.SrhGroup.IsNeeded = false;
@@ -271,7 +271,7 @@ namespace Dalratra.Forms.Reports
             this.SrhGroup.Name = "SrhGroup";
             this.SrhGroup.RelatedLabel = null;
             this.SrhGroup.SaveInField = "";
-            this.SrhGroup.SearchAutoType = Dalratra.Controls.Enums.ICardType.ItemsGroups;
+            this.SrhGroup.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup.SearchCondition = "";
             this.SrhGroup.Size = new System.Drawing.Size(234, 21);
             this.SrhGroup.TabIndex = 0;
@@ -286,7 +286,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhStore.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.SrhStore.ClearOnNew = true;
-            this.SrhStore.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhStore.DefaultValue = "";
             this.SrhStore.Id = "03d27ede-d767-4784-9514-05280f868839";
             this.SrhStore.IsNeeded = false;
@@ -298,7 +298,7 @@ namespace Dalratra.Forms.Reports
             this.SrhStore.Name = "SrhStore";
             this.SrhStore.RelatedLabel = null;
             this.SrhStore.SaveInField = "";
-            this.SrhStore.SearchAutoType = Dalratra.Controls.Enums.ICardType.Stores;
+            this.SrhStore.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.SrhStore.SearchCondition = "";
             this.SrhStore.Size = new System.Drawing.Size(234, 21);
             this.SrhStore.TabIndex = 3;
@@ -313,7 +313,7 @@ namespace Dalratra.Forms.Reports
             // 
             this.SrhMainCost.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.SrhMainCost.ClearOnNew = false;
-            this.SrhMainCost.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhMainCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMainCost.DefaultValue = "";
             this.SrhMainCost.Font = new System.Drawing.Font("Tahoma", 8.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SrhMainCost.Id = "7cfb5dad-57e4-42e5-9fcc-4c918118eb2c";
@@ -326,7 +326,7 @@ namespace Dalratra.Forms.Reports
             this.SrhMainCost.Name = "SrhMainCost";
             this.SrhMainCost.RelatedLabel = null;
             this.SrhMainCost.SaveInField = "mccost";
-            this.SrhMainCost.SearchAutoType = Dalratra.Controls.Enums.ICardType.CostCenters;
+            this.SrhMainCost.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhMainCost.SearchCondition = "";
             this.SrhMainCost.Size = new System.Drawing.Size(229, 21);
             this.SrhMainCost.TabIndex = 4;
@@ -339,7 +339,7 @@ namespace Dalratra.Forms.Reports
             // SrhAgent
             // 
             this.SrhAgent.ClearOnNew = true;
-            this.SrhAgent.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
             this.SrhAgent.Id = "68b7bd7c-ba32-42ab-8574-452e9f90973b";
             this.SrhAgent.IsNeeded = false;
@@ -351,7 +351,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgent.Name = "SrhAgent";
             this.SrhAgent.RelatedLabel = null;
             this.SrhAgent.SaveInField = "";
-            this.SrhAgent.SearchAutoType = Dalratra.Controls.Enums.ICardType.AgentsCards;
+            this.SrhAgent.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhAgent.SearchCondition = "";
             this.SrhAgent.Size = new System.Drawing.Size(227, 21);
             this.SrhAgent.TabIndex = 0;
@@ -364,7 +364,7 @@ namespace Dalratra.Forms.Reports
             // SrhAgentGroup
             // 
             this.SrhAgentGroup.ClearOnNew = true;
-            this.SrhAgentGroup.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhAgentGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgentGroup.DefaultValue = "";
             this.SrhAgentGroup.Id = "c2a3f155-ef58-4f80-9e88-98cdb9fa9b17";
             this.SrhAgentGroup.IsNeeded = false;
@@ -376,7 +376,7 @@ namespace Dalratra.Forms.Reports
             this.SrhAgentGroup.Name = "SrhAgentGroup";
             this.SrhAgentGroup.RelatedLabel = null;
             this.SrhAgentGroup.SaveInField = "";
-            this.SrhAgentGroup.SearchAutoType = Dalratra.Controls.Enums.ICardType.AgentsGroups;
+            this.SrhAgentGroup.SearchAutoType = Dalratra.Classes.ICardType.AgentsGroups;
             this.SrhAgentGroup.SearchCondition = "";
             this.SrhAgentGroup.Size = new System.Drawing.Size(227, 21);
             this.SrhAgentGroup.TabIndex = 32;
@@ -389,7 +389,7 @@ namespace Dalratra.Forms.Reports
             // SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = "600b8cba-a193-45cc-9ef2-7272f84390d4";
             this.SrhProject.IsNeeded = false;
@@ -401,7 +401,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.Name = "SrhProject";
             this.SrhProject.RelatedLabel = null;
             this.SrhProject.SaveInField = "";
-            this.SrhProject.SearchAutoType = Dalratra.Controls.Enums.ICardType.Projects;
+            this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.SrhProject.SearchCondition = "";
             this.SrhProject.Size = new System.Drawing.Size(227, 21);
             this.SrhProject.TabIndex = 33;
@@ -414,7 +414,7 @@ namespace Dalratra.Forms.Reports
             // SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = "bc718f74-9071-48cd-8973-7b52276272ba";
             this.SrhBranch.IsNeeded = false;
@@ -426,7 +426,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.Name = "SrhBranch";
             this.SrhBranch.RelatedLabel = null;
             this.SrhBranch.SaveInField = "";
-            this.SrhBranch.SearchAutoType = Dalratra.Controls.Enums.ICardType.Branches;
+            this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.SrhBranch.SearchCondition = "";
             this.SrhBranch.Size = new System.Drawing.Size(227, 21);
             this.SrhBranch.TabIndex = 34;
@@ -439,7 +439,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory01
             // 
             this.SrhCategory01.ClearOnNew = true;
-            this.SrhCategory01.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory01.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory01.DefaultValue = "";
             this.SrhCategory01.Id = "c374a4d1-c2d8-40c3-ab78-e9430737b6ad";
             this.SrhCategory01.IsNeeded = false;
@@ -451,7 +451,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory01.Name = "SrhCategory01";
             this.SrhCategory01.RelatedLabel = null;
             this.SrhCategory01.SaveInField = "";
-            this.SrhCategory01.SearchAutoType = Dalratra.Controls.Enums.ICardType.Category;
+            this.SrhCategory01.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory01.SearchCondition = "";
             this.SrhCategory01.Size = new System.Drawing.Size(227, 21);
             this.SrhCategory01.TabIndex = 35;
@@ -464,7 +464,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory02
             // 
             this.SrhCategory02.ClearOnNew = true;
-            this.SrhCategory02.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory02.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory02.DefaultValue = "";
             this.SrhCategory02.Id = "ab81f567-240b-4a52-9f76-6b0bfc790d96";
             this.SrhCategory02.IsNeeded = false;
@@ -476,7 +476,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory02.Name = "SrhCategory02";
             this.SrhCategory02.RelatedLabel = null;
             this.SrhCategory02.SaveInField = "";
-            this.SrhCategory02.SearchAutoType = Dalratra.Controls.Enums.ICardType.Category;
+            this.SrhCategory02.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory02.SearchCondition = "";
             this.SrhCategory02.Size = new System.Drawing.Size(227, 21);
             this.SrhCategory02.TabIndex = 35;
@@ -489,7 +489,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory03
             // 
             this.SrhCategory03.ClearOnNew = true;
-            this.SrhCategory03.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory03.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory03.DefaultValue = "";
             this.SrhCategory03.Id = "839e27be-4ff0-4a5d-bc3f-9a558226ad3e";
             this.SrhCategory03.IsNeeded = false;
@@ -501,7 +501,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory03.Name = "SrhCategory03";
             this.SrhCategory03.RelatedLabel = null;
             this.SrhCategory03.SaveInField = "";
-            this.SrhCategory03.SearchAutoType = Dalratra.Controls.Enums.ICardType.Category;
+            this.SrhCategory03.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory03.SearchCondition = "";
             this.SrhCategory03.Size = new System.Drawing.Size(227, 21);
             this.SrhCategory03.TabIndex = 35;
@@ -514,7 +514,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory04
             // 
             this.SrhCategory04.ClearOnNew = true;
-            this.SrhCategory04.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory04.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory04.DefaultValue = "";
             this.SrhCategory04.Id = "83b98554-0d28-45a4-a79d-4b1fe5cd914e";
             this.SrhCategory04.IsNeeded = false;
@@ -526,7 +526,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory04.Name = "SrhCategory04";
             this.SrhCategory04.RelatedLabel = null;
             this.SrhCategory04.SaveInField = "";
-            this.SrhCategory04.SearchAutoType = Dalratra.Controls.Enums.ICardType.Category;
+            this.SrhCategory04.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory04.SearchCondition = "";
             this.SrhCategory04.Size = new System.Drawing.Size(227, 21);
             this.SrhCategory04.TabIndex = 35;
@@ -539,7 +539,7 @@ namespace Dalratra.Forms.Reports
             // SrhCategory05
             // 
             this.SrhCategory05.ClearOnNew = true;
-            this.SrhCategory05.CostomFilter = Dalratra.Controls.Enums.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory05.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory05.DefaultValue = "";
             this.SrhCategory05.Id = "53ef513c-078d-47a3-9902-fb14bc4c6a89";
             this.SrhCategory05.IsNeeded = false;
@@ -551,7 +551,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCategory05.Name = "SrhCategory05";
             this.SrhCategory05.RelatedLabel = null;
             this.SrhCategory05.SaveInField = "";
-            this.SrhCategory05.SearchAutoType = Dalratra.Controls.Enums.ICardType.Category;
+            this.SrhCategory05.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCategory05.SearchCondition = "";
             this.SrhCategory05.Size = new System.Drawing.Size(227, 21);
             this.SrhCategory05.TabIndex = 35;

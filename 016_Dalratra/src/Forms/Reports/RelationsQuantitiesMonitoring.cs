@@ -8,10 +8,8 @@ namespace Dalratra.Forms.Reports
     using System.Collections.Generic;
     using Dalratra.Classes;
     using Dalratra.Controls.EnterDataXtra;
-    using Dalratra.Classes.DataFunctionsObjects;
     using EvteRio.Windows.iGridLib;
     using Dalratra.Controls;
-    using Dalratra.Forms.PublicObjects;
     using Dalratra.Controls.Ribbon;
     using Dalratra.Controls.EnterData;
     using Dalratra.Forms.Inherits;
@@ -863,7 +861,7 @@ namespace Dalratra.Forms.Reports
             //SrhAgent
             // 
             this.SrhAgent.ClearOnNew = true;
-            this.SrhAgent.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
             this.SrhAgent.Id = "a99d66ec-26f3-4e8d-91f8-2cafd7c7dbf4";
             this.SrhAgent.IsNeeded = false;
@@ -912,7 +910,7 @@ namespace Dalratra.Forms.Reports
             //SrhAgentGroup
             // 
             this.SrhAgentGroup.ClearOnNew = true;
-            this.SrhAgentGroup.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhAgentGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgentGroup.DefaultValue = "";
             this.SrhAgentGroup.Id = "b5db6b14-c2a8-47c8-9ab4-afb54432bd26";
             this.SrhAgentGroup.IsNeeded = false;
@@ -949,7 +947,7 @@ namespace Dalratra.Forms.Reports
             //SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = "2e027de0-5310-4081-897a-36125656ac5d";
             this.SrhProject.IsNeeded = false;
@@ -986,7 +984,7 @@ namespace Dalratra.Forms.Reports
             //SrhCostCenter
             // 
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             this.SrhCostCenter.Id = "52ebb78b-2f7c-46ec-9165-cb39598b0f11";
             this.SrhCostCenter.IsNeeded = false;
@@ -1023,7 +1021,7 @@ namespace Dalratra.Forms.Reports
             //SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = "156955ce-5756-45fd-93e2-54b89950e361";
             this.SrhBranch.IsNeeded = false;

@@ -1,6 +1,7 @@
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using Dalratra.Controls.EnterDataXtra;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.Reports {
     public class ReportGroupController {

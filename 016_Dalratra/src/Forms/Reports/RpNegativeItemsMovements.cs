@@ -580,7 +580,7 @@ namespace Dalratra.Forms.Reports
             // SrhItem
             // 
             SrhItem.ClearOnNew = true;
-            SrhItem.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhItem.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhItem.DefaultValue = "";
             SrhItem.Id = "1701200750070000250bff8";
             SrhItem.IsNeeded = false;
@@ -627,7 +627,7 @@ namespace Dalratra.Forms.Reports
             // SrhGroup
             // 
             SrhGroup.ClearOnNew = true;
-            SrhGroup.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhGroup.DefaultValue = "";
             SrhGroup.Id = "17012407500700001f3cae8";
             SrhGroup.IsNeeded = false;
@@ -652,7 +652,7 @@ namespace Dalratra.Forms.Reports
             // SrhStore
             // 
             SrhStore.ClearOnNew = true;
-            SrhStore.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhStore.DefaultValue = "";
             SrhStore.Id = "1701240926380001941b867";
             SrhStore.IsNeeded = false;
@@ -688,7 +688,7 @@ namespace Dalratra.Forms.Reports
             // SrhUserGroup
             // 
             SrhUserGroup.ClearOnNew = true;
-            SrhUserGroup.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhUserGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhUserGroup.DefaultValue = "";
             SrhUserGroup.Id = "1701241401080000037c095";
             SrhUserGroup.IsNeeded = false;
@@ -746,7 +746,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat1
             // 
             SrhCat1.ClearOnNew = true;
-            SrhCat1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhCat1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat1.DefaultValue = "";
             SrhCat1.Id = "1701240816070001211040";
             SrhCat1.IsNeeded = false;
@@ -782,7 +782,7 @@ namespace Dalratra.Forms.Reports
             // SrhProject
             // 
             SrhProject.ClearOnNew = true;
-            SrhProject.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhProject.DefaultValue = "";
             SrhProject.Id = "170120081817000141a5050";
             SrhProject.IsNeeded = false;
@@ -807,7 +807,7 @@ namespace Dalratra.Forms.Reports
             // SrhBranch
             // 
             SrhBranch.ClearOnNew = true;
-            SrhBranch.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhBranch.DefaultValue = "";
             SrhBranch.Id = "1701241108200000b92d7d8";
             SrhBranch.IsNeeded = false;
@@ -843,7 +843,7 @@ namespace Dalratra.Forms.Reports
             // SrhCost
             // 
             SrhCost.ClearOnNew = true;
-            SrhCost.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCost.DefaultValue = "";
             SrhCost.Id = "17007345395100012e0c00f";
             SrhCost.IsNeeded = false;
@@ -868,7 +868,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat2
             // 
             SrhCat2.ClearOnNew = true;
-            SrhCat2.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhCat2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat2.DefaultValue = "";
             SrhCat2.Id = "1701241133160001b7180c7";
             SrhCat2.IsNeeded = false;
@@ -904,7 +904,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat3
             // 
             SrhCat3.ClearOnNew = true;
-            SrhCat3.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhCat3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat3.DefaultValue = "";
             SrhCat3.Id = "1701241133590001beaf91f";
             SrhCat3.IsNeeded = false;
@@ -929,7 +929,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat4
             // 
             SrhCat4.ClearOnNew = true;
-            SrhCat4.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhCat4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat4.DefaultValue = "";
             SrhCat4.Id = "1701241134030001ba31a2d";
             SrhCat4.IsNeeded = false;
@@ -976,7 +976,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat5
             // 
             SrhCat5.ClearOnNew = true;
-            SrhCat5.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            SrhCat5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat5.DefaultValue = "";
             SrhCat5.Id = "1701240934190002b9d8cb0";
             SrhCat5.IsNeeded = false;

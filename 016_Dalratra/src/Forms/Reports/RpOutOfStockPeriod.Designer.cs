@@ -326,7 +326,7 @@ namespace Dalratra.Forms.Reports
             // SrhUserGroup
             // 
             this.SrhUserGroup.ClearOnNew = true;
-            this.SrhUserGroup.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhUserGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhUserGroup.DefaultValue = "";
             this.SrhUserGroup.Id = "UserGroup";
             this.SrhUserGroup.IsNeeded = false;
@@ -338,7 +338,7 @@ namespace Dalratra.Forms.Reports
             this.SrhUserGroup.Name = "SrhUserGroup";
             this.SrhUserGroup.RelatedLabel = null;
             this.SrhUserGroup.SaveInField = "";
-            this.SrhUserGroup.SearchAutoType = Dalratra.Controls.ICardType.UsersGroups;
+            this.SrhUserGroup.SearchAutoType = Dalratra.Classes.ICardType.UsersGroups;
             this.SrhUserGroup.SearchCondition = "";
             this.SrhUserGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhUserGroup.Size = new System.Drawing.Size(305, 24);
@@ -363,7 +363,7 @@ namespace Dalratra.Forms.Reports
             // SrhGroup
             // 
             this.SrhGroup.ClearOnNew = true;
-            this.SrhGroup.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhGroup.DefaultValue = "";
             this.SrhGroup.Id = "ItemGroup";
             this.SrhGroup.IsNeeded = false;
@@ -375,7 +375,7 @@ namespace Dalratra.Forms.Reports
             this.SrhGroup.Name = "SrhGroup";
             this.SrhGroup.RelatedLabel = null;
             this.SrhGroup.SaveInField = "";
-            this.SrhGroup.SearchAutoType = Dalratra.Controls.ICardType.ItemsGroups;
+            this.SrhGroup.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup.SearchCondition = "";
             this.SrhGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhGroup.Size = new System.Drawing.Size(305, 24);
@@ -389,7 +389,7 @@ namespace Dalratra.Forms.Reports
             // SrhStore
             // 
             this.SrhStore.ClearOnNew = true;
-            this.SrhStore.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhStore.DefaultValue = "";
             this.SrhStore.Id = "Store";
             this.SrhStore.IsNeeded = false;
@@ -401,7 +401,7 @@ namespace Dalratra.Forms.Reports
             this.SrhStore.Name = "SrhStore";
             this.SrhStore.RelatedLabel = null;
             this.SrhStore.SaveInField = "";
-            this.SrhStore.SearchAutoType = Dalratra.Controls.ICardType.Stores;
+            this.SrhStore.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.SrhStore.SearchCondition = "";
             this.SrhStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhStore.Size = new System.Drawing.Size(305, 24);
@@ -426,7 +426,7 @@ namespace Dalratra.Forms.Reports
             // SrhItem
             // 
             this.SrhItem.ClearOnNew = true;
-            this.SrhItem.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhItem.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItem.DefaultValue = "";
             this.SrhItem.Id = "Item";
             this.SrhItem.IsNeeded = false;
@@ -438,7 +438,7 @@ namespace Dalratra.Forms.Reports
             this.SrhItem.Name = "SrhItem";
             this.SrhItem.RelatedLabel = null;
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchAutoType = Dalratra.Controls.ICardType.Items;
+            this.SrhItem.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem.SearchCondition = "";
             this.SrhItem.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhItem.Size = new System.Drawing.Size(305, 24);
@@ -518,7 +518,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat5
             // 
             this.SrhCat5.ClearOnNew = true;
-            this.SrhCat5.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat5.DefaultValue = "";
             this.SrhCat5.Id = "Category5";
             this.SrhCat5.IsNeeded = false;
@@ -530,7 +530,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat5.Name = "SrhCat5";
             this.SrhCat5.RelatedLabel = null;
             this.SrhCat5.SaveInField = "";
-            this.SrhCat5.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat5.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat5.SearchCondition = "";
             this.SrhCat5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat5.Size = new System.Drawing.Size(305, 24);
@@ -544,7 +544,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat4
             // 
             this.SrhCat4.ClearOnNew = true;
-            this.SrhCat4.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat4.DefaultValue = "";
             this.SrhCat4.Id = "Category4";
             this.SrhCat4.IsNeeded = false;
@@ -556,7 +556,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat4.Name = "SrhCat4";
             this.SrhCat4.RelatedLabel = null;
             this.SrhCat4.SaveInField = "";
-            this.SrhCat4.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat4.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat4.SearchCondition = "";
             this.SrhCat4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat4.Size = new System.Drawing.Size(305, 24);
@@ -570,7 +570,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat3
             // 
             this.SrhCat3.ClearOnNew = true;
-            this.SrhCat3.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat3.DefaultValue = "";
             this.SrhCat3.Id = "Category3";
             this.SrhCat3.IsNeeded = false;
@@ -582,7 +582,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat3.Name = "SrhCat3";
             this.SrhCat3.RelatedLabel = null;
             this.SrhCat3.SaveInField = "";
-            this.SrhCat3.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat3.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat3.SearchCondition = "";
             this.SrhCat3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat3.Size = new System.Drawing.Size(305, 24);
@@ -596,7 +596,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat2
             // 
             this.SrhCat2.ClearOnNew = true;
-            this.SrhCat2.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat2.DefaultValue = "";
             this.SrhCat2.Id = "Category2";
             this.SrhCat2.IsNeeded = false;
@@ -608,7 +608,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat2.Name = "SrhCat2";
             this.SrhCat2.RelatedLabel = null;
             this.SrhCat2.SaveInField = "";
-            this.SrhCat2.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat2.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat2.SearchCondition = "";
             this.SrhCat2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat2.Size = new System.Drawing.Size(305, 24);
@@ -622,7 +622,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat1
             // 
             this.SrhCat1.ClearOnNew = true;
-            this.SrhCat1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCat1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCat1.DefaultValue = "";
             this.SrhCat1.Id = "Category1";
             this.SrhCat1.IsNeeded = false;
@@ -634,7 +634,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCat1.Name = "SrhCat1";
             this.SrhCat1.RelatedLabel = null;
             this.SrhCat1.SaveInField = "";
-            this.SrhCat1.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCat1.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCat1.SearchCondition = "";
             this.SrhCat1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCat1.Size = new System.Drawing.Size(305, 24);
@@ -659,7 +659,7 @@ namespace Dalratra.Forms.Reports
             // SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = "Project";
             this.SrhProject.IsNeeded = false;
@@ -671,7 +671,7 @@ namespace Dalratra.Forms.Reports
             this.SrhProject.Name = "SrhProject";
             this.SrhProject.RelatedLabel = null;
             this.SrhProject.SaveInField = "";
-            this.SrhProject.SearchAutoType = Dalratra.Controls.ICardType.Projects;
+            this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.SrhProject.SearchCondition = "";
             this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject.Size = new System.Drawing.Size(305, 24);
@@ -685,7 +685,7 @@ namespace Dalratra.Forms.Reports
             // SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = "Branch";
             this.SrhBranch.IsNeeded = false;
@@ -697,7 +697,7 @@ namespace Dalratra.Forms.Reports
             this.SrhBranch.Name = "SrhBranch";
             this.SrhBranch.RelatedLabel = null;
             this.SrhBranch.SaveInField = "";
-            this.SrhBranch.SearchAutoType = Dalratra.Controls.ICardType.Branches;
+            this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.SrhBranch.SearchCondition = "";
             this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch.Size = new System.Drawing.Size(305, 24);
@@ -722,7 +722,7 @@ namespace Dalratra.Forms.Reports
             // SrhCost
             // 
             this.SrhCost.ClearOnNew = true;
-            this.SrhCost.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCost.DefaultValue = "";
             this.SrhCost.Id = "CostCenter";
             this.SrhCost.IsNeeded = false;
@@ -734,7 +734,7 @@ namespace Dalratra.Forms.Reports
             this.SrhCost.Name = "SrhCost";
             this.SrhCost.RelatedLabel = null;
             this.SrhCost.SaveInField = "";
-            this.SrhCost.SearchAutoType = Dalratra.Controls.ICardType.CostCenters;
+            this.SrhCost.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhCost.SearchCondition = "";
             this.SrhCost.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCost.Size = new System.Drawing.Size(305, 24);

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.Reports
 {
 	using Dalratra.Controls.EnterDataXtra;

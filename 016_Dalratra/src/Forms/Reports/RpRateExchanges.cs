@@ -104,7 +104,7 @@ namespace Dalratra.Forms.Reports
 				TBReader y = SpFun.GetTBReader(FV.qZdWvqGMnV(972828), DataAccessingType.DataInMemory);
 				while (y.Read())
 					Vl.Add(new StringAndObject(y.GetString(FV.qZdWvqGMnV(177858)), y.GetString(FV.qZdWvqGMnV(1246))));
-				StringAndBool x = SpFun.InpuBox(FV.qZdWvqGMnV(973018), FV.qZdWvqGMnV(245878), "", Messages.ValueType.Combo, Vl);
+				StringAndBool x = SpFun.InpuBox(FV.qZdWvqGMnV(973018), FV.qZdWvqGMnV(245878), "", Dalratra.Forms.Tools.Messages.ValueType.Combo, Vl);
 				if (x.BoolValue)
 				{
 					object z = DatabaseVoids.RunCommand(CommandType.Bond, x.StringValue, null);

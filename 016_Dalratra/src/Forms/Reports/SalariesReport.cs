@@ -88,7 +88,7 @@ namespace Dalratra.Forms.Reports
             string St = DatabaseProperties.GeneralProperties.GetKey(SalariesReport_HRBonds);
             if (SpFun.NoText(St)) return;
             if (SpFun.CNumber(eTv.Details.Cells[eTv.Details.CurCell.RowIndex, ChkOptions_ChkTotals_item_Name].Value) == 0) return;
-            StringAndBool SB = SpFun.InpuBox("ÊÇÑíÎ ÊÃÌíá", "", "", Messages.ValueType.Date);
+            StringAndBool SB = SpFun.InpuBox("ÊÇÑíÎ ÊÃÌíá", "", "", Dalratra.Forms.Tools.Messages.ValueType.Date);
             if (!SB.BoolValue) return;
             string SR=eTv.Details.Rows[eTv.Details.CurCell.RowIndex].Key;
             St = SalariesReport_DelayBondsStatement + SpFun.CString(SB.StringValue).Replace("'", "''") + " WHERE Cancel=0 AND BondType IN ("+St+") AND Ag=" + SR +

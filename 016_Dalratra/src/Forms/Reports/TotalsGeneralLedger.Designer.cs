@@ -233,7 +233,7 @@ namespace Dalratra.Forms.Reports
             // 
             SrhProject.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             SrhProject.ClearOnNew = false;
-            SrhProject.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhProject.DefaultValue = "";
             SrhProject.Font = new Font("UKIJ Basma", 8.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
             SrhProject.Id = "507";
@@ -261,7 +261,7 @@ namespace Dalratra.Forms.Reports
             // 
             SrhBranch.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             SrhBranch.ClearOnNew = false;
-            SrhBranch.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhBranch.DefaultValue = "";
             SrhBranch.Font = new Font("UKIJ Basma", 8.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
             SrhBranch.Id = "506";
@@ -289,7 +289,7 @@ namespace Dalratra.Forms.Reports
             // 
             SrhMainCost.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             SrhMainCost.ClearOnNew = false;
-            SrhMainCost.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhMainCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhMainCost.DefaultValue = "";
             SrhMainCost.Font = new Font("UKIJ Basma", 8.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
             SrhMainCost.Id = "505";
@@ -338,7 +338,7 @@ namespace Dalratra.Forms.Reports
             // 
             SrhAccount.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             SrhAccount.ClearOnNew = true;
-            SrhAccount.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhAccount.DefaultValue = "";
             SrhAccount.Font = new Font("UKIJ Basma", 8.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
             SrhAccount.Id = "500";
@@ -373,7 +373,7 @@ namespace Dalratra.Forms.Reports
             // SrhAgent
             // 
             SrhAgent.ClearOnNew = true;
-            SrhAgent.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhAgent.DefaultValue = "";
             SrhAgent.Id = "506";
             SrhAgent.IsNeeded = false;
@@ -407,7 +407,7 @@ namespace Dalratra.Forms.Reports
             // SrhDCard
             // 
             SrhDCard.ClearOnNew = true;
-            SrhDCard.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhDCard.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhDCard.DefaultValue = "";
             SrhDCard.Id = "500";
             SrhDCard.IsNeeded = false;
@@ -442,7 +442,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat05
             // 
             SrhCat05.ClearOnNew = true;
-            SrhCat05.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhCat05.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat05.DefaultValue = "";
             SrhCat05.Id = "495";
             SrhCat05.IsNeeded = false;
@@ -476,7 +476,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat04
             // 
             SrhCat04.ClearOnNew = true;
-            SrhCat04.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhCat04.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat04.DefaultValue = "";
             SrhCat04.Id = "495";
             SrhCat04.IsNeeded = false;
@@ -510,7 +510,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat03
             // 
             SrhCat03.ClearOnNew = true;
-            SrhCat03.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhCat03.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat03.DefaultValue = "";
             SrhCat03.Id = "495";
             SrhCat03.IsNeeded = false;
@@ -544,7 +544,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat02
             // 
             SrhCat02.ClearOnNew = true;
-            SrhCat02.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhCat02.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat02.DefaultValue = "";
             SrhCat02.Id = "495";
             SrhCat02.IsNeeded = false;
@@ -578,7 +578,7 @@ namespace Dalratra.Forms.Reports
             // SrhCat01
             // 
             SrhCat01.ClearOnNew = true;
-            SrhCat01.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            SrhCat01.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             SrhCat01.DefaultValue = "";
             SrhCat01.Id = "495";
             SrhCat01.IsNeeded = false;

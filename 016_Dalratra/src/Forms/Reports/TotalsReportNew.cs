@@ -11,6 +11,7 @@ using Dalratra.Controls.EnterData.ViewData;
 using Dalratra.Controls.ViewData;
 using Dalratra.Forms.EnterData.EntDataForm;
 using DalratraControl;
+using ObdavoReportView = Dalratra.Controls.ViewData.ObdavoReportView;
 
 namespace Dalratra.Forms.Reports
 {
@@ -190,7 +191,7 @@ namespace Dalratra.Forms.Reports
 			// security level.
 			if (!DatabaseValues.IsAdminGroup)
 			{
-				AddCondition(ref lcCondtn, "(iAccount In (Select Ar3.Guide From THEACCOUNTS2012 Ar3 Join " + StaticStatements.AccountsGroupsKindsSecurity + " On interest = Ar3.igroup and SourceType = " + DatabaseValues.SecurityLevel(Dalratra.Classes.SearchControlType.Accounts).ToString() + ") )");
+				AddCondition(ref lcCondtn, "(iAccount In (Select Ar3.Guide From THEACCOUNTS2012 Ar3 Join " + StaticStatements.AccountsGroupsKindsSecurity + " On interest = Ar3.igroup and SourceType = " + DatabaseValues.SecurityLevel(Dalratra.SearchControlType.Accounts).ToString() + ") )");
 			}
 
 			lcCondtnDat = CmbGroup.LoadCondition();
@@ -527,7 +528,7 @@ namespace Dalratra.Forms.Reports
 			this.CmbGroup.AutoSetButtonLocation = false;
 			this.CmbGroup.CaptionLenght = 18;
 			this.CmbGroup.CaptionWidth = 125;
-			this.CmbGroup.ControlsType = Dalratra.Classes.SearchControlType.Groups;
+			this.CmbGroup.ControlsType = Dalratra.SearchControlType.Groups;
 			this.CmbGroup.CustomLeft = 0;
 			this.CmbGroup.CustomTop = 54;
 			this.CmbGroup.Id = "79839bfc-33f5-4b7c-8ce5-61bf7dc3e7aa";
@@ -567,7 +568,7 @@ namespace Dalratra.Forms.Reports
 			this.CmbAccount.AutoSetButtonLocation = false;
 			this.CmbAccount.CaptionLenght = 18;
 			this.CmbAccount.CaptionWidth = 125;
-			this.CmbAccount.ControlsType = Dalratra.Classes.SearchControlType.Accounts;
+			this.CmbAccount.ControlsType = Dalratra.SearchControlType.Accounts;
 			this.CmbAccount.CustomLeft = 0;
 			this.CmbAccount.CustomTop = 54;
 			this.CmbAccount.Id = "active";
@@ -606,7 +607,7 @@ namespace Dalratra.Forms.Reports
             this.CmbCostCenter.AutoSetButtonLocation = false;
             this.CmbCostCenter.CaptionLenght = 18;
             this.CmbCostCenter.CaptionWidth = 125;
-            this.CmbCostCenter.ControlsType = Dalratra.Classes.SearchControlType.CostCenters;
+            this.CmbCostCenter.ControlsType = Dalratra.SearchControlType.CostCenters;
             this.CmbCostCenter.CustomLeft = 0;
             this.CmbCostCenter.CustomTop = 54;
             this.CmbCostCenter.Id = "3a7c227a-2241-4c65-9bb2-2e2faf03b890";
@@ -634,7 +635,7 @@ namespace Dalratra.Forms.Reports
             this.CmbBranch.AutoSetButtonLocation = false;
             this.CmbBranch.CaptionLenght = 18;
             this.CmbBranch.CaptionWidth = 125;
-            this.CmbBranch.ControlsType = Dalratra.Classes.SearchControlType.Branches;
+            this.CmbBranch.ControlsType = Dalratra.SearchControlType.Branches;
             this.CmbBranch.CustomLeft = 0;
             this.CmbBranch.CustomTop = 54;
             this.CmbBranch.Id = "e101b417-f04a-4595-9b88-eaa1ecddea96";
@@ -662,7 +663,7 @@ namespace Dalratra.Forms.Reports
             this.CmbProject.AutoSetButtonLocation = false;
             this.CmbProject.CaptionLenght = 18;
             this.CmbProject.CaptionWidth = 125;
-            this.CmbProject.ControlsType = Dalratra.Classes.SearchControlType.Projects;
+            this.CmbProject.ControlsType = Dalratra.SearchControlType.Projects;
             this.CmbProject.CustomLeft = 0;
             this.CmbProject.CustomTop = 54;
             this.CmbProject.Id = "928b9fc4-dced-4fd5-97b6-5b7bd6e65760";
@@ -690,7 +691,7 @@ namespace Dalratra.Forms.Reports
             this.CmbStore.AutoSetButtonLocation = false;
             this.CmbStore.CaptionLenght = 18;
             this.CmbStore.CaptionWidth = 125;
-            this.CmbStore.ControlsType = Dalratra.Classes.SearchControlType.Stors;
+            this.CmbStore.ControlsType = Dalratra.SearchControlType.Stors;
             this.CmbStore.CustomLeft = 0;
             this.CmbStore.CustomTop = 54;
             this.CmbStore.Id = "9a4c0fca-cf62-444a-b1b1-5e792bda2455";

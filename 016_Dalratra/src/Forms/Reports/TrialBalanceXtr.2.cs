@@ -1,5 +1,4 @@
 using FastReport;
-using FastReport.Data;
 using FastReport.Utils;
 using System;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Dalratra.Classes.Printing;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Classes;
 using System.Data;
@@ -9,7 +8,6 @@ using Dalratra.Controls.ViewData;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterDataXtra;
 using System.ComponentModel;
-using Xtra.Functions;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls;
 using Xtra.Enums;

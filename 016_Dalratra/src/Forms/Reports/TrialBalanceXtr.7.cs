@@ -1,4 +1,3 @@
-using Laptika.Desktop.Controls;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -7,8 +6,6 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
-using Xtra.Tables;
-using static LaptikaBase.Support;
 
 namespace Dalratra.Forms.Reports {
   public partial class TrialBalanceXtr : FinalReport {

@@ -5,6 +5,7 @@ using Dalratra.Classes;
 using System.Windows.Forms;
 using Dalratra.Forms.Tools;
 using SqlLocator = StaticClasses.SqlLocator;
+using XtrRibbon = Dalratra.Controls.XtraControls.XtrRibbon;
 
 namespace Dalratra.Forms.Settings
 {

@@ -6,7 +6,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.ForProgram;
 using Dalratra.Controls.Ribbon;
-using Xtra.Tables;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Dialogs;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.Const;
 using Dalratra.Classes.Methods;
 using Dalratra.Controls.Forms;
 using StaticClasses;

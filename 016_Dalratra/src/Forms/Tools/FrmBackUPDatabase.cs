@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using static Dalratra.Classes.Statics;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.Shared;
 
 namespace Dalratra.Forms.Tools
 {

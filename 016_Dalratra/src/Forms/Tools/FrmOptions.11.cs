@@ -9,6 +9,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Forms;
 using StaticClasses;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.Tools
 {

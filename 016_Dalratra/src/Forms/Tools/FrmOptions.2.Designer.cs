@@ -32,7 +32,7 @@ namespace Dalratra.Forms.Tools
             this.NmbImageSize.CaptionLenght = 18;
             this.NmbImageSize.CaptionWidth = 125;
             this.NmbImageSize.ClearOnNew = false;
-            this.NmbImageSize.Formatetype = Dalratra.Controls.IFormatetype.Custom;
+            this.NmbImageSize.Formatetype = Dalratra.IFormatetype.Custom;
             this.NmbImageSize.Id = "k5eF4q9txTMaHac7r";
             this.NmbImageSize.IsNeeded = false;
             this.NmbImageSize.IsUnique = false;
@@ -264,7 +264,7 @@ namespace Dalratra.Forms.Tools
             this.TxRFrmt.CaptionLenght = 18;
             this.TxRFrmt.CaptionWidth = 125;
             this.TxRFrmt.ClearOnNew = false;
-            this.TxRFrmt.Formatetype = Dalratra.Controls.IFormatetype.Custom;
+            this.TxRFrmt.Formatetype = Dalratra.IFormatetype.Custom;
             this.TxRFrmt.Id = "vhKcHjGpMG9XuLTo7";
             this.TxRFrmt.IsNeeded = false;
             this.TxRFrmt.IsUnique = false;
@@ -296,7 +296,7 @@ namespace Dalratra.Forms.Tools
             this.TxQFrmt.CaptionLenght = 18;
             this.TxQFrmt.CaptionWidth = 125;
             this.TxQFrmt.ClearOnNew = false;
-            this.TxQFrmt.Formatetype = Dalratra.Controls.IFormatetype.Custom;
+            this.TxQFrmt.Formatetype = Dalratra.IFormatetype.Custom;
             this.TxQFrmt.Id = "or9RWCxypZfkhuqGP";
             this.TxQFrmt.IsNeeded = false;
             this.TxQFrmt.IsUnique = false;
@@ -328,7 +328,7 @@ namespace Dalratra.Forms.Tools
             this.TxVFrmt.CaptionLenght = 18;
             this.TxVFrmt.CaptionWidth = 125;
             this.TxVFrmt.ClearOnNew = false;
-            this.TxVFrmt.Formatetype = Dalratra.Controls.IFormatetype.Custom;
+            this.TxVFrmt.Formatetype = Dalratra.IFormatetype.Custom;
             this.TxVFrmt.Id = "Jti6sGDlrbDhyjHOB";
             this.TxVFrmt.IsNeeded = false;
             this.TxVFrmt.IsUnique = false;

@@ -10,7 +10,6 @@ using Dalratra.Classes;
 using Dalratra.Classes.Methods;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
-using Dalratra.Devices;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;

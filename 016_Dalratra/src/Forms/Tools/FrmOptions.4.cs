@@ -1,14 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Forms.Ribbon;
 using Elegant.Ui;
 using FastReport;
-using FastReport.Export.Pdf;
 using Font = System.Drawing.Font;
 using FontStyle = System.Drawing.FontStyle;
 using Dalratra.Classes;
-using Dalratra.Classes.StaticClasses;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.ElnoRa;

@@ -434,7 +434,7 @@ namespace Dalratra.Forms.Tools
             // 
             this.eDLockDate.AllowNullValues = true;
             this.eDLockDate.DateFormat = DateFormats.MinusShort;
-            this.eDLockDate.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.eDLockDate.DateType = Dalratra.IDateType.Miladi;
             this.eDLockDate.DateValue = 45976;
             this.eDLockDate.DefaultValue = new DateTime(((long)(0)));
             ((Elegant.Ui.Control)(this.eDLockDate)).Id = "eb3a3071-e487-4d1f-8f68-8de42315c8d8";
@@ -534,7 +534,7 @@ namespace Dalratra.Forms.Tools
             // 
             this.eDCloseDate.AllowNullValues = true;
             this.eDCloseDate.DateFormat = DateFormats.MinusShort;
-            this.eDCloseDate.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.eDCloseDate.DateType = Dalratra.IDateType.Miladi;
             this.eDCloseDate.DateValue = 45976;
             this.eDCloseDate.DefaultValue = new DateTime(((long)(0)));
             ((Elegant.Ui.Control)(this.eDCloseDate)).Id = "8b90e73c-ad1b-42ba-9b3e-f635b90f6af8";
@@ -558,7 +558,7 @@ namespace Dalratra.Forms.Tools
             // 
             this.eDStartDate.AllowNullValues = true;
             this.eDStartDate.DateFormat = DateFormats.MinusShort;
-            this.eDStartDate.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.eDStartDate.DateType = Dalratra.IDateType.Miladi;
             this.eDStartDate.DateValue = 45976;
             this.eDStartDate.DefaultValue = new DateTime(((long)(0)));
             ((Elegant.Ui.Control)(this.eDStartDate)).Id = "e4b3493a-45d3-4ed3-bd82-5aa7cfcf5ee4";

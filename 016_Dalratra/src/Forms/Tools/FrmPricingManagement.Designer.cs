@@ -263,7 +263,7 @@ namespace Dalratra.Forms.Tools
             this.SrhGroup.Name = "SrhGroup";
             this.SrhGroup.RelatedLabel = null;
             this.SrhGroup.SaveInField = "";
-            this.SrhGroup.SearchAutoType = Dalratra.ICardType.ItemsGroups;
+            this.SrhGroup.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup.SearchCondition = "";
             this.SrhGroup.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhGroup.Size = new System.Drawing.Size(210, 21);
@@ -289,7 +289,7 @@ namespace Dalratra.Forms.Tools
             this.SrhItem.Name = "SrhItem";
             this.SrhItem.RelatedLabel = null;
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchAutoType = Dalratra.ICardType.Items;
+            this.SrhItem.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem.SearchCondition = "";
             this.SrhItem.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhItem.Size = new System.Drawing.Size(210, 21);
@@ -889,7 +889,7 @@ namespace Dalratra.Forms.Tools
             this.SrhCost.Name = "SrhCost";
             this.SrhCost.RelatedLabel = null;
             this.SrhCost.SaveInField = "";
-            this.SrhCost.SearchAutoType = Dalratra.ICardType.CostCenters;
+            this.SrhCost.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhCost.SearchCondition = "";
             this.SrhCost.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCost.Size = new System.Drawing.Size(296, 21);
@@ -916,7 +916,7 @@ namespace Dalratra.Forms.Tools
             this.SrhProject.Name = "SrhProject";
             this.SrhProject.RelatedLabel = null;
             this.SrhProject.SaveInField = "";
-            this.SrhProject.SearchAutoType = Dalratra.ICardType.Projects;
+            this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.SrhProject.SearchCondition = "";
             this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject.Size = new System.Drawing.Size(296, 21);
@@ -943,7 +943,7 @@ namespace Dalratra.Forms.Tools
             this.SrhBranch.Name = "SrhBranch";
             this.SrhBranch.RelatedLabel = null;
             this.SrhBranch.SaveInField = "";
-            this.SrhBranch.SearchAutoType = Dalratra.ICardType.Branches;
+            this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.SrhBranch.SearchCondition = "";
             this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch.Size = new System.Drawing.Size(296, 21);

@@ -10,7 +10,6 @@ using BSE.Windows.Forms;
 
 using Elegant.Ui;
 
-using Dalratra.Bll;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
@@ -20,9 +19,7 @@ using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.ViewData;
-using Dalratra.Equations;
 
-using SelectionMode = Dalratra.Controls.EnterDataXtra.SelectionMode;
 using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.Tools

@@ -1,4 +1,5 @@
 using Ln = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
+using Dalratra.Classes;
 namespace Dalratra.Forms.Tools
 {
     partial class FrmSpTerms

@@ -14,6 +14,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.Ribbon;
 using StringAndInt = StaticClasses.StringAndInt;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Tools
 {

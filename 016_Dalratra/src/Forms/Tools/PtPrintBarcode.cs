@@ -192,7 +192,7 @@ namespace Dalratra.Forms.Tools
         private void BtEditLabel_Click(object sender, EventArgs e)
         {
             int selectedIndex = this.CmbLabels.SelectedIndex;
-            DatabaseVoids.AddTempPrintValues("EditedLabel", "1", "", Dalratra.Controls.Report.DesignCard.ControlType.EnterDate);
+            DatabaseVoids.AddTempPrintValues("EditedLabel", "1", "", Dalratra.Classes.ControlType.EnterDate);
             DatabaseVoids.RunCommand("1168", 0, this.CmbLabels.SelectedValue.ToString(), "");
             this.LoadLabels();
             if (selectedIndex > -1)

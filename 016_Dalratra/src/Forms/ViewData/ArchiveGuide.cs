@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.ReportLavish;
 using Dalratra.Forms.ReportsDefine;
-using static Dalratra.Classes.DatabaseValues.DatabaseQueries;
 
 using Dalratra.Forms.DataEntry.Custumize;
 using StringAndBool = StaticClasses.StringAndBool;

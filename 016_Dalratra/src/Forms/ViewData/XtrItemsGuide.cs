@@ -290,7 +290,7 @@ namespace Dalratra.Forms.ViewData
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CardType = Dalratra.Forms.ViewData.ICardType.ItemsGroups;
+            this.CardType = Dalratra.Classes.ICardType.ItemsGroups;
             this.ClientSize = new System.Drawing.Size(672, 469);
             this.MinimumSize = new System.Drawing.Size(600, 450);
             this.Name = "XtrItemsGuide";

@@ -8,8 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Dalratra.Classes;
-using Dalratra.Forms.ReportLavish;
-using static Dalratra.Classes.DatabaseValues.DatabaseQueries;
 
 #endregion
 

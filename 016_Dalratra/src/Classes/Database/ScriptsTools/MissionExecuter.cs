@@ -167,7 +167,7 @@ namespace Dalratra.Classes.Database.ScriptsTools
             this.xtrButton1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.xtrButton1.Id = "33910aae-05de-4a0c-825b-d0e29648ed8c";
             this.xtrButton1.Location = new System.Drawing.Point(447, 99);
-            this.xtrButton1.MyCommand = Dalratra.Controls.Forms.FormCommand.CloseForm;
+            this.xtrButton1.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             this.xtrButton1.Name = "xtrButton1";
             this.xtrButton1.Size = new System.Drawing.Size(128, 25);
             this.xtrButton1.TabIndex = 1;

@@ -5,8 +5,6 @@ using EvteRio.Windows.iGridLib;
 using System.Windows.Forms;
 using PriroRel;
 using System.Threading;
-using ConsoleMessageTools;
-using FingerTools;
 using SpFun = StaticClasses.Functions;
 namespace Dalratra.Classes.Methods.SMXTools
 {

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Controls.XtraControls.XtrGrid
 {
     partial class xGridSearcher

@@ -146,7 +146,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
         {
             // Reports are listed in caption order, because the query sorts by its second column.
             // Each entry shows TabStrip1 and carries IDKey.
-            TBReader Rd = Dalratra.Classes.SpFun.GetTBReader("Select [IDKey],TabStrip1 from ReportQuick where FormName = '" + MyGrid.FindForm().Name.Replace("'", "''") + "' order by 2", Classes.DataAccessingType.AppSetting);
+            TBReader Rd = Dalratra.Classes.SpFun.GetTBReader("Select [IDKey],TabStrip1 from ReportQuick where FormName = '" + MyGrid.FindForm().Name.Replace("'", "''") + "' order by 2", Dalratra.DataAccessingType.AppSetting);
             List<StringAndObject> Strs = new List<StringAndObject>();
             while (Rd.Read())
                 Strs.Add(new StringAndObject(Rd.GetString(1), Rd[0]));
@@ -154,7 +154,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
             {
                 Dalratra.Classes.SpFun.MsgBox("هیچ گزارش سریعی برای این صفحه تعریف نشده"); return;
             }
-            StringAndBool Br = Dalratra.Classes.SpFun.InpuBox("PrintReports", "PrintReports", "", Messages.ValueType.Combo, Strs);
+            StringAndBool Br = Dalratra.Classes.SpFun.InpuBox("PrintReports", "PrintReports", "", Dalratra.Forms.Tools.Messages.ValueType.Combo, Strs);
             // On cancel the earlier report choice is kept and nothing prints.
             if (Br.BoolValue)
                 QuickPrintForAll = Br.StringValue;
@@ -216,7 +216,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
         }
         void BtSinglePrint_Click(object sender, EventArgs e)
         {
-            TBReader Rd = Dalratra.Classes.SpFun.GetTBReader("Select [IDKey],TabStrip1 from ReportQuick where FormName = '" + MyGrid.FindForm().Name.Replace("'", "''") + "' order by 2", Classes.DataAccessingType.AppSetting);
+            TBReader Rd = Dalratra.Classes.SpFun.GetTBReader("Select [IDKey],TabStrip1 from ReportQuick where FormName = '" + MyGrid.FindForm().Name.Replace("'", "''") + "' order by 2", Dalratra.DataAccessingType.AppSetting);
             List<StringAndObject> Strs = new List<StringAndObject>();
             while (Rd.Read())
                 Strs.Add(new StringAndObject(Rd.GetString(1), Rd[0]));
@@ -224,7 +224,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
             {
                 Dalratra.Classes.SpFun.MsgBox("هیچ گزارش سریعی برای این صفحه تعریف نشده"); return;
             }
-            StringAndBool Br = Dalratra.Classes.SpFun.InpuBox("PrintReports", "PrintReports", "", Messages.ValueType.Combo, Strs);
+            StringAndBool Br = Dalratra.Classes.SpFun.InpuBox("PrintReports", "PrintReports", "", Dalratra.Forms.Tools.Messages.ValueType.Combo, Strs);
             if (Br.BoolValue)
                 QuickPrintForAll = Br.StringValue;
             else return;

@@ -13,6 +13,7 @@ using System.Management;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using System.Media;
 using StringAndBool = StaticClasses.StringAndBool;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Controls.ElnoRa.lControls
 {

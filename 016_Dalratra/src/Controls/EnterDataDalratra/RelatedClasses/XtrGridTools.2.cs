@@ -5,9 +5,7 @@ using Dalratra.Controls.XtraControls.XtrGrid;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using XtraControls.XtrGrid;
 using EvteRio.Windows.iGridLib;
-using XtraControls;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.EnterData;
 using FastReport;
@@ -136,7 +134,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         /// <param name="Wdth">Column width</param>
         /// <param name="IsNeeded">Means you can save record without enter value in this column</param>
         /// <returns> Created xGrid Column</returns>
-        public static iGCol AddTimeDate(xGrid Cr, string ColKey, string ColText, int Wdth, bool IsNeeded)
+        public static iGCol AddTimeDate(xGrid Cr, string ColKey, string ColText, int Wdth, bool IsNeeded = false)
         {
 
             iGCol NewCol = Cr.Cols.Add(ColKey, Translator.Term(ColText), Wdth);

@@ -7,7 +7,6 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.DataEntry.Custumize;
-using Dalratra.Forms.FindForms;
 using SpFun = Dalratra.Classes.SpFun;
 using StringAndInt = StaticClasses.StringAndInt;
 

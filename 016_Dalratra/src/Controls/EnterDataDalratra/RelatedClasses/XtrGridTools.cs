@@ -310,7 +310,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             Rt.SortType = iGSortType.User;
             return Rt;
         }
-        public static iGCol AddScriptCol(iGrid Cr, string ColKey, string ColText, string DefaultValue, int Wdth, bool IsNeeded, List<TowStringsValue> Prmts )
+        public static iGCol AddScriptCol(iGrid Cr, string ColKey, string ColText, string DefaultValue, int Wdth, bool IsNeeded, List<TowStringsValue> Prmts = null)
         {
             return AddScriptCol(Cr, ColKey, ColText, DefaultValue, Wdth, IsNeeded, Prmts, false);
         }

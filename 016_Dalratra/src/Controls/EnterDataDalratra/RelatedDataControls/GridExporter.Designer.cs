@@ -39,7 +39,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedDataControls
             this.BtCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.BtCancel.Id = "yg2_BtCancel";
             this.BtCancel.Location = new System.Drawing.Point(300, 82);
-            this.BtCancel.MyCommand = Dalratra.Controls.Forms.FormCommand.CloseForm;
+            this.BtCancel.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             this.BtCancel.Name = "BtCancel";
             this.BtCancel.Size = new System.Drawing.Size(109, 30);
             this.BtCancel.TabIndex = 1;

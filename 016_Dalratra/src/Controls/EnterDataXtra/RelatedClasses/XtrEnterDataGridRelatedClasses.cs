@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using Dalratra.Classes;
 using Dalratra.Classes.Database;
-using Xtra.Constants;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using System.Drawing;
 using EvteRio.Windows.iGridLib;
-using Xtra.DataBaseAccess;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {
@@ -45,8 +43,8 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
       // A grid with no record guide field falls back to the company id field.
       if (SpFun.NoText(Tv.RecordGuideField)) Tv.RecordGuideField = LegacyLangConstants.COMPANYID;
       Tv.AfectRowSaveEvent = true;
-      Tv.RowSaved += new Dalratra.Controls.EnterDataXtra.RowEventHandler(Tv_RowSaved);
-      Tv.RowWillBeSaved += new Dalratra.Controls.EnterDataXtra.RowEventHandler(Tv_RowWillBeSaved);
+      Tv.RowSaved += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(Tv_RowSaved);
+      Tv.RowWillBeSaved += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(Tv_RowWillBeSaved);
       Tv.RowLoaded += new RowEventHandler(Tv_RowLoaded);
       // External storage is used only when a general image location is configured; otherwise the
       // load and save handlers do nothing.

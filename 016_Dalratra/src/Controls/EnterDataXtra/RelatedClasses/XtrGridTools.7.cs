@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Dalratra.Classes;
 using static Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
+using Dalratra.Forms.Tools.Messages;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses {
     public static partial class XtrGridTools {

@@ -9,6 +9,7 @@ using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms.DataEntry;
+using Dalratra.Classes;
 
 #endregion
 

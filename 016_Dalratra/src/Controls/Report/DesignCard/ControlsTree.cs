@@ -49,7 +49,7 @@ namespace Dalratra.Controls.Report.DesignCard
             foreach (Control Cr in myFrm.Controls) AddControl(Cr, null);
         }
         //=========================================================================
-        public void AddControl(Control Cr, TreeNode MainCr) {
+        public void AddControl(Control Cr, TreeNode MainCr = null) {
             ControlType ST;
             string st;
             st = Cr.GetType().Name;
@@ -421,7 +421,7 @@ namespace Dalratra.Controls.Report.DesignCard
         }
         //=========================================================================
 
-        public myTVNode AddControl(String NName, string DataSource, TreeNode MainCr, string Txt, ControlType Tp, Control RatedControl) {
+        public myTVNode AddControl(String NName, string DataSource, TreeNode MainCr, string Txt, ControlType Tp, Control RatedControl = null) {
             // The overload chain fills defaults: empty format, Param1 of 0 and ValueColType.Non.
             return AddControl(NName, DataSource, MainCr, Txt, Tp, RatedControl, "");
         }

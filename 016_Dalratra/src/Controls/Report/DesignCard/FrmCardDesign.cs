@@ -463,7 +463,7 @@ namespace Dalratra.Controls.Report.DesignCard
                 EGp.LoadProperty(Tv.Controls[CmbItems.SelectedIndex - 1]);
             else if (CmbItems.SelectedIndex == 0)
                 EGp.LoadProperty(Tv);
-            else EGp.LoadProperty(null);
+            else EGp.LoadProperty((Control)null);
 
         }
         private void Tv_SelectedItemsChanged(object sender, EventArgs e)

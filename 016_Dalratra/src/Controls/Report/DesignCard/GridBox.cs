@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using FastReport.Design;
 using FastReport.Utils;
 using StringAndBool = StaticClasses.StringAndBool;
 
@@ -315,7 +314,7 @@ namespace Dalratra.Controls.Report.DesignCard
             switch (Cu.ValueType)
             {
                 case ValueColType.Number:
-                    StringAndBool St = Classes.SpFun.InpuBox("Edit Format", "", Classes.SpFun.CString(Nw.Cells[e.RowIndex].AuxValue), Forms.Tools.Messages.ValueType.String, true);
+                    StringAndBool St = Classes.SpFun.InpuBox("Edit Format", "", Classes.SpFun.CString(Nw.Cells[e.RowIndex].AuxValue), Dalratra.Forms.Tools.Messages.ValueType.String, true);
                     if (St.BoolValue)
                     {
                         switch (e.RowIndex)

@@ -8,6 +8,7 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Report.DesignCard.GridProperties;
 using Dalratra.Controls.ElnoRa;
+using ReportControles = Dalratra.Controls.Report.DesignCard;
 
 namespace Dalratra.Controls.Report.DesignCard
 {
@@ -997,9 +998,9 @@ namespace Dalratra.Controls.Report.DesignCard
                 {
                     switch (((CellValueInformation)Rows[Rw].Tag).OpetionType)
                     {
-                        case CellValue.OptionType.DataSearch:
+                        case OptionType.DataSearch:
                             return Cells[Rw, 1].AuxValue;
-                        case CellValue.OptionType.ListIntAndString:
+                        case OptionType.ListIntAndString:
                             if (Cells[Rw, 1].AuxValue == null)
                                 return ((iGDropDownListItem)Cells[Rw, 1].Value).ImageIndex;
                             else return ((iGDropDownListItem)Cells[Rw, 1].AuxValue).ImageIndex;
@@ -1024,7 +1025,7 @@ namespace Dalratra.Controls.Report.DesignCard
                 CellValueInformation TgC = (CellValueInformation)Rows[Rw].Tag;
                 switch (TgC.OpetionType)
                 {
-                    case CellValue.OptionType.Script:
+                    case OptionType.Script:
                         if (MyCr is GridBox)
                         {
                             string Per = SpFun.CString(Rows[Rw].Key).ToString().ToLowerInvariant();
@@ -1042,7 +1043,7 @@ namespace Dalratra.Controls.Report.DesignCard
                         break;
                     // Black and the current style form colour are both stored as "Defult" with
                     // AuxValue 0, so neither can be kept as an explicit colour.
-                    case CellValue.OptionType.Color:
+                    case OptionType.Color:
                         if (value != null && ((((Color)value) != Color.Black) && (((Color)value).Name != ProgramProperties.StyleFormColor.Name)))
                         {
                             Cells[Rw, 1].Value = ((Color)value).Name;
@@ -1054,7 +1055,7 @@ namespace Dalratra.Controls.Report.DesignCard
                             Cells[Rw, 1].AuxValue = 0;
                         }
                         break;
-                    case CellValue.OptionType.DataSearch:
+                    case OptionType.DataSearch:
                         if (SpFun.NoText(value))
                             Cells[Rw, 1].Value = null;
                         else
@@ -1063,15 +1064,15 @@ namespace Dalratra.Controls.Report.DesignCard
                         }
                         Cells[Rw, 1].AuxValue = value;
                         break;
-                    case CellValue.OptionType.ListIntAndString:
+                    case OptionType.ListIntAndString:
                         Cells[Rw, 1].Value = SpFun.GetGridCompoItemByImageIndex((iGDropDownList)Cells[Rw, 1].DropDownControl, SpFun.CInt(value));
                         break;
-                    case CellValue.OptionType.Image:
+                    case OptionType.Image:
                         if (value == null)
                             Cells[Rw, 1].Value = Classes.ProgramLanguage.Term("None");
                         else Cells[Rw, 1].Value = Classes.ProgramLanguage.Term("Float");
                         break;
-                    case CellValue.OptionType.InternalDesign:
+                    case OptionType.InternalDesign:
                         if (value == null)
                             Cells[Rw, 1].Value = Classes.ProgramLanguage.Term("None");
                         else Cells[Rw, 1].Value = Classes.ProgramLanguage.Term("Not Empty");
@@ -1165,11 +1166,11 @@ namespace Dalratra.Controls.Report.DesignCard
             while (Rw >= Rows.Count) Rw--;
                 switch (TgC.OpetionType)
                 {
-                    case CellValue.OptionType.DataSearch:
+                    case OptionType.DataSearch:
                         this[Rw] = DatabaseValues.GetRandomSearch(SpFun.CString(Cells[Rw, 1].Value), FindForm().Name, TgC.CardType,
                             Bl1,TgC.String4);
                         break;
-                    case CellValue.OptionType.Script:
+                    case OptionType.Script:
 
                         var Bls = new Dalratra.Forms.DataEntry.Custumize.FormScriptEditor(GetCurrentControlParams()).ShowMe(SpFun.CString(Cells[Rw, 0].Value), SpFun.CString(Cells[Rw, 0].Value),
                             SpFun.CString(this[Rw]), SpFun.CString(Rows[Rw].Key), GetCurrentControlSource());

@@ -10,7 +10,6 @@ using Dalratra.Forms;
 using Dalratra.Forms.Inherits;
 using Dalratra.Forms.Reports;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Controls.Report.ForCamlView;
 
 
 using EvteRio.Windows.iGridLib;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.IO;
 using FastReport.Utils;
 using FastReport.Preview;
-using static SqlGeneration;
 using FastReport;
 using System.Reflection.Emit;
 using System.Runtime.InteropServices.ComTypes;

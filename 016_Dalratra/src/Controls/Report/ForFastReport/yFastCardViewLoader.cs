@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Dalratra.Controls.Forms;
 using Dalratra.Classes;
 using System.Data;
+using FastReport.Functions;
 
 namespace Dalratra.Controls.Report.ForFastReport
 {

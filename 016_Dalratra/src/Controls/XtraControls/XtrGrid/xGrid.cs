@@ -19,6 +19,8 @@ using Dalratra.Controls.XtraControls.XtrPopup;
 using Dalratra.Forms.Reports;
 using StringAndInt = StaticClasses.StringAndInt;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
+using RowEventHandler = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Controls.XtraControls.XtrGrid
     {

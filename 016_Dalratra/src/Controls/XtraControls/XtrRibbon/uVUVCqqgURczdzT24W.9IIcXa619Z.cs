@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Controls.Ribbon;
+using Dalratra.Classes;
 
 namespace Dalratra.Controls.XtraControls.XtrRibbon
 {

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
+using Dalratra.Classes;
 
 namespace Dalratra.Controls.XtraControls.XtrToolStrip
 {

@@ -696,8 +696,8 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// eFromDate
 			// 
 			this.eFromDate.AllowNullValues = true;
-			this.eFromDate.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-			this.eFromDate.DateType = Dalratra.Controls.IDateType.Miladi;
+			this.eFromDate.DateFormat = Dalratra.DateFormats.MinusShort;
+			this.eFromDate.DateType = Dalratra.IDateType.Miladi;
 			this.eFromDate.DateValue = 45358D;
 			this.eFromDate.DefaultValue = new System.DateTime(((long)(0)));
 			this.eFromDate.Id = "5dc3ae27-257a-4120-b8c9-d688dae10f09";
@@ -727,7 +727,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.NmbBondNumber.ClearOnNew = true;
 			this.NmbBondNumber.DefaultValue = 0;
 			this.NmbBondNumber.FormatCostom = "";
-			this.NmbBondNumber.FormatType = Dalratra.Controls.IFormatetype.Custom;
+			this.NmbBondNumber.FormatType = Dalratra.IFormatetype.Custom;
 			this.NmbBondNumber.Id = "0c6d2849-1e6b-41b6-864c-cadba560d702";
 			this.NmbBondNumber.IsNeeded = true;
 			this.NmbBondNumber.IsUnique = true;
@@ -753,7 +753,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhBranch
 			// 
 			this.SrhBranch.ClearOnNew = true;
-			this.SrhBranch.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+			this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhBranch.DefaultValue = "";
 			this.SrhBranch.Id = "f175dfa1-8191-4811-9840-d6c353d11fab";
 			this.SrhBranch.IsNeeded = false;
@@ -766,7 +766,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.SrhBranch.Name = "SrhBranch";
 			this.SrhBranch.RelatedLabel = null;
 			this.SrhBranch.SaveInField = "Branch";
-			this.SrhBranch.SearchAutoType = Dalratra.Controls.ICardType.Branches;
+			this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.Branches;
 			this.SrhBranch.SearchCondition = "";
 			this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.SrhBranch.Size = new System.Drawing.Size(349, 21);
@@ -780,7 +780,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhProject
 			// 
 			this.SrhProject.ClearOnNew = true;
-			this.SrhProject.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+			this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhProject.DefaultValue = "";
 			this.SrhProject.Id = "224f0f7d-1fa9-4514-9816-17061bb4e382";
 			this.SrhProject.IsNeeded = false;
@@ -793,7 +793,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.SrhProject.Name = "SrhProject";
 			this.SrhProject.RelatedLabel = null;
 			this.SrhProject.SaveInField = "Project";
-			this.SrhProject.SearchAutoType = Dalratra.Controls.ICardType.Projects;
+			this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.Projects;
 			this.SrhProject.SearchCondition = "";
 			this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.SrhProject.Size = new System.Drawing.Size(349, 21);
@@ -830,7 +830,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhCostCenter
 			// 
 			this.SrhCostCenter.ClearOnNew = true;
-			this.SrhCostCenter.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+			this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCostCenter.DefaultValue = "";
 			this.SrhCostCenter.Id = "1df6b367-a7cc-48c4-80a3-cb5c517aa56b";
 			this.SrhCostCenter.IsNeeded = false;
@@ -843,7 +843,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.SrhCostCenter.Name = "SrhCostCenter";
 			this.SrhCostCenter.RelatedLabel = null;
 			this.SrhCostCenter.SaveInField = "CostCenter";
-			this.SrhCostCenter.SearchAutoType = Dalratra.Controls.ICardType.CostCenters;
+			this.SrhCostCenter.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
 			this.SrhCostCenter.SearchCondition = "";
 			this.SrhCostCenter.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.SrhCostCenter.Size = new System.Drawing.Size(349, 21);
@@ -857,7 +857,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhCurrency
 			// 
 			this.SrhCurrency.ClearOnNew = true;
-			this.SrhCurrency.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+			this.SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhCurrency.DefaultValue = "";
 			this.SrhCurrency.Id = "8e32d5f8-7178-410b-9235-2f9c1dee19ac";
 			this.SrhCurrency.IsNeeded = true;
@@ -870,7 +870,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.SrhCurrency.Name = "SrhCurrency";
 			this.SrhCurrency.RelatedLabel = null;
 			this.SrhCurrency.SaveInField = "Currency";
-			this.SrhCurrency.SearchAutoType = Dalratra.Controls.ICardType.Currency;
+			this.SrhCurrency.SearchAutoType = Dalratra.Classes.ICardType.Currency;
 			this.SrhCurrency.SearchCondition = "";
 			this.SrhCurrency.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.SrhCurrency.Size = new System.Drawing.Size(261, 21);
@@ -884,7 +884,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// SrhAccount
 			// 
 			this.SrhAccount.ClearOnNew = true;
-			this.SrhAccount.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+			this.SrhAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.SrhAccount.DefaultValue = "";
 			this.SrhAccount.Id = "27590d64-322c-489d-9b7a-a2c8c4ea9865";
 			this.SrhAccount.IsNeeded = true;
@@ -897,7 +897,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.SrhAccount.Name = "SrhAccount";
 			this.SrhAccount.RelatedLabel = null;
 			this.SrhAccount.SaveInField = "AccountGuide";
-			this.SrhAccount.SearchAutoType = Dalratra.Controls.ICardType.NormalAccounts;
+			this.SrhAccount.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
 			this.SrhAccount.SearchCondition = "";
 			this.SrhAccount.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.SrhAccount.Size = new System.Drawing.Size(320, 21);
@@ -911,8 +911,8 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// eToDate
 			// 
 			this.eToDate.AllowNullValues = true;
-			this.eToDate.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-			this.eToDate.DateType = Dalratra.Controls.IDateType.Miladi;
+			this.eToDate.DateFormat = Dalratra.DateFormats.MinusShort;
+			this.eToDate.DateType = Dalratra.IDateType.Miladi;
 			this.eToDate.DateValue = 45358D;
 			this.eToDate.DefaultValue = new System.DateTime(((long)(0)));
 			this.eToDate.Id = "0ad5bed3-d4a1-4032-a38d-aad1734e5280";
@@ -1093,7 +1093,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// 
 			this.BtCalculate.Id = "90235dcd-bd7c-435b-9371-03e4ee2bb422";
 			this.BtCalculate.Location = new System.Drawing.Point(656, 127);
-			this.BtCalculate.MyCommand = Dalratra.Controls.Ribbon.FormCommand.None;
+			this.BtCalculate.MyCommand = Dalratra.Classes.FormCommand.None;
 			this.BtCalculate.Name = "BtCalculate";
 			this.BtCalculate.Size = new System.Drawing.Size(218, 23);
 			this.BtCalculate.TabIndex = 75;
@@ -1137,8 +1137,8 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// eDate
 			// 
 			this.eDate.AllowNullValues = false;
-			this.eDate.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-			this.eDate.DateType = Dalratra.Controls.IDateType.Miladi;
+			this.eDate.DateFormat = Dalratra.DateFormats.MinusShort;
+			this.eDate.DateType = Dalratra.IDateType.Miladi;
 			this.eDate.DateValue = 45358D;
 			this.eDate.DefaultValue = new System.DateTime(((long)(0)));
 			this.eDate.Id = "ba95af3a-b471-464c-a826-33d7b3a02427";
@@ -1302,7 +1302,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// xtrSearchData2
 			// 
 			this.xtrSearchData2.ClearOnNew = true;
-			this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+			this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.xtrSearchData2.DefaultValue = "";
 			this.xtrSearchData2.Id = "b563ce12-70de-4c50-8240-2a29cc82edc8";
 			this.xtrSearchData2.IsNeeded = false;
@@ -1314,7 +1314,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.xtrSearchData2.Name = "xtrSearchData2";
 			this.xtrSearchData2.RelatedLabel = null;
 			this.xtrSearchData2.SaveInField = "";
-			this.xtrSearchData2.SearchAutoType = Dalratra.Controls.ICardType.NormalBonds;
+			this.xtrSearchData2.SearchAutoType = Dalratra.Classes.ICardType.NormalBonds;
 			this.xtrSearchData2.SearchCondition = "";
 			this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.xtrSearchData2.Size = new System.Drawing.Size(220, 21);
@@ -1328,7 +1328,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			// xtrSearchData1
 			// 
 			this.xtrSearchData1.ClearOnNew = true;
-			this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+			this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
 			this.xtrSearchData1.DefaultValue = "";
 			this.xtrSearchData1.Id = "6ed47eea-10a1-4a99-ace0-f9da296a397d";
 			this.xtrSearchData1.IsNeeded = false;
@@ -1340,7 +1340,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.xtrSearchData1.Name = "xtrSearchData1";
 			this.xtrSearchData1.RelatedLabel = null;
 			this.xtrSearchData1.SaveInField = "";
-			this.xtrSearchData1.SearchAutoType = Dalratra.Controls.ICardType.NormalBonds;
+			this.xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.NormalBonds;
 			this.xtrSearchData1.SearchCondition = "";
 			this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
 			this.xtrSearchData1.Size = new System.Drawing.Size(220, 21);
@@ -1418,7 +1418,7 @@ DataFunctions.ExcuteThis(@"DalratraSp_SetCurrencyValueToCurrency '" + SqlValue(C
 			this.BtMatched.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.BtMatched.Id = "ebf8e4f6-c13f-4f0d-a10d-55e813628e04";
 			this.BtMatched.Location = new System.Drawing.Point(312, 502);
-			this.BtMatched.MyCommand = Dalratra.Controls.Ribbon.FormCommand.None;
+			this.BtMatched.MyCommand = Dalratra.Classes.FormCommand.None;
 			this.BtMatched.Name = "BtMatched";
 			this.BtMatched.Size = new System.Drawing.Size(188, 23);
 			this.BtMatched.TabIndex = 75;

@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Accounting
 {
     public class DynamicAccounts : Dalratra.Forms.InheritsXtra.FormDataEntryXtra

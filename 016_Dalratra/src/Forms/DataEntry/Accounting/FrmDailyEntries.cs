@@ -1,3 +1,4 @@
+using Dalratra.Forms.Tools.Messages;
 namespace Dalratra.Forms.DataEntry.Accounting
 {
     using Dalratra.Classes;
@@ -18,6 +19,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
     using EvteRio.Windows.iGridLib;
     using VelviVan;
     using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
+    using RowEventHandler = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler;
 
     /// <summary>
     /// Journal-entry screen. SaveRow writes each grid row itself, as one Jr record plus two line
@@ -342,7 +344,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.EGrd.KeyDown += new KeyEventHandler(this.EGrd_KeyDown);
             this.RateCol = (XtrColInformations) this.EGrd.Cols["a_CurrencyRate"].Tag;
             // Every saved row carries a_RecGuide set to the form name.
-            this.EGrd.ExtraValuesToSave.Add(new ObjectValue(global::ValueType.Text, "a_RecGuide", base.Name));
+            this.EGrd.ExtraValuesToSave.Add(new ObjectValue(global::Dalratra.Forms.Tools.Messages.ValueType.Text, "a_RecGuide", base.Name));
             this.EGrd.RowLoaded += new RowEventHandler(this.EGrd_RowLoaded);
             this.EGrd.RowWillBeSaved += new RowEventHandler(this.EGrd_RowWillBeSaved);
             this.EGrd.AddMenuItem("Po", ProgramLanguage.Term("Po")).Click += new EventHandler(this.FrmDailyEntries_Click);

@@ -20,6 +20,7 @@ using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.InheritsXtra;
 using EvteRio.Windows.iGridLib;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.Accounting;
 
@@ -103,7 +104,7 @@ public class FrmDaylyDocumentary : DataForm
         // been added.
         EGrd.ManualSetEvents = true;
         EGrd.RowDeleted += EGrd_RowDeleted;
-        this.CardSecurityType = global::CardSecurityType.Bond;
+        this.CardSecurityType = global::Dalratra.CardSecurityType.Bond;
     }
     
     private void EGrd_RowDeleted(object sender, EventArgs e)

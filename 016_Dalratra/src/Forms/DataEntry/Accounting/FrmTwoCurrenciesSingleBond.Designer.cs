@@ -117,7 +117,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbNumber.ClearOnNew = true;
             this.NmbNumber.DefaultValue = 0D;
             this.NmbNumber.FormatCostom = "000";
-            this.NmbNumber.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.NmbNumber.FormatType = Dalratra.IFormatetype.Custom;
             ((Elegant.Ui.Control)(this.NmbNumber)).Id = "1791432";
             this.NmbNumber.IsNeeded = true;
             this.NmbNumber.IsUnique = true;
@@ -149,7 +149,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbDbtValue.ClearOnNew = true;
             this.NmbDbtValue.DefaultValue = 0D;
             this.NmbDbtValue.FormatCostom = "000";
-            this.NmbDbtValue.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.NmbDbtValue.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbDbtValue)).Id = "1791508";
             this.NmbDbtValue.IsNeeded = true;
             this.NmbDbtValue.IsUnique = false;
@@ -173,8 +173,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // EDEditDate
             // 
             this.EDEditDate.AllowNullValues = false;
-            this.EDEditDate.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.EDEditDate.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.EDEditDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EDEditDate.DateType = Dalratra.IDateType.Miladi;
             this.EDEditDate.DateValue = 44941D;
             this.EDEditDate.DefaultValue = new System.DateTime(((long)(0)));
             ((Elegant.Ui.Control)(this.EDEditDate)).Id = "1791610";
@@ -197,7 +197,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCurrency
             // 
             this.SrhCurrency.ClearOnNew = true;
-            this.SrhCurrency.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCurrency.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhCurrency)).Id = "1791686";
             this.SrhCurrency.IsNeeded = false;
@@ -231,7 +231,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbRate.ClearOnNew = false;
             this.NmbRate.DefaultValue = 0D;
             this.NmbRate.FormatCostom = "000";
-            this.NmbRate.FormatType = Dalratra.Classes.IFormatetype.Rate;
+            this.NmbRate.FormatType = Dalratra.IFormatetype.Rate;
             ((Elegant.Ui.Control)(this.NmbRate)).Id = "1791762";
             this.NmbRate.IsNeeded = false;
             this.NmbRate.IsUnique = false;
@@ -307,7 +307,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCostCenter
             // 
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhCostCenter)).Id = "1792590";
             this.SrhCostCenter.IsNeeded = false;
@@ -333,7 +333,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhAccount
             // 
             this.SrhAccount.ClearOnNew = true;
-            this.SrhAccount.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAccount.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhAccount)).Id = "1792742";
             this.SrhAccount.IsNeeded = true;
@@ -381,7 +381,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhContraCostCenter
             // 
             this.SrhContraCostCenter.ClearOnNew = true;
-            this.SrhContraCostCenter.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhContraCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhContraCostCenter.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhContraCostCenter)).Id = "1792894";
             this.SrhContraCostCenter.IsNeeded = false;
@@ -407,7 +407,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhContraAccount
             // 
             this.SrhContraAccount.ClearOnNew = true;
-            this.SrhContraAccount.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhContraAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhContraAccount.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhContraAccount)).Id = "1792970";
             this.SrhContraAccount.IsNeeded = true;
@@ -433,8 +433,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // EdDoneIN
             // 
             this.EdDoneIN.AllowNullValues = false;
-            this.EdDoneIN.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.EdDoneIN.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.EdDoneIN.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EdDoneIN.DateType = Dalratra.IDateType.Miladi;
             this.EdDoneIN.DateValue = 44941D;
             this.EdDoneIN.DefaultValue = new System.DateTime(((long)(0)));
             ((Elegant.Ui.Control)(this.EdDoneIN)).Enabled = false;
@@ -477,7 +477,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbDbtRateValue.ClearOnNew = true;
             this.NmbDbtRateValue.DefaultValue = 0D;
             this.NmbDbtRateValue.FormatCostom = "000";
-            this.NmbDbtRateValue.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.NmbDbtRateValue.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbDbtRateValue)).Id = "1792480";
             this.NmbDbtRateValue.IsNeeded = true;
             this.NmbDbtRateValue.IsUnique = false;
@@ -660,7 +660,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhRateCostCenter
             // 
             this.SrhRateCostCenter.ClearOnNew = true;
-            this.SrhRateCostCenter.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhRateCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhRateCostCenter.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhRateCostCenter)).Id = "1794740";
             this.SrhRateCostCenter.IsNeeded = false;
@@ -686,7 +686,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhRateAccount
             // 
             this.SrhRateAccount.ClearOnNew = true;
-            this.SrhRateAccount.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhRateAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhRateAccount.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhRateAccount)).Id = "1794854";
             this.SrhRateAccount.IsNeeded = true;
@@ -719,7 +719,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbCrtValue.ClearOnNew = true;
             this.NmbCrtValue.DefaultValue = 0D;
             this.NmbCrtValue.FormatCostom = "000";
-            this.NmbCrtValue.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.NmbCrtValue.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbCrtValue)).Id = "1794638";
             this.NmbCrtValue.IsNeeded = true;
             this.NmbCrtValue.IsUnique = false;
@@ -750,7 +750,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbCrtRateValue.ClearOnNew = true;
             this.NmbCrtRateValue.DefaultValue = 0D;
             this.NmbCrtRateValue.FormatCostom = "000";
-            this.NmbCrtRateValue.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.NmbCrtRateValue.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbCrtRateValue)).Id = "1794528";
             this.NmbCrtRateValue.IsNeeded = true;
             this.NmbCrtRateValue.IsUnique = false;
@@ -774,7 +774,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCrrCrt
             // 
             this.SrhCrrCrt.ClearOnNew = true;
-            this.SrhCrrCrt.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCrrCrt.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCrrCrt.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhCrrCrt)).Id = "1794430";
             this.SrhCrrCrt.IsNeeded = false;
@@ -808,7 +808,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbCrtRate.ClearOnNew = false;
             this.NmbCrtRate.DefaultValue = 0D;
             this.NmbCrtRate.FormatCostom = "000000.##";
-            this.NmbCrtRate.FormatType = Dalratra.Classes.IFormatetype.Rate;
+            this.NmbCrtRate.FormatType = Dalratra.IFormatetype.Rate;
             ((Elegant.Ui.Control)(this.NmbCrtRate)).Id = "1794330";
             this.NmbCrtRate.IsNeeded = false;
             this.NmbCrtRate.IsUnique = false;
@@ -835,7 +835,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // xtrSearchData6
             // 
             this.xtrSearchData6.ClearOnNew = true;
-            this.xtrSearchData6.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData6.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
             ((Elegant.Ui.Control)(this.xtrSearchData6)).Id = "1794254";
             this.xtrSearchData6.IsNeeded = false;
@@ -868,7 +868,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbCrTrnct.ClearOnNew = true;
             this.NmbCrTrnct.DefaultValue = 0D;
             this.NmbCrTrnct.FormatCostom = "000";
-            this.NmbCrTrnct.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.NmbCrTrnct.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbCrTrnct)).Id = "1794154";
             this.NmbCrTrnct.IsNeeded = false;
             this.NmbCrTrnct.IsUnique = false;
@@ -898,7 +898,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbCrTrnctRate.ClearOnNew = true;
             this.NmbCrTrnctRate.DefaultValue = 0D;
             this.NmbCrTrnctRate.FormatCostom = "000";
-            this.NmbCrTrnctRate.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.NmbCrTrnctRate.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbCrTrnctRate)).Id = "1794046";
             this.NmbCrTrnctRate.IsNeeded = false;
             this.NmbCrTrnctRate.IsUnique = false;
@@ -921,7 +921,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhDCategory01
             // 
             this.SrhDCategory01.ClearOnNew = true;
-            this.SrhDCategory01.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhDCategory01.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhDCategory01.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhDCategory01)).Id = "1793938";
             this.SrhDCategory01.IsNeeded = false;
@@ -947,7 +947,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhDCategory02
             // 
             this.SrhDCategory02.ClearOnNew = true;
-            this.SrhDCategory02.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhDCategory02.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhDCategory02.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhDCategory02)).Id = "1793830";
             this.SrhDCategory02.IsNeeded = false;
@@ -980,7 +980,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbDbtRate.ClearOnNew = false;
             this.NmbDbtRate.DefaultValue = 0D;
             this.NmbDbtRate.FormatCostom = "000000.##";
-            this.NmbDbtRate.FormatType = Dalratra.Classes.IFormatetype.Rate;
+            this.NmbDbtRate.FormatType = Dalratra.IFormatetype.Rate;
             ((Elegant.Ui.Control)(this.NmbDbtRate)).Id = "1792074";
             this.NmbDbtRate.IsNeeded = false;
             this.NmbDbtRate.IsUnique = false;
@@ -1007,7 +1007,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCrrDbt
             // 
             this.SrhCrrDbt.ClearOnNew = true;
-            this.SrhCrrDbt.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCrrDbt.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCrrDbt.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhCrrDbt)).Id = "1792174";
             this.SrhCrrDbt.IsNeeded = false;
@@ -1041,7 +1041,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbDbTrnctRate.ClearOnNew = true;
             this.NmbDbTrnctRate.DefaultValue = 0D;
             this.NmbDbTrnctRate.FormatCostom = "000";
-            this.NmbDbTrnctRate.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.NmbDbTrnctRate.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbDbTrnctRate)).Id = "1792272";
             this.NmbDbTrnctRate.IsNeeded = false;
             this.NmbDbTrnctRate.IsUnique = false;
@@ -1072,7 +1072,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbDbTrnct.ClearOnNew = true;
             this.NmbDbTrnct.DefaultValue = 0D;
             this.NmbDbTrnct.FormatCostom = "000";
-            this.NmbDbTrnct.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            this.NmbDbTrnct.FormatType = Dalratra.IFormatetype.Ammount;
             ((Elegant.Ui.Control)(this.NmbDbTrnct)).Id = "1792380";
             this.NmbDbTrnct.IsNeeded = false;
             this.NmbDbTrnct.IsUnique = false;
@@ -1096,7 +1096,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCCategory02
             // 
             this.SrhCCategory02.ClearOnNew = true;
-            this.SrhCCategory02.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCCategory02.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCCategory02.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhCCategory02)).Id = "1791858";
             this.SrhCCategory02.IsNeeded = false;
@@ -1122,7 +1122,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCCategory01
             // 
             this.SrhCCategory01.ClearOnNew = true;
-            this.SrhCCategory01.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCCategory01.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCCategory01.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhCCategory01)).Id = "1791966";
             this.SrhCCategory01.IsNeeded = false;
@@ -1148,7 +1148,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             ((Elegant.Ui.Control)(this.xtrSearchData3)).Id = "1792666";
             this.xtrSearchData3.IsNeeded = false;

@@ -5,8 +5,8 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Controls.DalratraDataControl;
 using Dalratra.Forms.InheritsXtra;
+using RelatedClasses = Dalratra.Forms.InheritsXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Accounting
 {

@@ -573,7 +573,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCurrency
             // 
             this.SrhCurrency.ClearOnNew = true;
-            this.SrhCurrency.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCurrency.DefaultValue = "";
             this.SrhCurrency.Id = "Atm_102764";
             this.SrhCurrency.IsNeeded = false;
@@ -624,7 +624,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = "Atm_346";
             this.SrhBranch.IsNeeded = false;
@@ -651,7 +651,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = "Atm_328";
             this.SrhProject.IsNeeded = false;
@@ -678,7 +678,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCostCenter
             // 
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             this.SrhCostCenter.Id = "Atm_93834";
             this.SrhCostCenter.IsNeeded = false;
@@ -915,7 +915,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhAgent
             // 
             this.SrhAgent.ClearOnNew = true;
-            this.SrhAgent.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
             this.SrhAgent.Id = "Atm_93792";
             this.SrhAgent.IsNeeded = false;
@@ -942,7 +942,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhAccount
             // 
             this.SrhAccount.ClearOnNew = true;
-            this.SrhAccount.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAccount.DefaultValue = "";
             this.SrhAccount.Id = "Atm_101270";
             this.SrhAccount.IsNeeded = false;
@@ -1084,7 +1084,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCategory01
             // 
             this.SrhCategory01.ClearOnNew = true;
-            this.SrhCategory01.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory01.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory01.DefaultValue = "";
             this.SrhCategory01.Id = "Atm_1205234";
             this.SrhCategory01.IsNeeded = false;
@@ -1111,7 +1111,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhCategory02
             // 
             this.SrhCategory02.ClearOnNew = true;
-            this.SrhCategory02.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory02.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory02.DefaultValue = "";
             this.SrhCategory02.Id = "Atm_1205344";
             this.SrhCategory02.IsNeeded = false;
@@ -1138,7 +1138,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // SrhContraAccount
             // 
             this.SrhContraAccount.ClearOnNew = true;
-            this.SrhContraAccount.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhContraAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhContraAccount.DefaultValue = "";
             this.SrhContraAccount.Id = "Atm_330908";
             this.SrhContraAccount.IsNeeded = false;

@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Windows.Forms.Ribbon;
 using Elegant.Ui;
 using VelviVan;
 using Dalratra.Classes;
 using Dalratra.Forms;
 using Dalratra.Forms.DataEntry.Tools;
-using Xtra.StdClasses;
-using Xtra.StdControls;
-using Xtra.Tables;
 
 namespace Dalratra.Forms.DataEntry.Assets
 {

@@ -83,7 +83,7 @@ namespace Dalratra.Forms.DataEntry.Assets
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "2521741967072";
             this.xtrSearchData1.IsNeeded = false;

@@ -1,3 +1,4 @@
+using Dalratra.Controls;
 namespace Dalratra.Forms.DataEntry.Assets
 {
     using Elegant.Ui;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Assets
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.ReportAndFilter;
 using Dalratra.Forms.Inherits;
 using Dalratra.Properties;
 

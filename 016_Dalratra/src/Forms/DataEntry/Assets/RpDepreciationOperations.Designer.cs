@@ -172,7 +172,7 @@ namespace Dalratra.Forms.DataEntry.Assets
             // SrhItem
             // 
             this.SrhItem.ClearOnNew = true;
-            this.SrhItem.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhItem.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItem.DefaultValue = "";
             this.SrhItem.Id = "AST#040";
             this.SrhItem.IsNeeded = false;
@@ -218,7 +218,7 @@ namespace Dalratra.Forms.DataEntry.Assets
             // SrhGroup
             // 
             this.SrhGroup.ClearOnNew = true;
-            this.SrhGroup.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhGroup.DefaultValue = "";
             this.SrhGroup.Id = "521";
             this.SrhGroup.IsNeeded = false;

@@ -4,10 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Text;
 using Dalratra.Controls.EnterData;
-using Xtra.DatabaseMigration;
 using Dalratra.Controls;
 using Dalratra.Classes;
-using Dalratra.Forms.SearchForms;
 using Dalratra.Properties;
 namespace Dalratra.Forms.DataEntry.Cheques
 {

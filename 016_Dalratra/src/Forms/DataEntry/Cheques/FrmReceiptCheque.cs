@@ -101,7 +101,7 @@ namespace Dalratra.Forms.DataEntry.Cheques
             this.SrhCollectAccount.OrderByColumn = "";
             this.SrhCollectAccount.ReturnFields = "Accounts.Code,GuideMPG.GuideName";
             this.SrhCollectAccount.SaveInField = "Accounts";
-            this.SrhCollectAccount.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Accounts;
+            this.SrhCollectAccount.SearchFor = Dalratra.SearchControlType.Accounts;
             this.SrhCollectAccount.SearchIDField = "Code";
             this.SrhCollectAccount.SearchinFields = "Accounts.Code,GuideMPG.GuideName";
             this.SrhCollectAccount.SearchSource = "Accounts.Code , GuideName From Accounts inner join GuideMPG on (Guide = GuideMPG.R" +

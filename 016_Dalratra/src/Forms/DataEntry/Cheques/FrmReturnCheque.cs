@@ -95,7 +95,7 @@ namespace Dalratra.Forms.DataEntry.Cheques
             this.SrhSource.RelatedLabel = null;
             this.SrhSource.ReturnFields = "DTAL, Title, DTA";
             this.SrhSource.SaveInField = "ToID";
-            this.SrhSource.SearchFor = Dalratra.Controls.EnterData.SearchControlType.EntriesPosted;
+            this.SrhSource.SearchFor = Dalratra.SearchControlType.EntriesPosted;
             this.SrhSource.SearchIDField = "Code";
             this.SrhSource.SearchinFields = "Title";
             this.SrhSource.SearchSource = "Title as DTAL, Description as Title,ID as DTA from Treasuries where Branch = @Bran" +
@@ -221,7 +221,7 @@ namespace Dalratra.Forms.DataEntry.Cheques
             this.SrhSource.RelatedLabel = null;
             this.SrhSource.ReturnFields = "DTAL, Title, DTA";
             this.SrhSource.SaveInField = "ToID";
-            this.SrhSource.SearchFor = Dalratra.Controls.EnterData.SearchControlType.EntriesPosted;
+            this.SrhSource.SearchFor = Dalratra.SearchControlType.EntriesPosted;
             this.SrhSource.SearchIDField = "Code";
             this.SrhSource.SearchinFields = "Title";
             this.SrhSource.SearchSource = "Title as DTAL, Description as Title,ID as DTA from Treasuries where Branch = @Bran" +

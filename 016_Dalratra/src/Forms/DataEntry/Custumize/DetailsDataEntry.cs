@@ -25,7 +25,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
         /// 'البطاقة التي سيتم تحميلها لمرة واحدة من قاعدة البيانات وإذا امكن تستدعي الفورم نفسها بدون تحميل ذلك الشيء
         /// </summary>
         /// <remarks></remarks>
-        private Dalratra.Controls.XtrControlsItem.ICardType MyType = Dalratra.Controls.XtrControlsItem.ICardType.None;
+        private Dalratra.Classes.ICardType MyType = Dalratra.Classes.ICardType.None;
         private string MyCard = "";
 
         private System.ComponentModel.IContainer components = null;
@@ -83,7 +83,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
         /// <param name="CTp"></param>
         /// <param name="CardID"></param>
         /// <remarks></remarks>
-        public void ShowMe(Dalratra.Controls.XtrControlsItem.ICardType CTp, string CardID, string ExtraCndt)
+        public void ShowMe(Dalratra.Classes.ICardType CTp, string CardID, string ExtraCndt)
         {
             // Recorded before any loading so code that looks up the last opened form finds this
             // one.
@@ -93,11 +93,11 @@ namespace Dalratra.Forms.DataEntry.Custumize
 			// constructor, and the reference is not kept here.
 			switch (MyType) {
 				
-				case Dalratra.Controls.XtrControlsItem.ICardType.AgentsCards :
+				case Dalratra.Classes.ICardType.AgentsCards :
             		new Dalratra.Forms.DataEntry.Custumize.Tools.DetailsDataEntryToolsForAgents(this);
             	break;
 
-				case Dalratra.Controls.XtrControlsItem.ICardType.Items :
+				case Dalratra.Classes.ICardType.Items :
             		new Dalratra.Forms.DataEntry.Custumize.Tools.DetailsDataEntryToolsForItems(this);
             	break ;
 			}

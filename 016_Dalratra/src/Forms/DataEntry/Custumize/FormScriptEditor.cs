@@ -7,6 +7,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using StringAndBool = StaticClasses.StringAndBool;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Custumize
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
-using Xtra.Tables;
 using Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Custumize

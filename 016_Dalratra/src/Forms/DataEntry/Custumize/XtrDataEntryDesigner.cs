@@ -1,9 +1,7 @@
 namespace Dalratra.Forms.DataEntry.Custumize
 {
-    using Dalratra.Classes.ProForm.DataTypeForms;
     using Dalratra.Controls.Report.DesignCard;
     using Dalratra.Controls.XtraControls.XtrRibbon;
-    using Xtra.Flib;
     
     using System;
     using System.Drawing;
@@ -11,8 +9,6 @@ namespace Dalratra.Forms.DataEntry.Custumize
 
     using global::Dalratra.Classes;
     using Dalratra.Controls.EnterDataXtra;
-    using Xtra.FDL;
-    using Xtra.Flib.FastReport;
     using Dalratra.Forms.InheritsXtra;
 
     /// <summary>

@@ -1,4 +1,6 @@
 using System;
+using Dalratra;
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Gym
 {
 	public class FrmCoachCard : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
@@ -9,7 +11,7 @@ namespace Dalratra.Forms.DataEntry.Gym
 
 			//This call is required by the designer.
 			InitializeComponent();
-			CardSecurityType = global::CardSecurityType.Card;
+			CardSecurityType = global::Dalratra.CardSecurityType.Card;
 			SecurityCardName = "FrmCoachCard";
 
 			TxMail.LostFocus += Dalratra.Classes.FormOperations.TxMail_LostFocus;

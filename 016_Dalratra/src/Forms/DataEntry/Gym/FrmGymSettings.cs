@@ -7,17 +7,13 @@ using System.Windows.Forms;
 using System.Text;
 using Elegant.Ui;
 using Dalratra.Classes;
-using Dalratra.Classes.MyTreeViewItm;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.Grid;
-using Dalratra.Controls.PrintDalratra;
 using Dalratra.Controls.XtraControls;
-using Dalratra.Controls.XtraControls.Grid;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.HandleReportException;
-using Dalratra.Controls.XtraControls.TreeView;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.DataEntry.Gym

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Dalratra.Controls.Components;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra.Classes;
 
 
 namespace Dalratra.Forms.DataEntry.Gym

@@ -8,6 +8,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Gym
 {
@@ -292,7 +293,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.Tv.UseProgramStyle = true;
             this.Tv.WindowKey = "";
             this.Tv.Word = "";
-            this.Tv.RowDeleted += new RowEventHandler(this.Tv_RowDeleted);
+            this.Tv.RowDeleted += new Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler(this.Tv_RowDeleted);
             this.Tv.CellValueChanged += new CellEventHandler(this.Tv_ValueChanged);
             // 
             // xtrDataNumber2

@@ -6,6 +6,7 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Dalratra;
 
 
 namespace Dalratra.Forms.DataEntry.Gym
@@ -15,7 +16,7 @@ namespace Dalratra.Forms.DataEntry.Gym
         public FrmSportCard()
         {
             InitializeComponent();
-            CardSecurityType = global::CardSecurityType.Card;
+            CardSecurityType = global::Dalratra.CardSecurityType.Card;
             SecurityCardName = "Card";
         }
 

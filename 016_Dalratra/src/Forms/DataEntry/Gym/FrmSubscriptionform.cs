@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
-using Xtra.Base;
 using Dalratra.Classes;
 using Dalratra.Controls.Ribbon;
 using System.Data.SqlClient;
@@ -231,7 +230,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             xtrDataNumber1.ClearOnNew = true;
             xtrDataNumber1.DefaultValue = 0D;
             xtrDataNumber1.FormatCostom = "0";
-            xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             xtrDataNumber1.Id = "";
             xtrDataNumber1.IsNeeded = false;
             xtrDataNumber1.IsUnique = false;
@@ -281,7 +280,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             xtrDataNumber2.ClearOnNew = true;
             xtrDataNumber2.DefaultValue = 0D;
             xtrDataNumber2.FormatCostom = "0";
-            xtrDataNumber2.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            xtrDataNumber2.FormatType = Dalratra.IFormatetype.Custom;
             xtrDataNumber2.Id = "";
             xtrDataNumber2.IsNeeded = false;
             xtrDataNumber2.IsUnique = false;
@@ -309,7 +308,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             xtrDataNumber3.ClearOnNew = true;
             xtrDataNumber3.DefaultValue = 0D;
             xtrDataNumber3.FormatCostom = "0";
-            xtrDataNumber3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            xtrDataNumber3.FormatType = Dalratra.IFormatetype.Custom;
             xtrDataNumber3.Id = "";
             xtrDataNumber3.IsNeeded = false;
             xtrDataNumber3.IsUnique = false;
@@ -524,7 +523,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             TxNumber.ClearOnNew = true;
             TxNumber.DefaultValue = 0D;
             TxNumber.FormatCostom = "0";
-            TxNumber.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            TxNumber.FormatType = Dalratra.IFormatetype.Custom;
             TxNumber.Id = "";
             TxNumber.IsNeeded = true;
             TxNumber.IsUnique = true;
@@ -645,8 +644,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             // xtrDataDate1
             // 
             xtrDataDate1.AllowNullValues = true;
-            xtrDataDate1.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            xtrDataDate1.DateType = Dalratra.Classes.IDateType.Miladi;
+            xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+            xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             xtrDataDate1.DateValue = 44252D;
             xtrDataDate1.DefaultValue = new DateTime(0L);
             xtrDataDate1.Id = "";

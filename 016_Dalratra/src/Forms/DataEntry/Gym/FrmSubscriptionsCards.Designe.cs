@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Forms.Ribbon;
 using Elegant.Ui;
 using FastReport;
 using Dalratra.Classes;
@@ -11,7 +10,6 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Gym;
 using Dalratra.Forms.InheritsXtra;
-using Message = Dalratra.Classes.Message;
 namespace Dalratra.Forms.DataEntry.Gym {
     partial class FrmSubscriptionsCards {
         /// <summary>
@@ -100,7 +98,7 @@ namespace Dalratra.Forms.DataEntry.Gym {
             NmbValue.ClearOnNew = true;
             NmbValue.DefaultValue = 0.0;
             NmbValue.FormatCostom = "n2";
-            NmbValue.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            NmbValue.FormatType = Dalratra.IFormatetype.Ammount;
             NmbValue.Id = "1124";
             NmbValue.IsNeeded = true;
             NmbValue.IsUnique = false;
@@ -128,7 +126,7 @@ namespace Dalratra.Forms.DataEntry.Gym {
             NmbCount.ClearOnNew = true;
             NmbCount.DefaultValue = 1.0;
             NmbCount.FormatCostom = "0";
-            NmbCount.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            NmbCount.FormatType = Dalratra.IFormatetype.Custom;
             NmbCount.Id = "1127";
             NmbCount.IsNeeded = true;
             NmbCount.IsUnique = false;
@@ -186,7 +184,7 @@ namespace Dalratra.Forms.DataEntry.Gym {
             // 
             EdDoneIN.AllowNullValues = false;
             EdDoneIN.DateFormat = DateFormats.MinusShort;
-            EdDoneIN.DateType = Dalratra.Classes.IDateType.Miladi;
+            EdDoneIN.DateType = Dalratra.IDateType.Miladi;
             EdDoneIN.DateValue = 44183.0;
             EdDoneIN.DefaultValue = new DateTime(0L);
             EdDoneIN.Enabled = false;
@@ -211,7 +209,7 @@ namespace Dalratra.Forms.DataEntry.Gym {
             // 
             eDDate.AllowNullValues = false;
             eDDate.DateFormat = DateFormats.MinusShort;
-            eDDate.DateType = Dalratra.Classes.IDateType.Miladi;
+            eDDate.DateType = Dalratra.IDateType.Miladi;
             eDDate.DateValue = 44183.0;
             eDDate.DefaultValue = new DateTime(0L);
             eDDate.Id = "1130";
@@ -290,7 +288,7 @@ namespace Dalratra.Forms.DataEntry.Gym {
             xtrDataNumber1.ClearOnNew = true;
             xtrDataNumber1.DefaultValue = 0.0;
             xtrDataNumber1.FormatCostom = "0";
-            xtrDataNumber1.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             xtrDataNumber1.Id = "1133";
             xtrDataNumber1.IsNeeded = true;
             xtrDataNumber1.IsUnique = true;
@@ -319,7 +317,7 @@ namespace Dalratra.Forms.DataEntry.Gym {
             xtrDataNumber2.ClearOnNew = true;
             xtrDataNumber2.DefaultValue = 0.0;
             xtrDataNumber2.FormatCostom = "n2";
-            xtrDataNumber2.FormatType = Dalratra.Classes.IFormatetype.Ammount;
+            xtrDataNumber2.FormatType = Dalratra.IFormatetype.Ammount;
             xtrDataNumber2.Id = "1134";
             xtrDataNumber2.IsNeeded = false;
             xtrDataNumber2.IsUnique = false;
@@ -374,7 +372,7 @@ namespace Dalratra.Forms.DataEntry.Gym {
             NmbRate.ClearOnNew = false;
             NmbRate.DefaultValue = 0.0;
             NmbRate.FormatCostom = "n2";
-            NmbRate.FormatType = Dalratra.Classes.IFormatetype.Rate;
+            NmbRate.FormatType = Dalratra.IFormatetype.Rate;
             NmbRate.Id = "1136";
             NmbRate.IsNeeded = false;
             NmbRate.IsUnique = false;
@@ -496,7 +494,7 @@ namespace Dalratra.Forms.DataEntry.Gym {
             // 
             eDEndDate.AllowNullValues = false;
             eDEndDate.DateFormat = DateFormats.MinusShort;
-            eDEndDate.DateType = Dalratra.Classes.IDateType.Miladi;
+            eDEndDate.DateType = Dalratra.IDateType.Miladi;
             eDEndDate.DateValue = 44183.0;
             eDEndDate.DefaultValue = new DateTime(0L);
             eDEndDate.Id = "1142";

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Dalratra.Enums;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Gym
@@ -409,7 +408,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = "0";
-            this.xtrDataNumber1.FormatType = Dalratra.Enums.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = "EMPcode";
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
@@ -499,7 +498,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.TxMainAcc.ReadOnly = true;
             this.TxMainAcc.RelatedLabel = null;
             this.TxMainAcc.SaveInField = "";
-            this.TxMainAcc.SearchAutoType = Dalratra.Enums.ICardType.MainAccounts;
+            this.TxMainAcc.SearchAutoType = Dalratra.Classes.ICardType.MainAccounts;
             this.TxMainAcc.Size = new System.Drawing.Size(189, 21);
             this.TxMainAcc.TabIndex = 53;
             this.TxMainAcc.TabStop = false;
@@ -569,7 +568,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.TxAcc.ReadOnly = true;
             this.TxAcc.RelatedLabel = null;
             this.TxAcc.SaveInField = "EMPACC";
-            this.TxAcc.SearchAutoType = Dalratra.Enums.ICardType.NormalAccounts;
+            this.TxAcc.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.TxAcc.Size = new System.Drawing.Size(217, 21);
             this.TxAcc.TabIndex = 51;
             this.TxAcc.TabStop = false;
@@ -818,8 +817,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             // xtrDataDate1
             // 
             this.xtrDataDate1.AllowNullValues = true;
-            this.xtrDataDate1.DateFormat = Dalratra.Enums.DateFormats.MinusShort;
-            this.xtrDataDate1.DateType = Dalratra.Enums.IDateType.Miladi;
+            this.xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate1.DateValue = 41215D;
             this.xtrDataDate1.Id = "";
             this.xtrDataDate1.LabelAreaWidthTemplate = "XXXXXXXXX";
@@ -923,8 +922,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             // xtrDataDate2
             // 
             this.xtrDataDate2.AllowNullValues = true;
-            this.xtrDataDate2.DateFormat = Dalratra.Enums.DateFormats.MinusShort;
-            this.xtrDataDate2.DateType = Dalratra.Enums.IDateType.Miladi;
+            this.xtrDataDate2.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate2.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate2.DateValue = 41215D;
             this.xtrDataDate2.Id = "";
             this.xtrDataDate2.LabelAreaWidthTemplate = "XXXXXXXXX";
@@ -942,8 +941,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             // xtrDataDate3
             // 
             this.xtrDataDate3.AllowNullValues = true;
-            this.xtrDataDate3.DateFormat = Dalratra.Enums.DateFormats.MinusShort;
-            this.xtrDataDate3.DateType = Dalratra.Enums.IDateType.Miladi;
+            this.xtrDataDate3.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate3.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate3.DateValue = 41215D;
             this.xtrDataDate3.Id = "";
             this.xtrDataDate3.LabelAreaWidthTemplate = "XXXXXXXXX";
@@ -1002,8 +1001,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             // xtrDataDate4
             // 
             this.xtrDataDate4.AllowNullValues = true;
-            this.xtrDataDate4.DateFormat = Dalratra.Enums.DateFormats.MinusShort;
-            this.xtrDataDate4.DateType = Dalratra.Enums.IDateType.Miladi;
+            this.xtrDataDate4.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate4.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate4.DateValue = 41215D;
             this.xtrDataDate4.Id = "";
             this.xtrDataDate4.LabelAreaWidthTemplate = "XXXXXXXXX";
@@ -1021,8 +1020,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             // xtrDataDate5
             // 
             this.xtrDataDate5.AllowNullValues = true;
-            this.xtrDataDate5.DateFormat = Dalratra.Enums.DateFormats.MinusShort;
-            this.xtrDataDate5.DateType = Dalratra.Enums.IDateType.Miladi;
+            this.xtrDataDate5.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate5.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate5.DateValue = 41215D;
             this.xtrDataDate5.Id = "";
             this.xtrDataDate5.LabelAreaWidthTemplate = "XXXXXXXXX";
@@ -1064,7 +1063,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.xtrDataNumber2.ClearOnNew = true;
             this.xtrDataNumber2.DefaultValue = 0D;
             this.xtrDataNumber2.FormatCostom = "#,##0;(#,##0)";
-            this.xtrDataNumber2.FormatType = Dalratra.Enums.IFormatetype.Ammount;
+            this.xtrDataNumber2.FormatType = Dalratra.IFormatetype.Ammount;
             this.xtrDataNumber2.Id = "";
             this.xtrDataNumber2.IsNeeded = false;
             this.xtrDataNumber2.IsUnique = false;
@@ -1137,8 +1136,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             // xtrDataDate6
             // 
             this.xtrDataDate6.AllowNullValues = true;
-            this.xtrDataDate6.DateFormat = Dalratra.Enums.DateFormats.MinusShort;
-            this.xtrDataDate6.DateType = Dalratra.Enums.IDateType.Miladi;
+            this.xtrDataDate6.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate6.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate6.DateValue = 41215D;
             this.xtrDataDate6.Id = "";
             this.xtrDataDate6.LabelAreaWidthTemplate = "XXXXXXXXX";
@@ -1167,8 +1166,8 @@ namespace Dalratra.Forms.DataEntry.Gym
             // xtrDataDate7
             // 
             this.xtrDataDate7.AllowNullValues = true;
-            this.xtrDataDate7.DateFormat = Dalratra.Enums.DateFormats.MinusShort;
-            this.xtrDataDate7.DateType = Dalratra.Enums.IDateType.Miladi;
+            this.xtrDataDate7.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate7.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate7.DateValue = 41215D;
             this.xtrDataDate7.Id = "";
             this.xtrDataDate7.LabelAreaWidthTemplate = "XXXXXXXXX";
@@ -1190,7 +1189,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.xtrDataNumber3.ClearOnNew = true;
             this.xtrDataNumber3.DefaultValue = 0D;
             this.xtrDataNumber3.FormatCostom = "0";
-            this.xtrDataNumber3.FormatType = Dalratra.Enums.IFormatetype.Custom;
+            this.xtrDataNumber3.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber3.Id = "";
             this.xtrDataNumber3.IsNeeded = false;
             this.xtrDataNumber3.IsUnique = false;
@@ -1216,7 +1215,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.xtrDataNumber4.ClearOnNew = true;
             this.xtrDataNumber4.DefaultValue = 0D;
             this.xtrDataNumber4.FormatCostom = "0";
-            this.xtrDataNumber4.FormatType = Dalratra.Enums.IFormatetype.Custom;
+            this.xtrDataNumber4.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber4.Id = "";
             this.xtrDataNumber4.IsNeeded = false;
             this.xtrDataNumber4.IsUnique = false;
@@ -1331,7 +1330,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.xtrDataNumber5.ClearOnNew = true;
             this.xtrDataNumber5.DefaultValue = 0D;
             this.xtrDataNumber5.FormatCostom = "0";
-            this.xtrDataNumber5.FormatType = Dalratra.Enums.IFormatetype.Custom;
+            this.xtrDataNumber5.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber5.Id = "";
             this.xtrDataNumber5.IsNeeded = false;
             this.xtrDataNumber5.IsUnique = false;
@@ -1357,7 +1356,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.xtrDataNumber6.ClearOnNew = true;
             this.xtrDataNumber6.DefaultValue = 0D;
             this.xtrDataNumber6.FormatCostom = "0";
-            this.xtrDataNumber6.FormatType = Dalratra.Enums.IFormatetype.Custom;
+            this.xtrDataNumber6.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber6.Id = "";
             this.xtrDataNumber6.IsNeeded = false;
             this.xtrDataNumber6.IsUnique = false;
@@ -1383,7 +1382,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.Nmb1.ClearOnNew = true;
             this.Nmb1.DefaultValue = 0D;
             this.Nmb1.FormatCostom = "#,##0;(#,##0)";
-            this.Nmb1.FormatType = Dalratra.Enums.IFormatetype.Ammount;
+            this.Nmb1.FormatType = Dalratra.IFormatetype.Ammount;
             this.Nmb1.Id = "";
             this.Nmb1.IsNeeded = false;
             this.Nmb1.IsUnique = false;
@@ -1410,7 +1409,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.Nmb2.ClearOnNew = true;
             this.Nmb2.DefaultValue = 0D;
             this.Nmb2.FormatCostom = "#,##0;(#,##0)";
-            this.Nmb2.FormatType = Dalratra.Enums.IFormatetype.Ammount;
+            this.Nmb2.FormatType = Dalratra.IFormatetype.Ammount;
             this.Nmb2.Id = "";
             this.Nmb2.IsNeeded = false;
             this.Nmb2.IsUnique = false;
@@ -1437,7 +1436,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.Nmb3.ClearOnNew = true;
             this.Nmb3.DefaultValue = 0D;
             this.Nmb3.FormatCostom = "#,##0;(#,##0)";
-            this.Nmb3.FormatType = Dalratra.Enums.IFormatetype.Ammount;
+            this.Nmb3.FormatType = Dalratra.IFormatetype.Ammount;
             this.Nmb3.Id = "";
             this.Nmb3.IsNeeded = false;
             this.Nmb3.IsUnique = false;
@@ -1464,7 +1463,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.Nmb4.ClearOnNew = true;
             this.Nmb4.DefaultValue = 0D;
             this.Nmb4.FormatCostom = "#,##0;(#,##0)";
-            this.Nmb4.FormatType = Dalratra.Enums.IFormatetype.Ammount;
+            this.Nmb4.FormatType = Dalratra.IFormatetype.Ammount;
             this.Nmb4.Id = "";
             this.Nmb4.IsNeeded = false;
             this.Nmb4.IsUnique = false;
@@ -1511,7 +1510,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             this.NmbTot.ClearOnNew = true;
             this.NmbTot.DefaultValue = 0D;
             this.NmbTot.FormatCostom = "#,##0;(#,##0)";
-            this.NmbTot.FormatType = Dalratra.Enums.IFormatetype.Ammount;
+            this.NmbTot.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbTot.Id = "";
             this.NmbTot.IsNeeded = false;
             this.NmbTot.IsUnique = false;

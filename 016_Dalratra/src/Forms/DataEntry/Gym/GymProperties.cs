@@ -1,6 +1,5 @@
 using System;
 using Dalratra.Classes;
-using Dalratra.Classes.DataBaseSituation;
 using Dalratra.Controls;
 using StaticClasses;
 using static Dalratra.Classes.Statics;
@@ -12,12 +11,8 @@ using EvteRio.Windows.iGridLib;
 using FastReport;
 using System.Data;
 using Dalratra.Forms.DataEntry;
-using Xtra.ERP.BaseForm;
-using Dalratra.Forms.Opearational.HolidaysPlanningCal;
 using System.Management;
-using Dalratra.Forms.Xtra.Forms;
 using Dalratra.Forms.DataEntry.Gym;
-using static Dalratra.Classes.DataBaseSituation.PropertyValue;
 
 namespace Dalratra.Forms.DataEntry.Gym
 {

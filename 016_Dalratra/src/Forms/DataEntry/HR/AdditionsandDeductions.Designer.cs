@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 #pragma warning disable CS0108 // This hides an inherited member.
 namespace Dalratra.Forms.DataEntry.HR
 {

@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
@@ -37,7 +39,7 @@ namespace Dalratra.Forms.DataEntry.HR
             KeysToSave[مقادیر_دائمی.کداشخاص_ردیف] = "Id";
             // Access is checked against the user's level, using the card named by the table
             // constant on the next line.
-            SecurityType = global::SecurityType.ByLevel;
+            SecurityType = global::Dalratra.SecurityType.ByLevel;
             SecurityCardName = مقادیر_دائمی.جدول_قطعی_نموده_مرخصی;
         }
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Controls.GridView;
 using Dalratra.Forms.Inherits;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Properties;

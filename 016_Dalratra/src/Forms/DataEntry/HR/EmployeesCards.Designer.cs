@@ -609,7 +609,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhSection
             // 
             this.SrhSection.ClearOnNew = false;
-            this.SrhSection.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhSection.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhSection.DefaultValue = "";
             this.SrhSection.Id = "1414676";
             this.SrhSection.IsNeeded = true;
@@ -637,7 +637,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "1414752";
             this.xtrSearchData1.IsNeeded = false;
@@ -664,7 +664,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // TxAcc
             // 
             this.TxAcc.ClearOnNew = true;
-            this.TxAcc.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.TxAcc.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.TxAcc.DefaultValue = "";
             this.TxAcc.Id = "1414828";
             this.TxAcc.IsNeeded = false;
@@ -844,7 +844,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = "1415396";
             this.xtrSearchData3.IsNeeded = false;
@@ -872,7 +872,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = "1415554";
             this.xtrSearchData2.IsNeeded = false;
@@ -1033,7 +1033,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhVacationsObtainable
             // 
             this.SrhVacationsObtainable.ClearOnNew = true;
-            this.SrhVacationsObtainable.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhVacationsObtainable.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhVacationsObtainable.DefaultValue = "";
             this.SrhVacationsObtainable.Id = "1416322";
             this.SrhVacationsObtainable.IsNeeded = false;
@@ -1061,7 +1061,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhPermanenceCards
             // 
             this.SrhPermanenceCards.ClearOnNew = true;
-            this.SrhPermanenceCards.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhPermanenceCards.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhPermanenceCards.DefaultValue = "";
             this.SrhPermanenceCards.Id = "1416490";
             this.SrhPermanenceCards.IsNeeded = false;
@@ -1399,7 +1399,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory05
             // 
             this.SrhCategory05.ClearOnNew = false;
-            this.SrhCategory05.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory05.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory05.DefaultValue = "";
             this.SrhCategory05.Id = "1417844";
             this.SrhCategory05.IsNeeded = false;
@@ -1427,7 +1427,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory04
             // 
             this.SrhCategory04.ClearOnNew = false;
-            this.SrhCategory04.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory04.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory04.DefaultValue = "";
             this.SrhCategory04.Id = "1417920";
             this.SrhCategory04.IsNeeded = false;
@@ -1455,7 +1455,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory03
             // 
             this.SrhCategory03.ClearOnNew = false;
-            this.SrhCategory03.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory03.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory03.DefaultValue = "";
             this.SrhCategory03.Id = "1417996";
             this.SrhCategory03.IsNeeded = false;
@@ -1483,7 +1483,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory02
             // 
             this.SrhCategory02.ClearOnNew = false;
-            this.SrhCategory02.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory02.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory02.DefaultValue = "";
             this.SrhCategory02.Id = "1418072";
             this.SrhCategory02.IsNeeded = false;
@@ -1511,7 +1511,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory01
             // 
             this.SrhCategory01.ClearOnNew = false;
-            this.SrhCategory01.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory01.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory01.DefaultValue = "";
             this.SrhCategory01.Id = "1418148";
             this.SrhCategory01.IsNeeded = false;
@@ -1539,7 +1539,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = false;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = "1418224";
             this.xtrSearchData5.IsNeeded = false;
@@ -1567,7 +1567,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = false;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = "1418300";
             this.xtrSearchData4.IsNeeded = false;
@@ -1595,7 +1595,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // ShrCostCenter
             // 
             this.ShrCostCenter.ClearOnNew = false;
-            this.ShrCostCenter.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.ShrCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.ShrCostCenter.DefaultValue = "";
             this.ShrCostCenter.Id = "1418376";
             this.ShrCostCenter.IsNeeded = false;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using StringAndInt = StaticClasses.StringAndInt;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.HR
 {

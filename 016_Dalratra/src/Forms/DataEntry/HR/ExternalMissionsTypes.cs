@@ -127,7 +127,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = "";
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = "xtrDataNumber1";
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;

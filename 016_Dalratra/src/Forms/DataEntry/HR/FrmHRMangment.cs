@@ -299,8 +299,8 @@ namespace Dalratra.Forms.DataEntry.HR
 
             // The category column uses the filter built above. It is passed as an empty string
             // when neither option is stored.
-            this.TvAccounts.AddSearchColumn(ISettingsManagmentStore.Resource.Get(15288), ISettingsManagmentStore.Resource.Get(119292), true, global::Dalratra.Classes.Database.ICardType.Category, 100, "", null, "", "", categoryFilter);
-            this.TvAccounts.AddSearchColumn(ISettingsManagmentStore.Resource.Get(1446740), ISettingsManagmentStore.Resource.Get(101270), false, global::Dalratra.Classes.Database.ICardType.NormalAccounts, 125, "");
+            this.TvAccounts.AddSearchColumn(ISettingsManagmentStore.Resource.Get(15288), ISettingsManagmentStore.Resource.Get(119292), true, Dalratra.Classes.ICardType.Category, 100, "", null, "", "", categoryFilter);
+            this.TvAccounts.AddSearchColumn(ISettingsManagmentStore.Resource.Get(1446740), ISettingsManagmentStore.Resource.Get(101270), false, Dalratra.Classes.ICardType.NormalAccounts, 125, "");
             global::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(this.TvAccounts, ISettingsManagmentStore.Resource.Get(180630), this.Term(ISettingsManagmentStore.Resource.Get(101270)) + ISettingsManagmentStore.Resource.Get(23904) + this.Term(ISettingsManagmentStore.Resource.Get(325686)) + ISettingsManagmentStore.Resource.Get(738), "", 200, false, global::Dalratra.Forms.DataEntry.HR.HRStaticsTools.GetFunctions());
             // All accounts grid columns are added before PrepareMe, and the row count is fixed at
             // 100 after it.
@@ -309,7 +309,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // The operation choices come from HRStaticsTools.GetOperations, so the list of
             // operations that can take an account is defined there.
             global::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(this.TvOpAccounts, ISettingsManagmentStore.Resource.Get(4752), ISettingsManagmentStore.Resource.Get(292622), 125, global::Dalratra.Forms.DataEntry.HR.HRStaticsTools.GetOperations(), true);
-            this.TvOpAccounts.AddSearchColumn(ISettingsManagmentStore.Resource.Get(15288), ISettingsManagmentStore.Resource.Get(101270), true, global::Dalratra.Classes.Database.ICardType.MainAccounts);
+            this.TvOpAccounts.AddSearchColumn(ISettingsManagmentStore.Resource.Get(15288), ISettingsManagmentStore.Resource.Get(101270), true, Dalratra.Classes.ICardType.MainAccounts);
             this.TvOpAccounts.AddTextColumn(ISettingsManagmentStore.Resource.Get(7460), ISettingsManagmentStore.Resource.Get(99302), 125, false);
         }
 

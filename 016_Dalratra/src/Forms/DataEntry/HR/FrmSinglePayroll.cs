@@ -5,9 +5,6 @@ using System.Data.SqlClient;
 using Dalratra.Classes;
 
 
-using StaticClasses.Enums;
-using static StaticClasses.Enums.FormatEnums;
-using static StaticClasses.Enums.FormTypes;
 using EvteRio.Windows.iGridLib;
 using StaticClasses;
 using Dalratra.Forms.InheritsXtra;
@@ -94,7 +91,7 @@ namespace Dalratra.Forms.DataEntry.HR {
 			this.xtrDataNumber1.ClearOnNew = true;
 			this.xtrDataNumber1.DefaultValue = 0D;
 			this.xtrDataNumber1.FormatCostom = "";
-			this.xtrDataNumber1.FormatType = StaticClasses.Enums.FormatEnums.IFormatetype.Custom;
+			this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
 			this.xtrDataNumber1.Id = "NmbCode";
 			this.xtrDataNumber1.IsNeeded = true;
 			this.xtrDataNumber1.IsUnique = true;
@@ -116,8 +113,8 @@ namespace Dalratra.Forms.DataEntry.HR {
 			// xtrDataDate1
 			// 
 			this.xtrDataDate1.AllowNullValues = false;
-			this.xtrDataDate1.DateFormat = StaticClasses.DateFormats.MinusShort;
-			this.xtrDataDate1.DateType = StaticClasses.Enums.FormatEnums.IDateType.Miladi;
+			this.xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+			this.xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
 			this.xtrDataDate1.DateValue = 43157D;
 			this.xtrDataDate1.DefaultValue = new System.DateTime(((long)(0)));
 			this.xtrDataDate1.Id = "DtpMovnDa";
@@ -150,7 +147,7 @@ namespace Dalratra.Forms.DataEntry.HR {
 			this.xtrSearchData1.Name = "SrhEmpCode";
 			this.xtrSearchData1.RelatedLabel = null;
 			this.xtrSearchData1.SaveInField = "EmpCode";
-			this.xtrSearchData1.SearchAutoType = StaticClasses.SearchEnums.ICardType.Employees;
+			this.xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.Employees;
 			this.xtrSearchData1.SearchCondition = "";
 			this.xtrSearchData1.Size = new System.Drawing.Size(392, 21);
 			this.xtrSearchData1.TabIndex = 6;
@@ -235,7 +232,7 @@ namespace Dalratra.Forms.DataEntry.HR {
 			this.SrhCurrency.Name = "SrhCurrency";
 			this.SrhCurrency.RelatedLabel = null;
 			this.SrhCurrency.SaveInField = "EmpCode";
-			this.SrhCurrency.SearchAutoType = StaticClasses.SearchEnums.ICardType.Currency;
+			this.SrhCurrency.SearchAutoType = Dalratra.Classes.ICardType.Currency;
 			this.SrhCurrency.SearchCondition = "";
 			this.SrhCurrency.Size = new System.Drawing.Size(239, 21);
 			this.SrhCurrency.TabIndex = 6;
@@ -254,7 +251,7 @@ namespace Dalratra.Forms.DataEntry.HR {
 			this.NmbRate.ClearOnNew = true;
 			this.NmbRate.DefaultValue = 0D;
 			this.NmbRate.FormatCostom = "";
-			this.NmbRate.FormatType = StaticClasses.Enums.FormatEnums.IFormatetype.Custom;
+			this.NmbRate.FormatType = Dalratra.IFormatetype.Custom;
 			this.NmbRate.Id = "NmbRate";
 			this.NmbRate.IsNeeded = false;
 			this.NmbRate.IsUnique = false;
@@ -287,7 +284,7 @@ namespace Dalratra.Forms.DataEntry.HR {
 			this.xtrSearchData2.Name = "SrhCcNo";
 			this.xtrSearchData2.RelatedLabel = null;
 			this.xtrSearchData2.SaveInField = "CcNo";
-			this.xtrSearchData2.SearchAutoType = StaticClasses.SearchEnums.ICardType.CostCenters;
+			this.xtrSearchData2.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
 			this.xtrSearchData2.SearchCondition = "";
 			this.xtrSearchData2.Size = new System.Drawing.Size(303, 21);
 			this.xtrSearchData2.TabIndex = 6;
@@ -311,7 +308,7 @@ namespace Dalratra.Forms.DataEntry.HR {
 			this.xtrSearchData3.Name = "SrhProjNo";
 			this.xtrSearchData3.RelatedLabel = null;
 			this.xtrSearchData3.SaveInField = "ProjNo";
-			this.xtrSearchData3.SearchAutoType = StaticClasses.SearchEnums.ICardType.Projects;
+			this.xtrSearchData3.SearchAutoType = Dalratra.Classes.ICardType.Projects;
 			this.xtrSearchData3.SearchCondition = "";
 			this.xtrSearchData3.Size = new System.Drawing.Size(303, 21);
 			this.xtrSearchData3.TabIndex = 6;
@@ -335,7 +332,7 @@ namespace Dalratra.Forms.DataEntry.HR {
 			this.xtrSearchData4.Name = "SrhBrNo";
 			this.xtrSearchData4.RelatedLabel = null;
 			this.xtrSearchData4.SaveInField = "BrNo";
-			this.xtrSearchData4.SearchAutoType = StaticClasses.SearchEnums.ICardType.Branches;
+			this.xtrSearchData4.SearchAutoType = Dalratra.Classes.ICardType.Branches;
 			this.xtrSearchData4.SearchCondition = "";
 			this.xtrSearchData4.Size = new System.Drawing.Size(305, 21);
 			this.xtrSearchData4.TabIndex = 6;

@@ -7,6 +7,7 @@ using Dalratra.Classes.Database;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
@@ -27,7 +28,7 @@ namespace Dalratra.Forms.DataEntry.HR
         {
             InitializeComponent();
             this.KeysToSave["GDICCounter"] = "1";
-            this.SecurityType = global::SecurityType.ByAllow;
+            this.SecurityType = global::Dalratra.SecurityType.ByAllow;
         }
 
         private void FrmSlipTypes_FormClosed(object sender, FormClosedEventArgs e)

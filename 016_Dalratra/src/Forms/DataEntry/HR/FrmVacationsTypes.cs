@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.HR
 {

@@ -86,7 +86,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.NmbCardNumber.ClearOnNew = true;
             this.NmbCardNumber.DefaultValue = 0D;
             this.NmbCardNumber.FormatCostom = "#;";
-            this.NmbCardNumber.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            this.NmbCardNumber.FormatType = Dalratra.IFormatetype.Custom;
             this.NmbCardNumber.Id = "H.R.BankSetNumber";
             this.NmbCardNumber.IsNeeded = true;
             this.NmbCardNumber.IsUnique = true;

@@ -10,8 +10,8 @@ using Dalratra.Forms.Tools.Messages;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Reports;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.DataEntry.HR.Windows;
 using StringAndBool = StaticClasses.StringAndBool;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 
 namespace Dalratra.Forms.DataEntry.HR

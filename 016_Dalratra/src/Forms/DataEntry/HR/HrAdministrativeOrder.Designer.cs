@@ -4,6 +4,7 @@ using Dalratra.Controls.EnterDataXtra;
 using static Dalratra.Controls.EnterDataXtra.XtrRadioButton;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.HR
 {

@@ -1,8 +1,4 @@
 using Elegant.Ui;
-using Elegant.Ui.Commands;
-using Elegant.Ui.TabPagesAppearances;
-using Leave_Form;
-using Loading;
 using Microsoft.SqlServer.Server;
 using System;
 using System.Linq;
@@ -16,18 +12,9 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Trees;
 using Dalratra.Forms;
-using Dalratra.Forms.Buttons;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.DataEntry.HR.HRRelatedClasses;
-using Dalratra.Forms.EditGuids;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.LinksManagement;
-using Dalratra.Forms.Select;
-using Dalratra.Printing;
-using Dalratra.Printing.PrintComponent;
-using Dalratra.Printing.PrintComponent.PrintableClasses;
-using Banks;
-using BanksTools;
 using Dalratra.Forms.DataEntry.HR;
 using Brush = System.Drawing.Brush;
 

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.HR
 {
     partial class HrContractedOvertime

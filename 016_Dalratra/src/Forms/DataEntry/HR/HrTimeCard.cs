@@ -91,7 +91,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // Every record saved from this form is keyed with SCode "01".
             KeysToSave[Languages.Translate("SCode")] = Languages.Translate("01");
 
-            this.SecurityType = global::SecurityType.ByLevel;
+            this.SecurityType = global::Dalratra.SecurityType.ByLevel;
             SecurityCardName = Languages.Translate("حساب تایم شیت حضور و تردد");
             // Must stay before FormWillBeLoad, because LocalLoad calls LoadGrid on the grids
             // created here.

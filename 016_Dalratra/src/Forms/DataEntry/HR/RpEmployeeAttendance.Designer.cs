@@ -169,7 +169,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhEmployee
             // 
             this.SrhEmployee.ClearOnNew = true;
-            this.SrhEmployee.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhEmployee.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhEmployee.DefaultValue = "";
             this.SrhEmployee.Id = "A62210E5B3B44ae69FEA57C70F621026";
             this.SrhEmployee.IsNeeded = true;
@@ -239,7 +239,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhSection
             // 
             this.SrhSection.ClearOnNew = true;
-            this.SrhSection.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhSection.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhSection.DefaultValue = "";
             this.SrhSection.IsNeeded = true;
             this.SrhSection.IsUnique = false;

@@ -11,7 +11,6 @@ using Dalratra.Forms.Inherits;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Report.ForFastReport;
-using Dalratra.Interfaces.EntryBond;
 using Dalratra.Forms.Reports;
 using EvteRio.Windows.iGridLib;
 using StringAndBool = StaticClasses.StringAndBool;

@@ -363,7 +363,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhEmployee
             // 
             this.SrhEmployee.ClearOnNew = true;
-            this.SrhEmployee.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhEmployee.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhEmployee.DefaultValue = "";
             this.SrhEmployee.Id = "B2D5iUTx7UcXk4CWAq";
             this.SrhEmployee.IsNeeded = false;
@@ -387,7 +387,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhSection
             // 
             this.SrhSection.ClearOnNew = true;
-            this.SrhSection.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhSection.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhSection.DefaultValue = "";
             this.SrhSection.Id = "0iyfHGvqB";
             this.SrhSection.IsNeeded = false;
@@ -543,8 +543,8 @@ namespace Dalratra.Forms.DataEntry.HR
             // eTD
             // 
             this.eTD.AllowNullValues = true;
-            this.eTD.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.eTD.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.eTD.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.eTD.DateType = Dalratra.IDateType.Miladi;
             this.eTD.DateValue = 44318;
             this.eTD.DefaultValue = new System.DateTime(((long)(0)));
             this.eTD.Id = "1f4d3VnNh";
@@ -566,8 +566,8 @@ namespace Dalratra.Forms.DataEntry.HR
             // eFD
             // 
             this.eFD.AllowNullValues = true;
-            this.eFD.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.eFD.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.eFD.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.eFD.DateType = Dalratra.IDateType.Miladi;
             this.eFD.DateValue = 44318;
             this.eFD.DefaultValue = new System.DateTime(((long)(0)));
             this.eFD.Id = "A3qQFJ05V";
@@ -589,7 +589,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory2
             // 
             this.SrhCategory2.ClearOnNew = true;
-            this.SrhCategory2.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory2.DefaultValue = "";
             this.SrhCategory2.Id = "9t3p9BeIZ7FeqYh";
             this.SrhCategory2.IsNeeded = false;
@@ -613,7 +613,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // SrhCategory1
             // 
             this.SrhCategory1.ClearOnNew = true;
-            this.SrhCategory1.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory1.DefaultValue = "";
             this.SrhCategory1.Id = "2S1c2lRvG3CpQEoQi";
             this.SrhCategory1.IsNeeded = false;

@@ -1,5 +1,6 @@
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.HrCompany
 {

@@ -75,7 +75,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = "f2";
-            this.xtrDataNumber1.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = "a2200BeP9Ok9UfSZ1KQhVc";
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
@@ -142,7 +142,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "a2200BeZXRvcMT999BQ76q";
             this.xtrSearchData1.IsNeeded = false;
@@ -191,7 +191,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = "a2200BeZohD2hb6JCzn3PJ4m4Sw9M";
             this.xtrSearchData2.IsNeeded = false;
@@ -281,7 +281,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // SrhBill
             // 
             this.SrhBill.ClearOnNew = true;
-            this.SrhBill.CostomFilter = Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhBill.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBill.DefaultValue = "";
             this.SrhBill.Id = "UdIr8NIwKxsorSvYsOJV";
             this.SrhBill.IsNeeded = false;

@@ -12,6 +12,7 @@ using Word = Microsoft.Office.Interop.Word;
 using System.Drawing;
 using Dalratra.Properties;
 using System.Data.OleDb;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {

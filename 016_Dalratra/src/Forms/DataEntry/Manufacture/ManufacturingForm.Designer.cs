@@ -1,6 +1,7 @@
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls.XtrRibbon;
+using Dalratra.Classes;
 
 #pragma warning disable CS1591
 namespace Dalratra.Forms.DataEntry.Manufacture

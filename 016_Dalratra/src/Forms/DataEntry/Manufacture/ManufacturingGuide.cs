@@ -1,5 +1,6 @@
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {

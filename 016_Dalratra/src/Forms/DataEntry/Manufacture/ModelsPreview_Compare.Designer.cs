@@ -519,7 +519,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // SrhGroup2
             // 
             this.SrhGroup2.ClearOnNew = true;
-            this.SrhGroup2.CostomFilter = Dalratra.Controls.EnterDataXtra.RelatedClasses.CustomSecurityFilter.NeedToSet;
+            this.SrhGroup2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhGroup2.DefaultValue = "";
             this.SrhGroup2.Id = "687";
             this.SrhGroup2.IsNeeded = false;
@@ -530,7 +530,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             this.SrhGroup2.Name = "SrhGroup2";
             this.SrhGroup2.RelatedLabel = null;
             this.SrhGroup2.SaveInField = "CardRef";
-            this.SrhGroup2.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.ItemsGroups;
+            this.SrhGroup2.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup2.SearchCondition = "";
             this.SrhGroup2.Size = new System.Drawing.Size(223, 21);
             this.SrhGroup2.TabIndex = 12;
@@ -604,7 +604,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // 
             this.BtView.Id = "596";
             this.BtView.Location = new System.Drawing.Point(18, 376);
-            this.BtView.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtView.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtView.Name = "BtView";
             this.BtView.Size = new System.Drawing.Size(235, 23);
             this.BtView.TabIndex = 8;
@@ -676,7 +676,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // SrhGroup1
             // 
             this.SrhGroup1.ClearOnNew = true;
-            this.SrhGroup1.CostomFilter = Dalratra.Controls.EnterDataXtra.RelatedClasses.CustomSecurityFilter.NeedToSet;
+            this.SrhGroup1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhGroup1.DefaultValue = "";
             this.SrhGroup1.Id = "687";
             this.SrhGroup1.IsNeeded = false;
@@ -687,7 +687,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             this.SrhGroup1.Name = "SrhGroup1";
             this.SrhGroup1.RelatedLabel = null;
             this.SrhGroup1.SaveInField = "CardRef";
-            this.SrhGroup1.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.ItemsGroups;
+            this.SrhGroup1.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.SrhGroup1.SearchCondition = "";
             this.SrhGroup1.Size = new System.Drawing.Size(223, 21);
             this.SrhGroup1.TabIndex = 5;
@@ -701,7 +701,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // SrhItem1
             // 
             this.SrhItem1.ClearOnNew = true;
-            this.SrhItem1.CostomFilter = Dalratra.Controls.EnterDataXtra.RelatedClasses.CustomSecurityFilter.NeedToSet;
+            this.SrhItem1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItem1.DefaultValue = "";
             this.SrhItem1.Id = "694";
             this.SrhItem1.IsNeeded = false;
@@ -712,7 +712,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             this.SrhItem1.Name = "SrhItem1";
             this.SrhItem1.RelatedLabel = null;
             this.SrhItem1.SaveInField = "CardRef";
-            this.SrhItem1.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Items;
+            this.SrhItem1.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem1.SearchCondition = "";
             this.SrhItem1.Size = new System.Drawing.Size(223, 21);
             this.SrhItem1.TabIndex = 5;
@@ -726,7 +726,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // Srh1
             // 
             this.Srh1.ClearOnNew = true;
-            this.Srh1.CostomFilter = Dalratra.Controls.EnterDataXtra.RelatedClasses.CustomSecurityFilter.NeedToSet;
+            this.Srh1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.Srh1.DefaultValue = "";
             this.Srh1.Id = "695";
             this.Srh1.IsNeeded = false;
@@ -737,7 +737,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             this.Srh1.Name = "Srh1";
             this.Srh1.RelatedLabel = null;
             this.Srh1.SaveInField = "CardRef";
-            this.Srh1.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.MunefactureMethod;
+            this.Srh1.SearchAutoType = Dalratra.Classes.ICardType.MunefactureMethod;
             this.Srh1.SearchCondition = "";
             this.Srh1.Size = new System.Drawing.Size(223, 21);
             this.Srh1.TabIndex = 5;
@@ -771,7 +771,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // SrhItem2
             // 
             this.SrhItem2.ClearOnNew = true;
-            this.SrhItem2.CostomFilter = Dalratra.Controls.EnterDataXtra.RelatedClasses.CustomSecurityFilter.NeedToSet;
+            this.SrhItem2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItem2.DefaultValue = "";
             this.SrhItem2.Id = "694";
             this.SrhItem2.IsNeeded = false;
@@ -782,7 +782,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             this.SrhItem2.Name = "SrhItem2";
             this.SrhItem2.RelatedLabel = null;
             this.SrhItem2.SaveInField = "ItemRef";
-            this.SrhItem2.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Items;
+            this.SrhItem2.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem2.SearchCondition = "";
             this.SrhItem2.Size = new System.Drawing.Size(223, 21);
             this.SrhItem2.TabIndex = 7;
@@ -796,7 +796,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // Srh2
             // 
             this.Srh2.ClearOnNew = true;
-            this.Srh2.CostomFilter = Dalratra.Controls.EnterDataXtra.RelatedClasses.CustomSecurityFilter.NeedToSet;
+            this.Srh2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.Srh2.DefaultValue = "";
             this.Srh2.Id = "695";
             this.Srh2.IsNeeded = false;
@@ -807,7 +807,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             this.Srh2.Name = "Srh2";
             this.Srh2.RelatedLabel = null;
             this.Srh2.SaveInField = "ItemRef";
-            this.Srh2.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.MunefactureMethod;
+            this.Srh2.SearchAutoType = Dalratra.Classes.ICardType.MunefactureMethod;
             this.Srh2.SearchCondition = "";
             this.Srh2.Size = new System.Drawing.Size(223, 21);
             this.Srh2.TabIndex = 7;
@@ -1179,7 +1179,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // 
             this.BtGenerate.Id = "743";
             this.BtGenerate.Location = new System.Drawing.Point(23, 341);
-            this.BtGenerate.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtGenerate.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtGenerate.Name = "BtGenerate";
             this.BtGenerate.Size = new System.Drawing.Size(216, 23);
             this.BtGenerate.TabIndex = 2;
@@ -1224,7 +1224,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             // SrhItem
             // 
             this.SrhItem.ClearOnNew = true;
-            this.SrhItem.CostomFilter = Dalratra.Controls.EnterDataXtra.RelatedClasses.CustomSecurityFilter.NeedToSet;
+            this.SrhItem.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItem.DefaultValue = "";
             this.SrhItem.Id = "694";
             this.SrhItem.IsNeeded = false;
@@ -1235,7 +1235,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture {
             this.SrhItem.Name = "SrhItem";
             this.SrhItem.RelatedLabel = null;
             this.SrhItem.SaveInField = "";
-            this.SrhItem.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Items;
+            this.SrhItem.SearchAutoType = Dalratra.Classes.ICardType.Items;
             this.SrhItem.SearchCondition = "";
             this.SrhItem.Size = new System.Drawing.Size(231, 21);
             this.SrhItem.TabIndex = 34;

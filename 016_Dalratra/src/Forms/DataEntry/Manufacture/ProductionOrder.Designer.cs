@@ -268,7 +268,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // SrhCurrentStage
             // 
             this.SrhCurrentStage.ClearOnNew = true;
-            this.SrhCurrentStage.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCurrentStage.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCurrentStage.DefaultValue = "";
             this.SrhCurrentStage.Id = "8BE293A5-FFE4-498d-84B5-A356653D01E2";
             this.SrhCurrentStage.IsNeeded = false;
@@ -282,7 +282,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.SrhCurrentStage.ReadOnly = true;
             this.SrhCurrentStage.RelatedLabel = null;
             this.SrhCurrentStage.SaveInField = "UpdatNote";
-            this.SrhCurrentStage.SearchAutoType = Dalratra.Controls.ICardType.Category;
+            this.SrhCurrentStage.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.SrhCurrentStage.SearchCondition = "";
             this.SrhCurrentStage.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCurrentStage.Size = new System.Drawing.Size(322, 21);
@@ -297,7 +297,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // SrhBranch1
             // 
             this.SrhBranch1.ClearOnNew = true;
-            this.SrhBranch1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch1.DefaultValue = "";
             this.SrhBranch1.Id = "8BE293A5-FFE4-498d-84B5-A356653D01E2";
             this.SrhBranch1.IsNeeded = false;
@@ -310,7 +310,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.SrhBranch1.Name = "EdDesign";
             this.SrhBranch1.RelatedLabel = null;
             this.SrhBranch1.SaveInField = "Branch";
-            this.SrhBranch1.SearchAutoType = Dalratra.Controls.ICardType.Branches;
+            this.SrhBranch1.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.SrhBranch1.SearchCondition = "";
             this.SrhBranch1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch1.Size = new System.Drawing.Size(322, 21);
@@ -324,7 +324,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // SrhProject1
             // 
             this.SrhProject1.ClearOnNew = true;
-            this.SrhProject1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhProject1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject1.DefaultValue = "";
             this.SrhProject1.Id = "8BE293A5-FFE4-498d-84B5-A356653D01E2";
             this.SrhProject1.IsNeeded = false;
@@ -337,7 +337,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.SrhProject1.Name = "EdRefrenc";
             this.SrhProject1.RelatedLabel = null;
             this.SrhProject1.SaveInField = "Project";
-            this.SrhProject1.SearchAutoType = Dalratra.Controls.ICardType.Projects;
+            this.SrhProject1.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.SrhProject1.SearchCondition = "";
             this.SrhProject1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject1.Size = new System.Drawing.Size(322, 21);
@@ -351,7 +351,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // SrhCost1
             // 
             this.SrhCost1.ClearOnNew = true;
-            this.SrhCost1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCost1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCost1.DefaultValue = "";
             this.SrhCost1.Id = "8BE293A5-FFE4-498d-84B5-A356653D01E2";
             this.SrhCost1.IsNeeded = false;
@@ -364,7 +364,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.SrhCost1.Name = "EdTransactEmp";
             this.SrhCost1.RelatedLabel = null;
             this.SrhCost1.SaveInField = "CostCenter";
-            this.SrhCost1.SearchAutoType = Dalratra.Controls.ICardType.CostCenters;
+            this.SrhCost1.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhCost1.SearchCondition = "";
             this.SrhCost1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCost1.Size = new System.Drawing.Size(322, 21);
@@ -378,7 +378,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // SrhStore1
             // 
             this.SrhStore1.ClearOnNew = true;
-            this.SrhStore1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhStore1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhStore1.DefaultValue = "";
             this.SrhStore1.Id = "8BE293A5-FFE4-498d-84B5-A356653D01E2";
             this.SrhStore1.IsNeeded = false;
@@ -391,7 +391,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.SrhStore1.Name = "EdSt";
             this.SrhStore1.RelatedLabel = null;
             this.SrhStore1.SaveInField = "Store";
-            this.SrhStore1.SearchAutoType = Dalratra.Controls.ICardType.Stores;
+            this.SrhStore1.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.SrhStore1.SearchCondition = "";
             this.SrhStore1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhStore1.Size = new System.Drawing.Size(322, 21);
@@ -405,7 +405,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // SrhAgent1
             // 
             this.SrhAgent1.ClearOnNew = true;
-            this.SrhAgent1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent1.DefaultValue = "";
             this.SrhAgent1.Id = "8BE293A5-FFE4-498d-84B5-A356653D01E2";
             this.SrhAgent1.IsNeeded = false;
@@ -418,7 +418,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.SrhAgent1.Name = "EdSource";
             this.SrhAgent1.RelatedLabel = null;
             this.SrhAgent1.SaveInField = "Agent";
-            this.SrhAgent1.SearchAutoType = Dalratra.Controls.ICardType.AgentsCards;
+            this.SrhAgent1.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhAgent1.SearchCondition = "";
             this.SrhAgent1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgent1.Size = new System.Drawing.Size(322, 21);
@@ -455,8 +455,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // InDate2
             // 
             this.InDate2.AllowNullValues = true;
-            this.InDate2.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.InDate2.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.InDate2.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.InDate2.DateType = Dalratra.IDateType.Miladi;
             this.InDate2.DateValue = 45418D;
             this.InDate2.DefaultValue = new System.DateTime(((long)(0)));
             this.InDate2.Id = "8BE293A5-FFE4-498d-84B5-A356653D01E2";
@@ -673,8 +673,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // BillDate
             // 
             this.BillDate.AllowNullValues = false;
-            this.BillDate.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.BillDate.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.BillDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.BillDate.DateType = Dalratra.IDateType.Miladi;
             this.BillDate.DateValue = 45418D;
             this.BillDate.DefaultValue = new System.DateTime(((long)(0)));
             this.BillDate.Id = "12771E34-DB34-4ba1-A185-817952005965";
@@ -697,8 +697,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // EdDoneIN
             // 
             this.EdDoneIN.AllowNullValues = false;
-            this.EdDoneIN.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.EdDoneIN.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.EdDoneIN.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EdDoneIN.DateType = Dalratra.IDateType.Miladi;
             this.EdDoneIN.DateValue = 45418D;
             this.EdDoneIN.DefaultValue = new System.DateTime(((long)(0)));
             this.EdDoneIN.Enabled = false;
@@ -730,7 +730,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = "00000";
-            this.xtrDataNumber1.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = "718AA837-7CFB-4ab1-9BE6-AEC5DEAD054E";
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
@@ -777,7 +777,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // 
             this.BtCalculate.Id = "9B6C4255-BFA5-4843-B708-7FEC009C67E6";
             this.BtCalculate.Location = new System.Drawing.Point(468, 42);
-            this.BtCalculate.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtCalculate.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtCalculate.Name = "BtUpDateOrder";
             this.BtCalculate.Size = new System.Drawing.Size(133, 23);
             this.BtCalculate.TabIndex = 90;
@@ -788,8 +788,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // xtrDataDate1
             // 
             this.xtrDataDate1.AllowNullValues = false;
-            this.xtrDataDate1.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.xtrDataDate1.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate1.DateValue = 45418D;
             this.xtrDataDate1.DefaultValue = new System.DateTime(((long)(0)));
             this.xtrDataDate1.Id = "915192BA-D408-46a4-93BB-77F980CBCAB1";
@@ -823,7 +823,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // 
             this.xtrButton1.Id = "CC5C7A2B-49DA-43a9-91DE-E6C4D7EEB0F9";
             this.xtrButton1.Location = new System.Drawing.Point(611, 42);
-            this.xtrButton1.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.xtrButton1.MyCommand = Dalratra.Classes.FormCommand.None;
             this.xtrButton1.Name = "BtUpDateOrder";
             this.xtrButton1.Size = new System.Drawing.Size(133, 23);
             this.xtrButton1.TabIndex = 90;

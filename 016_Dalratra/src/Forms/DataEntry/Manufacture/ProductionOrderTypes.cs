@@ -3,6 +3,7 @@ using Dalratra.Controls;
 using Dalratra.Controls.Explorer;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Methods;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {

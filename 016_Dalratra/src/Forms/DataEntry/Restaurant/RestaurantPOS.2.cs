@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using Dalratra.Classes;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.Forms;
-using Dalratra.Classes.Dialogs;
 using System.Drawing;
 using Xtra.Reports;
 

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Restaurant
 {
     public partial class RestaurantPOS : Dalratra.Forms.InheritsXtra.DataForm
@@ -198,7 +199,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtSave.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 20F);
             this.BtSave.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128756);
             this.BtSave.Location = new System.Drawing.Point(551, 472);
-            this.BtSave.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtSave.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtSave.Name = VsVbExtenstion.VsVbExtenstions.GetString(94766);
             this.BtSave.Size = new System.Drawing.Size(224, 80);
             this.BtSave.TabIndex = 73;
@@ -212,7 +213,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtNew.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
             this.BtNew.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128832);
             this.BtNew.Location = new System.Drawing.Point(443, 472);
-            this.BtNew.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtNew.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtNew.Name = VsVbExtenstion.VsVbExtenstions.GetString(295440);
             this.BtNew.Size = new System.Drawing.Size(100, 80);
             this.BtNew.TabIndex = 73;
@@ -231,7 +232,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.NmbOrder.DefaultValue = 0D;
             this.NmbOrder.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(106784), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.NmbOrder.FormatCostom = VsVbExtenstion.VsVbExtenstions.GetString(103728);
-            this.NmbOrder.FormatType = Dalratra.Forms.InheritsXtra.IFormatetype.Custom;
+            this.NmbOrder.FormatType = Dalratra.IFormatetype.Custom;
             this.NmbOrder.Id = VsVbExtenstion.VsVbExtenstions.GetString(1128908);
             this.NmbOrder.IsNeeded = true;
             this.NmbOrder.IsUnique = false;
@@ -278,7 +279,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.NmbDownPayment.DefaultValue = 0D;
             this.NmbDownPayment.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
             this.NmbDownPayment.FormatCostom = VsVbExtenstion.VsVbExtenstions.GetString(103728);
-            this.NmbDownPayment.FormatType = Dalratra.Forms.InheritsXtra.IFormatetype.Ammount;
+            this.NmbDownPayment.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbDownPayment.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129054);
             this.NmbDownPayment.IsNeeded = false;
             this.NmbDownPayment.IsUnique = false;
@@ -331,7 +332,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.NmbRest.DefaultValue = 0D;
             this.NmbRest.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
             this.NmbRest.FormatCostom = VsVbExtenstion.VsVbExtenstions.GetString(103728);
-            this.NmbRest.FormatType = Dalratra.Forms.InheritsXtra.IFormatetype.Ammount;
+            this.NmbRest.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbRest.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129202);
             this.NmbRest.IsNeeded = false;
             this.NmbRest.IsUnique = false;
@@ -435,7 +436,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtCloseOrder.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
             this.BtCloseOrder.Id = VsVbExtenstion.VsVbExtenstions.GetString(1129686);
             this.BtCloseOrder.Location = new System.Drawing.Point(191, 472);
-            this.BtCloseOrder.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtCloseOrder.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtCloseOrder.Name = VsVbExtenstion.VsVbExtenstions.GetString(1129762);
             this.BtCloseOrder.Size = new System.Drawing.Size(105, 80);
             this.BtCloseOrder.TabIndex = 73;
@@ -452,7 +453,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtPrint.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
             new Elegant.Ui.ControlImage(VsVbExtenstion.VsVbExtenstions.GetString(32664), global::Dalratra.Properties.Resources.Pic088)});
             this.BtPrint.Location = new System.Drawing.Point(302, 515);
-            this.BtPrint.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtPrint.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtPrint.Name = VsVbExtenstion.VsVbExtenstions.GetString(135970);
             this.BtPrint.Size = new System.Drawing.Size(135, 37);
             this.BtPrint.SmallImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
@@ -585,8 +586,8 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             //
             this.EdInDate.AllowNullValues = false;
             this.EdInDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.EdInDate.DateFormat = Dalratra.Forms.InheritsXtra.DateFormats.MinusShort;
-            this.EdInDate.DateType = Dalratra.Forms.InheritsXtra.IDateType.Miladi;
+            this.EdInDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EdInDate.DateType = Dalratra.IDateType.Miladi;
             this.EdInDate.DateValue = 43785D;
             this.EdInDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EdInDate.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
@@ -652,7 +653,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtPayMethod.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
             this.BtPayMethod.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130336);
             this.BtPayMethod.Location = new System.Drawing.Point(252, 23);
-            this.BtPayMethod.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtPayMethod.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtPayMethod.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130412);
             this.BtPayMethod.Size = new System.Drawing.Size(100, 109);
             this.BtPayMethod.TabIndex = 73;
@@ -668,7 +669,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtCancelRecord.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
             this.BtCancelRecord.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130438);
             this.BtCancelRecord.Location = new System.Drawing.Point(550, 368);
-            this.BtCancelRecord.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtCancelRecord.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtCancelRecord.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130514);
             this.BtCancelRecord.Size = new System.Drawing.Size(227, 50);
             this.BtCancelRecord.TabIndex = 73;
@@ -687,7 +688,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.xtrDataNumber2.DefaultValue = 0D;
             this.xtrDataNumber2.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(106784), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtrDataNumber2.FormatCostom = VsVbExtenstion.VsVbExtenstions.GetString(103728);
-            this.xtrDataNumber2.FormatType = Dalratra.Forms.InheritsXtra.IFormatetype.Custom;
+            this.xtrDataNumber2.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber2.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130576);
             this.xtrDataNumber2.IsNeeded = true;
             this.xtrDataNumber2.IsUnique = true;
@@ -713,7 +714,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtSplit.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
             this.BtSplit.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130652);
             this.BtSplit.Location = new System.Drawing.Point(550, 422);
-            this.BtSplit.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtSplit.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtSplit.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130728);
             this.BtSplit.Size = new System.Drawing.Size(227, 46);
             this.BtSplit.TabIndex = 80;
@@ -728,7 +729,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtBack.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 12F);
             this.BtBack.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130746);
             this.BtBack.Location = new System.Drawing.Point(550, 368);
-            this.BtBack.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtBack.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtBack.Name = VsVbExtenstion.VsVbExtenstions.GetString(1130822);
             this.BtBack.Size = new System.Drawing.Size(227, 50);
             this.BtBack.TabIndex = 80;
@@ -768,7 +769,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtCloseCash.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 10F);
             this.BtCloseCash.Id = VsVbExtenstion.VsVbExtenstions.GetString(1130996);
             this.BtCloseCash.Location = new System.Drawing.Point(94, 520);
-            this.BtCloseCash.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.None;
+            this.BtCloseCash.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtCloseCash.Name = VsVbExtenstion.VsVbExtenstions.GetString(1131072);
             this.BtCloseCash.Size = new System.Drawing.Size(92, 32);
             this.BtCloseCash.TabIndex = 82;
@@ -782,7 +783,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.BtClose.Font = new System.Drawing.Font(VsVbExtenstion.VsVbExtenstions.GetString(44896), 10F);
             this.BtClose.Id = VsVbExtenstion.VsVbExtenstions.GetString(1131122);
             this.BtClose.Location = new System.Drawing.Point(7, 520);
-            this.BtClose.MyCommand = Dalratra.Forms.InheritsXtra.FormCommand.CloseForm;
+            this.BtClose.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             this.BtClose.Name = VsVbExtenstion.VsVbExtenstions.GetString(129498);
             this.BtClose.Size = new System.Drawing.Size(84, 32);
             this.BtClose.TabIndex = 82;

@@ -42,7 +42,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
         /// </summary>
         private static void CloseCash1(TBReader Rd, string BndTp, string OpCurrnecy, string PayedToAc, string CshAc, string POSGD, double OpRate)
         {
-            string n = SpFun.InpuBox("الرصيد المعلق", "", "0", Messages.ValueType.Number).StringValue;
+            string n = SpFun.InpuBox("الرصيد المعلق", "", "0", Dalratra.Forms.Tools.Messages.ValueType.Number).StringValue;
             var vl = EnCoding.Val(n);
             if (vl > 0)
             {
@@ -65,7 +65,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
         /// </summary>
         private static void CloseCash0(TBReader Rd, string BndTp, string OpCurrnecy, string PayedToAc, string CshAc, string POSGD, double OpRate)
         {
-            string n = SpFun.InpuBox("المبلغ المتبقي في الصندوق", "", "0", Messages.ValueType.Number).StringValue;
+            string n = SpFun.InpuBox("المبلغ المتبقي في الصندوق", "", "0", Dalratra.Forms.Tools.Messages.ValueType.Number).StringValue;
             // Empty input posts nothing, and so does a negative count.
             if (n.Length > 0)
             {
@@ -149,7 +149,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             if (BndOp.Length > 0 && POSNm.Length > 0 && ExpAc.Length > 0)
             {
                 // A zero, negative or unreadable amount posts nothing.
-                double amt = EnCoding.Val(SpFun.InpuBox("عيني / ادخلي المبلغ", "", "0", Messages.ValueType.Number).StringValue);
+                double amt = EnCoding.Val(SpFun.InpuBox("عيني / ادخلي المبلغ", "", "0", Dalratra.Forms.Tools.Messages.ValueType.Number).StringValue);
                 if (amt > 0)
                 {
                     //سند صرف

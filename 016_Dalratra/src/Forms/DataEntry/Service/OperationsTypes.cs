@@ -9,7 +9,6 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.InheritsXtra;
 using FastReport;
-using FastReport.Data;
 
 namespace Dalratra.Forms.DataEntry.Service
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Serv;
 using EvteRio.Windows.iGridLib;
-using Bll.Generic;
-using Bll.DotNetReports;
 
 
 namespace Dalratra.Forms.DataEntry.Service

@@ -6,6 +6,7 @@ using Dalratra.Classes;
 using Dalratra.Classes.Jobs;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.Service
 {
@@ -16,7 +17,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // InitializeComponent never assigns components, so it stays null and Dispose skips it.
             components = null;
             InitializeComponent();
-            CardSecurityType = global::CardSecurityType.Card;
+            CardSecurityType = global::Dalratra.CardSecurityType.Card;
             SecurityCardName = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1032);
             MyTools = new AgentCardsPublicTools(this);
         }
@@ -277,7 +278,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.CardNumber.ClearOnNew = true;
             this.CardNumber.DefaultValue = 0D;
             this.CardNumber.FormatCostom = "{0} شخص";
-            this.CardNumber.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.CardNumber.FormatType = Dalratra.IFormatetype.Custom;
             this.CardNumber.Id = "1342364";
             this.CardNumber.IsNeeded = false;
             this.CardNumber.IsUnique = false;

@@ -7,12 +7,10 @@ using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Xtra.Constants;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Xtra.Params;
 using EvteRio.Windows.iGridLib;
 
 #endregion

@@ -2,16 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using PBoardCtl;
-using SignSocket.Client;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.ReportDataXtra;
-using Dalratra.Controls.XtraControls.XtrGrid.Tools;
 using Dalratra.Forms.DataEntry.DataEntrySite;
 using Dalratra.Forms.DataEntry.Service.Components;
-using Dalratra.Forms.DataEntry.Sign;
 using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Service

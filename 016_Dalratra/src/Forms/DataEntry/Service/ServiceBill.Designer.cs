@@ -131,7 +131,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.BtnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.BtnPrint.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtnPrint.Location = new System.Drawing.Point(5, 403);
-            this.BtnPrint.MyCommand = Dalratra.Forms.FormCommand.QuickPrint;
+            this.BtnPrint.MyCommand = Dalratra.Classes.FormCommand.QuickPrint;
             this.BtnPrint.Size = new System.Drawing.Size(132, 33);
             this.BtnPrint.TabIndex = 26;
             this.BtnPrint.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -146,7 +146,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = "0000#";
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = ((uint)(1346098u));
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
@@ -172,8 +172,8 @@ namespace Dalratra.Forms.DataEntry.Service
             // InDate
             // 
             this.InDate.AllowNullValues = false;
-            this.InDate.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.InDate.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.InDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.InDate.DateType = Dalratra.IDateType.Miladi;
             this.InDate.DateValue = 45559D;
             this.InDate.DefaultValue = new System.DateTime(((long)(0)));
             this.InDate.Id = ((uint)(1346174u));
@@ -216,8 +216,8 @@ namespace Dalratra.Forms.DataEntry.Service
             // EdDoneIN
             // 
             this.EdDoneIN.AllowNullValues = false;
-            this.EdDoneIN.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.EdDoneIN.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.EdDoneIN.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EdDoneIN.DateType = Dalratra.IDateType.Miladi;
             this.EdDoneIN.DateValue = 45559D;
             this.EdDoneIN.DefaultValue = new System.DateTime(((long)(0)));
             this.EdDoneIN.Enabled = false;
@@ -273,7 +273,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // SrhCurrency
             // 
             this.SrhCurrency.ClearOnNew = true;
-            this.SrhCurrency.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCurrency.DefaultValue = "";
             this.SrhCurrency.Id = ((uint)(1346552u));
             this.SrhCurrency.IsNeeded = true;
@@ -286,7 +286,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhCurrency.Name = "SrhCurrency";
             this.SrhCurrency.RelatedLabel = null;
             this.SrhCurrency.SaveInField = "Currency";
-            this.SrhCurrency.SearchAutoType = StaticClasses.ICardType.Currency;
+            this.SrhCurrency.SearchAutoType = Dalratra.Classes.ICardType.Currency;
             this.SrhCurrency.SearchCondition = "";
             this.SrhCurrency.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCurrency.Size = new System.Drawing.Size(200, 21);
@@ -307,7 +307,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbRate.ClearOnNew = false;
             this.NmbRate.DefaultValue = 0D;
             this.NmbRate.FormatCostom = "#####";
-            this.NmbRate.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Rate;
+            this.NmbRate.FormatType = Dalratra.IFormatetype.Rate;
             this.NmbRate.Id = ((uint)(1346628u));
             this.NmbRate.IsNeeded = true;
             this.NmbRate.IsUnique = false;
@@ -333,7 +333,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // SrhCostCenter
             // 
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             this.SrhCostCenter.Id = ((uint)(1346704u));
             this.SrhCostCenter.IsNeeded = false;
@@ -346,7 +346,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhCostCenter.Name = "SrhCostCenter";
             this.SrhCostCenter.RelatedLabel = null;
             this.SrhCostCenter.SaveInField = "CostCenter";
-            this.SrhCostCenter.SearchAutoType = StaticClasses.ICardType.CostCenters;
+            this.SrhCostCenter.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhCostCenter.SearchCondition = "";
             this.SrhCostCenter.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCostCenter.Size = new System.Drawing.Size(346, 21);
@@ -360,7 +360,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // SrhAgAccount
             // 
             this.SrhAgAccount.ClearOnNew = true;
-            this.SrhAgAccount.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhAgAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgAccount.DefaultValue = "";
             this.SrhAgAccount.Id = ((uint)(1346780u));
             this.SrhAgAccount.IsNeeded = true;
@@ -373,7 +373,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhAgAccount.Name = "SrhAgAcn";
             this.SrhAgAccount.RelatedLabel = null;
             this.SrhAgAccount.SaveInField = "AgAccount";
-            this.SrhAgAccount.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.SrhAgAccount.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhAgAccount.SearchCondition = "";
             this.SrhAgAccount.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgAccount.Size = new System.Drawing.Size(292, 21);
@@ -387,7 +387,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // SrhAgent
             // 
             this.SrhAgent.ClearOnNew = true;
-            this.SrhAgent.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
             this.SrhAgent.Id = ((uint)(1346856u));
             this.SrhAgent.IsNeeded = true;
@@ -400,7 +400,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhAgent.Name = "SrhAgent";
             this.SrhAgent.RelatedLabel = null;
             this.SrhAgent.SaveInField = "AgentCard";
-            this.SrhAgent.SearchAutoType = StaticClasses.ICardType.AgentsCards;
+            this.SrhAgent.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhAgent.SearchCondition = "";
             this.SrhAgent.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgent.Size = new System.Drawing.Size(308, 21);
@@ -415,7 +415,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // SrhStore
             // 
             this.SrhStore.ClearOnNew = true;
-            this.SrhStore.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhStore.DefaultValue = "";
             this.SrhStore.Id = ((uint)(1346932u));
             this.SrhStore.IsNeeded = true;
@@ -428,7 +428,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhStore.Name = "SrhStore";
             this.SrhStore.RelatedLabel = null;
             this.SrhStore.SaveInField = "Store";
-            this.SrhStore.SearchAutoType = StaticClasses.ICardType.Stores;
+            this.SrhStore.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.SrhStore.SearchCondition = "";
             this.SrhStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhStore.Size = new System.Drawing.Size(292, 21);
@@ -643,8 +643,8 @@ namespace Dalratra.Forms.DataEntry.Service
             // xtrDataDate1
             // 
             this.xtrDataDate1.AllowNullValues = false;
-            this.xtrDataDate1.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.xtrDataDate1.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate1.DateValue = 45559D;
             this.xtrDataDate1.DefaultValue = new System.DateTime(((long)(0)));
             this.xtrDataDate1.Id = ((uint)(1347286u));
@@ -668,7 +668,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = ((uint)(1347400u));
             this.SrhBranch.IsNeeded = false;
@@ -681,7 +681,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhBranch.Name = "SrhBranch";
             this.SrhBranch.RelatedLabel = null;
             this.SrhBranch.SaveInField = "Branch";
-            this.SrhBranch.SearchAutoType = StaticClasses.ICardType.Branches;
+            this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.SrhBranch.SearchCondition = "";
             this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch.Size = new System.Drawing.Size(244, 21);
@@ -695,7 +695,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = ((uint)(1347494u));
             this.xtrSearchData2.IsNeeded = false;
@@ -708,7 +708,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.xtrSearchData2.Name = "xtrSearchData1";
             this.xtrSearchData2.RelatedLabel = null;
             this.xtrSearchData2.SaveInField = "ManageAccount";
-            this.xtrSearchData2.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData2.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData2.SearchCondition = "";
             this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(259, 21);
@@ -723,7 +723,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = ((uint)(1347570u));
             this.SrhProject.IsNeeded = false;
@@ -736,7 +736,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhProject.Name = "SrhProject";
             this.SrhProject.RelatedLabel = null;
             this.SrhProject.SaveInField = "Project";
-            this.SrhProject.SearchAutoType = StaticClasses.ICardType.Projects;
+            this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.SrhProject.SearchCondition = "";
             this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject.Size = new System.Drawing.Size(244, 21);
@@ -750,7 +750,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // SrhCreditCard
             // 
             this.SrhCreditCard.ClearOnNew = true;
-            this.SrhCreditCard.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCreditCard.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCreditCard.DefaultValue = "";
             this.SrhCreditCard.Id = ((uint)(1347646u));
             this.SrhCreditCard.IsNeeded = true;
@@ -763,7 +763,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhCreditCard.Name = "SrhCreditCard";
             this.SrhCreditCard.RelatedLabel = null;
             this.SrhCreditCard.SaveInField = "";
-            this.SrhCreditCard.SearchAutoType = StaticClasses.ICardType.CreditCards;
+            this.SrhCreditCard.SearchAutoType = Dalratra.Classes.ICardType.CreditCards;
             this.SrhCreditCard.SearchCondition = "";
             this.SrhCreditCard.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCreditCard.Size = new System.Drawing.Size(270, 21);
@@ -787,7 +787,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbNetTotal.DefaultValue = 0D;
             this.NmbNetTotal.Font = new System.Drawing.Font("Tahoma", 10F);
             this.NmbNetTotal.FormatCostom = "#####";
-            this.NmbNetTotal.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbNetTotal.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbNetTotal.Id = ((uint)(1347722u));
             this.NmbNetTotal.IsNeeded = false;
             this.NmbNetTotal.IsUnique = false;
@@ -834,7 +834,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbEx.ClearOnNew = true;
             this.NmbEx.DefaultValue = 0D;
             this.NmbEx.FormatCostom = "#####";
-            this.NmbEx.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbEx.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbEx.Id = ((uint)(1347900u));
             this.NmbEx.IsNeeded = false;
             this.NmbEx.IsUnique = false;
@@ -880,7 +880,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbDs.ClearOnNew = true;
             this.NmbDs.DefaultValue = 0D;
             this.NmbDs.FormatCostom = "#####";
-            this.NmbDs.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbDs.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbDs.Id = ((uint)(1348066u));
             this.NmbDs.IsNeeded = false;
             this.NmbDs.IsUnique = false;
@@ -926,7 +926,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbTotal.ClearOnNew = true;
             this.NmbTotal.DefaultValue = 0D;
             this.NmbTotal.FormatCostom = "#####";
-            this.NmbTotal.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbTotal.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbTotal.Id = ((uint)(1348250u));
             this.NmbTotal.IsNeeded = false;
             this.NmbTotal.IsUnique = false;
@@ -985,7 +985,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             this.BtnPayments.Id = ((uint)(1348444u));
             this.BtnPayments.Location = new System.Drawing.Point(207, 77);
-            this.BtnPayments.MyCommand = Dalratra.Forms.FormCommand.None;
+            this.BtnPayments.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtnPayments.Name = "BtnPayments";
             this.BtnPayments.Size = new System.Drawing.Size(94, 21);
             this.BtnPayments.TabIndex = 8;
@@ -998,7 +998,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.BtEntry.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.BtEntry.Id = ((uint)(1348546u));
             this.BtEntry.Location = new System.Drawing.Point(5, 469);
-            this.BtEntry.MyCommand = Dalratra.Forms.FormCommand.None;
+            this.BtEntry.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtEntry.Name = "BtEntry";
             this.BtEntry.Size = new System.Drawing.Size(132, 23);
             this.BtEntry.TabIndex = 27;
@@ -1098,7 +1098,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.ByAddOp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ByAddOp.Id = ((uint)(1349070u));
             this.ByAddOp.Location = new System.Drawing.Point(633, 17);
-            this.ByAddOp.MyCommand = Dalratra.Forms.FormCommand.None;
+            this.ByAddOp.MyCommand = Dalratra.Classes.FormCommand.None;
             this.ByAddOp.Name = "ByAddOp";
             this.ByAddOp.Size = new System.Drawing.Size(96, 110);
             this.ByAddOp.TabIndex = 1;
@@ -1189,7 +1189,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             this.SrhCashAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.SrhCashAccount.ClearOnNew = true;
-            this.SrhCashAccount.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCashAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCashAccount.DefaultValue = "";
             this.SrhCashAccount.Id = ((uint)(1349346u));
             this.SrhCashAccount.IsNeeded = false;
@@ -1202,7 +1202,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhCashAccount.Name = "SrhCashAcn";
             this.SrhCashAccount.RelatedLabel = null;
             this.SrhCashAccount.SaveInField = "";
-            this.SrhCashAccount.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.SrhCashAccount.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhCashAccount.SearchCondition = "";
             this.SrhCashAccount.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCashAccount.Size = new System.Drawing.Size(292, 21);
@@ -1225,7 +1225,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbDownPayment.ClearOnNew = true;
             this.NmbDownPayment.DefaultValue = 0D;
             this.NmbDownPayment.FormatCostom = "#####";
-            this.NmbDownPayment.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbDownPayment.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbDownPayment.Id = ((uint)(1349444u));
             this.NmbDownPayment.IsNeeded = false;
             this.NmbDownPayment.IsUnique = false;

@@ -14,6 +14,8 @@ using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.DataEntry.Service.Components;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
+using RowEventHandler = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.Service
 {
@@ -139,7 +141,7 @@ namespace Dalratra.Forms.DataEntry.Service
                 MyObjects.Items.Add(new RelatedObject(ObjectType.ConditionsForPrint, ICardType.ItemsGroups, EGDetails,
                     Translator.Term(24982)));
 
-                this.CardSecurityType = global::CardSecurityType.OperationBill;
+                this.CardSecurityType = global::Dalratra.CardSecurityType.OperationBill;
                 BtnPrint.DefaultSmallImage = ProgramResource.BTPrint1;
 
                 EGDetails.AddMenuItem(Translator.Term(24176), "|Icons|ADD.png", true).Click += new EventHandler(AddItem_Click);

@@ -8,7 +8,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
-using EnterData = Dalratra.Controls.EnterDataXtra.EnterData;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

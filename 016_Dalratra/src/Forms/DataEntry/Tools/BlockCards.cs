@@ -17,6 +17,7 @@ using Dalratra.Forms.Tools.Messages;
 using Dalratra.Properties;
 using EvteRio.Windows.iGridLib;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
+using RowEventHandler = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler;
 #pragma warning disable
 namespace Dalratra.Forms.DataEntry.Tools
 {

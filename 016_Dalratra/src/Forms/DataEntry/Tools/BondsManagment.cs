@@ -16,7 +16,6 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using ArabicSupport;
 using System.Drawing;
 using StringProtection;
 namespace Dalratra.Forms.DataEntry.Tools

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Tools
 {
     using System;
@@ -358,7 +359,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             //
             this.xtrSearchData28.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.xtrSearchData28.ClearOnNew = true;
-            this.xtrSearchData28.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData28.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData28.DefaultValue = "";
             this.xtrSearchData28.Id = 1255604;
             this.xtrSearchData28.IsNeeded = false;

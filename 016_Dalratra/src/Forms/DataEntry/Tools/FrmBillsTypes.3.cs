@@ -6,7 +6,6 @@ using Elegant.Ui;
 using Microsoft.Office.Interop.Excel;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Classes.DataEntry;
 using Dalratra.Controls;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.EnterData;

@@ -78,7 +78,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhCntuCost
             // 
             this.SrhCntuCost.ClearOnNew = true;
-            this.SrhCntuCost.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCntuCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCntuCost.DefaultValue = "";
             this.SrhCntuCost.Id = ((int)(27943796));
             this.SrhCntuCost.IsNeeded = false;
@@ -90,7 +90,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhCntuCost.Name = "SrhCntuCost";
             this.SrhCntuCost.RelatedLabel = null;
             this.SrhCntuCost.SaveInField = "CntuInventoryCost";
-            this.SrhCntuCost.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.SrhCntuCost.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhCntuCost.SearchCondition = "";
             this.SrhCntuCost.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCntuCost.Size = new System.Drawing.Size(288, 21);
@@ -104,7 +104,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData30
             // 
             this.xtrSearchData30.ClearOnNew = true;
-            this.xtrSearchData30.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData30.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData30.DefaultValue = "";
             this.xtrSearchData30.Id = ((int)(27943872));
             this.xtrSearchData30.IsNeeded = false;
@@ -117,7 +117,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData30.Name = "xtrSearchData30";
             this.xtrSearchData30.RelatedLabel = null;
             this.xtrSearchData30.SaveInField = "AssetAccount";
-            this.xtrSearchData30.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData30.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData30.SearchCondition = "";
             this.xtrSearchData30.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData30.Size = new System.Drawing.Size(301, 21);
@@ -131,7 +131,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhCntuStore
             // 
             this.SrhCntuStore.ClearOnNew = true;
-            this.SrhCntuStore.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhCntuStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCntuStore.DefaultValue = "";
             this.SrhCntuStore.Id = ((int)(27943948));
             this.SrhCntuStore.IsNeeded = false;
@@ -143,7 +143,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhCntuStore.Name = "SrhCntuStore";
             this.SrhCntuStore.RelatedLabel = null;
             this.SrhCntuStore.SaveInField = "CntuInventoryStore";
-            this.SrhCntuStore.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.SrhCntuStore.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhCntuStore.SearchCondition = "";
             this.SrhCntuStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCntuStore.Size = new System.Drawing.Size(288, 21);
@@ -177,7 +177,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = true;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = ((int)(27944176));
             this.xtrSearchData5.IsNeeded = false;
@@ -189,7 +189,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData5.Name = "xtrSearchData5";
             this.xtrSearchData5.RelatedLabel = null;
             this.xtrSearchData5.SaveInField = "DiversOrderAccount";
-            this.xtrSearchData5.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData5.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData5.SearchCondition = "";
             this.xtrSearchData5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData5.Size = new System.Drawing.Size(300, 21);
@@ -203,7 +203,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData6
             // 
             this.xtrSearchData6.ClearOnNew = true;
-            this.xtrSearchData6.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData6.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
             this.xtrSearchData6.Id = ((int)(27944252));
             this.xtrSearchData6.IsNeeded = false;
@@ -215,7 +215,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData6.Name = "xtrSearchData6";
             this.xtrSearchData6.RelatedLabel = null;
             this.xtrSearchData6.SaveInField = "ManufcActAccount";
-            this.xtrSearchData6.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData6.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData6.SearchCondition = "";
             this.xtrSearchData6.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData6.Size = new System.Drawing.Size(300, 21);
@@ -249,7 +249,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = ((int)(27944480));
             this.xtrSearchData3.IsNeeded = false;
@@ -261,7 +261,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData3.Name = "xtrSearchData3";
             this.xtrSearchData3.RelatedLabel = null;
             this.xtrSearchData3.SaveInField = "AssetSoldAccount";
-            this.xtrSearchData3.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData3.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData3.SearchCondition = "";
             this.xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData3.Size = new System.Drawing.Size(300, 21);
@@ -275,7 +275,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = true;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = ((int)(27944556));
             this.xtrSearchData4.IsNeeded = false;
@@ -287,7 +287,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData4.Name = "xtrSearchData4";
             this.xtrSearchData4.RelatedLabel = null;
             this.xtrSearchData4.SaveInField = "ParterAccount";
-            this.xtrSearchData4.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData4.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData4.SearchCondition = "";
             this.xtrSearchData4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData4.Size = new System.Drawing.Size(300, 21);
@@ -321,7 +321,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData9
             // 
             this.xtrSearchData9.ClearOnNew = true;
-            this.xtrSearchData9.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData9.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData9.DefaultValue = "";
             this.xtrSearchData9.Id = ((int)(27944784));
             this.xtrSearchData9.IsNeeded = false;
@@ -333,7 +333,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData9.Name = "xtrSearchData9";
             this.xtrSearchData9.RelatedLabel = null;
             this.xtrSearchData9.SaveInField = "fesso2_account";
-            this.xtrSearchData9.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData9.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData9.SearchCondition = "";
             this.xtrSearchData9.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData9.Size = new System.Drawing.Size(300, 21);
@@ -347,7 +347,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData10
             // 
             this.xtrSearchData10.ClearOnNew = true;
-            this.xtrSearchData10.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData10.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData10.DefaultValue = "";
             this.xtrSearchData10.Id = ((int)(27944860));
             this.xtrSearchData10.IsNeeded = false;
@@ -359,7 +359,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData10.Name = "xtrSearchData10";
             this.xtrSearchData10.RelatedLabel = null;
             this.xtrSearchData10.SaveInField = "fesso3_account";
-            this.xtrSearchData10.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData10.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData10.SearchCondition = "";
             this.xtrSearchData10.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData10.Size = new System.Drawing.Size(300, 21);
@@ -543,7 +543,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData32
             // 
             this.xtrSearchData32.ClearOnNew = true;
-            this.xtrSearchData32.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData32.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData32.DefaultValue = "";
             this.xtrSearchData32.Id = ((int)(27945710));
             this.xtrSearchData32.IsNeeded = false;
@@ -555,7 +555,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData32.Name = "xtrSearchData32";
             this.xtrSearchData32.RelatedLabel = null;
             this.xtrSearchData32.SaveInField = "TaxAccount";
-            this.xtrSearchData32.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData32.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData32.SearchCondition = "";
             this.xtrSearchData32.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData32.Size = new System.Drawing.Size(300, 22);
@@ -612,7 +612,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData8
             // 
             this.xtrSearchData8.ClearOnNew = true;
-            this.xtrSearchData8.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData8.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData8.DefaultValue = "";
             this.xtrSearchData8.Id = ((int)(27945930));
             this.xtrSearchData8.IsNeeded = false;
@@ -624,7 +624,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData8.Name = "xtrSearchData8";
             this.xtrSearchData8.RelatedLabel = null;
             this.xtrSearchData8.SaveInField = "ProductAccount";
-            this.xtrSearchData8.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData8.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData8.SearchCondition = "";
             this.xtrSearchData8.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData8.Size = new System.Drawing.Size(300, 22);
@@ -638,7 +638,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData7
             // 
             this.xtrSearchData7.ClearOnNew = true;
-            this.xtrSearchData7.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData7.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData7.DefaultValue = "";
             this.xtrSearchData7.Id = ((int)(27946006));
             this.xtrSearchData7.IsNeeded = false;
@@ -650,7 +650,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData7.Name = "xtrSearchData7";
             this.xtrSearchData7.RelatedLabel = null;
             this.xtrSearchData7.SaveInField = "WHTaxAccount";
-            this.xtrSearchData7.SearchAutoType = StaticClasses.ICardType.NormalAccounts;
+            this.xtrSearchData7.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData7.SearchCondition = "";
             this.xtrSearchData7.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData7.Size = new System.Drawing.Size(300, 22);
@@ -672,7 +672,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber3.DefaultValue = ((double)(0));
             this.xtrDataNumber3.ExtraKeysCondition = null;
             this.xtrDataNumber3.FormatCostom = "0.00";
-            this.xtrDataNumber3.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            this.xtrDataNumber3.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber3.Id = ((int)(27946082));
             this.xtrDataNumber3.IsNeeded = false;
             this.xtrDataNumber3.IsUnique = false;
@@ -704,7 +704,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber1.DefaultValue = ((double)(0));
             this.xtrDataNumber1.ExtraKeysCondition = null;
             this.xtrDataNumber1.FormatCostom = "0.00";
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = ((int)(27946162));
             this.xtrDataNumber1.IsNeeded = false;
             this.xtrDataNumber1.IsUnique = false;

@@ -1,4 +1,5 @@
 using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
@@ -109,7 +110,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 			this.xtrDataNumber5.DefaultValue = 0D;
 			this.xtrDataNumber5.ExtraKeysCondition = null;
 			this.xtrDataNumber5.FormatCostom = "#,##0.####";
-			this.xtrDataNumber5.FormatType = global::Dalratra.Controls.IFormatetype.Custom;
+			this.xtrDataNumber5.FormatType = Dalratra.IFormatetype.Custom;
 			this.xtrDataNumber5.Id = "nmbMachinePrice";
 			this.xtrDataNumber5.IsNeeded = false;
 			this.xtrDataNumber5.IsUnique = false;
@@ -142,7 +143,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 			this.xtrDataNumber4.DefaultValue = 0D;
 			this.xtrDataNumber4.ExtraKeysCondition = null;
 			this.xtrDataNumber4.FormatCostom = "#,##0.####";
-			this.xtrDataNumber4.FormatType = global::Dalratra.Controls.IFormatetype.Custom;
+			this.xtrDataNumber4.FormatType = Dalratra.IFormatetype.Custom;
 			this.xtrDataNumber4.Id = "nmbMachinePrice";
 			this.xtrDataNumber4.IsNeeded = false;
 			this.xtrDataNumber4.IsUnique = false;
@@ -545,7 +546,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 			this.xtrDataNumber6.DefaultValue = 0D;
 			this.xtrDataNumber6.ExtraKeysCondition = null;
 			this.xtrDataNumber6.FormatCostom = "#,##0.####";
-			this.xtrDataNumber6.FormatType = global::Dalratra.Controls.IFormatetype.Custom;
+			this.xtrDataNumber6.FormatType = Dalratra.IFormatetype.Custom;
 			this.xtrDataNumber6.Id = "xtrDataNumber60";
 			this.xtrDataNumber6.IsNeeded = false;
 			this.xtrDataNumber6.IsUnique = false;

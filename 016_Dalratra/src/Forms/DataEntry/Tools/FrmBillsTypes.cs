@@ -9,6 +9,7 @@ using Dalratra.Controls.ElnoRa;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Assets;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
@@ -188,7 +189,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             InitializeComponent();
 
             // Security
-            SecurityType = global::SecurityType.ByAllow;
+            SecurityType = global::Dalratra.SecurityType.ByAllow;
             SecurityCardName = "SaleBills";
 
             // Combos

@@ -170,7 +170,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber2.DefaultValue = 0D;
             this.xtrDataNumber2.ExtraKeysCondition = null;
             this.xtrDataNumber2.FormatCostom = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(18462);
-            this.xtrDataNumber2.FormatType = Classes.IFormatetype.Custom;
+            this.xtrDataNumber2.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber2.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1248914);
             this.xtrDataNumber2.IsNeeded = false;
             this.xtrDataNumber2.IsUnique = false;

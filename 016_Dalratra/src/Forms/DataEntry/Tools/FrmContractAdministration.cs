@@ -1,5 +1,6 @@
 using System;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

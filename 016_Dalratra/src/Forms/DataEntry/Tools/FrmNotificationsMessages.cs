@@ -150,7 +150,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.NmbNumber.ClearOnNew = true;
             this.NmbNumber.DefaultValue = 0D;
             this.NmbNumber.FormatCostom = "N2";
-            this.NmbNumber.FormatType = global::Dalratra.Classes.IFormatetype.Custom;
+            this.NmbNumber.FormatType = Dalratra.IFormatetype.Custom;
             this.NmbNumber.Id = "1";
             this.NmbNumber.IsNeeded = true;
             this.NmbNumber.IsUnique = true;
@@ -197,8 +197,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrDataDate1
             // 
             this.xtrDataDate1.AllowNullValues = false;
-            this.xtrDataDate1.DateFormat = global::Dalratra.Classes.DateFormats.MinusShort;
-            this.xtrDataDate1.DateType = global::Dalratra.Classes.IDateType.Miladi;
+            this.xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate1.DateValue = 45296;
             this.xtrDataDate1.DefaultValue = new System.DateTime(((long)(0)));
             this.xtrDataDate1.Id = "3";
@@ -308,7 +308,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.SrhUser.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.SrhUser.ClearOnNew = true;
-            this.SrhUser.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhUser.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhUser.DefaultValue = "";
             this.SrhUser.Id = "5";
             this.SrhUser.IsNeeded = true;
@@ -357,7 +357,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhItemCardCategory1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhItemCardCategory1.ClearOnNew = false;
-            this.SrhItemCardCategory1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhItemCardCategory1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhItemCardCategory1.DefaultValue = "";
             this.SrhItemCardCategory1.Id = "ID_104";
             this.SrhItemCardCategory1.IsNeeded = false;

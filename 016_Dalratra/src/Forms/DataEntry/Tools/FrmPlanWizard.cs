@@ -10,7 +10,6 @@ using Dalratra.Controls.VSControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Custumize.ForPlans;
 using Dalratra.Forms.Tools;
-using Xtra.Tables;
 namespace Dalratra.Forms.DataEntry.Tools {
 
     public class FrmPlanWizard : Dalratra.Controls.Forms.XtrCloseForm {
@@ -67,7 +66,7 @@ namespace Dalratra.Forms.DataEntry.Tools {
                 else
                     l2.Add(new StringAndObject(Term(SpFun.CString(t.Value)), t.KeyName));
             }
-            var res = SpFun.InpuBox("Wizard", "Wizard", "", Messages.ValueType.Combo, l2);
+            var res = SpFun.InpuBox("Wizard", "Wizard", "", Dalratra.Forms.Tools.Messages.ValueType.Combo, l2);
             if(res.BoolValue) {
                 foreach(TreeObject t in childs) {
                     // The chosen item returns the KeyName paired with its label. When several

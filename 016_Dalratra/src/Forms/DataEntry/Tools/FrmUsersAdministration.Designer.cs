@@ -203,7 +203,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhPOS
             // 
             this.SrhPOS.ClearOnNew = true;
-            this.SrhPOS.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhPOS.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhPOS.DefaultValue = "";
             this.SrhPOS.Id = "cdCPos";
             this.SrhPOS.IsNeeded = false;
@@ -216,7 +216,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhPOS.Name = "SrhPOS";
             this.SrhPOS.RelatedLabel = null;
             this.SrhPOS.SaveInField = "DrawerNo";
-            this.SrhPOS.SearchAutoType = Dalratra.Controls.ICardType.POSTypes;
+            this.SrhPOS.SearchAutoType = Dalratra.Classes.ICardType.POSTypes;
             this.SrhPOS.SearchCondition = "";
             this.SrhPOS.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhPOS.Size = new System.Drawing.Size(262, 21);
@@ -304,7 +304,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhAgent
             // 
             this.SrhAgent.ClearOnNew = true;
-            this.SrhAgent.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
             this.SrhAgent.Id = "srhAgent";
             this.SrhAgent.IsNeeded = false;
@@ -317,7 +317,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhAgent.Name = "SrhAgent";
             this.SrhAgent.RelatedLabel = null;
             this.SrhAgent.SaveInField = "Agent";
-            this.SrhAgent.SearchAutoType = Dalratra.Controls.ICardType.AgentsCards;
+            this.SrhAgent.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhAgent.SearchCondition = "";
             this.SrhAgent.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgent.Size = new System.Drawing.Size(262, 21);
@@ -331,7 +331,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "cdOption";
             this.xtrSearchData1.IsNeeded = false;
@@ -344,7 +344,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData1.Name = "xtrSearchData1";
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = "Op_cd";
-            this.xtrSearchData1.SearchAutoType = Dalratra.Controls.ICardType.OptionCard;
+            this.xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.OptionCard;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(261, 21);
@@ -395,7 +395,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = "ShCost";
             this.xtrSearchData2.IsNeeded = false;
@@ -408,7 +408,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData2.Name = "xtrSearchData2";
             this.xtrSearchData2.RelatedLabel = null;
             this.xtrSearchData2.SaveInField = "CostCenter";
-            this.xtrSearchData2.SearchAutoType = Dalratra.Controls.ICardType.CostCenters;
+            this.xtrSearchData2.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.xtrSearchData2.SearchCondition = "";
             this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(262, 21);
@@ -422,7 +422,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = "ShBrnch";
             this.xtrSearchData3.IsNeeded = false;
@@ -435,7 +435,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData3.Name = "xtrSearchData3";
             this.xtrSearchData3.RelatedLabel = null;
             this.xtrSearchData3.SaveInField = "Branch";
-            this.xtrSearchData3.SearchAutoType = Dalratra.Controls.ICardType.Branches;
+            this.xtrSearchData3.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.xtrSearchData3.SearchCondition = "";
             this.xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData3.Size = new System.Drawing.Size(262, 21);
@@ -449,7 +449,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = true;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = "ShPrj";
             this.xtrSearchData4.IsNeeded = false;
@@ -462,7 +462,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData4.Name = "xtrSearchData4";
             this.xtrSearchData4.RelatedLabel = null;
             this.xtrSearchData4.SaveInField = "Proj";
-            this.xtrSearchData4.SearchAutoType = Dalratra.Controls.ICardType.Projects;
+            this.xtrSearchData4.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.xtrSearchData4.SearchCondition = "";
             this.xtrSearchData4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData4.Size = new System.Drawing.Size(262, 21);
@@ -476,7 +476,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = true;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = "ShStr";
             this.xtrSearchData5.IsNeeded = false;
@@ -489,7 +489,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData5.Name = "xtrSearchData5";
             this.xtrSearchData5.RelatedLabel = null;
             this.xtrSearchData5.SaveInField = "store_src";
-            this.xtrSearchData5.SearchAutoType = Dalratra.Controls.ICardType.Stores;
+            this.xtrSearchData5.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.xtrSearchData5.SearchCondition = "";
             this.xtrSearchData5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData5.Size = new System.Drawing.Size(262, 21);
@@ -503,7 +503,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData6
             // 
             this.xtrSearchData6.ClearOnNew = true;
-            this.xtrSearchData6.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData6.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
             this.xtrSearchData6.Id = "ShAcc";
             this.xtrSearchData6.IsNeeded = false;
@@ -516,7 +516,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData6.Name = "xtrSearchData6";
             this.xtrSearchData6.RelatedLabel = null;
             this.xtrSearchData6.SaveInField = "Account";
-            this.xtrSearchData6.SearchAutoType = Dalratra.Controls.ICardType.NormalAccounts;
+            this.xtrSearchData6.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData6.SearchCondition = "";
             this.xtrSearchData6.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData6.Size = new System.Drawing.Size(262, 21);

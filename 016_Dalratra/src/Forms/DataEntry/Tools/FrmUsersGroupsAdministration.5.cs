@@ -10,8 +10,8 @@ using System.Data;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Controls;
 using Dalratra.Controls.ViewData;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

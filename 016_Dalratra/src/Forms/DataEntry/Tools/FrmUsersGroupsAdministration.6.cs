@@ -386,7 +386,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       // SrhMainGroup
       //
       this.SrhMainGroup.ClearOnNew = true;
-      this.SrhMainGroup.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+      this.SrhMainGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
       this.SrhMainGroup.DefaultValue = "";
       this.SrhMainGroup.Id = EncodedStrings.Get(1213668);
       this.SrhMainGroup.IsNeeded = false;
@@ -399,7 +399,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.SrhMainGroup.Name = EncodedStrings.Get(1087362);
       this.SrhMainGroup.RelatedLabel = null;
       this.SrhMainGroup.SaveInField = EncodedStrings.Get(106864);
-      this.SrhMainGroup.SearchAutoType = Dalratra.CodeHelper.ICardType.UsersGroups;
+      this.SrhMainGroup.SearchAutoType = Dalratra.Classes.ICardType.UsersGroups;
       this.SrhMainGroup.SearchCondition = "";
       this.SrhMainGroup.SearchType = Dalratra.Controls.SearchType.Normal;
       this.SrhMainGroup.Size = new System.Drawing.Size(321, 21);

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.ViewData;
 using Dalratra.Forms.InheritsXtra;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -1,4 +1,5 @@
 using EncodedText;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

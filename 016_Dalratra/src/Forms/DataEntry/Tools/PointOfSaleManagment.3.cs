@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
-using Dalratra.Controls.Commands;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;

@@ -300,7 +300,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhPostPrnt
             // 
             this.SrhPostPrnt.ClearOnNew = true;
-            this.SrhPostPrnt.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhPostPrnt.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhPostPrnt.DefaultValue = "";
             this.SrhPostPrnt.Id = "SrhPostprn";
             this.SrhPostPrnt.IsNeeded = false;
@@ -312,7 +312,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhPostPrnt.Name = "SrhPostprn";
             this.SrhPostPrnt.RelatedLabel = null;
             this.SrhPostPrnt.SaveInField = "PostPrnt";
-            this.SrhPostPrnt.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Templates;
+            this.SrhPostPrnt.SearchAutoType = Dalratra.Classes.ICardType.Templates;
             this.SrhPostPrnt.SearchCondition = "";
             this.SrhPostPrnt.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhPostPrnt.Size = new System.Drawing.Size(223, 21);
@@ -336,7 +336,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhPrnt
             // 
             this.SrhPrnt.ClearOnNew = true;
-            this.SrhPrnt.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.SrhPrnt.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhPrnt.DefaultValue = "";
             this.SrhPrnt.Id = "SrhPrint";
             this.SrhPrnt.IsNeeded = false;
@@ -348,7 +348,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhPrnt.Name = "SrhPrint";
             this.SrhPrnt.RelatedLabel = null;
             this.SrhPrnt.SaveInField = "Prnt";
-            this.SrhPrnt.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Templates;
+            this.SrhPrnt.SearchAutoType = Dalratra.Classes.ICardType.Templates;
             this.SrhPrnt.SearchCondition = "";
             this.SrhPrnt.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhPrnt.Size = new System.Drawing.Size(223, 21);
@@ -559,7 +559,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = true;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = "SrhCashBranch";
             this.xtrSearchData4.IsNeeded = false;
@@ -571,7 +571,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData4.Name = "SrhCashBranch";
             this.xtrSearchData4.RelatedLabel = null;
             this.xtrSearchData4.SaveInField = "CashBranch";
-            this.xtrSearchData4.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalBonds;
+            this.xtrSearchData4.SearchAutoType = Dalratra.Classes.ICardType.NormalBonds;
             this.xtrSearchData4.SearchCondition = "No Like \'50%\'";
             this.xtrSearchData4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData4.Size = new System.Drawing.Size(223, 21);
@@ -595,7 +595,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = "SrhCashAcc";
             this.xtrSearchData3.IsNeeded = false;
@@ -607,7 +607,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData3.Name = "SrhCashAcc";
             this.xtrSearchData3.RelatedLabel = null;
             this.xtrSearchData3.SaveInField = "CashAcc";
-            this.xtrSearchData3.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalAccounts;
+            this.xtrSearchData3.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData3.SearchCondition = "";
             this.xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData3.Size = new System.Drawing.Size(223, 21);
@@ -641,7 +641,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData9
             // 
             this.xtrSearchData9.ClearOnNew = true;
-            this.xtrSearchData9.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData9.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData9.DefaultValue = "";
             this.xtrSearchData9.Id = "SrhBill";
             this.xtrSearchData9.IsNeeded = false;
@@ -653,7 +653,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData9.Name = "SrhBill";
             this.xtrSearchData9.RelatedLabel = null;
             this.xtrSearchData9.SaveInField = "Bill";
-            this.xtrSearchData9.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalAccounts;
+            this.xtrSearchData9.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData9.SearchCondition = "";
             this.xtrSearchData9.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData9.Size = new System.Drawing.Size(223, 21);
@@ -667,7 +667,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData10
             // 
             this.xtrSearchData10.ClearOnNew = true;
-            this.xtrSearchData10.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData10.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData10.DefaultValue = "";
             this.xtrSearchData10.Id = "SrhBill2";
             this.xtrSearchData10.IsNeeded = false;
@@ -679,7 +679,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData10.Name = "SrhBill2";
             this.xtrSearchData10.RelatedLabel = null;
             this.xtrSearchData10.SaveInField = "Bill2";
-            this.xtrSearchData10.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalAccounts;
+            this.xtrSearchData10.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData10.SearchCondition = "";
             this.xtrSearchData10.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData10.Size = new System.Drawing.Size(223, 21);
@@ -884,7 +884,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = true;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = "SrhProcBillCreditBill2";
             this.xtrSearchData5.IsNeeded = false;
@@ -896,7 +896,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData5.Name = "SrhProcBillCreditBill2";
             this.xtrSearchData5.RelatedLabel = null;
             this.xtrSearchData5.SaveInField = "ProcBillCreditBill2";
-            this.xtrSearchData5.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.ItemsGroups;
+            this.xtrSearchData5.SearchAutoType = Dalratra.Classes.ICardType.ItemsGroups;
             this.xtrSearchData5.SearchCondition = "";
             this.xtrSearchData5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData5.Size = new System.Drawing.Size(223, 22);
@@ -920,7 +920,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "SrhProcBillCreditBill";
             this.xtrSearchData1.IsNeeded = false;
@@ -932,7 +932,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData1.Name = "SrhProcBillCreditBill";
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = "ProcBillCreditBill";
-            this.xtrSearchData1.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Templates;
+            this.xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.Templates;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(223, 22);
@@ -956,7 +956,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData12
             // 
             this.xtrSearchData12.ClearOnNew = true;
-            this.xtrSearchData12.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData12.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData12.DefaultValue = "";
             this.xtrSearchData12.Id = "SrhProcTax0";
             this.xtrSearchData12.IsNeeded = false;
@@ -968,7 +968,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData12.Name = "SrhProcTax0";
             this.xtrSearchData12.RelatedLabel = null;
             this.xtrSearchData12.SaveInField = "ProcTax0";
-            this.xtrSearchData12.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
+            this.xtrSearchData12.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData12.SearchCondition = "";
             this.xtrSearchData12.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData12.Size = new System.Drawing.Size(223, 22);
@@ -1044,7 +1044,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData13
             // 
             this.xtrSearchData13.ClearOnNew = true;
-            this.xtrSearchData13.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData13.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData13.DefaultValue = "";
             this.xtrSearchData13.Id = "SrhProcTax4";
             this.xtrSearchData13.IsNeeded = false;
@@ -1056,7 +1056,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData13.Name = "SrhProcTax4";
             this.xtrSearchData13.RelatedLabel = null;
             this.xtrSearchData13.SaveInField = "ProcTax4";
-            this.xtrSearchData13.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
+            this.xtrSearchData13.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData13.SearchCondition = "";
             this.xtrSearchData13.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData13.Size = new System.Drawing.Size(223, 22);
@@ -1070,7 +1070,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData14
             // 
             this.xtrSearchData14.ClearOnNew = true;
-            this.xtrSearchData14.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData14.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData14.DefaultValue = "";
             this.xtrSearchData14.Id = "SrhProcTax10";
             this.xtrSearchData14.IsNeeded = false;
@@ -1082,7 +1082,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData14.Name = "SrhProcTax10";
             this.xtrSearchData14.RelatedLabel = null;
             this.xtrSearchData14.SaveInField = "ProcTax10";
-            this.xtrSearchData14.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
+            this.xtrSearchData14.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData14.SearchCondition = "";
             this.xtrSearchData14.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData14.Size = new System.Drawing.Size(223, 22);
@@ -1116,7 +1116,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData15
             // 
             this.xtrSearchData15.ClearOnNew = true;
-            this.xtrSearchData15.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData15.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData15.DefaultValue = "";
             this.xtrSearchData15.Id = "SrhProcTax1";
             this.xtrSearchData15.IsNeeded = false;
@@ -1128,7 +1128,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData15.Name = "SrhProcTax1";
             this.xtrSearchData15.RelatedLabel = null;
             this.xtrSearchData15.SaveInField = "ProcTax1";
-            this.xtrSearchData15.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
+            this.xtrSearchData15.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData15.SearchCondition = "";
             this.xtrSearchData15.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData15.Size = new System.Drawing.Size(223, 22);
@@ -1142,7 +1142,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData16
             // 
             this.xtrSearchData16.ClearOnNew = true;
-            this.xtrSearchData16.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData16.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData16.DefaultValue = "";
             this.xtrSearchData16.Id = "SrhProcTax2";
             this.xtrSearchData16.IsNeeded = false;
@@ -1154,7 +1154,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData16.Name = "SrhProcTax2";
             this.xtrSearchData16.RelatedLabel = null;
             this.xtrSearchData16.SaveInField = "ProcTax2";
-            this.xtrSearchData16.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CategoriesTypes;
+            this.xtrSearchData16.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData16.SearchCondition = "";
             this.xtrSearchData16.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData16.Size = new System.Drawing.Size(223, 22);
@@ -1474,7 +1474,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.xtrSearchData7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.xtrSearchData7.ClearOnNew = true;
-            this.xtrSearchData7.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData7.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData7.DefaultValue = "";
             this.xtrSearchData7.Id = "xtrSearchData7";
             this.xtrSearchData7.IsNeeded = false;
@@ -1487,7 +1487,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData7.Name = "xtrSearchData7";
             this.xtrSearchData7.RelatedLabel = null;
             this.xtrSearchData7.SaveInField = "HisTmp";
-            this.xtrSearchData7.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Templates;
+            this.xtrSearchData7.SearchAutoType = Dalratra.Classes.ICardType.Templates;
             this.xtrSearchData7.SearchCondition = "";
             this.xtrSearchData7.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData7.Size = new System.Drawing.Size(240, 21);
@@ -1504,7 +1504,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             | System.Windows.Forms.AnchorStyles.Right));
             this.BtEditPrintTypes.Id = "BtEditPrintTypes";
             this.BtEditPrintTypes.Location = new System.Drawing.Point(33, -7);
-            this.BtEditPrintTypes.MyCommand = Dalratra.Controls.CYDETOR.CompatibleWithProgram.FormCommand.None;
+            this.BtEditPrintTypes.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtEditPrintTypes.Name = "BtEditPrintTypes";
             this.BtEditPrintTypes.PauseEvent = false;
             this.BtEditPrintTypes.Size = new System.Drawing.Size(217, 23);
@@ -1638,7 +1638,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = "xtrSearchData2";
             this.xtrSearchData2.IsNeeded = false;
@@ -1651,7 +1651,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData2.Name = "xtrSearchData2";
             this.xtrSearchData2.RelatedLabel = null;
             this.xtrSearchData2.SaveInField = "StoreName";
-            this.xtrSearchData2.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Stores;
+            this.xtrSearchData2.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.xtrSearchData2.SearchCondition = "";
             this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(325, 21);
@@ -1673,7 +1673,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.ExtraKeysCondition = null;
             this.xtrDataNumber1.FormatCostom = "0";
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Ammount;
             this.xtrDataNumber1.Id = "xtrDataNumber1";
             this.xtrDataNumber1.IsNeeded = false;
             this.xtrDataNumber1.IsUnique = false;
@@ -1697,7 +1697,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData6
             // 
             this.xtrSearchData6.ClearOnNew = true;
-            this.xtrSearchData6.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData6.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
             this.xtrSearchData6.Id = "xtrSearchData6";
             this.xtrSearchData6.IsNeeded = false;
@@ -1710,7 +1710,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData6.Name = "xtrSearchData6";
             this.xtrSearchData6.RelatedLabel = null;
             this.xtrSearchData6.SaveInField = "PriceClass";
-            this.xtrSearchData6.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Currency;
+            this.xtrSearchData6.SearchAutoType = Dalratra.Classes.ICardType.Currency;
             this.xtrSearchData6.SearchCondition = "";
             this.xtrSearchData6.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData6.Size = new System.Drawing.Size(325, 21);
@@ -1836,7 +1836,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.BtDsRst.Id = "BtDsRst";
             this.BtDsRst.Location = new System.Drawing.Point(629, 122);
-            this.BtDsRst.MyCommand = Dalratra.Controls.CYDETOR.CompatibleWithProgram.FormCommand.None;
+            this.BtDsRst.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtDsRst.Name = "BtDsRst";
             this.BtDsRst.PauseEvent = false;
             this.BtDsRst.Size = new System.Drawing.Size(146, 23);
@@ -1881,7 +1881,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData25
             // 
             this.xtrSearchData25.ClearOnNew = true;
-            this.xtrSearchData25.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData25.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData25.DefaultValue = "";
             this.xtrSearchData25.Id = "xtrSearchData25";
             this.xtrSearchData25.IsNeeded = false;
@@ -1894,7 +1894,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData25.Name = "xtrSearchData25";
             this.xtrSearchData25.RelatedLabel = null;
             this.xtrSearchData25.SaveInField = "DefaultProject";
-            this.xtrSearchData25.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Projects;
+            this.xtrSearchData25.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.xtrSearchData25.SearchCondition = "";
             this.xtrSearchData25.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData25.Size = new System.Drawing.Size(325, 21);
@@ -1908,7 +1908,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData26
             // 
             this.xtrSearchData26.ClearOnNew = true;
-            this.xtrSearchData26.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData26.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData26.DefaultValue = "";
             this.xtrSearchData26.Id = "xtrSearchData26";
             this.xtrSearchData26.IsNeeded = false;
@@ -1921,7 +1921,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData26.Name = "xtrSearchData26";
             this.xtrSearchData26.RelatedLabel = null;
             this.xtrSearchData26.SaveInField = "DefaultBranch";
-            this.xtrSearchData26.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Branches;
+            this.xtrSearchData26.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.xtrSearchData26.SearchCondition = "";
             this.xtrSearchData26.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData26.Size = new System.Drawing.Size(325, 21);
@@ -1935,7 +1935,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData11
             // 
             this.xtrSearchData11.ClearOnNew = true;
-            this.xtrSearchData11.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData11.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData11.DefaultValue = "";
             this.xtrSearchData11.Id = "xtrSearchData11";
             this.xtrSearchData11.IsNeeded = false;
@@ -1948,7 +1948,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData11.Name = "xtrSearchData11";
             this.xtrSearchData11.RelatedLabel = null;
             this.xtrSearchData11.SaveInField = "DefaultCostCenter";
-            this.xtrSearchData11.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CostCenters;
+            this.xtrSearchData11.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.xtrSearchData11.SearchCondition = "";
             this.xtrSearchData11.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData11.Size = new System.Drawing.Size(325, 21);

@@ -13,7 +13,6 @@ using Dalratra.Classes;
 
 
 
-using Dalratra.Forms.DataEntry.Sales;
 
 
 

@@ -990,7 +990,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.NmbMvSide.CaptionLenght = 18;
       this.NmbMvSide.CaptionWidth = 125;
       this.NmbMvSide.ClearOnNew = false;
-      this.NmbMvSide.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Custom;
+      this.NmbMvSide.Formatetype = Dalratra.IFormatetype.Custom;
       this.NmbMvSide.Id = "enterNumberData1";
       this.NmbMvSide.IsNeeded = false;
       this.NmbMvSide.IsUnique = false;
@@ -1145,7 +1145,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.NmbBTp.CaptionLenght = 18;
       this.NmbBTp.CaptionWidth = 125;
       this.NmbBTp.ClearOnNew = false;
-      this.NmbBTp.Formatetype = Dalratra.Controls.EnterData.IFormatetype.Custom;
+      this.NmbBTp.Formatetype = Dalratra.IFormatetype.Custom;
       this.NmbBTp.Id = "enterNumberData1";
       this.NmbBTp.IsNeeded = false;
       this.NmbBTp.IsUnique = false;
@@ -1255,7 +1255,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.SrhPrnt.RelatedLabel = null;
       this.SrhPrnt.ReturnFields = "myName";
       this.SrhPrnt.SaveInField = "Prnt1";
-      this.SrhPrnt.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Others;
+      this.SrhPrnt.SearchFor = Dalratra.SearchControlType.Others;
       this.SrhPrnt.SearchIDField = "ID";
       this.SrhPrnt.SearchinFields = "myName";
       this.SrhPrnt.SearchSource = "";
@@ -1282,7 +1282,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.SrhPostPrnt.RelatedLabel = null;
       this.SrhPostPrnt.ReturnFields = "myName";
       this.SrhPostPrnt.SaveInField = "PostPrnt1";
-      this.SrhPostPrnt.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Others;
+      this.SrhPostPrnt.SearchFor = Dalratra.SearchControlType.Others;
       this.SrhPostPrnt.SearchIDField = "ID";
       this.SrhPostPrnt.SearchinFields = "myName";
       this.SrhPostPrnt.SearchSource = "";
@@ -1309,7 +1309,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.enterBySearch1.RelatedLabel = null;
       this.enterBySearch1.ReturnFields = "myName";
       this.enterBySearch1.SaveInField = "myNameE";
-      this.enterBySearch1.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Others;
+      this.enterBySearch1.SearchFor = Dalratra.SearchControlType.Others;
       this.enterBySearch1.SearchIDField = "ID";
       this.enterBySearch1.SearchinFields = "myName";
       this.enterBySearch1.SearchSource = "SELECT * FROM POS_Groups";
@@ -1336,7 +1336,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.enterBySearch8.RelatedLabel = null;
       this.enterBySearch8.ReturnFields = "myName";
       this.enterBySearch8.SaveInField = "CarmyID";
-      this.enterBySearch8.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Accounts;
+      this.enterBySearch8.SearchFor = Dalratra.SearchControlType.Accounts;
       this.enterBySearch8.SearchIDField = "ID";
       this.enterBySearch8.SearchinFields = "myName";
       this.enterBySearch8.SearchSource = "SELECT * FROM Accounts Where TreeType = 4 ORDER BY code";
@@ -1363,7 +1363,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.enterBySearch2.RelatedLabel = null;
       this.enterBySearch2.ReturnFields = "myName";
       this.enterBySearch2.SaveInField = "CashAcc";
-      this.enterBySearch2.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Accounts;
+      this.enterBySearch2.SearchFor = Dalratra.SearchControlType.Accounts;
       this.enterBySearch2.SearchIDField = "ID";
       this.enterBySearch2.SearchinFields = "myName";
       this.enterBySearch2.SearchSource = "SELECT * FROM Accounts Where TreeType = 4 ORDER BY code";
@@ -1390,7 +1390,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.enterBySearch3.RelatedLabel = null;
       this.enterBySearch3.ReturnFields = "myName";
       this.enterBySearch3.SaveInField = "CustomersAcc";
-      this.enterBySearch3.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Accounts;
+      this.enterBySearch3.SearchFor = Dalratra.SearchControlType.Accounts;
       this.enterBySearch3.SearchIDField = "ID";
       this.enterBySearch3.SearchinFields = "myName";
       this.enterBySearch3.SearchSource = "SELECT * FROM Accounts Where TreeType = 4 ORDER BY code";
@@ -1418,7 +1418,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.SrhMainGroup.RelatedLabel = null;
       this.SrhMainGroup.ReturnFields = "myName";
       this.SrhMainGroup.SaveInField = "MainGroup";
-      this.SrhMainGroup.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Groups;
+      this.SrhMainGroup.SearchFor = Dalratra.SearchControlType.Groups;
       this.SrhMainGroup.SearchIDField = "ID";
       this.SrhMainGroup.SearchinFields = "myName";
       this.SrhMainGroup.SearchSource = "SELECT * FROM Groups";
@@ -1470,7 +1470,7 @@ namespace Dalratra.Forms.DataEntry.Tools
       this.enterBySearch5.RelatedLabel = null;
       this.enterBySearch5.ReturnFields = "myName";
       this.enterBySearch5.SaveInField = "Prnt5";
-      this.enterBySearch5.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Others;
+      this.enterBySearch5.SearchFor = Dalratra.SearchControlType.Others;
       this.enterBySearch5.SearchIDField = "ID";
       this.enterBySearch5.SearchinFields = "myName";
       this.enterBySearch5.SearchSource = "";

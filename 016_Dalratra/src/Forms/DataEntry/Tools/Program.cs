@@ -9,6 +9,7 @@ using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.VSControls;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

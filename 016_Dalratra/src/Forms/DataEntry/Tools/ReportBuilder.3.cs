@@ -9,6 +9,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.InheritsXtra.HTMLPrint;
 using StringAndBool = StaticClasses.StringAndBool;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -9,6 +9,7 @@ using Elegant.Ui;
 using System.Collections.Generic;
 using FastReport;
 using FastReport.Utils;
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Tools
 {
     public partial class ReportBuilder : Dalratra.Forms.InheritsXtra.FormDataEntryXtra

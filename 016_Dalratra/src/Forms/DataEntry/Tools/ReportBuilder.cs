@@ -8,15 +8,13 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Tools;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Classes.Reports;
 using Dalratra.Classes;
-using FastReport.Table;
 using FastReport;
-using FastReport.Data;
 using Dalratra.Controls.GenaralControls;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.XtraControls.XtrGrid;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
@@ -87,7 +85,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // Table columns come from LoadTvRowDetails when a row's state changes (handler below),
             // not from the grid itself.
             Tv.AutoLoadGroupDetails = false;
-            this.SecurityType = global::SecurityType.ByAllow;
+            this.SecurityType = global::Dalratra.SecurityType.ByAllow;
             KeysToSave["PORGID"] = "ORDINAL";
             ExtraToSave["REPORTTYPE"] = "ORDINAL";
             FormWillBeLoad += new EventHandler(ReportBuilder_FormWillBeLoad);

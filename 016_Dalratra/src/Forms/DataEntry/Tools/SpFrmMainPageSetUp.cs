@@ -15,7 +15,7 @@ using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.NotificationTools;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Tools.RelatedForms;
-using DataAccessingType = Dalratra.Classes.DataAccessingType;
+using DataAccessingType = Dalratra.DataAccessingType;
 using DataForm = Dalratra.Forms.InheritsXtra.DataForm;
 using StringAndBool = StaticClasses.StringAndBool;
 using StringAndInt = StaticClasses.StringAndInt;
@@ -730,7 +730,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 			this.NmbBondNumber.ClearOnNew = true;
 			this.NmbBondNumber.DefaultValue = 0D;
 			this.NmbBondNumber.FormatCostom = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(103728);
-			this.NmbBondNumber.FormatType = Dalratra.Classes.IFormatetype.Custom;
+			this.NmbBondNumber.FormatType = Dalratra.IFormatetype.Custom;
 			this.NmbBondNumber.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1263142);
 			this.NmbBondNumber.IsNeeded = true;
 			this.NmbBondNumber.IsUnique = true;

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Tools
 {
     public partial class TransfersAdministration : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
@@ -271,7 +272,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhCntuCost
             // 
             this.SrhCntuCost.ClearOnNew = true;
-            this.SrhCntuCost.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCntuCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCntuCost.DefaultValue = "";
             this.SrhCntuCost.Id = StringTable.Get(1266192);
             this.SrhCntuCost.IsNeeded = false;
@@ -284,7 +285,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhCntuCost.Name = StringTable.Get(1189844);
             this.SrhCntuCost.RelatedLabel = null;
             this.SrhCntuCost.SaveInField = StringTable.Get(1266268);
-            this.SrhCntuCost.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.SrhCntuCost.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhCntuCost.SearchCondition = "";
             this.SrhCntuCost.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCntuCost.Size = new System.Drawing.Size(342, 21);
@@ -298,7 +299,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData30
             // 
             this.xtrSearchData30.ClearOnNew = true;
-            this.xtrSearchData30.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData30.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData30.DefaultValue = "";
             this.xtrSearchData30.Id = StringTable.Get(1266306);
             this.xtrSearchData30.IsNeeded = false;
@@ -311,7 +312,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData30.Name = StringTable.Get(1245860);
             this.xtrSearchData30.RelatedLabel = null;
             this.xtrSearchData30.SaveInField = StringTable.Get(1266382);
-            this.xtrSearchData30.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData30.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData30.SearchCondition = "";
             this.xtrSearchData30.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData30.Size = new System.Drawing.Size(342, 21);
@@ -325,7 +326,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhCntuStore
             // 
             this.SrhCntuStore.ClearOnNew = true;
-            this.SrhCntuStore.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCntuStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCntuStore.DefaultValue = "";
             this.SrhCntuStore.Id = StringTable.Get(1266420);
             this.SrhCntuStore.IsNeeded = false;
@@ -338,7 +339,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhCntuStore.Name = StringTable.Get(1189674);
             this.SrhCntuStore.RelatedLabel = null;
             this.SrhCntuStore.SaveInField = StringTable.Get(1266496);
-            this.SrhCntuStore.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.SrhCntuStore.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhCntuStore.SearchCondition = "";
             this.SrhCntuStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCntuStore.Size = new System.Drawing.Size(342, 21);
@@ -352,7 +353,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData23
             // 
             this.xtrSearchData23.ClearOnNew = true;
-            this.xtrSearchData23.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData23.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData23.DefaultValue = "";
             this.xtrSearchData23.Id = StringTable.Get(1266534);
             this.xtrSearchData23.IsNeeded = false;
@@ -365,7 +366,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData23.Name = StringTable.Get(1245036);
             this.xtrSearchData23.RelatedLabel = null;
             this.xtrSearchData23.SaveInField = StringTable.Get(1156996);
-            this.xtrSearchData23.SearchAutoType = Dalratra.ICardType.Branches;
+            this.xtrSearchData23.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.xtrSearchData23.SearchCondition = "";
             this.xtrSearchData23.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData23.Size = new System.Drawing.Size(350, 21);
@@ -379,7 +380,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData22
             // 
             this.xtrSearchData22.ClearOnNew = true;
-            this.xtrSearchData22.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData22.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData22.DefaultValue = "";
             this.xtrSearchData22.Id = StringTable.Get(1266610);
             this.xtrSearchData22.IsNeeded = false;
@@ -392,7 +393,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData22.Name = StringTable.Get(1252692);
             this.xtrSearchData22.RelatedLabel = null;
             this.xtrSearchData22.SaveInField = StringTable.Get(1132614);
-            this.xtrSearchData22.SearchAutoType = Dalratra.ICardType.Projects;
+            this.xtrSearchData22.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.xtrSearchData22.SearchCondition = "";
             this.xtrSearchData22.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData22.Size = new System.Drawing.Size(350, 21);
@@ -438,7 +439,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData20
             // 
             this.xtrSearchData20.ClearOnNew = true;
-            this.xtrSearchData20.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData20.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData20.DefaultValue = "";
             this.xtrSearchData20.Id = StringTable.Get(1266818);
             this.xtrSearchData20.IsNeeded = false;
@@ -451,7 +452,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData20.Name = StringTable.Get(1249220);
             this.xtrSearchData20.RelatedLabel = null;
             this.xtrSearchData20.SaveInField = StringTable.Get(1266894);
-            this.xtrSearchData20.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData20.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData20.SearchCondition = "";
             this.xtrSearchData20.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData20.Size = new System.Drawing.Size(350, 21);
@@ -465,7 +466,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData17
             // 
             this.xtrSearchData17.ClearOnNew = true;
-            this.xtrSearchData17.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData17.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData17.DefaultValue = "";
             this.xtrSearchData17.Id = StringTable.Get(1266930);
             this.xtrSearchData17.IsNeeded = false;
@@ -478,7 +479,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData17.Name = StringTable.Get(1253244);
             this.xtrSearchData17.RelatedLabel = null;
             this.xtrSearchData17.SaveInField = StringTable.Get(1267006);
-            this.xtrSearchData17.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData17.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData17.SearchCondition = "";
             this.xtrSearchData17.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData17.Size = new System.Drawing.Size(350, 21);
@@ -492,7 +493,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData16
             // 
             this.xtrSearchData16.ClearOnNew = true;
-            this.xtrSearchData16.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData16.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData16.DefaultValue = "";
             this.xtrSearchData16.Id = StringTable.Get(1267042);
             this.xtrSearchData16.IsNeeded = false;
@@ -505,7 +506,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData16.Name = StringTable.Get(1162164);
             this.xtrSearchData16.RelatedLabel = null;
             this.xtrSearchData16.SaveInField = StringTable.Get(1267118);
-            this.xtrSearchData16.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData16.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData16.SearchCondition = "";
             this.xtrSearchData16.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData16.Size = new System.Drawing.Size(350, 21);
@@ -519,7 +520,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = true;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = StringTable.Get(1267154);
             this.xtrSearchData5.IsNeeded = false;
@@ -532,7 +533,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData5.Name = StringTable.Get(1077698);
             this.xtrSearchData5.RelatedLabel = null;
             this.xtrSearchData5.SaveInField = StringTable.Get(1157394);
-            this.xtrSearchData5.SearchAutoType = Dalratra.ICardType.AgentsCards;
+            this.xtrSearchData5.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.xtrSearchData5.SearchCondition = "";
             this.xtrSearchData5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData5.Size = new System.Drawing.Size(350, 21);
@@ -546,7 +547,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = StringTable.Get(1267230);
             this.xtrSearchData3.IsNeeded = false;
@@ -559,7 +560,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData3.Name = StringTable.Get(1060800);
             this.xtrSearchData3.RelatedLabel = null;
             this.xtrSearchData3.SaveInField = StringTable.Get(1157248);
-            this.xtrSearchData3.SearchAutoType = Dalratra.ICardType.CostCenters;
+            this.xtrSearchData3.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.xtrSearchData3.SearchCondition = "";
             this.xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData3.Size = new System.Drawing.Size(350, 21);
@@ -573,7 +574,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = true;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = StringTable.Get(1267306);
             this.xtrSearchData4.IsNeeded = false;
@@ -586,7 +587,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData4.Name = StringTable.Get(1077548);
             this.xtrSearchData4.RelatedLabel = null;
             this.xtrSearchData4.SaveInField = StringTable.Get(1158830);
-            this.xtrSearchData4.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData4.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData4.SearchCondition = "";
             this.xtrSearchData4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData4.Size = new System.Drawing.Size(350, 21);
@@ -600,7 +601,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = StringTable.Get(1267382);
             this.xtrSearchData2.IsNeeded = false;
@@ -613,7 +614,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData2.Name = StringTable.Get(1060908);
             this.xtrSearchData2.RelatedLabel = null;
             this.xtrSearchData2.SaveInField = StringTable.Get(1158680);
-            this.xtrSearchData2.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData2.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData2.SearchCondition = "";
             this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(350, 21);
@@ -627,7 +628,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = StringTable.Get(1267458);
             this.xtrSearchData1.IsNeeded = false;
@@ -640,7 +641,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData1.Name = StringTable.Get(108660);
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = StringTable.Get(1156220);
-            this.xtrSearchData1.SearchAutoType = Dalratra.ICardType.Stores;
+            this.xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(350, 21);
@@ -739,7 +740,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData26
             // 
             this.xtrSearchData26.ClearOnNew = true;
-            this.xtrSearchData26.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData26.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData26.DefaultValue = "";
             this.xtrSearchData26.Id = StringTable.Get(1267610);
             this.xtrSearchData26.IsNeeded = false;
@@ -752,7 +753,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData26.Name = StringTable.Get(1239166);
             this.xtrSearchData26.RelatedLabel = null;
             this.xtrSearchData26.SaveInField = StringTable.Get(1267686);
-            this.xtrSearchData26.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData26.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData26.SearchCondition = "";
             this.xtrSearchData26.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData26.Size = new System.Drawing.Size(342, 21);
@@ -766,7 +767,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData27
             // 
             this.xtrSearchData27.ClearOnNew = true;
-            this.xtrSearchData27.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData27.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData27.DefaultValue = "";
             this.xtrSearchData27.Id = StringTable.Get(1267724);
             this.xtrSearchData27.IsNeeded = false;
@@ -779,7 +780,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData27.Name = StringTable.Get(1224280);
             this.xtrSearchData27.RelatedLabel = null;
             this.xtrSearchData27.SaveInField = StringTable.Get(1267800);
-            this.xtrSearchData27.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData27.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData27.SearchCondition = "";
             this.xtrSearchData27.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData27.Size = new System.Drawing.Size(342, 21);
@@ -793,7 +794,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData28
             // 
             this.xtrSearchData28.ClearOnNew = true;
-            this.xtrSearchData28.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData28.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData28.DefaultValue = "";
             this.xtrSearchData28.Id = StringTable.Get(1267838);
             this.xtrSearchData28.IsNeeded = false;
@@ -806,7 +807,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData28.Name = StringTable.Get(1255712);
             this.xtrSearchData28.RelatedLabel = null;
             this.xtrSearchData28.SaveInField = StringTable.Get(1267914);
-            this.xtrSearchData28.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData28.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData28.SearchCondition = "";
             this.xtrSearchData28.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData28.Size = new System.Drawing.Size(342, 21);
@@ -820,7 +821,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData24
             // 
             this.xtrSearchData24.ClearOnNew = true;
-            this.xtrSearchData24.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData24.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData24.DefaultValue = "";
             this.xtrSearchData24.Id = StringTable.Get(1267952);
             this.xtrSearchData24.IsNeeded = false;
@@ -833,7 +834,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData24.Name = StringTable.Get(1245146);
             this.xtrSearchData24.RelatedLabel = null;
             this.xtrSearchData24.SaveInField = StringTable.Get(1161912);
-            this.xtrSearchData24.SearchAutoType = Dalratra.ICardType.Branches;
+            this.xtrSearchData24.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.xtrSearchData24.SearchCondition = "";
             this.xtrSearchData24.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData24.Size = new System.Drawing.Size(350, 21);
@@ -847,7 +848,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData25
             // 
             this.xtrSearchData25.ClearOnNew = true;
-            this.xtrSearchData25.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData25.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData25.DefaultValue = "";
             this.xtrSearchData25.Id = StringTable.Get(1268028);
             this.xtrSearchData25.IsNeeded = false;
@@ -860,7 +861,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData25.Name = StringTable.Get(1239056);
             this.xtrSearchData25.RelatedLabel = null;
             this.xtrSearchData25.SaveInField = StringTable.Get(1162054);
-            this.xtrSearchData25.SearchAutoType = Dalratra.ICardType.Projects;
+            this.xtrSearchData25.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.xtrSearchData25.SearchCondition = "";
             this.xtrSearchData25.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData25.Size = new System.Drawing.Size(350, 21);
@@ -874,7 +875,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData21
             // 
             this.xtrSearchData21.ClearOnNew = true;
-            this.xtrSearchData21.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData21.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData21.DefaultValue = "";
             this.xtrSearchData21.Id = StringTable.Get(1268104);
             this.xtrSearchData21.IsNeeded = false;
@@ -887,7 +888,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData21.Name = StringTable.Get(1252830);
             this.xtrSearchData21.RelatedLabel = null;
             this.xtrSearchData21.SaveInField = StringTable.Get(1268180);
-            this.xtrSearchData21.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData21.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData21.SearchCondition = "";
             this.xtrSearchData21.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData21.Size = new System.Drawing.Size(350, 21);
@@ -933,7 +934,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData18
             // 
             this.xtrSearchData18.ClearOnNew = true;
-            this.xtrSearchData18.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData18.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData18.DefaultValue = "";
             this.xtrSearchData18.Id = StringTable.Get(1268350);
             this.xtrSearchData18.IsNeeded = false;
@@ -946,7 +947,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData18.Name = StringTable.Get(1253106);
             this.xtrSearchData18.RelatedLabel = null;
             this.xtrSearchData18.SaveInField = StringTable.Get(1268426);
-            this.xtrSearchData18.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData18.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData18.SearchCondition = "";
             this.xtrSearchData18.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData18.Size = new System.Drawing.Size(350, 21);
@@ -960,7 +961,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData19
             // 
             this.xtrSearchData19.ClearOnNew = true;
-            this.xtrSearchData19.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData19.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData19.DefaultValue = "";
             this.xtrSearchData19.Id = StringTable.Get(1268462);
             this.xtrSearchData19.IsNeeded = false;
@@ -973,7 +974,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData19.Name = StringTable.Get(1252968);
             this.xtrSearchData19.RelatedLabel = null;
             this.xtrSearchData19.SaveInField = StringTable.Get(1268538);
-            this.xtrSearchData19.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData19.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData19.SearchCondition = "";
             this.xtrSearchData19.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData19.Size = new System.Drawing.Size(350, 21);
@@ -987,7 +988,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData6
             // 
             this.xtrSearchData6.ClearOnNew = true;
-            this.xtrSearchData6.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData6.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
             this.xtrSearchData6.Id = StringTable.Get(1268574);
             this.xtrSearchData6.IsNeeded = false;
@@ -1000,7 +1001,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData6.Name = StringTable.Get(1077848);
             this.xtrSearchData6.RelatedLabel = null;
             this.xtrSearchData6.SaveInField = StringTable.Get(1162526);
-            this.xtrSearchData6.SearchAutoType = Dalratra.ICardType.AgentsCards;
+            this.xtrSearchData6.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.xtrSearchData6.SearchCondition = "";
             this.xtrSearchData6.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData6.Size = new System.Drawing.Size(350, 21);
@@ -1014,7 +1015,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData7
             // 
             this.xtrSearchData7.ClearOnNew = true;
-            this.xtrSearchData7.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData7.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData7.DefaultValue = "";
             this.xtrSearchData7.Id = StringTable.Get(1268650);
             this.xtrSearchData7.IsNeeded = false;
@@ -1027,7 +1028,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData7.Name = StringTable.Get(1108782);
             this.xtrSearchData7.RelatedLabel = null;
             this.xtrSearchData7.SaveInField = StringTable.Get(1162198);
-            this.xtrSearchData7.SearchAutoType = Dalratra.ICardType.CostCenters;
+            this.xtrSearchData7.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.xtrSearchData7.SearchCondition = "";
             this.xtrSearchData7.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData7.Size = new System.Drawing.Size(350, 21);
@@ -1041,7 +1042,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData8
             // 
             this.xtrSearchData8.ClearOnNew = true;
-            this.xtrSearchData8.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData8.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData8.DefaultValue = "";
             this.xtrSearchData8.Id = StringTable.Get(1268726);
             this.xtrSearchData8.IsNeeded = false;
@@ -1054,7 +1055,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData8.Name = StringTable.Get(1104032);
             this.xtrSearchData8.RelatedLabel = null;
             this.xtrSearchData8.SaveInField = StringTable.Get(1268802);
-            this.xtrSearchData8.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData8.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData8.SearchCondition = "";
             this.xtrSearchData8.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData8.Size = new System.Drawing.Size(350, 21);
@@ -1068,7 +1069,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData9
             // 
             this.xtrSearchData9.ClearOnNew = true;
-            this.xtrSearchData9.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData9.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData9.DefaultValue = "";
             this.xtrSearchData9.Id = StringTable.Get(1268838);
             this.xtrSearchData9.IsNeeded = false;
@@ -1081,7 +1082,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData9.Name = StringTable.Get(1115472);
             this.xtrSearchData9.RelatedLabel = null;
             this.xtrSearchData9.SaveInField = StringTable.Get(1268914);
-            this.xtrSearchData9.SearchAutoType = Dalratra.ICardType.NormalAccounts;
+            this.xtrSearchData9.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.xtrSearchData9.SearchCondition = "";
             this.xtrSearchData9.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData9.Size = new System.Drawing.Size(350, 21);
@@ -1095,7 +1096,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData10
             // 
             this.xtrSearchData10.ClearOnNew = true;
-            this.xtrSearchData10.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData10.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData10.DefaultValue = "";
             this.xtrSearchData10.Id = StringTable.Get(1268950);
             this.xtrSearchData10.IsNeeded = false;
@@ -1108,7 +1109,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData10.Name = StringTable.Get(1162936);
             this.xtrSearchData10.RelatedLabel = null;
             this.xtrSearchData10.SaveInField = StringTable.Get(1162314);
-            this.xtrSearchData10.SearchAutoType = Dalratra.ICardType.Stores;
+            this.xtrSearchData10.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.xtrSearchData10.SearchCondition = "";
             this.xtrSearchData10.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData10.Size = new System.Drawing.Size(350, 21);
@@ -1636,7 +1637,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhCurrency
             // 
             this.SrhCurrency.ClearOnNew = true;
-            this.SrhCurrency.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCurrency.DefaultValue = "";
             this.SrhCurrency.Id = StringTable.Get(1269308);
             this.SrhCurrency.IsNeeded = false;
@@ -1649,7 +1650,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhCurrency.Name = StringTable.Get(395224);
             this.SrhCurrency.RelatedLabel = null;
             this.SrhCurrency.SaveInField = StringTable.Get(1160766);
-            this.SrhCurrency.SearchAutoType = Dalratra.ICardType.Currency;
+            this.SrhCurrency.SearchAutoType = Dalratra.Classes.ICardType.Currency;
             this.SrhCurrency.SearchCondition = "";
             this.SrhCurrency.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCurrency.Size = new System.Drawing.Size(281, 21);
@@ -1765,7 +1766,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData11
             // 
             this.xtrSearchData11.ClearOnNew = true;
-            this.xtrSearchData11.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData11.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData11.DefaultValue = "";
             this.xtrSearchData11.Id = StringTable.Get(1269634);
             this.xtrSearchData11.IsNeeded = false;
@@ -1778,7 +1779,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData11.Name = StringTable.Get(1157214);
             this.xtrSearchData11.RelatedLabel = null;
             this.xtrSearchData11.SaveInField = StringTable.Get(490);
-            this.xtrSearchData11.SearchAutoType = Dalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData11.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData11.SearchCondition = "";
             this.xtrSearchData11.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData11.Size = new System.Drawing.Size(270, 21);
@@ -1792,7 +1793,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData12
             // 
             this.xtrSearchData12.ClearOnNew = true;
-            this.xtrSearchData12.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData12.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData12.DefaultValue = "";
             this.xtrSearchData12.Id = StringTable.Get(1269710);
             this.xtrSearchData12.IsNeeded = false;
@@ -1805,7 +1806,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData12.Name = StringTable.Get(1157104);
             this.xtrSearchData12.RelatedLabel = null;
             this.xtrSearchData12.SaveInField = StringTable.Get(466);
-            this.xtrSearchData12.SearchAutoType = Dalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData12.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData12.SearchCondition = "";
             this.xtrSearchData12.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData12.Size = new System.Drawing.Size(270, 21);
@@ -1819,7 +1820,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData13
             // 
             this.xtrSearchData13.ClearOnNew = true;
-            this.xtrSearchData13.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData13.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData13.DefaultValue = "";
             this.xtrSearchData13.Id = StringTable.Get(1269786);
             this.xtrSearchData13.IsNeeded = false;
@@ -1832,7 +1833,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData13.Name = StringTable.Get(1156962);
             this.xtrSearchData13.RelatedLabel = null;
             this.xtrSearchData13.SaveInField = StringTable.Get(442);
-            this.xtrSearchData13.SearchAutoType = Dalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData13.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData13.SearchCondition = "";
             this.xtrSearchData13.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData13.Size = new System.Drawing.Size(270, 21);
@@ -1846,7 +1847,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData14
             // 
             this.xtrSearchData14.ClearOnNew = true;
-            this.xtrSearchData14.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData14.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData14.DefaultValue = "";
             this.xtrSearchData14.Id = StringTable.Get(1269862);
             this.xtrSearchData14.IsNeeded = false;
@@ -1859,7 +1860,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData14.Name = StringTable.Get(1161878);
             this.xtrSearchData14.RelatedLabel = null;
             this.xtrSearchData14.SaveInField = StringTable.Get(418);
-            this.xtrSearchData14.SearchAutoType = Dalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData14.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData14.SearchCondition = "";
             this.xtrSearchData14.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData14.Size = new System.Drawing.Size(270, 21);
@@ -1873,7 +1874,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData15
             // 
             this.xtrSearchData15.ClearOnNew = true;
-            this.xtrSearchData15.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData15.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData15.DefaultValue = "";
             this.xtrSearchData15.Id = StringTable.Get(1269938);
             this.xtrSearchData15.IsNeeded = false;
@@ -1886,7 +1887,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData15.Name = StringTable.Get(1162020);
             this.xtrSearchData15.RelatedLabel = null;
             this.xtrSearchData15.SaveInField = StringTable.Get(394);
-            this.xtrSearchData15.SearchAutoType = Dalratra.ICardType.CategoriesTypes;
+            this.xtrSearchData15.SearchAutoType = Dalratra.Classes.ICardType.CategoriesTypes;
             this.xtrSearchData15.SearchCondition = "";
             this.xtrSearchData15.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData15.Size = new System.Drawing.Size(270, 21);
@@ -2009,7 +2010,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // SrhPrnt
             // 
             this.SrhPrnt.ClearOnNew = true;
-            this.SrhPrnt.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhPrnt.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhPrnt.DefaultValue = "";
             this.SrhPrnt.Enabled = false;
             this.SrhPrnt.Id = StringTable.Get(1270276);
@@ -2023,7 +2024,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhPrnt.Name = StringTable.Get(1131996);
             this.SrhPrnt.RelatedLabel = null;
             this.SrhPrnt.SaveInField = StringTable.Get(1127430);
-            this.SrhPrnt.SearchAutoType = Dalratra.ICardType.Templates;
+            this.SrhPrnt.SearchAutoType = Dalratra.Classes.ICardType.Templates;
             this.SrhPrnt.SearchCondition = "";
             this.SrhPrnt.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhPrnt.Size = new System.Drawing.Size(337, 21);

@@ -12,6 +12,7 @@ using Dalratra.Controls.ViewData;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Properties;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
@@ -97,7 +98,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             KeysToSave["BillType"] = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(236998);
             // These two combos are made read-only for the user.
             CmbType.Editable = CmbUPrice2.Editable = false;
-            SecurityType = global::SecurityType.ByAllow;
+            SecurityType = global::Dalratra.SecurityType.ByAllow;
             SrhCurrency.DefaultValue = DatabaseProperties.DefaultCurrency;
             // The main list and the tree share one ordering.
             Gps.MainOrderBy = Gps.TreeOrderBy = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(99558);

@@ -1071,7 +1071,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(750, 544);
             this.MyDataSource = "AR.YesVouchers";
-            this.MySecurityType = Dalratra.Forms.Inherits.SecurityType.ByAllow;
+            this.MySecurityType = Dalratra.SecurityType.ByAllow;
             this.Name = "UsersGroupsAdministrationOLD";
             this.Text = "FrmUsersAndGroupAdministration";
             this.Word = "UsersGroupsAdministration";

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
@@ -193,7 +194,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData1.SaveInField = "BillType";
             this.xtrSearchData1.SearchAutoType = ICardType.BillsTypes;
             this.xtrSearchData1.SearchCondition = "";
-            this.xtrSearchData1.SearchType = Controls.SearchType.Normal;
+            this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(300, 21);
             this.xtrSearchData1.TabIndex = 0;
             this.xtrSearchData1.Text = "حواله مرجوعی";
@@ -251,7 +252,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData2.SaveInField = "BondType";
             this.xtrSearchData2.SearchAutoType = ICardType.AllBonds;
             this.xtrSearchData2.SearchCondition = "";
-            this.xtrSearchData2.SearchType = Controls.SearchType.Normal;
+            this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(300, 21);
             this.xtrSearchData2.TabIndex = 2;
             this.xtrSearchData2.Text = "حواله مرجوعی";
@@ -309,7 +310,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData3.SaveInField = "StockType";
             this.xtrSearchData3.SearchAutoType = ICardType.TransferWithEntry;
             this.xtrSearchData3.SearchCondition = "";
-            this.xtrSearchData3.SearchType = Controls.SearchType.Normal;
+            this.xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData3.Size = new System.Drawing.Size(300, 21);
             this.xtrSearchData3.TabIndex = 3;
             this.xtrSearchData3.Text = "حواله مرجوعی";
@@ -367,7 +368,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData4.SaveInField = "ProductionOrderType";
             this.xtrSearchData4.SearchAutoType = ICardType.ProductionOrder;
             this.xtrSearchData4.SearchCondition = "";
-            this.xtrSearchData4.SearchType = Controls.SearchType.Normal;
+            this.xtrSearchData4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData4.Size = new System.Drawing.Size(300, 21);
             this.xtrSearchData4.TabIndex = 3;
             this.xtrSearchData4.Text = "حواله مرجوعی";

@@ -152,7 +152,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber2.DefaultValue = 0D;
             this.xtrDataNumber2.ExtraKeysCondition = null;
             this.xtrDataNumber2.FormatCostom = "N2";
-            this.xtrDataNumber2.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.xtrDataNumber2.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber2.Id = "Cf84";
             this.xtrDataNumber2.IsNeeded = false;
             this.xtrDataNumber2.IsUnique = false;
@@ -184,7 +184,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.ExtraKeysCondition = null;
             this.xtrDataNumber1.FormatCostom = "N2";
-            this.xtrDataNumber1.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = "Vxcv";
             this.xtrDataNumber1.IsNeeded = false;
             this.xtrDataNumber1.IsUnique = false;
@@ -272,7 +272,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = "dVhS";
             this.xtrSearchData2.IsNeeded = false;
@@ -563,7 +563,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData13
             // 
             this.xtrSearchData13.ClearOnNew = true;
-            this.xtrSearchData13.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData13.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData13.DefaultValue = "";
             this.xtrSearchData13.Id = "fsfS";
             this.xtrSearchData13.IsNeeded = false;
@@ -590,7 +590,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData12
             // 
             this.xtrSearchData12.ClearOnNew = true;
-            this.xtrSearchData12.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData12.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData12.DefaultValue = "";
             this.xtrSearchData12.Id = "HITa";
             this.xtrSearchData12.IsNeeded = false;
@@ -617,7 +617,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData11
             // 
             this.xtrSearchData11.ClearOnNew = true;
-            this.xtrSearchData11.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData11.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData11.DefaultValue = "";
             this.xtrSearchData11.Id = "QztN";
             this.xtrSearchData11.IsNeeded = false;
@@ -644,7 +644,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = "eXwW";
             this.xtrSearchData3.IsNeeded = false;

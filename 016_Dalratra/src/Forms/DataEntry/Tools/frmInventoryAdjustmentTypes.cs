@@ -3,6 +3,7 @@ using System.Data;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using XTC = Dalratra.Controls.EnterDataXtra.XtrDataCombo;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
@@ -12,7 +13,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         {
             InitializeComponent();
             KeysToSave["BillType"] = ll.bs("117340");
-            SecurityType = global::SecurityType.ByAllow;
+            SecurityType = global::Dalratra.SecurityType.ByAllow;
         }
 
         void LocalPrepare()

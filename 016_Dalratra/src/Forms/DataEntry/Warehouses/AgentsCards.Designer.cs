@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -9,11 +9,8 @@ using Dalratra.Forms.InheritsXtra;
 using DeviceManager;
 using Dalratra.Controls.Ribbon;
 using Elegant.Ui;
-using Dalratra.Controls.Parts;
 using Dalratra.Controls.GenaralControls;
 using static Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
-using Dalratra.Forms.InheritsXtra.RelatedClasses.SDElements;
-using Dalratra.Controls.Reporting.ReportForm;
 using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Forms.DataEntry.Warehouses

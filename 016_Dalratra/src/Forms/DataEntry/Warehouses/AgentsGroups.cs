@@ -149,7 +149,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhMainGroup
             // 
             this.SrhMainGroup.ClearOnNew = false;
-            this.SrhMainGroup.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhMainGroup.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMainGroup.DefaultValue = "";
             this.SrhMainGroup.Id = "";
             this.SrhMainGroup.IsNeeded = false;
@@ -228,7 +228,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhMainAccount
             // 
             this.SrhMainAccount.ClearOnNew = false;
-            this.SrhMainAccount.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhMainAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMainAccount.DefaultValue = "";
             this.SrhMainAccount.Id = "";
             this.SrhMainAccount.IsNeeded = true;
@@ -399,7 +399,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = false;
-            this.xtrSearchData1.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "";
             this.xtrSearchData1.IsNeeded = false;
@@ -426,7 +426,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhUnifiedAccount
             // 
             this.SrhUnifiedAccount.ClearOnNew = false;
-            this.SrhUnifiedAccount.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhUnifiedAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhUnifiedAccount.DefaultValue = "";
             this.SrhUnifiedAccount.Id = "";
             this.SrhUnifiedAccount.IsNeeded = false;

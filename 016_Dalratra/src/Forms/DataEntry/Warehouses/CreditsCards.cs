@@ -6,6 +6,7 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -13,6 +13,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Classes;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Warehouses {
 public partial class FrmBill : FormDataEntryXtra {

@@ -7,10 +7,10 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Forms.DataEntry.Warehouses.RelatedClasses;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

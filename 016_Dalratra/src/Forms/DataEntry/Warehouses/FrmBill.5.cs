@@ -14,6 +14,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
@@ -140,7 +141,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.xtrDataNumber1.DefaultValue = ((double)(0.0));
             this.xtrDataNumber1.ExtraKeysCondition = null;
             this.xtrDataNumber1.FormatCostom = "N_Main";
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = "ENID20074542750769116";
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
@@ -166,8 +167,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // InDate
             // 
             this.InDate.AllowNullValues = false;
-            this.InDate.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.InDate.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.InDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.InDate.DateType = Dalratra.IDateType.Miladi;
             this.InDate.DateValue = 46001D;
             this.InDate.DefaultValue = new System.DateTime(((long)(0)));
             this.InDate.Id = "ENID20074543850600213";
@@ -232,8 +233,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // EdDoneIN
             // 
             this.EdDoneIN.AllowNullValues = false;
-            this.EdDoneIN.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.EdDoneIN.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.EdDoneIN.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EdDoneIN.DateType = Dalratra.IDateType.Miladi;
             this.EdDoneIN.DateValue = 46001D;
             this.EdDoneIN.DefaultValue = new System.DateTime(((long)(0)));
             this.EdDoneIN.Enabled = false;
@@ -303,7 +304,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhCurrency.Name = "SrhCurrency";
             this.SrhCurrency.RelatedLabel = null;
             this.SrhCurrency.SaveInField = "CurrencyID";
-            this.SrhCurrency.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Currency;
+            this.SrhCurrency.SearchAutoType = Dalratra.Classes.ICardType.Currency;
             this.SrhCurrency.SearchCondition = "";
             this.SrhCurrency.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCurrency.Size = new System.Drawing.Size(261, 21);
@@ -325,7 +326,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbRate.DefaultValue = ((double)(0));
             this.NmbRate.ExtraKeysCondition = null;
             this.NmbRate.FormatCostom = "N_Main";
-            this.NmbRate.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Rate;
+            this.NmbRate.FormatType = Dalratra.IFormatetype.Rate;
             this.NmbRate.Id = "ENID200743747873291";
             this.NmbRate.IsNeeded = true;
             this.NmbRate.IsUnique = false;
@@ -363,7 +364,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhCostCenter.Name = "SrhCostCenter";
             this.SrhCostCenter.RelatedLabel = null;
             this.SrhCostCenter.SaveInField = "CostCenterID";
-            this.SrhCostCenter.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CostCenters;
+            this.SrhCostCenter.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhCostCenter.SearchCondition = "";
             this.SrhCostCenter.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCostCenter.Size = new System.Drawing.Size(261, 21);
@@ -390,7 +391,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhAgAccount.Name = "SrhAgAccount";
             this.SrhAgAccount.RelatedLabel = null;
             this.SrhAgAccount.SaveInField = "BankAccountID";
-            this.SrhAgAccount.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalAccounts;
+            this.SrhAgAccount.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhAgAccount.SearchCondition = "";
             this.SrhAgAccount.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgAccount.Size = new System.Drawing.Size(248, 21);
@@ -417,7 +418,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhAgent.Name = "SrhAgent";
             this.SrhAgent.RelatedLabel = null;
             this.SrhAgent.SaveInField = "Agent";
-            this.SrhAgent.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.AgentsCards;
+            this.SrhAgent.SearchAutoType = Dalratra.Classes.ICardType.AgentsCards;
             this.SrhAgent.SearchCondition = "";
             this.SrhAgent.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAgent.Size = new System.Drawing.Size(257, 21);
@@ -444,7 +445,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhStore.Name = "SrhStore";
             this.SrhStore.RelatedLabel = null;
             this.SrhStore.SaveInField = "StoreGuid";
-            this.SrhStore.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Stores;
+            this.SrhStore.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.SrhStore.SearchCondition = "";
             this.SrhStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhStore.Size = new System.Drawing.Size(248, 21);
@@ -696,7 +697,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbPointOfSale.DefaultValue = ((double)(0));
             this.NmbPointOfSale.ExtraKeysCondition = null;
             this.NmbPointOfSale.FormatCostom = "N_Main";
-            this.NmbPointOfSale.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            this.NmbPointOfSale.FormatType = Dalratra.IFormatetype.Custom;
             this.NmbPointOfSale.Id = "ENID200746082259349";
             this.NmbPointOfSale.IsNeeded = false;
             this.NmbPointOfSale.IsUnique = false;
@@ -723,8 +724,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // xtrDataDate1
             // 
             this.xtrDataDate1.AllowNullValues = false;
-            this.xtrDataDate1.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.xtrDataDate1.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate1.DateValue = 46001D;
             this.xtrDataDate1.DefaultValue = new System.DateTime(((long)(0)));
             this.xtrDataDate1.Id = "ENID200756916910128";
@@ -761,7 +762,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhBranch.Name = "SrhBranch";
             this.SrhBranch.RelatedLabel = null;
             this.SrhBranch.SaveInField = "Branch";
-            this.SrhBranch.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Branches;
+            this.SrhBranch.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.SrhBranch.SearchCondition = "";
             this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch.Size = new System.Drawing.Size(248, 21);
@@ -788,7 +789,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhProductAc.Name = "SrhProductAc";
             this.SrhProductAc.RelatedLabel = null;
             this.SrhProductAc.SaveInField = "ProductAccount";
-            this.SrhProductAc.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.NormalAccounts;
+            this.SrhProductAc.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.SrhProductAc.SearchCondition = "";
             this.SrhProductAc.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProductAc.Size = new System.Drawing.Size(244, 21);
@@ -816,7 +817,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhProject.Name = "SrhProject";
             this.SrhProject.RelatedLabel = null;
             this.SrhProject.SaveInField = "ProjectID";
-            this.SrhProject.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Projects;
+            this.SrhProject.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.SrhProject.SearchCondition = "";
             this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject.Size = new System.Drawing.Size(261, 21);
@@ -843,7 +844,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhCreditCard.Name = "SrhCreditCard";
             this.SrhCreditCard.RelatedLabel = null;
             this.SrhCreditCard.SaveInField = "CustomerID";
-            this.SrhCreditCard.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CreditCards;
+            this.SrhCreditCard.SearchAutoType = Dalratra.Classes.ICardType.CreditCards;
             this.SrhCreditCard.SearchCondition = "";
             this.SrhCreditCard.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCreditCard.Size = new System.Drawing.Size(261, 21);
@@ -867,7 +868,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbNetTotal.ExtraKeysCondition = null;
             this.NmbNetTotal.Font = new System.Drawing.Font("Times New Roman", 9F);
             this.NmbNetTotal.FormatCostom = "N_Main";
-            this.NmbNetTotal.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbNetTotal.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbNetTotal.Id = "ENID200746083487399";
             this.NmbNetTotal.IsNeeded = false;
             this.NmbNetTotal.IsUnique = false;
@@ -927,7 +928,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbEx.DefaultValue = ((double)(0));
             this.NmbEx.ExtraKeysCondition = null;
             this.NmbEx.FormatCostom = "N_Main";
-            this.NmbEx.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbEx.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbEx.Id = "ENID200747547188099";
             this.NmbEx.IsNeeded = false;
             this.NmbEx.IsUnique = false;
@@ -974,7 +975,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbDs.DefaultValue = ((double)(0));
             this.NmbDs.ExtraKeysCondition = null;
             this.NmbDs.FormatCostom = "N_Main";
-            this.NmbDs.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbDs.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbDs.Id = "ENID200747547209131";
             this.NmbDs.IsNeeded = false;
             this.NmbDs.IsUnique = false;
@@ -1021,7 +1022,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbTotal.DefaultValue = ((double)(0));
             this.NmbTotal.ExtraKeysCondition = null;
             this.NmbTotal.FormatCostom = "N_Main";
-            this.NmbTotal.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbTotal.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbTotal.Id = "ENID200747554177067";
             this.NmbTotal.IsNeeded = false;
             this.NmbTotal.IsUnique = false;
@@ -1056,7 +1057,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbLcTax.DefaultValue = ((double)(0));
             this.NmbLcTax.ExtraKeysCondition = null;
             this.NmbLcTax.FormatCostom = "N_Main";
-            this.NmbLcTax.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbLcTax.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbLcTax.Id = "ENID200720084276585";
             this.NmbLcTax.IsNeeded = false;
             this.NmbLcTax.IsUnique = false;
@@ -1106,7 +1107,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbDisc.DefaultValue = ((double)(0));
             this.NmbDisc.ExtraKeysCondition = null;
             this.NmbDisc.FormatCostom = "N_Main";
-            this.NmbDisc.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbDisc.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbDisc.Id = "ENID200747763498720";
             this.NmbDisc.IsNeeded = false;
             this.NmbDisc.IsUnique = false;
@@ -1281,7 +1282,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.NmbTax.DefaultValue = ((double)(0));
             this.NmbTax.ExtraKeysCondition = null;
             this.NmbTax.FormatCostom = "N_Main";
-            this.NmbTax.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Ammount;
+            this.NmbTax.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbTax.Id = "ENID200748350857117";
             this.NmbTax.IsNeeded = false;
             this.NmbTax.IsUnique = false;
@@ -1332,7 +1333,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhCurrentStage.Name = "SrhCurrentStage";
             this.SrhCurrentStage.RelatedLabel = null;
             this.SrhCurrentStage.SaveInField = "StageId";
-            this.SrhCurrentStage.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Stages;
+            this.SrhCurrentStage.SearchAutoType = Dalratra.Classes.ICardType.Stages;
             this.SrhCurrentStage.SearchCondition = "";
             this.SrhCurrentStage.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCurrentStage.Size = new System.Drawing.Size(261, 21);
@@ -1374,7 +1375,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.xtrSearchData1.Name = "xtrSearchData1";
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = "BillRecNo";
-            this.xtrSearchData1.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.EntryBills;
+            this.xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.EntryBills;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(261, 21);
@@ -1402,7 +1403,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.xtrSearchData3.Name = "xtrSearchData3";
             this.xtrSearchData3.RelatedLabel = null;
             this.xtrSearchData3.SaveInField = "CatNumber";
-            this.xtrSearchData3.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Category;
+            this.xtrSearchData3.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.xtrSearchData3.SearchCondition = "";
             this.xtrSearchData3.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData3.Size = new System.Drawing.Size(261, 21);
@@ -1430,7 +1431,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.xtrSearchData2.Name = "xtrSearchData2";
             this.xtrSearchData2.RelatedLabel = null;
             this.xtrSearchData2.SaveInField = "CatNumber2";
-            this.xtrSearchData2.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Category;
+            this.xtrSearchData2.SearchAutoType = Dalratra.Classes.ICardType.Category;
             this.xtrSearchData2.SearchCondition = "";
             this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(261, 21);
@@ -1458,7 +1459,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhAddress.Name = "SrhAddress";
             this.SrhAddress.RelatedLabel = null;
             this.SrhAddress.SaveInField = "AddressBookId";
-            this.SrhAddress.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.AddressesCards;
+            this.SrhAddress.SearchAutoType = Dalratra.Classes.ICardType.AddressesCards;
             this.SrhAddress.SearchCondition = "";
             this.SrhAddress.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhAddress.Size = new System.Drawing.Size(378, 21);

@@ -7,9 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using FastColoredTextBoxNS;
 using Dalratra.Classes;
-using Dalratra.Classes.AutoPrints;
-using Dalratra.Classes.DataTypes;
-using Dalratra.Classes.Locators;
 using Dalratra.Classes.Methods;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
@@ -19,14 +16,9 @@ using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Forms.DataEntry.Accountings;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-using Dalratra.Forms.Helpers;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Xtra.SchemaObjectAssistant;
-using Xtra.SchemaObjectAssistant.Accountings;
-using Xtra.SchemaObjectAssistant.Warehouses;
 namespace Dalratra.Forms.DataEntry.Warehouses;
 public partial class FrmBill : FormDataEntryXtra
 {

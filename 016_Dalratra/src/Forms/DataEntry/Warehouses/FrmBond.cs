@@ -4,26 +4,18 @@ using System.Drawing;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using LaptikaInterfaces;
 using Dalratra.Classes;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Accounting;
-using Dalratra.Forms.Entering.Security;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Dalratra.EDReport.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.EventsData;
-using Dalratra.Forms.RunTime.ConvertToInstlBondC;
-using Dalratra.Forms.RunTime.F9;
-using Dalratra.Forms.Entering.AccountingPR;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls.XtrGrid;
-using Dalratra.Forms.RunTime.AccountingPR;
 using GeneralProperties = StaticClasses.GeneralProperties;
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

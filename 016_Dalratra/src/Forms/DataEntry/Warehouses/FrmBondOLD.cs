@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Data;
 using f = Dalratra.Classes.DataFunctions;
 using Dalratra.Forms.Inherits;
 using EvteRio.Windows.iGridLib;

@@ -1,20 +1,15 @@
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using MyLib;
 using StaticClasses;
 using Dalratra.Controls.EnterData;
-using Xtra.Procedures.SqlProcedures;
-using Xtra.Schemas.DataEntry.SalesBills;
 using Dalratra.Controls;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.Explorer;
 using Dalratra.Controls.Explorer;
-using Xtra.DataEntry.Forms.Warehouses.FrmReturn;
 using Dalratra.Forms.InheritsMain;
 using Dalratra.Forms.DataEntry.People;
 using Dalratra.Forms.DataEntry.MultiData;
-using Xtra.Schemas.DataEntry;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.Units;
 

@@ -40,7 +40,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // 
             this.EdReturnDate.AllowNullValues = true;
             this.EdReturnDate.DateFormat = DateFormats.MinusShort;
-            this.EdReturnDate.DateType = Dalratra.Common.IDateType.Miladi;
+            this.EdReturnDate.DateType = Dalratra.IDateType.Miladi;
             this.EdReturnDate.DateValue = 42324D;
             this.EdReturnDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EdReturnDate.Id = null;

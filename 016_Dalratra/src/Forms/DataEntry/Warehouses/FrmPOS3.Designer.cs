@@ -1,4 +1,5 @@
 using Dalratra.Forms.DataEntry.Warehouses.POS3Components;
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
 	#region Frm Class

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Reports;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterData;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -11,18 +11,13 @@ using System.Management;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using Dalratra.Classes;
-using Xtra.web;
 using Dalratra.Controls;
-using Dalratra.Controls.Common;
-using Dalratra.Controls.ControlsLinks;
-using Dalratra.Controls.ControlsLinks.RelatedClasses;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Elegant.Ui;
 using FastReport.Utils;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.ControlsRibbonCreation;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
@@ -30,8 +25,6 @@ using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
-using BillDisplay = Dalratra.Controls.EnterDataXtra.RelatedClasses.BillDisplay;
-using XtrSecBillForAgent = Dalratra.Controls.EnterDataXtra.XtrSecBillForAgent;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

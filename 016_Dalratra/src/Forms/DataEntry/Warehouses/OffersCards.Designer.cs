@@ -1,5 +1,4 @@
 using Dalratra.Classes;
-using Dalratra.Classes.DateAndTime;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;

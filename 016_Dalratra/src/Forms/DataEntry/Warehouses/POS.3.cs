@@ -9,6 +9,7 @@ using Dalratra.Controls.EnterDataXtra;
 using System.Collections.Generic;
 using System.Drawing;
 using EvteRio.Windows.iGridLib;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -12,8 +12,6 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Tools;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Dalratra.Forms.Atteandance;
-using Dalratra.Forms.DataEntry.Warehouses.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

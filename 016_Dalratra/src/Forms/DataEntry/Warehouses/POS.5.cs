@@ -15,7 +15,6 @@ using Dalratra.Classes.Database;
 using Dalratra.Classes.Printing;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra.Events;
-using Dalratra.Controls.EnterDataXtra.MyData;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.Tools;
 using Dalratra.Forms.Tools.Messages;

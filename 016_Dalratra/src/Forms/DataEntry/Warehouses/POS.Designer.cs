@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 #pragma warning disable 1591
 
 namespace Dalratra.Forms.DataEntry.Warehouses
@@ -159,7 +160,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhCurrency
             // 
             this.SrhCurrency.ClearOnNew = true;
-            this.SrhCurrency.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCurrency.DefaultValue = "";
             this.SrhCurrency.Id = "1658824";
             this.SrhCurrency.IsNeeded = true;
@@ -241,7 +242,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // EdDoneIN
             // 
             this.EdDoneIN.AllowNullValues = false;
-            this.EdDoneIN.DateFormat = ArabicGeneralDateFormat.DateFormats.MinusShort;
+            this.EdDoneIN.DateFormat = Dalratra.DateFormats.MinusShort;
             this.EdDoneIN.DateType = IDateType.Miladi;
             this.EdDoneIN.DateValue = 45783D;
             this.EdDoneIN.DefaultValue = new System.DateTime(0L);
@@ -301,7 +302,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // InDate
             // 
             this.InDate.AllowNullValues = false;
-            this.InDate.DateFormat = ArabicGeneralDateFormat.DateFormats.MinusShort;
+            this.InDate.DateFormat = Dalratra.DateFormats.MinusShort;
             this.InDate.DateType = IDateType.Miladi;
             this.InDate.DateValue = 45783D;
             this.InDate.DefaultValue = new System.DateTime(0L);
@@ -351,7 +352,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhStore
             // 
             this.SrhStore.ClearOnNew = true;
-            this.SrhStore.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhStore.DefaultValue = "";
             this.SrhStore.Id = "1659378";
             this.SrhStore.IsNeeded = true;
@@ -381,7 +382,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.BtnPayments.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.BtnPayments.Id = "1659466";
             this.BtnPayments.Location = new System.Drawing.Point(882, 264);
-            this.BtnPayments.MyCommand = Generals.FormCommand.None;
+            this.BtnPayments.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtnPayments.Name = "BtnPayments";
             this.BtnPayments.PauseEvent = false;
             this.BtnPayments.Size = new System.Drawing.Size(86, 21);
@@ -471,7 +472,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // 
             this.SrhAgAccount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAgAccount.ClearOnNew = true;
-            this.SrhAgAccount.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhAgAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgAccount.DefaultValue = "";
             this.SrhAgAccount.Id = "1659770";
             this.SrhAgAccount.IsNeeded = true;
@@ -500,7 +501,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // 
             this.SrhCreditCard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhCreditCard.ClearOnNew = true;
-            this.SrhCreditCard.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhCreditCard.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCreditCard.DefaultValue = "";
             this.SrhCreditCard.Id = "1659846";
             this.SrhCreditCard.IsNeeded = true;
@@ -528,7 +529,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // 
             this.SrhCostCenter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             this.SrhCostCenter.Id = "1659922";
             this.SrhCostCenter.IsNeeded = false;
@@ -709,7 +710,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // 
             this.SrhAgent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.SrhAgent.ClearOnNew = true;
-            this.SrhAgent.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
             this.SrhAgent.Id = "1660512";
             this.SrhAgent.IsNeeded = true;
@@ -739,7 +740,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.BtAddQty.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.BtAddQty.Id = "1660588";
             this.BtAddQty.Location = new System.Drawing.Point(971, 236);
-            this.BtAddQty.MyCommand = Generals.FormCommand.None;
+            this.BtAddQty.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtAddQty.Name = "BtAddQty";
             this.BtAddQty.PauseEvent = false;
             this.BtAddQty.Size = new System.Drawing.Size(33, 31);
@@ -758,7 +759,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.BtDeleteQty.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
             new Elegant.Ui.ControlImage("Pic068", ((System.Drawing.Image)(resources.GetObject("BtDeleteQty.ControlImages"))))});
             this.BtDeleteQty.Location = new System.Drawing.Point(971, 270);
-            this.BtDeleteQty.MyCommand = Generals.FormCommand.None;
+            this.BtDeleteQty.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtDeleteQty.Name = "BtDeleteQty";
             this.BtDeleteQty.PauseEvent = false;
             this.BtDeleteQty.Size = new System.Drawing.Size(33, 31);
@@ -1098,7 +1099,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.BtOpenCash.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.BtOpenCash.Id = "1661826";
             this.BtOpenCash.Location = new System.Drawing.Point(882, 319);
-            this.BtOpenCash.MyCommand = Generals.FormCommand.None;
+            this.BtOpenCash.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtOpenCash.Name = "BtOpenCash";
             this.BtOpenCash.PauseEvent = false;
             this.BtOpenCash.Size = new System.Drawing.Size(117, 21);
@@ -1231,7 +1232,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // xtrDataDate1
             // 
             this.xtrDataDate1.AllowNullValues = false;
-            this.xtrDataDate1.DateFormat = ArabicGeneralDateFormat.DateFormats.MinusShort;
+            this.xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
             this.xtrDataDate1.DateType = IDateType.Miladi;
             this.xtrDataDate1.DateValue = 45783D;
             this.xtrDataDate1.DefaultValue = new System.DateTime(0L);
@@ -1292,7 +1293,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhCashAccount
             // 
             this.SrhCashAccount.ClearOnNew = true;
-            this.SrhCashAccount.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhCashAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCashAccount.DefaultValue = "";
             this.SrhCashAccount.Id = "1662450";
             this.SrhCashAccount.IsNeeded = false;
@@ -1339,7 +1340,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.BtReturn.Id = "1662602";
             this.BtReturn.ImageAlign = System.Drawing.ContentAlignment.BottomRight;
             this.BtReturn.Location = new System.Drawing.Point(971, 202);
-            this.BtReturn.MyCommand = Generals.FormCommand.None;
+            this.BtReturn.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtReturn.Name = "BtReturn";
             this.BtReturn.PauseEvent = false;
             this.BtReturn.Size = new System.Drawing.Size(33, 31);
@@ -1355,7 +1356,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhBrnch
             // 
             this.SrhBrnch.ClearOnNew = true;
-            this.SrhBrnch.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhBrnch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBrnch.DefaultValue = "";
             this.SrhBrnch.Id = "1662678";
             this.SrhBrnch.IsNeeded = false;
@@ -1383,7 +1384,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhPrjct
             // 
             this.SrhPrjct.ClearOnNew = true;
-            this.SrhPrjct.CostomFilter = Generals.CustomSecurityFilter.NeedToSet;
+            this.SrhPrjct.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhPrjct.DefaultValue = "";
             this.SrhPrjct.Id = "1662754";
             this.SrhPrjct.IsNeeded = false;
@@ -1426,7 +1427,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.BtPayments.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.BtPayments.Id = "1662942";
             this.BtPayments.Location = new System.Drawing.Point(207, 672);
-            this.BtPayments.MyCommand = Generals.FormCommand.None;
+            this.BtPayments.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtPayments.Name = "btnPaymentsDetails";
             this.BtPayments.NmbNetTotal = null;
             this.BtPayments.PauseEvent = false;

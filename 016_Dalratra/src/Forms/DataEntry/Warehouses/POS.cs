@@ -11,6 +11,7 @@ using Dalratra.Forms.DataEntry.Warehouses.POSItems;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra;
 
 
 namespace Dalratra.Forms.DataEntry.Warehouses
@@ -214,7 +215,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                 EGDetails.ColumnsSort = new[] { "DcGtId" };
                 MyObjects.Items.Add(new RelatedObject(ObjectType.ConditionsForPrint, ICardType.ItemsGroups, EGDetails, "GtText"));
                 DesignButtons = false;
-                this.CardSecurityType = global::CardSecurityType.Bill;
+                this.CardSecurityType = global::Dalratra.CardSecurityType.Bill;
                 this.BtnPrint.DefaultSmallImage = Classes.ProgramResource.BTPrint1;
 
                 this.GrPrints.DefaultButtonSize = new System.Drawing.Size(165, 40);

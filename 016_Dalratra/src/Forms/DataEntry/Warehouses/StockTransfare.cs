@@ -8,11 +8,8 @@ using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Forms.INheritedForms;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Dalratra.Forms.SearchFind.Finder;
-using Dalratra.Forms.System.Reports;
 using Elegant.Ui;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
@@ -67,9 +64,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         double LocalItemPrice(int Rw)
         { 
             double L = 0; 
-            string Str = Statics.CString(EGDetails[Buty.Item, Rw]);
-            if (UseVariableUnitPrice && !Statics.NoText(Str))
-                L = Statics.GetNumber("Select Price1 From Items Where ItemID = " + Str + ";", DataAccessingType.EntryDataBase);
+            string Str = SpFun.CString(EGDetails[Buty.Item, Rw]);
+            if (UseVariableUnitPrice && !SpFun.NoText(Str))
+                L = SpFun.GetNumber("Select Price1 From Items Where ItemID = " + Str + ";", DataAccessingType.EntryDataBase);
             return L / 1;
         }
 
@@ -110,7 +107,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         private void LocalLoad(string TypeID)
         {
-            MyOrd = Statics.GetTBReader("Select * From DataEntryTypes Where BillGuide=" + TypeID + ";", DataAccessingType.BillDataBase);
+            MyOrd = SpFun.GetTBReader("Select * From DataEntryTypes Where BillGuide=" + TypeID + ";", DataAccessingType.BillDataBase);
             if (!MyOrd.Read()) return;
             this.Name = TypeID;
 
@@ -161,9 +158,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                     double Val = 0, Itms = 0;
                     int ItCol = EGDetails.Cols[Buty.Item].Index;
                     int QtCol = EGDetails.Cols[Buty.Qty].Index;
-                    for (int Xc = 0; Xc < EGDetails.Rows.Count; Xc++) if (!Statics.NoText(EGDetails.Cells[Xc, ItCol].AuxValue))
+                    for (int Xc = 0; Xc < EGDetails.Rows.Count; Xc++) if (!SpFun.NoText(EGDetails.Cells[Xc, ItCol].AuxValue))
                         {
-                            Val += Statics.CNumber( EGDetails.Cells[Xc, QtCol].AuxValue);
+                            Val += SpFun.CNumber( EGDetails.Cells[Xc, QtCol].AuxValue);
                             Itms++;
                         }
                     EGDetails.Cols[Buty.Qty].Text = QtyTxt + ": " + Val.ToString("N2") + " ";
@@ -223,7 +220,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             MyBillsTools.AddItemsGeneralMenues();
             MyBillsTools.PrepareValueBuilder();
             MyBillsTools.LoadItemsStyle();
-            MyBillsTools.SearchInPatchCode = Statics.CBoolean(MyOrd[Buty.CreateNewRow]);
+            MyBillsTools.SearchInPatchCode = SpFun.CBoolean(MyOrd[Buty.CreateNewRow]);
             
         }
 
@@ -234,7 +231,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         private void StockTransfareYX_DataRecordNew(object sender, EventArgs e)
         {
-            InDate.Value = Statics.Now();
+            InDate.Value = SpFun.Now();
         }
         private void StockTransfareYX_Shown(object sender, EventArgs e)
         {

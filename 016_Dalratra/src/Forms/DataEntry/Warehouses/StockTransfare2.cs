@@ -7,6 +7,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
@@ -57,7 +58,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             InitializeComponent();
             // Form Name
             Name = KeysToSave[StringTable.Get(106864)] = StringTable.Get(301132);
-            CardSecurityType = global::CardSecurityType.Bill;
+            CardSecurityType = global::Dalratra.CardSecurityType.Bill;
             BtnPrint.DefaultSmallImage = ProgramResource.BTPrint1;
             // Keeps the information key tied to this form's current From store.
             Statics.InfoWillShow += ny;
@@ -500,7 +501,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.xtrDataNumber1.ClearOnNew = true;
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = StringTable.Get(103728);
-            this.xtrDataNumber1.FormatType = Dalratra.Controls.EnterDataXtra.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             ((Elegant.Ui.Control)(this.xtrDataNumber1)).Id = StringTable.Get(1663642);
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
@@ -544,8 +545,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // InDate
             // 
             this.InDate.AllowNullValues = false;
-            this.InDate.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.InDate.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.InDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.InDate.DateType = Dalratra.IDateType.Miladi;
             this.InDate.DateValue = 44101D;
             this.InDate.DefaultValue = new System.DateTime(0L);
             ((Elegant.Ui.Control)(this.InDate)).Id = StringTable.Get(1663794);
@@ -627,7 +628,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhFromStore
             // 
             this.SrhFromStore.ClearOnNew = true;
-            this.SrhFromStore.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhFromStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhFromStore.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhFromStore)).Id = StringTable.Get(1663946);
             this.SrhFromStore.IsNeeded = true;
@@ -639,7 +640,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhFromStore.Name = StringTable.Get(1664046);
             this.SrhFromStore.RelatedLabel = null;
             this.SrhFromStore.SaveInField = StringTable.Get(217848);
-            this.SrhFromStore.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Stores;
+            this.SrhFromStore.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.SrhFromStore.SearchCondition = "";
             this.SrhFromStore.Size = new System.Drawing.Size(263, 21);
             this.SrhFromStore.TabIndex = 21;
@@ -652,8 +653,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // EdDoneIN
             // 
             this.EdDoneIN.AllowNullValues = false;
-            this.EdDoneIN.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.EdDoneIN.DateType = Dalratra.Controls.EnterDataXtra.IDateType.Miladi;
+            this.EdDoneIN.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EdDoneIN.DateType = Dalratra.IDateType.Miladi;
             this.EdDoneIN.DateValue = 44101D;
             this.EdDoneIN.DefaultValue = new System.DateTime(0L);
             this.EdDoneIN.Enabled = false;
@@ -677,7 +678,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhToStore
             // 
             this.SrhToStore.ClearOnNew = true;
-            this.SrhToStore.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhToStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhToStore.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhToStore)).Id = StringTable.Get(1664150);
             this.SrhToStore.IsNeeded = true;
@@ -689,7 +690,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhToStore.Name = StringTable.Get(1664246);
             this.SrhToStore.RelatedLabel = null;
             this.SrhToStore.SaveInField = StringTable.Get(320932);
-            this.SrhToStore.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.Stores;
+            this.SrhToStore.SearchAutoType = Dalratra.Classes.ICardType.Stores;
             this.SrhToStore.SearchCondition = "";
             this.SrhToStore.Size = new System.Drawing.Size(259, 21);
             this.SrhToStore.TabIndex = 21;
@@ -744,7 +745,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // SrhCostCenter
             // 
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Controls.EnterDataXtra.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
             ((Elegant.Ui.Control)(this.SrhCostCenter)).Id = StringTable.Get(1664422);
             this.SrhCostCenter.IsNeeded = false;
@@ -756,7 +757,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhCostCenter.Name = StringTable.Get(518644);
             this.SrhCostCenter.RelatedLabel = null;
             this.SrhCostCenter.SaveInField = StringTable.Get(304);
-            this.SrhCostCenter.SearchAutoType = Dalratra.Controls.EnterDataXtra.ICardType.CostCenters;
+            this.SrhCostCenter.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.SrhCostCenter.SearchCondition = "";
             this.SrhCostCenter.Size = new System.Drawing.Size(207, 21);
             this.SrhCostCenter.TabIndex = 47;

@@ -19,7 +19,6 @@ using EvteRio.Windows.iGridLib;
 using System.Windows.Forms;
 using Dalratra;
 using Dalratra.Properties;
-using Dalratra.Classes.Printing;
 using Dalratra.Forms.Reports;
 #endregion
 

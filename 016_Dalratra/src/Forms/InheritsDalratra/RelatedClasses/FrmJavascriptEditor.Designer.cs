@@ -1,4 +1,3 @@
-using Dalratra.Controls.ElnoRa.SpScriptingText;
 using Dalratra.Controls.VSControls;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Classes.Constants;
+using static Dalratra.Classes.Constants;
 using Dalratra.Classes;
 
 

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Classes.Constants;
+using static Dalratra.Classes.Constants;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Classes.Constants;
+using static Dalratra.Classes.Constants;
 using Dalratra.Classes;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses

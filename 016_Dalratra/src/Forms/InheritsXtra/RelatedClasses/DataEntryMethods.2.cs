@@ -329,7 +329,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         }
 
         public static GroupLockDataEntry PrepareFormWithGroupRules(DataForm _frm, Controls.EnterDataXtra.XtrSearchData _cost,
-            Controls.EnterDataXtra.XtrSearchData _project, Controls.EnterDataXtra.XtrSearchData _branch, Controls.EnterDataXtra.XtrSearchData _store)
+            Controls.EnterDataXtra.XtrSearchData _project, Controls.EnterDataXtra.XtrSearchData _branch, Controls.EnterDataXtra.XtrSearchData _store = null)
         {
             // This overload has no cash-account lookup and passes null for it. The currency always
             // comes from the form.

@@ -1,6 +1,5 @@
 using System;
 using Dalratra.Classes;
-using Dalratra.Classes.DbAnalyze;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Xl = Dalratra.Forms.DataEntry.Custumize.Tools.DataEntryFormProp;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.DataEntry.Tools;
-using Dalratra.Forms.Explorer;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Classes.Database;
 using Dalratra.Controls.EnterData;
@@ -13,7 +12,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.ElnoRa.SpDataControls;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Classes.Expressions.Variables;
+using Dalratra.Forms.Tools;
 
 #pragma warning disable CS0108 // '_' hides inherited member '_'. Use the new keyword if hiding was intended.
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses

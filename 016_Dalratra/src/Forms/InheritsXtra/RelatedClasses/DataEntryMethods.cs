@@ -26,7 +26,6 @@ using Dalratra.Controls.ViewData;
 using Dalratra.Forms;
 
 using FileTools = StaticClasses.FileTools;
-using ImageExportFormat = FastReport.Export.Image.ImageExportFormat;
 using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses

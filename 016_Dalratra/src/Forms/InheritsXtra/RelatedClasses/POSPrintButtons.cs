@@ -5,7 +5,7 @@ using Dalratra.Forms.DataEntry.Warehouses;
 using System.ComponentModel;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Classes;
-using Dalratra.Classes.Constants;
+using static Dalratra.Classes.Constants;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 {

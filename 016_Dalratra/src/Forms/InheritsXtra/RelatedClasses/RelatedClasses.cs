@@ -18,6 +18,7 @@ using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.DataEntry.Warehouses;
 using static Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
 using Dalratra.Forms.Tools.Messages;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses{
     public class GroupLockDataEntry{

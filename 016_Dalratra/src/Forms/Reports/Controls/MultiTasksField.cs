@@ -5,7 +5,6 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using System.Windows.Forms.Ribbon;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows;

@@ -1,5 +1,6 @@
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Classes;
 namespace Dalratra.Forms.Reports.DinamicReports
 {
     partial class DueNotePapers

@@ -50,7 +50,7 @@ namespace Dalratra.Forms.Tools.Messages
             this.spDataButton1.Id = "apply_button";
             this.spDataButton1.Location = new System.Drawing.Point(157, 229);
             this.spDataButton1.MainField = "";
-            this.spDataButton1.MyCommand = Dalratra.Classes.Commands.FormCommand.CloseForm;
+            this.spDataButton1.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             this.spDataButton1.Name = "spDataButton1";
             this.spDataButton1.Size = new System.Drawing.Size(120, 25);
             this.spDataButton1.TabIndex = 16;

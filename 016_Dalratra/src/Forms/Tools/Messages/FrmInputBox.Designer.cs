@@ -114,7 +114,7 @@ namespace Dalratra.Forms.Tools.Messages
             this.BtBrowse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.BtBrowse.Id = "BtBrowse";
             this.BtBrowse.Location = new System.Drawing.Point(429, 62);
-            this.BtBrowse.MyCommand = Dalratra.Controls.Ribbon.FormCommand.None;
+            this.BtBrowse.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtBrowse.Name = "BtBrowse";
             this.BtBrowse.Size = new System.Drawing.Size(75, 23);
             this.BtBrowse.TabIndex = 9;
@@ -155,8 +155,8 @@ namespace Dalratra.Forms.Tools.Messages
             // eDt
             // 
             this.eDt.AllowNullValues = false;
-            this.eDt.DateFormat = CalendarConvertor.DateFormats.MinusShort;
-            this.eDt.DateType = CalendarConvertor.IDateType.Miladi;
+            this.eDt.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.eDt.DateType = Dalratra.IDateType.Miladi;
             this.eDt.DateValue = 43705D;
             this.eDt.DefaultValue = new System.DateTime(0L);
             this.eDt.Id = "Txt";

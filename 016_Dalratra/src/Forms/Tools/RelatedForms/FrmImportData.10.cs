@@ -88,7 +88,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
 			}
 			return TDt;
 		}
-		public DataTable SelectValues(DataTable Dt, DataColumn[] Flds) {
+		public DataTable SelectValues(DataTable Dt, params DataColumn[] Flds) {
 			DataTable BFDt = new DataTable();
 
 			bool BlGot;
@@ -147,7 +147,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
 				}
 			}
 		}
-		private void CheckBeforeSave(DataTable Dt, int Dx, string[] IdFld) {
+		private void CheckBeforeSave(DataTable Dt, int Dx, params string[] IdFld) {
 			string Fstr = "";
 			Dt = null;
 			// A table is checked only once, because after it is loaded into Ads, later calls skip

@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using Elegant.Ui;
 using Excel = Microsoft.Office.Interop.Excel;
 using Dalratra.Classes;
-using Dalratra.Enums;
 using Dalratra.Properties;
-using Dalratra.Tools;
-using Dalratra.Tools.Enums;
 using Dalratra.Controls;
 
 namespace Dalratra.Forms.Tools.RelatedForms

@@ -75,7 +75,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                 Classes.SpFun.CString(Dr["T49"]) + "," + Classes.SpFun.CString(Dr["ControlType"]) + "," + Classes.SpFun.CString(Dr["FieldName"]) + "," + 
                 (Classes.SpFun.NoText(Dr["Condition"]) ? "''" : "'" + Classes.SpFun.CString(Dr["Condition"]) + "'") + "," + (Classes.SpFun.NoText(Dr["Isformula"]) ? "''" 
                 : Classes.SpFun.BytesToString((byte[])Dr["Isformula"])) + "," + (Classes.SpFun.NoText(Dr["ReportColumn"]) ? "''" : "'" + Classes.SpFun.CString(Dr["ReportColumn"]).Replace("'", "''") + "'"), true);
-            int T = (int)Classes.SpFun.GetNumber("Select Max(T35) From `GFWG Extra Header Data` ", Types.DataAccessingType.Executable);
+            int T = (int)Classes.SpFun.GetNumber("Select Max(T35) From `GFWG Extra Header Data` ", Dalratra.DataAccessingType.Executable);
             D5.RowFilter = " T34 = " + Classes.SpFun.CString(Dr["T34"]);
             foreach (System.Data.DataRow d in D5.ToTable().Rows)
             {

@@ -27,7 +27,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
             this.BtSave.Id = Cda.Properties.Resources.KeyCode;
             this.BtSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtSave.Location = new System.Drawing.Point(89, 523);
-            this.BtSave.MyCommand = Types.FormCommand.None;
+            this.BtSave.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtSave.Name = "BtSave";
             this.BtSave.Size = new System.Drawing.Size(139, 30);
             this.BtSave.TabIndex = 12;
@@ -41,7 +41,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
             this.BtClose.Id = Cda.Properties.Resources.KeyCode;
             this.BtClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtClose.Location = new System.Drawing.Point(237, 523);
-            this.BtClose.MyCommand = Types.FormCommand.CloseForm;
+            this.BtClose.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             this.BtClose.Name = "BtClose";
             this.BtClose.Size = new System.Drawing.Size(139, 30);
             this.BtClose.TabIndex = 13;
@@ -96,7 +96,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
             // 
             this.BtBrowse.Id = Cda.Properties.Resources.KeyCode;
             this.BtBrowse.Location = new System.Drawing.Point(587, 9);
-            this.BtBrowse.MyCommand = Types.FormCommand.None;
+            this.BtBrowse.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtBrowse.Name = "BtBrowse";
             this.BtBrowse.Size = new System.Drawing.Size(96, 21);
             this.BtBrowse.TabIndex = 15;
@@ -110,7 +110,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
             this.BtAccept.Id = Cda.Properties.Resources.KeyCode;
             this.BtAccept.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtAccept.Location = new System.Drawing.Point(385, 523);
-            this.BtAccept.MyCommand = Types.FormCommand.None;
+            this.BtAccept.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtAccept.Name = "BtAccept";
             this.BtAccept.Size = new System.Drawing.Size(139, 30);
             this.BtAccept.TabIndex = 16;

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using Elegant.Ui;
 using Dalratra.Classes;
-using Dalratra.Classes.PlugInHandler;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.Forms;
@@ -13,7 +12,6 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using EvteRio.Windows.iGridLib;
-using Follow;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {

@@ -24,7 +24,6 @@ using Microsoft.Office.Interop.Word;
 using FastColoredTextBoxNS;
 using AxZKFPEngXControl;
 using FastReport;
-using FastReport.Export.Pdf;
 using VelviVan;
 using XPExplorerBar;
 using EvteRio.Windows.iGridLib;

@@ -9,7 +9,6 @@ using Dalratra.Controls.EnterData.ViewData.Tree;
 using Dalratra.Controls.VSControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Properties;
-using FormsMessages = Dalratra.Forms.Mesages.FormsMessages;
 
 namespace Dalratra.Forms.Tools.Tamplates
 {
@@ -118,7 +117,7 @@ namespace Dalratra.Forms.Tools.Tamplates
             this.BtImport.Id = "ل15ءتاج";
             this.BtImport.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtImport.Location = new System.Drawing.Point(11, 68);
-            this.BtImport.MyCommand = Dalratra.Constants.FormCommand.None;
+            this.BtImport.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtImport.Name = "BtImport";
             this.BtImport.Size = new System.Drawing.Size(222, 47);
             this.BtImport.TabIndex = 4;
@@ -132,7 +131,7 @@ namespace Dalratra.Forms.Tools.Tamplates
             this.BtExport.Id = "ل16ءتاج";
             this.BtExport.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtExport.Location = new System.Drawing.Point(11, 239);
-            this.BtExport.MyCommand = Dalratra.Constants.FormCommand.None;
+            this.BtExport.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtExport.Name = "BtExport";
             this.BtExport.Size = new System.Drawing.Size(222, 47);
             this.BtExport.TabIndex = 3;
@@ -147,7 +146,7 @@ namespace Dalratra.Forms.Tools.Tamplates
             this.BtDesign.Id = "ل17ءتاج";
             this.BtDesign.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtDesign.Location = new System.Drawing.Point(11, 182);
-            this.BtDesign.MyCommand = Dalratra.Constants.FormCommand.None;
+            this.BtDesign.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtDesign.Name = "BtDesign";
             this.BtDesign.Size = new System.Drawing.Size(222, 47);
             this.BtDesign.TabIndex = 2;
@@ -162,7 +161,7 @@ namespace Dalratra.Forms.Tools.Tamplates
             this.BtDelete.Id = "ل18ءتاج";
             this.BtDelete.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtDelete.Location = new System.Drawing.Point(11, 125);
-            this.BtDelete.MyCommand = Dalratra.Constants.FormCommand.None;
+            this.BtDelete.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtDelete.Name = "BtDelete";
             this.BtDelete.Size = new System.Drawing.Size(222, 47);
             this.BtDelete.TabIndex = 1;
@@ -177,7 +176,7 @@ namespace Dalratra.Forms.Tools.Tamplates
             this.BtNew.Id = "ل19ءتاج";
             this.BtNew.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtNew.Location = new System.Drawing.Point(11, 11);
-            this.BtNew.MyCommand = Dalratra.Constants.FormCommand.None;
+            this.BtNew.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtNew.Name = "BtNew";
             this.BtNew.Size = new System.Drawing.Size(222, 47);
             this.BtNew.TabIndex = 0;
@@ -190,7 +189,7 @@ namespace Dalratra.Forms.Tools.Tamplates
             this.BtClose.Id = "لف10ءتاج";
             this.BtClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtClose.Location = new System.Drawing.Point(357, 307);
-            this.BtClose.MyCommand = Dalratra.Constants.FormCommand.CloseForm;
+            this.BtClose.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             this.BtClose.Name = "BtClose";
             this.BtClose.Size = new System.Drawing.Size(200, 47);
             this.BtClose.TabIndex = 3;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Classes.Statments;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools

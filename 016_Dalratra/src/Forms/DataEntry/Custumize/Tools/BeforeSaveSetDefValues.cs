@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.Statments;
 using ControlsLibraries = Dalratra.Controls.ControlsLibraries;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;

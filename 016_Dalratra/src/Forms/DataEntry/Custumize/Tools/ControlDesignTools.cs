@@ -12,7 +12,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using Dalratra.Classes;
-using Dalratra.Controls.Buttons;
 using Dalratra.Controls;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;

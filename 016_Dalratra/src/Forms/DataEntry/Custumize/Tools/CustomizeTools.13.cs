@@ -176,7 +176,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             List<TowStringsValue> lstOfForms = DefaultDesignForms.GetTypeDefaultForms(_frmTp);
             if (lstOfForms.Count < 1) return;
             foreach (TowStringsValue item in lstOfForms) _strObjs.Add(new StringAndObject(item.Value1, item.Value2));
-            var Res = SpFun.InpuBox("ThisFormHasNoDefaultSetupChoseOneFromList", 5220, "Embedded", Messages.ValueType.Combo, _strObjs);
+            var Res = SpFun.InpuBox("ThisFormHasNoDefaultSetupChoseOneFromList", 5220, "Embedded", Dalratra.Forms.Tools.Messages.ValueType.Combo, _strObjs);
             if (Res.BoolValue == false) return;
             if (SpFun.IsEqualString(Res.StringValue, "Embedded")) return;
             string NAME = "";

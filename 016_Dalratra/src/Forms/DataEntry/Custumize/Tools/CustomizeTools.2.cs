@@ -10,7 +10,6 @@ using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.DataEntry.General;
 using Dalratra.Properties;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
     public static partial class CustomizeTools

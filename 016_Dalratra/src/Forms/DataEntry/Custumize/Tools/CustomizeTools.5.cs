@@ -3,7 +3,6 @@ using VelviVan;
 using System.Data;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools {

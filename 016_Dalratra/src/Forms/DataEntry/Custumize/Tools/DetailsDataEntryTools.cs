@@ -1,3 +1,4 @@
+using Dalratra.Forms.Tools.Messages;
 namespace Dalratra.Forms.DataEntry.Custumize.Tools {
     using System.Collections.Generic;
     using System.Windows.Forms;

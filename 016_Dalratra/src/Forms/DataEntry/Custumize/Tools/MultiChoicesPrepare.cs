@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Dalratra.Controls.XtraControls.XtrGrid;
 
-using AccessDatabase.BookMii;
 using Dalratra.Classes;
 using StringAndBool = StaticClasses.StringAndBool;
 

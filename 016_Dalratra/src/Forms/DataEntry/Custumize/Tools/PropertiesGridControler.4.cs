@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.Customize;
-using Xtra.Scripts;
-using Dalratra.Forms.DataEntry.Custumize.Design;
 using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.XtraControls;

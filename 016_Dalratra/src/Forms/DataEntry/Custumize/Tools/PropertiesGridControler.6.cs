@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Data;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.Customize;
 

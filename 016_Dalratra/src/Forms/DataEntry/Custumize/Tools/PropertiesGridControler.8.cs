@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using SystemTable = Dalratra.Classes.SystemTable;
 using Dalratra.Forms.Reports;
 
 

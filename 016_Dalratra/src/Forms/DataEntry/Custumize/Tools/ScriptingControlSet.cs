@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using AutocompleteMenuNS;
 using System.Drawing;
 using Dalratra.Classes;
-using Dalratra.Controls.ElnoRa.SpScriptingText;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

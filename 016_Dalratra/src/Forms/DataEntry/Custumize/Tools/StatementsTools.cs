@@ -438,9 +438,9 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     TShStmnt += Tv.SaveinTable + "." + Tf.Name + "=";
                     switch (Tf.ValueType)
                     {
-                        case Classes.ValueType.Number:
-                        case Classes.ValueType.Date:
-                        case Classes.ValueType.CheckBox:
+                        case Dalratra.Forms.Tools.Messages.ValueType.Number:
+                        case Dalratra.Forms.Tools.Messages.ValueType.Date:
+                        case Dalratra.Forms.Tools.Messages.ValueType.CheckBox:
                             TShStmnt += SpFun.CString(Tf.Value);
                             break;
                         default:
@@ -514,12 +514,12 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         if (SpTf.Length > 3)
                         {
                             Cx = (int)EnCoding.Val(SpTf[3]);
-                            return new ValueItem(SpTf[2], SpTf[2], XtrGridTools.GetColViewValue(TmpiG, Cx, SpTf[2]), Cx < 4 ? Classes.ValueType.String : Classes.ValueType.Number);
+                            return new ValueItem(SpTf[2], SpTf[2], XtrGridTools.GetColViewValue(TmpiG, Cx, SpTf[2]), Cx < 4 ? Dalratra.Forms.Tools.Messages.ValueType.String : Dalratra.Forms.Tools.Messages.ValueType.Number);
                         }
                         else
                         {
                             Cx = (int)EnCoding.Val(SpTf[2]);
-                            return new ValueItem(SpTf[1], SpTf[1], XtrGridTools.GetColViewValue(TmpiG, Cx, SpTf[1]), Cx < 4 ? Classes.ValueType.String : Classes.ValueType.Number);
+                            return new ValueItem(SpTf[1], SpTf[1], XtrGridTools.GetColViewValue(TmpiG, Cx, SpTf[1]), Cx < 4 ? Dalratra.Forms.Tools.Messages.ValueType.String : Dalratra.Forms.Tools.Messages.ValueType.Number);
                         }
                     }
                 }
@@ -903,7 +903,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                                 ThisCt = FindThisControl(SwCmd, MainCr, 0);
                             if (ThisCt is ValueItem)
                             {
-                                if (((ValueItem)ThisCt).ItemType != Classes.ValueType.Number)
+                                if (((ValueItem)ThisCt).ItemType != Dalratra.Forms.Tools.Messages.ValueType.Number)
                                     LeaveWithNoQoute = false;
                             }
 

@@ -10,6 +10,7 @@ using Dalratra.Forms.DataEntry;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using StringAndInt = StaticClasses.StringAndInt;
+using XtraControls = Dalratra.Controls.XtraControls;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -7,10 +7,8 @@ using System.Text;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Classes.DataEntering;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Data;
 
 namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
 {
@@ -223,7 +221,7 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
             // SrhCategory1
             // 
             this.SrhCategory1.ClearOnNew = true;
-            this.SrhCategory1.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory1.DefaultValue = CS.n[2096];
             this.SrhCategory1.Id = CS.n[1537234];
             this.SrhCategory1.IsNeeded = false;
@@ -251,7 +249,7 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
             // SrhCostCenter
             // 
             this.SrhCostCenter.ClearOnNew = true;
-            this.SrhCostCenter.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = CS.n[2096];
             this.SrhCostCenter.Id = CS.n[1537310];
             this.SrhCostCenter.IsNeeded = false;
@@ -279,7 +277,7 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
             // SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = CS.n[2096];
             this.SrhBranch.Id = CS.n[1537386];
             this.SrhBranch.IsNeeded = false;
@@ -307,7 +305,7 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
             // SrhCategory2
             // 
             this.SrhCategory2.ClearOnNew = true;
-            this.SrhCategory2.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCategory2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCategory2.DefaultValue = CS.n[2096];
             this.SrhCategory2.Id = CS.n[1537462];
             this.SrhCategory2.IsNeeded = false;
@@ -335,7 +333,7 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
             // SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = CS.n[2096];
             this.SrhProject.Id = CS.n[1537538];
             this.SrhProject.IsNeeded = false;
@@ -363,7 +361,7 @@ namespace Dalratra.Forms.DataEntry.HR.HRRelatedClasses
             // SrhShift
             // 
             this.SrhShift.ClearOnNew = true;
-            this.SrhShift.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhShift.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhShift.DefaultValue = CS.n[2096];
             this.SrhShift.Id = CS.n[1537614];
             this.SrhShift.IsNeeded = false;

@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs
 {
     partial class FrmSelectCredit

@@ -53,7 +53,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             if (SrhCource.Value.Length > 0)
                 SrhMethod.Value = Dalratra.Classes.SpFun.GetString("Select BindingType from " +
                     "TrainingCourses where ID=" + SqlId(SrhCource.Value) + ""
-                    , Dalratra.Classes.DataAccessingType.Table);
+                    , Dalratra.DataAccessingType.Table);
             InSet = false;
             ShowAgents();
         }
@@ -88,7 +88,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                        " TrainingCoursesTeachers.TeachingPeriod, TrainingCoursesTeachers.HaveCertificateSalary,             " +
                        " TrainingCoursesTeachers.Notes FROM Agents INNER JOIN                                                " +
                        " TrainingCoursesTeachers ON Agents.ID = TrainingCoursesTeachers.RecordGuideLink" +
-                       " where TrainingCoursesBindTp=" + BndTp + " AND TrainingCoursesBindTo=" + TtrBnd + " and TrainingCourses=" + SqlId(SrhCource.Value) + "", Dalratra.Classes.DataAccessingType.Table));
+                       " where TrainingCoursesBindTp=" + BndTp + " AND TrainingCoursesBindTo=" + TtrBnd + " and TrainingCourses=" + SqlId(SrhCource.Value) + "", Dalratra.DataAccessingType.Table));
 
                     SetTeachers();
                 }
@@ -192,7 +192,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // SrhCource
             // 
             this.SrhCource.ClearOnNew = true;
-            this.SrhCource.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhCource.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCource.DefaultValue = "";
             this.SrhCource.Id = "2016";
             this.SrhCource.IsNeeded = false;
@@ -218,8 +218,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // CardDate
             // 
             this.CardDate.AllowNullValues = false;
-            this.CardDate.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.CardDate.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.CardDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.CardDate.DateType = Dalratra.IDateType.Miladi;
             this.CardDate.DateValue = 44137D;
             this.CardDate.DefaultValue = new System.DateTime(((long)(0)));
             this.CardDate.Id = "2017";
@@ -311,7 +311,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.CardNumber.ClearOnNew = true;
             this.CardNumber.DefaultValue = 0D;
             this.CardNumber.FormatCostom = "0.#";
-            this.CardNumber.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.CardNumber.FormatType = Dalratra.IFormatetype.Custom;
             this.CardNumber.Id = "2021";
             this.CardNumber.IsNeeded = true;
             this.CardNumber.IsUnique = true;
@@ -333,7 +333,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // SrhMethod
             // 
             this.SrhMethod.ClearOnNew = true;
-            this.SrhMethod.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhMethod.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMethod.DefaultValue = "";
             this.SrhMethod.Id = "2022";
             this.SrhMethod.IsNeeded = true;

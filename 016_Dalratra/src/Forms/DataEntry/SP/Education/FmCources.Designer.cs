@@ -131,7 +131,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.CardNumber.ClearOnNew = true;
             this.CardNumber.DefaultValue = 0D;
             this.CardNumber.FormatCostom = "#######";
-            this.CardNumber.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.CardNumber.FormatType = Dalratra.IFormatetype.Custom;
             this.CardNumber.Id = "#کد#No№";
             this.CardNumber.IsNeeded = true;
             this.CardNumber.IsUnique = true;
@@ -178,8 +178,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // EDFDate
             // 
             this.EDFDate.AllowNullValues = false;
-            this.EDFDate.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.EDFDate.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.EDFDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EDFDate.DateType = Dalratra.IDateType.Miladi;
             this.EDFDate.DateValue = 44274D;
             this.EDFDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EDFDate.Id = "#تاریخ آغاز#DateStart";
@@ -326,7 +326,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // SrhMethod
             // 
             this.SrhMethod.ClearOnNew = true;
-            this.SrhMethod.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhMethod.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhMethod.DefaultValue = "";
             this.SrhMethod.Id = "#مشخصات دوره#Course specifications";
             this.SrhMethod.IsNeeded = true;
@@ -351,7 +351,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // SrhHall
             // 
             this.SrhHall.ClearOnNew = true;
-            this.SrhHall.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhHall.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhHall.DefaultValue = "";
             this.SrhHall.Id = "#مکان کلاس درس##Cource Location";
             this.SrhHall.IsNeeded = true;
@@ -480,8 +480,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // EDTDate
             // 
             this.EDTDate.AllowNullValues = false;
-            this.EDTDate.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
-            this.EDTDate.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.EDTDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EDTDate.DateType = Dalratra.IDateType.Miladi;
             this.EDTDate.DateValue = 44274D;
             this.EDTDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EDTDate.Id = "#تاریخ پایان#Date End";
@@ -574,7 +574,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.NmbLsnsCount.ClearOnNew = true;
             this.NmbLsnsCount.DefaultValue = 0D;
             this.NmbLsnsCount.FormatCostom = "#######";
-            this.NmbLsnsCount.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.NmbLsnsCount.FormatType = Dalratra.IFormatetype.Custom;
             this.NmbLsnsCount.Id = "#تعداد جلسات دوره#Number Lesson";
             this.NmbLsnsCount.IsNeeded = false;
             this.NmbLsnsCount.IsUnique = false;
@@ -641,7 +641,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // SrhProject
             // 
             this.SrhProject.ClearOnNew = true;
-            this.SrhProject.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
             this.SrhProject.Id = "#پروژه#Project";
             this.SrhProject.IsNeeded = false;
@@ -666,7 +666,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // SrhBranch
             // 
             this.SrhBranch.ClearOnNew = true;
-            this.SrhBranch.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
             this.SrhBranch.Id = "#شعبه#Branch";
             this.SrhBranch.IsNeeded = false;

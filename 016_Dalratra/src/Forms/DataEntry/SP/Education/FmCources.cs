@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using GeneralProject;
 using Dalratra.Forms;
 using Dalratra.Forms.Reports;
 using Dalratra.Classes;
@@ -17,7 +16,6 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls;
 using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Forms.DataEntry.SP.Accounting;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.Reports.SP.Education;

@@ -5,7 +5,6 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Enums.InheritsXtra;
 using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.SP.Education
@@ -48,7 +47,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             var SetData = Dalratra.Classes.SpFun.GetTable(
                 this.DecodeText("UwQCUg0aEB4wBgBDEEsMDRYXFVNBGA0QEQ==") + CurrentGuide +
                 this.DecodeText("UQYBCg=="),
-                (Dalratra.Enums.InheritsXtra.DataAccessingType) Dalratra.Enums.InheritsXtra.DataAccessingType.ReadData);
+                (Dalratra.DataAccessingType) Dalratra.DataAccessingType.ReadData);
             // Needs at least one settings row, since Rows[0] throws on an empty table.
             D1 = Dalratra.Classes.SpFun.CBoolean(SetData.Rows[0][this.DecodeText("UwQFUg0aEB4wARAfEA==")]);
             D2 = Dalratra.Classes.SpFun.CBoolean(SetData.Rows[0][this.DecodeText("UwQQUg0aEB4wARAfEA==")]);
@@ -79,7 +78,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                 this.DecodeText("DwsBFwoRGy4QAhcASCEbAAwGOg8TF00LDREsFwwARh0BDiEWGBEJE3EAExRxLBsKQTACGjcLEw8MXVZUQRIQVAw7DQwWT1xER0xQRmIkHg==")
                 + SpFun.GetString(
                     this.DecodeText("DAEfEBoCB0Y7DRwACRYqAUASOQoMEBoPDkMQQxoQCgYN"),
-                    (Dalratra.Enums.InheritsXtra.DataAccessingType) Dalratra.Enums.InheritsXtra.DataAccessingType.Exist) +
+                    (Dalratra.DataAccessingType) Dalratra.DataAccessingType.Exist) +
                 this.DecodeText("UQYBCg=="));
             Tv.AddSearchColumn(this.DecodeText("CwsHRQENFD8RE0EyGg=="), this.DecodeText("BwoRFQgIHgwBACEMAw=="), false, ICardType.CostCenters);
             Tv.AddSearchColumn(this.DecodeText("BwoRFQgIHgwBACERAA=="), this.DecodeText("EBcbBg0RHRwAC0EQCw=="), false, ICardType.EducaionHalls, 200, this.DecodeText("BwQD"), null,
@@ -154,7 +153,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             if (Dalratra.Classes.SpFun.GetNumber(
                     this.DecodeText("UxQmDwsGGhsAOg0MAA8PJgEeEUReEAoGDQ==") + CurrentGuide +
                     this.DecodeText("UQYBCg=="),
-                    (Dalratra.Enums.InheritsXtra.DataAccessingType) Dalratra.Enums.InheritsXtra.DataAccessingType
+                    (Dalratra.DataAccessingType) Dalratra.DataAccessingType
                         .ReadData) < 1)
             {
                 // Starts from FlDt with its time of day, so every generated row carries that same

@@ -1,3 +1,5 @@
+using Dalratra;
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
     public class FrmStudents : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
@@ -144,7 +146,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             components = null;
 
             InitializeComponent();
-            CardSecurityType = global::CardSecurityType.Card;
+            CardSecurityType = global::Dalratra.CardSecurityType.Card;
 
             SecurityCardName = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1032);
 
@@ -164,7 +166,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // after the insert and on every record load, so an update never carries an account
             // built for another record.
             ExtraToSave[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(109002)] = Dalratra.Classes.DatabaseValues.BuidAccount(AgentName.Text, Dalratra.Classes.SpFun.GetString(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1314006) + KeysToSave[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(362)] + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12),
-            Dalratra.Forms.DataEntry.DataAccessingType.InTable));
+            Dalratra.DataAccessingType.InTable));
         }
 
         /// <summary>
@@ -206,12 +208,12 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
                 string Wor = (Dalratra.Classes.SpFun.GetString(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1314194) + MyStr + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12),
 
-                Dalratra.Forms.DataEntry.DataAccessingType.InTable));
+                Dalratra.DataAccessingType.InTable));
 
                 Cr.LabelText = Wor;
 
                 Dalratra.Classes.TBReader MyRed = Dalratra.Classes.SpFun.GetTBReader(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1127310) + MyStr + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1314288),
-                Dalratra.Forms.DataEntry.DataAccessingType.TWord);
+                Dalratra.DataAccessingType.TWord);
 
                 while (MyRed.Read())
                     Cr.AddItem(MyRed[0], MyRed.GetString(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(106910)),null);
@@ -226,7 +228,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         private void FrmStudents_FormWillBeLoad(object sender, System.EventArgs e)
         {
-            string str = Dalratra.Classes.SpFun.GetString(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1314336), Dalratra.Forms.DataEntry.DataAccessingType.Constant);
+            string str = Dalratra.Classes.SpFun.GetString(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1314336), Dalratra.DataAccessingType.Constant);
 
             // CancelOpenForm does not return from here. The key below is still stored, and the
             // grid columns are still built with the empty value.
@@ -307,7 +309,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                 // The row key is replaced by a looked-up value. The same length test is applied
                 // again, so a short or empty result opens nothing.
                 ky = Dalratra.Classes.SpFun.GetString(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1314678) + ky + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12), 
-                Dalratra.Forms.DataEntry.DataAccessingType.InTable);
+                Dalratra.DataAccessingType.InTable);
 
                 //فتح استمارة الدورات
                 if (ky.Length > 5) Dalratra.Classes.DatabaseVoids.RunCommand(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1000108), 0, ky, "");
@@ -530,7 +532,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.CardNumber.ClearOnNew = true;
             this.CardNumber.DefaultValue = 0D;
             this.CardNumber.FormatCostom = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(103728);
-            this.CardNumber.FormatType = Tbasetool.DataTypes.IFormatetype.Custom;
+            this.CardNumber.FormatType = Dalratra.IFormatetype.Custom;
             this.CardNumber.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1314864);
             this.CardNumber.IsNeeded = false;
             this.CardNumber.IsUnique = false;
@@ -602,8 +604,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrDataDate1
             // 
             this.xtrDataDate1.AllowNullValues = true;
-            this.xtrDataDate1.DateFormat = Tbasetool.DataTypes.DateFormats.MinusShort;
-            this.xtrDataDate1.DateType = Tbasetool.DataTypes.IDateType.Miladi;
+            this.xtrDataDate1.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate1.DateValue = 45133D;
             this.xtrDataDate1.DefaultValue = new System.DateTime(((long)(0)));
             this.xtrDataDate1.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1315060);
@@ -1084,7 +1086,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // TxAcc
             // 
             this.TxAcc.ClearOnNew = true;
-            this.TxAcc.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.TxAcc.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.TxAcc.DefaultValue = "";
             this.TxAcc.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1316982);
             this.TxAcc.IsNeeded = false;
@@ -1099,7 +1101,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.TxAcc.ReadOnly = true;
             this.TxAcc.RelatedLabel = null;
             this.TxAcc.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(109002);
-            this.TxAcc.SearchAutoType = Dalratra.Controls.ICardType.NormalAccounts;
+            this.TxAcc.SearchAutoType = Dalratra.Classes.ICardType.NormalAccounts;
             this.TxAcc.SearchCondition = "";
             this.TxAcc.SearchType = Dalratra.Controls.SearchType.Normal;
             this.TxAcc.Size = new System.Drawing.Size(302, 21);
@@ -1548,8 +1550,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrDataDate4
             // 
             this.xtrDataDate4.AllowNullValues = true;
-            this.xtrDataDate4.DateFormat = Tbasetool.DataTypes.DateFormats.MinusShort;
-            this.xtrDataDate4.DateType = Tbasetool.DataTypes.IDateType.Miladi;
+            this.xtrDataDate4.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.xtrDataDate4.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate4.DateValue = 45133D;
             this.xtrDataDate4.DefaultValue = new System.DateTime(((long)(0)));
             this.xtrDataDate4.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1318782);
@@ -1873,7 +1875,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = false;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1319732);
             this.xtrSearchData5.IsNeeded = false;
@@ -1886,7 +1888,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.xtrSearchData5.Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1077698);
             this.xtrSearchData5.RelatedLabel = null;
             this.xtrSearchData5.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(346);
-            this.xtrSearchData5.SearchAutoType = Dalratra.Controls.ICardType.Branches;
+            this.xtrSearchData5.SearchAutoType = Dalratra.Classes.ICardType.Branches;
             this.xtrSearchData5.SearchCondition = "";
             this.xtrSearchData5.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData5.Size = new System.Drawing.Size(266, 21);
@@ -1900,7 +1902,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = false;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1319808);
             this.xtrSearchData4.IsNeeded = false;
@@ -1913,7 +1915,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.xtrSearchData4.Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1077548);
             this.xtrSearchData4.RelatedLabel = null;
             this.xtrSearchData4.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(328);
-            this.xtrSearchData4.SearchAutoType = Dalratra.Controls.ICardType.Projects;
+            this.xtrSearchData4.SearchAutoType = Dalratra.Classes.ICardType.Projects;
             this.xtrSearchData4.SearchCondition = "";
             this.xtrSearchData4.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData4.Size = new System.Drawing.Size(266, 21);
@@ -1927,7 +1929,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = false;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1319884);
             this.xtrSearchData1.IsNeeded = false;
@@ -1940,7 +1942,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.xtrSearchData1.Name = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(108660);
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(304);
-            this.xtrSearchData1.SearchAutoType = Dalratra.Controls.ICardType.CostCenters;
+            this.xtrSearchData1.SearchAutoType = Dalratra.Classes.ICardType.CostCenters;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(266, 21);

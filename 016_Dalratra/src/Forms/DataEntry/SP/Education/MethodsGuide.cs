@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Definitions;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms;
 using Dalratra.Controls.XtraControls.XtrToolStrip;

@@ -5,6 +5,7 @@ using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
     partial class StudyManagment
@@ -74,7 +75,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "1320018";
             this.xtrSearchData1.IsNeeded = true;
@@ -100,7 +101,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = "1320132";
             this.xtrSearchData2.IsNeeded = true;
@@ -127,7 +128,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = "1320280";
             this.xtrSearchData3.IsNeeded = true;
@@ -153,7 +154,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = true;
-            this.xtrSearchData4.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = "1320394";
             this.xtrSearchData4.IsNeeded = true;
@@ -180,7 +181,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = true;
-            this.xtrSearchData5.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = "1320608";
             this.xtrSearchData5.IsNeeded = false;
@@ -207,7 +208,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData6
             // 
             this.xtrSearchData6.ClearOnNew = true;
-            this.xtrSearchData6.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData6.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
             this.xtrSearchData6.Id = "1320736";
             this.xtrSearchData6.IsNeeded = true;
@@ -234,7 +235,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData7
             // 
             this.xtrSearchData7.ClearOnNew = true;
-            this.xtrSearchData7.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData7.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData7.DefaultValue = "";
             this.xtrSearchData7.Id = "1320862";
             this.xtrSearchData7.IsNeeded = true;
@@ -275,7 +276,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData13
             // 
             this.xtrSearchData13.ClearOnNew = true;
-            this.xtrSearchData13.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData13.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData13.DefaultValue = "";
             this.xtrSearchData13.Id = "1321212";
             this.xtrSearchData13.IsNeeded = false;
@@ -515,7 +516,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData12
             // 
             this.xtrSearchData12.ClearOnNew = true;
-            this.xtrSearchData12.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData12.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData12.DefaultValue = "";
             this.xtrSearchData12.Id = "1321584";
             this.xtrSearchData12.IsNeeded = false;
@@ -542,7 +543,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData11
             // 
             this.xtrSearchData11.ClearOnNew = true;
-            this.xtrSearchData11.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData11.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData11.DefaultValue = "";
             this.xtrSearchData11.Id = "1321714";
             this.xtrSearchData11.IsNeeded = false;
@@ -569,7 +570,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData10
             // 
             this.xtrSearchData10.ClearOnNew = true;
-            this.xtrSearchData10.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData10.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData10.DefaultValue = "";
             this.xtrSearchData10.Id = "1321836";
             this.xtrSearchData10.IsNeeded = false;
@@ -596,7 +597,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData9
             // 
             this.xtrSearchData9.ClearOnNew = true;
-            this.xtrSearchData9.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData9.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData9.DefaultValue = "";
             this.xtrSearchData9.Id = "1321958";
             this.xtrSearchData9.IsNeeded = false;
@@ -623,7 +624,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData8
             // 
             this.xtrSearchData8.ClearOnNew = true;
-            this.xtrSearchData8.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData8.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData8.DefaultValue = "";
             this.xtrSearchData8.Id = "1322080";
             this.xtrSearchData8.IsNeeded = false;
@@ -678,7 +679,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData14
             // 
             this.xtrSearchData14.ClearOnNew = true;
-            this.xtrSearchData14.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData14.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData14.DefaultValue = "";
             this.xtrSearchData14.Id = "1322472";
             this.xtrSearchData14.IsNeeded = false;
@@ -705,7 +706,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // xtrSearchData15
             // 
             this.xtrSearchData15.ClearOnNew = true;
-            this.xtrSearchData15.CostomFilter = Dalratra.Controls.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData15.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData15.DefaultValue = "";
             this.xtrSearchData15.Id = "1322620";
             this.xtrSearchData15.IsNeeded = false;

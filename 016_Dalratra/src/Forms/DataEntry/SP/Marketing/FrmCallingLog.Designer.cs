@@ -68,8 +68,8 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
             // ED
             // 
             this.ED.AllowNullValues = false;
-            this.ED.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.ED.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.ED.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.ED.DateType = Dalratra.IDateType.Miladi;
             this.ED.DateValue = 41663D;
             this.ED.DefaultValue = new System.DateTime(((long)(0)));
             this.ED.Id = "ED";
@@ -218,7 +218,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
             this.BtSave.Id = "SaveButton";
             this.BtSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtSave.Location = new System.Drawing.Point(502, 12);
-            this.BtSave.MyCommand = Dalratra.Classes.Commands.FormCommand.None;
+            this.BtSave.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtSave.Name = "BtSave";
             this.BtSave.Size = new System.Drawing.Size(118, 28);
             this.BtSave.TabIndex = 4;
@@ -263,7 +263,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
             this.BtClose.Id = "CloseButton";
             this.BtClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtClose.Location = new System.Drawing.Point(473, 397);
-            this.BtClose.MyCommand = Dalratra.Classes.Commands.FormCommand.CloseForm;
+            this.BtClose.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             this.BtClose.Name = "BtClose";
             this.BtClose.Size = new System.Drawing.Size(151, 30);
             this.BtClose.TabIndex = 6;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
-using Dalratra.Classes.Commands;
 
 namespace Dalratra.Forms.DataEntry.SP.Marketing
 {

@@ -13,7 +13,6 @@ using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.SpLaptikaControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Service.Components;
-using Dalratra.Forms.DataEntry.Service.Forms;
 namespace Dalratra.Forms.DataEntry.Service.Components
 {
     public class ItemDetials : XtrForm

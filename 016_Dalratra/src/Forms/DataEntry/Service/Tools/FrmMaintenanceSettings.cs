@@ -4,6 +4,7 @@ using
     Drawing;
 
 using System.Windows      .Forms;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Service.Tools
 {
@@ -109,7 +110,7 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             // The update runs only when the internal receiver's account has a technicians group
             // above zero, and it clears both the group and its word together.
             if (Classes.SpFun.GetNumber("Select TechnicalsGroup From Mc_Account Where ReceiverKey = 'Internal'",
-                Classes.DataAccessingType.ExecuteForceOnGarbageConnection) > 0)
+                Dalratra.DataAccessingType.ExecuteForceOnGarbageConnection) > 0)
                 Classes.DataFunctions.ExcuteThis("Update Mc_Account Set TechnicalsGroup = null, TechnicalsGroupWord = null Where ReceiverKey = 'Internal'");
 
             // Clears the technicians group on every live card of type 4 whose group differs from

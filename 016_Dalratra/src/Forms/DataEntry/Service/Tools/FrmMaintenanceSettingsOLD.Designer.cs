@@ -167,7 +167,7 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.SrhTemplatesCategory.Name = "SrhTemplatesCategory";
             this.SrhTemplatesCategory.RelatedLabel = null;
             this.SrhTemplatesCategory.SaveInField = "";
-            this.SrhTemplatesCategory.SearchAutoType = Dalratra.Controls.CardType.ICardType.ArchiveTypes;
+            this.SrhTemplatesCategory.SearchAutoType = Dalratra.Classes.ICardType.ArchiveTypes;
             this.SrhTemplatesCategory.SearchCondition = "";
             this.SrhTemplatesCategory.Size = new System.Drawing.Size(302, 21);
             this.SrhTemplatesCategory.TabIndex = 23;
@@ -193,7 +193,7 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.TxReceiver.RelatedLabel = null;
             this.TxReceiver.ReturnFields = "NAME";
             this.TxReceiver.SaveInField = "Receiver";
-            this.TxReceiver.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Receivers;
+            this.TxReceiver.SearchFor = Dalratra.SearchControlType.Receivers;
             this.TxReceiver.SearchIDField = "ID";
             this.TxReceiver.SearchinFields = "NAME";
             this.TxReceiver.SearchSource = "RECEIVERS";
@@ -220,7 +220,7 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.SrhCurrency.RelatedLabel = null;
             this.SrhCurrency.ReturnFields = "NAME";
             this.SrhCurrency.SaveInField = "ORGINALCURRENCYID";
-            this.SrhCurrency.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Currencies;
+            this.SrhCurrency.SearchFor = Dalratra.SearchControlType.Currencies;
             this.SrhCurrency.SearchIDField = "ID";
             this.SrhCurrency.SearchinFields = "NAME";
             this.SrhCurrency.SearchSource = "SPECIALCURRENCIES";
@@ -248,7 +248,7 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.TxFeesAcc.RelatedLabel = null;
             this.TxFeesAcc.ReturnFields = "IDCODE";
             this.TxFeesAcc.SaveInField = "NAME";
-            this.TxFeesAcc.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Accounts;
+            this.TxFeesAcc.SearchFor = Dalratra.SearchControlType.Accounts;
             this.TxFeesAcc.SearchIDField = "ID";
             this.TxFeesAcc.SearchinFields = "IDCODE";
             this.TxFeesAcc.SearchSource = "ACCOUNTS";
@@ -276,7 +276,7 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.TxProfitAcc.RelatedLabel = null;
             this.TxProfitAcc.ReturnFields = "IDCODE";
             this.TxProfitAcc.SaveInField = "NAME";
-            this.TxProfitAcc.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Accounts;
+            this.TxProfitAcc.SearchFor = Dalratra.SearchControlType.Accounts;
             this.TxProfitAcc.SearchIDField = "ID";
             this.TxProfitAcc.SearchinFields = "IDCODE";
             this.TxProfitAcc.SearchSource = "ACCOUNTS";
@@ -304,7 +304,7 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.TxAcc.RelatedLabel = null;
             this.TxAcc.ReturnFields = "IDCODE";
             this.TxAcc.SaveInField = "NAME";
-            this.TxAcc.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Accounts;
+            this.TxAcc.SearchFor = Dalratra.SearchControlType.Accounts;
             this.TxAcc.SearchIDField = "ID";
             this.TxAcc.SearchinFields = "IDCODE";
             this.TxAcc.SearchSource = "ACCOUNTS";
@@ -385,7 +385,7 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.TxStore.RelatedLabel = null;
             this.TxStore.ReturnFields = "CODE";
             this.TxStore.SaveInField = "Stor";
-            this.TxStore.SearchFor = Dalratra.Controls.EnterData.SearchControlType.Stors;
+            this.TxStore.SearchFor = Dalratra.SearchControlType.Stors;
             this.TxStore.SearchIDField = "ID";
             this.TxStore.SearchinFields = "CODE";
             this.TxStore.SearchSource = "STORS";

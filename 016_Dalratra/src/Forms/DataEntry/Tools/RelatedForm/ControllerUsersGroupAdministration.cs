@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 {

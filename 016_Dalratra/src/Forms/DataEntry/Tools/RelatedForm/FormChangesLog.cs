@@ -163,7 +163,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             this.BtOpen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.BtOpen.Id = "BtOpen";
             this.BtOpen.Location = new System.Drawing.Point(17, 249);
-            this.BtOpen.MyCommand = Dalratra.Controls.Ribbon.FormCommand.None;
+            this.BtOpen.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtOpen.Name = "BtOpen";
             this.BtOpen.Size = new System.Drawing.Size(195, 30);
             this.BtOpen.TabIndex = 11;

@@ -97,8 +97,8 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             // 
             this.eDt.AllowNullValues = false;
             this.eDt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.eDt.DateFormat = Dalratra.Classes.DateFormats.MinusShort;
-            this.eDt.DateType = Dalratra.Classes.IDateType.Miladi;
+            this.eDt.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.eDt.DateType = Dalratra.IDateType.Miladi;
             this.eDt.DateValue = 41575;
             this.eDt.DefaultValue = new System.DateTime(((long)(0)));
             this.eDt.Id = "xg3di13";

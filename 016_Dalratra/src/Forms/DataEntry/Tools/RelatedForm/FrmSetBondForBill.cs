@@ -6,6 +6,7 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using Database = Dalratra.Classes.Database;
 
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm

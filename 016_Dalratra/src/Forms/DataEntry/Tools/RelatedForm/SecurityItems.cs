@@ -5,6 +5,7 @@ using Dalratra.Classes;
 using Dalratra.Classes.Database;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.InheritsXtra;
+using Database = Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 {

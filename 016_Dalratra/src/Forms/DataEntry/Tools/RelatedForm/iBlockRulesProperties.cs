@@ -1,5 +1,5 @@
 using static Dalratra.Classes.Database.UserProperties;
-using Dalratra.Classes.OperationsData;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data.Common;
 using FastReport;
 using ComponentFactory.Krypton.Toolkit;
-using ReportManagment;
+using Dalratra.Classes;
 
 
 namespace Dalratra.Forms.DataEntry.Warehouses.ForPoints

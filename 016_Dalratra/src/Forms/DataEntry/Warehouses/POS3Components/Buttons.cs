@@ -9,6 +9,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.ElnoRa;
 using Control = System.Windows.Forms.Control;
+using XtrRibbon = Dalratra.Controls.XtraControls.XtrRibbon;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.POS3Components
 {

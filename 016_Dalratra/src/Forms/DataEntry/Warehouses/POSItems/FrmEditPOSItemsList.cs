@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Classes;
-using Dalratra.Classes.DPUruNet;
 using Dalratra.Controls.XtraControls.XtrRibbon;
-using Dalratra.Functions;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 {

@@ -29,7 +29,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
             rtValue.Value2 = Vls;
             GrID = Classes.DatabaseValues.ItemGroup(ItmID);
              if (GrID.Length>0)
-            {                 Dt = Classes.SpFun.GetTable("Select * From Master..StockItem Where ItemClass= " + GrID.Replace("'", "''"), CamraDAL.DataAccessingType.Access);
+            {                 Dt = Classes.SpFun.GetTable("Select * From Master..StockItem Where ItemClass= " + GrID.Replace("'", "''"), Dalratra.DataAccessingType.Access);
                  if (Dt.Rows.Count>0) ShowMeAsDialog();;
             }
             return rtValue;

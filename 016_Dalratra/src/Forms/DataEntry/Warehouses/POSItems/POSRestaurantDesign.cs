@@ -125,7 +125,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                 
             }
                 else if (CmbItems.SelectedIndex == 0) EGp.LoadProperty(Tv); 
-                    else EGp.LoadProperty(null);
+                    else EGp.LoadProperty((Control)null);
         }
 
         private string TypeGuide 

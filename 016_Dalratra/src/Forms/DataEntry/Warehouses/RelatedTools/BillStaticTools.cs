@@ -7,11 +7,7 @@ using Elegant.Ui;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.QueryControls;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
-using Dalratra.Forms.EnumStructures;
-using Dalratra.Forms.Structure;
-using Dalratra.Forms.UserControls.Evaluation;
 using Control = System.Windows.Forms.Control;
 
 

@@ -279,7 +279,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 			{
 				if (EGA.TempObjects != null && EGA.TempObjects.Items != null)
 				{
-					foreach (FastReport.lFastComponent Recalc in EGA.TempObjects.Items)
+					foreach (lFastComponent Recalc in EGA.TempObjects.Items)
 					{
 						if (Recalc.Name.ToLowerInvariant().StartsWith("recalcfornewdiscount"))
 						{

@@ -7,8 +7,6 @@ using Dalratra.Controls;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Controls.ReportViewControl;
-using Dalratra.Forms.Authentication;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {

@@ -5,10 +5,8 @@ using Elegant.Ui;
 using FastReport;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Classes.ToolsClasses;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Dalratra.Forms.DataEntry.Warehouses.MoneyReceipt;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.Reports;
 

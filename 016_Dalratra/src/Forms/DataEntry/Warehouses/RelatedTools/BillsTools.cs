@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using Dalratra;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Dalratra.Controls.Buttons;
 using Dalratra.Forms;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
@@ -18,7 +17,6 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.DataEntry.Accounting;
-using Dalratra.Forms.DataEntry.General;
 
 using File = System.IO.File;
 

@@ -1,6 +1,5 @@
 using System;
 using Dalratra.Classes;
-using Dalratra.Classes.DeclaredTypes;
 using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
@@ -32,22 +31,22 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 						case PriceType.WholePrice:
 						case PriceType.EndUserPrice:
 						case PriceType.StanderCost:
-							if (DatabaseProperties.UnitUsage == Dalratra.Classes.DeclaredTypes.yUnitUsage.VariableUnits)
-								TRFAT = SpFun.GetTBReader(@"Select " + LocalPriceType.ToString() + @",Currency From ItemInformations,ItemPrices Where " + LocalPriceType.ToString() + @"=ItemPrices.PriceRow And ItemCode=ItemInformations.ItemCode And ItemPrices.ItemLevel=" + ItemLevel + @"  And Code =", Classes.DeclaredTypes.DataAccessingType.Text);
+							if (DatabaseProperties.UnitUsage == Dalratra.Classes.yUnitUsage.VariableUnits)
+								TRFAT = SpFun.GetTBReader(@"Select " + LocalPriceType.ToString() + @",Currency From ItemInformations,ItemPrices Where " + LocalPriceType.ToString() + @"=ItemPrices.PriceRow And ItemCode=ItemInformations.ItemCode And ItemPrices.ItemLevel=" + ItemLevel + @"  And Code =", Dalratra.DataAccessingType.Text);
 							else
 								TRFAT = SpFun.GetTBReader(@"Select " + LocalPriceType.ToString() + (unt > 1 ? unt.ToString() : "") +
 												",Currency From ItemInformations,ItemPrices Where " + LocalPriceType.ToString() + "=ItemPrices.PriceRow And ItemCode=ItemInformations.ItemCode And ItemPrices.ItemLevel" +
-												"=ItemPrices.PriceRow And ItemInformations.ItemCode=" + ItemCode + "  And Code =", Classes.DeclaredTypes.DataAccessingType.Text);
+												"=ItemPrices.PriceRow And ItemInformations.ItemCode=" + ItemCode + "  And Code =", Dalratra.DataAccessingType.Text);
 							break;
 						case PriceType.Price5:
 						case PriceType.Price6:
 						case PriceType.Price7:
-							if (DatabaseProperties.UnitUsage == Dalratra.Classes.DeclaredTypes.yUnitUsage.VariableUnits)
-								TRFAT = SpFun.GetTBReader(@"Select Price" + LocalPriceType.ToString() + @",Currency From ItemInformations,ItemPrices Where Price" + LocalPriceType.ToString() + @"=ItemPrices.PriceRow And ItemCode=ItemInformations.ItemCode And ItemPrices.ItemLevel=" + ItemLevel + @"  And Code =", Classes.DeclaredTypes.DataAccessingType.Text);
+							if (DatabaseProperties.UnitUsage == Dalratra.Classes.yUnitUsage.VariableUnits)
+								TRFAT = SpFun.GetTBReader(@"Select Price" + LocalPriceType.ToString() + @",Currency From ItemInformations,ItemPrices Where Price" + LocalPriceType.ToString() + @"=ItemPrices.PriceRow And ItemCode=ItemInformations.ItemCode And ItemPrices.ItemLevel=" + ItemLevel + @"  And Code =", Dalratra.DataAccessingType.Text);
 							else
 								TRFAT = SpFun.GetTBReader(@"Select Price" + LocalPriceType.ToString() +
 												(unt > 1 ? unt.ToString() : "") + ",Currency From ItemInformations,ItemPrices Where Price" + LocalPriceType.ToString() + "=ItemPrices.PriceRow And ItemCode=ItemInformations.ItemCode And ItemPrices.ItemLevel" +
-												"=ItemPrices.PriceRow And ItemInformations.ItemCode =" + ItemCode + "  And Code =", Classes.DeclaredTypes.DataAccessingType.Text);
+												"=ItemPrices.PriceRow And ItemInformations.ItemCode =" + ItemCode + "  And Code =", Dalratra.DataAccessingType.Text);
 							break;
 						case PriceType.CustomerCardPrice:
 							if (!SrhAgent.IsEmpty)
@@ -60,7 +59,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 							}
 							return new String2Double6("", "", Ret_Val, 0, 0, 1, 0, 0);
 						case PriceType.CostAverage:
-						default: TRFAT = SpFun.GetTBReader(@"Select WeightedAverage,Currency From ItemInformations Where ItemCode =" + ItemLevel + "  And Code =", Classes.DeclaredTypes.DataAccessingType.Text); break;
+						default: TRFAT = SpFun.GetTBReader(@"Select WeightedAverage,Currency From ItemInformations Where ItemCode =" + ItemLevel + "  And Code =", Dalratra.DataAccessingType.Text); break;
 					}
 					if (TRFAT.Read())
 					{
@@ -82,14 +81,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 						case PriceType.StanderCost:
 							TRFAT = SpFun.GetTBReader(@"Select " + LocalPriceType.ToString() +
 											(unt > 1 ? unt.ToString() : "") + ",Currency From ItemInformations,ItemPrices Where " + LocalPriceType.ToString() + "=ItemPrices.PriceRow And ItemCode=ItemInformations.ItemCode And ItemPrices.ItemLevel" +
-											"=ItemPrices.PriceRow And ItemInformations.ItemCode=" + ItemCode + "  And Code =", Classes.DeclaredTypes.DataAccessingType.Text);
+											"=ItemPrices.PriceRow And ItemInformations.ItemCode=" + ItemCode + "  And Code =", Dalratra.DataAccessingType.Text);
 							break;
 						case PriceType.Price5:
 						case PriceType.Price6:
 						case PriceType.Price7:
 							TRFAT = SpFun.GetTBReader(@"Select Price" + LocalPriceType.ToString() +
 											(unt > 1 ? unt.ToString() : "") + ",Currency From ItemInformations,ItemPrices Where Price" + LocalPriceType.ToString() + "=ItemPrices.PriceRow And ItemCode=ItemInformations.ItemCode And ItemPrices.ItemLevel" +
-											"=ItemPrices.PriceRow And ItemInformations.ItemCode =" + ItemCode + "  And Code =", Classes.DeclaredTypes.DataAccessingType.Text);
+											"=ItemPrices.PriceRow And ItemInformations.ItemCode =" + ItemCode + "  And Code =", Dalratra.DataAccessingType.Text);
 							break;
 						case PriceType.CustomerCardPrice:
 							if (!SrhAgent.IsEmpty)
@@ -237,7 +236,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 			}
 			return TaxValue;
 		}
-		private void RecalcRow(int Rw, string Fd) { RecalcRow(Rw, (Dalratra.Controls.EnterDataXtra.XtrColInformations)EGDetails.Cols[Fd].Tag, EGDetails); }
+		private void RecalcRow(int Rw, string Fd) { RecalcRow(Rw, (Dalratra.XtrColInformations)EGDetails.Cols[Fd].Tag, EGDetails); }
         private void SetRation(int Rw, bool SetNewPrice)
 		{
 			if (!Taxing.ItemsTax)
@@ -271,7 +270,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 					}
 					else
 					{
-						double Tax = DatabaseProperties.CurrentUser.GetItemTax(FC, SpFun.GetNumber("Select " + FC + " from PayingTaxTypeForItemsInfo where Code=", Classes.DeclaredTypes.DataAccessingType.Text));
+						double Tax = DatabaseProperties.CurrentUser.GetItemTax(FC, SpFun.GetNumber("Select " + FC + " from PayingTaxTypeForItemsInfo where Code=", Dalratra.DataAccessingType.Text));
 						if (TaxRound.IntKey > 0)
 						{
 							Tax = EGDetails.GetNumber(Rw, Classes.DataBaseConstants.BillDetailsColums.TotalColumn) * Tax / 100;

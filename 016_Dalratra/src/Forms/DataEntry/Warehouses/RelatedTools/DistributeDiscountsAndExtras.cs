@@ -10,18 +10,8 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
-using Dalratra.Forms.DataEntry.InheritsDataEntry;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
-using Xtra.FormulatorLib;
-using Xtra.TableInfoLib;
-using Dalratra.Classes.DataClasses;
 using VelviVan;
-using Dalratra.Forms.Lists;
-using Dalratra.Forms.DataEntry.InheritsDataList;
-using Dalratra.Forms.DataEntry.GLRelated;
-using Dalratra.Forms.DataEntry.Warehouses.Sales;
-using Xtra.InterTerminal;
-using Xtra.LinkAppliers;
 using Dalratra.Controls;
 using Dalratra.Forms.InheritsXtra;
 

@@ -104,7 +104,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.BtAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.BtAdd.Id = "17000002";
             this.BtAdd.Location = new System.Drawing.Point(17, 306);
-            this.BtAdd.MyCommand = Dalratra.Controls.EnterDataXtra.FormCommand.None;
+            this.BtAdd.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtAdd.Name = "BtAdd";
             this.BtAdd.Size = new System.Drawing.Size(136, 29);
             this.BtAdd.TabIndex = 8;
@@ -118,7 +118,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.BtShow.Enabled = false;
             this.BtShow.Id = "17000003";
             this.BtShow.Location = new System.Drawing.Point(193, 306);
-            this.BtShow.MyCommand = Dalratra.Controls.EnterDataXtra.FormCommand.None;
+            this.BtShow.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtShow.Name = "BtShow";
             this.BtShow.Size = new System.Drawing.Size(136, 29);
             this.BtShow.TabIndex = 8;

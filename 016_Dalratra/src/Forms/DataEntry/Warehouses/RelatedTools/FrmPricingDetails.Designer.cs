@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Elegant.Ui;
 using Dalratra.Controls;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
@@ -67,7 +68,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.SrhCostCenter.SaveInField = "";
             this.SrhCostCenter.SearchAutoType = ICardType.CostCenters;
             this.SrhCostCenter.SearchCondition = "";
-            this.SrhCostCenter.SearchType = Controls.SearchType.Normal;
+            this.SrhCostCenter.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhCostCenter.Size = new System.Drawing.Size(344, 21);
             this.SrhCostCenter.TabIndex = 3;
             this.SrhCostCenter.Text = "";
@@ -93,7 +94,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.SrhBranch.SaveInField = "";
             this.SrhBranch.SearchAutoType = ICardType.Branches;
             this.SrhBranch.SearchCondition = "";
-            this.SrhBranch.SearchType = Controls.SearchType.Normal;
+            this.SrhBranch.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhBranch.Size = new System.Drawing.Size(344, 21);
             this.SrhBranch.TabIndex = 4;
             this.SrhBranch.Text = "";
@@ -119,7 +120,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.SrhProject.SaveInField = "";
             this.SrhProject.SearchAutoType = ICardType.Projects;
             this.SrhProject.SearchCondition = "";
-            this.SrhProject.SearchType = Controls.SearchType.Normal;
+            this.SrhProject.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhProject.Size = new System.Drawing.Size(344, 21);
             this.SrhProject.TabIndex = 5;
             this.SrhProject.Text = "";
@@ -185,7 +186,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.SrhStore.SaveInField = "";
             this.SrhStore.SearchAutoType = ICardType.Stores;
             this.SrhStore.SearchCondition = "";
-            this.SrhStore.SearchType = Controls.SearchType.Normal;
+            this.SrhStore.SearchType = Dalratra.Controls.SearchType.Normal;
             this.SrhStore.Size = new System.Drawing.Size(344, 21);
             this.SrhStore.TabIndex = 9;
             this.SrhStore.Text = "";

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
+using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {

@@ -95,7 +95,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             {
 
                 if (Dalratra.Classes.SpFun.GetNumber("Select Count(DISTINCT ItemName) From ItemsQuantityLimits",
-                                                Dalratra.Classes.DataAccessingType.ADO) > 0)
+                                                Dalratra.DataAccessingType.ADO) > 0)
                     CheckData = SpBoolean.True;
                 else
                     CheckData = SpBoolean.False;
@@ -105,7 +105,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                 return new ItemQuantityLimit(Im, St);
             else
             {
-                TBReader Rdr = Dalratra.Classes.SpFun.GetTBReader("Select * From ItemsQuantityLimits WHERE ItemName = '" + Im.Replace("'", "''") + "' ORDER BY Store", Dalratra.Classes.DataAccessingType.ODBC);
+                TBReader Rdr = Dalratra.Classes.SpFun.GetTBReader("Select * From ItemsQuantityLimits WHERE ItemName = '" + Im.Replace("'", "''") + "' ORDER BY Store", Dalratra.DataAccessingType.ODBC);
                 while (Rdr.Read())
                 {
                     // The first row supplies the general limit from

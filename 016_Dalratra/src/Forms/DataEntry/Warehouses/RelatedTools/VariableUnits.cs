@@ -278,7 +278,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber1.DefaultValue = 0;
             this.xtrDataNumber1.ExtraKeysCondition = null;
             this.xtrDataNumber1.FormatCostom = "0";
-            this.xtrDataNumber1.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber1.Id = "ItemMainCodeAttr";
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
@@ -412,7 +412,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber2.DefaultValue = 1;
             this.xtrDataNumber2.ExtraKeysCondition = null;
             this.xtrDataNumber2.FormatCostom = "0";
-            this.xtrDataNumber2.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber2.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber2.Id = "ItemFactor";
             this.xtrDataNumber2.IsNeeded = true;
             this.xtrDataNumber2.IsUnique = false;
@@ -468,7 +468,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber3.DefaultValue = 0;
             this.xtrDataNumber3.ExtraKeysCondition = null;
             this.xtrDataNumber3.FormatCostom = "0";
-            this.xtrDataNumber3.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber3.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber3.Id = "IcbVolume";
             this.xtrDataNumber3.IsNeeded = false;
             this.xtrDataNumber3.IsUnique = false;
@@ -500,7 +500,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber4.DefaultValue = 0;
             this.xtrDataNumber4.ExtraKeysCondition = null;
             this.xtrDataNumber4.FormatCostom = "0";
-            this.xtrDataNumber4.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber4.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber4.Id = "IcbVolSal";
             this.xtrDataNumber4.IsNeeded = false;
             this.xtrDataNumber4.IsUnique = false;
@@ -532,7 +532,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber5.DefaultValue = 0;
             this.xtrDataNumber5.ExtraKeysCondition = null;
             this.xtrDataNumber5.FormatCostom = "0";
-            this.xtrDataNumber5.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber5.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber5.Id = "IsnVolum";
             this.xtrDataNumber5.IsNeeded = false;
             this.xtrDataNumber5.IsUnique = false;
@@ -564,7 +564,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber6.DefaultValue = 0;
             this.xtrDataNumber6.ExtraKeysCondition = null;
             this.xtrDataNumber6.FormatCostom = "0";
-            this.xtrDataNumber6.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber6.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber6.Id = "IcbWeight";
             this.xtrDataNumber6.IsNeeded = false;
             this.xtrDataNumber6.IsUnique = false;
@@ -596,7 +596,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber7.DefaultValue = 0;
             this.xtrDataNumber7.ExtraKeysCondition = null;
             this.xtrDataNumber7.FormatCostom = "0";
-            this.xtrDataNumber7.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber7.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber7.Id = "IQuantity";
             this.xtrDataNumber7.IsNeeded = false;
             this.xtrDataNumber7.IsUnique = false;
@@ -628,7 +628,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber8.DefaultValue = 0;
             this.xtrDataNumber8.ExtraKeysCondition = null;
             this.xtrDataNumber8.FormatCostom = "0";
-            this.xtrDataNumber8.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber8.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber8.Id = "ItemWriteOrder";
             this.xtrDataNumber8.IsNeeded = false;
             this.xtrDataNumber8.IsUnique = false;
@@ -660,7 +660,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber9.DefaultValue = 0;
             this.xtrDataNumber9.ExtraKeysCondition = null;
             this.xtrDataNumber9.FormatCostom = "0";
-            this.xtrDataNumber9.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber9.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber9.Id = "ItemWriteOrder2";
             this.xtrDataNumber9.IsNeeded = false;
             this.xtrDataNumber9.IsUnique = false;
@@ -692,7 +692,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber10.DefaultValue = 0;
             this.xtrDataNumber10.ExtraKeysCondition = null;
             this.xtrDataNumber10.FormatCostom = "0";
-            this.xtrDataNumber10.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.xtrDataNumber10.FormatType = Dalratra.IFormatetype.Quantity;
             this.xtrDataNumber10.Id = "ItemWriteOrder3";
             this.xtrDataNumber10.IsNeeded = false;
             this.xtrDataNumber10.IsUnique = false;
@@ -749,7 +749,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.NmbDWeight.DefaultValue = 0;
             this.NmbDWeight.ExtraKeysCondition = null;
             this.NmbDWeight.FormatCostom = "Qty";
-            this.NmbDWeight.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.NmbDWeight.FormatType = Dalratra.IFormatetype.Quantity;
             this.NmbDWeight.Id = "ItemWidthLength";
             this.NmbDWeight.IsNeeded = false;
             this.NmbDWeight.IsUnique = false;
@@ -783,7 +783,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.NmbDWidth.DefaultValue = 0;
             this.NmbDWidth.ExtraKeysCondition = null;
             this.NmbDWidth.FormatCostom = "Qty";
-            this.NmbDWidth.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.NmbDWidth.FormatType = Dalratra.IFormatetype.Quantity;
             this.NmbDWidth.Id = "ItemWHighet";
             this.NmbDWidth.IsNeeded = false;
             this.NmbDWidth.IsUnique = false;
@@ -817,7 +817,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.xtrDataNumber11.DefaultValue = 0;
             this.xtrDataNumber11.ExtraKeysCondition = null;
             this.xtrDataNumber11.FormatCostom = "0";
-            this.xtrDataNumber11.FormatType = Dalratra.Classes.IFormatetype.Custom;
+            this.xtrDataNumber11.FormatType = Dalratra.IFormatetype.Custom;
             this.xtrDataNumber11.Id = "ItemListPriority";
             this.xtrDataNumber11.IsNeeded = false;
             this.xtrDataNumber11.IsUnique = false;
@@ -851,7 +851,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.NmbDQty.DefaultValue = 0;
             this.NmbDQty.ExtraKeysCondition = null;
             this.NmbDQty.FormatCostom = "Qty";
-            this.NmbDQty.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.NmbDQty.FormatType = Dalratra.IFormatetype.Quantity;
             this.NmbDQty.Id = "ItemWhole";
             this.NmbDQty.IsNeeded = false;
             this.NmbDQty.IsUnique = false;
@@ -885,7 +885,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.NmbDHieght.DefaultValue = 0;
             this.NmbDHieght.ExtraKeysCondition = null;
             this.NmbDHieght.FormatCostom = "Qty";
-            this.NmbDHieght.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.NmbDHieght.FormatType = Dalratra.IFormatetype.Quantity;
             this.NmbDHieght.Id = "ItemHeigth";
             this.NmbDHieght.IsNeeded = false;
             this.NmbDHieght.IsUnique = false;
@@ -919,7 +919,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.NmbDLength.DefaultValue = 0;
             this.NmbDLength.ExtraKeysCondition = null;
             this.NmbDLength.FormatCostom = "Qty";
-            this.NmbDLength.FormatType = Dalratra.Classes.IFormatetype.Quantity;
+            this.NmbDLength.FormatType = Dalratra.IFormatetype.Quantity;
             this.NmbDLength.Id = "ItemLength";
             this.NmbDLength.IsNeeded = false;
             this.NmbDLength.IsUnique = false;
@@ -945,7 +945,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // xtrSearchData1
             // 
             this.xtrSearchData1.ClearOnNew = true;
-            this.xtrSearchData1.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData1.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
             this.xtrSearchData1.Id = "BuCurr";
             this.xtrSearchData1.IsNeeded = false;
@@ -982,7 +982,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // xtrSearchData2
             // 
             this.xtrSearchData2.ClearOnNew = true;
-            this.xtrSearchData2.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
             this.xtrSearchData2.Id = "BuCurrRet";
             this.xtrSearchData2.IsNeeded = false;
@@ -1008,7 +1008,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // xtrSearchData3
             // 
             this.xtrSearchData3.ClearOnNew = true;
-            this.xtrSearchData3.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
             this.xtrSearchData3.Id = "BuBuyDestination";
             this.xtrSearchData3.IsNeeded = false;
@@ -1034,7 +1034,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // xtrSearchData4
             // 
             this.xtrSearchData4.ClearOnNew = true;
-            this.xtrSearchData4.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
             this.xtrSearchData4.Id = "BuSellDestination";
             this.xtrSearchData4.IsNeeded = false;
@@ -1060,7 +1060,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // xtrSearchData5
             // 
             this.xtrSearchData5.ClearOnNew = true;
-            this.xtrSearchData5.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
             this.xtrSearchData5.Id = "BuBuyIncrease";
             this.xtrSearchData5.IsNeeded = false;
@@ -1086,7 +1086,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // xtrSearchData6
             // 
             this.xtrSearchData6.ClearOnNew = true;
-            this.xtrSearchData6.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData6.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
             this.xtrSearchData6.Id = "BuSellIncrease";
             this.xtrSearchData6.IsNeeded = false;
@@ -1112,7 +1112,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // xtrSearchData7
             // 
             this.xtrSearchData7.ClearOnNew = true;
-            this.xtrSearchData7.CostomFilter = Dalratra.Classes.CustomSecurityFilter.NeedToSet;
+            this.xtrSearchData7.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData7.DefaultValue = "";
             this.xtrSearchData7.Id = "BuStaticDcr";
             this.xtrSearchData7.IsNeeded = false;

@@ -442,7 +442,7 @@ using Dalratra.Forms.InheritsXtra;
         {
           Tv.Rows.RemoveAt(Rw);
         }else
-          Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.RecalcRow(Rw, (Controls.EnterDataXtra.XtrColInformations)Tv.Cols[@"aUnt"].Tag,Tv);
+          Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.RecalcRow(Rw, (Dalratra.XtrColInformations)Tv.Cols[@"aUnt"].Tag,Tv);
 
         RefCount++;
       

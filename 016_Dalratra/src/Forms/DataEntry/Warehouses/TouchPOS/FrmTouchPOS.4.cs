@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using Dalratra.Classes;
-using Dalratra.Classes.EnterData;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.VSControls;
 using Dalratra.Forms.Reports;

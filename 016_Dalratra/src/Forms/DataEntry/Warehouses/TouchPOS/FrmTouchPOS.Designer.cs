@@ -1,3 +1,4 @@
+using Dalratra.Classes;
 namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 {
     public partial class FrmTouchPOS : Dalratra.Forms.InheritsXtra.DataForm
@@ -196,7 +197,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtSave.Font = new System.Drawing.Font("Tahoma", 20F);
             this.BtSave.Id = "48340";
             this.BtSave.Location = new System.Drawing.Point(551, 472);
-            this.BtSave.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtSave.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtSave.Name = "BtSave";
             this.BtSave.Size = new System.Drawing.Size(224, 80);
             this.BtSave.TabIndex = 73;
@@ -210,7 +211,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtNew.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtNew.Id = "48338";
             this.BtNew.Location = new System.Drawing.Point(443, 472);
-            this.BtNew.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtNew.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtNew.Name = "BtNew";
             this.BtNew.Size = new System.Drawing.Size(100, 80);
             this.BtNew.TabIndex = 73;
@@ -424,7 +425,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtCloseOrder.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtCloseOrder.Id = "70997";
             this.BtCloseOrder.Location = new System.Drawing.Point(191, 472);
-            this.BtCloseOrder.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtCloseOrder.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtCloseOrder.Name = "BtCloseOrder";
             this.BtCloseOrder.Size = new System.Drawing.Size(105, 80);
             this.BtCloseOrder.TabIndex = 73;
@@ -441,7 +442,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtPrint.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
             new Elegant.Ui.ControlImage("PrintOrder/30X30", global::Dalratra.Properties.Resources.Pic088)});
             this.BtPrint.Location = new System.Drawing.Point(302, 515);
-            this.BtPrint.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtPrint.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtPrint.Name = "BtPrint";
             this.BtPrint.Size = new System.Drawing.Size(135, 37);
             this.BtPrint.SmallImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
@@ -567,7 +568,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             // 
             this.EdInDate.AllowNullValues = false;
             this.EdInDate.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.EdInDate.DateFormat = Dalratra.Controls.EnterDataXtra.DateFormats.MinusShort;
+            this.EdInDate.DateFormat = Dalratra.DateFormats.MinusShort;
             this.EdInDate.DateType = IDateType.Miladi;
             this.EdInDate.DateValue = 43788D;
             this.EdInDate.DefaultValue = new System.DateTime(1, 1, 1, 0, 0, 0, 0);
@@ -630,7 +631,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtPayMethod.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtPayMethod.Id = "70965";
             this.BtPayMethod.Location = new System.Drawing.Point(252, 23);
-            this.BtPayMethod.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtPayMethod.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtPayMethod.Name = "BtPayMethod";
             this.BtPayMethod.Size = new System.Drawing.Size(100, 109);
             this.BtPayMethod.TabIndex = 73;
@@ -646,7 +647,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtCancelRecord.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtCancelRecord.Id = "70966";
             this.BtCancelRecord.Location = new System.Drawing.Point(550, 368);
-            this.BtCancelRecord.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtCancelRecord.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtCancelRecord.Name = "BtCancelRecord";
             this.BtCancelRecord.Size = new System.Drawing.Size(227, 50);
             this.BtCancelRecord.TabIndex = 73;
@@ -691,7 +692,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtSplit.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtSplit.Id = "70999";
             this.BtSplit.Location = new System.Drawing.Point(550, 422);
-            this.BtSplit.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtSplit.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtSplit.Name = "BtSplit";
             this.BtSplit.Size = new System.Drawing.Size(227, 46);
             this.BtSplit.TabIndex = 80;
@@ -706,7 +707,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtBack.Font = new System.Drawing.Font("Tahoma", 12F);
             this.BtBack.Id = "70998";
             this.BtBack.Location = new System.Drawing.Point(550, 368);
-            this.BtBack.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtBack.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtBack.Name = "BtBack";
             this.BtBack.Size = new System.Drawing.Size(227, 50);
             this.BtBack.TabIndex = 80;
@@ -744,7 +745,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtCloseCash.Font = new System.Drawing.Font("Tahoma", 10F);
             this.BtCloseCash.Id = "70999";
             this.BtCloseCash.Location = new System.Drawing.Point(94, 520);
-            this.BtCloseCash.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.None;
+            this.BtCloseCash.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtCloseCash.Name = "BtCloseCash";
             this.BtCloseCash.Size = new System.Drawing.Size(92, 32);
             this.BtCloseCash.TabIndex = 82;
@@ -758,7 +759,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.BtClose.Font = new System.Drawing.Font("Tahoma", 10F);
             this.BtClose.Id = "70992";
             this.BtClose.Location = new System.Drawing.Point(7, 520);
-            this.BtClose.MyCommand = Dalratra.Controls.XtraControls.XtrRibbon.FormCommand.CloseForm;
+            this.BtClose.MyCommand = Dalratra.Classes.FormCommand.CloseForm;
             this.BtClose.Name = "BtClose";
             this.BtClose.Size = new System.Drawing.Size(84, 32);
             this.BtClose.TabIndex = 82;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows;
 using System.Data;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
