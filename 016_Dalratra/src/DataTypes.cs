@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using Dalratra.Classes;
 using System.Drawing;
 using Dalratra;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 [Serializable]
 public struct RelatedObject

@@ -12,6 +12,8 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.Reports;
 using StaticClasses;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
+using StatementsTools = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
 namespace Dalratra
 {
     public static class DatabaseProperties

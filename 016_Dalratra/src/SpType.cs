@@ -1,5 +1,6 @@
 using System;
 using Dalratra.Classes;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 public struct Margins
 {
@@ -565,7 +566,7 @@ public struct String2Double6
     public String2Double6(
         string T1,
         string T2,
-        double V1, double V2, double V3, double V4, double V5, double V6)
+        double V1, double V2, double V3 = 0, double V4 = 0, double V5 = 0, double V6 = 0)
     {
         Text1 = T1;
         Text2 = T2;

@@ -11,6 +11,18 @@ namespace Dalratra
             return "";
         }
 
+        /// <summary>A term kept hidden under a number; the hidden texts are not in this build, so every id gives "".</summary>
+        public static string Term(int Id)
+        {
+            return "";
+        }
+
+        /// <summary>A text kept hidden under a number; the hidden texts are not in this build, so every id gives "".</summary>
+        public static string Translate(int Id)
+        {
+            return "";
+        }
+
         /// <summary>Puts a screen and its controls in the program's language now.</summary>
         public static void TranslateMeNow(Form Frm)
         {

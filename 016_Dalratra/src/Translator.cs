@@ -7,7 +7,7 @@ using System.Web;
 
 namespace Dalratra
 {
-    public static class Translator
+    public static partial class Translator
     {
         #region The Word Replacer in the resource file
         /// <summary>

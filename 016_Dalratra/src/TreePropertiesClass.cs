@@ -1,5 +1,6 @@
 using System;
 using Dalratra.Classes;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra
 {

@@ -9,6 +9,7 @@ using System.Management;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra
 {

@@ -9,10 +9,9 @@ using Dalratra.Forms.Tools;
 using Strings10 = Dalratra.Strings10;
 using Strings3 = Dalratra.Strings3;
 using Strings4 = Dalratra.Strings4;
-using Strings6 = Dalratra.Strings6;
 using Strings7 = Dalratra.Strings7;
 using Strings8 = Dalratra.Strings8;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Classes
 {

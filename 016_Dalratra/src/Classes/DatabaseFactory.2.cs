@@ -234,7 +234,7 @@ namespace Dalratra.Classes
                                 if (SpFun.NoText(openGuidNext))
                                     openGuidNext = dr[0].ToString();
                                 else openGuidNext = drQty.GetDataString(Query.SelectWhereRefToThisGuid
-                                    + SpFun.OnSqlInjection(openGuidNext) + Query.SinlQuote1, Classes.Keys.GParentGuid);
+                                    + SpFun.OnSqlInjection(openGuidNext) + Query.SinlQuote1, Keys.GParentGuid);
                                 if (SpFun.NoText(openGuidNext)) { break; }
 
                                 openGuid = drExpireDate.GetDataString(Query.SelectAttachedWhereSubGuid

@@ -31,7 +31,7 @@ namespace Dalratra.Classes
 			GC.SuppressFinalize(this);
 		}
 
-		private enum RelationType
+		public enum RelationType
 		{
 			Normal=0
 			,	DeleteAndUpdate

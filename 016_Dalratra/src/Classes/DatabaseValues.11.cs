@@ -198,7 +198,7 @@ namespace Dalratra.Classes
             foreach (DataRow r in Tb.Rows) tStr += " OR " + GroupCondition(r[0].ToString(), GroupField);
             return tStr;
         }
-        public static string GroupCondition(string GroupID, string GroupField) {
+        public static string GroupCondition(string GroupID, string GroupField = "GroupCode") {
             string tStr = GroupField + "='" + GroupID + "'";
             DataTable Tb = SpFun.GetTable("SELECT Expand_Index FROM cat05_AccountGroup " +
                 "WHERE (AccountGroupId_Fk =" + GroupID + ")", DataAccessingType.local);

@@ -12,7 +12,7 @@ namespace Dalratra.Classes
         {
             return Value == null ? null : Value.Replace("'", "''");
         }
-        public static string CategoriesCondition(string CatID, string CatField)
+        public static string CategoriesCondition(string CatID, string CatField = "Par")
         {
             string Stmnt = CatField + " = '" + SqlValue(CatID) + "'";
             DataTable Rslt = SpFun.GetTable("Select CatID FROM Categories Where Par = '" + SqlValue(CatID) + "'", DataAccessingType.Hierarchy);

@@ -521,7 +521,7 @@ namespace Dalratra.Classes
 					if (AllowOpenReport(CommandName)) 
 					{
 						if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
-						new RateExchangesReport().ShowMe(CommandName);
+						new RpRateExchanges().ShowMe(CommandName);
 					}
 					break;
 				case "Command/NewCardsAccounts":
@@ -615,7 +615,7 @@ namespace Dalratra.Classes
 					if (AllowOpenReport(CommandName)) new GeneralJournal().ShowMe(CommandName);
 					break;
 				case "Command/ReCLedger":
-					if (AllowOpenReport(CommandName)) new CardsBalances().ShowMe(CommandName);
+					if (AllowOpenReport(CommandName)) new AgentsBalances().ShowMe(CommandName);
 					break;
 				case "Commands/ClosingFiscalCycle/ManageBond":
 					new BondsManagment().ShowMe();

@@ -488,7 +488,7 @@ namespace Dalratra.Classes
 						if (!itemReader.GetBoolean("MyPtch") || !itemReader.GetBoolean("PtchExists"))
 							ptchCode = "";
 
-						QBal = DatabaseValues.ItemBalancesByInvoice(Itm, Store, InvID, Unt, _checkInnerStores, _checkReservedGoods, _billDateValue, CostID, CatID1, CatID2, CatID3, CatID4, CatID5, UpdateData, ToDate, ExprDate, ptchCode, _checkUnPosted, InvSide, _exBill,readRvs, billType);
+						QBal = DatabaseValues.ItemBalancesByInvoice(Itm, Store, InvID, Unt, _checkInnerStores, _checkReservedGoods, _billDateValue, CostID, CatID1, CatID2, CatID3, CatID4, CatID5, UpdateData, ToDate, ExprDate, ptchCode, _checkUnPosted, InvSide, _exBill,readRvs, billType, "");
 					}
 					else
 						QBal = DatabaseValues.ItemBalance(Itm);

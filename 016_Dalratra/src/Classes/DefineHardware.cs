@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Dalratra;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Classes
 {

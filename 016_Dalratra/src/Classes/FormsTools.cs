@@ -411,7 +411,7 @@ namespace Dalratra.Classes
                     Rp = new Forms.Reports.CardsActivitySummary();
                     break;
                 case "xtrcardsbalanceslist":
-                    Rp = new Forms.Reports.CardsBalances();
+                    Rp = new Forms.Reports.AgentsBalances();
                     break;
                 case "closingaccountreportxtr":
                     Rp = new Forms.Reports.ClosingAccountReport();
@@ -471,7 +471,7 @@ namespace Dalratra.Classes
                     Rp = new Forms.Reports.ProfitabilityOfSalesXtr();
                     break;
                 case "xtrraterxchangesreport":
-                    Rp = new Forms.Reports.RateExchangesReport();
+                    Rp = new Forms.Reports.RpRateExchanges();
                     break;
                 case "xtrsalariesreport":
                     Rp = new Forms.Reports.SalariesReport();
@@ -576,7 +576,7 @@ namespace Dalratra.Classes
                 return "XtraBillsStages";
             else if (Rp is Forms.Reports.CardsActivitySummary)
                 return "XtrRpCardActivity";
-            else if (Rp is Forms.Reports.CardsBalances)
+            else if (Rp is Forms.Reports.AgentsBalances)
                 return "XtrCardsBalancesList";
             else if (Rp is Forms.Reports.ClosingAccountReport)
                 return "ClosingAccountReportXtr";
@@ -618,7 +618,7 @@ namespace Dalratra.Classes
                 return "ProfitabilityOfBillsItems";
             else if (Rp is Forms.Reports.ProfitabilityOfSalesXtr)
                 return "ProfitabilityOfSalesXtr";
-            else if (Rp is Forms.Reports.RateExchangesReport)
+            else if (Rp is Forms.Reports.RpRateExchanges)
                 return "XtrRaterxchangesReport";
             else if (Rp is Forms.Reports.SalariesReport)
                 return "XtrSalariesReport";
@@ -668,7 +668,7 @@ namespace Dalratra.Classes
                             Rp = new Forms.Reports.CardsActivitySummary();
                             break;
                         case "xtrcardsbalanceslist":
-                            Rp = new Forms.Reports.CardsBalances();
+                            Rp = new Forms.Reports.AgentsBalances();
                             break;
                         case "closingaccountreportxtr":
                             Rp = new Forms.Reports.ClosingAccountReport();
@@ -728,7 +728,7 @@ namespace Dalratra.Classes
                             Rp = new Forms.Reports.ProfitabilityOfSalesXtr();
                             break;
                         case "xtrraterxchangesreport":
-                            Rp = new Forms.Reports.RateExchangesReport();
+                            Rp = new Forms.Reports.RpRateExchanges();
                             break;
                         case "xtrsalariesreport":
                             Rp = new Forms.Reports.SalariesReport();

@@ -3,7 +3,7 @@ using Dalratra.Forms.Tools.Messages;
 namespace Dalratra.Classes 
 {
     
-    public static class ProgramLanguage
+    public static partial class ProgramLanguage
     {
         #region Variables
         /// <summary>
@@ -270,7 +270,7 @@ namespace Dalratra.Classes
     /// <summary>
     /// Codes-Languages Files for codes and texts
     /// </summary>
-    public class SpLanguage 
+    public partial class SpLanguage
     {
         #region Variables
         public string Key = "";

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using Dalratra.Controls;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Classes
 {

@@ -476,7 +476,7 @@ namespace Dalratra.Classes
             }
         }
 
-        public static void PrepareForLanguage(Control Cr)
+        public static void PrepareForLanguage(this Control Cr)
         {
             // A null container is passed, so search and date controls reached from here get no
             // container.
@@ -492,7 +492,7 @@ namespace Dalratra.Classes
             else Fd.Filter = Translator.Term(FltrTrm) + " (" + FltrEx + ")|" + FltrEx + "|" + Translator.Term("All File (*.*)") + "|*.*";
         }
 
-        public static void PrepareForLanguage(Control Cr, Control MnCr)
+        public static void PrepareForLanguage(this Control Cr, Control MnCr)
         {
             // Controls are matched by their exact runtime type name, not by "is". A subclass with
             // another name falls to the default and is left as it is. Each class with a listed

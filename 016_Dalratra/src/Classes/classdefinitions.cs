@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Dalratra.Controls;
 using Control = System.Windows.Forms.Control;
+using StatementsTools = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
 namespace Dalratra.Classes {
     public class PropertiesCollection {
         public List<PropertyValue> Items;

@@ -69,11 +69,11 @@ namespace Dalratra.Controls
         public static void SetDefaultValue(Control Cr, object dv)
         {
             if (Cr is XtrSearchData)
-                ((XtrSearchData)Cr).DefaultValue = dv._CToString();
+                ((XtrSearchData)Cr).DefaultValue = dv.CString();
             else if (Cr is XtrDataNumber)
-                ((XtrDataNumber)Cr).DefaultValue = dv._CToNumber();
+                ((XtrDataNumber)Cr).DefaultValue = dv.CNumber();
             else if (Cr is XtrDataText)
-                ((XtrDataText)Cr).DefaultText = dv._CToString();
+                ((XtrDataText)Cr).DefaultText = dv.CString();
         }
 
         public static bool StopPopupsTotals
@@ -253,7 +253,7 @@ namespace Dalratra.Controls
             StringAndObjectCollection LnardC = new StringAndObjectCollection();
             foreach (DataRow Row in CDv.GetTable("select * from DisignPropertySetting where CreatorID=" + CrID.ToString()).Rows)
             {
-                string K = Row["MyName"]._CToString();
+                string K = Row["MyName"].CString();
                 string Kl=K.ToLowerInvariant();
                 switch (Kl)
                 {
@@ -584,18 +584,18 @@ namespace Dalratra.Controls
                             StringAndObjectCollection SO = LnardC.GetRelatedItem(K); 
                             if (SO == null)
                                 SO = new StringAndObjectCollection();
-                            SO[Row["PropertyValue"]._CToString()] = SpFun.IsNull(Row["Text"], Row["ControlID"]);
+                            SO[Row["PropertyValue"].CString()] = SpFun.IsNull(Row["Text"], Row["ControlID"]);
                             LnardC.SetRelatedItem(SO, K);
                         }
                         else if (CrTp == 19)
                         {
                             if (LocP)
                             {
-                                K = Row["ControlID"]._CToInt().ToString();
+                                K = Row["ControlID"].CInt().ToString();
                                 StringAndObjectCollection SO = LnardC.GetRelatedItem(K);
                                 if (SO == null)
                                     SO = new StringAndObjectCollection();
-                                SO[Row["MyName"]._CToString()] = Row["PropertyValue"];
+                                SO[Row["MyName"].CString()] = Row["PropertyValue"];
                                 LnardC.SetRelatedItem(SO, K);
                             }
                         }
@@ -610,34 +610,34 @@ namespace Dalratra.Controls
         {
             string ttx = "";
             List<TowStringsIntBoolean> Ls = new List<TowStringsIntBoolean>();
-            if (!ImName._NoText()) ImName += ": ";
+            if (!ImName.NoText()) ImName += ": ";
             for (int i = 0; i < MainCr.Controls.Count; i++)
             {
                 Control Cr = MainCr.Controls[i];
                 if (Cr is XtrDataText)
                 {
-                    if (!((XtrDataText)Cr).LabelText._NoText())
+                    if (!((XtrDataText)Cr).LabelText.NoText())
                         ttx = ((XtrDataText)Cr).LabelText;
-                    else if (!((XtrDataText)Cr).ReserveWord._NoText())
+                    else if (!((XtrDataText)Cr).ReserveWord.NoText())
                         ttx = ProgramLanguage.Term(((XtrDataText)Cr).ReserveWord);
                     else if (((XtrDataText)Cr).RelatedLabel != null)
                         ttx = ((XtrDataText)Cr).RelatedLabel.Text;
-                    if (!ttx._NoText())
+                    if (!ttx.NoText())
                         Ls.Add(new TowStringsIntBoolean(Cr.Name, ImName + ttx, Cr.TabStop, Cr.TabIndex));
                 }
                 else if (Cr is TextBox)
                 {
-                    if (!((TextBox)Cr).LabelText._NoText())
+                    if (!((TextBox)Cr).LabelText.NoText())
                         Ls.Add(new TowStringsIntBoolean(Cr.Name, ImName + ((TextBox)Cr).LabelText, Cr.TabStop, Cr.TabIndex));
                 }
                 else if (Cr is ComboBox)
                 {
-                    if (!((ComboBox)Cr).LabelText._NoText())
+                    if (!((ComboBox)Cr).LabelText.NoText())
                         Ls.Add(new TowStringsIntBoolean(Cr.Name, ImName + ((ComboBox)Cr).LabelText, Cr.TabStop, Cr.TabIndex));
                 }
                 else if (Cr is XtrEnterDataGrid)
                 {
-                    if (!((XtrEnterDataGrid)Cr).Word._NoText())
+                    if (!((XtrEnterDataGrid)Cr).Word.NoText())
                         Ls.Add(new TowStringsIntBoolean(Cr.Name, ImName + ProgramLanguage.Term(((XtrEnterDataGrid)Cr).Word), Cr.TabStop, Cr.TabIndex));
                 }
                 else if (Cr is Button)
@@ -646,7 +646,7 @@ namespace Dalratra.Controls
                 }
                 else if (Cr is CheckBox)
                 {
-                    if (!Cr.Text._NoText())
+                    if (!Cr.Text.NoText())
                         Ls.Add(new TowStringsIntBoolean(Cr.Name, ImName + Cr.Text, Cr.TabStop, Cr.TabIndex));
                 }
                 else if (Cr is System.Windows.Forms.GroupBox)
@@ -700,7 +700,7 @@ namespace Dalratra.Controls
                             Dt = DRd.GetTable("select top 1 * from Data where ColIndex=12 and SaveinField='" + Col.Name + "'");
                             if (Dt.Rows.Count > 0)
                             {
-                                string ttx = Dt.Rows[0]["OtherAttribute"]._CToString();
+                                string ttx = Dt.Rows[0]["OtherAttribute"].CString();
                                 if (ttx.IndexOf("TimeColumn=1") > -1)
                                 {
                                     XtrGridTools.AddTime(Tv, Col.Name, Src + "." + Col.Name, 100, false,DatabaseProperties.TimeFormat);
@@ -716,10 +716,10 @@ namespace Dalratra.Controls
                             Dt = DRd.GetTable("select top 1 * from Data where ColIndex=12 and SaveinField='" + Col.Name + "'");
                             if (Dt.Rows.Count > 0)
                             {
-                                if (Dt.Rows[0]["OtherAttribute"]._IsNumber())
-                                    if (Dt.Rows[0]["OtherAttribute"]._CToInt() > 0)
+                                if (Dt.Rows[0]["OtherAttribute"].IsNumber())
+                                    if (Dt.Rows[0]["OtherAttribute"].CInt() > 0)
                                     {
-                                        XtrGridTools.AddAttachmentCol(Tv, Col.Name, Src + "." + Col.Name, false,(spFileType)Dt.Rows[0]["OtherAttribute"]._CToInt());
+                                        XtrGridTools.AddAttachmentCol(Tv, Col.Name, Src + "." + Col.Name, false,(spFileType)Dt.Rows[0]["OtherAttribute"].CInt());
                                         break;
                                     }
                             }
@@ -740,7 +740,7 @@ namespace Dalratra.Controls
             }
         }
 
-        public static bool InRange(Control Cr, string Qry)
+        public static bool InRange(this Control Cr, string Qry)
         {
             if (Cr == null) return false;
             Qry = Qry.ToLowerInvariant();
@@ -760,7 +760,7 @@ namespace Dalratra.Controls
 
         public static string GetNetStatement(string Stmnt, Form Frm)
         {
-            if (Stmnt._NoText()) return "";
+            if (Stmnt.NoText()) return "";
             List<string> Pr = GetParamsFromStatement(Stmnt);
             foreach (string Pt in Pr)
             {
@@ -771,13 +771,13 @@ namespace Dalratra.Controls
                 if (Cr == null)
                 {
                     object Vxz = StatementsTools.GetCommand(Pt, Frm);
-                    if (!Vxz._NoText())
-                        Stmnt = Stmnt.Replace(Pt, Vxz._CToString());
+                    if (!Vxz.NoText())
+                        Stmnt = Stmnt.Replace(Pt, Vxz.CString());
                 }
                 else
                 {
-                    string ValueHere = Cr._CrValue();
-                    if (ValueHere._NoText()) ValueHere = "0";
+                    string ValueHere = Cr.CrValue();
+                    if (ValueHere.NoText()) ValueHere = "0";
                     else if (!(Cr is XtrDateControl) && !(Cr is XtrDataNumber))
                         ValueHere = "'" + ValueHere.Replace("'", "''") + "'";
                     Stmnt = Stmnt.Replace(Pt, ValueHere);
@@ -833,7 +833,7 @@ namespace Dalratra.Controls
                     ix += 1;
                 }
             }
-            FRw.RowTextCell.Value = FRw.RowTextCell.Value._CToString() + "    [" + tx.ToString() + "]";
+            FRw.RowTextCell.Value = FRw.RowTextCell.Value.CString() + "    [" + tx.ToString() + "]";
             return tx;
         }
 
@@ -850,10 +850,10 @@ namespace Dalratra.Controls
                 bool PrintKey = Gx.Cols.KeyExists("+print+printing+");
                 for (int i = 0; i < Gx.Rows.Count; i++)
                 {
-                    if (Gx.Cells[i, CpID].AuxValue._NoText()) continue;
+                    if (Gx.Cells[i, CpID].AuxValue.NoText()) continue;
                     if (PrintKey)
                     {
-                        if (SpFun.GetBoolean(GridCondition.Value2.Replace(GridCondition.Value3, "'" + Gx.Cells[i, CpID].AuxValue._CToString().Replace("'", "''") + "'")
+                        if (SpFun.GetBoolean(GridCondition.Value2.Replace(GridCondition.Value3, "'" + Gx.Cells[i, CpID].AuxValue.CString().Replace("'", "''") + "'")
                             .Replace(CommandWords.Alternatives, Convert.ToByte(!SpFun.CBoolean(Gx.Cells[i, "+print+printing+"].Value)).ToString()), DataAccessingType.AccountingData))
                         {
                             _gridRowsToPrint.Add(i);
@@ -863,12 +863,12 @@ namespace Dalratra.Controls
                     }
                     else
                     {
-                        if (SpFun.GetBoolean(GridCondition.Value2.Replace(GridCondition.Value3, "'" + Gx.Cells[i, CpID].AuxValue._CToString().Replace("'", "''") + "'"), DataAccessingType.AccountingData))
+                        if (SpFun.GetBoolean(GridCondition.Value2.Replace(GridCondition.Value3, "'" + Gx.Cells[i, CpID].AuxValue.CString().Replace("'", "''") + "'"), DataAccessingType.AccountingData))
                             _gridRowsToPrint.Add(i);
                     }
                 }
             }
-            else if (!CurGridCondition._NoText())
+            else if (!CurGridCondition.NoText())
             {
                 Dex = true;
                 for (int i = 0; i < Gx.Rows.Count; i++)
@@ -898,7 +898,7 @@ namespace Dalratra.Controls
         public static bool AllowPrintFilteredRow(XtrEnterDataGrid Tv, int Rw, string CurGridCondition, List<string> CurGridFields)
         {
             string TmpQry = GetRowCondition(Tv, Rw, CurGridCondition, CurGridFields);
-            if (TmpQry._NoText())
+            if (TmpQry.NoText())
                 return false;
             else
                 return SpFun.GetNumber("Select (" + TmpQry + ")as X", DataAccessingType.AccountingData) > 0;
@@ -978,18 +978,18 @@ namespace Dalratra.Controls
             return SpFun.GetValue(Cr).Value1;
         }
 
-        public static void SetValue(Control Cr, object Vlu)
+        public static void SetValue(this Control Cr, object Vlu)
         {
             if (Cr is XtrSearchData)
-                ((XtrSearchData)Cr).Value = Vlu._CToString();
+                ((XtrSearchData)Cr).Value = Vlu.CString();
             else if (Cr is XtrDataNumber)
-                ((XtrDataNumber)Cr).Value = Vlu._CToNumber();
+                ((XtrDataNumber)Cr).Value = Vlu.CNumber();
             else if (Cr is XtrDataDate)
                 ((XtrDataDate)Cr).Value = SpFun.CDate(Vlu);
             else if (Cr is EnterCheckBoxData)
-                ((EnterCheckBoxData)Cr).Value = (byte)Vlu._CToInt();
+                ((EnterCheckBoxData)Cr).Value = (byte)Vlu.CInt();
             else
-                ((XtrDataText)Cr).Text = Vlu._CToString();
+                ((XtrDataText)Cr).Text = Vlu.CString();
         }
 
         public static Control ControlFromValueItem(ValueItem Vt)
@@ -1030,7 +1030,7 @@ namespace Dalratra.Controls
         public static void ControlWithDevices(int Tp, Control Cr, DataForm Frm)
         {
             TempOpenForm = Frm;
-            if (Frm.Tag._NoText())
+            if (Frm.Tag.NoText())
                 Frm.Tag = new DevicesControler(Frm, Cr);
             ((DevicesControler)Frm.Tag).AddControl(Cr, Tp);
         }
@@ -1077,20 +1077,20 @@ namespace Dalratra.Controls
             if (Fr is FormsGuide)
             {
                 TmpQry = TmpQry.Replace("<thisguide>", ((FormsGuide)Fr).CurrentGuide.Length > 10 ? "'" + ((FormsGuide)Fr).CurrentGuide + "'" : "0");
-                TmpQry = TmpQry.Replace("<thisguideitem>", !sender.Rows[RowIndex].Key._NoText() ? "'" + sender.Rows[RowIndex].Key + "'" : "0");
+                TmpQry = TmpQry.Replace("<thisguideitem>", !sender.Rows[RowIndex].Key.NoText() ? "'" + sender.Rows[RowIndex].Key + "'" : "0");
             }
             else
             {
                 Frx = (XtrForm)Fr;
                 TmpQry = TmpQry.Replace("<thisguide>", Frx.CurrentGuide.Length > 10 ? "'" + Frx.CurrentGuide + "'" : "0");
-                TmpQry = TmpQry.Replace("<thisguideitem>", !sender.Rows[RowIndex].Key._NoText() ? "'" + sender.Rows[RowIndex].Key + "'" : "0");
+                TmpQry = TmpQry.Replace("<thisguideitem>", !sender.Rows[RowIndex].Key.NoText() ? "'" + sender.Rows[RowIndex].Key + "'" : "0");
             }
             foreach (iGCol Col in sender.Cols)
             {
-                TTx = Col.Key._CToString().ToLowerInvariant().Trim();
+                TTx = Col.Key.CString().ToLowerInvariant().Trim();
                 if (TTx.Length > 0)
                 {
-                    TmpQry = TmpQry.Replace("[" + TTx + "]", sender.GetValue(RowIndex, Col.Key._CToString()));
+                    TmpQry = TmpQry.Replace("[" + TTx + "]", sender.GetValue(RowIndex, Col.Key.CString()));
                 }
             }
 
@@ -1128,7 +1128,7 @@ namespace Dalratra.Controls
             string Fld = GetControlField(Cr);
             string Cndt = GetFindStatement(Fld, Cr.Text, Frm);
             CuFrm = null;
-            if (!Cndt._NoText())
+            if (!Cndt.NoText())
             {
                 string MainCndt = DataEntryMethods.FormDataCondition(Frm);
                 if(MainCndt.Length>1)
@@ -1171,7 +1171,7 @@ namespace Dalratra.Controls
         {
             string Fld = Gw.ColKey;
             string Cndt = GetTextListStatement(Fld, Gw.Text, "", Gr.SaveinTable);
-            if (Cndt._NoText()) return;
+            if (Cndt.NoText()) return;
             TBReader FRd = SpFun.GetTBReader(Cndt, DataAccessingType.AccountingData);
             if (FRd.Count > 0)
             {
@@ -1185,7 +1185,7 @@ namespace Dalratra.Controls
                 LV.Font = Gr.Font;
                 while (FRd.Read())
                 {
-                    if(!FRd[Fld]._NoText())
+                    if(!FRd[Fld].NoText())
                         LV.Items.Add(FRd.GetString(Fld));
                 }
 
@@ -1204,7 +1204,7 @@ namespace Dalratra.Controls
         {
             string Fld = GetControlField(Cr);
             string Cndt = GetTextListStatement(Fld, Cr.Text, DataEntryMethods.FormDataCondition(Frm), Frm.SaveInTable);
-            if (Cndt._NoText()) return;
+            if (Cndt.NoText()) return;
             TBReader FRd = SpFun.GetTBReader(Cndt, DataAccessingType.AccountingData);
             if (FRd.Count > 0)
             {
@@ -1218,7 +1218,7 @@ namespace Dalratra.Controls
                 LV.Font = Cr.Font;
                 while (FRd.Read())
                 {
-                    if (!FRd[Fld]._NoText())
+                    if (!FRd[Fld].NoText())
                         LV.Items.Add(FRd.GetString(Fld));
                 }
 
@@ -1236,10 +1236,10 @@ namespace Dalratra.Controls
 
         public static string GetFindStatement(string Fld, string Txt, FormDataEntryXtra Frm)
         {
-            if (Fld._NoText()) return "";
-            if (Txt._NoText()) return "";
+            if (Fld.NoText()) return "";
+            if (Txt.NoText()) return "";
             Txt = Txt.SearchRandomFields(Fld);
-            if (Txt._NoText()) return "";
+            if (Txt.NoText()) return "";
             switch (Frm.SaveInTable.ToLowerInvariant())
             {
                 case "items": 
@@ -1250,15 +1250,15 @@ namespace Dalratra.Controls
         }
         public static string GetTextListStatement(string Fld, string Txt, string Cndt, string SvTbl)
         {
-            if (Fld._NoText()) return "";
+            if (Fld.NoText()) return "";
             Txt = Txt.SearchRandomFields(Fld);
-            if (!Cndt._NoText())
+            if (!Cndt.NoText())
             {
-                if (!Txt._NoText()) Txt += " and ";
+                if (!Txt.NoText()) Txt += " and ";
                 Txt = Txt + "(" + Cndt + ")";
             }
             string Rt = "Select distinct top 30 " + Fld + " as Txt" + " from " + SvTbl;
-            if (!Txt._NoText()) Rt = Rt + " where " + Txt;
+            if (!Txt.NoText()) Rt = Rt + " where " + Txt;
             Rt = Rt + " order by " + Fld;
             Rt = "Select * from (" + Rt + ") order by " + Fld;
             return Rt;
@@ -1286,9 +1286,9 @@ namespace Dalratra.Controls
             if ((Cr is XtrDataText)||(Cr is XtrDataNumber)||(Cr is XtrSearchData))
             {
                 sQry = ((ObdavoTextBox)Cr).LabelText;
-                if (sQry._NoText() && ((ObdavoTextBox)Cr).RelatedLabel != null)
+                if (sQry.NoText() && ((ObdavoTextBox)Cr).RelatedLabel != null)
                     sQry = ((ObdavoTextBox)Cr).RelatedLabel.Text;
-                if (sQry._NoText() && !((ObdavoTextBox)Cr).LabelTip._NoText())
+                if (sQry.NoText() && !((ObdavoTextBox)Cr).LabelTip.NoText())
                     sQry = ProgramLanguage.Term(((ObdavoTextBox)Cr).LabelTip);
             }
             else if (Cr is XtrDataTime || Cr is XtrDataDate)
@@ -1306,8 +1306,8 @@ namespace Dalratra.Controls
                 sQry = Cr.Text;
             else if (Cr is EnterImageData)
                     sQry = ProgramLanguage.Term("Add Image");
-            if (sQry._NoText()) sQry = Cr.Text;
-            if (sQry._NoText())
+            if (sQry.NoText()) sQry = Cr.Text;
+            if (sQry.NoText())
             {
                 if (Cr is ObdavoGroupBox)
                     sQry = ProgramLanguage.Term(((ObdavoGroupBox)Cr).ReplasmentLabel);
@@ -1436,7 +1436,7 @@ namespace Dalratra.Controls
 
                 string RDDC = SpFun.GetString("Select ItemValue from Ribbons where CommandName='" + FormName + "' and Comm='" + Cr.Name + "'"
                     + (CustomsAreSame ? "" : " and ForUser='" + Statics.CurrentUser + "'"), DataAccessingType.AccountingDataStaticHardThrow);
-                if (!RDDC._NoText())
+                if (!RDDC.NoText())
                 {
                     try
                     {
@@ -1467,7 +1467,7 @@ namespace Dalratra.Controls
 
                 object D= SpFun.GetObject("Select ItemValue from Ribbons where CommandName='" + FormName + "' and Comm='" + Cr.Name + "'"
                     + (CustomsAreSame ? "" : " and ForUser='" + Statics.CurrentUser + "'"), DataAccessingType.AccountingDataStaticHardThrow);
-                if (!D._NoText())
+                if (!D.NoText())
                     Cr.Checked = D.Val() > 0; 
             }
         }
@@ -1477,7 +1477,7 @@ namespace Dalratra.Controls
             {
                 object Vxz = SpFun.GetObject("Select ItemValue from Ribbons where CommandName='" + FormName + "' and Comm='" + Cr.Name + "'"
                     + (CustomsAreSame ? "" : " and ForUser='" + Statics.CurrentUser + "'"), DataAccessingType.AccountingDataStaticHardThrow);
-                if (!Vxz._NoText())
+                if (!Vxz.NoText())
                     Cr.Value =(decimal)Vxz.Val(); 
             }
         }
@@ -1659,7 +1659,7 @@ namespace Dalratra.Controls
             if(CurrentSrhCr.SearchAutoType == ICardType.AgentsCards || CurrentSrhCr.SearchAutoType == ICardType.AllAgents || CurrentSrhCr.SearchAutoType == ICardType.Employees)
             {
                 string Ay = DatabaseValues.AgentAccount(CurrentSrhCr.Value);
-                if (!Ay._NoText())
+                if (!Ay.NoText())
                     DatabaseVoids.RunCommand("GeneralLedger", 0, Ay, "");
             }
             else
@@ -1748,7 +1748,7 @@ namespace Dalratra.Controls
         public static bool OpenCustomForm(ICardType Ctp, string Vu)
         {
             string ddx = DatabaseProperties.GeneralProperties.GetKey("Use Custome Form ICardType:" + ((int)Ctp).ToString());
-            if (!ddx._NoText())
+            if (!ddx.NoText())
             {
                 if (SpFun.GetNumber("Select isnull(StartForm,0)as X from CustemizeForms where MyKey='" + ddx +"'" , DataAccessingType.AccountingDataStaticHardThrow) > 0)
                 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Classes.Database
     {
@@ -117,14 +118,14 @@ namespace Dalratra.Classes.Database
                 {
                 _bondsFieldsTypes = new List<ImportFieldType>();
 
-            // Only the entries given ImportFieldType.ValueType.Number pass a value type: 1, 5, 6,
+            // Only the entries given ValueType.Number pass a value type: 1, 5, 6,
             // 23, 24 and 25. All the others use the two-argument constructor.
-            _bondsFieldsTypes.Add(new ImportFieldType(1, "Reference", ImportFieldType.ValueType.Number));
+            _bondsFieldsTypes.Add(new ImportFieldType(1, "Reference", ValueType.Number));
             _bondsFieldsTypes.Add(new ImportFieldType(2, "Date"));
             _bondsFieldsTypes.Add(new ImportFieldType(3, "Customer Name"));
             _bondsFieldsTypes.Add(new ImportFieldType(4, "Phone"));
-            _bondsFieldsTypes.Add(new ImportFieldType(5, "Discount", ImportFieldType.ValueType.Number));
-            _bondsFieldsTypes.Add(new ImportFieldType(6, "Taxes", ImportFieldType.ValueType.Number));
+            _bondsFieldsTypes.Add(new ImportFieldType(5, "Discount", ValueType.Number));
+            _bondsFieldsTypes.Add(new ImportFieldType(6, "Taxes", ValueType.Number));
             _bondsFieldsTypes.Add(new ImportFieldType(7, "Currency"));
             _bondsFieldsTypes.Add(new ImportFieldType(8, "Commission"));
             _bondsFieldsTypes.Add(new ImportFieldType(9, "Item Code"));
@@ -141,9 +142,9 @@ namespace Dalratra.Classes.Database
             _bondsFieldsTypes.Add(new ImportFieldType(20, "Fixed Item Price"));
             _bondsFieldsTypes.Add(new ImportFieldType(21, "Unit Quantity"));
             _bondsFieldsTypes.Add(new ImportFieldType(22, "Field 22"));
-            _bondsFieldsTypes.Add(new ImportFieldType(23, "Quantity", ImportFieldType.ValueType.Number));
-            _bondsFieldsTypes.Add(new ImportFieldType(24, "VAT 1", ImportFieldType.ValueType.Number));
-            _bondsFieldsTypes.Add(new ImportFieldType(25, "VAT 2", ImportFieldType.ValueType.Number));
+            _bondsFieldsTypes.Add(new ImportFieldType(23, "Quantity", ValueType.Number));
+            _bondsFieldsTypes.Add(new ImportFieldType(24, "VAT 1", ValueType.Number));
+            _bondsFieldsTypes.Add(new ImportFieldType(25, "VAT 2", ValueType.Number));
             _bondsFieldsTypes.Add(new ImportFieldType(26, "Discount Percent"));
             _bondsFieldsTypes.Add(new ImportFieldType(27, "Price"));
                 }
@@ -159,12 +160,12 @@ namespace Dalratra.Classes.Database
                 {
                 _billsFieldsTypes = new List<ImportFieldType>();
 
-            _billsFieldsTypes.Add(new ImportFieldType(1, "Reference", ImportFieldType.ValueType.Number));
+            _billsFieldsTypes.Add(new ImportFieldType(1, "Reference", ValueType.Number));
             _billsFieldsTypes.Add(new ImportFieldType(2, "Document Type"));
             _billsFieldsTypes.Add(new ImportFieldType(3, "Issue Date"));
-            _billsFieldsTypes.Add(new ImportFieldType(4, "Expire Date", ImportFieldType.ValueType.Number));
-            _billsFieldsTypes.Add(new ImportFieldType(5, "Customer Name", ImportFieldType.ValueType.Number));
-            _billsFieldsTypes.Add(new ImportFieldType(6, "Supplier Name", ImportFieldType.ValueType.Number));
+            _billsFieldsTypes.Add(new ImportFieldType(4, "Expire Date", ValueType.Number));
+            _billsFieldsTypes.Add(new ImportFieldType(5, "Customer Name", ValueType.Number));
+            _billsFieldsTypes.Add(new ImportFieldType(6, "Supplier Name", ValueType.Number));
             _billsFieldsTypes.Add(new ImportFieldType(7, "Phone"));
             _billsFieldsTypes.Add(new ImportFieldType(8, "Check No."));
             _billsFieldsTypes.Add(new ImportFieldType(9, "Bank Name"));

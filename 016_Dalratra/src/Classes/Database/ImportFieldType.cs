@@ -1,5 +1,6 @@
 using System;
 using Dalratra.Forms.DataEntry;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Classes.Database
 {

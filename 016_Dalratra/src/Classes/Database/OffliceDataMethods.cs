@@ -17,6 +17,7 @@ using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 namespace Dalratra.Classes.Database
 {
     /// <summary>

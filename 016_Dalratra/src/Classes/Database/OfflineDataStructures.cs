@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Classes.Database
 {

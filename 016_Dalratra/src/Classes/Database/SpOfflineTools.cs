@@ -12,6 +12,7 @@ using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Classes.Database
 {

@@ -6,7 +6,7 @@ using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.DataEntry.Accounting;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Forms.InheritsXtra;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Classes.Database
 {

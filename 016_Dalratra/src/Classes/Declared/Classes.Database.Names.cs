@@ -11,10 +11,11 @@ namespace Dalratra.Classes.Database
         public const string tbCMJR = "tbCMJR";
     }
 
+    /// <summary>Numbers of the group views the entries read (GroupOperations.GetViewName).</summary>
     public static class EDType
     {
-        public const string DarYafti = "DarYafti";
-        public const string Gap = "Gap";
+        public const int DarYafti = 0;
+        public const int Gap = 1;
     }
 
     public static class QuarryTools

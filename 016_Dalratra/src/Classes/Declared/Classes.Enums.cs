@@ -329,13 +329,6 @@ namespace Dalratra.Classes
         Entry
     }
 
-    public enum SpHtmlDoc
-    {
-        Body,
-        Head,
-        Properties
-    }
-
     public enum SpOptionType
     {
         Option1,

@@ -29,9 +29,10 @@ namespace Dalratra.Classes
         public const string AccountID = "AccountID";
     }
 
-    public static class Bills
+    /// <summary>Numbers of the bill tables the database checks update: the sales invoices are the bills table (TablesEnum.Bills).</summary>
+    public enum Bills
     {
-        public const string SELL = "SELL";
+        SELL = 20
     }
 
     public static class BitCalcGeneral
@@ -42,15 +43,16 @@ namespace Dalratra.Classes
         public const string TSC_UnitCost = "TSC_UnitCost";
     }
 
-    public static class CardControlsType
+    /// <summary>Kinds of control on a designed card, as saved with it.</summary>
+    public enum CardControlsType
     {
-        public const string gcGridview = "gcGridview";
-        public const string gcTextBox = "gcTextBox";
-        public const string gcTextLabel = "gcTextLabel";
-        public const string gcLabel = "gcLabel";
-        public const string gcButton = "gcButton";
-        public const string gcPic = "gcPic";
-        public const string gcDbPic = "gcDbPic";
+        gcGridview = 0,
+        gcTextBox = 1,
+        gcTextLabel = 2,
+        gcLabel = 3,
+        gcButton = 4,
+        gcPic = 5,
+        gcDbPic = 6
     }
 
     public static class Columns
@@ -227,9 +229,10 @@ namespace Dalratra.Classes
         public const string MESSAGE = "MESSAGE";
     }
 
+    /// <summary>Numbers of the group views the screens read (GroupOperations.GetViewName).</summary>
     public static class GroupNameViews
     {
-        public const string AccountName = "AccountName";
+        public const int AccountName = 0;
     }
 
     public static class Group_Tables_Columns
@@ -427,9 +430,10 @@ namespace Dalratra.Classes
         public const string SoftVersion = "SoftVersion";
     }
 
+    /// <summary>Numbers of the group views the reports read (GroupOperations.GetViewName).</summary>
     public static class SpecialViews
     {
-        public const string ViewAccC = "ViewAccC";
+        public const int ViewAccC = 0;
     }
 
     public static class SqlStatementXtra

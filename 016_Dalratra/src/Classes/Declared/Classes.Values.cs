@@ -118,16 +118,11 @@ namespace Dalratra.Classes
         }
     }
 
-    public class StringDateAndDouble
+    public struct StringDateAndDouble
     {
         public System.DateTime Date;
         public double Double;
         public string Text;
-
-        public StringDateAndDouble()
-        {
-
-        }
     }
 
     public class ThreeStringsAndType

@@ -6,7 +6,8 @@ namespace Dalratra.Controls.EnterData
     {
         Text,
         ValueMember,
-        AccessLevel
+        AccessLevel,
+        JustForShow
     }
 
 }

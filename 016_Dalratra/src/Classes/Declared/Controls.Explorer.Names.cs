@@ -10,12 +10,13 @@ namespace Dalratra.Controls.Explorer
         }
     }
 
+    /// <summary>Kinds of database object an insert is logged under (the table number of SpFun.InsertValues).</summary>
     public static class DbObjType
     {
-        public const string TableFieldsData = "TableFieldsData";
-        public const string TableFields = "TableFields";
-        public const string Tables = "Tables";
-        public const string TableValues = "TableValues";
+        public const int Tables = 1;
+        public const int TableFields = 2;
+        public const int TableFieldsData = 3;
+        public const int TableValues = 4;
     }
 
     public static class EventLog

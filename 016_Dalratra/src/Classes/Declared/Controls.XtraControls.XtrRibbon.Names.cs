@@ -10,12 +10,13 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
         }
     }
 
-    public static class DataLPath
+    /// <summary>Import layouts, numbered as their names say.</summary>
+    public enum DataLPath
     {
-        public const string FrmForm1_8 = "FrmForm1_8";
-        public const string FrmForm1_9 = "FrmForm1_9";
-        public const string FrmForm1_10 = "FrmForm1_10";
-        public const string FrmForm1_11 = "FrmForm1_11";
+        FrmForm1_8 = 8,
+        FrmForm1_9 = 9,
+        FrmForm1_10 = 10,
+        FrmForm1_11 = 11
     }
 
     public static class FormHelper
@@ -113,7 +114,8 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
 
     public static class SpNames
     {
-        public const string POSItemsUpdate = "POSItemsUpdate";
+        /// <summary>The number the point-of-sale items update is logged under (SpFun.InsertValues).</summary>
+        public const int POSItemsUpdate = 0;
     }
 
     public static class TProgramType

@@ -2,9 +2,10 @@
 
 namespace Dalratra.Forms.DataEntry.HR
 {
+    /// <summary>Numbers of the group views the screens read (GroupOperations.GetViewName).</summary>
     public static class GroupType
     {
-        public const string OriginateCards = "OriginateCards";
+        public const int OriginateCards = 0;
     }
 
     public static class KeySaveType

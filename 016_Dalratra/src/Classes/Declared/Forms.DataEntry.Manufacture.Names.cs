@@ -2,9 +2,10 @@
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
-    public static class KeySaveButton
+    /// <summary>Positions in a screen's KeysToSave.</summary>
+    public enum KeySaveButton
     {
-        public const string Save = "Save";
+        Save = 0
     }
 
 }

@@ -73,9 +73,15 @@ namespace Dalratra.Forms.DataEntry
         }
     }
 
+    /// <summary>Hidden texts kept under numbers (read as CS.n[id]): none is in this build, so every id gives "".</summary>
     public static class CS
     {
-        public const string n = "n";
+        public static readonly HiddenTexts n = new HiddenTexts();
+
+        public sealed class HiddenTexts
+        {
+            public string this[int Id] { get { return ""; } }
+        }
     }
 
     public static class CommonValues
@@ -106,25 +112,27 @@ namespace Dalratra.Forms.DataEntry
         public const string SqlOrderByTheNumber = "SqlOrderByTheNumber";
     }
 
-    public static class ControlBorderShape
+    /// <summary>Shapes of a plan region; rectangle is the default (0).</summary>
+    public enum ControlBorderShape
     {
-        public const string Rectangle = "Rectangle";
+        Rectangle = 0
     }
 
-    public static class CustomAttendanceTypes
+    /// <summary>Kinds of custom attendance entry.</summary>
+    public enum CustomAttendanceTypes
     {
-        public const string cntrl = "cntrl";
-        public const string slry = "slry";
-        public const string ctng = "ctng";
-        public const string slrs = "slrs";
-        public const string cntrls = "cntrls";
-        public const string atn = "atn";
-        public const string atns = "atns";
-        public const string st = "st";
-        public const string pt = "pt";
-        public const string ipsul = "ipsul";
-        public const string ipap = "ipap";
-        public const string cal = "cal";
+        cntrl = 1,
+        slry = 2,
+        ctng = 3,
+        slrs = 4,
+        cntrls = 5,
+        atn = 6,
+        atns = 7,
+        st = 8,
+        pt = 9,
+        ipsul = 10,
+        ipap = 11,
+        cal = 12
     }
 
     public static class DD
@@ -433,12 +441,13 @@ namespace Dalratra.Forms.DataEntry
         public const string FrmCommands = "FrmCommands";
     }
 
-    public static class GridEvents
+    /// <summary>Positions of the grid events in a designed grid's event list.</summary>
+    public enum GridEvents
     {
-        public const string BeforeInsert = "BeforeInsert";
-        public const string RowDeleted = "RowDeleted";
-        public const string RowUpdated = "RowUpdated";
-        public const string RowInserted = "RowInserted";
+        BeforeInsert = 0,
+        RowDeleted = 1,
+        RowUpdated = 2,
+        RowInserted = 3
     }
 
     public static class GymFields
@@ -566,9 +575,10 @@ namespace Dalratra.Forms.DataEntry
         public const string SubscriptionsContract = "SubscriptionsContract";
     }
 
-    public static class WorkFlowKeys
+    /// <summary>Positions in a screen's KeysToSave.</summary>
+    public enum WorkFlowKeys
     {
-        public const string BillTypes = "BillTypes";
+        BillTypes = 0
     }
 
     public static class XtraDesColumn

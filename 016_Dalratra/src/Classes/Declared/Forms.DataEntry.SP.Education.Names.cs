@@ -10,12 +10,13 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         }
     }
 
-    public static class AccountType
+    /// <summary>Account attributes of the education accounts.</summary>
+    public enum AccountType
     {
-        public const string StudentAccounts = "StudentAccounts";
-        public const string EducationAccountsTotal = "EducationAccountsTotal";
-        public const string Halls = "Halls";
-        public const string ceylon = "ceylon";
+        StudentAccounts = 1,
+        EducationAccountsTotal = 2,
+        Halls = 3,
+        ceylon = 4
     }
 
     public static class DataBaseCommand

@@ -2,25 +2,26 @@
 
 namespace Dalratra.Forms.DataEntry.Service
 {
-    public static class DatabaseColumnsNames
+    /// <summary>Column names of the service screens, kept hidden under numbers (the numbers stand for hidden texts).</summary>
+    public enum DatabaseColumnsNames
     {
-        public const string ArticleNumberHe = "ArticleNumberHe";
-        public const string PPName = "PPName";
-        public const string PrimaryKey = "PrimaryKey";
-        public const string PpHeep = "PpHeep";
-        public const string Remarks = "Remarks";
-        public const string Completed = "Completed";
-        public const string ArticlesTable = "ArticlesTable";
-        public const string ServedFor = "ServedFor";
-        public const string ProdRoute = "ProdRoute";
-        public const string ProdRoute12 = "ProdRoute12";
-        public const string DefaultOperator = "DefaultOperator";
-        public const string DefaultOperatorName = "DefaultOperatorName";
-        public const string QuantityToDistr = "QuantityToDistr";
-        public const string NameField = "NameField";
-        public const string ZCodeSerialNumber = "ZCodeSerialNumber";
-        public const string ZCodeArticleFk = "ZCodeArticleFk";
-        public const string VarArticle = "VarArticle";
+        ArticleNumberHe = 1,
+        PPName = 2,
+        PrimaryKey = 3,
+        PpHeep = 4,
+        Remarks = 5,
+        Completed = 6,
+        ArticlesTable = 7,
+        ServedFor = 8,
+        ProdRoute = 9,
+        ProdRoute12 = 10,
+        DefaultOperator = 11,
+        DefaultOperatorName = 12,
+        QuantityToDistr = 13,
+        NameField = 14,
+        ZCodeSerialNumber = 15,
+        ZCodeArticleFk = 16,
+        VarArticle = 17
     }
 
 }

@@ -2,10 +2,11 @@
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 {
-    public static class ColCount
+    /// <summary>Counts of columns, by name.</summary>
+    public enum ColCount
     {
-        public const string Five = "Five";
-        public const string Three = "Three";
+        Five = 5,
+        Three = 3
     }
 
     public static class CommonButtons

@@ -47,7 +47,8 @@ namespace Dalratra.Forms.Inherits
 
     public static class StaticType
     {
-        public const string Number = "Number";
+        /// <summary>The condition level of a report's fields read by their number (the common level 0).</summary>
+        public const byte Number = 0;
     }
 
     public static class TermEN

@@ -36,9 +36,10 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         public const string HideZeroColumn = "HideZeroColumn";
     }
 
+    /// <summary>Numbers of the group views the screens read (GroupOperations.GetViewName).</summary>
     public static class BasicTablesGuides
     {
-        public const string BondsCategories = "BondsCategories";
+        public const int BondsCategories = 0;
     }
 
     public static class C
@@ -131,9 +132,10 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         public const string QuoteNumString = "QuoteNumString";
     }
 
-    public static class DocTypes
+    /// <summary>Kinds of document saved with a card.</summary>
+    public enum DocTypes
     {
-        public const string RefinementCards = "RefinementCards";
+        RefinementCards = 1
     }
 
     public static class EntryGridColumnsNames
@@ -208,9 +210,10 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         public const string Search = "Search";
     }
 
+    /// <summary>Numbers of the group views the screens read (GroupOperations.GetViewName).</summary>
     public static class MyViews
     {
-        public const string AccountsTbl = "AccountsTbl";
+        public const int AccountsTbl = 0;
     }
 
     public static class OperationAccountValues
@@ -234,9 +237,10 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         public const string Collections = "Collections";
     }
 
-    public static class RealFunToCall
+    /// <summary>Numbers that inserts of the searcher are logged under.</summary>
+    public enum RealFunToCall
     {
-        public const string Listbox = "Listbox";
+        Listbox = 0
     }
 
     public static class RecordCommand
@@ -244,12 +248,13 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         public const string UpdateWithOutChecking = "UpdateWithOutChecking";
     }
 
-    public static class ReportControlType
+    /// <summary>Kinds of control of a report condition, as saved with it.</summary>
+    public enum ReportControlType
     {
-        public const string Combo = "Combo";
-        public const string Text = "Text";
-        public const string Number = "Number";
-        public const string Note = "Note";
+        Combo = 0,
+        Text = 1,
+        Number = 2,
+        Note = 3
     }
 
     public static class Rpa
@@ -262,9 +267,10 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         public const string Code = "Code";
     }
 
-    public static class SecurityResults
+    /// <summary>Access levels of an edit right: 2 asks for the account password.</summary>
+    public enum SecurityResults
     {
-        public const string CheckAccountPassword = "CheckAccountPassword";
+        CheckAccountPassword = 2
     }
 
     public static class SqlComonTables

@@ -245,3 +245,157 @@ namespace Dalratra.Classes
         public const string ExpiredDatesByWH = "ExpiredDatesByWH";
     }
 }
+
+namespace Dalratra.Forms.Reports
+{
+    /// <summary>Column keys and term keys of the sales profitability report.</summary>
+    public static class Strings
+    {
+        public const string BryStore = "BryStore";
+        public const string BryStoreKey = "BryStoreKey";
+        public const string ClientKey = "ClientKey";
+        public const string cost = "cost";
+        public const string Cost = "Cost";
+        public const string costCurr = "costCurr";
+        public const string costPercentage = "costPercentage";
+        public const string costVal = "costVal";
+        public const string CostValues = "CostValues";
+        public const string currentRow = "currentRow";
+        public const string Detail = "Detail";
+        public const string DetailImage = "DetailImage";
+        public const string DetailKey = "DetailKey";
+        public const string ExtraKey1 = "ExtraKey1";
+        public const string ExtraKey2 = "ExtraKey2";
+        public const string ExtraName1 = "ExtraName1";
+        public const string ExtraName2 = "ExtraName2";
+        public const string GroupKey = "GroupKey";
+        public const string Income = "Income";
+        public const string IncomeCalc = "IncomeCalc";
+        public const string IncomeCalcStatus = "IncomeCalcStatus";
+        public const string IncomePercentage = "IncomePercentage";
+        public const string IncomeQty = "IncomeQty";
+        public const string IncomeVal = "IncomeVal";
+        public const string IsDetail = "IsDetail";
+        public const string IsDetailKey = "IsDetailKey";
+        public const string Level1 = "Level1";
+        public const string Level1Name = "Level1Name";
+        public const string Level2 = "Level2";
+        public const string Level2Name = "Level2Name";
+        public const string Level3 = "Level3";
+        public const string Level3Name = "Level3Name";
+        public const string Level4 = "Level4";
+        public const string Level4Name = "Level4Name";
+        public const string Level5 = "Level5";
+        public const string Level5Name = "Level5Name";
+        public const string MasterImage = "MasterImage";
+        public const string MasterKey = "MasterKey";
+        public const string Net = "Net";
+        public const string NetProfit = "NetProfit";
+        public const string NetRatio = "NetRatio";
+        public const string PercentageCost = "PercentageCost";
+        public const string PercentageImage = "PercentageImage";
+        public const string PercentageStatus = "PercentageStatus";
+        public const string PercentBalance = "PercentBalance";
+        public const string ProductKey = "ProductKey";
+        public const string purs = "purs";
+        public const string pursCurr = "pursCurr";
+        public const string pursQty = "pursQty";
+        public const string pursVal = "pursVal";
+        public const string Quantity = "Quantity";
+        public const string QuantityBalance = "QuantityBalance";
+        public const string QuantityMovement = "QuantityMovement";
+        public const string QuantityRatio = "QuantityRatio";
+        public const string QuantityStatus = "QuantityStatus";
+        public const string Ratio = "Ratio";
+        public const string RatioCol = "RatioCol";
+        public const string RatioSeparator = " (";
+        public const string RatioSuffix = ")";
+        public const string Remainder = "Remainder";
+        public const string RemainderRatio = "RemainderRatio";
+        public const string sale = "sale";
+        public const string saleCurr = "saleCurr";
+        public const string saleQty = "saleQty";
+        public const string saleRet = "saleRet";
+        public const string saleRetCurr = "saleRetCurr";
+        public const string saleRetQty = "saleRetQty";
+        public const string saleRetVal = "saleRetVal";
+        public const string Sales = "Sales";
+        public const string SalesRet = "SalesRet";
+        public const string saleVal = "saleVal";
+        public const string SubGroup = "SubGroup";
+        public const string SubGroupKey = "SubGroupKey";
+        public const string TotalCost = "TotalCost";
+        public const string TotalIncome = "TotalIncome";
+        public const string TotalMovement = "TotalMovement";
+        public const string ValuesBalance = "ValuesBalance";
+        public const string ValuesMovement = "ValuesMovement";
+        public const string ValuesStatus = "ValuesStatus";
+        public const string wast = "wast";
+        public const string Wastage = "Wastage";
+        public const string wastCurr = "wastCurr";
+        public const string wastQty = "wastQty";
+        public const string wastVal = "wastVal";
+    }
+}
+
+namespace Dalratra.Forms.DataEntry.Gym
+{
+    /// <summary>Setting names of the gym screens.</summary>
+    public static class Strings
+    {
+        public const string AttendaceBond = "AttendaceBond";
+        public const string AttendancesSubscriptionCategory = "AttendancesSubscriptionCategory";
+        public const string CardCategor1Cap = "CardCategor1Cap";
+        public const string CardCategor2Cap = "CardCategor2Cap";
+        public const string CardCategor3Cap = "CardCategor3Cap";
+        public const string CashAccount = "CashAccount";
+        public const string CoachesGroup = "CoachesGroup";
+        public const string DefaultDevice = "DefaultDevice";
+        public const string DevicesManager = "DevicesManager";
+        public const string EmployeeNumber = "EmployeeNumber";
+        public const string GymDefaultSport = "GymDefaultSport";
+        public const string GymFeeAccount = "GymFeeAccount";
+        public const string GymPlayersGroup = "GymPlayersGroup";
+        public const string GymRevenueAccount = "GymRevenueAccount";
+        public const string RelatedDeviceStatus = "RelatedDeviceStatus";
+    }
+}
+
+namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
+{
+    /// <summary>Bill grid column keys, setting names and message keys of the bill checks.</summary>
+    public static class Strings
+    {
+        public const string EmptyExpDate = "EmptyExpDate";
+        public const string GeneralAccounting_ItemAccount = "GeneralAccounting_ItemAccount";
+        public const string ItemAccountNoAsID = "ItemAccountNoAsID";
+        public const string ItemName = "ItemName";
+        public const string NotEnough = "NotEnough";
+        public const string Quan = "Quan";
+    }
+}
+
+namespace Dalratra.Classes
+{
+    /// <summary>Texts of the reports' and the service bill's statements: L(text) gives the text as written; the rest are the statement parts the service bill joins.</summary>
+    public static class Q
+    {
+        public static string L(string Text)
+        {
+            return Text;
+        }
+
+        /// <summary>Start of the service item read; the unit number follows each rate column (SrvsRt2, KlTl2 …).</summary>
+        public const string TablePartItems = "SELECT AdPrc, ItmNm, SrvsRt";
+        public const string SQLProperties = ", KlTl";
+        public const string Srq = ", MGForSl";
+        public const string SDsCnt = ", Cmmssn";
+        public const string Scommisssion = " FROM PartItems";
+        public const string SQItemCode = " WHERE ItmCd = '";
+        public const string SQMarc = "'";
+        public const string PartOption2 = "SELECT * FROM PartOptions WHERE FrmName = '";
+        public const string TablePayMethods = "SELECT PyMthd, PMthdDsc FROM PayMethods";
+        public const string SChr58 = ":";
+        public const string SoFormSt = "0.##";
+    }
+}

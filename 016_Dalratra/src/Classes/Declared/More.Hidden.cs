@@ -343,3 +343,159 @@ namespace Dalratra.Forms.DataEntry.Warehouses.ForPoints
         }
     }
 }
+
+namespace Dalratra.Classes
+{
+    /// <summary>Hidden texts kept under numbers (read as Strings.Items[id]): none is in this build, so every id gives "".</summary>
+    public static class Strings
+    {
+        public static readonly HiddenItems Items = new HiddenItems();
+
+        public sealed class HiddenItems
+        {
+            public string this[int Id] { get { return ""; } }
+        }
+    }
+}
+
+namespace Dalratra.Forms.ViewData
+{
+    /// <summary>Decoder of the hidden texts in Constants: none is decoded in this build, so every text gives "".</summary>
+    public static class EncryptAndDecrypt
+    {
+        public static string Decrypt(string Text)
+        {
+            return "";
+        }
+    }
+}
+
+namespace Dalratra.Controls.EnterData.RatedForms
+{
+    /// <summary>Decoder of hidden texts written as coded literals: none is decoded in this build, so every text gives "".</summary>
+    public static class StringDecoder
+    {
+        public static string Decode(string Text)
+        {
+            return "";
+        }
+
+        public static string Decode(int Id)
+        {
+            return "";
+        }
+    }
+}
+
+namespace Dalratra.Forms.InheritsXtra.RelatedClasses
+{
+    /// <summary>Hidden texts under generated names: none is in this build, so each is empty.</summary>
+    public static class cnsaJam
+    {
+        public const string BEH3E1GXVt2 = "";
+        public const string CKVtLaeNVLG = "";
+        public const string CfKrsgM783i = "";
+        public const string GUGk5nEKMow = "";
+        public const string ILVzIoSiya8 = "";
+        public const string JaMx5mKqkua = "";
+        public const string KmBa4XtkmlLh = "";
+        public const string Kqy3hfxcKh0 = "";
+        public const string LHbkEqwFcLg = "";
+        public const string LS6SFbtAR8J = "";
+        public const string NqdK7ShKJFH = "";
+        public const string RazRnP5nDC = "";
+        public const string VUVxbfjacHJ = "";
+        public const string YKrdmkR8sy5 = "";
+        public const string YLPDqHeADmZ = "";
+        public const string a7WzHqNIxN2 = "";
+        public const string eVT1PajR6W0 = "";
+        public const string flDWGXzhBCB = "";
+        public const string iB1gCoRSmfU = "";
+        public const string kuBcKAOeVUE = "";
+        public const string lZEaqF6zrOF = "";
+        public const string mcVTK90QEIH = "";
+        public const string q3MunTh3p27 = "";
+        public const string rThB3VJwx1a = "";
+        public const string rnBZbfsHMZD = "";
+        public const string sKeIX9zqor3 = "";
+        public const string w1gxeroYknA = "";
+        public const string wy7oUwrCoHL = "";
+        public const string yDnirmqMvAh = "";
+        public const string zMPMMM5eJN8 = "";
+    }
+}
+
+namespace Dalratra.Controls.ViewData
+{
+    /// <summary>Hidden texts under generated names: none is in this build, so each is empty.</summary>
+    public static class s2NN
+    {
+        public const string HJX9hZNBe = "";
+        public const string LidftPAMF = "";
+        public const string RIUSInAF = "";
+        public const string S0_nua4hhUCHeEmU6Vo_vHQaZO041fbVNyNExulkrk37WciJ = "";
+        public const string TotalKy = "";
+        public const string WAU = "";
+        public const string YRZgqXBgG = "";
+        public const string iIesKD3myQ = "";
+        public const string lqad = "";
+        public const string uRehegWUy93TJF6X4X8isA = "";
+    }
+}
+
+namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
+{
+    /// <summary>Hidden texts kept under numbers: none is in this build, so each is empty.</summary>
+    public static class _
+    {
+        public const string _3032A322 = "";
+        public const string _4049396 = "";
+        public const string _4202817 = "";
+        public const string _4203825 = "";
+        public const string _4203851 = "";
+        public const string _4203939 = "";
+        public const string _4203991 = "";
+        public const string _4204027 = "";
+    }
+}
+
+namespace Dalratra.Forms.DataEntry.HR
+{
+    /// <summary>Hidden texts of the HR settings screen kept under numbers: none is in this build, so every id gives "".</summary>
+    public static class ISettingsManagmentStore
+    {
+        public static readonly HiddenTexts Resource = new HiddenTexts();
+
+        public sealed class HiddenTexts
+        {
+            public string Get(int Id)
+            {
+                return "";
+            }
+        }
+    }
+}
+
+namespace Dalratra.Classes
+{
+    /// <summary>Hidden texts kept under numbers (the error screen's captions and names): none is in this build, so every id gives "".</summary>
+    public static class ArabicNumber
+    {
+        public static string Global2Arabic(int Id)
+        {
+            return "";
+        }
+    }
+}
+
+namespace Dalratra.Controls
+{
+    /// <summary>Hidden texts kept under numbers (designer names and image keys): none is in this build, so every id gives "".</summary>
+    public static class StringMan
+    {
+        public static string mystr(int Id)
+        {
+            return "";
+        }
+    }
+}

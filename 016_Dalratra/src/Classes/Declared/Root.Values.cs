@@ -94,7 +94,7 @@ namespace Dalratra
         }
     }
 
-    public class ValueCol
+    public struct ValueCol
     {
         public string ColName;
         public string ColText;
@@ -106,15 +106,11 @@ namespace Dalratra
         public string Term;
         public ValueColType MyType2;
 
-        public ValueCol()
-        {
-
-        }
     }
 
-    public class XtrColInformations
+    public struct XtrColInformations
     {
-        public object ColType;
+        public XtrColType ColType;
         public string StringParametr1;
         public bool IsNeeded;
         public ICardType CardType;
@@ -147,10 +143,6 @@ namespace Dalratra
         public float NumberParametr2;
         public string AutoNewValue;
 
-        public XtrColInformations()
-        {
-
-        }
     }
 
 }

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using Microsoft.Win32;
 using StaticClasses;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Classes.Methods
 {

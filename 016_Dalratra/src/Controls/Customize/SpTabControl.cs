@@ -147,7 +147,7 @@ namespace Dalratra.Controls.Customize {
 
         public event TabEventHandler NewTabAdded;
 
-        public SpToggleButton AddItem(string Ky, string Txt, ObdavoGroupBox Gr) {
+        public SpToggleButton AddItem(string Ky, string Txt, ObdavoGroupBox Gr = null) {
             SpToggleButton Btn = new SpToggleButton();
             Btn.Name = Ky;
             Btn.SmallImages.Images.Add(new Elegant.Ui.ControlImage(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(32664), ProgramResource.CardEdit));            

@@ -10,7 +10,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using System.Drawing;
 using EvteRio.Windows.iGridLib;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Controls.ElnoRa
 {

@@ -13,7 +13,7 @@ using EvteRio.Windows.iGridLib;
 
 namespace Dalratra.Controls.EnterData
 {
-    public class EnterDataGrid : EGridAutoNumber
+    public partial class EnterDataGrid : EGridAutoNumber
     {
         public event CancelEventHandler SearshWillBeStart;
 
@@ -640,7 +640,7 @@ namespace Dalratra.Controls.EnterData
         {
             return AddNumber(SaveInField, Translator.Term(SaveInField), Needed, 125, NFormat, OrNeeded, CalculateStatement, ReCalcFds);
         }
-        public iGCol AddNumber(string SaveInField, string HeaderText, bool Needed, int wdth, string NFormat, string OrNeededKey, string CalculateStatement, string ReCalcFds)
+        public iGCol AddNumber(string SaveInField, string HeaderText, bool Needed, int wdth, string NFormat, string OrNeededKey = "", string CalculateStatement = "", string ReCalcFds = "")
         {
             return AddNumber(SaveInField, HeaderText, Needed, wdth, NFormat, OrNeededKey, CalculateStatement, ReCalcFds, false);
         }

@@ -13,8 +13,9 @@ namespace Dalratra.Controls.EnterDataXtra
     using System.Windows.Forms;
     using EvteRio.Windows.iGridLib;
     using System.Drawing;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
-    public class XtrEnterDataGrid : XtrEditableGrid
+    public partial class XtrEnterDataGrid : XtrEditableGrid
     {
         private const string EmptyValueText = "EMPTY_VALUE";
         private const string TextValuePrefix = "TEXT_VALUE_PREFIX";
@@ -1175,7 +1176,7 @@ namespace Dalratra.Controls.EnterDataXtra
             // Default width is 150.
             return AddNumber(ColKey, ColText, _IsNeeded, 150, ClcStatement, RecalcCols, null, ColFormat, 0d, "");
         }
-        public iGCol AddNumber(string ColKey, string ColText, bool _IsNeeded, int Wdth, string ClcStatement, string RecalcCols, System.Windows.Forms.Control DefaultValueControl, string ColFormat, double DefaultValue = 0d, string OrNeededKey = "")
+        public iGCol AddNumber(string ColKey, string ColText, bool _IsNeeded = false, int Wdth = 150, string ClcStatement = "", string RecalcCols = "", System.Windows.Forms.Control DefaultValueControl = null, string ColFormat = "", double DefaultValue = 0d, string OrNeededKey = "")
         {
             return AddNumber(ColKey, ColText, _IsNeeded, Wdth, ClcStatement, RecalcCols, DefaultValueControl, ColFormat, 0d, OrNeededKey, false);
         }

@@ -11,7 +11,7 @@ using Dalratra.Properties;
 
 namespace Dalratra.Controls.EnterDataXtra
 {
-	public class AthDataGridD:XtrEnterDataGrid
+	public partial class AthDataGridD:XtrEnterDataGrid
 	{
 		private ImageList Imgs;
 		private iGDropDownList _defLst;

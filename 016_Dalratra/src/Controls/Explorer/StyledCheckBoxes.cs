@@ -10,7 +10,7 @@ using System.Drawing;
 
 namespace Dalratra.Controls.Explorer
 {
-    public class StyledCheckBoxes : ListView
+    public partial class StyledCheckBoxes : ListView
     {
 
         public Dalratra.Classes.StringAndObjectCollection MyProperties;

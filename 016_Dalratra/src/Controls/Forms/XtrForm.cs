@@ -23,7 +23,7 @@ namespace Dalratra.Controls.Forms
     /// applies language, right-to-left layout and the edition icon.
     /// </summary>
     [DefaultEvent("FormLoaded")]
-    public class XtrForm : Form
+    public partial class XtrForm : Form
     {
         public XtrForm RelatedForm;
         public List<object> RelatedClasses;

@@ -292,9 +292,9 @@ namespace Dalratra.Forms.DataEntry
             {
                 // Only the header text of the two dollar columns changes; their keys stay the
                 // same.
-                if (!MyOrd["EntryBondDebitColName"].IsNoText())
+                if (!MyOrd["EntryBondDebitColName"].NoText())
                     EGrd.Cols["DollarDebit"].Text = MyOrd["EntryBondDebitColName"].CString();
-                if (!MyOrd["EntryBondCreditColName"].IsNoText())
+                if (!MyOrd["EntryBondCreditColName"].NoText())
                     EGrd.Cols["DollarCredit"].Text = MyOrd["EntryBondCreditColName"].CString();
             }
 

@@ -881,7 +881,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkInvPatch.Size = new System.Drawing.Size(173, 17);
             this.ChkInvPatch.TabIndex = 19;
             this.ChkInvPatch.Text = "Filed In Inv. Effect";
-            this.ChkInvPatch.Value = ((short)(0));
+            this.ChkInvPatch.Value = ((byte)(0));
             this.ChkInvPatch.Visible = false;
             this.ChkInvPatch.Word = "Filed In Inv. Effect";
             // 
@@ -896,7 +896,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkRPatch.Size = new System.Drawing.Size(165, 17);
             this.ChkRPatch.TabIndex = 18;
             this.ChkRPatch.Text = "EffectOnTotaling";
-            this.ChkRPatch.Value = ((short)(0));
+            this.ChkRPatch.Value = ((byte)(0));
             this.ChkRPatch.Word = "EffectOnTotaling";
             this.ChkRPatch.CheckedChanged += new System.EventHandler(this.ChkRPatch_CheckedChanged);
             // 
@@ -911,7 +911,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkInvCat05.Size = new System.Drawing.Size(173, 17);
             this.ChkInvCat05.TabIndex = 17;
             this.ChkInvCat05.Text = "Filed In Inv. Effect";
-            this.ChkInvCat05.Value = ((short)(0));
+            this.ChkInvCat05.Value = ((byte)(0));
             this.ChkInvCat05.Visible = false;
             this.ChkInvCat05.Word = "Filed In Inv. Effect";
             // 
@@ -926,7 +926,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkRCat05.Size = new System.Drawing.Size(165, 17);
             this.ChkRCat05.TabIndex = 17;
             this.ChkRCat05.Text = "EffectOnAccountCategory5";
-            this.ChkRCat05.Value = ((short)(0));
+            this.ChkRCat05.Value = ((byte)(0));
             this.ChkRCat05.Word = "EffectOnAccountCategory5";
             this.ChkRCat05.CheckedChanged += new System.EventHandler(this.ChkRCat05_CheckedChanged);
             // 
@@ -941,7 +941,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkInvCat04.Size = new System.Drawing.Size(173, 17);
             this.ChkInvCat04.TabIndex = 16;
             this.ChkInvCat04.Text = "Filed In Inv. Effect";
-            this.ChkInvCat04.Value = ((short)(0));
+            this.ChkInvCat04.Value = ((byte)(0));
             this.ChkInvCat04.Visible = false;
             this.ChkInvCat04.Word = "Filed In Inv. Effect";
             // 
@@ -956,7 +956,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkRCat04.Size = new System.Drawing.Size(165, 17);
             this.ChkRCat04.TabIndex = 16;
             this.ChkRCat04.Text = "EffectOnAccountCategory4";
-            this.ChkRCat04.Value = ((short)(0));
+            this.ChkRCat04.Value = ((byte)(0));
             this.ChkRCat04.Word = "EffectOnAccountCategory4";
             this.ChkRCat04.CheckedChanged += new System.EventHandler(this.ChkRCat04_CheckedChanged);
             // 
@@ -971,7 +971,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkInvCat03.Size = new System.Drawing.Size(173, 17);
             this.ChkInvCat03.TabIndex = 15;
             this.ChkInvCat03.Text = "Filed In Inv. Effect";
-            this.ChkInvCat03.Value = ((short)(0));
+            this.ChkInvCat03.Value = ((byte)(0));
             this.ChkInvCat03.Visible = false;
             this.ChkInvCat03.Word = "Filed In Inv. Effect";
             // 
@@ -986,7 +986,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkRCat03.Size = new System.Drawing.Size(165, 17);
             this.ChkRCat03.TabIndex = 15;
             this.ChkRCat03.Text = "EffectOnAccountCategory3";
-            this.ChkRCat03.Value = ((short)(0));
+            this.ChkRCat03.Value = ((byte)(0));
             this.ChkRCat03.Word = "EffectOnAccountCategory3";
             this.ChkRCat03.CheckedChanged += new System.EventHandler(this.ChkRCat03_CheckedChanged);
             // 
@@ -1001,7 +1001,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkInvCat02.Size = new System.Drawing.Size(173, 17);
             this.ChkInvCat02.TabIndex = 14;
             this.ChkInvCat02.Text = "Filed In Inv. Effect";
-            this.ChkInvCat02.Value = ((short)(0));
+            this.ChkInvCat02.Value = ((byte)(0));
             this.ChkInvCat02.Visible = false;
             this.ChkInvCat02.Word = "Filed In Inv. Effect";
             // 
@@ -1016,7 +1016,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkRCat02.Size = new System.Drawing.Size(165, 17);
             this.ChkRCat02.TabIndex = 14;
             this.ChkRCat02.Text = "EffectOnAccountCategory2";
-            this.ChkRCat02.Value = ((short)(0));
+            this.ChkRCat02.Value = ((byte)(0));
             this.ChkRCat02.Word = "EffectOnAccountCategory2";
             this.ChkRCat02.CheckedChanged += new System.EventHandler(this.ChkRCat02_CheckedChanged);
             // 
@@ -1031,7 +1031,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkInvCost.Size = new System.Drawing.Size(173, 17);
             this.ChkInvCost.TabIndex = 13;
             this.ChkInvCost.Text = "Filed In Inv. Effect";
-            this.ChkInvCost.Value = ((short)(0));
+            this.ChkInvCost.Value = ((byte)(0));
             this.ChkInvCost.Visible = false;
             this.ChkInvCost.Word = "Filed In Inv. Effect";
             // 
@@ -1046,7 +1046,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkInvCat01.Size = new System.Drawing.Size(173, 17);
             this.ChkInvCat01.TabIndex = 13;
             this.ChkInvCat01.Text = "Filed In Inv. Effect";
-            this.ChkInvCat01.Value = ((short)(0));
+            this.ChkInvCat01.Value = ((byte)(0));
             this.ChkInvCat01.Visible = false;
             this.ChkInvCat01.Word = "Filed In Inv. Effect";
             // 
@@ -1061,7 +1061,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkRCat01.Size = new System.Drawing.Size(165, 17);
             this.ChkRCat01.TabIndex = 13;
             this.ChkRCat01.Text = "EffectOnAccountCategory1";
-            this.ChkRCat01.Value = ((short)(0));
+            this.ChkRCat01.Value = ((byte)(0));
             this.ChkRCat01.Word = "EffectOnAccountCategory1";
             this.ChkRCat01.CheckedChanged += new System.EventHandler(this.ChkRCat01_CheckedChanged);
             // 
@@ -1076,7 +1076,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkRCost.Size = new System.Drawing.Size(165, 17);
             this.ChkRCost.TabIndex = 12;
             this.ChkRCost.Text = "EffectInCost";
-            this.ChkRCost.Value = ((short)(0));
+            this.ChkRCost.Value = ((byte)(0));
             this.ChkRCost.Word = "EffectInCost";
             this.ChkRCost.CheckedChanged += new System.EventHandler(this.ChkRCost_CheckedChanged);
             // 
@@ -1091,7 +1091,7 @@ namespace Dalratra.Forms.DataEntry
             this.enterCheckBoxData2.Size = new System.Drawing.Size(173, 17);
             this.enterCheckBoxData2.TabIndex = 11;
             this.enterCheckBoxData2.Text = " EffectOnItemsGroupingCriteria";
-            this.enterCheckBoxData2.Value = ((short)(0));
+            this.enterCheckBoxData2.Value = ((byte)(0));
             this.enterCheckBoxData2.Word = " EffectOnItemsGroupingCriteria";
             // 
             // obdavoGroupBox1
@@ -1122,7 +1122,7 @@ namespace Dalratra.Forms.DataEntry
             this.enterCheckBoxData1.Size = new System.Drawing.Size(173, 17);
             this.enterCheckBoxData1.TabIndex = 1;
             this.enterCheckBoxData1.Text = "AllowItemsWithoutCategory";
-            this.enterCheckBoxData1.Value = ((short)(0));
+            this.enterCheckBoxData1.Value = ((byte)(0));
             this.enterCheckBoxData1.Word = "AllowItemsWithoutCategory";
             // 
             // ChkForceCodesInOutput
@@ -1136,7 +1136,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkForceCodesInOutput.Size = new System.Drawing.Size(173, 17);
             this.ChkForceCodesInOutput.TabIndex = 1;
             this.ChkForceCodesInOutput.Text = "EffectOnSalesItemsCategory";
-            this.ChkForceCodesInOutput.Value = ((short)(0));
+            this.ChkForceCodesInOutput.Value = ((byte)(0));
             this.ChkForceCodesInOutput.Word = "EffectOnSalesItemsCategory";
             // 
             // ChkForceCodesInInput
@@ -1150,7 +1150,7 @@ namespace Dalratra.Forms.DataEntry
             this.ChkForceCodesInInput.Size = new System.Drawing.Size(173, 17);
             this.ChkForceCodesInInput.TabIndex = 1;
             this.ChkForceCodesInInput.Text = "EffectOnPurchaseItemsCategory";
-            this.ChkForceCodesInInput.Value = ((short)(0));
+            this.ChkForceCodesInInput.Value = ((byte)(0));
             this.ChkForceCodesInInput.Word = "EffectOnPurchaseItemsCategory";
             // 
             // separator1

@@ -309,7 +309,7 @@ namespace Dalratra.Forms.DataEntry
         this.GrGeneral.Controls.Add((System.Windows.Forms.Control)this.CmbItemType);
         this.GrGeneral.Location = new System.Drawing.Point(127, 72);
         this.GrGeneral.Name = StringLengthKeeper.lengthKeeper(185324);
-        this.GrGeneral.RelatedControl = (Control)this.toggleButton1;
+        this.GrGeneral.RelatedControl = this.toggleButton1;
         this.GrGeneral.ReplasmentLabel = "";
         this.GrGeneral.Size = new System.Drawing.Size(675, 503);
         this.GrGeneral.TabIndex = 5;

@@ -252,7 +252,7 @@ namespace Dalratra.Forms.DataEntry
             if (this.DataChanged)
                 ((Control)this.BtnPrint).Enabled = false;
             else
-                DataEntryMethods.CheckFormPrinting((DataForm)this);
+                DataEntryMethods.CheckFormPrinting(this);
         }
 
         private void SingleBond_BeforeDataDelete(object sender, CancelEventArgs e)

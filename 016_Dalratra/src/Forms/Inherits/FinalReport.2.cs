@@ -24,6 +24,7 @@ using Dalratra.Controls.ElnoRa;
 using Dalratra.Forms;
 using Dalratra.Forms.InheritsXtra.HTMLPrint;
 using Dalratra.Forms.Reports;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Inherits {
     public partial class FinalReport : XtraForm {
@@ -85,14 +86,14 @@ namespace Dalratra.Forms.Inherits {
         /// is attached.
         /// </summary>
         public void AffectReportWillBeLoadInThread() {
-            if (ReportWillBeLoadInThreadEvent != null) ReportWillBeLoadInThreadEvent(this, null);
+            if (ReportWillBeLoadInThread != null) ReportWillBeLoadInThread(this, null);
         }
 
         public void AffectFormReady() {
-            if (FormReadyEvent != null) FormReadyEvent(this, null);
+            if (FormReady != null) FormReady(this, null);
         }
         public void AffectReportWillBeLoad() {
-            if (ReportWillBeLoadEvent != null) ReportWillBeLoadEvent(this, null);
+            if (ReportWillBeLoad != null) ReportWillBeLoad(this, null);
         }
         /// <summary>
         /// Handlers are kept in the ReportWillBeViewEvent field through explicit add and remove.
@@ -355,7 +356,7 @@ namespace Dalratra.Forms.Inherits {
             }
             eTv.Details.ColVisibleChanged += new Dalratra.Controls.EnterData.ColEventHandler(this.Details_ColVisibleChanged);
             foreach (LinesStyle LS in ReportsTools.GetLineStyles()) {
-                Elegant.Ui.Button Btn = DrpLines.AddButton("LinesStyle", LS.Text, -1, LS, LS.Icon);
+                Elegant.Ui.Button Btn = (Elegant.Ui.Button)DrpLines.AddButton("LinesStyle", LS.Text, -1, LS, LS.Icon);
                 Btn.Click += new System.EventHandler(this.FinalReport_Click);
             }
         }

@@ -79,7 +79,7 @@ namespace Dalratra.Forms.Inherits {
             // LoadFields stores names in lower case, so this lookup ignores case. An unknown
             // field, or no loaded fields, gives Text.
             iFd = iFd.ToLowerInvariant();
-            foreach (StringValueType iS in LoadedFields) {
+            foreach (Dalratra.Controls.ElnoRa.StringValueType iS in LoadedFields) {
                 if (iS.StringValue == iFd) return iS.MyType;
             }
 
@@ -90,7 +90,7 @@ namespace Dalratra.Forms.Inherits {
         internal void LoadFields(DataTable fDt) {
             // Fields are loaded only once. Columns of any later table are ignored.
             if (LoadedFields != null) return;
-            LoadedFields = new List<StringValueType>();
+            LoadedFields = new List<Dalratra.Controls.ElnoRa.StringValueType>();
 
             foreach (DataColumn dc in fDt.Columns) {
                 string dt = dc.DataType.Name.ToLowerInvariant();
@@ -98,10 +98,10 @@ namespace Dalratra.Forms.Inherits {
                     // DataType.Name of a byte array is "Byte[]", which lowercases to this. All
                     // other types count as text.
                     case "byte[]":
-                        LoadedFields.Add(new StringValueType(dc.ColumnName.ToLowerInvariant(), OptionType.Image));
+                        LoadedFields.Add(new Dalratra.Controls.ElnoRa.StringValueType(dc.ColumnName.ToLowerInvariant(), OptionType.Image));
                         break;
                     default:
-                        LoadedFields.Add(new StringValueType(dc.ColumnName.ToLowerInvariant(), OptionType.Text));
+                        LoadedFields.Add(new Dalratra.Controls.ElnoRa.StringValueType(dc.ColumnName.ToLowerInvariant(), OptionType.Text));
                         break;
                 }
             }

@@ -22,7 +22,7 @@ namespace Dalratra.Forms.InheritsXtra
     /// <summary>
     /// This is the parent form in all database
     /// </summary>
-    public class FormDataEntryXtra : DataForm
+    public partial class FormDataEntryXtra : DataForm
     {
         public event EventHandler AfterRecordLoad;
         public byte RecalcAllValuesInForm = byte.MinValue;
@@ -221,7 +221,7 @@ namespace Dalratra.Forms.InheritsXtra
         {
             //Here we link MnRefresh event to here as well
             if (!SpFun.NoText(CurrentGuide))
-                RelatedClasses.DataEntryMethods.GotoRecord(CurrentGuide, this, true);
+                Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(CurrentGuide, this, true);
         }
 
         public void SetAfterRecordLoaded()
@@ -261,19 +261,19 @@ namespace Dalratra.Forms.InheritsXtra
             // Text handed over from another screen is used only once, and only for a new record
             // (empty guide) with a target control set. It is cleared so the next form does not
             // receive it.
-            if (RelatedClasses.DataEntryMethods.NewCardTempText.Length > 0 && CurrentGuide.Length == 0 && _tmpNewCard != null)
+            if (Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.NewCardTempText.Length > 0 && CurrentGuide.Length == 0 && _tmpNewCard != null)
             {
-                _tmpNewCard.Text = RelatedClasses.DataEntryMethods.NewCardTempText;
-                RelatedClasses.DataEntryMethods.NewCardTempText = "";
+                _tmpNewCard.Text = Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.NewCardTempText;
+                Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.NewCardTempText = "";
             }
             
-            PostedChanged += RelatedClasses.DataEntryMethods.FormDataEntryXtra_PostedChanged;
-            SecurityLevelChanged += RelatedClasses.DataEntryMethods.FormDataEntryXtra_PostedChanged;
+            PostedChanged += Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.FormDataEntryXtra_PostedChanged;
+            SecurityLevelChanged += Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.FormDataEntryXtra_PostedChanged;
             
             // Value changes are tracked only when posting needs a higher level than updating
             // unposted records.
             if (AccessLevel.Posting > AccessLevel.UpdatingUnPosted)
-                ValueChanged += RelatedClasses.DataEntryMethods.FormDataEntryXtra_ValueChanged;
+                ValueChanged += Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.FormDataEntryXtra_ValueChanged;
             
             // BtRefresh is only created in FormWillBeLoad, so this relies on that event running
             // before Shown. Otherwise this line throws on a null item.
@@ -357,25 +357,25 @@ namespace Dalratra.Forms.InheritsXtra
             // The context menu items are hidden, but their ShortcutKeys still fire. Each handler
             // checks its matching button so that shortcuts follow the same state as the toolbar.
             if (!PNext.Enabled) return;
-            RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.GotoNextRecord, this);
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.GotoNextRecord, this);
         }
 
         private void mnPrev_Click(object sender, EventArgs e)
         {
             if (!PPrev.Enabled) return;
-            RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.GotoPrevuisRecord, this);
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.GotoPrevuisRecord, this);
         }
 
         private void MnLast_Click(object sender, EventArgs e)
         {
             if (!PLast.Enabled) return;
-            RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.GotoLastRecord, this);
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.GotoLastRecord, this);
         }
 
         private void MnFirst_Click(object sender, EventArgs e)
         {
             if (!PFirst.Enabled) return;
-            RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.GotoFirstRecord, this);
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(FormCommand.GotoFirstRecord, this);
         }
 
         private void MnInsert_Click(object sender, EventArgs e)
@@ -387,7 +387,7 @@ namespace Dalratra.Forms.InheritsXtra
 
         private void RunFormCommand(FormCommand Cmd)
         {
-            RelatedClasses.DataEntryMethods.RunFormCommand(this, Cmd);
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.RunFormCommand(this, Cmd);
         }
 
         private void MnNew_Click(object sender, EventArgs e)
@@ -523,7 +523,7 @@ namespace Dalratra.Forms.InheritsXtra
             CheckMethods();
             // Print permission is worked out again for the blank record, since nothing is posted
             // yet.
-            BtnPrint.Enabled = RelatedClasses.DataEntryMethods.AllowPrinting(this, false, false);
+            BtnPrint.Enabled = Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.AllowPrinting(this, false, false);
             // The form is selected before the start control, so focus ends on that control.
             Select();
             if (_stCr != null) StartOnControl.Select();
@@ -595,7 +595,7 @@ namespace Dalratra.Forms.InheritsXtra
         private void PSearch_Click(object sender, EventArgs e)
         {
             var CustWhr = "";
-            CustWhr = RelatedClasses.DataEntryMethods.FormDataCondition(this);
+            CustWhr = Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.FormDataCondition(this);
             // A non-empty condition becomes a WHERE clause. An empty one counts the whole table.
             if (CustWhr.Length > 0)
             {
@@ -652,12 +652,12 @@ namespace Dalratra.Forms.InheritsXtra
 
         void BtQuickLoadData_Click(object sender, EventArgs e)
         {
-            RelatedClasses.DataEntryMethods.QuickLoadFormTempData(this);
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.QuickLoadFormTempData(this);
         }
 
         void BtQuickSaveData_Click(object sender, EventArgs e)
         {
-            RelatedClasses.DataEntryMethods.QuickSaveForm(this);
+            Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.QuickSaveForm(this);
         }
 
         private void MnTabOrder_Click(object sender, EventArgs e)

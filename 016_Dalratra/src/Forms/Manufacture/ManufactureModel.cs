@@ -8,6 +8,7 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Manufacture
 {

@@ -11,9 +11,10 @@ using Dalratra.Forms.Inherits;
 using Dalratra.Forms.Setting;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 namespace Dalratra.Forms.Reports
 {
-    public class AccountsCrossReports : FinalReport
+    public partial class AccountsCrossReports : FinalReport
     {
         GeneralReportFields PFields;
         int RpID;

@@ -81,7 +81,7 @@ namespace Dalratra.Forms.Reports
                 // Extra fields are read from the structure once and cached. Later calls reuse the
                 // same collection and do not query again.
                 if (ExtraFields == null)
-                    ExtraFields = DatabaseProperties.Structure.GetTableExtraFields((int)Dalratra.Keys.DataTables.CheckListExtraFields);
+                    ExtraFields = DatabaseProperties.Structure.GetTableExtraFields((int)Keys.DataTables.CheckListExtraFields);
                 if (ExtraFields != null)
                 {
                     for (int j = 0; j < ExtraFields.Count; j++)

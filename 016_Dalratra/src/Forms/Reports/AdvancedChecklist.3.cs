@@ -107,7 +107,7 @@ public partial class AdvancedChecklist : FinalReport
 		// visibility.
 		if (!eTv.Details.Cols.KeyExists(FldName))
 		{
-			ListViewItem listViewItem = AddField(FldName, FldText, Vsbl, IsFieldInCheckBox: false, Frmt);
+			ListViewItem listViewItem = AddField(FldName, FldText, Vsbl, false, Frmt);
 			if (FldName.StartsWith("LastPrice"))
 			{
 				listViewItem.ForeColor = Color.DarkBlue;
@@ -214,7 +214,7 @@ public partial class AdvancedChecklist : FinalReport
 	private void Btn_Click(object sender, System.EventArgs e)
 	{
 		TowStringsIntBoolean towStringsIntBoolean = (TowStringsIntBoolean)((System.Windows.Forms.Control)sender).Tag;
-		FrmBill frmBill = (FrmBill)DatabaseVoids.RunCommand("103356", 0, towStringsIntBoolean.Value1, "", null, ShowInNewTab: false, this);
+		FrmBill frmBill = (FrmBill)DatabaseVoids.RunCommand("103356", 0, towStringsIntBoolean.Value1, "", null, false, this);
 		if (frmBill != null)
 		{
 			frmBill.Tag = towStringsIntBoolean;

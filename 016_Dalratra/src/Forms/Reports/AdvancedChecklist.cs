@@ -10,6 +10,7 @@ using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 
 using FastReport;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports
 {

@@ -11,6 +11,7 @@ using Dalratra.Forms.Inherits;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using EvteRio.Windows.iGridLib;
 using StringAndBool = StaticClasses.StringAndBool;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports {
     public partial class AdvancedItemActivity : FinalReport {

@@ -11,6 +11,7 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
 using Database = Dalratra.Classes.Database;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports
 {

@@ -1,6 +1,7 @@
 using System;
 using Dalratra.Classes;
 using Dalratra.Forms.Base;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports
 {

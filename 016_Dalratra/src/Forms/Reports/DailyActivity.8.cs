@@ -5,6 +5,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using EvteRio.Windows.iGridLib;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports
 {

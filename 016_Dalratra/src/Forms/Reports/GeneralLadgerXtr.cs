@@ -17,6 +17,7 @@ using Dalratra.Forms.DataEntry.Tools.RelatedForm;
 using Dalratra.Forms.Inherits;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports
 {
@@ -1212,27 +1213,27 @@ namespace Dalratra.Forms.Reports
             AddConditionField( Txt.qZdWvqGMnV(257298), Txt.qZdWvqGMnV(24082), ValueType.Date);
             AddConditionField( Txt.qZdWvqGMnV(102662), Txt.qZdWvqGMnV(101622), ValueType.Number);
             AddConditionField( Txt.qZdWvqGMnV(102714), Txt.qZdWvqGMnV(101648), ValueType.Number);
-            AddConditionField( Txt.qZdWvqGMnV(102764), Txt.qZdWvqGMnV(103600), ValueType.Search, ICardType.Currency);
+            AddConditionField( Txt.qZdWvqGMnV(102764), Txt.qZdWvqGMnV(103600), ValueType.Search, 0, ICardType.Currency);
             AddConditionField( Txt.qZdWvqGMnV(601318), Txt.qZdWvqGMnV(542996), ValueType.Text);
             AddConditionField( Txt.qZdWvqGMnV(102738), Txt.qZdWvqGMnV(102738), ValueType.Text);
             AddConditionField( Txt.qZdWvqGMnV(573256), Txt.qZdWvqGMnV(353432), ValueType.Text);
             AddConditionField( Txt.qZdWvqGMnV(573296), Txt.qZdWvqGMnV(353518), ValueType.Text);
             AddConditionField( Txt.qZdWvqGMnV(573336), Txt.qZdWvqGMnV(353604), ValueType.Text);
             AddConditionField( Txt.qZdWvqGMnV(573376), Txt.qZdWvqGMnV(353690), ValueType.Text);
-            AddConditionField( Txt.qZdWvqGMnV(101270), Txt.qZdWvqGMnV(101270), ValueType.Search, ICardType.AllAccounts);
+            AddConditionField( Txt.qZdWvqGMnV(101270), Txt.qZdWvqGMnV(101270), ValueType.Search, 0, ICardType.AllAccounts);
             AddConditionField( Txt.qZdWvqGMnV(101622), Txt.qZdWvqGMnV(352762), ValueType.Number);
             AddConditionField( Txt.qZdWvqGMnV(101648), Txt.qZdWvqGMnV(352806), ValueType.Number);
             AddConditionField( Txt.qZdWvqGMnV(480566), Txt.qZdWvqGMnV(458350), ValueType.Number);
             AddConditionField( Txt.qZdWvqGMnV(102584), Txt.qZdWvqGMnV(492212), ValueType.Number);
-            AddConditionField( Txt.qZdWvqGMnV(328), Txt.qZdWvqGMnV(328), ValueType.Search, ICardType.Projects);
-            AddConditionField( Txt.qZdWvqGMnV(304), Txt.qZdWvqGMnV(93834), ValueType.Search, ICardType.CostCenters);
-            AddConditionField( Txt.qZdWvqGMnV(346), Txt.qZdWvqGMnV(346), ValueType.Search, ICardType.Branches);
-            AddConditionField( Txt.qZdWvqGMnV(103030), Txt.qZdWvqGMnV(330908), ValueType.Search, ICardType.AllAccounts);
-            AddConditionField( Txt.qZdWvqGMnV(394), Txt.qZdWvqGMnV(572888), ValueType.Search, ICardType.Category);
-            AddConditionField( Txt.qZdWvqGMnV(418), Txt.qZdWvqGMnV(572968), ValueType.Search, ICardType.Category);
-            AddConditionField( Txt.qZdWvqGMnV(442), Txt.qZdWvqGMnV(573048), ValueType.Search, ICardType.Category);
-            AddConditionField( Txt.qZdWvqGMnV(466), Txt.qZdWvqGMnV(573128), ValueType.Search, ICardType.Category);
-            AddConditionField( Txt.qZdWvqGMnV(490), Txt.qZdWvqGMnV(573208), ValueType.Search, ICardType.Category);
+            AddConditionField( Txt.qZdWvqGMnV(328), Txt.qZdWvqGMnV(328), ValueType.Search, 0, ICardType.Projects);
+            AddConditionField( Txt.qZdWvqGMnV(304), Txt.qZdWvqGMnV(93834), ValueType.Search, 0, ICardType.CostCenters);
+            AddConditionField( Txt.qZdWvqGMnV(346), Txt.qZdWvqGMnV(346), ValueType.Search, 0, ICardType.Branches);
+            AddConditionField( Txt.qZdWvqGMnV(103030), Txt.qZdWvqGMnV(330908), ValueType.Search, 0, ICardType.AllAccounts);
+            AddConditionField( Txt.qZdWvqGMnV(394), Txt.qZdWvqGMnV(572888), ValueType.Search, 0, ICardType.Category);
+            AddConditionField( Txt.qZdWvqGMnV(418), Txt.qZdWvqGMnV(572968), ValueType.Search, 0, ICardType.Category);
+            AddConditionField( Txt.qZdWvqGMnV(442), Txt.qZdWvqGMnV(573048), ValueType.Search, 0, ICardType.Category);
+            AddConditionField( Txt.qZdWvqGMnV(466), Txt.qZdWvqGMnV(573128), ValueType.Search, 0, ICardType.Category);
+            AddConditionField( Txt.qZdWvqGMnV(490), Txt.qZdWvqGMnV(573208), ValueType.Search, 0, ICardType.Category);
         }
 
         private void SrhDAc_ValueChanged(object sender, EventArgs e)

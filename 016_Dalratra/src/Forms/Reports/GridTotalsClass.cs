@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Dalratra.Controls.ViewData;
 using ObdavoReportView = Dalratra.Controls.ViewData.ObdavoReportView;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 namespace Dalratra.Forms.Reports
 {
     public class GridTotalsClass

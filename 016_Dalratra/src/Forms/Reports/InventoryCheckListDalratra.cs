@@ -782,11 +782,11 @@ namespace Dalratra.Forms.Reports
             ViewOptionsTab = true;
             WithReservedRules = true;
             Word = "InventoryCheckListXtra";
-            ReportWillBeLoadInThread += InventoryCheckListDalratra_ReportWillBeLoadInThread;
-            FormReady += InventoryCheckListDalratra_FormReady;
-            ReportWillBeLoad += InventoryCheckListDalratra_ReportWillBeLoad;
-            BeforePrepare += InventoryCheckListDalratra_BeforePrepare;
-            Shown += InventoryCheckListDalratra_Shown;
+            ReportWillBeLoadInThread += InventoryCheckListXtra_ReportWillBeLoadInThread;
+            FormReady += InventoryCheckListXtra_FormReady;
+            ReportWillBeLoad += InventoryCheckListXtra_ReportWillBeLoad;
+            BeforePrepare += InventoryCheckListXtra_BeforePrepare;
+            Shown += InventoryCheckListXtra_Shown;
             Controls.SetChildIndex(Fv, 0);
             Controls.SetChildIndex(GrExlExport, 0);
             Controls.SetChildIndex(GrpCustomize, 0);

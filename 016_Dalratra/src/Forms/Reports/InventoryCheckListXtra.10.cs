@@ -8,6 +8,7 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using StaticClasses;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports
 {

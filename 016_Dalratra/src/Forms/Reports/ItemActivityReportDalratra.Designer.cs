@@ -774,9 +774,9 @@ namespace Dalratra.Forms.Reports
             this.WithReservedRules = true;
             this.Word = "Inward_Daily_Register_New";
             this.FormReady += new System.EventHandler(this.ItemActivityReportDalratra_FormReady);
-            this.ReportWillBeLoad += new System.ComponentModel.CancelEventHandler(this.ItemActivityReportDalratra_ReportWillBeLoad);
-            this.BeforePrepare += new System.EventHandler(this.ItemActivityReportDalratra_BeforePrepare);
-            this.Shown += new System.EventHandler(this.ItemActivityReportDalratra_Shown);
+            this.ReportWillBeLoad += new System.ComponentModel.CancelEventHandler(this.ItemActivityReportXtra_ReportWillBeLoad);
+            this.BeforePrepare += new System.EventHandler(this.ItemActivityReportXtra_BeforePrepare);
+            this.Shown += new System.EventHandler(this.ItemActivityReportXtra_Shown);
             this.Controls.SetChildIndex(this.GrPivotTable, 0);
             this.Controls.SetChildIndex(this.Fv, 0);
             this.Controls.SetChildIndex(this.GrExlExport, 0);

@@ -6,6 +6,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using StringAndBool = StaticClasses.StringAndBool;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 
 namespace Dalratra.Forms.Reports

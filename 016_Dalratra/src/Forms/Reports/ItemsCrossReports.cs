@@ -11,6 +11,7 @@ using Dalratra.Controls.Ribbon;
 using Xtra.Reports;
 using EvteRio.Windows.iGridLib;
 using System.Drawing;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports
 {

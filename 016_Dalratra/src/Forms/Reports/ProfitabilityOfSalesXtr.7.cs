@@ -8,6 +8,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
 using Dalratra.Controls.ViewData;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports {
     public partial class ProfitabilityOfSalesXtr:FinalReport {
@@ -147,15 +148,15 @@ namespace Dalratra.Forms.Reports {
 
         private void ProfitabilityOfSalesXtr_BeforePrepare(object sender, EventArgs e) {
             AddConditionField("IDate", Translator.Term("Date"), ValueType.Date);
-            AddConditionField("Items", Translator.Term("Item"), ValueType.Search,ICardType.Items);
-            AddConditionField("ItemsGroups", Translator.Term("ItemsGroup"), ValueType.Search, ICardType.ItemsGroups);
-            AddConditionField("ItemsGroupsR", Translator.Term("FId"), ValueType.Search, ICardType.ItemsGroups);
-            AddConditionField("ParGrpD", Translator.Term("AccountsGroup"),ValueType.Search, ICardType.AgentsGroups);
-            AddConditionField("ItemsGroupCode", Translator.Term("FCode"), ValueType.Search, ICardType.ItemsGroups);
+            AddConditionField("Items", Translator.Term("Item"), ValueType.Search, 0, ICardType.Items);
+            AddConditionField("ItemsGroups", Translator.Term("ItemsGroup"), ValueType.Search, 0, ICardType.ItemsGroups);
+            AddConditionField("ItemsGroupsR", Translator.Term("FId"), ValueType.Search, 0, ICardType.ItemsGroups);
+            AddConditionField("ParGrpD", Translator.Term("AccountsGroup"),ValueType.Search, 0, ICardType.AgentsGroups);
+            AddConditionField("ItemsGroupCode", Translator.Term("FCode"), ValueType.Search, 0, ICardType.ItemsGroups);
             AddConditionField("QuantityType", Translator.Term("ReportType"),ValueType.Number);
             AddConditionField("CatergPrice", Translator.Term("CatergCost"),ValueType.Text);
-            AddConditionField("CategoryType", Translator.Term("CategoryType"), ValueType.Search,ICardType.Category);
-            AddConditionField("CategoryCode", Translator.Term("CategoryCode"), ValueType.Search, ICardType.Category);
+            AddConditionField("CategoryType", Translator.Term("CategoryType"), ValueType.Search, 0, ICardType.Category);
+            AddConditionField("CategoryCode", Translator.Term("CategoryCode"), ValueType.Search, 0, ICardType.Category);
         }
 
         protected override void Dispose(bool disposing) {

@@ -15,6 +15,7 @@ using Dalratra.Forms.Inherits;
 using Dalratra.Classes.Database;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports
 {

@@ -6,6 +6,7 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports {
   public partial class TrialBalanceXtr : FinalReport {

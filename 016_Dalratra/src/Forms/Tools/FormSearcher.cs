@@ -19,7 +19,8 @@ using Dalratra.Controls.VSControls;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Controls.ElnoRa;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Tools
 {
@@ -201,7 +202,7 @@ namespace Dalratra.Forms.Tools
                     {
                         if (IG.Tag != null)
                         {
-                            if (!IG.Key.NoText() && (JoinGrid.ForbiddenFields == null || !SpFun.InRange(IG.Key, JoinGrid.ForbiddenFields)))
+                            if (!IG.Key.NoText() && (JoinGrid.ForbiddenFields == null || !SpFun.InRange(IG.Key, JoinGrid.ForbiddenFields.ToArray())))
                             {
                                 FieldS = SpFun.CString(IG.Key);
 

@@ -36,7 +36,7 @@ namespace Dalratra.Forms.Tools
             this.GrDeviceManager.Controls.Add((System.Windows.Forms.Control)this.ChkDongleIPIspublic);
             this.GrDeviceManager.Location = new System.Drawing.Point(175, 9);
             this.GrDeviceManager.Name = StringTable.Instance.Get(194554);
-            this.GrDeviceManager.RelatedControl = (Control)this.TbDevices;
+            this.GrDeviceManager.RelatedControl = this.TbDevices;
             this.GrDeviceManager.ReplasmentLabel = "";
             this.GrDeviceManager.Size = new System.Drawing.Size(620, 494);
             this.GrDeviceManager.TabIndex = 15;
@@ -220,7 +220,7 @@ namespace Dalratra.Forms.Tools
             this.GrFields.Controls.Add((System.Windows.Forms.Control)this.obdavoLabel11);
             this.GrFields.Location = new System.Drawing.Point(175, 9);
             this.GrFields.Name = StringTable.Instance.Get(195894);
-            this.GrFields.RelatedControl = (Control)this.TbFields;
+            this.GrFields.RelatedControl = this.TbFields;
             this.GrFields.ReplasmentLabel = "";
             this.GrFields.Size = new System.Drawing.Size(620, 494);
             this.GrFields.TabIndex = 16;
@@ -428,7 +428,7 @@ namespace Dalratra.Forms.Tools
             this.GrMonitoring.Controls.Add((System.Windows.Forms.Control)this.GrLevel);
             this.GrMonitoring.Location = new System.Drawing.Point(175, 9);
             this.GrMonitoring.Name = StringTable.Instance.Get(197774);
-            this.GrMonitoring.RelatedControl = (Control)this.TbMonitoring;
+            this.GrMonitoring.RelatedControl = this.TbMonitoring;
             this.GrMonitoring.ReplasmentLabel = "";
             this.GrMonitoring.Size = new System.Drawing.Size(620, 494);
             this.GrMonitoring.TabIndex = 17;
@@ -486,7 +486,7 @@ namespace Dalratra.Forms.Tools
             this.GrLevel.Controls.Add((System.Windows.Forms.Control)this.RdMLow);
             this.GrLevel.Location = new System.Drawing.Point(17, 16);
             this.GrLevel.Name = StringTable.Instance.Get(198672);
-            this.GrLevel.RelatedControl = (Control)null;
+            this.GrLevel.RelatedControl = null;
             this.GrLevel.ReplasmentLabel = "";
             this.GrLevel.Size = new System.Drawing.Size(586, 329);
             this.GrLevel.TabIndex = 0;
@@ -614,7 +614,7 @@ namespace Dalratra.Forms.Tools
             this.GrExtraFields.Controls.Add((System.Windows.Forms.Control)this.spTabPagesControl1);
             this.GrExtraFields.Location = new System.Drawing.Point(175, 9);
             this.GrExtraFields.Name = StringTable.Instance.Get(200962);
-            this.GrExtraFields.RelatedControl = (Control)this.BtExtraFields;
+            this.GrExtraFields.RelatedControl = this.BtExtraFields;
             this.GrExtraFields.ReplasmentLabel = "";
             this.GrExtraFields.Size = new System.Drawing.Size(620, 494);
             this.GrExtraFields.TabIndex = 18;

@@ -1,4 +1,4 @@
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 namespace Dalratra.Forms.Tools
 {
     using System;

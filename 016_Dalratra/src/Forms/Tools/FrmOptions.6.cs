@@ -6,6 +6,7 @@ using Dalratra.Classes.Devices;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.VSControls;
 using iGridLib = EvteRio.Windows.iGridLib;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Tools
 {

@@ -21,7 +21,7 @@ namespace Dalratra.Forms.Tools
                 Yt.Add(new TowStringsValue(item.IntValue.ToString(), item.StringValue));
             eTv.AddBoolean("K0", "002310");
             eTv.AddTextColumn("K1", "K1", 100, true).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
-            Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(eTv, "R0", "R0", 100, Yt, true).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(eTv, "R0", "R0", 100, Yt, true).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
             eTv.AddTextColumn("K2", "K2", 100, false).CellStyle.ReadOnly = EvteRio.Windows.iGridLib.iGBool.False;
             foreach (var item in Classes.ProgramLanguage.Items)
                 eTv.AddTextColumn("R"+item.ID.ToString("000"), item.Name, 100, false);

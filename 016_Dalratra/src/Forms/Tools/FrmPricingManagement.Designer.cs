@@ -537,8 +537,8 @@ namespace Dalratra.Forms.Tools
             this.Cmb.SourceStatement = "";
             this.Cmb.TabIndex = 72;
             this.Cmb.TextEditorWidth = 264;
-            this.Cmb.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.String;
-            this.Cmb.ValueType = Controls.EnterDataXtra.XtrComboValueType.Text;
+            this.Cmb.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.Cmb.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.Text;
             this.Cmb.Word = "Target Price";
             this.Cmb.SelectedIndexChanged += new System.EventHandler(this.Cmb_SelectedIndexChanged);
             // 
@@ -599,8 +599,8 @@ namespace Dalratra.Forms.Tools
             this.CmbFun.SourceStatement = "";
             this.CmbFun.TabIndex = 83;
             this.CmbFun.TextEditorWidth = 172;
-            this.CmbFun.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.String;
-            this.CmbFun.ValueType = Controls.EnterDataXtra.XtrComboValueType.ValueMember;
+            this.CmbFun.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbFun.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbFun.Word = "Saved";
             this.CmbFun.SelectedIndexChanged += new System.EventHandler(this.CmbFun_SelectedIndexChanged);
             // 

@@ -8,7 +8,7 @@ using Dalratra.Controls.EnterDataXtra;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.VSControls;
 using Ln = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 namespace Dalratra.Forms.Tools
 {
     public partial class FrmSpTerms : XtrForm

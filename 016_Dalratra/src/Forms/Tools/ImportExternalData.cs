@@ -13,7 +13,7 @@ using Dalratra.Forms.Tools.Messages;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.Ribbon;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Tools
@@ -84,7 +84,7 @@ namespace Dalratra.Forms.Tools
                 for (int c = 0; c < Tv.Cols.Count; c++)
                     if ((c > 0) && (!SpFun.NoText(Tv.Cells[0, c].Text)))
                     {
-                        FieldID = SpFun.CInt(RelatedClasses.XtrGridTools.ReadComboCell(Tv, 0, c));
+                        FieldID = SpFun.CInt(Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ReadComboCell(Tv, 0, c));
                         if (FieldID != 0) res.Add(Tv.Cols[c].Key, SpFun.CString(FieldID));
                     }
                 return res;
@@ -97,7 +97,7 @@ namespace Dalratra.Forms.Tools
                     if ((!SpFun.NoText(t.Value1)) && (!SpFun.NoText(t.Value2)))
                     {
                         while ((!Tv.Cols.KeyExists(t.Value1)) && (NmbFlds.Value < 40)) NmbFlds.Value = NmbFlds.Value + 10;
-                        RelatedClasses.XtrGridTools.SetComboCellValue(Tv, t.Value1, 0, t.Value2);
+                        Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetComboCellValue(Tv, t.Value1, 0, t.Value2);
                     }
 
             }
@@ -295,7 +295,7 @@ namespace Dalratra.Forms.Tools
             int e = Tv.Cols.Count;
             Tv.Cols.Add("Coltype" + e.ToString(), Term("عمود") + " " + e.ToString(), 120);
             iGCell cel = Tv.Cols[e].Cells[0];
-            RelatedClasses.XtrGridTools.PrepareComboCell(cel, FieldsList);
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.PrepareComboCell(cel, FieldsList);
 
         }
         private void CmbSheet_SelectedIndexChanged(object sender, EventArgs e)
@@ -424,7 +424,7 @@ namespace Dalratra.Forms.Tools
                 ColNames.Add(Tv.Cols[c].Key);
                 if ((c > 0) && (!SpFun.NoText(Tv.Cells[0, c].Text)))
                 {
-                    SelectedFieldID = SpFun.CInt(RelatedClasses.XtrGridTools.ReadComboCell(Tv, 0, c));
+                    SelectedFieldID = SpFun.CInt(Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ReadComboCell(Tv, 0, c));
                     if ((AmountFieldIndex < 0) && (SelectedFieldID == 20)) AmountFieldIndex = c;
                     if (SelectedFields.IndexOf(SelectedFieldID) < 0)
                     {
@@ -547,7 +547,7 @@ namespace Dalratra.Forms.Tools
                 }
                 for (int c = 1; c < Tv.Cols.Count; c++)
                 {
-                    f = SpFun.CInt(RelatedClasses.XtrGridTools.ReadComboCell(Tv, 0, c));
+                    f = SpFun.CInt(Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ReadComboCell(Tv, 0, c));
                     if (f > 0)
                     {
                         foreach (ImportFieldType fld in this.ImportFields)
@@ -624,7 +624,7 @@ namespace Dalratra.Forms.Tools
             {
                 if (String.IsNullOrEmpty(s))
                 {
-                    RelatedClasses.XtrGridTools.SetRowColor(Tv.Rows[i], Color.Pink);
+                    Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetRowColor(Tv.Rows[i], Color.Pink);
                     return;
                 }
 
@@ -731,7 +731,7 @@ namespace Dalratra.Forms.Tools
             }
             catch (Exception)
             {
-                RelatedClasses.XtrGridTools.SetRowColor(Tv.Rows[i], Color.Pink);
+                Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetRowColor(Tv.Rows[i], Color.Pink);
             }
 
         }

@@ -7,6 +7,7 @@ using Dalratra.Forms.DataEntry.Custumize.Tools;
 using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using StringAndBool = StaticClasses.StringAndBool;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.ViewData
 {

@@ -169,7 +169,7 @@ namespace Dalratra.Forms.ViewData
             this.Text = "xxx";
             this.Word = "xxx";
             this.FormWillBeLoad += new System.EventHandler(this.XtrAccountGuide_FormWillBeLoad);
-            this.NewCodeNeeded += new Dalratra.Classes.IntAndStringEventHandler(this.XtrAccountGuide_NewCodeNeeded);
+            this.NewCodeNeeded += new Dalratra.IntAndStringEventHandler(this.XtrAccountGuide_NewCodeNeeded);
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).EndInit();
             this.ResumeLayout(false);
 

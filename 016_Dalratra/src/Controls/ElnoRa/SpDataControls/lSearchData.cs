@@ -594,9 +594,9 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls {
                     var frmb = new FrmInputByTree(MyForm, _crTp, MyForm.Name, StatementsTools.GetCommand(extraCondition, MyForm), _customFilter);
                     // AnyWay opens the search without using the typed text as a filter.
                     if (AnyWay)
-                        Ret = frmb.SearchThisAnyWay();
+                        Ret = frmb.SearchThisAnyWay("", false);
                     else
-                        Ret = frmb.SearchThisAnyWay(Text.Trim());
+                        Ret = frmb.SearchThisAnyWay(Text.Trim(), false);
                     break;
                 }
                 default: {
@@ -607,7 +607,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls {
                     if (CustomSearchSource.Length > 0)
                         Clc.SearchSource = CustomSearchSource;
                     if (AnyWay) {
-                        Ret = Clc.SearchThisAnyWay(SearchSource: MyFrmKy);
+                        Ret = Clc.SearchThisAnyWay("", false, MyFrmKy);
                     } else {
                         if (this.BeforeSearchValueNotFound != null) {
                             Clc.BeforeSearchValueNotFound += sv;

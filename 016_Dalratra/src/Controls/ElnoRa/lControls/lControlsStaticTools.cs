@@ -14,6 +14,7 @@ using Dalratra.Controls.XtraControls.XtrRibbon;
 using System.Media;
 using StringAndBool = StaticClasses.StringAndBool;
 using Database = Dalratra.Classes.Database;
+using StatementsTools = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
 
 namespace Dalratra.Controls.ElnoRa.lControls
 {
@@ -268,14 +269,14 @@ namespace Dalratra.Controls.ElnoRa.lControls
             List<ThreeStringsAndInt> LI = (List<ThreeStringsAndInt>)((Control)sender).Tag;
             foreach (ThreeStringsAndInt ThSt in LI)
             {
-                StringAndBool Stm1 = new StringAndBool(StaticClasses.StatementsTools.Replace(ThSt.Value1, "[BrUrPaCoDe]", "\r\n" + SrcTkn + "\r\n"), true);
-                StringAndBool Stm2 = new StringAndBool(StaticClasses.StatementsTools.Replace(ThSt.Value2, "[BrUrPaCoDe]", "\r\n" + SrcTkn + "\r\n"), true);
-                StringAndBool Stm3 = new StringAndBool(StaticClasses.StatementsTools.Replace(ThSt.Value3, "[BrUrPaCoDe]", "\r\n" + SrcTkn + "\r\n"), true);
+                StringAndBool Stm1 = new StringAndBool(StatementsTools.Replace(ThSt.Value1, "[BrUrPaCoDe]", "\r\n" + SrcTkn + "\r\n"), true);
+                StringAndBool Stm2 = new StringAndBool(StatementsTools.Replace(ThSt.Value2, "[BrUrPaCoDe]", "\r\n" + SrcTkn + "\r\n"), true);
+                StringAndBool Stm3 = new StringAndBool(StatementsTools.Replace(ThSt.Value3, "[BrUrPaCoDe]", "\r\n" + SrcTkn + "\r\n"), true);
                 try
                 {
-                    if (StaticClasses.StatementsTools.IsQuery(Stm1.StringValue))
+                    if (StatementsTools.IsQuery(Stm1.StringValue))
                     {
-                        if (!StaticClasses.StatementsTools.IsSelectStatement(Stm1.StringValue))
+                        if (!StatementsTools.IsSelectStatement(Stm1.StringValue))
                         {
                             DataFunctions.ExcuteThis(Stm1.StringValue);
                             Stm1.StringValue = "";
@@ -285,9 +286,9 @@ namespace Dalratra.Controls.ElnoRa.lControls
                     }
                     else
                         Stm1.StringValue = Stm1.StringValue.Replace("\r\n", "");
-                    if (StaticClasses.StatementsTools.IsQuery(Stm2.StringValue))
+                    if (StatementsTools.IsQuery(Stm2.StringValue))
                     {
-                        if (!StaticClasses.StatementsTools.IsSelectStatement(Stm2.StringValue))
+                        if (!StatementsTools.IsSelectStatement(Stm2.StringValue))
                         {
                             DataFunctions.ExcuteThis(Stm2.StringValue);
                             Stm2.StringValue = "";
@@ -298,9 +299,9 @@ namespace Dalratra.Controls.ElnoRa.lControls
                     else
                         Stm2.StringValue = Stm2.StringValue.Replace("\r\n", "");
 
-                    if (StaticClasses.StatementsTools.IsQuery(Stm3.StringValue))
+                    if (StatementsTools.IsQuery(Stm3.StringValue))
                     {
-                        if (!StaticClasses.StatementsTools.IsSelectStatement(Stm3.StringValue))
+                        if (!StatementsTools.IsSelectStatement(Stm3.StringValue))
                         {
                             DataFunctions.ExcuteThis(Stm3.StringValue);
                             Stm3.StringValue = "";
@@ -356,13 +357,13 @@ namespace Dalratra.Controls.ElnoRa.lControls
                         case 6://Open POS And Print
                             if (!Stm3.StringValue.NoText() && !ThSt.Value2.NoText())
                             {
-                                DataEntryMethods.QuickPrint((DataForm)DatabaseVoids.OpenPOS(Stm3.StringValue, Stm1.StringValue), Stm2.StringValue, Term("فاتورة مبيعات"));
+                                DataEntryMethods.QuickPrint((DataForm)DatabaseVoids.OpenPOS(Stm3.StringValue, Stm1.StringValue, false, null), Stm2.StringValue, Term("فاتورة مبيعات"));
                             }
                             break;
                         case 7://Open Invoice And Print
                             if (!Stm3.StringValue.NoText() && !ThSt.Value2.NoText())
                             {
-                                DataEntryMethods.QuickPrint(DatabaseVoids.OpenXtrInvoice(Stm3.StringValue, PrgId), Stm2.StringValue, Term("فاتورة مبيعات"));
+                                DataEntryMethods.QuickPrint(DatabaseVoids.OpenXtrInvoice(Stm3.StringValue, PrgId, null, false), Stm2.StringValue, Term("فاتورة مبيعات"));
                             }
                             break;
                     }

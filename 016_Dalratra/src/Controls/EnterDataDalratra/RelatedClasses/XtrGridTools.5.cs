@@ -8,7 +8,7 @@ using Dalratra.Classes;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Forms.DataEntry.Custumize;
 using SpFun = Dalratra.Classes.SpFun;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {

@@ -310,7 +310,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             Rt.SortType = iGSortType.User;
             return Rt;
         }
-        public static iGCol AddScriptCol(iGrid Cr, string ColKey, string ColText, string DefaultValue, int Wdth, bool IsNeeded, List<TowStringsValue> Prmts = null)
+        public static iGCol AddScriptCol(iGrid Cr, string ColKey, string ColText, string DefaultValue, int Wdth = 150, bool IsNeeded = false, List<TowStringsValue> Prmts = null)
         {
             return AddScriptCol(Cr, ColKey, ColText, DefaultValue, Wdth, IsNeeded, Prmts, false);
         }
@@ -329,7 +329,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             Rt.Tag = Clmt;            
             return Rt;
         }
-        public static iGCol AddComo(iGrid Cr, string ColKey, string ColText, int Wdth, TBReader Tb, string VluFld, string DsplFld, bool DsplIsTerm)
+        public static iGCol AddComo(this iGrid Cr, string ColKey, string ColText, int Wdth, TBReader Tb, string VluFld, string DsplFld, bool DsplIsTerm)
         {
             // This overload defaults the column to not required.
             return AddComo(Cr, ColKey, ColText, Wdth, Tb, VluFld, DsplFld, DsplIsTerm, false);
@@ -394,7 +394,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                     // replaces the column's previous drop-down as a whole.
                     Rt.CellStyle.DropDownControl = DrpLst;
         }
-        public static iGCol AddComo(iGrid Cr, string ColKey, string ColText, int Wdth, List<TowStringsValue> Tb, bool DsplIsTerm)
+        public static iGCol AddComo(this iGrid Cr, string ColKey, string ColText, int Wdth, List<TowStringsValue> Tb, bool DsplIsTerm = false)
         {
             // This overload defaults the column to not required.
             return AddComo(Cr, ColKey, ColText, Wdth, Tb, DsplIsTerm, false);

@@ -10,7 +10,8 @@ using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Controls.XtraControls.XtrPopup;
 using Dalratra.Forms.Reports;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {

@@ -28,7 +28,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 
 
 
-	public static bool SetCellValue(XtrEnterDataGrid Cr, int Rw, int Clw, bool Paramter1)
+	public static bool SetCellValue(XtrEnterDataGrid Cr, int Rw, int Clw, bool Paramter1 = true)
 	{
 				
 		bool returned = true;
@@ -170,7 +170,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 				if (TEF.BoolParametr1) //java script
 					rvs = new FrmJavascriptEditor().ShowMe(SpFun.NoText(Cr[Clw, Rw]) ? TEF.StringParametr1 : SpFun.CString(Cr[Clw, Rw]), SpFun.CString(Cr.Cols[Clw].Text)); 
 				else
-					rvs = new FormScriptEditor(FLst).ShowMe(SpFun.CString(Cr.Cols[Clw].Text), SpFun.CString(Cr.Cols[Clw].Text), SpFun.NoText(Cr[Clw, Rw]) ? TEF.StringParametr1 : SpFun.CString(Cr[Clw, Rw]), SpFun.CString(Cr.Cols[Clw].Key));
+					rvs = new FormScriptEditor(FLst).ShowMe(SpFun.CString(Cr.Cols[Clw].Text), SpFun.CString(Cr.Cols[Clw].Text), SpFun.NoText(Cr[Clw, Rw]) ? TEF.StringParametr1 : SpFun.CString(Cr[Clw, Rw]), SpFun.CString(Cr.Cols[Clw].Key), "");
 				
 				if (rvs.BoolValue)
 					Cr[Clw, Rw] = rvs.StringValue;
@@ -264,7 +264,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 			break;
 			case XtrColType.Attachment:
 				if (!TEF.BoolParametr1)
-					WriteValue(Cr, Rw, Clw, SpFun.GetLocalFile("C# Source File|*.cs|AutoCAD Project File|*.dwt|Documents-Rich Text Format(RTF)|*.rtf|Documents-Plain Text Format(Text)|*.txt|Documents-Plain Text Format(PlainText)|*.ptx|Portable Document Format|*.pdf|Advanced Reader and Writer|*.far|Word Document|*.doc;*.docx|Excel Document|*.xls;*.xlsx|Web Page|*.html|FileWithoutExtension|**|Database|*.accdb"));
+					WriteValue(Cr, Rw, Clw, SpFun.GetLocalFile("C# Source File|*.cs|AutoCAD Project File|*.dwt|Documents-Rich Text Format(RTF)|*.rtf|Documents-Plain Text Format(Text)|*.txt|Documents-Plain Text Format(PlainText)|*.ptx|Portable Document Format|*.pdf|Advanced Reader and Writer|*.far|Word Document|*.doc;*.docx|Excel Document|*.xls;*.xlsx|Web Page|*.html|FileWithoutExtension|**|Database|*.accdb", ""));
 				
 				CheckNewRow(Cr);
 			break;

@@ -7,6 +7,7 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
 using System.Drawing.Drawing2D;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {

@@ -11,7 +11,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
     {
         public static void RecalcCell(XtrEnterDataGrid Cr, string Fld, int Rw, bool MarkAsCalced)
         {
-            if (Fld.Length == 0 || !Cr.Cols.KeyExists(Fld) || Dalratra.Classes.SpFun.InRange(Fld, Cr.CalcedFields) || Rw >= Cr.Rows.Count) return;
+            if (Fld.Length == 0 || !Cr.Cols.KeyExists(Fld) || Dalratra.Classes.SpFun.InRange(Fld, Cr.CalcedFields.ToArray()) || Rw >= Cr.Rows.Count) return;
             if (MarkAsCalced) { Cr.CalcedFields.Add(Fld); }
             if (!(Dalratra.Classes.SpFun.NoText(Cr.Cols[Fld].Tag)))
             {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.ComponentModel;
 using FastReport.Utils;
 using StringAndBool = StaticClasses.StringAndBool;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Controls.Report.DesignCard
 {

@@ -13,6 +13,7 @@ using Dalratra.Forms.DataEntry.Custumize.Tools;
 
 
 using EvteRio.Windows.iGridLib;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Controls.Report.ForFastReport
 {

@@ -2,6 +2,7 @@ using Dalratra.Classes;
 using Dalratra.Classes.Database;
 using System;
 using System.Collections.Generic;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Controls.Report.ForFastReport
 {

@@ -17,10 +17,11 @@ using Dalratra.Controls.XtraControls.ControlsTools;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Controls.XtraControls.XtrPopup;
 using Dalratra.Forms.Reports;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 using RowEventHandler = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventHandler;
 using Database = Dalratra.Classes.Database;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Controls.XtraControls.XtrGrid
     {

@@ -21,6 +21,7 @@ using Dalratra.Forms.InheritsXtra;
 using EvteRio.Windows.iGridLib;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
 using Dalratra;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Accounting;
 

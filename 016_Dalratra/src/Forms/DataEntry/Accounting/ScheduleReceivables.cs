@@ -470,7 +470,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbNumber.DefaultValue = 0D;
             this.NmbNumber.ExtraKeysCondition = null;
             this.NmbNumber.FormatCostom = "##,##,##,##0";
-            this.NmbNumber.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Custom;
+            this.NmbNumber.FormatType = Dalratra.IFormatetype.Custom;
             this.NmbNumber.Id = "Atm_103728";
             this.NmbNumber.IsNeeded = true;
             this.NmbNumber.IsUnique = true;
@@ -547,7 +547,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbRate.DefaultValue = 0D;
             this.NmbRate.ExtraKeysCondition = null;
             this.NmbRate.FormatCostom = "##,##,##,##0.######";
-            this.NmbRate.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Rate;
+            this.NmbRate.FormatType = Dalratra.IFormatetype.Rate;
             this.NmbRate.Id = "Atm_101636";
             this.NmbRate.IsNeeded = false;
             this.NmbRate.IsUnique = false;
@@ -600,8 +600,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // EDEditDate
             // 
             this.EDEditDate.AllowNullValues = false;
-            this.EDEditDate.DateFormat = Dalratra.Controls.EnterDataXtra.XtrDataDate.DateFormats.MinusShort;
-            this.EDEditDate.DateType = Dalratra.Controls.EnterDataXtra.XtrDataDate.IDateType.Miladi;
+            this.EDEditDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EDEditDate.DateType = Dalratra.IDateType.Miladi;
             this.EDEditDate.DateValue = 45676D;
             this.EDEditDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EDEditDate.Id = "Atm_187716";
@@ -759,7 +759,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbRnd.DefaultValue = 1D;
             this.NmbRnd.ExtraKeysCondition = null;
             this.NmbRnd.FormatCostom = "##,##,##,##0";
-            this.NmbRnd.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Ammount;
+            this.NmbRnd.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbRnd.Id = "Atm_204112";
             this.NmbRnd.IsNeeded = false;
             this.NmbRnd.IsUnique = false;
@@ -824,7 +824,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbTotal.DefaultValue = 0D;
             this.NmbTotal.ExtraKeysCondition = null;
             this.NmbTotal.FormatCostom = "##,##,##,##0";
-            this.NmbTotal.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Ammount;
+            this.NmbTotal.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbTotal.Id = "Atm_102352";
             this.NmbTotal.IsNeeded = false;
             this.NmbTotal.IsUnique = false;
@@ -858,7 +858,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbPayment.DefaultValue = 0D;
             this.NmbPayment.ExtraKeysCondition = null;
             this.NmbPayment.FormatCostom = "##,##,##,##0";
-            this.NmbPayment.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Ammount;
+            this.NmbPayment.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbPayment.Id = "Atm_1004180";
             this.NmbPayment.IsNeeded = false;
             this.NmbPayment.IsUnique = false;
@@ -987,7 +987,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             this.NmbValue.DefaultValue = 1D;
             this.NmbValue.ExtraKeysCondition = null;
             this.NmbValue.FormatCostom = "##,##,##,##0";
-            this.NmbValue.FormatType = Dalratra.Controls.EnterDataXtra.XtrDataNumber.IFormatetype.Ammount;
+            this.NmbValue.FormatType = Dalratra.IFormatetype.Ammount;
             this.NmbValue.Id = "Atm_93754";
             this.NmbValue.IsNeeded = true;
             this.NmbValue.IsUnique = false;
@@ -1012,8 +1012,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // EDStartDate
             // 
             this.EDStartDate.AllowNullValues = true;
-            this.EDStartDate.DateFormat = Dalratra.Controls.EnterDataXtra.XtrDataDate.DateFormats.MinusShort;
-            this.EDStartDate.DateType = Dalratra.Controls.EnterDataXtra.XtrDataDate.IDateType.Miladi;
+            this.EDStartDate.DateFormat = Dalratra.DateFormats.MinusShort;
+            this.EDStartDate.DateType = Dalratra.IDateType.Miladi;
             this.EDStartDate.DateValue = 45676D;
             this.EDStartDate.DefaultValue = new System.DateTime(((long)(0)));
             this.EDStartDate.Id = "Atm_099620";

@@ -13,6 +13,7 @@ using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Classes;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Custumize
 {
@@ -171,7 +172,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
 			}
 			catch (Exception exc)
 			{
-				DatabaseVoids.ShowError(exc);
+				DatabaseVoids.ShowError(exc, "");
 			}
 		}
 

@@ -8,6 +8,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Gym 
 {
@@ -154,7 +155,7 @@ namespace Dalratra.Forms.DataEntry.Gym
             MyOrd.Read();
             KeysToSave["CardID"] = Name;
             ControlsLibraries.PrepareXtrPostedToggleButton(xtrToggleButton1, !Convert.ToBoolean(MyOrd["Saved"]), this, securityComboBox1);
-            AgntLocker = new AddAgentAccountLoc(SrhAgent, SrhContraAccount,this,SrhCurrency);
+            AgntLocker = new AddAgentAccountLoc(SrhAgent, SrhContraAccount,this,SrhCurrency, SrhCostCenter, null);
             new CostCenterLocker(SrhCostCenter, SrhAccount, NmbValue, this,NmbRate);
             CmbCardType.Editable = false;
             Tv.AddDateColumn("CostDate", Translator.Term("Date"), 100, true, DatabaseProperties.ShortDateFormat);

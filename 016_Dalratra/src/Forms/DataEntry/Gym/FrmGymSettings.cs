@@ -15,6 +15,7 @@ using Dalratra.Controls.XtraControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.HandleReportException;
 using EvteRio.Windows.iGridLib;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Gym
 {

@@ -128,9 +128,9 @@ namespace Dalratra.Forms.DataEntry.Gym
                     Tv.AllowAddRows = false;
                     Tv.ClearOnNew = false;
                     RefGrid();
-                    Tv.AddSearchColumn("guide", Translator.Term("Periods"), true, card: ICardType.Periods, width: 125).CellStyle.ReadOnly = iGBool.NotSet;
+                    Tv.AddSearchColumn("guide", Translator.Term("Periods"), true, ICardType.Periods, 125, "").CellStyle.ReadOnly = iGBool.NotSet;
 
-                    Tv.AddNumber("LAmount", "Amount", true, width: 100, format: DatabaseProperties.ValuesFormat, defaultValue: 0);
+                    Tv.AddNumber("LAmount", "Amount", true, Wdth: 100, ColFormat: DatabaseProperties.ValuesFormat, DefaultValue: 0);
 
                     Tv.ShowStatement = XtrGridTools.GetShowStatement(Tv);
 
@@ -154,10 +154,10 @@ namespace Dalratra.Forms.DataEntry.Gym
                     string sCategory = GymProperties.AttendancesSubscriptionCategory;
                     // An empty category setting means no filter; otherwise quotes are doubled
                     // inside the filter literal.
-                    Tv.AddSearchColumn("guide", "Category", true, card: ICardType.Category, width: 100, filter: SpFun.NoText(sCategory)? "" : "CatGuide ='" + sCategory.Replace("'", "''") + "'");
+                    Tv.AddSearchColumn("guide", "Category", true, ICardType.Category, 100, "", null, "", "", SpFun.NoText(sCategory)? "" : "CatGuide ='" + sCategory.Replace("'", "''") + "'");
 
-                    Tv.AddNumber("Days", "Days", true, width: 100, format: "0", defaultValue: 0);
-                    Tv.AddNumber("LAmount", "Amount", false, width: 100, defaultValue: 0, format: DatabaseProperties.ValuesFormat);
+                    Tv.AddNumber("Days", "Days", true, Wdth: 100, ColFormat: "0", DefaultValue: 0);
+                    Tv.AddNumber("LAmount", "Amount", false, Wdth: 100, DefaultValue: 0, ColFormat: DatabaseProperties.ValuesFormat);
                     
                     
                     Tv.ShowStatement = XtrGridTools.GetShowStatement(Tv);

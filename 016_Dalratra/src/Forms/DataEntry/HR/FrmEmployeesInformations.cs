@@ -11,6 +11,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
 using Dalratra.Forms.Reports;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 namespace Dalratra.Forms.DataEntry.HR
 {
     /// <summary>

@@ -19,7 +19,7 @@ using VelviVan;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public class HRTimeCard : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
+    public partial class HRTimeCard : Dalratra.Forms.InheritsXtra.FormDataEntryXtra
     {
 
          private Dalratra.Controls.EnterDataXtra.XtrDataText xtrDataText1;

@@ -10,7 +10,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
         public ExpensesDistributionOperations()
         {
             InitializeComponent();
-            KeysToSave[(int)KeySaveButton.Save] = "17^116?13Y7FAuXHHUkxvEL7b9oHjP";
+            KeysToSave[((int)KeySaveButton.Save).ToString()] = "17^116?13Y7FAuXHHUkxvEL7b9oHjP";
         }
 
         private void ExpensesDistributionOperations_FormClosed(object sender, FormClosedEventArgs e)

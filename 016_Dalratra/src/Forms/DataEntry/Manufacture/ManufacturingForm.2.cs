@@ -8,6 +8,7 @@ using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra;
 using System.Data;
 using EvteRio.Windows.iGridLib;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {

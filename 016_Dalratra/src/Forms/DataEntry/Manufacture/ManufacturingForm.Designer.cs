@@ -1571,7 +1571,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.DataInsertedSuccessfully += new System.EventHandler(ManufacturingForm_DataInsertedSuccessfully);
             this.DataRecordLoaded += new System.EventHandler(ManufacturingForm_DataRecordLoaded);
             this.DataRecordNew += new System.EventHandler(ManufacturingForm_DataRecordNew);
-            this.DataWillBeInserted += new Dalratra.Controls.BooleanEventHandler(ManufacturingForm_DataWillBeInserted);
+            this.DataWillBeInserted += new Dalratra.BooleanEventHandler(ManufacturingForm_DataWillBeInserted);
             this.DataWillBeDeleted += new System.EventHandler(ManufacturingForm_DataWillBeDeleted);
             this.ValueChanged += new System.EventHandler(ManufacturingForm_ValueChanged);
             this.FormLoaded += new System.EventHandler(ManufaturingForm_FormLoaded);

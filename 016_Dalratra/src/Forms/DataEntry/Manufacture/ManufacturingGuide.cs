@@ -20,7 +20,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             Tv.SaveinTable = "ManufactureMethod";
             Tv.MainField = "FldName";
             CardType = ICardType.AllManufactureMethods;
-            Tv.AddNumber("شماره", "Num", true, "");
+            Tv.AddNumber("شماره", "Num", true, "", "", "");
             // The field name must stay equal to Tv.MainField set above.
             Tv.AddSearchColumn("FldName", "نام روش", false, ICardType.MunefactureMethod);
             Tv.AddTextColumn("StandardCode", "کد استاندارد", 150, false);

@@ -94,7 +94,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
 
         private void BtGetNmb_Click(object sender, EventArgs e)
         {
-            StringAndBool St = new Dalratra.Forms.DataEntry.Tools.RelatedForm.EnterNumber().ShowMe(NmbValue.Text);
+            StringAndBool St = new Dalratra.Forms.DataEntry.Tools.RelatedForm.EnterNumber().ShowMe(NmbValue.Text, '\0');
             // The amount changes only when the number pad is confirmed.
             if (St.BoolValue) NmbValue.Value = EnCoding.Val(St.StringValue);
         }

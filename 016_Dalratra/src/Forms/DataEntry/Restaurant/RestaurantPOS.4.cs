@@ -15,6 +15,7 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.Reports;
 using Dalratra.Forms.Tools.HTMLPrint;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Restaurant
     {
@@ -474,7 +475,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             /// In the Button2 state the search box text is returned as plain text; with nothing
             /// selected an empty string is returned.
             /// </summary>
-            void SppTp_ValueCalled(StringValueType e)
+            void SppTp_ValueCalled(Dalratra.Controls.ElnoRa.StringValueType e)
             {
                 SppTp.ValueType = OptionType.DataSearch;
                 switch (SppTp.CurrentState)

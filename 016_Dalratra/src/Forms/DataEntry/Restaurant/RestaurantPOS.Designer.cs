@@ -826,7 +826,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             this.PostedField = VsVbExtenstion.VsVbExtenstions.GetString(126090);
             this.SaveInTable = VsVbExtenstion.VsVbExtenstions.GetString(287244);
             this.Text = VsVbExtenstion.VsVbExtenstions.GetString(1131198);
-            this.DataWillBeInserted += new Dalratra.Forms.InheritsXtra.BooleanEventHandler(this.RestaurantPOS_DataWillBeInserted);
+            this.DataWillBeInserted += new Dalratra.BooleanEventHandler(this.RestaurantPOS_DataWillBeInserted);
             this.Shown += new System.EventHandler(this.RestaurantPOS_Shown);
             this.DataWillBeUpdated += new System.EventHandler(this.RestaurantPOS_DataWillBeUpdated);
             this.DataRecordLoaded += new System.EventHandler(this.RestaurantPOS_DataRecordLoaded);

@@ -182,10 +182,10 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             // The relation is added only when CheckAndAddColumn returns false. pos_is_pos gets no
             // relation.
             if(!SpFun.CheckAndAddColumn("pos_master", 5, "int"))
-                SpFun.AddRelation(13, 5, "pos_device_model", "pos_master", RelationType.Normal);
+                SpFun.AddRelation(13, 5, "pos_device_model", "pos_master", DatabaseFactory.RelationType.Normal);
 
             if(!SpFun.CheckAndAddColumn("pos_master_id", 5, "int"))
-                SpFun.AddRelation(20, 5, "UserID", "pos_master_id", RelationType.Normal);
+                SpFun.AddRelation(20, 5, "UserID", "pos_master_id", DatabaseFactory.RelationType.Normal);
 
         }
     }

@@ -60,7 +60,7 @@ namespace Dalratra.Forms.DataEntry.Service
         /// </summary>
         private void FixingPart_Shown(object sender, EventArgs e)
         {
-            EGMain.Load();
+            EGMain.Load(0d);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Dalratra.Forms.DataEntry.Service
         /// </summary>
         private void EGMain_Requery(object sender, EventArgs e)
         {
-            EGMain.Load();
+            EGMain.Load(0d);
         }
     }
 }

@@ -112,18 +112,18 @@ namespace Dalratra.Forms.DataEntry.Service
                         EGDetails["KlTl", Rx] = Rd.GetDouble("KlTl" + Exs);
                         EGDetails["MGForSl", Rx] = Rd.GetDouble("MGForSl" + Exs);
                         EGDetails["Cmmssn", Rx] = Rd.GetDouble("Cmmssn" + Exs);
-                        EGDetails.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["SrvsRt"].Tag);
+                        XtrGridTools.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["SrvsRt"].Tag, EGDetails);
                     }
                     // The price is set after the fee columns, so the RecalcRow on Colour works
                     // from the fee values just loaded.
                     EGDetails["Colour", Rx] = LocalItemPrice(ItemCode, UntNm);
-                    EGDetails.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["Colour"].Tag);
+                    XtrGridTools.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["Colour"].Tag, EGDetails);
                     // A pending total overrides the computed net row and is used once, like TmpQty
                     // and TmpPrc.
                     if (TmpTotl > 0)
                     {
                         EGDetails["NtRow", Rx] = TmpTotl;
-                        EGDetails.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["NtRow"].Tag);
+                        XtrGridTools.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["NtRow"].Tag, EGDetails);
                         TmpTotl = 0;
                     }
                     // The default discount is applied to every priced row, but only when it is
@@ -131,7 +131,7 @@ namespace Dalratra.Forms.DataEntry.Service
                     if (DefDs > 0)
                     {
                         EGDetails["Dscnt", Rx] = DefDs;
-                        EGDetails.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["Dscnt"].Tag);
+                        XtrGridTools.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["Dscnt"].Tag, EGDetails);
                     }
                 }
                 else
@@ -144,7 +144,7 @@ namespace Dalratra.Forms.DataEntry.Service
                     EGDetails["LcTxRt", Rx] = 0;
                     EGDetails["LcTxVl", Rx] = 0;
                     EGDetails["TxVlu", Rx] = 0;
-                    EGDetails.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["Colour"].Tag);
+                    XtrGridTools.RecalcRow(Rx, (XtrColInformations)EGDetails.Cols["Colour"].Tag, EGDetails);
                     EGDetails["CtlgNm", Rx] = 0;
                 }
             }
@@ -350,9 +350,9 @@ namespace Dalratra.Forms.DataEntry.Service
             }
             PrepareGrids();
             BtnPayments.Visible = LeavPaymentsBt;
-            ControlsLibraries.AddPricesMenu(EGDetails, NmbRate, SrhAgent, SrhCurrency, SrhCostCenter, SrhStore).PriceChanged += new System.EventHandler(FrmBill_PriceChanged);
+            ControlsLibraries.AddPricesMenu(EGDetails, NmbRate, SrhAgent, SrhCurrency, SrhCostCenter, SrhProject, SrhBranch, SrhStore, InDate).PriceChanged += new System.EventHandler(FrmBill_PriceChanged);
             if (!LeavPaymentsBt)
-                ControlsLibraries.PrepareButtonForShowEntry(BtEntry, this);
+                ControlsLibraries.PrepareButtonForShowEntry(BtEntry, this, true);
             BtEntry.Visible = !LeavPaymentsBt;
             #endregion
         }
@@ -434,12 +434,12 @@ namespace Dalratra.Forms.DataEntry.Service
                     LocalRate = EGDetails.GetNumber(Rw, "NtRow") * LocalRate / 100;
                     LocalRate = SpFun.GetRound(LocalRate, TaxRound.Value, (RoundType)TaxRound.IntKey);
                     EGDetails["TxNWV", Rw] = LocalRate;
-                    EGDetails.RecalcRow(Rw, (XtrColInformations)EGDetails.Cols["TxNWV"].Tag);
+                    XtrGridTools.RecalcRow(Rw, (XtrColInformations)EGDetails.Cols["TxNWV"].Tag, EGDetails);
                 }
                 else
                 {
                     EGDetails["Ddctns", Rw] = LocalRate;
-                    EGDetails.RecalcRow(Rw,(XtrColInformations) EGDetails.Cols["Ddctns"].Tag);
+                    XtrGridTools.RecalcRow(Rw,(XtrColInformations) EGDetails.Cols["Ddctns"].Tag, EGDetails);
                 }
             }
             #endregion

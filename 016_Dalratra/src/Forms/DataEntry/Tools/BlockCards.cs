@@ -132,7 +132,7 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
         /// </summary>
         private void BlockCards_FormWillBeLoad(object sender, EventArgs e)
         {
-            RelatedClasses.XtrGridTools.AddComo(Tv, @"ThingGuide", @"Guide", 125, StaticForms.FormsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(Tv, @"ThingGuide", @"Guide", 125, StaticForms.FormsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
             Tv.AddTextColumn(@"ThingName", @"pubStr", 125, true).CellStyle.ReadOnly = iGBool.NotSet;
             Tv.AddTextColumn(@"CityThingName", @"Print name", 125, true).CellStyle.ReadOnly = iGBool.NotSet;
 
@@ -147,17 +147,17 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
 
             Tv.AddTextColumn(@"RecordGuide", @"Code", 125, false);
 
-            RelatedClasses.XtrGridTools.AddScriptCol(Tv, @"ALSADEX_ColTitle", @"Title", @"");
-            RelatedClasses.XtrGridTools.AddScriptCol(Tv, @"ThingTitle", @"Card title after input", @"");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, @"ALSADEX_ColTitle", @"Title", @"");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, @"ThingTitle", @"Card title after input", @"");
 
-            RelatedClasses.XtrGridTools.AddScriptCol(Tv, @"ThingTitle1", @"input card title1", @"");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, @"ThingTitle1", @"input card title1", @"");
             iGCol DateColumn = Tv.AddBoolean(@"IsDateCard", @"Is Date Card");
             // The header gets the translated "View in tree" appended in parentheses to its own
             // caption.
             DateColumn.Text += @"(" + Term(@"View in tree") + @")";
             Tv.AddBoolean(@"CanBePrintedSahamiyeh", @"Can be printed shahmiye");
 
-            RelatedClasses.XtrGridTools.AddScriptCol(Tv, @"AutomaticWFActionsAfterCloseCard", @"When close card,do script after save card", @"");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(Tv, @"AutomaticWFActionsAfterCloseCard", @"When close card,do script after save card", @"");
 
             Tv.AddTextColumn(@"RecordSource");
             Tv.KeysToSave.Add(new TowStringsValue(@"Type", @"CardsBlock"));
@@ -166,7 +166,7 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
             Tv.ResetExtraKeys();
 
     #region Tv Forms
-            RelatedClasses.XtrGridTools.AddComo(TvForms, @"ThingGuide", @"Guide", 125, StaticForms.FormsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(TvForms, @"ThingGuide", @"Guide", 125, StaticForms.FormsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
             TvForms.AddTextColumn(@"ThingName", @"pubStr", 125, true).CellStyle.ReadOnly = iGBool.NotSet;
 
             TvForms.AddBoolean(@"IsParent", @"Parent");
@@ -177,10 +177,10 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
 
 
 
-            RelatedClasses.XtrGridTools.AddScriptCol(TvForms, @"ALSADEX_ColTitle", @"Marking button rules", @"");
-            RelatedClasses.XtrGridTools.AddScriptCol(TvForms, @"ThingTitle", Term(@"Is Card") + @"(" + Term(@"ID") + @")", @"");
-            RelatedClasses.XtrGridTools.AddScriptCol(TvForms, @"ThingTitle1", Term(@"Is Grade") + @"(" + Term(@"ID") + @")", @"");
-            RelatedClasses.XtrGridTools.AddScriptCol(TvForms, @"AutomaticWFActionsAfterCloseCard", Term(@"Is Invent") + @"(" + Term(@"ID") + @")", @"");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(TvForms, @"ALSADEX_ColTitle", @"Marking button rules", @"");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(TvForms, @"ThingTitle", Term(@"Is Card") + @"(" + Term(@"ID") + @")", @"");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(TvForms, @"ThingTitle1", Term(@"Is Grade") + @"(" + Term(@"ID") + @")", @"");
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddScriptCol(TvForms, @"AutomaticWFActionsAfterCloseCard", Term(@"Is Invent") + @"(" + Term(@"ID") + @")", @"");
 
             TvForms.AddBoolean(@"CanBePrintedSahamiyeh", @"Can be printed shahmiye");
             TvForms.AddTextColumn(@"RecordSource");
@@ -193,7 +193,7 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
             System.Collections.Generic.List<TowStringsValue> ReportsSource = new System.Collections.Generic.List<TowStringsValue>();
             ReportsSource.Add(new TowStringsValue(@"Ittilaat", Term(@"Where field condition")));
             ReportsSource.Add(new TowStringsValue(@"Huviyat", Term(@"Identity")));
-            RelatedClasses.XtrGridTools.AddComo(TvReports, @"ThingGuide", @"Guide", 120, ReportsSource, false, true).CellStyle.ReadOnly = iGBool.NotSet;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(TvReports, @"ThingGuide", @"Guide", 120, ReportsSource, false, true).CellStyle.ReadOnly = iGBool.NotSet;
 
             // Kept hidden and listed in ForbiddenFields. MenuTitle is the visible name column.
             TvReports.AddTextColumn(@"ThingName", @"File name", 150, true).Visible = false;
@@ -216,7 +216,7 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
     #endregion
 
     # region TvRFlds 
-            RelatedClasses.XtrGridTools.AddComo(GvRFlds, @"ThingGuide", @"Guide", 125, StaticForms.ReportsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(GvRFlds, @"ThingGuide", @"Guide", 125, StaticForms.ReportsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
 
             System.Collections.Generic.List<TowStringsValue> WhereFieldConect = new System.Collections.Generic.List<TowStringsValue>();
             // Where-field choices come from the local Order table. Only rows with IsParent=0 are
@@ -225,7 +225,7 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
             while (tbr.Read())
                 WhereFieldConect.Add(new TowStringsValue(tbr.GetString("Name"), Term(tbr.GetString("GuideString"))));
             // Stores the chosen Order Name, while the list shows the translated GuideString.
-            RelatedClasses.XtrGridTools.AddComo(GvRFlds, @"ThingName", @"Where field condition", 120, WhereFieldConect, false).CellStyle.ReadOnly = iGBool.NotSet;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(GvRFlds, @"ThingName", @"Where field condition", 120, WhereFieldConect, false).CellStyle.ReadOnly = iGBool.NotSet;
 
             GvRFlds.AddTextColumn(@"MenuTitle", @"Menu title", 120, true).CellStyle.ReadOnly = iGBool.NotSet;
             GvRFlds.AddBoolean(@"IsParent", @"Is parent");
@@ -238,7 +238,7 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
     #endregion
 
     #region PrintTemplates
-            RelatedClasses.XtrGridTools.AddComo(GvPrintTemplates, @"ThingGuide", @"Guide", 125, StaticForms.FormsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(GvPrintTemplates, @"ThingGuide", @"Guide", 125, StaticForms.FormsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
             GvPrintTemplates.AddTextColumn(@"ThingName", @"pubStr", 125, true).CellStyle.ReadOnly = iGBool.NotSet;
             GvPrintTemplates.AddTextColumn(@"MenuTitle", @"Number", 125, true).CellStyle.ReadOnly = iGBool.NotSet;
 
@@ -255,11 +255,11 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
     #endregion
 
     #region SecurityList
-            RelatedClasses.XtrGridTools.AddComo(TvButtons, @"ThingGuide", @"Guide", 125, StaticForms.FormsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddComo(TvButtons, @"ThingGuide", @"Guide", 125, StaticForms.FormsTypes, true).CellStyle.ReadOnly = iGBool.NotSet;
             TvButtons.AddTextColumn(@"ThingName", @"pubStr", 125, true).CellStyle.ReadOnly = iGBool.NotSet;
 
             // Command column for the buttons a rule blocks, widened to 300 to fit command text.
-            RelatedClasses.XtrGridTools.AddCommandsCol(TvButtons, @"ALSADEX_ColTitle", @"Exec a command", true).Width = 300;
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.AddCommandsCol(TvButtons, @"ALSADEX_ColTitle", @"Exec a command", true).Width = 300;
             TvButtons.KeysToSave.Add(new TowStringsValue(@"Type", @"CardsBlockButtons"));
             TvButtons.AddTextColumn(@"RecordSource");
             TvButtons.ResetExtraKeys();

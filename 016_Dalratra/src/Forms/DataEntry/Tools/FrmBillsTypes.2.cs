@@ -14,6 +14,7 @@ using Dalratra.Classes;
 using Xtra.Localization;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.Enter;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -214,7 +214,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbCardGroup.TermValueMember = "";
             this.CmbCardGroup.TextEditorWidth = 199;
             this.CmbCardGroup.ValueText = "";
-            this.CmbCardGroup.ValueType = Controls.EnterData.ComboValueType.JustForShow;
+            this.CmbCardGroup.ValueType = Dalratra.Controls.EnterData.ComboValueType.JustForShow;
             this.CmbCardGroup.Word = "AccLevel";
             // 
             // BtPass

@@ -8,6 +8,7 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Forms.InheritsXtra;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

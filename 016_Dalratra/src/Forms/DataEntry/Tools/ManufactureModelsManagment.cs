@@ -11,6 +11,7 @@ using Dalratra.Controls.ViewData;
 using Dalratra.Properties;
 using Dalratra.Forms.InheritsXtra;
 using EncodedText;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

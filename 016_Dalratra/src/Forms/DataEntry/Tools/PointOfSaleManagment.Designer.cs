@@ -1986,7 +1986,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.DataRecordLoaded += new System.EventHandler(this.PointOfSaleManagmentSp_DataRecordLoaded);
             this.DataRecordNew += new System.EventHandler(this.PointOfSaleManagmentSp_DataRecordNew);
             this.DataWillBeUpdated += new System.EventHandler(this.PointOfSaleManagment_DataWillBeUpdated);
-            this.DataWillBeInserted += new Dalratra.Controls.CYDETOR.CompatibleWithProgram.BooleanEventHandler(this.PointOfSaleManagment_DataWillBeInserted);
+            this.DataWillBeInserted += new Dalratra.BooleanEventHandler(this.PointOfSaleManagment_DataWillBeInserted);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PointOfSaleManagment_FormClosed);
             this.Shown += new System.EventHandler(this.PointOfSaleManagmentSp_Shown);
             this.Controls.SetChildIndex(this.CmbPOSType, 0);

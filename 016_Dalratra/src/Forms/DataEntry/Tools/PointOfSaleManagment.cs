@@ -38,6 +38,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.ViewData;
 
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 
 

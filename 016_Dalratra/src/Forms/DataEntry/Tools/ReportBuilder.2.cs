@@ -9,6 +9,7 @@ using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Classes;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 
 namespace Dalratra.Forms.DataEntry.Tools

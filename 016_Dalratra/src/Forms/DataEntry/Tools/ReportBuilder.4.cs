@@ -9,6 +9,7 @@ using System.Data;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

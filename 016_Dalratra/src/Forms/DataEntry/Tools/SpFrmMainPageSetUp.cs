@@ -18,7 +18,7 @@ using Dalratra.Forms.Tools.RelatedForms;
 using DataAccessingType = Dalratra.DataAccessingType;
 using DataForm = Dalratra.Forms.InheritsXtra.DataForm;
 using StringAndBool = StaticClasses.StringAndBool;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {
@@ -251,7 +251,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 			// InShowData stays true while the record is reloaded, so Hide_Show_Tabs does not
 			// rebuild the web tree over the nodes being read back.
 			InShowData = true;
-			RelatedClasses.DataEntryMethods.GotoRecord(CurrentGuide, this, true);
+			Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.GotoRecord(CurrentGuide, this, true);
 			InShowData = false;
 		}
 

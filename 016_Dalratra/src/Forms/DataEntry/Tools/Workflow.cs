@@ -13,6 +13,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Tools.RelatedForm;
 using Dalratra.Forms.Reports.Controls;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Tools
 {

@@ -34,7 +34,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         public WorkflowsAdministration()
         {
             InitializeComponent();
-            KeysToSave[(int)WorkFlowKeys.BillTypes] = "BillTypes";
+            KeysToSave[((int)WorkFlowKeys.BillTypes).ToString()] = "BillTypes";
         }
 
         private void WorkflowsAdministration_FormClosed(object sender, FormClosedEventArgs e)

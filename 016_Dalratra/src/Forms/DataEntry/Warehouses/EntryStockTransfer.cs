@@ -20,7 +20,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses {
     /// <summary>
     /// Stock Transfer
     /// </summary>
-    public class EntryStockTransfer : FormDataEntryXtra { 
+    public partial class EntryStockTransfer : FormDataEntryXtra { 
         #region Properties and Declarations
 
         /// <summary>

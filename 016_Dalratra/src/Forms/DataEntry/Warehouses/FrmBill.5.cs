@@ -1546,7 +1546,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.DataRecordLoaded += new System.EventHandler(this.FrmBillXtr_DataRecordLoaded);
             this.DataRecordNew += new System.EventHandler(this.FrmBillXtr_DataRecordNew);
             this.DataWillBeUpdated += new System.EventHandler(this.FrmBill_DataWillBeUpdated);
-            this.DataWillBeInserted += new Dalratra.Forms.InheritsXtra.BooleanEventHandler(this.FrmBill_DataWillBeInserted);
+            this.DataWillBeInserted += new Dalratra.BooleanEventHandler(this.FrmBill_DataWillBeInserted);
             this.DataWillBeDeleted += new System.EventHandler(this.FrmBill_DataWillBeDeleted);
             this.DataDeleteFailed += new System.EventHandler(this.FrmBill_DataDeleteFailed);
             this.FormLoaded += new System.EventHandler(this.FrmBill_FormLoaded);

@@ -256,7 +256,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         /// </summary>
         private void Nmbs_EndInput(object sender, EventArgs e)
         {
-            int Row = ReadyRow();
+            int Row = ReadyRow(false, "");
             string[] Cmd = Nmbs.Text.Trim().Split(' ');
             if (Cmd.Length > 1 && Cmd[1].Length > 0)
             {
@@ -301,7 +301,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         {
             // Read before AddItem. A blank or zero entry keeps the quantity AddItem gives the row.
             double QT = EnCoding.Val(Nmbs.Text);
-            LastItm = AddItem(((Control)sender).Name);
+            LastItm = AddItem(((Control)sender).Name, 1, false, -1);
             if (QT > 0)
             {
                 EGDetails["Quantity", LastItm] = QT;

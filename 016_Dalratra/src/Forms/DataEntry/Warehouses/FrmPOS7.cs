@@ -72,13 +72,13 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             nmbRate.Visible = flag2 = flag3;
             cmbTables.Visible = flag = flag2;
             toggleButton.Visible = flag;
-            string pStr = NumberList(base.DatabaseProperties.GetGuidOption("99QmXApAN07SeS1lyS0Bx14aYU"));
+            string pStr = NumberList(DatabaseProperties.GetGuidOption("99QmXApAN07SeS1lyS0Bx14aYU"));
             // An empty list leaves Condition_2 as it was rather than producing "in ()".
             if (!Dalratra.Classes.SpFun.NoText(pStr))
             {
                 this.SppTp.Condition_2 = "number in (" + pStr + ")";
             }
-            pStr = NumberList(base.DatabaseProperties.GetGuidOption("SRrWVvCqlU8eYsDgc1lEcuQSWGy"));
+            pStr = NumberList(DatabaseProperties.GetGuidOption("SRrWVvCqlU8eYsDgc1lEcuQSWGy"));
             if (!Dalratra.Classes.SpFun.NoText(pStr))
             {
                 this.SppTp.Condition_1 = "number in (" + pStr + ")";

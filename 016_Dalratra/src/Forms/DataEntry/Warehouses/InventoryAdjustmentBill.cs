@@ -25,6 +25,7 @@ using Dalratra.Controls.GenaralControls;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.VSControls;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -80,7 +80,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             InitializeComponent();
             BtnPrint.DefaultSmallImage = ProgramResource.BTPrint1;
             CardSecurityType = CardSecurityType.Bond;
-            Dalratra.Controls.ControlsLibraries.PrepareButtonForShowEntry(BtEntry, this);
+            Dalratra.Controls.ControlsLibraries.PrepareButtonForShowEntry(BtEntry, this, false);
             XtrEntryButtonRelate XtrEntryButtonRelate1 = new XtrEntryButtonRelate(BtCollect, this, false, null, 1);
             XtrEntryButtonRelate XtrEntryButtonRelate2 = new XtrEntryButtonRelate(BtViewSetoffEntry, this, false, null, 2);
             XtrEntryButtonRelate XtrEntryButtonRelate3 = new XtrEntryButtonRelate(BtViewReturnedEntry, this, false, null, 3);

@@ -7,7 +7,7 @@ using System.Data;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes.Barcode.BarcodeLib;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {

@@ -5,7 +5,7 @@ using Dalratra.Classes;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Management.Instrumentation;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {

@@ -16,6 +16,7 @@ using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.Tools.HTMLPrint;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes.Methods;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 {

@@ -8,6 +8,7 @@ using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 
 namespace Dalratra.Forms.Reports.Controls

@@ -5,6 +5,7 @@ using Dalratra.Classes;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.XtraControls.XtrGrid;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Reports.Controls
 {

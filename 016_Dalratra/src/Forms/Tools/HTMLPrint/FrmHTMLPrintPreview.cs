@@ -35,7 +35,7 @@ namespace Dalratra.Forms.Tools.HTMLPrint
         private PreparePreviewButtons mTols;
         private string PrintID = "";
 
-        public void ShowMe(XtrForm Frm, string FrmTp, iGrid RPSource)
+        public void ShowMe(XtrForm Frm, string FrmTp, iGrid RPSource = null)
         {
             ShowMe(Frm, FrmTp, RPSource,"");
         }

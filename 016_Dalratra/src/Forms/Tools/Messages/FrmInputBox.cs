@@ -74,8 +74,8 @@ namespace Dalratra.Forms.Tools.Messages
             {
                 case ValueType.Combo:
                     if (Lst != null) foreach (StringAndObject i in Lst) this.Cmb.AddItem(i.Value, i.Name, null);
-                    this.Cmb.ValueType = Controls.EnterDataXtra.XtrComboValueType.ValueMember;
-                    this.Cmb.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.String;
+                    this.Cmb.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
+                    this.Cmb.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
                     this.Txt.Visible = false;
                     this.Cmb.Visible = true;
                     break;

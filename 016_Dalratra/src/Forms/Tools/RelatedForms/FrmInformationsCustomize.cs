@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra;
 using System.Collections.Generic;
 using StringAndBool = StaticClasses.StringAndBool;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {

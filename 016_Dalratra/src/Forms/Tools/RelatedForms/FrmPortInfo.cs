@@ -9,6 +9,7 @@ using Dalratra.Controls.Forms;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Control = System.Windows.Forms.Control;
 using Label = Elegant.Ui.Label;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {

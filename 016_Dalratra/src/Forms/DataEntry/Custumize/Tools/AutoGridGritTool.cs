@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

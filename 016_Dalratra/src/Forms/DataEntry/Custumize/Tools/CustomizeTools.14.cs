@@ -15,6 +15,7 @@ using VelviVan;
 using EvteRio.Windows.iGridLib;
 using FastReport;
 using Control = System.Windows.Forms.Control;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
 	public static partial class CustomizeTools

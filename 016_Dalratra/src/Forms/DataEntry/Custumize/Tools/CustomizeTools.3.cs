@@ -22,6 +22,7 @@ using Control = System.Windows.Forms.Control;
 using Label = Elegant.Ui.Label;
 using TextBox = Elegant.Ui.TextBox;
 using ComboBox = Elegant.Ui.ComboBox;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
@@ -391,7 +392,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                // The handler is attached on every call, so each group added to the same tab
                // control adds another subscription.
                Stab.TabAdded += StabOnTabAdded;
-               Rt = ((SpTabControl) MainCr).AddItem(CrName, "");
+               Rt = (ObdavoGroupBox)((SpTabControl) MainCr).AddItem(CrName, "").MyControl;
                 
             }
             else Rt = new ObdavoGroupBox();

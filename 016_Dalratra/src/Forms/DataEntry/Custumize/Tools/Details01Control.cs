@@ -8,6 +8,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
     using System;
     using System.Windows.Forms;
     using System.Collections.Generic;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
     public partial class Details01Control:UserControl
     {

@@ -13,7 +13,7 @@ using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.Explorer;
 using Dalratra.Forms.InheritsXtra;
 using StringAndBool = StaticClasses.StringAndBool;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

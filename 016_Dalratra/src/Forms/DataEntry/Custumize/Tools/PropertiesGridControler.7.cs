@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Dalratra.Classes;
 using Dalratra.Forms.InheritsXtra;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {

@@ -16,7 +16,7 @@ using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
-    public static class StatementsTools
+    public static partial class StatementsTools
     {
         private static JsonStatementTools _jsonClass = null;
         public static string AddToWhere(string Cnd)
@@ -178,7 +178,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             TmpQry = DatabaseValues.GetCurrentUserCondition(TmpQry);
             return TmpQry;
         }
-        public static string GetFieldNameFromQuery(string Fld)
+        public static string GetFieldNameFromQuery(this string Fld)
         {
             int i = Fld.ToLowerInvariant().IndexOf(" as ");
             if (i > 0)
@@ -220,7 +220,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             }
             return Lst;
         }
-        public static bool IsSelectStatement(string Stmnt)
+        public static bool IsSelectStatement(this string Stmnt)
         {
             Stmnt = Stmnt.Trim().ToLowerInvariant().Replace(" ", "").Replace("\n", "").Replace("\r", "");
             return Stmnt.StartsWith("select") ||
@@ -827,14 +827,14 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             }
             return null;
         }
-        public static bool StatementContains(string Qr, string Prm)
+        public static bool StatementContains(this string Qr, string Prm)
         {
             Qr = Qr.ToLowerInvariant();
             Prm = Prm.ToLowerInvariant();
             return (Qr.Contains("%" + Prm + ";"));
                          
         }
-        public static string GetCommand(string Cmd, Control MainCr)
+        public static string GetCommand(this string Cmd, Control MainCr)
         {
             return GetCommand(Cmd, MainCr, false);
         }

@@ -9,8 +9,9 @@ using Dalratra.Controls;
 using Dalratra.Forms.DataEntry;
 using Dalratra.Classes;
 using Dalratra.Controls.Forms;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 using XtraControls = Dalratra.Controls.XtraControls;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
@@ -155,10 +156,10 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                                         if (CardSourceTable == 13) tp = ICardType.Users;
                                         if (FTblN > 0)
                                             SpFun.AddRelation(CardSourceTable, FTblN,DatabaseValues.DefaultCardIDField(tp),
-                                            CName, RelationType.Normal, (int)DateTime.Now.Ticks);
+                                            CName, DatabaseFactory.RelationType.Normal, (int)DateTime.Now.Ticks);
                                         else SpFun.AddRelation("Component" + CardSourceTable.ToString(), FromTable,
                                         DatabaseValues.DefaultCardIDField(tp),
-                                        CName, RelationType.Normal, (int)DateTime.Now.Ticks);
+                                        CName, DatabaseFactory.RelationType.Normal, (int)DateTime.Now.Ticks);
                                     }
                                 }
                                 break;

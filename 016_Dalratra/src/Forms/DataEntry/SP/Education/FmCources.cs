@@ -20,8 +20,9 @@ using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.EnterData;
 using Dalratra.Forms.Reports.SP.Education;
 using EvteRio.Windows.iGridLib;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 using RowEventArgs = Dalratra.Controls.EnterDataXtra.RelatedClasses.RowEventArgs;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 #endregion
 

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Dalratra.Classes;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.SP.Education
 {

@@ -142,12 +142,12 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             Tv.NewRecord();
             if (Dr.Rows.Count > 0)
             {
-                Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(Tv, Dr);
+                Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(Tv, Dr);
             }
             else if (!SrhCource.IsEmpty)
             {
                 TBReader Tdr = SpFun.GetTBReader(TextDefaults.Results + SqlValue(SrhCource.Value) + CardsInfoClass.Generals.SpaceWord, DataAccessingType.NormalMode);
-                if (Tv.Rows.Count < Tdr.Count + 10) Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetRowsCount(Tdr.Count + 25, Tv);
+                if (Tv.Rows.Count < Tdr.Count + 10) Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.SetRowsCount(Tdr.Count + 25, Tv);
                 while (Tdr.Read())
                 {
                     Tv[CardsInfoClass.Columns.BICode, Tdr.CurrentRowIndex] = Tdr[CardsInfoClass.Columns.BICode];

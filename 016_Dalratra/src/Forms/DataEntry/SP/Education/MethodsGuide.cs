@@ -179,7 +179,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.Text = 1331362.NamedValue();
             this.Word = 1331362.NamedValue();
             this.FormWillBeLoad += new System.EventHandler(this.MethodsGuide_FormWillBeLoad);
-            this.NewCodeNeeded += new Dalratra.Forms.InheritsXtra.IntAndStringEventHandler(this.MethodsGuide_NewCodeNeeded);
+            this.NewCodeNeeded += new Dalratra.IntAndStringEventHandler(this.MethodsGuide_NewCodeNeeded);
             this.FormLoaded += new System.EventHandler(this.MethodsGuide_FormLoaded);
             ((System.ComponentModel.ISupportInitialize)(this.Errp)).EndInit();
             this.ResumeLayout(false);

@@ -270,7 +270,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.enterCheckBoxData2.Size = new System.Drawing.Size(362, 21);
             this.enterCheckBoxData2.TabIndex = 43;
             this.enterCheckBoxData2.Text = "فاکتور توسط موسسه صادر گردد؟";
-            this.enterCheckBoxData2.Value = ((short)(0));
+            this.enterCheckBoxData2.Value = ((byte)(0));
             this.enterCheckBoxData2.Word = "فاکتور توسط موسسه صادر گردد؟";
             // 
             // xtrSearchData13
@@ -659,7 +659,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.enterCheckBoxData1.Size = new System.Drawing.Size(362, 21);
             this.enterCheckBoxData1.TabIndex = 46;
             this.enterCheckBoxData1.Text = "امکان برگزاری آزمون وجود داشته باشد؟";
-            this.enterCheckBoxData1.Value = ((short)(0));
+            this.enterCheckBoxData1.Value = ((byte)(0));
             this.enterCheckBoxData1.Word = "امکان برگزاری آزمون وجود داشته باشد؟";
             // 
             // enterCheckBoxData3
@@ -673,7 +673,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.enterCheckBoxData3.Size = new System.Drawing.Size(362, 21);
             this.enterCheckBoxData3.TabIndex = 47;
             this.enterCheckBoxData3.Text = "برگزاری آزمون پس از دوره اجباری باشد؟";
-            this.enterCheckBoxData3.Value = ((short)(0));
+            this.enterCheckBoxData3.Value = ((byte)(0));
             this.enterCheckBoxData3.Word = "برگزاری آزمون پس از دوره اجباری باشد؟";
             // 
             // xtrSearchData14

@@ -12,6 +12,7 @@ using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 
 namespace Dalratra.Forms.DataEntry.SP.Education

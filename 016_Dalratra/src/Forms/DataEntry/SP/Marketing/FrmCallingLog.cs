@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Dalratra.Classes;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.SP.Marketing
 {
@@ -111,7 +112,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
                     // selected call and not to an earlier one.
                     TvS.ExtraValuesToSave.Clear();
                     TvS.ExtraValuesToSave.Add(new ObjectValue(ValueType.Text, "CallingLogKey", TvM.CurCell.RowKey));
-                    Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvS, TvM.CurCell.RowKey.ToString());
+                    Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvS, TvM.CurCell.RowKey.ToString());
                 }
         }
 
@@ -127,7 +128,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
             // The day is a half-open range on DateValue: d=41663 selects values from 41663 up to
             // but not including 41664. Newest calls come first. Details are cleared because no
             // call is selected for the new day.
-            Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvM, SpFun.GetTable( TvM.ShowStatement + " AND DateValue >=" + d.ToString() + " AND DateValue <" + (d+1).ToString() + " ORDER BY ModifyDateTime DESC"));
+            Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvM, SpFun.GetTable( TvM.ShowStatement + " AND DateValue >=" + d.ToString() + " AND DateValue <" + (d+1).ToString() + " ORDER BY ModifyDateTime DESC"));
             TvS.Rows.Clear();
         }
 

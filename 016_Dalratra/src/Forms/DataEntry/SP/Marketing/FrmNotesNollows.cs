@@ -4,13 +4,14 @@ using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.SP.Marketing
 {
     /// <summary>
     /// FrmNotesNollows
     /// </summary>
-    public class FrmNotesNollows : FrmAutoSaveGrid
+    public partial class FrmNotesNollows : FrmAutoSaveGrid
     {
         #region Designer
         private IContainer components;

@@ -257,8 +257,8 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.CmbBillTp.SourceStatement = "";
             this.CmbBillTp.TabIndex = 31;
             this.CmbBillTp.TextEditorWidth = 227;
-            this.CmbBillTp.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.Number;
-            this.CmbBillTp.ValueType = Controls.EnterDataXtra.XtrComboValueType.ValueMember;
+            this.CmbBillTp.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.CmbBillTp.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBillTp.Word = "Generated Entry";
             // 
             // SrhReceiversGroup
@@ -519,8 +519,8 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
             this.CmbBill.SourceStatement = "";
             this.CmbBill.TabIndex = 26;
             this.CmbBill.TextEditorWidth = 185;
-            this.CmbBill.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.String;
-            this.CmbBill.ValueType = Controls.EnterDataXtra.XtrComboValueType.ValueMember;
+            this.CmbBill.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.String;
+            this.CmbBill.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.CmbBill.Word = "Fixing Items Bill";
             // 
             // TxStore

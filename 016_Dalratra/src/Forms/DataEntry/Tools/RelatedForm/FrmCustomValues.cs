@@ -95,7 +95,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 
         private void LoadValues(TBReader ForDb)
         {
-            base.Tv.Rows.Clear();
+            this.Tv.Rows.Clear();
             string name = this.MyForm.Name;
             TBReader tBReader;
             if (ForDb == null)
@@ -106,23 +106,23 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             {
                 tBReader = ForDb;
             }
-            base.Tv.Rows.Count = tBReader.Count;
+            this.Tv.Rows.Count = tBReader.Count;
             while (tBReader.Read())
             {
-                base.Tv.Cells[tBReader.CurrentRowIndex, "Val_word"].Value = tBReader["Val_word"];
-                base.Tv.Cells[tBReader.CurrentRowIndex, "Val_Value"].Value = tBReader["Val_Value"];
-                base.Tv.Cells[tBReader.CurrentRowIndex, "Val_Category"].Value = tBReader["Val_Category"];
-                base.Tv.Rows[tBReader.CurrentRowIndex].Key = tBReader.GetString("Val_RowKey");
+                this.Tv.Cells[tBReader.CurrentRowIndex, "Val_word"].Value = tBReader["Val_word"];
+                this.Tv.Cells[tBReader.CurrentRowIndex, "Val_Value"].Value = tBReader["Val_Value"];
+                this.Tv.Cells[tBReader.CurrentRowIndex, "Val_Category"].Value = tBReader["Val_Category"];
+                this.Tv.Rows[tBReader.CurrentRowIndex].Key = tBReader.GetString("Val_RowKey");
             }
         }
 
         private void Tv_CellDoubleClick(object sender, iGCellDoubleClickEventArgs e)
         {
-            if (base.Tv.CurCell == null)
+            if (this.Tv.CurCell == null)
             {
                 return;
             }
-            string text = SpFun.CString(base.Tv.CurCell.RowKey);
+            string text = SpFun.CString(this.Tv.CurCell.RowKey);
             if (SpFun.NoText(text))
             {
                 return;
@@ -132,25 +132,25 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 
         private void FrmCustomValues_FormWillBeLoad(object sender, EventArgs e)
         {
-            base.Tv.Cols.Add("Val_word", ProgramLanguage.Term("Property"), 200);
-            base.Tv.Cols.Add("Val_Value", ProgramLanguage.Term("Val_Value"), 200);
-            base.Tv.Cols.Add("Val_Category", ProgramLanguage.Term("Val_Category"), 200);
-            base.Tv.FrozenArea.ColCount = 1;
-            base.Tv.AddMenuItem("Edit", ProgramLanguage.Term("Edit")).Click += this.FrmCustomValues_Edit_Click;
-            base.Tv.AddMenuItem("Delete", ProgramLanguage.Term("Delete")).Click += this.FrmCustomValues_Delete_Click;
-            base.Tv.AddMenuItem("Click", ProgramLanguage.Term("Click")).Click += this.FrmCustomValues_Click;
-            base.Tv.CellDoubleClick += this.Tv_CellDoubleClick;
-            base.Tv.KeyDown += this.Tv_KeyDown;
+            this.Tv.Cols.Add("Val_word", ProgramLanguage.Term("Property"), 200);
+            this.Tv.Cols.Add("Val_Value", ProgramLanguage.Term("Val_Value"), 200);
+            this.Tv.Cols.Add("Val_Category", ProgramLanguage.Term("Val_Category"), 200);
+            this.Tv.FrozenArea.ColCount = 1;
+            this.Tv.AddMenuItem("Edit", ProgramLanguage.Term("Edit")).Click += this.FrmCustomValues_Edit_Click;
+            this.Tv.AddMenuItem("Delete", ProgramLanguage.Term("Delete")).Click += this.FrmCustomValues_Delete_Click;
+            this.Tv.AddMenuItem("Click", ProgramLanguage.Term("Click")).Click += this.FrmCustomValues_Click;
+            this.Tv.CellDoubleClick += this.Tv_CellDoubleClick;
+            this.Tv.KeyDown += this.Tv_KeyDown;
         }
 
         private void FrmCustomValues_Click(object sender, EventArgs e)
         {
-            if (base.Tv.CurCell == null)
+            if (this.Tv.CurCell == null)
             {
                 return;
             }
-            DataFunctions.ExcuteThis("update Custom_Values Set Val_Click=Val_Click+1 Where Val_RowKey=" + base.Tv.CurCell.RowKey + "");
-            FormCustomValues.SaveValues(this.MyForm, base.Tv.CurCell.RowKey);
+            DataFunctions.ExcuteThis("update Custom_Values Set Val_Click=Val_Click+1 Where Val_RowKey=" + this.Tv.CurCell.RowKey + "");
+            FormCustomValues.SaveValues(this.MyForm, this.Tv.CurCell.RowKey);
         }
 
         private void Tv_KeyDown(object sender, KeyEventArgs e)
@@ -163,28 +163,28 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 
         private void FrmCustomValues_Delete_Click(object sender, EventArgs e)
         {
-            if (base.Tv.CurCell == null)
+            if (this.Tv.CurCell == null)
             {
                 return;
             }
             if (SpFun.BooleanMessege("Delete?"))
             {
-                DataFunctions.ExcuteThis("Delete from Custom_Values Where Val_RowKey=" + base.Tv.CurCell.RowKey + "");
-                base.Tv.Rows.RemoveAt(base.Tv.CurCell.RowIndex);
+                DataFunctions.ExcuteThis("Delete from Custom_Values Where Val_RowKey=" + this.Tv.CurCell.RowKey + "");
+                this.Tv.Rows.RemoveAt(this.Tv.CurCell.RowIndex);
             }
         }
 
         private void FrmCustomValues_Edit_Click(object sender, EventArgs e)
         {
-            if (base.Tv.CurCell == null)
+            if (this.Tv.CurCell == null)
             {
                 return;
             }
             StringAndBool stringAndBool = SpFun.InpuBox("Input");
             if (stringAndBool.BoolValue)
             {
-                DataFunctions.ExcuteThis("update Custom_Values Set " + base.Tv.CurCell.ColKey + "='" + (stringAndBool.StringValue ?? "").Replace("'", "''") + "' Where Val_RowKey=" + base.Tv.CurCell.RowKey + "");
-                base.Tv.CurCell.Value = stringAndBool.StringValue;
+                DataFunctions.ExcuteThis("update Custom_Values Set " + this.Tv.CurCell.ColKey + "='" + (stringAndBool.StringValue ?? "").Replace("'", "''") + "' Where Val_RowKey=" + this.Tv.CurCell.RowKey + "");
+                this.Tv.CurCell.Value = stringAndBool.StringValue;
             }
         }
 

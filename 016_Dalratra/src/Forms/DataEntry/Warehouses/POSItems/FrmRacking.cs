@@ -30,8 +30,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                 exceptCondition = " DiGUID Not in (" + exceptCondition + "'";
             }
 
-            Tv.AddSearchColumn("acName", StringsTr.Account, true, Controls.EnterDataXtra.ICardType.EntryBills, 200, "", null, "", "", exceptCondition);
-            Tv.AddSearchColumn("buFORMATEDNUMBER", StringsTr.StorealsNumber, false, Controls.EnterDataXtra.ICardType.Stores);
+            Tv.AddSearchColumn("acName", StringsTr.Account, true, Dalratra.Classes.ICardType.EntryBills, 200, "", null, "", "", exceptCondition);
+            Tv.AddSearchColumn("buFORMATEDNUMBER", StringsTr.StorealsNumber, false, Dalratra.Classes.ICardType.Stores);
             XtrGridTools.SetRowsCount(1000, Tv);
         }
 

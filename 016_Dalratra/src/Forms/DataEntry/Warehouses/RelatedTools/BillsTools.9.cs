@@ -34,7 +34,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // above from running with a zero divisor.
             if (NmbRate.Value > 0)
             {
-                var Itn = EGDetails[Constants.ItemSNShortName, Rx].String();
+                var Itn = EGDetails[Constants.ItemSNShortName, Rx].CString();
                 if (!Itn.NoText())
                 {
                     // The pending quantity is applied once and then reset to 0 so the next row
@@ -99,7 +99,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                         // Only a negative pending quantity can still be non-zero here, because a
                         // positive one was reset above. In that case the quantity derived from the
                         // total is negated.
-                        if (TmpQty < 0) EGDetails[Constants.Quantity, Rx] = EGDetails[Constants.Quantity, Rx].Double() * -1;
+                        if (TmpQty < 0) EGDetails[Constants.Quantity, Rx] = EGDetails[Constants.Quantity, Rx].CNumber() * -1;
                     }
                     if (DefDs > 0)
                     {
@@ -152,7 +152,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         }
         double GetCellValueNumber(string Fd, int Rw)
         {
-            return GetCellValue(Fd, Rw).Double();
+            return GetCellValue(Fd, Rw).CNumber();
         }
         object GetCellValue(string Fd, int Rw)
         {
@@ -187,7 +187,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         {
             DataTable Tbl = Qry.GetTable();
             // Both no match and more than one match give an empty string.
-            if (Tbl.Rows.Count == 1) return Tbl.Rows[0][0].String();
+            if (Tbl.Rows.Count == 1) return Tbl.Rows[0][0].CString();
             else return "";
         }
 

@@ -456,7 +456,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                 InvTmr.Stop();
                 for (var Rw = 0; Rw < EGDetails.Rows.Count; Rw++) {
                     var Item = SpFun.CString(EGDetails["Item", Rw]);
-                    if (!Item.NoText()) frmInventory.AddCondition("Item", "=", Item);
+                    if (!Item.NoText()) frmInventory.AddCondition("Item", "=", Item, null);
                 }
             } catch { }
         }

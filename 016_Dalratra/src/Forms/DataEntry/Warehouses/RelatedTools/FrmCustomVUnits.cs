@@ -6,7 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes;
-using StringAndInt = StaticClasses.StringAndInt;
+using StringAndInt = Dalratra.StringAndInt;
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
 	public class FrmCustomVUnits: DataForm

@@ -350,8 +350,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             this.Cmb.SourceStatement = "";
             this.Cmb.TabIndex = 6;
             this.Cmb.TextEditorWidth = 185;
-            this.Cmb.ValueMemberType = Controls.EnterDataXtra.XtrValueMemberType.Number;
-            this.Cmb.ValueType = Controls.EnterDataXtra.XtrComboValueType.ValueMember;
+            this.Cmb.ValueMemberType = Dalratra.Controls.EnterDataXtra.XtrValueMemberType.Number;
+            this.Cmb.ValueType = Dalratra.Controls.EnterDataXtra.XtrComboValueType.ValueMember;
             this.Cmb.Word = "BxUnit";
             // 
             // xtrDataText2

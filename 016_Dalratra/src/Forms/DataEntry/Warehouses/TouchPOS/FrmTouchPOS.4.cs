@@ -17,6 +17,7 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
 using Dalratra.Forms.Tools.HTMLPrint;
 using Dalratra.Controls.XtraControls.XtrRibbon;
+using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 {
@@ -382,7 +383,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
         {
             Close();
         }
-        private void SppTp_ValueCalled(StringValueType e)
+        private void SppTp_ValueCalled(Dalratra.Controls.ElnoRa.StringValueType e)
         {
             SppTp.ValueType = OptionType.DataSearch;
             switch (SppTp.CurrentState)

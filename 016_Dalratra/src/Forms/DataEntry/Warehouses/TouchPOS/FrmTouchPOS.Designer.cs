@@ -802,7 +802,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             this.PostedField = "Posted";
             this.SaveInTable = "Orders";
             this.Text = "نقطة البيع";
-            this.DataWillBeInserted += new Dalratra.Controls.XtraControls.XtrRibbon.BooleanEventHandler(this.RestaurantPOS_DataWillBeInserted);
+            this.DataWillBeInserted += new Dalratra.BooleanEventHandler(this.RestaurantPOS_DataWillBeInserted);
             this.Shown += new System.EventHandler(this.RestaurantPOS_Shown);
             this.DataWillBeUpdated += new System.EventHandler(this.RestaurantPOS_DataWillBeUpdated);
             this.DataRecordLoaded += new System.EventHandler(this.RestaurantPOS_DataRecordLoaded);

@@ -278,7 +278,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 
 
             // The toggle starts as the inverse of the POS Posted flag.
-            ControlsLibraries.PrepareXtrPostedToggleButton(BtPosted, ! POSRd.GetBoolean("Posted"), this, "12", "13");
+            ControlsLibraries.PrepareXtrPostedToggleButton(BtPosted, ! POSRd.GetBoolean("Posted"), this, "12", "13", null);
             BndTp = SpFun.CString(POSRd["BandTp"]);
             CshAc = SpFun.CString(POSRd["ClTp"]);
             PayedToAc = SpFun.GetString("SELECT Accid FROM Acc WHERE SubCategory='" + POSRd.GetString("BillID") + "';", DataAccessingType.ServerMemoryWithCachSupportWithUsing);
