@@ -264,9 +264,14 @@ namespace Elegant.Ui
         }
     }
 
-    public class Button : ButtonBase
+    public class Button : ButtonBase, IButtonControl
     {
         public DialogResult DialogResult { get; set; }
+
+        // A form's AcceptButton/CancelButton: Enter or Escape clicks it.
+        public void NotifyDefault(bool value) { }
+
+        public void PerformClick() { OnClick(EventArgs.Empty); }
 
         protected override void OnClick(EventArgs e)
         {
