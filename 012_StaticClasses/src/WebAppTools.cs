@@ -5,7 +5,7 @@ using System.Text;
 
 namespace StaticClasses
 {
-    public static class WebAppTools
+    public static partial class WebAppTools
     {
         /// <summary>
         /// Asks the info/activation web service for item InfoTp, posting the pairs as form fields.

@@ -1,7 +1,7 @@
 // Stands in for the integer-keyed holders of hidden text that 016 reads through (the obfuscator's
 // decoders l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto, FV, StringTable, EncodedStrings, StringPool,
 // TextTable, EncryptedStrings, StringStore, StringDecryptor, Lng, Crd, CTexts, StringLengthKeeper,
-// ConstantValues, StringCipher, com, UpForControls) and for the obfuscator's start-up calls: the text
+// ConstantValues, StringCipher, com, UpForControls, VsVbExtenstions) and for the obfuscator's start-up calls: the text
 // is not recovered, so every id gives "" and the start-up calls do nothing.
 
 public static class FV
@@ -151,5 +151,13 @@ namespace SupportingFiles
             public string DB_Optimiz { get { return ""; } }
             public string CountMonitoredPersons { get { return ""; } }
         }
+    }
+}
+
+namespace VsVbExtenstion
+{
+    public static class VsVbExtenstions
+    {
+        public static string GetString(int id) { return ""; }
     }
 }

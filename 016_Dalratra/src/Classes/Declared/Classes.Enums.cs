@@ -9,11 +9,12 @@ namespace Dalratra.Classes
         Right
     }
 
-    public enum ClInf
+    /// <summary>The document a report row stands for (kept in the row's first cell): its kind, its card type and its guide.</summary>
+    public struct ClInf
     {
-        MvGuide,
-        MainType,
-        MyType
+        public MvType MyType;
+        public string MainType;
+        public string MvGuide;
     }
 
     public enum ClosingInventoryType

@@ -2,6 +2,42 @@
 
 namespace Dalratra.Classes
 {
+    public static class Strings6
+    {
+        public const string CYAQP = "CYAQP";
+        public const string DNVU = "DNVU";
+        public const string DSRTXP = "DSRTXP";
+        public const string EWO = "EWO";
+        public const string Francx = "Francx";
+        public const string Francy = "Francy";
+        public const string Francz = "Francz";
+        public const string HSXE = "HSXE";
+        public const string JTINC = "JTINC";
+        public const string SQWKUQ = "SQWKUQ";
+        public const string SQWKUR = "SQWKUR";
+        public const string SQWKUS = "SQWKUS";
+        public const string SQWKUT = "SQWKUT";
+        public const string SQWKUU = "SQWKUU";
+        public const string SQWKUV = "SQWKUV";
+        public const string SQWKUW = "SQWKUW";
+        public const string SQWKUX = "SQWKUX";
+        public const string SQWKUZ = "SQWKUZ";
+        public const string SWMDGI = "SWMDGI";
+        public const string TUBVS = "TUBVS";
+        public const string UISLE = "UISLE";
+        public const string XBYLQY = "XBYLQY";
+        public const string XRKTUQ = "XRKTUQ";
+        public const string YKVBU = "YKVBU";
+        public const string ZBBQAL = "ZBBQAL";
+        public const string cplmsRbJ = "cplmsRbJ";
+        public const string cplmsRbL = "cplmsRbL";
+        public const string ftwri = "ftwri";
+        public const string qupQua = "qupQua";
+        public const string rpjSlqA = "rpjSlqA";
+        public const string rpjSlqC = "rpjSlqC";
+        public const string rpjSlyW = "rpjSlyW";
+    }
+
     public static class AccountGroups
     {
         public const string Revenue = "Revenue";
@@ -240,9 +276,10 @@ namespace Dalratra.Classes
         public const string Cdno = "Cdno";
     }
 
+    /// <summary>The file type an image control keeps (EnterImageData.FileType): 0 is a picture.</summary>
     public static class ImageFileType
     {
-        public const string Image = "Image";
+        public const int Image = 0;
     }
 
     public static class Items_Tables_Columns
@@ -326,11 +363,12 @@ namespace Dalratra.Classes
         }
     }
 
-    public static class MvType
+    /// <summary>Kinds of document a report row opens.</summary>
+    public enum MvType
     {
-        public const string Bill = "Bill";
-        public const string Bond = "Bond";
-        public const string Entry = "Entry";
+        Bill = 0,
+        Bond = 1,
+        Entry = 2
     }
 
     public static class MyProperties

@@ -7,12 +7,6 @@ namespace Dalratra.Controls.ElnoRa
         public const string BasicCurrency = "BasicCurrency";
     }
 
-    public static class CleatType
-    {
-        public const string ClearItems = "ClearItems";
-        public const string ClearNumber = "ClearNumber";
-    }
-
     public static class DatabaseGeneralProperties
     {
         public const string PropertiesBranchGuide = "PropertiesBranchGuide";

@@ -61,15 +61,18 @@ using Dalratra.Helpers;
 
 namespace Dalratra.Controls.ElnoRa
 {
+    /// <summary>A text template of a details list: what a row shows (CalcStatement, its [column] names filled in), in which colour and font, and when (ViewCondition; else CalcStatement2 when ViewCondition2 holds, else CalcStatement3).</summary>
     public class SpDetailText
     {
-        public string CalcStatement2;
-        public string ViewCondition;
-        public string ViewCondition2;
-        public string CalcStatement3;
-        public object TextFont;
-        public object TextColor;
-        public object CalcStatement;
+        public string CalcStatement = "";
+        public string ViewCondition = "";
+        public string CalcStatement2 = "";
+        public string ViewCondition2 = "";
+        public string CalcStatement3 = "";
+        public System.Drawing.Font TextFont;
+        public System.Drawing.Color TextColor;
+        /// <summary>The list the template belongs to.</summary>
+        public DataListDetailsView MyDetailsView;
     }
 
 }

@@ -2,9 +2,10 @@
 
 namespace Dalratra.Controls.EnterData
 {
+    /// <summary>The file type an image control keeps (EnterImageData.FileType): 0 is a picture.</summary>
     public static class AfterUploadImageType
     {
-        public const string DesignerGetsFile = "DesignerGetsFile";
+        public const int DesignerGetsFile = 0;
     }
 
     public static class FilterType

@@ -7,9 +7,10 @@ namespace Dalratra.Controls.EnterDataXtra
         public const string IFormatetype = "IFormatetype";
     }
 
+    /// <summary>The file type an image control keeps (EnterImageData.FileType): 0 is a picture.</summary>
     public static class XtrDataImageType
     {
-        public const string Images = "Images";
+        public const int Images = 0;
     }
 
 }

@@ -44,9 +44,10 @@ namespace Dalratra.Controls
         public const string Posted = "Posted";
     }
 
+    /// <summary>The file type an image control keeps (EnterImageData.FileType): 0 is a picture.</summary>
     public static class ImageTypes
     {
-        public const string Bytes = "Bytes";
+        public const int Bytes = 0;
     }
 
     public static class MagicStrings

@@ -123,9 +123,10 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
         public const string POS = "POS";
     }
 
-    public static class TypeReplace
+    /// <summary>What a copy does when the target file exists.</summary>
+    public enum TypeReplace
     {
-        public const string AskForReplace = "AskForReplace";
+        AskForReplace
     }
 
 }

@@ -465,9 +465,10 @@ namespace Dalratra.Forms.DataEntry
         public const string Employees = "Employees";
     }
 
+    /// <summary>The file type an image control keeps (EnterImageData.FileType): 0 is a picture.</summary>
     public static class IImageFileType
     {
-        public const string NoFixType = "NoFixType";
+        public const int NoFixType = 0;
     }
 
     public static class LangWords

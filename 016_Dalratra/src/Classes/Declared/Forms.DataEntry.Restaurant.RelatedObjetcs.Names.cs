@@ -2,12 +2,13 @@
 
 namespace Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs
 {
-    public static class TableState
+    /// <summary>States of a restaurant table on the tables view.</summary>
+    public enum TableState
     {
-        public const string WithBills = "WithBills";
-        public const string Normal = "Normal";
-        public const string WithBill = "WithBill";
-        public const string OnHold = "OnHold";
+        WithBills = 3,
+        Normal = 0,
+        WithBill = 2,
+        OnHold = 1
     }
 
 }

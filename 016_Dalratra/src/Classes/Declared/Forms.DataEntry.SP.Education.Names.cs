@@ -52,9 +52,10 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         public const string ApardehStatePart = "ApardehStatePart";
     }
 
+    /// <summary>The file type an image control keeps (EnterImageData.FileType): 0 is a picture.</summary>
     public static class SavedImageType
     {
-        public const string Normal = "Normal";
+        public const int Normal = 0;
     }
 
     public static class SpParamName

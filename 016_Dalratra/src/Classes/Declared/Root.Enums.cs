@@ -598,7 +598,11 @@ namespace Dalratra
         CommonDatabase,
         Exist,
         TWord,
-        Constant
+        Constant,
+        CacheFirst,
+        CompanyDatabase,
+        DirectNew,
+        Executable
     }
 
     public enum DateFormats
@@ -835,7 +839,7 @@ namespace Dalratra
         Normal,
         Order,
         FormPOS,
-        StockToStockBill
+        StockToStockBill = -1
     }
 
 }

@@ -87,42 +87,6 @@ namespace Dalratra
         public const string rWz = "rWz";
     }
 
-    public static class Strings6
-    {
-        public const string CYAQP = "CYAQP";
-        public const string DNVU = "DNVU";
-        public const string DSRTXP = "DSRTXP";
-        public const string EWO = "EWO";
-        public const string Francx = "Francx";
-        public const string Francy = "Francy";
-        public const string Francz = "Francz";
-        public const string HSXE = "HSXE";
-        public const string JTINC = "JTINC";
-        public const string SQWKUQ = "SQWKUQ";
-        public const string SQWKUR = "SQWKUR";
-        public const string SQWKUS = "SQWKUS";
-        public const string SQWKUT = "SQWKUT";
-        public const string SQWKUU = "SQWKUU";
-        public const string SQWKUV = "SQWKUV";
-        public const string SQWKUW = "SQWKUW";
-        public const string SQWKUX = "SQWKUX";
-        public const string SQWKUZ = "SQWKUZ";
-        public const string SWMDGI = "SWMDGI";
-        public const string TUBVS = "TUBVS";
-        public const string UISLE = "UISLE";
-        public const string XBYLQY = "XBYLQY";
-        public const string XRKTUQ = "XRKTUQ";
-        public const string YKVBU = "YKVBU";
-        public const string ZBBQAL = "ZBBQAL";
-        public const string cplmsRbJ = "cplmsRbJ";
-        public const string cplmsRbL = "cplmsRbL";
-        public const string ftwri = "ftwri";
-        public const string qupQua = "qupQua";
-        public const string rpjSlqA = "rpjSlqA";
-        public const string rpjSlqC = "rpjSlqC";
-        public const string rpjSlyW = "rpjSlyW";
-    }
-
     public static class Strings7
     {
         public const string pSymQS = "pSymQS";

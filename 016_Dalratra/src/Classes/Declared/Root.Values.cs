@@ -72,9 +72,26 @@ namespace Dalratra
         }
     }
 
+    /// <summary>A field of a report's field list (the list item FinalReport.AddField returns).</summary>
     public class ReportQueryColumn
     {
-        public string ToolTipText;
+        public readonly System.Windows.Forms.ListViewItem Item;
+
+        public ReportQueryColumn(System.Windows.Forms.ListViewItem Item)
+        {
+            this.Item = Item;
+        }
+
+        public static implicit operator ReportQueryColumn(System.Windows.Forms.ListViewItem Item)
+        {
+            return new ReportQueryColumn(Item);
+        }
+
+        public string ToolTipText
+        {
+            get { return Item == null ? "" : Item.ToolTipText; }
+            set { if (Item != null) Item.ToolTipText = value; }
+        }
     }
 
     public class StringAndDouble
@@ -122,7 +139,7 @@ namespace Dalratra
         public string Term;
         public string StringParametr4;
         public string Parametrs;
-        public string ListParametr1;
+        public string[] ListParametr1;
         public string RecalcCols;
         public bool BoolParametr2;
         public string StringParametr7;
