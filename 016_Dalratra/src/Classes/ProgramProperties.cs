@@ -15,7 +15,7 @@ using System.Data;
 using System.Drawing;
 namespace Dalratra.Classes
 {
-    public static class ProgramProperties
+    public static partial class ProgramProperties
     {
         private static LanguageController _KeyLang = new LanguageController();
         public static LanguageController KeyLang { get { return _KeyLang; } }
@@ -190,7 +190,7 @@ namespace Dalratra.Classes
         }
         private static string errorLogLoc = "";
         /// <summary>
-        /// Built once as temp path + program name + "\", for example "C:\Temp\" + name + "\".
+        /// Built once as temp path + program name + ".log", for example "C:\Temp\" + name + ".log".
         /// </summary>
         public static string ErrorLogLocation
         {
@@ -200,7 +200,7 @@ namespace Dalratra.Classes
                 {
                     errorLogLoc = System.IO.Path.GetTempPath();
                     if (!errorLogLoc.EndsWith("\\")) errorLogLoc += "\\";
-                    errorLogLoc = errorLogLoc + ProgamName + "\\";
+                    errorLogLoc = errorLogLoc + ProgamName + ".log";
                 }
                 return errorLogLoc;
             }
