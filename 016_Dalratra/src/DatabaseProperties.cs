@@ -16,7 +16,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 using StatementsTools = Dalratra.Forms.DataEntry.Custumize.Tools.StatementsTools;
 namespace Dalratra
 {
-    public static class DatabaseProperties
+    public static partial class DatabaseProperties
     {
         private static lDataOptionsCard _optionsCard;
         private static TowStringsValueCollection LocalTerms;

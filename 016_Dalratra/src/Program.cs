@@ -17,7 +17,7 @@ namespace Dalratra
     /// <summary>
     /// Represents the main entry point for the application.
     /// </summary>
-    public static class Program
+    public static partial class Program
     {
         public static event EventHandler DatabaseClosed;
         public static event EventHandler DatabaseOpened;

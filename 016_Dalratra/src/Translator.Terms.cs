@@ -17,6 +17,12 @@ namespace Dalratra
             return "";
         }
 
+        /// <summary>A term kept hidden under a number, in a form: "" for every id as Term(int).</summary>
+        public static string Term(int Id, string Form)
+        {
+            return "";
+        }
+
         /// <summary>A text kept hidden under a number; the hidden texts are not in this build, so every id gives "".</summary>
         public static string Translate(int Id)
         {

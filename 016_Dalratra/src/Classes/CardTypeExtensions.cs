@@ -22,10 +22,10 @@ namespace Dalratra.Classes
             return GetSearchInformation(Tp).Value1;
         }
 
-        /// <summary>The field the search of the card type is ordered by.</summary>
-        public static string DefaultSearchOrder(this ICardType Tp)
+        /// <summary>The fields the search of the card type is ordered by.</summary>
+        public static string[] DefaultSearchOrder(this ICardType Tp)
         {
-            return GetSearchInformation(Tp).Value4;
+            return DatabaseValues.DefaultSearchOrder(Tp);
         }
     }
 

@@ -555,7 +555,7 @@ namespace Dalratra.Classes
         }
 
         public static string GetRandomSearch(string Txt, string StyleName,
-            ICardType Ctp, bool AnyWay, string ExCndt, CustomSecurityFilter cSecrity)
+            ICardType Ctp, bool AnyWay, string ExCndt, CustomSecurityFilter cSecrity = CustomSecurityFilter.None)
         {
             // Only the first hit is used. No hit gives an empty string.
             string[] tmpSt = GetRandomSearchList(Txt, StyleName, Ctp, AnyWay, ExCndt, cSecrity);

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Dalratra.Classes
 {
-    public static class DataFunctions
+    public static partial class DataFunctions
     {
         /// <summary>
         /// A timeout of 0 or less keeps the command's default timeout.

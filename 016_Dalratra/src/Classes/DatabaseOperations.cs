@@ -26,7 +26,7 @@ namespace Dalratra.Classes {
     using Form = System.Windows.Forms.Form;
     using CommandType = Dalratra.Controls.Ribbon.CommandType;
 
-    public class DatabaseOperations {
+    public partial class DatabaseOperations {
 
         private static bool FirstCheckDongle = true;
 

@@ -1,13 +1,9 @@
 using System;
 using System.Data;
-using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using Dalratra.Forms;
 using Dalratra.Forms.InheritsXtra;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Dalratra.Forms.BaseForms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls;
 using System.Data.SqlClient;

@@ -12,7 +12,7 @@ namespace Dalratra.Classes
     /// Provides general tools for performing operations on forms, linking them to their data sources,
     /// managing block rules, form commands, and report source mapping.
     /// </summary>
-    public class FormsTools
+    public partial class FormsTools
     {
         private List<TowStringsValue> _ignoredLst;
         private TBReader RdReportFields;

@@ -8,7 +8,7 @@ namespace Dalratra.Classes {
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-	internal class ProgramResource {
+	internal partial class ProgramResource {
 
 		/// <summary>
 		/// Holds the shared manager once ResourceManager has first been read. Image getters always

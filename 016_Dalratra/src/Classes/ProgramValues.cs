@@ -6,7 +6,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Classes
 {
-    public static class ProgramValues
+    public static partial class ProgramValues
     {
         /// <summary>
         /// Builds one typed column per item, in list order, and fills its rows from that item's

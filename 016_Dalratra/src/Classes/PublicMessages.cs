@@ -5,7 +5,7 @@ using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Classes
 {
-    public static class PublicMessages
+    public static partial class PublicMessages
     {
         public static bool ChangesAllowedForAccountsGrid(XtrEnterDataGrid Tv, string AcFld, string FldVal, string FldCrt, DateTime Dt, string FldDate)
         {

@@ -177,7 +177,7 @@ namespace Dalratra.Classes
             return CString(GetObject(Qry, Tp));
         }
 
-        public static bool GetBoolean(string Qry)
+        public static bool GetBoolean(this string Qry)
         {
             return CBoolean(GetObject(Qry));
         }
@@ -585,10 +585,10 @@ namespace Dalratra.Classes
             return "<" + ParentID + ">" + (Tree == null ? "" : Tree.ToXMLNods(ParentID)) + "</" + ParentID + ">";
         }
 
-        /// <summary>The tree of the rows of a statement: Name from NameField, Value from ValueField.</summary>
-        public static ObjectsTree GetObjectsTree(string Qry, string NameField, string ValueField, bool Accepted)
+        /// <summary>The rows of a statement as tree items: Name from NameField, Value from ValueField.</summary>
+        public static List<ObjectsTree> GetObjectsTree(string Qry, string NameField, string ValueField, bool Accepted)
         {
-            var tr = new ObjectsTree();
+            var tr = new List<ObjectsTree>();
             DataTable tb = GetTable(Qry);
             if (tb != null)
                 foreach (DataRow r in tb.Rows)
@@ -597,7 +597,7 @@ namespace Dalratra.Classes
                     it.Name = CString(r[NameField]);
                     it.Value = r[ValueField];
                     it.Accepted = Accepted;
-                    tr.AddItem(it);
+                    tr.Add(it);
                 }
             return tr;
         }

@@ -105,5 +105,61 @@ namespace Dalratra.Classes
         {
             return System.Enum.IsDefined(typeof(Barcode.BarcodeLib.TYPE), Kind) ? (Barcode.BarcodeLib.TYPE)Kind : Barcode.BarcodeLib.TYPE.CODE128;
         }
+
+        /// <summary>Runs the statement on the program's database; the count of rows it changed.</summary>
+        public static int ExcuteThis(this string Stmnt)
+        {
+            return DataFunctions.ExcuteThis(Stmnt);
+        }
+
+        /// <summary>The names of the fields a condition script names in brackets ("[Qty] > 0").</summary>
+        public static System.Collections.Generic.List<string> GetFieldsFromScript(this string Script)
+        {
+            var Lst = new System.Collections.Generic.List<string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(CString(Script), @"\[([^\]]+)\]"))
+                if (!Lst.Contains(m.Groups[1].Value)) Lst.Add(m.Groups[1].Value);
+            return Lst;
+        }
+
+        /// <summary>Whether the named program part (an .exe or .dll) is in the program's folder.</summary>
+        public static bool IsInstalled(this string Part)
+        {
+            string Dir = AppDomain.CurrentDomain.BaseDirectory;
+            return System.IO.File.Exists(System.IO.Path.Combine(Dir, Part + ".exe")) || System.IO.File.Exists(System.IO.Path.Combine(Dir, Part + ".dll"));
+        }
+
+        /// <summary>The condition that bit Bit of the field is set.</summary>
+        public static string PartBitGetProperty(this string Fld, int Bit)
+        {
+            return "(" + Fld + " & " + (1 << Bit).ToString() + ") <> 0";
+        }
+
+        /// <summary>The text with the letters that are written in more than one form (alef, yeh, kaf, teh marbuta) in one form, as the database's ToSimilar function compares them.</summary>
+        public static string ToSimilar(this string Txt)
+        {
+            return CString(Txt).Replace('\u0623', '\u0627').Replace('\u0625', '\u0627').Replace('\u0622', '\u0627')
+                .Replace('\u0649', '\u064A').Replace('\u06CC', '\u064A').Replace('\u06A9', '\u0643').Replace('\u0629', '\u0647');
+        }
+
+        static string SearchFields(string Txt, string[] Flds, string Before, string After)
+        {
+            if (NoText(Txt) || Flds == null || Flds.Length == 0) return "";
+            string V = OnSqlInjection(Txt);
+            var Parts = new System.Collections.Generic.List<string>();
+            foreach (string F in Flds) if (!NoText(F)) Parts.Add(F + (Before == "=" ? " = N'" + V + "'" : " LIKE N'" + Before + V + After + "'"));
+            return string.Join(" OR ", Parts.ToArray());
+        }
+
+        /// <summary>The condition that one of the fields holds exactly the text.</summary>
+        public static string SearchEqualFields(this string Txt, params string[] Flds) { return SearchFields(Txt, Flds, "=", ""); }
+
+        /// <summary>The search by equal value the search box offers (as SearchEqualFields).</summary>
+        public static string SearchCasecateFields(this string Txt, params string[] Flds) { return SearchFields(Txt, Flds, "=", ""); }
+
+        /// <summary>The condition that one of the fields starts with the text.</summary>
+        public static string SearchStartOfFields(this string Txt, params string[] Flds) { return SearchFields(Txt, Flds, "", "%"); }
+
+        /// <summary>The condition that one of the fields ends with the text.</summary>
+        public static string SearchEndOfFields(this string Txt, params string[] Flds) { return SearchFields(Txt, Flds, "%", ""); }
     }
 }

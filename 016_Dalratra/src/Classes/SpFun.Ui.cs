@@ -54,13 +54,13 @@ namespace Dalratra.Classes
             return InpuBox(Msg, "", "");
         }
 
-        public static StringAndBool InpuBox(string Msg, string Title)
+        public static StringAndBool InpuBox(this string Msg, string Title)
         {
             return InpuBox(Msg, Title, "");
         }
 
         /// <summary>Asks for a text; BoolValue is false when the box is cancelled.</summary>
-        public static StringAndBool InpuBox(string Msg, string Title, string DefValue)
+        public static StringAndBool InpuBox(this string Msg, string Title, string DefValue)
         {
             return InpuBox(Msg, Title, DefValue, MsgValueType.String);
         }
@@ -88,11 +88,10 @@ namespace Dalratra.Classes
                 return f.ShowMe(Msg, Title, DefValue, Tp, false, Lst);
         }
 
-        /// <summary>Asks for a number; the old value when cancelled.</summary>
-        public static double InputNumberBox(string Msg, double OldValue)
+        /// <summary>Asks for a number (the old value shown); BoolValue is false when cancelled.</summary>
+        public static StringAndBool InputNumberBox(string Msg, double OldValue)
         {
-            StringAndBool r = InpuBox(Msg, "", OldValue.ToString(EnglishDigit), MsgValueType.Number);
-            return r.BoolValue ? CNumber(r.StringValue) : OldValue;
+            return InpuBox(Msg, "", OldValue.ToString(EnglishDigit), MsgValueType.Number);
         }
         #endregion
 

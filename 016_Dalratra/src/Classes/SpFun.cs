@@ -22,7 +22,8 @@ namespace Dalratra.Classes
         /// <summary>Value saved in the EntryBy column: the current user.</summary>
         public static string EntryBy { get { return Statics.CurrentUser; } }
 
-        public static bool AllowColors = true;
+        /// <summary>The colours a design cell offers; the first stands for "no colour".</summary>
+        public static System.Drawing.Color[] AllowColors = { System.Drawing.Color.Transparent, System.Drawing.Color.Black, System.Drawing.Color.White, System.Drawing.Color.Gray, System.Drawing.Color.Red, System.Drawing.Color.Orange, System.Drawing.Color.Yellow, System.Drawing.Color.Green, System.Drawing.Color.Blue, System.Drawing.Color.Navy, System.Drawing.Color.Purple, System.Drawing.Color.Brown };
 
         #region Conversions
         public static string CString(this object Vlu)
@@ -104,14 +105,14 @@ namespace Dalratra.Classes
             return DateTime.MinValue;
         }
 
-        /// <summary>A time text ("13:45") as today's date at that time; null when it is no time.</summary>
-        public static DateTime? CTime(this string Vlu)
+        /// <summary>A time text ("13:45") as today's date at that time; DateTime.MinValue when it is no time.</summary>
+        public static DateTime CTime(this string Vlu)
         {
             TimeSpan t;
             if (TimeSpan.TryParse(CString(Vlu).Trim(), out t)) return DateTime.Today.Add(t);
             DateTime d;
             if (DateTime.TryParse(CString(Vlu), out d)) return d;
-            return null;
+            return DateTime.MinValue;
         }
 
         public static double CPositive(double Vlu)
@@ -287,7 +288,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>Evaluates an arithmetic expression ("2*(3+4)"); 0 when it is no expression.</summary>
-        public static double Calculate(string Expression)
+        public static double Calculate(this string Expression)
         {
             if (NoText(Expression)) return 0;
             try
@@ -298,9 +299,9 @@ namespace Dalratra.Classes
             catch { return 0; }
         }
 
-        public static string GetCalculate(this string Expression)
+        public static double GetCalculate(this string Expression)
         {
-            return Calculate(Expression).ToString(EnglishDigit);
+            return Calculate(Expression);
         }
 
         /// <summary>The numbers of a text separated by commas or semicolons.</summary>
@@ -406,7 +407,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>An SQL condition that finds the words of a text in any of the fields.</summary>
-        public static string SearchRandomFields(string Txt, string[] Fields)
+        public static string SearchRandomFields(this string Txt, params string[] Fields)
         {
             var words = NetText(Txt).Split(' ').Where(w => w.Length > 0).ToList();
             if (words.Count == 0 || Fields.Length == 0) return "";
@@ -475,17 +476,16 @@ namespace Dalratra.Classes
             }
         }
 
-        /// <summary>The SQL Server type of a field type name.</summary>
-        public static string GetSQLFieldType(string Tp)
+        /// <summary>The kind of cell a field of that SQL type (or type name) is shown in.</summary>
+        public static XtrColType GetSQLFieldType(string Tp)
         {
-            switch (CString(Tp).ToLowerInvariant())
+            switch (CString(Tp).ToLowerInvariant().Split('(')[0].Trim())
             {
-                case "number": case "double": return "float";
-                case "int": case "integer": return "int";
-                case "date": case "datetime": return "datetime";
-                case "bool": case "boolean": case "checkbox": return "bit";
-                case "image": return "image";
-                default: return "nvarchar(max)";
+                case "number": case "double": case "float": case "real": case "int": case "integer": case "bigint": case "smallint": case "tinyint": case "decimal": case "numeric": case "money": return XtrColType.Number;
+                case "date": case "datetime": case "smalldatetime": case "datetime2": return XtrColType.Date;
+                case "bool": case "boolean": case "checkbox": case "bit": return XtrColType.CheckBox;
+                case "image": case "varbinary": return XtrColType.Image;
+                default: return XtrColType.Text;
             }
         }
 
@@ -522,9 +522,9 @@ namespace Dalratra.Classes
         }
 
         /// <summary>Picks the second-language text when the program shows its second language.</summary>
-        public static object IsSecondLanguage(object SecondLang, object FirstLang)
+        public static string IsSecondLanguage(object SecondLang, object FirstLang)
         {
-            return ProgramLanguage.IsSecondLang && !NoText(SecondLang) ? SecondLang : FirstLang;
+            return CString(ProgramLanguage.IsSecondLang && !NoText(SecondLang) ? SecondLang : FirstLang);
         }
 
         /// <summary>Scrambles a text against a key so it can be saved; GetTextFromPass turns it back.</summary>
@@ -606,9 +606,9 @@ namespace Dalratra.Classes
         /// <summary>The date of Dt with the time of a time text.</summary>
         public static DateTime? GetTimeDate(string Time, DateTime? Dt)
         {
-            DateTime? t = CTime(Time);
-            if (!t.HasValue) return Dt;
-            return (Dt.HasValue ? Dt.Value.Date : DateTime.Today) + t.Value.TimeOfDay;
+            DateTime t = CTime(Time);
+            if (t == DateTime.MinValue) return Dt;
+            return (Dt.HasValue ? Dt.Value.Date : DateTime.Today) + t.TimeOfDay;
         }
 
         public static DateTime GetMiladiDate(DateTime Dt)

@@ -18,7 +18,7 @@ using ySerial = Dalratra.Classes.Methods.ySerial;
 
 namespace Dalratra.Classes
 {
-    public static class Statics
+    public static partial class Statics
     {
         private static bool FirstCheckDevice = true;
 

@@ -8,7 +8,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Classes
 {
-    public class TBReader :IDisposable
+    public partial class TBReader :IDisposable
     {
         private DataTable Db;
         private int CurRw;

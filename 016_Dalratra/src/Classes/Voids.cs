@@ -48,7 +48,7 @@ using Dalratra.Forms.ViewData.Restaurant.RatedControls;
 
 namespace Dalratra.Classes
 {
-    public static class Voids
+    public static partial class Voids
     {
         public static bool QueckFindOn = false;
 

@@ -238,7 +238,7 @@ namespace Dalratra.Classes {
             Items = new List<StringAndBool>();
         }
     }
-    public class TowStringsValueCollection {
+    public partial class TowStringsValueCollection {
         public List<TowStringsValue> Items;
         public void Add(string K1, string K2) {
             Items.Add(new TowStringsValue(K1, K2));

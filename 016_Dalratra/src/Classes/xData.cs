@@ -247,7 +247,7 @@ namespace Dalratra.Classes
             Value = _relatedField;
         }
     }
-    public class yDataTable
+    public partial class yDataTable
     {
         PropertiesCollection _properties = null;
         public string Name = "";

@@ -18,7 +18,7 @@ namespace Dalratra.Controls
         bool CheckForBalance = false;
         bool CheckForMinLimit = false;
         XtrSearchData SrhStore = null;
-        AccessLevel AccessLevel = null;
+        AccessLevel AccessLevel = default;
         public AgentCustomItems(DataForm mFrm , int BSide , XtrSearchData SrhAg , XtrEnterDataGrid eTv , bool ChkBalance , bool ChkLimit , XtrSearchData SrhStr , AccessLevel AcLvl)
         {
             this.CheckForBalance = ChkBalance;

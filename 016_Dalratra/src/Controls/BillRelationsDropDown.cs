@@ -11,7 +11,7 @@ namespace Dalratra.Controls
     /// <para xml:lang="ar">دال جلب حركة مرجعية</para>
     /// <para xml:lang="en">BillRelationsDropDown: Reference bill</para>
     /// </summary>
-    public class BillRelationsDropDown
+    public partial class BillRelationsDropDown
     {
         /// <summary>
         /// <para xml:lang="ar">إستدعاء حركة توريد</para>
@@ -419,8 +419,8 @@ namespace Dalratra.Controls
                 #region النقل للبونات الجاهزة والمربوطة بينها رغم أنه ربما غير ضروري
                 foreach (StringAndControl Sc in ControlToEmport)
                 {
-                    Control sd = Classes.SpFun.FindControl(Sc.Control.Name, bFrm);
-                    Control rsd = Classes.SpFun.FindControl(Sc.Control.Name, Frm);
+                    Control sd = Classes.SpFun.FindControl(((Control)Sc.Control).Name, bFrm);
+                    Control rsd = Classes.SpFun.FindControl(((Control)Sc.Control).Name, Frm);
 
                     // Controls listed in the form's no-link table are left out of the copy.
                     if (Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.IngnoreRelatedControl(sd, ExceptedRelatedCobtrols))
@@ -811,7 +811,7 @@ namespace Dalratra.Controls
                 {
                     foreach (StringAndControl Sc in ControlToEmport)
                     {
-                        Control Cr = Sc.Control;
+                        Control Cr = (Control)Sc.Control;
                         // An empty field name lets the control take its own bound field from the
                         // reader. Otherwise the named column is used.
                         if (Sc.Value.Length < 1)

@@ -140,7 +140,7 @@ namespace Dalratra.Controls
                 if (Cr.Value.Trim().ToLowerInvariant().StartsWith("select"))
                     Dr = SpFun.GetObject(Cr.Value.Replace("{{MainValue}}", SpFun.CString(Vlu)), DataAccessingType.Scalar);
                 if (!SpFun.NoText(Dr))
-                    SetControlValue(Cr.Control, Dr);
+                    SetControlValue((Control)Cr.Control, Dr);
             }
         }
 

@@ -16,7 +16,7 @@ namespace Dalratra.Controls
     /// <summary>
     /// Represents a class able to evaluates expressions to fill custom fields in data entry forms
     /// </summary>
-    public class GridCustomValueBuilder
+    public partial class GridCustomValueBuilder
     {
 
         /// <summary>

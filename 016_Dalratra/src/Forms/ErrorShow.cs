@@ -36,7 +36,7 @@ namespace Dalratra.Forms
 
 
     /// <inheritdoc />
-    public class FrmErrorShow : XtrForm
+    public partial class FrmErrorShow : XtrForm
     {
         /// <summary>
         /// Runs to show, in order. Fill this through AddText before the form loads, since the runs

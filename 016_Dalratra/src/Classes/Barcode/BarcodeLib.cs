@@ -1,4 +1,6 @@
 using System.Drawing;
+using ZXing;
+using ZXing.Common;
 
 namespace Dalratra.Classes.Barcode.BarcodeLib
 {

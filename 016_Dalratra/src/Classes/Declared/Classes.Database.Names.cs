@@ -4,11 +4,25 @@ namespace Dalratra.Classes.Database
 {
     public static class DatabaseCacheHandler
     {
-        public const string tbBill0022 = "tbBill0022";
-        public const string tbBGAC = "tbBGAC";
-        public const string tbItem0007 = "tbItem0007";
+        public static class tbBill0022
+        {
+            public const string str_Prnt = "Prnt";
+        }
+        public static class tbBGAC
+        {
+            public const string str_PHON = "PHON";
+            public const string str_INFO = "INFO";
+        }
+        public static class tbItem0007
+        {
+            public const string int_ACARDID = "ACARDID";
+            public const string str_UNIT = "UNIT";
+        }
         public const string tbAccn0004 = "tbAccn0004";
-        public const string tbCMJR = "tbCMJR";
+        public static class tbCMJR
+        {
+            public const string str_CDATE = "CDATE";
+        }
     }
 
     /// <summary>Numbers of the group views the entries read (GroupOperations.GetViewName).</summary>
@@ -20,7 +34,12 @@ namespace Dalratra.Classes.Database
 
     public static class QuarryTools
     {
-        public const string ValueType = "ValueType";
+        public static class ValueType
+        {
+            public const global::Dalratra.Forms.Tools.Messages.ValueType Number = global::Dalratra.Forms.Tools.Messages.ValueType.Number;
+            public const global::Dalratra.Forms.Tools.Messages.ValueType Date = global::Dalratra.Forms.Tools.Messages.ValueType.Date;
+            public const global::Dalratra.Forms.Tools.Messages.ValueType Table = global::Dalratra.Forms.Tools.Messages.ValueType.Table;
+        }
     }
 
     public static class SpService

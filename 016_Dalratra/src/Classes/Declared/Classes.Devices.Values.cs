@@ -63,7 +63,7 @@ namespace Dalratra.Classes.Devices
 {
     public class SerialInfo
     {
-        public object PortName;
+        public string PortName;
         public int DataBits;
         public int TimeoutForReadAndWrite;
         public System.Collections.Generic.List<ValueItem> ExtraOptions;

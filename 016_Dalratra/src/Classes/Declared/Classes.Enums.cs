@@ -117,7 +117,8 @@ namespace Dalratra.Classes
         Insert_Print_New,
         Exit,
         ShowEntry,
-        DoNotSave
+        DoNotSave,
+        SeeHistoryData
     }
 
     public enum ICardType

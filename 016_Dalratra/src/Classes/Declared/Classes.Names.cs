@@ -159,7 +159,7 @@ namespace Dalratra.Classes
 
     public static class ControlFileType
     {
-        public const string Picture = "Picture";
+        public const int Picture = 0;
     }
 
     public static class DBValues
@@ -209,13 +209,25 @@ namespace Dalratra.Classes
 
     public static class DataBaseConstants
     {
-        public const string BillDetailsColums = "BillDetailsColums";
+        public static class BillDetailsColums
+        {
+            public const string ItemCodeColumn = "ItemCode";
+            public const string MoreValueRatioColumn = "MoreValueRatio";
+            public const string TotalColumn = "Total";
+        }
     }
 
     public static class DatabaseDesign
     {
-        public const string BillsDesign = "BillsDesign";
-        public const string EntriesDesign = "EntriesDesign";
+        public static class BillsDesign
+        {
+            public const string FldDate = "BillDate";
+            public const string FldRecID = "RecID";
+        }
+        public static class EntriesDesign
+        {
+            public const string FldRecID = "RecID";
+        }
     }
 
     public static class DatabaseIndexTables
@@ -246,7 +258,7 @@ namespace Dalratra.Classes
 
     public static class DocFileType
     {
-        public const string Image = "Image";
+        public const int Image = 0;
     }
 
     public static class ExecuteStyle

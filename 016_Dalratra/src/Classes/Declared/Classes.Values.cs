@@ -72,17 +72,12 @@ namespace Dalratra.Classes
         }
     }
 
-    public class CalcCol
+    public struct CalcCol
     {
         public string BalanceCol;
         public string Necative;
         public string PosetiveCol;
-        public object Rate;
-
-        public CalcCol()
-        {
-
-        }
+        public double Rate;
     }
 
     public class ConnectionDetails
@@ -90,7 +85,7 @@ namespace Dalratra.Classes
         public bool WinAth;
         public string ServerName;
         public string UserName;
-        public object Password;
+        public string Password;
         public bool Restricted;
 
         public ConnectionDetails()

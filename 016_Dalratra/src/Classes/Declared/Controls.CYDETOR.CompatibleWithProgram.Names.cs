@@ -10,12 +10,6 @@ namespace Dalratra.Controls.CYDETOR.CompatibleWithProgram
         public const string ConditionOrButNull = "ConditionOrButNull";
     }
 
-    public static class ReportsResource
-    {
-        public const string RpShow = "RpShow";
-        public const string ShowRpS = "ShowRpS";
-    }
-
     public static class SysConsts
     {
         public const string BillBond = "BillBond";

@@ -10,7 +10,7 @@ namespace Dalratra.Controls.EnterData
 
     public static class FilterType
     {
-        public const string Images = "Images";
+        public const int Images = 0;
     }
 
 }

@@ -4,7 +4,10 @@ namespace Dalratra.Controls.EnterDataXtra
 {
     public static class Helper
     {
-        public const string IFormatetype = "IFormatetype";
+        public static class IFormatetype
+        {
+            public const global::Dalratra.IFormatetype Custom = global::Dalratra.IFormatetype.Custom;
+        }
     }
 
     /// <summary>The file type an image control keeps (EnterImageData.FileType): 0 is a picture.</summary>

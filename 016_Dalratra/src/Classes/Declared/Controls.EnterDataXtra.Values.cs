@@ -66,7 +66,7 @@ namespace Dalratra.Controls.EnterDataXtra
         public System.Collections.Generic.List<Dalratra.ThreeStringsValues> ExtraFields;
         public System.Collections.Generic.List<Dalratra.String5IntBool2> FldsNames;
         public string RpStatement;
-        public object ExConditions;
+        public System.Collections.Generic.List<Strings6Int3> ExConditions;
 
         public ReportStatementLoader()
         {

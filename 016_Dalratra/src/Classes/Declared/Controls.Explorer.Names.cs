@@ -21,7 +21,7 @@ namespace Dalratra.Controls.Explorer
 
     public static class EventLog
     {
-        public const string PostAndRebuildEntries = "PostAndRebuildEntries";
+        public const int PostAndRebuildEntries = 1;
     }
 
     public static class RandomConstants
@@ -57,7 +57,10 @@ namespace Dalratra.Controls.Explorer
         }
         public static class Keys
         {
-            public const string Program = "Program";
+            public static class Program
+            {
+                public const string Image = "Image";
+            }
         }
         public static class FileDbType
         {

@@ -65,11 +65,11 @@ namespace Dalratra.Controls.Report.DesignCard
     {
         public int ClWidth;
         public string ClKey;
-        public object MainParamtrCol;
+        public string MainParamtrCol;
         public string ClFormat;
         public ValueColType ValueType;
         public string HeaderTxt;
-        public object FunName;
+        public string FunName;
         public string StringOption1;
         public int TextAlign;
         public bool ValueCol;

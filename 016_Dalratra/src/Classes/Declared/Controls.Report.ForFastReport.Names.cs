@@ -4,7 +4,7 @@ namespace Dalratra.Controls.Report.ForFastReport
 {
     public static class ReportEvents
     {
-        public const string ReportPrinted = "ReportPrinted";
+        public const int ReportPrinted = 4;
     }
 
 }

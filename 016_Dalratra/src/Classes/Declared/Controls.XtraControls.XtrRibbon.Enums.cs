@@ -4,7 +4,8 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
 {
     public enum DataViewType
     {
-        SingleForm
+        SingleForm,
+        OnFrame
     }
 
 }

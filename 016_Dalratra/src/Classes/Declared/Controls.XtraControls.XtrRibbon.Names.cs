@@ -118,9 +118,10 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
         public const int POSItemsUpdate = 0;
     }
 
+    /// <summary>The point-of-sale build: the program-type number the other builds leave free.</summary>
     public static class TProgramType
     {
-        public const string POS = "POS";
+        public const StaticClasses.TypeProgram POS = (StaticClasses.TypeProgram)2;
     }
 
     /// <summary>What a copy does when the target file exists.</summary>

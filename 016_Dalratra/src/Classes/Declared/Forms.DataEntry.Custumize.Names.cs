@@ -4,8 +4,14 @@ namespace Dalratra.Forms.DataEntry.Custumize
 {
     public static class Designer
     {
-        public const string AnchorHorizontal = "AnchorHorizontal";
-        public const string AnchorVertical = "AnchorVertical";
+        public static class AnchorHorizontal
+        {
+            public const global::Dalratra.Forms.DataEntry.Custumize.Tools.spControlAnchor None = global::Dalratra.Forms.DataEntry.Custumize.Tools.spControlAnchor.None;
+        }
+        public static class AnchorVertical
+        {
+            public const global::Dalratra.Forms.DataEntry.Custumize.Tools.spControlAnchor None = global::Dalratra.Forms.DataEntry.Custumize.Tools.spControlAnchor.None;
+        }
     }
 
 }

@@ -41,12 +41,13 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 
     public static class EnTxFramView
     {
-        public const string OnFrame = "OnFrame";
+        public const global::Dalratra.Controls.XtraControls.XtrRibbon.DataViewType OnFrame = global::Dalratra.Controls.XtraControls.XtrRibbon.DataViewType.OnFrame;
     }
 
+    /// <summary>Event numbers of the data log (DatabaseVoids.AddEventToData): 0 insert, 1 update, 2 delete, 3 shown, 4 printed, 5 exported.</summary>
     public static class MonitoringType
     {
-        public const string Open = "Open";
+        public const int Open = 3;
     }
 
 }

@@ -63,7 +63,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
     public class LoadDesignInfo
     {
-        public object Control;
+        public System.Windows.Forms.Control Control;
         public ControlType SCtp;
         public bool Externel;
 

@@ -515,7 +515,7 @@ namespace Dalratra.Forms.DataEntry
 
     public static class SjFun
     {
-        public const string RDigit = "RDigit";
+        public const int RDigit = 2;
     }
 
     public static class SpName

@@ -63,9 +63,16 @@ namespace Dalratra.Forms.DataEntry
 {
     public class StringDoubleObject
     {
-        public object Text;
+        public string Text;
         public object Object;
-        public object Number;
+        public double Number;
+
+        public StringDoubleObject(string p0, double p1, object p2)
+        {
+            Text = p0;
+            Number = p1;
+            Object = p2;
+        }
     }
 
 }

@@ -4,13 +4,13 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
     public static class BStringsFormatting
     {
-        public const string Text59476 = "Text59476";
+        public static readonly HiddenSerializedTexts Text59476 = new HiddenSerializedTexts();
         public const string Text43863 = "Text43863";
         public const string Text11776 = "Text11776";
         public const string Text20992 = "Text20992";
         public const string Text59749 = "Text59749";
         public const string Text59843 = "Text59843";
-        public const string Text0101 = "Text0101";
+        public static readonly HiddenSerializedTexts Text0101 = new HiddenSerializedTexts();
         public const string Text59652 = "Text59652";
         public const string Text59657 = "Text59657";
         public const string Text43740 = "Text43740";
@@ -143,4 +143,54 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         }
     }
 
+    /// <summary>A numbered set of hidden texts (SQL pieces) the data-changes log reads; the hidden texts are not in this build, so each is "".</summary>
+    public sealed class HiddenSerializedTexts
+    {
+        public string SERIALIZE_ITEM_00 => "";
+        public string SERIALIZE_ITEM_01 => "";
+        public string SERIALIZE_ITEM_02 => "";
+        public string SERIALIZE_ITEM_03 => "";
+        public string SERIALIZE_ITEM_04 => "";
+        public string SERIALIZE_ITEM_05 => "";
+        public string SERIALIZE_ITEM_06 => "";
+        public string SERIALIZE_ITEM_07 => "";
+        public string SERIALIZE_ITEM_08 => "";
+        public string SERIALIZE_ITEM_09 => "";
+        public string SERIALIZE_ITEM_10 => "";
+        public string SERIALIZE_ITEM_11 => "";
+        public string SERIALIZE_ITEM_12 => "";
+        public string SERIALIZE_ITEM_13 => "";
+        public string SERIALIZE_ITEM_14 => "";
+        public string SERIALIZE_ITEM_15 => "";
+        public string SERIALIZE_ITEM_16 => "";
+        public string SERIALIZE_ITEM_17 => "";
+        public string SERIALIZE_ITEM_18 => "";
+        public string SERIALIZE_ITEM_19 => "";
+        public string SERIALIZE_ITEM_20 => "";
+        public string SERIALIZE_ITEM_21 => "";
+        public string SERIALIZE_ITEM_22 => "";
+        public string SERIALIZE_ITEM_23 => "";
+        public string SERIALIZE_ITEM_24 => "";
+        public string SERIALIZE_ITEM_25 => "";
+        public string SERIALIZE_ITEM_26 => "";
+        public string SERIALIZE_ITEM_27 => "";
+        public string SERIALIZE_ITEM_28 => "";
+        public string SERIALIZE_ITEM_29 => "";
+        public string SERIALIZE_ITEM_30 => "";
+        public string SERIALIZE_ITEM_31 => "";
+        public string SERIALIZE_ITEM_32 => "";
+        public string SERIALIZE_ITEM_33 => "";
+        public string SERIALIZE_ITEM_34 => "";
+        public string SERIALIZE_ITEM_35 => "";
+        public string SERIALIZE_ITEM_36 => "";
+        public string SERIALIZE_ITEM_37 => "";
+        public string SERIALIZE_ITEM_38 => "";
+        public string SERIALIZE_ITEM_39 => "";
+        public string SERIALIZE_ITEM_40 => "";
+        public string SERIALIZE_ITEM_41 => "";
+        public string SERIALIZE_ITEM_42 => "";
+        public string SERIALIZE_ITEM_43 => "";
+        public string SERIALIZE_ITEM_44 => "";
+        public string SERIALIZE_ITEM_45 => "";
+    }
 }

@@ -12,4 +12,10 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
         Version7
     }
 
+    /// <summary>A border style of the HTML print: the style's CSS name after the first letter.</summary>
+    public enum BorderStyle
+    {
+        Bsolid
+    }
+
 }

@@ -205,9 +205,10 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         public const string OldDateMessege = "OldDateMessege";
     }
 
+    /// <summary>Event number of a guide's search in the data log (3: shown).</summary>
     public static class MyGuideType
     {
-        public const string Search = "Search";
+        public const int Search = 3;
     }
 
     /// <summary>Numbers of the group views the screens read (GroupOperations.GetViewName).</summary>
@@ -329,10 +330,12 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         public const string t950 = "t950";
     }
 
+    /// <summary>Settings of DatabaseProperties.UnifiedCostPrice: None (no unified cost) lets each bill choose its cost;
+    /// the limit of the settings that switch unified cost off is lost, so no setting reaches it.</summary>
     public static class UnifiedCostPrice
     {
-        public const string BillByBill = "BillByBill";
-        public const string UnifiedCostIsDeactive = "UnifiedCostIsDeactive";
+        public const PriceType BillByBill = PriceType.None;
+        public const PriceType UnifiedCostIsDeactive = (PriceType)255;
     }
 
     public static class VarNames

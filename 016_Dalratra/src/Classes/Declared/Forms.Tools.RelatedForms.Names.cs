@@ -6,7 +6,10 @@ namespace Dalratra.Forms.Tools.RelatedForms
     {
         public static class Properties
         {
-            public const string Resources = "Resources";
+            public static class Resources
+            {
+                public const string KeyCode = "KeyCode";
+            }
         }
     }
 

@@ -61,19 +61,14 @@ using Dalratra.Helpers;
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {
-    public class XtrPaperSetup
+    public struct XtrPaperSetup
     {
         public Margins Margins;
         public string Printer;
-        public object PageName;
+        public string PageName;
         public int PageType;
         public bool Landscape;
         public System.Drawing.Size PaperSize;
-
-        public XtrPaperSetup()
-        {
-
-        }
     }
 
 }

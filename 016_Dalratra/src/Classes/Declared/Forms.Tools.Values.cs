@@ -63,8 +63,8 @@ namespace Dalratra.Forms.Tools
 {
     public class StringBooleanCardType
     {
-        public object CardType;
-        public object Value;
+        public ICardType CardType;
+        public string Value;
 
         public StringBooleanCardType(ICardType p0, string p1, bool p2)
         {

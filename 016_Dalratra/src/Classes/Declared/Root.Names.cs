@@ -21,7 +21,10 @@ namespace Dalratra
         public const string TechnicalsGroup = "TechnicalsGroup";
         public const string ReceiversGroup = "ReceiversGroup";
         public const string ActionsSourceCode = "ActionsSourceCode";
-        public const string DatabaseProperties = "DatabaseProperties";
+        public static class DatabaseProperties
+        {
+            public static string ValuesFormat => global::Dalratra.DatabaseProperties.ValuesFormat;
+        }
         public const string _ID = "_ID";
         public const string ExchangeFormat = "ExchangeFormat";
     }
@@ -108,7 +111,7 @@ namespace Dalratra
         public const string ZBarCodesTable = "ZBarCodesTable";
         public const string ZFastTmpTable = "ZFastTmpTable";
         public const string FastModeTable = "FastModeTable";
-        public const string ArticlesTable = "ArticlesTable";
+        public const int ArticlesTable = 7;
     }
 
     public static class Words

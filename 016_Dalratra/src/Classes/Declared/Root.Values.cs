@@ -94,15 +94,10 @@ namespace Dalratra
         }
     }
 
-    public class StringAndDouble
+    public struct StringAndDouble
     {
         public string Txt;
         public double Value;
-
-        public StringAndDouble()
-        {
-
-        }
 
         public StringAndDouble(string p0, double p1)
         {
@@ -143,18 +138,18 @@ namespace Dalratra
         public string RecalcCols;
         public bool BoolParametr2;
         public string StringParametr7;
-        public byte NumberParametr1;
-        public System.Collections.Generic.List<TowStringsValue> ObjectValue1;
+        public double NumberParametr1;
+        public object ObjectValue1;
         public string StringParametr5;
         public System.DateTime DateValue1;
         public string StringParametr9;
         public string ReplaceValue;
-        public object CardType2;
+        public ICardType CardType2;
         public string StringParametr8;
         public string StringParametr6;
         public bool BoolParametr3;
         public bool ForceRecalc;
-        public object ReplaceText;
+        public string ReplaceText;
         public byte IntValue1;
         public bool SearchFormAsTree;
         public float NumberParametr2;

@@ -10,7 +10,7 @@ using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.ElnoRa
 {
-   public class SpDetailsColCollection 
+   public partial class SpDetailsColCollection 
     {
        public List<SpDetailsCol> DataCols;
        public DataListDetailsView MyDv;

@@ -19,12 +19,11 @@ using Dalratra.Forms.InheritsXtra;
 using Dalratra.Properties;
 using Button = Elegant.Ui.Button;
 using Voids = Dalratra.Classes.Voids;
-using FileTools = StaticClasses.FileTools;
 using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.EnterData
 {
-    public class EnterImageData : PictureBox
+    public partial class EnterImageData : PictureBox
     {
         public int AnchorInDesign;
         public bool IsNeeded
@@ -178,7 +177,7 @@ namespace Dalratra.Controls.EnterData
                     // Btn_Click is detached here, so the button no longer runs the browse or
                     // default-location logic.
                     TmpBt.Click -= Btn_Click;
-                    FileTools.PrepareForFile(this, Dg, SpFun.IsNull(Btn, TmpBt));
+                    FileTools.PrepareForFile(this, Dg, (Control)SpFun.IsNull(Btn, TmpBt));
                     
                 }
 

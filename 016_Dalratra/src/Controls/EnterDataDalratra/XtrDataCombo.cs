@@ -571,7 +571,7 @@ namespace Dalratra.Controls.EnterDataXtra
     /// Combo box that loads from a query, can translate item texts and can suggest values already
     /// saved in the form's table.
     /// </summary>
-    public class XtrDataCombo : XtrComboBox
+    public partial class XtrDataCombo : XtrComboBox
     {
 
         private string _chrsList = "";

@@ -10,7 +10,6 @@ using iGrid = EvteRio.Windows.iGridLib;
 using Forms = System.Windows;
 using EvteRio.Windows.iGridLib;
 using System.Drawing;
-using TabShowControl;
 using Dalratra.Controls.EnterDataXtra.RelatedDataControls;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using StringAndBool = StaticClasses.StringAndBool;

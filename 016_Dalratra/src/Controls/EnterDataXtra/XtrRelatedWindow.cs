@@ -12,7 +12,7 @@ namespace Dalratra.Controls.EnterDataXtra
     /// form must be a DataForm, because several members cast FindForm() to it.
     /// </summary>
     [DefaultEvent("ValueChanged")]
-    public class XtrRelatedWindow : ObdavoGroupBox
+    public partial class XtrRelatedWindow : ObdavoGroupBox
     {
         public bool AutoSave;
         public List<Control> ExtraControlsForSave;

@@ -24,7 +24,7 @@ using Control = System.Windows.Forms.Control;
 
 namespace Dalratra.Controls.EnterDataXtra {
     [DefaultEvent("ValueChanged")]
-    public class XtrSearchData : ObdavoTextBox {
+    public partial class XtrSearchData : ObdavoTextBox {
         #region Publics
 
         /// <summary>

@@ -121,7 +121,7 @@ namespace Dalratra.Controls.Forms
             SomethingHapend += new EventHandler(ObdavoRibbonForm_SomethingHapend);
             obdavoPanel1.Click += new EventHandler(obdavoPanel1_Click);
             this.Load += new EventHandler(ObdavoRibbonForm_Load);
-            ObdavoButton btn = MyCont.AddButton("إغلاق النموذج", "CloseForm");
+            ObdavoToolStripItem btn = MyCont.AddButton("إغلاق النموذج", "CloseForm");
             btn.Click += new EventHandler(ObdavoRibbonForm_Click);
         }
 

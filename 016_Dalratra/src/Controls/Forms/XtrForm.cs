@@ -220,7 +220,7 @@ namespace Dalratra.Controls.Forms
             DatabaseVoids.AddTabViewItem(this);
             // Without a current user the item keeps its designer visibility.
             if (DatabaseProperties.CurrentUser != null)
-                MnSaveForAll.Visible = DatabaseProperties.CurrentUser.AllowOperation(821);
+                MnSaveForAll.Visible = DatabaseProperties.CurrentUser.AllowOperation(StringTable.Get(821));
         }
 
         /// <summary>

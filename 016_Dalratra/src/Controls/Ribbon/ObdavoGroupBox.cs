@@ -10,7 +10,7 @@ namespace Dalratra.Controls.Ribbon
     /// Transparent group box that can mirror its children for right-to-left display and translate
     /// its caption.
     /// </summary>
-    public class ObdavoGroupBox : System.Windows.Forms.GroupBox
+    public partial class ObdavoGroupBox : System.Windows.Forms.GroupBox
     {
         private Elegant.Ui.Control _rtlCr;
         private bool FirstLoadRelatedControl = true;

@@ -508,7 +508,7 @@ namespace Dalratra.Controls.VSControls
 
     [System.Windows.Forms.Design.ToolStripItemDesignerAvailabilityAttribute(System.Windows.Forms.Design.ToolStripItemDesignerAvailability.ToolStrip)]
     [System.ComponentModel.DesignerCategory("code")]
-    public class ToolStripCheckBox : ToolStripControlHost
+    public partial class ToolStripCheckBox : ToolStripControlHost
     {
         string wrd;
         public string Word

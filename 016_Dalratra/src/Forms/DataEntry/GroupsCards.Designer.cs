@@ -499,7 +499,7 @@ namespace Dalratra.Forms.DataEntry
             // xtrDataColor1
             // 
             this.xtrDataColor1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.xtrDataColor1.ColorValue = ((long)(16777215));
+            this.xtrDataColor1.ColorValue = 16777215;
             this.xtrDataColor1.Id = "Colour";
             this.xtrDataColor1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.xtrDataColor1.LargeImages.Images.AddRange(new Elegant.Ui.ControlImage[] {

@@ -278,7 +278,7 @@ namespace Dalratra.Forms.Inherits
             this.obdavoButton1 = new ObdavoButton();
             this.BtHide = new ObdavoButton();
             this.obdavoPanel1.SuspendLayout();
-            this.Errp.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             this.Sp1.Panel1.SuspendLayout();
             this.Sp1.Panel2.SuspendLayout();
             this.Sp1.SuspendLayout();
@@ -525,7 +525,7 @@ namespace Dalratra.Forms.Inherits
             this.WindowState = FormWindowState.Maximized;
             this.Load += new EventHandler(this.FrmReportOffice_Load);
             this.obdavoPanel1.ResumeLayout(false);
-            this.Errp.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Errp)).EndInit();
             this.Sp1.Panel1.ResumeLayout(false);
             this.Sp1.Panel2.ResumeLayout(false);
             this.Sp1.ResumeLayout(false);

@@ -19,7 +19,7 @@ using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.InheritsXtra
 {
-	public class XtrDataTreeView : XtrForm 
+	public partial class XtrDataTreeView : XtrForm 
 	{
     private string _securityCrd = "";
     public bool DisableIgnoredFieldsOperations;

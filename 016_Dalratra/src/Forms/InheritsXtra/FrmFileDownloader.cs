@@ -136,7 +136,7 @@ namespace Dalratra.Forms.InheritsXtra
             this.BtCancel = new XtrButton();
             this.Pgs = new Elegant.Ui.ProgressBar();
             this.Lp = new Elegant.Ui.Label();
-            this.Errp.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Errp)).BeginInit();
             base.SuspendLayout();
             this.BtCancel.DialogResult = DialogResult.Cancel;
             this.BtCancel.Id = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1028620);
@@ -181,7 +181,7 @@ namespace Dalratra.Forms.InheritsXtra
             Word = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1028536);
             this.FormClosing += new FormClosingEventHandler(this.GridExporter_FormClosing);
             base.FormLoaded += new EventHandler(this.FrmFileDownloader_FormLoaded);
-            this.Errp.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Errp)).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

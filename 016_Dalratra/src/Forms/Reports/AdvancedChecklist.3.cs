@@ -198,8 +198,8 @@ public partial class AdvancedChecklist : FinalReport
 			AcTv["PriceType", tBReader.CurrentRowIndex] = tBReader["FirstUnit"];
 			AcTv["Credit", tBReader.CurrentRowIndex] = tBReader["Credit"];
 			Elegant.Ui.Button button = new Elegant.Ui.Button();
-			button.DefaultLargeImage = Resources.Bills;
-			button.DefaultSmallImage = Resources.SmallBill;
+			button.DefaultLargeImage = Dalratra.Properties.Resources.Bills;
+			button.DefaultSmallImage = Dalratra.Properties.Resources.SmallBill;
 			// The tag carries the bill name, the quantity mode, the credit flag and the price
 			// type, which Btn_Click and Frm_DataRecordNew read back.
 			button.Tag = new TowStringsIntBoolean(tBReader.GetString("BName"), tBReader.GetString("ItemBarCodeType"), tBReader.GetBoolean("Credit"), tBReader.GetInt("FirstUnit"));
@@ -428,7 +428,7 @@ public partial class AdvancedChecklist : FinalReport
 		// chainprice mapped to OAgencyPrice.
 		if (!this["ShowCoverPage"] && IsCostPrice)
 		{
-			string[] priceDetailedFields = DatabaseProperties.PriceDetailedFields;
+			var priceDetailedFields = DatabaseProperties.PriceDetailedFields;
 			foreach (string text in priceDetailedFields)
 			{
 				switch (text.ToLowerInvariant())

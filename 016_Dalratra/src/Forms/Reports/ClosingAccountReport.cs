@@ -984,7 +984,7 @@ namespace Dalratra.Forms.Reports
                 else Sd = AccSide.Debit;
             }
             Bln = 0;
-            RowAndInt LastRow =null;
+            RowAndInt LastRow =default;
             iGRow Rw = null;
             if (IsMain)
             {

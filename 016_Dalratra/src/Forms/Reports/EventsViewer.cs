@@ -11,7 +11,7 @@ namespace Dalratra.Forms.Reports
   /// This report lists events from TB_EVENTS, filtered by the chosen sources, event types,
   /// operators and date range.
   /// </summary>
-  public class EventsViewer : FinalReport
+  public partial class EventsViewer : FinalReport
   {
     //==================================== Declares =============
     private List<ThreeStringsValues> Lst = new List<ThreeStringsValues>();

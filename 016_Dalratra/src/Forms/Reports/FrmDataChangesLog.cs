@@ -16,7 +16,7 @@ namespace Dalratra.Forms.Reports
     /// Report of logged record changes for the checked source kinds within the date range; for a
     /// bill it compares the logged and current versions in two footer panes.
     /// </summary>
-    public class FrmDataChangesLog : FinalReport
+    public partial class FrmDataChangesLog : FinalReport
     {
         private RpLogDataInfoControls CrInfoOLD;
         private RpLogDataInfoControls CrInfoNow;

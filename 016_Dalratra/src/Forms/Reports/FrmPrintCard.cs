@@ -170,7 +170,7 @@ namespace Dalratra.Forms.Reports
             BtDelete.AutoSize = false;
             BtDelete.BackgroundImageLayout = ImageLayout.Stretch;
             BtDelete.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            BtDelete.Image = ((Image) (Resources.BtDelete));
+            BtDelete.Image = ((Image) (Dalratra.Properties.Resources.BtDelete));
             BtDelete.ImageTransparentColor = Color.Magenta;
             BtDelete.Name = EncodedStrings.Get(94692);
             BtDelete.Size = new Size(43, 41);
@@ -270,14 +270,14 @@ namespace Dalratra.Forms.Reports
             // 
             BtSaveAll.DisplayStyle = ToolStripItemDisplayStyle.Image;
             BtSaveAll.DropDownItems.AddRange(new ToolStripItem[] {BtSaveToImage, BtSaveToPDF});
-            BtSaveAll.Image = ((Image) (Resources.Pic100));
+            BtSaveAll.Image = ((Image) (Dalratra.Properties.Resources.Pic100));
             BtSaveAll.ImageTransparentColor = Color.Magenta;
             BtSaveAll.Name = EncodedStrings.Get(579984);
             BtSaveAll.Size = new Size(53, 41);
             // 
             // BtSaveToImage
             // 
-            BtSaveToImage.Image = ((Image) (Resources.Pic016));
+            BtSaveToImage.Image = ((Image) (Dalratra.Properties.Resources.Pic016));
             BtSaveToImage.Name = EncodedStrings.Get(580006);
             BtSaveToImage.Size = new Size(131, 46);
             BtSaveToImage.Text = EncodedStrings.Get(24094);
@@ -286,7 +286,7 @@ namespace Dalratra.Forms.Reports
             // 
             // BtSaveToPDF
             // 
-            BtSaveToPDF.Image = ((Image) (Resources.Pic054));
+            BtSaveToPDF.Image = ((Image) (Dalratra.Properties.Resources.Pic054));
             BtSaveToPDF.Name = EncodedStrings.Get(580036);
             BtSaveToPDF.Size = new Size(131, 46);
             BtSaveToPDF.Text = EncodedStrings.Get(295880);
@@ -297,7 +297,7 @@ namespace Dalratra.Forms.Reports
             // 
             BtTemplatesTools.DisplayStyle = ToolStripItemDisplayStyle.Image;
             BtTemplatesTools.DropDownItems.AddRange(new ToolStripItem[] {BtSave, BtImport, BtGetTemplate, BtNewPrint, BtFastPreview});
-            BtTemplatesTools.Image = ((Image) (Resources.Pic029));
+            BtTemplatesTools.Image = ((Image) (Dalratra.Properties.Resources.Pic029));
             BtTemplatesTools.ImageTransparentColor = Color.Magenta;
             BtTemplatesTools.Name = EncodedStrings.Get(580062);
             BtTemplatesTools.Size = new Size(53, 41);
@@ -325,7 +325,7 @@ namespace Dalratra.Forms.Reports
             // BtGetTemplate
             // 
             BtGetTemplate.BackgroundImageLayout = ImageLayout.Stretch;
-            BtGetTemplate.Image = ((Image) (Resources.Pic048));
+            BtGetTemplate.Image = ((Image) (Dalratra.Properties.Resources.Pic048));
             BtGetTemplate.ImageTransparentColor = Color.Magenta;
             BtGetTemplate.Name = EncodedStrings.Get(580226);
             BtGetTemplate.Size = new Size(186, 46);
@@ -345,7 +345,7 @@ namespace Dalratra.Forms.Reports
             // 
             // BtFastPreview
             // 
-            BtFastPreview.Image = ((Image) (Resources.Preview));
+            BtFastPreview.Image = ((Image) (Dalratra.Properties.Resources.Preview));
             BtFastPreview.Name = EncodedStrings.Get(580344);
             BtFastPreview.Size = new Size(186, 46);
             BtFastPreview.Text = EncodedStrings.Get(580374);
@@ -803,7 +803,7 @@ namespace Dalratra.Forms.Reports
                 return;
             // The printer stored for this template replaces any Param_Printer set by LoadPreview.
             Prnt.PrinterSettings.PrinterName = DatabaseProperties.GetPrinterNameForType(SpFun.CString(TsReport.SelectedValue));
-            Prnt.PrinterSettings.DefaultPageSettings.Margins = new Margins(0,0,0,0);
+            Prnt.PrinterSettings.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(0,0,0,0);
           // The -25 left offset applies only during the print run and is set back to 0 before the
           // preview is rebuilt.
           Prnt.OverOnLeft = -25;

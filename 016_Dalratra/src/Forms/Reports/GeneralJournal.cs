@@ -12,7 +12,7 @@ namespace Dalratra.Forms.Reports
     /// Journal report: one red header row per entry with its lines beneath it, filled one entry per
     /// timer tick. The footer holds per-account totals and a grand balance.
     /// </summary>
-    public class GeneralJournal : Inherits.FinalReport
+    public partial class GeneralJournal : Inherits.FinalReport
     {
 
         /// <summary>

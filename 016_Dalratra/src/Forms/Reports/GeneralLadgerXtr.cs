@@ -916,8 +916,8 @@ namespace Dalratra.Forms.Reports
         private void LoadTotalsFooter()
         {
             String2Double6Collection tot =new  String2Double6Collection();
-            foreach(iGRow Rw in eTv.Details.Rows)
-                tot.AddValues(Rw.Cells[ Txt.qZdWvqGMnV(601318)].Value,Rw.Cells[ Txt.qZdWvqGMnV(101786)].Value,Rw.Cells[ Txt.qZdWvqGMnV(101622)].Value,Rw.Cells[ Txt.qZdWvqGMnV(101648)].Value,Rw.Cells[ Txt.qZdWvqGMnV(102662)].Value,Rw.Cells[ Txt.qZdWvqGMnV(102714)].Value,0,0);
+            foreach(iGRow DRw in eTv.Details.Rows)
+                tot.AddValues(DRw.Cells[ Txt.qZdWvqGMnV(601318)].Value,DRw.Cells[ Txt.qZdWvqGMnV(101786)].Value,DRw.Cells[ Txt.qZdWvqGMnV(101622)].Value,DRw.Cells[ Txt.qZdWvqGMnV(101648)].Value,DRw.Cells[ Txt.qZdWvqGMnV(102662)].Value,DRw.Cells[ Txt.qZdWvqGMnV(102714)].Value,0,0);
             eTv.Footer.AddColumn( Txt.qZdWvqGMnV(542996), Txt.qZdWvqGMnV(542996), 120);
             eTv.Footer.AddColumn( Txt.qZdWvqGMnV(103600), Txt.qZdWvqGMnV(103600), 120);
             eTv.Footer.AddColumn( Txt.qZdWvqGMnV(102662), Txt.qZdWvqGMnV(352762), 120, DatabaseProperties.ValuesFormat);

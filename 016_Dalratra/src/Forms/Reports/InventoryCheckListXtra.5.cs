@@ -8,7 +8,6 @@ using Dalratra.Classes;
 using Dalratra.Forms.Inherits;
 using static Dalratra.Classes.ConstantValues;
 using Control = System.Windows.Forms.Control;
-using GeneralProperties = StaticClasses.GeneralProperties;
 using StringAndBool = StaticClasses.StringAndBool;
 
 #endregion
@@ -27,7 +26,7 @@ namespace Dalratra.Forms.Reports
             // Cost pricing applies only when the rate is by date or the general setting is off; a
             // saved cost price applies whenever cost pricing is on, regardless of those two
             // conditions.
-            if (IsCostPrice && (!(!RateByDate && GeneralProperties.GetBoolean(Decode(146158))) || MyPrice == PriceType.SavedCostPrice))
+            if (IsCostPrice && (!(!RateByDate && DatabaseProperties.GeneralProperties.GetBoolean(Decode(146158))) || MyPrice == PriceType.SavedCostPrice))
             {
                 switch (MyPrice)
                 {

@@ -41,11 +41,11 @@ namespace Dalratra.Forms.Reports
             MyKey = "";
             TemplateName = "";
             InitializeComponent();
-            BtClose.DefaultLargeImage = Resources.Cancel;
-            BtClose.DefaultSmallImage = Resources.Cancel;
+            BtClose.DefaultLargeImage = Dalratra.Properties.Resources.Cancel;
+            BtClose.DefaultSmallImage = Dalratra.Properties.Resources.Cancel;
 
-            BtView.DefaultLargeImage = Resources.Preview;
-            BtView.DefaultSmallImage = Resources.Preview;
+            BtView.DefaultLargeImage = Dalratra.Properties.Resources.Preview;
+            BtView.DefaultSmallImage = Dalratra.Properties.Resources.Preview;
         }
 
         public void QPrint(DataTable LoadData, List<ValueCol> Cols, string Ky)

@@ -103,7 +103,7 @@ namespace Dalratra.Forms.Reports
             CmbUnit.SelectedIndex = 2;
 
             NmbENF.Maximum = NmbENT.Maximum = 999999999;
-            ToolStripMenuItem Mnu = eTv.AddMenu(_BillsMenu, _BillsMenuTitle);
+            var Mnu = eTv.AddMenu(_BillsMenu, _BillsMenuTitle);
             Mnu.Click += new EventHandler(RelationsQuantitiesMonitoring_Click);
         }
 

@@ -23,7 +23,6 @@ using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Forms.DataEntry.Custumize.Tools;
 using Dalratra.Forms.InheritsXtra.HTMLPrint;
 using Elegant.Ui;
-using FileTools = StaticClasses.FileTools;
 using StringAndBool = StaticClasses.StringAndBool;
 
 

@@ -158,9 +158,9 @@ namespace Dalratra.Forms.Reports
         public static List<LinesStyle> GetLineStyles()
         {
             List<LinesStyle> list = new List<LinesStyle>();
-            list.Add(new LinesStyle(Resources.Pic114, "نحيفة ", true, true, true, true));
-            list.Add(new LinesStyle(Resources.Pic113, "ناعمة", true, true, false, true));
-            list.Add(new LinesStyle(Resources.Pic115, "ثخينة", false, true, false, true));
+            list.Add(new LinesStyle(Dalratra.Properties.Resources.Pic114, "نحيفة ", true, true, true, true));
+            list.Add(new LinesStyle(Dalratra.Properties.Resources.Pic113, "ناعمة", true, true, false, true));
+            list.Add(new LinesStyle(Dalratra.Properties.Resources.Pic115, "ثخينة", false, true, false, true));
             return list;
         }
 

@@ -19,7 +19,7 @@ namespace Dalratra.Forms.Reports
     /// method, unit and currency. It fills each grid row with derived ratios and puts the totals in
     /// the footer.
     /// </summary>
-    public class RpItemsProfit : FinalReport
+    public partial class RpItemsProfit : FinalReport
     {
         /// <summary>
         /// Pairs each grid column key (Value1) with its query column (Value2). An empty Value2

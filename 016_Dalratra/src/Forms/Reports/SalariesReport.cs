@@ -163,7 +163,7 @@ namespace Dalratra.Forms.Reports
                     }
                 }
             }
-            AddRpButton(SalariesReport_DueNotePapers_Delay_Text, SalariesReport_DueNotePapers_Delay_Text, Resources.Pic120).Click += new EventHandler(DueNotePapers_Delay_Click);
+            AddRpButton(SalariesReport_DueNotePapers_Delay_Text, SalariesReport_DueNotePapers_Delay_Text, Dalratra.Properties.Resources.Pic120).Click += new EventHandler(DueNotePapers_Delay_Click);
 		    AddRpButton(SalariesReport_Click3_Name, SalariesReport_Click3_Text, ProgramIcons.Pic008).Click+=new EventHandler(SalariesReport_Click3);
 		}
 
@@ -705,7 +705,7 @@ namespace Dalratra.Forms.Reports
                 TBReader RpData2 = SpFun.GetTBReader("SELECT Ac FROM guideGroup WHERE LicNum=19030831453292(64369) ORDER BY ID", DataAccessingType.MainSql);
                 while (RpData2.Read())
                 {
-                    AddRpButton(RpData2.GetString(ReadyEmployeee_CiTvColsVcAgStatus), RpData2.GetCardName("FldName", SalariesReport_CardType), Resources.Pic101, Resources.Pic101, false).Click += new EventHandler(SalariesReport_SalarySlip_Click);
+                    AddRpButton(RpData2.GetString(ReadyEmployeee_CiTvColsVcAgStatus), RpData2.GetCardName("FldName", SalariesReport_CardType), Dalratra.Properties.Resources.Pic101, Dalratra.Properties.Resources.Pic101, false).Click += new EventHandler(SalariesReport_SalarySlip_Click);
                 }
                 CrRfn = AddRpButton(RpEmployeeAttendanceRefinment_StrName);
                 CrRfn.Click += new EventHandler(RpEmployeeAttendanceRefinment_Click);

@@ -15,7 +15,7 @@ using ObdavoReportView = Dalratra.Controls.ViewData.ObdavoReportView;
 
 namespace Dalratra.Forms.Reports
 {
-	public class TotalsReportNew : Dalratra.Forms.Inherits.FrmMainReport
+	public partial class TotalsReportNew : Dalratra.Forms.Inherits.FrmMainReport
 	{
 		#region Members
 

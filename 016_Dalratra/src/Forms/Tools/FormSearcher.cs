@@ -24,7 +24,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.Tools
 {
-    public class FormSearcher : Dalratra.Controls.Forms.XtrForm
+    public partial class FormSearcher : Dalratra.Controls.Forms.XtrForm
     {
         public bool AutoGotoRecord;
         public Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid JoinGrid;

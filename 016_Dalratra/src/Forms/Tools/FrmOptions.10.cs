@@ -56,7 +56,7 @@ namespace Dalratra.Forms.Tools
             this.TxtDongleIP.Location = new System.Drawing.Point(13, 464);
             this.TxtDongleIP.MaxLength = 256;
             this.TxtDongleIP.Name = StringTable.Instance.Get(194786);
-            this.TxtDongleIP.RelatedLabel = (System.Windows.Forms.Label)null;
+            this.TxtDongleIP.RelatedLabel = null;
             this.TxtDongleIP.ReserveWord = "";
             this.TxtDongleIP.SaveInField = "";
             this.TxtDongleIP.Size = new System.Drawing.Size(378, 21);
@@ -193,7 +193,7 @@ namespace Dalratra.Forms.Tools
             this.separator6.TabIndex = 10;
             this.TbFields.Id = StringTable.Instance.Get(195708);
             this.TbFields.Location = new System.Drawing.Point(2, 157);
-            this.TbFields.MyGroupBox = (GroupBox)this.GrFields;
+            this.TbFields.MyGroupBox = this.GrFields;
             this.TbFields.Name = StringTable.Instance.Get(195784);
             this.TbFields.RadioGroupName = StringTable.Instance.Get(184638);
             this.TbFields.Size = new System.Drawing.Size(152, 28);
@@ -406,7 +406,7 @@ namespace Dalratra.Forms.Tools
             this.separator7.TabIndex = 12;
             this.TbMonitoring.Id = StringTable.Instance.Get(197580);
             this.TbMonitoring.Location = new System.Drawing.Point(2, 194);
-            this.TbMonitoring.MyGroupBox = (GroupBox)this.GrMonitoring;
+            this.TbMonitoring.MyGroupBox = this.GrMonitoring;
             this.TbMonitoring.Name = StringTable.Instance.Get(197656);
             this.TbMonitoring.RadioGroupName = StringTable.Instance.Get(184638);
             this.TbMonitoring.Size = new System.Drawing.Size(152, 28);
@@ -596,7 +596,7 @@ namespace Dalratra.Forms.Tools
             this.separator1.TabIndex = 6;
             this.BtExtraFields.Id = StringTable.Instance.Get(200760);
             this.BtExtraFields.Location = new System.Drawing.Point(2, 268);
-            this.BtExtraFields.MyGroupBox = (GroupBox)this.GrExtraFields;
+            this.BtExtraFields.MyGroupBox = this.GrExtraFields;
             this.BtExtraFields.Name = StringTable.Instance.Get(200836);
             this.BtExtraFields.RadioGroupName = StringTable.Instance.Get(184638);
             this.BtExtraFields.Size = new System.Drawing.Size(152, 28);

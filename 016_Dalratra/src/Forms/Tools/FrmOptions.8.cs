@@ -5,7 +5,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.Explorer;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.Forms;
-using GeneralProperties = StaticClasses.GeneralProperties;
 
 namespace Dalratra.Forms.Tools
 {
@@ -38,7 +37,7 @@ namespace Dalratra.Forms.Tools
 
         private void BtMessagesCategories_Click(object sender, EventArgs e)
         {
-            string sql = GeneralProperties.GetKey("Messages_Categories");
+            string sql = DatabaseProperties.GeneralProperties.GetKey("Messages_Categories");
             // With no configured key the command is not run and the user is told instead.
             if (SpFun.NoText(sql))
                 SpFun.MsgBox("The Messages Categories has not been configured!");

@@ -26,7 +26,7 @@ namespace Dalratra.Controls.Report.DesignCard
         /// Returns the saved image row height of settings row GID if any extra column holds images,
         /// otherwise 0. Only one query is run, however many image columns there are.
         /// </summary>
-        public static int EGridImageHight(Dalratra.Controls.ForProgram.EGrid Gv, int GID)
+        public static int EGridImageHight(this Dalratra.Controls.ForProgram.EGrid Gv, int GID)
         {
             for (int i = 0; i < Gv.ExstraCols.Count; i++)
             {
@@ -34,7 +34,7 @@ namespace Dalratra.Controls.Report.DesignCard
             }
             return 0;
         }
-        public static int EGridImageHight(Dalratra.Controls.XtraControls.XtrGrid.xGrid Gv, Int32 GID)
+        public static int EGridImageHight(this Dalratra.Controls.XtraControls.XtrGrid.xGrid Gv, Int32 GID)
         {
             for (int i = 0; i < Gv.ExstraCols.Count; i++)
             {

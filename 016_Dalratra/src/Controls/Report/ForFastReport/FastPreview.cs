@@ -20,7 +20,7 @@ namespace Dalratra.Controls.Report.ForFastReport
     /// stays null until a template is loaded or FullPrepareForReport runs, and the print and data
     /// methods need it set.
     /// </summary>
-    public class FastPreview : Control
+    public partial class FastPreview : Control
     {
         /// <summary>
         /// Before the program has loaded, no timer is started and Tv is never built unless

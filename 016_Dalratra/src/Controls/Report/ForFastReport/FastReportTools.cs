@@ -746,7 +746,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                     // Header text comes from row 0 when Rw0IsHdrs is set. Otherwise it comes from
                     // the column's term, when the Tag carries column information, or from the
                     // column text.
-                    Tx = SpFun.CString(Rw0IsHdrs ? Tv.Cells[0, i].Text : (Tv.Cols[i].Tag is XtrColInformations ? ProgramLanguage.MainTerm((Tv.Cols[i].Tag as XtrColInformations).Term) : Tv.Cols[i].Text));
+                    Tx = SpFun.CString(Rw0IsHdrs ? Tv.Cells[0, i].Text : (Tv.Cols[i].Tag is XtrColInformations ? ProgramLanguage.MainTerm(((XtrColInformations)Tv.Cols[i].Tag).Term) : Tv.Cols[i].Text));
                     T = FastStaticTools.CurrentFile_AllowCaption ? Tv.Cols[i].Key : SpFun.IsEmpty(Tx, Tv.Cols[i].Key);
                     IsNo = SpFun.NoText(T);
                     // Repeated names get a numbered suffix. Two columns titled "Total" become

@@ -89,7 +89,7 @@ namespace Dalratra.Controls.XtraControls.XtrToolStrip
     /// </summary>
     [ToolStripItemDesignerAvailability(ToolStripItemDesignerAvailability.ToolStrip)]
     [DefaultEvent("CheckedChanged")]
-    public class XtrToolStripCheckBox : ToolStripControlHost
+    public partial class XtrToolStripCheckBox : ToolStripControlHost
     {
         private string wrd;
         XtrTransparentCheckBox Chk;

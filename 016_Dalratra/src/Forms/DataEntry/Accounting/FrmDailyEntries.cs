@@ -323,11 +323,11 @@ namespace Dalratra.Forms.DataEntry.Accounting
             {
                 if (!SpFun.NoText(this.MyOrd["a_TAGLavel1"]))
                 {
-                    string word = this.EGrd.Cols["a_debitaux"].Text = this.LpDb.Word = SpFun.CString(this.MyOrd["a_TAGLavel1"]);
+                    string word = (string)(this.EGrd.Cols["a_debitaux"].Text = this.LpDb.Word = SpFun.CString(this.MyOrd["a_TAGLavel1"]));
                 }
                 if (!SpFun.NoText(this.MyOrd["a_TAGLavel2"]))
                 {
-                    string str3 = this.EGrd.Cols["a_creditaux"].Text = this.LpCr.Word = SpFun.CString(this.MyOrd["a_TAGLavel2"]);
+                    string str3 = (string)(this.EGrd.Cols["a_creditaux"].Text = this.LpCr.Word = SpFun.CString(this.MyOrd["a_TAGLavel2"]));
                 }
             }
             // If either aux column is hidden, the debit and credit totals and their labels are

@@ -9,7 +9,7 @@ namespace Dalratra.Forms.DataEntry.Cheques
 	/// Screen for returning paid cheques. A source cheque is refused with a message if journal
 	/// detail lines already name it as their ParentChequeID.
 	/// </summary>
-	public class FrmReturnPaiedCheque : FrmCheque
+	public partial class FrmReturnPaiedCheque : FrmCheque
 	{
 		#region ВЕДРО СПЕЦИАЛЬНО ДЛЯ ВИЗУАЛЬНОГО КОНСТРУКТОРА!
 		/// <summary>ВЕДРО СПЕЦИАЛЬНО ДЛЯ ВИЗУАЛЬНОГО КОНСТРУКТОРА!</summary>

@@ -298,7 +298,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
             this.ResumeLayout(false);
         }
     }
-    public class TemplateFile
+    public partial class TemplateFile
     {
         public event EventHandler ValueChanged;
         public ArchiveTemplatesTypes TmType = ArchiveTemplatesTypes.Picture;

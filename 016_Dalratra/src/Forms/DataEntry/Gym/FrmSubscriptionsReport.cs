@@ -8,7 +8,7 @@ using Dalratra.Forms.Inherits;
 
 namespace Dalratra.Forms.DataEntry.Gym
 {
-	public class FrmSubscriptionsReport : FinalReport
+	public partial class FrmSubscriptionsReport : FinalReport
 	{
 		private System.ComponentModel.IContainer components = null;
 

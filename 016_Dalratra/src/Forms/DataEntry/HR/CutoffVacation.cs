@@ -13,7 +13,7 @@ namespace Dalratra.Forms.DataEntry.HR
     /// <summary>
     /// فرم اصلی قطعی نمودن مرخصی
     /// </summary>
-    public class CutoffVacation : FormDataEntryXtra
+    public partial class CutoffVacation : FormDataEntryXtra
     {
         #region Components
 

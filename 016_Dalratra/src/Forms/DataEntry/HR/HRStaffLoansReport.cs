@@ -28,7 +28,7 @@ namespace Dalratra.Forms.DataEntry.HR
         {
             get
             {
-                string Ledger = DatabaseProperties.GetGuidOption(898918);
+                string Ledger = DatabaseProperties.GetGuidOption(StringTable.Get(898918));
                 if (SpFun.NoText(Ledger)) return "";
 
                 return @"SELECT	HrEmpFamilyCode , HrEmpFamilyName , SuppliersCode , SuppliersName , UnhanceCancelDate , CurrAbbrev , UnhanceCancelValueRate , UnhanceCancelValue , UnhanceCancelValueDetails , Withdrawn , WithdrawnDate , WithdrawnExecutor , CrRun+Cr AS UnhanceCancelValue2 , CrRun+Cr - ISNULL( UnhanceValue , 0 ) AS UnhanceCancelValue2Details , DR as UnhanceValue , DR - ISNULL( UnhanceCancelValue , 0) AS UnhanceValueDetails , DD.EntryDate , DD.EntryExecutor , DD.DebitGuide , DD.PropVal , UnhanceValue , DR + CrRun - ISNULL( UnhanceValue , 0 ) AS UnhanceValueDetails2

@@ -16,7 +16,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.HR
 {
-    public static class HRStaticsTools
+    public static partial class HRStaticsTools
     {
         #region Attendance_Basic
 

@@ -12,7 +12,7 @@ using Dalratra.Controls.Forms;
 
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
-	public class FrmBalancesCorrection : FormOKCancel
+	public partial class FrmBalancesCorrection : FormOKCancel
 	{
 		public bool RtValue = false;
 

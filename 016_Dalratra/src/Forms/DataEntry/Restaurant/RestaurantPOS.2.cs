@@ -8,7 +8,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Controls.Forms;
 using System.Drawing;
-using Xtra.Reports;
 
 namespace Dalratra.Forms.DataEntry.Restaurant
 {
@@ -75,8 +74,9 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             Tv.Cols.AddNumber(SpecialsCols.SubDiscountRatio2, SpecialsCols.SubDiscountRatio2Title, false, 
                 SqlString.SubDiscountRatio2Calc, SqlString.SubDiscountRatio2Changed, DatabaseProperties.ValuesFormat, 0d, false, 
                 SpecialsCols.SubDiscountRatio);
-            Tv.Cols.AddNumberView(SpecialsCols.TaxValue, SpecialsCols.OrderSubTotal, false, SqlString.TaxValueCalc, "", 
-                DatabaseProperties.ValuesFormat, true).ReadOnly = true;
+            var dci = Tv.Cols.AddNumberView(SpecialsCols.TaxValue, SpecialsCols.OrderSubTotal, false, SqlString.TaxValueCalc, "", 
+                DatabaseProperties.ValuesFormat, true);
+            dci.ReadOnly = true;
 
             // When tax is included in the value, the price-in-tax column uses the included-tax
             // calculation. The change statement is the same in both branches.
@@ -106,14 +106,16 @@ namespace Dalratra.Forms.DataEntry.Restaurant
 
             //Unit Value for calc Unit Net
             if (TaxInludeInValue)
-                Tv.Cols.AddNumberView(SpecialsCols.UnitValue, SpecialsCols.UnitNet, false, 
-                    SqlString.UnitValueIncludedCalc, "", DatabaseProperties.ValuesFormat, true).ReadOnly = true;
+                dci = Tv.Cols.AddNumberView(SpecialsCols.UnitValue, SpecialsCols.UnitNet, false, 
+                    SqlString.UnitValueIncludedCalc, "", DatabaseProperties.ValuesFormat, true);
             else
-                Tv.Cols.AddNumberView(SpecialsCols.UnitValue, SpecialsCols.UnitNet, false, 
-                    SqlString.UnitValueCalc, "", DatabaseProperties.ValuesFormat, true).ReadOnly = true;
+                dci = Tv.Cols.AddNumberView(SpecialsCols.UnitValue, SpecialsCols.UnitNet, false, 
+                    SqlString.UnitValueCalc, "", DatabaseProperties.ValuesFormat, true);
+            dci.ReadOnly = true;
 
-            Tv.Cols.AddNumberView(SpecialsCols.StoreLimit, SpecialsCols.StoreLimitTitle, false, SqlString.StoreLimitCalc, "", 
-                DatabaseProperties.ValuesFormat, false).ReadOnly = true;
+            dci = Tv.Cols.AddNumberView(SpecialsCols.StoreLimit, SpecialsCols.StoreLimitTitle, false, SqlString.StoreLimitCalc, "", 
+                DatabaseProperties.ValuesFormat, false);
+            dci.ReadOnly = true;
 
             Tv.Cols.AddSearchCol(SpecialsCols.StoreID, Db.T_Stores, false, ICardType.Stores); 
             Tv.Cols.AddTextCol(SpecialsCols.Notes);

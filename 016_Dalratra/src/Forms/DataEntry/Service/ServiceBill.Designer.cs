@@ -147,7 +147,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.xtrDataNumber1.DefaultValue = 0D;
             this.xtrDataNumber1.FormatCostom = "0000#";
             this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
-            this.xtrDataNumber1.Id = ((uint)(1346098u));
+            this.xtrDataNumber1.Id = StringTable.Get(1346098);
             this.xtrDataNumber1.IsNeeded = true;
             this.xtrDataNumber1.IsUnique = true;
             this.xtrDataNumber1.LabelAreaWidthTemplate = "رقمالفاتورة";
@@ -176,7 +176,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.InDate.DateType = Dalratra.IDateType.Miladi;
             this.InDate.DateValue = 45559D;
             this.InDate.DefaultValue = new System.DateTime(((long)(0)));
-            this.InDate.Id = ((uint)(1346174u));
+            this.InDate.Id = StringTable.Get(1346174);
             this.InDate.LabelAreaWidthTemplate = "تاريخالفاتورة";
             this.InDate.LabelText = "";
             this.InDate.Location = new System.Drawing.Point(183, 10);
@@ -201,7 +201,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.securityComboBox1.FormatInfo = null;
             this.securityComboBox1.FormatString = "";
             this.securityComboBox1.FormattingEnabled = false;
-            this.securityComboBox1.Id = ((uint)(1346272u));
+            this.securityComboBox1.Id = StringTable.Get(1346272);
             this.securityComboBox1.ItemHeight = 23;
             this.securityComboBox1.LabelAreaWidthTemplate = "تاريخالفاتورة";
             this.securityComboBox1.LabelText = "معتمدة";
@@ -221,7 +221,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.EdDoneIN.DateValue = 45559D;
             this.EdDoneIN.DefaultValue = new System.DateTime(((long)(0)));
             this.EdDoneIN.Enabled = false;
-            this.EdDoneIN.Id = ((uint)(1346348u));
+            this.EdDoneIN.Id = StringTable.Get(1346348);
             this.EdDoneIN.LabelAreaWidthTemplate = "تاريخالفاتورة";
             this.EdDoneIN.LabelText = "وقت الدخول";
             this.EdDoneIN.Location = new System.Drawing.Point(495, 10);
@@ -251,7 +251,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.CmbPayMethod.FormatInfo = null;
             this.CmbPayMethod.FormatString = "";
             this.CmbPayMethod.FormattingEnabled = false;
-            this.CmbPayMethod.Id = ((uint)(1346424u));
+            this.CmbPayMethod.Id = StringTable.Get(1346424);
             this.CmbPayMethod.IsNeeded = false;
             this.CmbPayMethod.LabelAreaWidthTemplate = "تاريخالفاتورة";
             this.CmbPayMethod.LabelText = "طريقة الدفع";
@@ -275,7 +275,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhCurrency.ClearOnNew = true;
             this.SrhCurrency.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCurrency.DefaultValue = "";
-            this.SrhCurrency.Id = ((uint)(1346552u));
+            this.SrhCurrency.Id = StringTable.Get(1346552);
             this.SrhCurrency.IsNeeded = true;
             this.SrhCurrency.IsUnique = false;
             this.SrhCurrency.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -308,7 +308,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbRate.DefaultValue = 0D;
             this.NmbRate.FormatCostom = "#####";
             this.NmbRate.FormatType = Dalratra.IFormatetype.Rate;
-            this.NmbRate.Id = ((uint)(1346628u));
+            this.NmbRate.Id = StringTable.Get(1346628);
             this.NmbRate.IsNeeded = true;
             this.NmbRate.IsUnique = false;
             this.NmbRate.LabelAreaWidthTemplate = "تقيمالعملة";
@@ -335,7 +335,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhCostCenter.ClearOnNew = true;
             this.SrhCostCenter.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCostCenter.DefaultValue = "";
-            this.SrhCostCenter.Id = ((uint)(1346704u));
+            this.SrhCostCenter.Id = StringTable.Get(1346704);
             this.SrhCostCenter.IsNeeded = false;
             this.SrhCostCenter.IsUnique = false;
             this.SrhCostCenter.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -362,7 +362,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhAgAccount.ClearOnNew = true;
             this.SrhAgAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgAccount.DefaultValue = "";
-            this.SrhAgAccount.Id = ((uint)(1346780u));
+            this.SrhAgAccount.Id = StringTable.Get(1346780);
             this.SrhAgAccount.IsNeeded = true;
             this.SrhAgAccount.IsUnique = false;
             this.SrhAgAccount.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -389,7 +389,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhAgent.ClearOnNew = true;
             this.SrhAgent.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhAgent.DefaultValue = "";
-            this.SrhAgent.Id = ((uint)(1346856u));
+            this.SrhAgent.Id = StringTable.Get(1346856);
             this.SrhAgent.IsNeeded = true;
             this.SrhAgent.IsUnique = false;
             this.SrhAgent.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -417,7 +417,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhStore.ClearOnNew = true;
             this.SrhStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhStore.DefaultValue = "";
-            this.SrhStore.Id = ((uint)(1346932u));
+            this.SrhStore.Id = StringTable.Get(1346932);
             this.SrhStore.IsNeeded = true;
             this.SrhStore.IsUnique = false;
             this.SrhStore.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -444,7 +444,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.xtrDataText1.ActivateAltAction = false;
             this.xtrDataText1.CharsList = "";
             this.xtrDataText1.ClearOnNew = true;
-            this.xtrDataText1.Id = ((uint)(1347008u));
+            this.xtrDataText1.Id = StringTable.Get(1347008);
             this.xtrDataText1.IsNeeded = false;
             this.xtrDataText1.IsUnique = false;
             this.xtrDataText1.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -467,7 +467,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.xtrDataText2.ActivateAltAction = false;
             this.xtrDataText2.CharsList = "";
             this.xtrDataText2.ClearOnNew = true;
-            this.xtrDataText2.Id = ((uint)(1347084u));
+            this.xtrDataText2.Id = StringTable.Get(1347084);
             this.xtrDataText2.IsNeeded = false;
             this.xtrDataText2.IsUnique = false;
             this.xtrDataText2.LabelAreaWidthTemplate = "إسم الموظف";
@@ -490,7 +490,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.xtrDataText3.ActivateAltAction = false;
             this.xtrDataText3.CharsList = "";
             this.xtrDataText3.ClearOnNew = true;
-            this.xtrDataText3.Id = ((uint)(1347160u));
+            this.xtrDataText3.Id = StringTable.Get(1347160);
             this.xtrDataText3.IsNeeded = false;
             this.xtrDataText3.IsUnique = false;
             this.xtrDataText3.LabelAreaWidthTemplate = "بدايةالدخول";
@@ -647,7 +647,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.xtrDataDate1.DateType = Dalratra.IDateType.Miladi;
             this.xtrDataDate1.DateValue = 45559D;
             this.xtrDataDate1.DefaultValue = new System.DateTime(((long)(0)));
-            this.xtrDataDate1.Id = ((uint)(1347286u));
+            this.xtrDataDate1.Id = StringTable.Get(1347286);
             this.xtrDataDate1.LabelAreaWidthTemplate = "تاريخالفاتورة";
             this.xtrDataDate1.LabelText = "تاريخ المسح";
             this.xtrDataDate1.Location = new System.Drawing.Point(379, 37);
@@ -670,7 +670,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhBranch.ClearOnNew = true;
             this.SrhBranch.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhBranch.DefaultValue = "";
-            this.SrhBranch.Id = ((uint)(1347400u));
+            this.SrhBranch.Id = StringTable.Get(1347400);
             this.SrhBranch.IsNeeded = false;
             this.SrhBranch.IsUnique = false;
             this.SrhBranch.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -697,7 +697,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.xtrSearchData2.ClearOnNew = true;
             this.xtrSearchData2.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData2.DefaultValue = "";
-            this.xtrSearchData2.Id = ((uint)(1347494u));
+            this.xtrSearchData2.Id = StringTable.Get(1347494);
             this.xtrSearchData2.IsNeeded = false;
             this.xtrSearchData2.IsUnique = false;
             this.xtrSearchData2.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -725,7 +725,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhProject.ClearOnNew = true;
             this.SrhProject.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhProject.DefaultValue = "";
-            this.SrhProject.Id = ((uint)(1347570u));
+            this.SrhProject.Id = StringTable.Get(1347570);
             this.SrhProject.IsNeeded = false;
             this.SrhProject.IsUnique = false;
             this.SrhProject.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -752,7 +752,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhCreditCard.ClearOnNew = true;
             this.SrhCreditCard.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCreditCard.DefaultValue = "";
-            this.SrhCreditCard.Id = ((uint)(1347646u));
+            this.SrhCreditCard.Id = StringTable.Get(1347646);
             this.SrhCreditCard.IsNeeded = true;
             this.SrhCreditCard.IsUnique = false;
             this.SrhCreditCard.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -788,7 +788,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbNetTotal.Font = new System.Drawing.Font("Tahoma", 10F);
             this.NmbNetTotal.FormatCostom = "#####";
             this.NmbNetTotal.FormatType = Dalratra.IFormatetype.Ammount;
-            this.NmbNetTotal.Id = ((uint)(1347722u));
+            this.NmbNetTotal.Id = StringTable.Get(1347722);
             this.NmbNetTotal.IsNeeded = false;
             this.NmbNetTotal.IsUnique = false;
             this.NmbNetTotal.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -814,7 +814,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // LpEx
             // 
             this.LpEx.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.LpEx.Id = ((uint)(1347824u));
+            this.LpEx.Id = StringTable.Get(1347824);
             this.LpEx.Location = new System.Drawing.Point(632, 381);
             this.LpEx.Name = "LbVat";
             this.LpEx.Size = new System.Drawing.Size(96, 16);
@@ -835,7 +835,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbEx.DefaultValue = 0D;
             this.NmbEx.FormatCostom = "#####";
             this.NmbEx.FormatType = Dalratra.IFormatetype.Ammount;
-            this.NmbEx.Id = ((uint)(1347900u));
+            this.NmbEx.Id = StringTable.Get(1347900);
             this.NmbEx.IsNeeded = false;
             this.NmbEx.IsUnique = false;
             this.NmbEx.LabelAreaWidthTemplate = "";
@@ -860,7 +860,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // LpDs
             // 
             this.LpDs.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.LpDs.Id = ((uint)(1347990u));
+            this.LpDs.Id = StringTable.Get(1347990);
             this.LpDs.Location = new System.Drawing.Point(527, 381);
             this.LpDs.Name = "BtDisCount";
             this.LpDs.Size = new System.Drawing.Size(96, 16);
@@ -881,7 +881,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbDs.DefaultValue = 0D;
             this.NmbDs.FormatCostom = "#####";
             this.NmbDs.FormatType = Dalratra.IFormatetype.Ammount;
-            this.NmbDs.Id = ((uint)(1348066u));
+            this.NmbDs.Id = StringTable.Get(1348066);
             this.NmbDs.IsNeeded = false;
             this.NmbDs.IsUnique = false;
             this.NmbDs.LabelAreaWidthTemplate = "";
@@ -906,7 +906,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // LpTotal
             // 
             this.LpTotal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.LpTotal.Id = ((uint)(1348156u));
+            this.LpTotal.Id = StringTable.Get(1348156);
             this.LpTotal.Location = new System.Drawing.Point(391, 381);
             this.LpTotal.Name = "labelEx2";
             this.LpTotal.Size = new System.Drawing.Size(125, 16);
@@ -927,7 +927,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbTotal.DefaultValue = 0D;
             this.NmbTotal.FormatCostom = "#####";
             this.NmbTotal.FormatType = Dalratra.IFormatetype.Ammount;
-            this.NmbTotal.Id = ((uint)(1348250u));
+            this.NmbTotal.Id = StringTable.Get(1348250);
             this.NmbTotal.IsNeeded = false;
             this.NmbTotal.IsUnique = false;
             this.NmbTotal.LabelAreaWidthTemplate = "";
@@ -952,7 +952,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // BtBrowse
             // 
             this.BtBrowse.CommandType = Dalratra.Controls.Ribbon.CommandType.None;
-            this.BtBrowse.Id = ((uint)(1348346u));
+            this.BtBrowse.Id = StringTable.Get(1348346);
             this.BtBrowse.Location = new System.Drawing.Point(5, 365);
             this.BtBrowse.MyCommand = "";
             this.BtBrowse.Name = "BtBrowse";
@@ -983,7 +983,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // BtnPayments
             // 
-            this.BtnPayments.Id = ((uint)(1348444u));
+            this.BtnPayments.Id = StringTable.Get(1348444);
             this.BtnPayments.Location = new System.Drawing.Point(207, 77);
             this.BtnPayments.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtnPayments.Name = "BtnPayments";
@@ -996,7 +996,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // BtEntry
             // 
             this.BtEntry.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.BtEntry.Id = ((uint)(1348546u));
+            this.BtEntry.Id = StringTable.Get(1348546);
             this.BtEntry.Location = new System.Drawing.Point(5, 469);
             this.BtEntry.MyCommand = Dalratra.Classes.FormCommand.None;
             this.BtEntry.Name = "BtEntry";
@@ -1007,7 +1007,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // xtrToggleButton1
             // 
             this.xtrToggleButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.xtrToggleButton1.Id = ((uint)(1348622u));
+            this.xtrToggleButton1.Id = StringTable.Get(1348622);
             this.xtrToggleButton1.Location = new System.Drawing.Point(5, 441);
             this.xtrToggleButton1.Name = "xtrToggleButton1";
             this.xtrToggleButton1.Size = new System.Drawing.Size(132, 23);
@@ -1018,7 +1018,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             this.BtRBill.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.BtRBill.Enabled = false;
-            this.BtRBill.Id = ((uint)(1348698u));
+            this.BtRBill.Id = StringTable.Get(1348698);
             this.BtRBill.Location = new System.Drawing.Point(5, 497);
             this.BtRBill.Name = "BtRBill";
             this.BtRBill.PrepareChildItems = false;
@@ -1039,7 +1039,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.obdavoNavigationBar1.Controls.Add(this.separator4);
             this.obdavoNavigationBar1.Controls.Add(this.obdavoToggleButton1);
             this.obdavoNavigationBar1.Controls.Add(this.separator1);
-            this.obdavoNavigationBar1.Id = ((uint)(1348820u));
+            this.obdavoNavigationBar1.Id = StringTable.Get(1348820);
             this.obdavoNavigationBar1.Location = new System.Drawing.Point(5, 61);
             this.obdavoNavigationBar1.Name = "obdavoNavigationBar1";
             this.obdavoNavigationBar1.Size = new System.Drawing.Size(132, 223);
@@ -1051,7 +1051,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // separator5
             // 
-            this.separator5.Id = ((uint)(1348896u));
+            this.separator5.Id = StringTable.Get(1348896);
             this.separator5.Location = new System.Drawing.Point(2, 2);
             this.separator5.Name = "separator5";
             this.separator5.Orientation = Elegant.Ui.SeparatorOrientation.Horizontal;
@@ -1060,7 +1060,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // toggleButton1
             // 
-            this.toggleButton1.Id = ((uint)(1348972u));
+            this.toggleButton1.Id = StringTable.Get(1348972);
             this.toggleButton1.Location = new System.Drawing.Point(2, 9);
             this.toggleButton1.MyGroupBox = this.GrMain;
             this.toggleButton1.Name = "TgMain";
@@ -1068,7 +1068,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.toggleButton1.RadioGroupName = "Recipt";
             this.toggleButton1.Size = new System.Drawing.Size(128, 28);
             this.toggleButton1.SmallImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
-            new Elegant.Ui.ControlImage(((uint)(32664u)), ((System.Drawing.Image)(resources.GetObject("resource.AlternateImage")))),
+            new Elegant.Ui.ControlImage(StringTable.Get(32664), ((System.Drawing.Image)(resources.GetObject("resource.AlternateImage")))),
             }); 
             this.toggleButton1.TabIndex = 1;
             this.toggleButton1.Text = "عمليات الخدمة";
@@ -1096,7 +1096,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // ByAddOp
             // 
             this.ByAddOp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ByAddOp.Id = ((uint)(1349070u));
+            this.ByAddOp.Id = StringTable.Get(1349070);
             this.ByAddOp.Location = new System.Drawing.Point(633, 17);
             this.ByAddOp.MyCommand = Dalratra.Classes.FormCommand.None;
             this.ByAddOp.Name = "ByAddOp";
@@ -1122,7 +1122,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // separator2
             // 
-            this.separator2.Id = ((uint)(1349194u));
+            this.separator2.Id = StringTable.Get(1349194);
             this.separator2.Location = new System.Drawing.Point(2, 39);
             this.separator2.Name = "separator2";
             this.separator2.Orientation = Elegant.Ui.SeparatorOrientation.Horizontal;
@@ -1131,14 +1131,14 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // toggleButton2
             // 
-            this.toggleButton2.Id = ((uint)(1349270u));
+            this.toggleButton2.Id = StringTable.Get(1349270);
             this.toggleButton2.Location = new System.Drawing.Point(2, 46);
             this.toggleButton2.MyGroupBox = this.GrBill;
             this.toggleButton2.Name = "TgBill";
             this.toggleButton2.RadioGroupName = "Recipt";
             this.toggleButton2.Size = new System.Drawing.Size(128, 28);
             this.toggleButton2.SmallImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
-            new Elegant.Ui.ControlImage(((uint)(32664u)), ((System.Drawing.Image)(resources.GetObject("resource.AlternateImage1")))),
+            new Elegant.Ui.ControlImage(StringTable.Get(32664), ((System.Drawing.Image)(resources.GetObject("resource.AlternateImage1")))),
             }); 
             this.toggleButton2.TabIndex = 3;
             this.toggleButton2.Text = "فاتورة الخدمة";
@@ -1191,7 +1191,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.SrhCashAccount.ClearOnNew = true;
             this.SrhCashAccount.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCashAccount.DefaultValue = "";
-            this.SrhCashAccount.Id = ((uint)(1349346u));
+            this.SrhCashAccount.Id = StringTable.Get(1349346);
             this.SrhCashAccount.IsNeeded = false;
             this.SrhCashAccount.IsUnique = false;
             this.SrhCashAccount.LabelAreaWidthTemplate = "تاريخالفاتورة";
@@ -1226,7 +1226,7 @@ namespace Dalratra.Forms.DataEntry.Service
             this.NmbDownPayment.DefaultValue = 0D;
             this.NmbDownPayment.FormatCostom = "#####";
             this.NmbDownPayment.FormatType = Dalratra.IFormatetype.Ammount;
-            this.NmbDownPayment.Id = ((uint)(1349444u));
+            this.NmbDownPayment.Id = StringTable.Get(1349444);
             this.NmbDownPayment.IsNeeded = false;
             this.NmbDownPayment.IsUnique = false;
             this.NmbDownPayment.LabelAreaWidthTemplate = "";
@@ -1250,7 +1250,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // separator3
             // 
-            this.separator3.Id = ((uint)(1349520u));
+            this.separator3.Id = StringTable.Get(1349520);
             this.separator3.Location = new System.Drawing.Point(2, 76);
             this.separator3.Name = "separator3";
             this.separator3.Orientation = Elegant.Ui.SeparatorOrientation.Horizontal;
@@ -1259,14 +1259,14 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // TgOLD
             // 
-            this.TgOLD.Id = ((uint)(1349596u));
+            this.TgOLD.Id = StringTable.Get(1349596);
             this.TgOLD.Location = new System.Drawing.Point(2, 83);
             this.TgOLD.MyGroupBox = this.GrAccessories;
             this.TgOLD.Name = "TgIon";
             this.TgOLD.RadioGroupName = "Recipt";
             this.TgOLD.Size = new System.Drawing.Size(128, 28);
             this.TgOLD.SmallImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
-            new Elegant.Ui.ControlImage(((uint)(32664u)), ((System.Drawing.Image)(resources.GetObject("resource.AlternateImage2")))),
+            new Elegant.Ui.ControlImage(StringTable.Get(32664), ((System.Drawing.Image)(resources.GetObject("resource.AlternateImage2")))),
             }); 
             this.TgOLD.TabIndex = 11;
             this.TgOLD.Text = "إختيار الملاحظات";
@@ -1294,7 +1294,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // separator4
             // 
-            this.separator4.Id = ((uint)(1349810u));
+            this.separator4.Id = StringTable.Get(1349810);
             this.separator4.Location = new System.Drawing.Point(2, 113);
             this.separator4.Name = "separator4";
             this.separator4.Orientation = Elegant.Ui.SeparatorOrientation.Horizontal;
@@ -1303,14 +1303,14 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // obdavoToggleButton1
             // 
-            this.obdavoToggleButton1.Id = ((uint)(1349886u));
+            this.obdavoToggleButton1.Id = StringTable.Get(1349886);
             this.obdavoToggleButton1.Location = new System.Drawing.Point(2, 120);
             this.obdavoToggleButton1.MyGroupBox = this.GrInfo;
             this.obdavoToggleButton1.Name = "TgIon";
             this.obdavoToggleButton1.RadioGroupName = "Recipt";
             this.obdavoToggleButton1.Size = new System.Drawing.Size(128, 28);
             this.obdavoToggleButton1.SmallImages.Images.AddRange(new Elegant.Ui.ControlImage[] {
-            new Elegant.Ui.ControlImage(((uint)(32664u)), ((System.Drawing.Image)(resources.GetObject("resource.AlternateImage3")))),
+            new Elegant.Ui.ControlImage(StringTable.Get(32664), ((System.Drawing.Image)(resources.GetObject("resource.AlternateImage3")))),
             }); 
             this.obdavoToggleButton1.TabIndex = 9;
             this.obdavoToggleButton1.Text = "عن الخدمة";
@@ -1337,7 +1337,7 @@ namespace Dalratra.Forms.DataEntry.Service
             // 
             // separator1
             // 
-            this.separator1.Id = ((uint)(1349962u));
+            this.separator1.Id = StringTable.Get(1349962);
             this.separator1.Location = new System.Drawing.Point(2, 150);
             this.separator1.Name = "separator1";
             this.separator1.Orientation = Elegant.Ui.SeparatorOrientation.Horizontal;

@@ -92,7 +92,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             TbG.ExpandedHeight = 200;
             Gps.PrepareMe();
             this.obdavoUnderControl1.Controls.Add(TbG);
-            TbG.Text = this.Translator.Term("Listed Items Groups");
+            TbG.Text = Translator.Term("Listed Items Groups");
         }
         public BillsManagment():base()
         {

@@ -25,7 +25,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbDefPay.FormatInfo = null;
             this.CmbDefPay.FormatString = "";
             this.CmbDefPay.FormattingEnabled = false;
-            this.CmbDefPay.Id = 1254554;
+            this.CmbDefPay.Id = StringTable.Get(1254554);
             this.CmbDefPay.IsNeeded = false;
             this.CmbDefPay.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbDefPay.LabelText = "חשבון ברירת מחדל";
@@ -47,7 +47,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // Btn
             //
             this.Btn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.Btn.Id = 1254630;
+            this.Btn.Id = StringTable.Get(1254630);
             this.Btn.Location = new System.Drawing.Point(677, 230);
             this.Btn.MyCommand = FormCommand.None;
             this.Btn.Name = "Btn";
@@ -72,7 +72,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBillTp.FormatInfo = null;
             this.CmbBillTp.FormatString = "";
             this.CmbBillTp.FormattingEnabled = false;
-            this.CmbBillTp.Id = 1254706;
+            this.CmbBillTp.Id = StringTable.Get(1254706);
             this.CmbBillTp.IsNeeded = false;
             this.CmbBillTp.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbBillTp.LabelText = "בסיס לתחשיב";
@@ -105,7 +105,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbPriceType.FormatInfo = null;
             this.CmbPriceType.FormatString = "";
             this.CmbPriceType.FormattingEnabled = false;
-            this.CmbPriceType.Id = 1254782;
+            this.CmbPriceType.Id = StringTable.Get(1254782);
             this.CmbPriceType.IsNeeded = false;
             this.CmbPriceType.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbPriceType.LabelText = "סוג תמחיר";
@@ -138,7 +138,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbSide.FormatInfo = null;
             this.CmbSide.FormatString = "";
             this.CmbSide.FormattingEnabled = false;
-            this.CmbSide.Id = 1254858;
+            this.CmbSide.Id = StringTable.Get(1254858);
             this.CmbSide.IsNeeded = false;
             this.CmbSide.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbSide.LabelText = "צד";
@@ -172,7 +172,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBarcodeType.FormatInfo = null;
             this.CmbBarcodeType.FormatString = "";
             this.CmbBarcodeType.FormattingEnabled = false;
-            this.CmbBarcodeType.Id = 1254934;
+            this.CmbBarcodeType.Id = StringTable.Get(1254934);
             this.CmbBarcodeType.IsNeeded = false;
             this.CmbBarcodeType.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbBarcodeType.LabelText = "סוג ברקוד למעקב";
@@ -205,7 +205,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbUnit.FormatInfo = null;
             this.CmbUnit.FormatString = "";
             this.CmbUnit.FormattingEnabled = false;
-            this.CmbUnit.Id = 1255010;
+            this.CmbUnit.Id = StringTable.Get(1255010);
             this.CmbUnit.IsNeeded = false;
             this.CmbUnit.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbUnit.LabelText = "יחידת מדידה";
@@ -237,7 +237,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.NmbTypeNumber.ExtraKeysCondition = null;
             this.NmbTypeNumber.FormatCostom = "#";
             this.NmbTypeNumber.FormatType = IFormatetype.Custom;
-            this.NmbTypeNumber.Id = 1255120;
+            this.NmbTypeNumber.Id = StringTable.Get(1255120);
             this.NmbTypeNumber.IsNeeded = true;
             this.NmbTypeNumber.IsUnique = true;
             this.NmbTypeNumber.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
@@ -272,7 +272,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbBillMethod.FormatInfo = null;
             this.CmbBillMethod.FormatString = "";
             this.CmbBillMethod.FormattingEnabled = false;
-            this.CmbBillMethod.Id = 1255196;
+            this.CmbBillMethod.Id = StringTable.Get(1255196);
             this.CmbBillMethod.IsNeeded = false;
             this.CmbBillMethod.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbBillMethod.LabelText = "מקור מספור שטרות";
@@ -295,7 +295,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // BtExtraValues
             //
             this.BtExtraValues.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BtExtraValues.Id = 1255326;
+            this.BtExtraValues.Id = StringTable.Get(1255326);
             this.BtExtraValues.Location = new System.Drawing.Point(677, 259);
             this.BtExtraValues.MyCommand = FormCommand.None;
             this.BtExtraValues.Name = "BtExtraValues";
@@ -321,7 +321,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbAttType.FormatInfo = null;
             this.CmbAttType.FormatString = "";
             this.CmbAttType.FormattingEnabled = false;
-            this.CmbAttType.Id = 1255432;
+            this.CmbAttType.Id = StringTable.Get(1255432);
             this.CmbAttType.IsNeeded = false;
             this.CmbAttType.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbAttType.LabelText = "סוג נוכחות ";
@@ -343,7 +343,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // BtPoints
             //
             this.BtPoints.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BtPoints.Id = 1255508;
+            this.BtPoints.Id = StringTable.Get(1255508);
             this.BtPoints.Location = new System.Drawing.Point(677, 201);
             this.BtPoints.MyCommand = FormCommand.None;
             this.BtPoints.Name = "BtPoints";
@@ -361,7 +361,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData28.ClearOnNew = true;
             this.xtrSearchData28.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData28.DefaultValue = "";
-            this.xtrSearchData28.Id = 1255604;
+            this.xtrSearchData28.Id = StringTable.Get(1255604);
             this.xtrSearchData28.IsNeeded = false;
             this.xtrSearchData28.IsUnique = false;
             this.xtrSearchData28.LabelAreaWidthTemplate = "";
@@ -388,7 +388,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.enterCheckBoxData6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.enterCheckBoxData6.CommandKey = "";
             this.enterCheckBoxData6.DefaultValue = false;
-            this.enterCheckBoxData6.Id = 1255776;
+            this.enterCheckBoxData6.Id = StringTable.Get(1255776);
             this.enterCheckBoxData6.Location = new System.Drawing.Point(707, 290);
             this.enterCheckBoxData6.Name = "enterCheckBoxData6";
             this.enterCheckBoxData6.SaveInField = "InEditLock";
@@ -401,7 +401,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // BtRelationsExceptions
             //
             this.BtRelationsExceptions.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BtRelationsExceptions.Id = 1255928;
+            this.BtRelationsExceptions.Id = StringTable.Get(1255928);
             this.BtRelationsExceptions.Location = new System.Drawing.Point(677, 172);
             this.BtRelationsExceptions.MyCommand = FormCommand.None;
             this.BtRelationsExceptions.Name = "BtRelationsExceptions";
@@ -417,7 +417,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.enterCheckBoxData7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.enterCheckBoxData7.CommandKey = "";
             this.enterCheckBoxData7.DefaultValue = false;
-            this.enterCheckBoxData7.Id = 1256094;
+            this.enterCheckBoxData7.Id = StringTable.Get(1256094);
             this.enterCheckBoxData7.Location = new System.Drawing.Point(685, 316);
             this.enterCheckBoxData7.Name = "enterCheckBoxData7";
             this.enterCheckBoxData7.SaveInField = "InAutoLock";
@@ -441,7 +441,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbRecipientPayType.FormatInfo = null;
             this.CmbRecipientPayType.FormatString = "";
             this.CmbRecipientPayType.FormattingEnabled = false;
-            this.CmbRecipientPayType.Id = 1256272;
+            this.CmbRecipientPayType.Id = StringTable.Get(1256272);
             this.CmbRecipientPayType.IsNeeded = false;
             this.CmbRecipientPayType.LabelAreaWidthTemplate = "ניתן תצוגה של סדר יום";
             this.CmbRecipientPayType.LabelText = "שיטת בחירת חשבון";
@@ -465,7 +465,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.NmbDefVarUnit.BannerTextStyle = System.Drawing.FontStyle.Regular;
             this.NmbDefVarUnit.DefaultValue = 1;
             this.NmbDefVarUnit.EditorImage = null;
-            this.NmbDefVarUnit.Id = 1256476;
+            this.NmbDefVarUnit.Id = StringTable.Get(1256476);
             this.NmbDefVarUnit.LabelAreaWidthTemplate = "משך לאחר קליטה";
             this.NmbDefVarUnit.LabelText = "יחידת מדידה";
             this.NmbDefVarUnit.Location = new System.Drawing.Point(415, 231);

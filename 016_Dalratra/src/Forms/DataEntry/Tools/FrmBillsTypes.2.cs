@@ -3,17 +3,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using Dalratra.Forms.Warehouses;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Forms.InheritsXtra.ExUsedForms;
-using Dalratra.Forms.Xtra.Ribbon;
 using Dalratra.Forms.Tools.RelatedForms;
 using Dalratra.Forms.DataEntry.Warehouses;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Classes;
-using Xtra.Localization;
 using Dalratra.Controls.ElnoRa;
-using Dalratra.Controls.Enter;
 using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Tools

@@ -26,7 +26,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.ChkContinuousInventory.CommandKey = "";
             this.ChkContinuousInventory.DefaultValue = false;
-            this.ChkContinuousInventory.Id = ((int)(27942008));
+            this.ChkContinuousInventory.Id = StringTable.Get(27942008);
             this.ChkContinuousInventory.Location = new System.Drawing.Point(10, 268);
             this.ChkContinuousInventory.Name = "ChkContinuousInventory";
             this.ChkContinuousInventory.SaveInField = "CntuInventoryCalcy";
@@ -57,7 +57,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel1
             // 
-            this.obdavoLabel1.Id = ((int)(27943644));
+            this.obdavoLabel1.Id = StringTable.Get(27943644);
             this.obdavoLabel1.Location = new System.Drawing.Point(11, 11);
             this.obdavoLabel1.Name = "obdavoLabel1";
             this.obdavoLabel1.Size = new System.Drawing.Size(209, 15);
@@ -67,7 +67,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel18
             // 
-            this.obdavoLabel18.Id = ((int)(27943720));
+            this.obdavoLabel18.Id = StringTable.Get(27943720);
             this.obdavoLabel18.Location = new System.Drawing.Point(11, 51);
             this.obdavoLabel18.Name = "obdavoLabel18";
             this.obdavoLabel18.Size = new System.Drawing.Size(209, 15);
@@ -80,7 +80,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhCntuCost.ClearOnNew = true;
             this.SrhCntuCost.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCntuCost.DefaultValue = "";
-            this.SrhCntuCost.Id = ((int)(27943796));
+            this.SrhCntuCost.Id = StringTable.Get(27943796);
             this.SrhCntuCost.IsNeeded = false;
             this.SrhCntuCost.IsUnique = false;
             this.SrhCntuCost.LabelAreaWidthTemplate = "";
@@ -106,7 +106,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData30.ClearOnNew = true;
             this.xtrSearchData30.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData30.DefaultValue = "";
-            this.xtrSearchData30.Id = ((int)(27943872));
+            this.xtrSearchData30.Id = StringTable.Get(27943872);
             this.xtrSearchData30.IsNeeded = false;
             this.xtrSearchData30.IsUnique = false;
             this.xtrSearchData30.LabelAreaWidthTemplate = "";
@@ -133,7 +133,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.SrhCntuStore.ClearOnNew = true;
             this.SrhCntuStore.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.SrhCntuStore.DefaultValue = "";
-            this.SrhCntuStore.Id = ((int)(27943948));
+            this.SrhCntuStore.Id = StringTable.Get(27943948);
             this.SrhCntuStore.IsNeeded = false;
             this.SrhCntuStore.IsUnique = false;
             this.SrhCntuStore.LabelAreaWidthTemplate = "";
@@ -156,7 +156,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel6
             // 
-            this.obdavoLabel6.Id = ((int)(27944024));
+            this.obdavoLabel6.Id = StringTable.Get(27944024);
             this.obdavoLabel6.Location = new System.Drawing.Point(9, 188);
             this.obdavoLabel6.Name = "obdavoLabel6";
             this.obdavoLabel6.Size = new System.Drawing.Size(232, 15);
@@ -166,7 +166,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel7
             // 
-            this.obdavoLabel7.Id = ((int)(27944100));
+            this.obdavoLabel7.Id = StringTable.Get(27944100);
             this.obdavoLabel7.Location = new System.Drawing.Point(9, 227);
             this.obdavoLabel7.Name = "obdavoLabel7";
             this.obdavoLabel7.Size = new System.Drawing.Size(232, 15);
@@ -179,7 +179,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData5.ClearOnNew = true;
             this.xtrSearchData5.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData5.DefaultValue = "";
-            this.xtrSearchData5.Id = ((int)(27944176));
+            this.xtrSearchData5.Id = StringTable.Get(27944176);
             this.xtrSearchData5.IsNeeded = false;
             this.xtrSearchData5.IsUnique = false;
             this.xtrSearchData5.LabelAreaWidthTemplate = "";
@@ -205,7 +205,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData6.ClearOnNew = true;
             this.xtrSearchData6.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData6.DefaultValue = "";
-            this.xtrSearchData6.Id = ((int)(27944252));
+            this.xtrSearchData6.Id = StringTable.Get(27944252);
             this.xtrSearchData6.IsNeeded = false;
             this.xtrSearchData6.IsUnique = false;
             this.xtrSearchData6.LabelAreaWidthTemplate = "";
@@ -228,7 +228,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel4
             // 
-            this.obdavoLabel4.Id = ((int)(27944328));
+            this.obdavoLabel4.Id = StringTable.Get(27944328);
             this.obdavoLabel4.Location = new System.Drawing.Point(10, 110);
             this.obdavoLabel4.Name = "obdavoLabel4";
             this.obdavoLabel4.Size = new System.Drawing.Size(232, 15);
@@ -238,7 +238,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel5
             // 
-            this.obdavoLabel5.Id = ((int)(27944404));
+            this.obdavoLabel5.Id = StringTable.Get(27944404);
             this.obdavoLabel5.Location = new System.Drawing.Point(10, 149);
             this.obdavoLabel5.Name = "obdavoLabel5";
             this.obdavoLabel5.Size = new System.Drawing.Size(232, 15);
@@ -251,7 +251,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData3.ClearOnNew = true;
             this.xtrSearchData3.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData3.DefaultValue = "";
-            this.xtrSearchData3.Id = ((int)(27944480));
+            this.xtrSearchData3.Id = StringTable.Get(27944480);
             this.xtrSearchData3.IsNeeded = false;
             this.xtrSearchData3.IsUnique = false;
             this.xtrSearchData3.LabelAreaWidthTemplate = "";
@@ -277,7 +277,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData4.ClearOnNew = true;
             this.xtrSearchData4.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData4.DefaultValue = "";
-            this.xtrSearchData4.Id = ((int)(27944556));
+            this.xtrSearchData4.Id = StringTable.Get(27944556);
             this.xtrSearchData4.IsNeeded = false;
             this.xtrSearchData4.IsUnique = false;
             this.xtrSearchData4.LabelAreaWidthTemplate = "";
@@ -300,7 +300,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel9
             // 
-            this.obdavoLabel9.Id = ((int)(27944632));
+            this.obdavoLabel9.Id = StringTable.Get(27944632);
             this.obdavoLabel9.Location = new System.Drawing.Point(10, 32);
             this.obdavoLabel9.Name = "obdavoLabel9";
             this.obdavoLabel9.Size = new System.Drawing.Size(232, 15);
@@ -310,7 +310,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel10
             // 
-            this.obdavoLabel10.Id = ((int)(27944708));
+            this.obdavoLabel10.Id = StringTable.Get(27944708);
             this.obdavoLabel10.Location = new System.Drawing.Point(10, 71);
             this.obdavoLabel10.Name = "obdavoLabel10";
             this.obdavoLabel10.Size = new System.Drawing.Size(232, 15);
@@ -323,7 +323,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData9.ClearOnNew = true;
             this.xtrSearchData9.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData9.DefaultValue = "";
-            this.xtrSearchData9.Id = ((int)(27944784));
+            this.xtrSearchData9.Id = StringTable.Get(27944784);
             this.xtrSearchData9.IsNeeded = false;
             this.xtrSearchData9.IsUnique = false;
             this.xtrSearchData9.LabelAreaWidthTemplate = "";
@@ -349,7 +349,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData10.ClearOnNew = true;
             this.xtrSearchData10.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData10.DefaultValue = "";
-            this.xtrSearchData10.Id = ((int)(27944860));
+            this.xtrSearchData10.Id = StringTable.Get(27944860);
             this.xtrSearchData10.IsNeeded = false;
             this.xtrSearchData10.IsUnique = false;
             this.xtrSearchData10.LabelAreaWidthTemplate = "";
@@ -431,7 +431,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.enterCheckBoxData9.CommandKey = "";
             this.enterCheckBoxData9.DefaultValue = false;
-            this.enterCheckBoxData9.Id = ((int)(27944968));
+            this.enterCheckBoxData9.Id = StringTable.Get(27944968);
             this.enterCheckBoxData9.Location = new System.Drawing.Point(9, 407);
             this.enterCheckBoxData9.Name = "enterCheckBoxData9";
             this.enterCheckBoxData9.SaveInField = "IsTransferCost";
@@ -445,7 +445,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.ChkTotalIncludeTax.CommandKey = "";
             this.ChkTotalIncludeTax.DefaultValue = false;
-            this.ChkTotalIncludeTax.Id = ((int)(27945032));
+            this.ChkTotalIncludeTax.Id = StringTable.Get(27945032);
             this.ChkTotalIncludeTax.Location = new System.Drawing.Point(9, 384);
             this.ChkTotalIncludeTax.Name = "ChkTotalIncludeTax";
             this.ChkTotalIncludeTax.SaveInField = "TotalIncludeTax";
@@ -459,7 +459,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.ChkBooleanOption10.CommandKey = "";
             this.ChkBooleanOption10.DefaultValue = false;
-            this.ChkBooleanOption10.Id = ((int)(27945186));
+            this.ChkBooleanOption10.Id = StringTable.Get(27945186);
             this.ChkBooleanOption10.Location = new System.Drawing.Point(9, 338);
             this.ChkBooleanOption10.Name = "ChkBooleanOption10";
             this.ChkBooleanOption10.SaveInField = "SetDataToBarcode";
@@ -473,7 +473,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.ChkBooleanOption14.CommandKey = "";
             this.ChkBooleanOption14.DefaultValue = false;
-            this.ChkBooleanOption14.Id = ((int)(27945302));
+            this.ChkBooleanOption14.Id = StringTable.Get(27945302);
             this.ChkBooleanOption14.Location = new System.Drawing.Point(9, 361);
             this.ChkBooleanOption14.Name = "ChkBooleanOption14";
             this.ChkBooleanOption14.SaveInField = "IsUnAllowReturn";
@@ -487,7 +487,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             this.ChkOfficialInvoice.CommandKey = "";
             this.ChkOfficialInvoice.DefaultValue = false;
-            this.ChkOfficialInvoice.Id = ((int)(27945378));
+            this.ChkOfficialInvoice.Id = StringTable.Get(27945378);
             this.ChkOfficialInvoice.Location = new System.Drawing.Point(9, 285);
             this.ChkOfficialInvoice.Name = "ChkOfficialInvoice";
             this.ChkOfficialInvoice.SaveInField = "IsOfficialInvoice";
@@ -511,7 +511,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbTaxMethod.FormatInfo = null;
             this.CmbTaxMethod.FormatString = "";
             this.CmbTaxMethod.FormattingEnabled = false;
-            this.CmbTaxMethod.Id = ((int)(27945530));
+            this.CmbTaxMethod.Id = StringTable.Get(27945530);
             this.CmbTaxMethod.IsNeeded = false;
             this.CmbTaxMethod.LabelAreaWidthTemplate = "الخصم على الاجماليات";
             this.CmbTaxMethod.LabelText = "طريقة احتساب الضريبة";
@@ -532,7 +532,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel27
             // 
-            this.obdavoLabel27.Id = ((int)(27945610));
+            this.obdavoLabel27.Id = StringTable.Get(27945610);
             this.obdavoLabel27.Location = new System.Drawing.Point(9, 123);
             this.obdavoLabel27.Name = "obdavoLabel27";
             this.obdavoLabel27.Size = new System.Drawing.Size(232, 15);
@@ -545,7 +545,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData32.ClearOnNew = true;
             this.xtrSearchData32.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData32.DefaultValue = "";
-            this.xtrSearchData32.Id = ((int)(27945710));
+            this.xtrSearchData32.Id = StringTable.Get(27945710);
             this.xtrSearchData32.IsNeeded = false;
             this.xtrSearchData32.IsUnique = false;
             this.xtrSearchData32.LabelAreaWidthTemplate = "";
@@ -571,7 +571,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataText3.ActivateAltAction = false;
             this.xtrDataText3.CharsList = "";
             this.xtrDataText3.ClearOnNew = true;
-            this.xtrDataText3.Id = ((int)(27945752));
+            this.xtrDataText3.Id = StringTable.Get(27945752);
             this.xtrDataText3.IsNeeded = false;
             this.xtrDataText3.IsUnique = true;
             this.xtrDataText3.LabelAreaWidthTemplate = "الخصم على الاجماليات";
@@ -591,7 +591,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel11
             // 
-            this.obdavoLabel11.Id = ((int)(27945778));
+            this.obdavoLabel11.Id = StringTable.Get(27945778);
             this.obdavoLabel11.Location = new System.Drawing.Point(9, 70);
             this.obdavoLabel11.Name = "obdavoLabel11";
             this.obdavoLabel11.Size = new System.Drawing.Size(232, 15);
@@ -601,7 +601,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // 
             // obdavoLabel8
             // 
-            this.obdavoLabel8.Id = ((int)(27945854));
+            this.obdavoLabel8.Id = StringTable.Get(27945854);
             this.obdavoLabel8.Location = new System.Drawing.Point(9, 176);
             this.obdavoLabel8.Name = "obdavoLabel8";
             this.obdavoLabel8.Size = new System.Drawing.Size(232, 15);
@@ -614,7 +614,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData8.ClearOnNew = true;
             this.xtrSearchData8.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData8.DefaultValue = "";
-            this.xtrSearchData8.Id = ((int)(27945930));
+            this.xtrSearchData8.Id = StringTable.Get(27945930);
             this.xtrSearchData8.IsNeeded = false;
             this.xtrSearchData8.IsUnique = false;
             this.xtrSearchData8.LabelAreaWidthTemplate = "";
@@ -640,7 +640,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData7.ClearOnNew = true;
             this.xtrSearchData7.CostomFilter = Dalratra.CustomSecurityFilter.NeedToSet;
             this.xtrSearchData7.DefaultValue = "";
-            this.xtrSearchData7.Id = ((int)(27946006));
+            this.xtrSearchData7.Id = StringTable.Get(27946006);
             this.xtrSearchData7.IsNeeded = false;
             this.xtrSearchData7.IsUnique = false;
             this.xtrSearchData7.LabelAreaWidthTemplate = "";
@@ -673,7 +673,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber3.ExtraKeysCondition = null;
             this.xtrDataNumber3.FormatCostom = "0.00";
             this.xtrDataNumber3.FormatType = Dalratra.IFormatetype.Custom;
-            this.xtrDataNumber3.Id = ((int)(27946082));
+            this.xtrDataNumber3.Id = StringTable.Get(27946082);
             this.xtrDataNumber3.IsNeeded = false;
             this.xtrDataNumber3.IsUnique = false;
             this.xtrDataNumber3.LabelAreaWidthTemplate = "الخصم على السطور";
@@ -705,7 +705,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataNumber1.ExtraKeysCondition = null;
             this.xtrDataNumber1.FormatCostom = "0.00";
             this.xtrDataNumber1.FormatType = Dalratra.IFormatetype.Custom;
-            this.xtrDataNumber1.Id = ((int)(27946162));
+            this.xtrDataNumber1.Id = StringTable.Get(27946162);
             this.xtrDataNumber1.IsNeeded = false;
             this.xtrDataNumber1.IsUnique = false;
             this.xtrDataNumber1.LabelAreaWidthTemplate = "الخصم على السطور";

@@ -123,7 +123,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             CmbDefPay.ValueMember = "Val";
             CmbDefPay.DisplayMember = "Term";
             // A new record's currency starts as the database's default currency.
-            this.SrhCurrency.DefaultKey = this.DatabaseProperties.DefaultCurrency;
+            this.SrhCurrency.DefaultKey = DatabaseProperties.DefaultCurrency;
             this.PnlOptions.MyView.ItemChecked += new ItemCheckedEventHandler(this.MyView_ItemChecked);
             DataTable DT = new DataTable();
             DT.Columns.Add("Val", typeof(int));

@@ -1667,7 +1667,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbType.ClearOnNew = false;
             this.CmbType.DataValue = null;
             this.CmbType.DefaultValue = null;
-            this.CmbType.DisplayMember = ((object)(StringTable.Get(111078)));
+            this.CmbType.DisplayMember = ((string)(StringTable.Get(111078)));
             this.CmbType.DisplayMemberIsTerm = true;
             this.CmbType.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.CmbType.DroppedDown = false;
@@ -1701,7 +1701,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbAcType.ClearOnNew = false;
             this.CmbAcType.DataValue = null;
             this.CmbAcType.DefaultValue = null;
-            this.CmbAcType.DisplayMember = ((object)(StringTable.Get(111078)));
+            this.CmbAcType.DisplayMember = ((string)(StringTable.Get(111078)));
             this.CmbAcType.DisplayMemberIsTerm = true;
             this.CmbAcType.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.CmbAcType.DroppedDown = false;
@@ -1735,7 +1735,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbPrice2.ClearOnNew = false;
             this.CmbPrice2.DataValue = null;
             this.CmbPrice2.DefaultValue = null;
-            this.CmbPrice2.DisplayMember = ((object)(StringTable.Get(111078)));
+            this.CmbPrice2.DisplayMember = ((string)(StringTable.Get(111078)));
             this.CmbPrice2.DisplayMemberIsTerm = true;
             this.CmbPrice2.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.CmbPrice2.DroppedDown = false;
@@ -2073,7 +2073,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.CmbUPrice2.ClearOnNew = false;
             this.CmbUPrice2.DataValue = null;
             this.CmbUPrice2.DefaultValue = null;
-            this.CmbUPrice2.DisplayMember = ((object)(StringTable.Get(111078)));
+            this.CmbUPrice2.DisplayMember = ((string)(StringTable.Get(111078)));
             this.CmbUPrice2.DisplayMemberIsTerm = true;
             this.CmbUPrice2.DrawMode = System.Windows.Forms.DrawMode.Normal;
             this.CmbUPrice2.DroppedDown = false;

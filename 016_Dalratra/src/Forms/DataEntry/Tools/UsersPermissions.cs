@@ -13,7 +13,7 @@ using Dalratra.Controls.VSControls;
 using Dalratra.Forms.InheritsXtra;
 namespace Dalratra.Forms.DataEntry.Tools
 {
-	public class UsersPermissions : FormDataEntryXtra
+	public partial class UsersPermissions : FormDataEntryXtra
 	{
 		private XtrDataColor BtColor;
 		private IContainer components;

@@ -16,7 +16,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
     /// row, the title and the bond type default are all looked up under "FrmBond", not the class
     /// name.
     /// </summary>
-    public class FrmBondOLD : FormDataEntry
+    public partial class FrmBondOLD : FormDataEntry
     {
         private System.ComponentModel.IContainer components = null;
         private Dalratra.Controls.Ribbon.ObdavoLabel obdavoLabel3;

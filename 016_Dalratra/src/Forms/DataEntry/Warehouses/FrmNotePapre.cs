@@ -30,7 +30,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
     {
         public bool TempOption = false;
         TBReader MyOrd;
-        XtrColInformations RateCol = null;
+        XtrColInformations RateCol;
         EntryGridLocker EgCls = null;
 
         #region Designing

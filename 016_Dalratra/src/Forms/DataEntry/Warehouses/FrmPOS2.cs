@@ -12,7 +12,7 @@ using Size = System.Drawing.Size;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
-    public class FrmPOS2 : POS
+    public partial class FrmPOS2 : POS
     {
         internal Dalratra.Controls.EnterDataXtra.NumberButtons Nmbs;
         private IContainer components;

@@ -29,7 +29,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
-	public class InventoryAdjustmentBill : FormDataEntryXtra
+	public partial class InventoryAdjustmentBill : FormDataEntryXtra
 	{
 		private AddAgentAccountLoc AgntLocker;
 		private TBReader MyOdr;

@@ -416,7 +416,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             }
             CmbTables.Text = MyReader.GetString("tables");
             // With BtTg2 pressed and option Truck.1 off, the loaded bill cannot be updated.
-            if (BtTg2.Pressed && !this.DatabaseProperties.GeneralProperties.GetBoolean("Truck.1")) AllowUpdate = false;
+            if (BtTg2.Pressed && !DatabaseProperties.GeneralProperties.GetBoolean("Truck.1")) AllowUpdate = false;
             ResitTaxvalue();
             // This is cleared last, because the recalculations above change field values.
             DataChanged = false;

@@ -97,10 +97,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.TxCode.ActivateAltAction = false;
             this.TxCode.CharsList = "";
             this.TxCode.ClearOnNew = true;
-            this.TxCode.Id = 1681970;
+            this.TxCode.Id = StringTable.Get(1681970);
             this.TxCode.IsNeeded = true;
             this.TxCode.IsUnique = true;
-            this.TxCode.LabelAreaWidthTemplate = 88810;
+            this.TxCode.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.TxCode.LabelText = "93380";
             this.TxCode.LabelTip = "";
             this.TxCode.Location = new System.Drawing.Point(8, 41);
@@ -123,10 +123,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             | System.Windows.Forms.AnchorStyles.Right)));
             this.enterTextData2.CharsList = "";
             this.enterTextData2.ClearOnNew = true;
-            this.enterTextData2.Id = 1682046;
+            this.enterTextData2.Id = StringTable.Get(1682046);
             this.enterTextData2.IsNeeded = true;
             this.enterTextData2.IsUnique = true;
-            this.enterTextData2.LabelAreaWidthTemplate = 88810;
+            this.enterTextData2.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.enterTextData2.LabelText = "120110";
             this.enterTextData2.LabelTip = "";
             this.enterTextData2.Location = new System.Drawing.Point(8, 71);
@@ -150,10 +150,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             | System.Windows.Forms.AnchorStyles.Right)));
             this.enterTextData3.CharsList = "";
             this.enterTextData3.ClearOnNew = true;
-            this.enterTextData3.Id = 1682122;
+            this.enterTextData3.Id = StringTable.Get(1682122);
             this.enterTextData3.IsNeeded = false;
             this.enterTextData3.IsUnique = false;
-            this.enterTextData3.LabelAreaWidthTemplate = 88810;
+            this.enterTextData3.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.enterTextData3.LabelText = "99302";
             this.enterTextData3.LabelTip = "";
             this.enterTextData3.Location = new System.Drawing.Point(8, 251);
@@ -177,10 +177,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhMainStore.ClearOnNew = false;
             this.SrhMainStore.CostomFilter = CustomSecurityFilter.NeedToSet;
             this.SrhMainStore.DefaultValue = "";
-            this.SrhMainStore.Id = 1682198;
+            this.SrhMainStore.Id = StringTable.Get(1682198);
             this.SrhMainStore.IsNeeded = false;
             this.SrhMainStore.IsUnique = false;
-            this.SrhMainStore.LabelAreaWidthTemplate = 88810;
+            this.SrhMainStore.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.SrhMainStore.LabelText = "331522";
             this.SrhMainStore.LabelTip = "";
             this.SrhMainStore.Location = new System.Drawing.Point(8, 131);
@@ -204,7 +204,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // 
             this.BtBrowse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.BtBrowse.CommandType = Dalratra.Controls.Ribbon.CommandType.None;
-            this.BtBrowse.Id = 1682302;
+            this.BtBrowse.Id = StringTable.Get(1682302);
             this.BtBrowse.Location = new System.Drawing.Point(431, 176);
             this.BtBrowse.MyCommand = "";
             this.BtBrowse.Name = "BtBrowse";
@@ -243,9 +243,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.securityComboBox1.FormatInfo = ((System.IFormatProvider)(null));
             this.securityComboBox1.FormatString = "";
             this.securityComboBox1.FormattingEnabled = false;
-            this.securityComboBox1.Id = 1682378;
+            this.securityComboBox1.Id = StringTable.Get(1682378);
             this.securityComboBox1.ItemHeight = 23;
-            this.securityComboBox1.LabelAreaWidthTemplate = 88810;
+            this.securityComboBox1.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.securityComboBox1.LabelText = "99844";
             this.securityComboBox1.Location = new System.Drawing.Point(8, 11);
             this.securityComboBox1.Name = "SecTypeCombo";
@@ -260,10 +260,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhBalance.ClearOnNew = false;
             this.SrhBalance.CostomFilter = CustomSecurityFilter.NeedToSet;
             this.SrhBalance.DefaultValue = "";
-            this.SrhBalance.Id = 1682454;
+            this.SrhBalance.Id = StringTable.Get(1682454);
             this.SrhBalance.IsNeeded = false;
             this.SrhBalance.IsUnique = false;
-            this.SrhBalance.LabelAreaWidthTemplate = 88810;
+            this.SrhBalance.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.SrhBalance.LabelText = "183960";
             this.SrhBalance.LabelTip = "";
             this.SrhBalance.Location = new System.Drawing.Point(8, 191);
@@ -287,10 +287,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.SrhTrade.ClearOnNew = false;
             this.SrhTrade.CostomFilter = CustomSecurityFilter.NeedToSet;
             this.SrhTrade.DefaultValue = "";
-            this.SrhTrade.Id = 1682530;
+            this.SrhTrade.Id = StringTable.Get(1682530);
             this.SrhTrade.IsNeeded = false;
             this.SrhTrade.IsUnique = false;
-            this.SrhTrade.LabelAreaWidthTemplate = 88810;
+            this.SrhTrade.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.SrhTrade.LabelText = "184106";
             this.SrhTrade.LabelTip = "";
             this.SrhTrade.Location = new System.Drawing.Point(8, 161);
@@ -317,10 +317,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             | System.Windows.Forms.AnchorStyles.Right)));
             this.xtrDataText1.CharsList = "";
             this.xtrDataText1.ClearOnNew = true;
-            this.xtrDataText1.Id = 1682606;
+            this.xtrDataText1.Id = StringTable.Get(1682606);
             this.xtrDataText1.IsNeeded = false;
             this.xtrDataText1.IsUnique = true;
-            this.xtrDataText1.LabelAreaWidthTemplate = 88810;
+            this.xtrDataText1.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.xtrDataText1.LabelText = "93508";
             this.xtrDataText1.LabelTip = "";
             this.xtrDataText1.Location = new System.Drawing.Point(8, 101);
@@ -340,7 +340,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // 
             this.ChkNotActive.CommandKey = "";
             this.ChkNotActive.DefaultValue = false;
-            this.ChkNotActive.Id = 1682682;
+            this.ChkNotActive.Id = StringTable.Get(1682682);
             this.ChkNotActive.Location = new System.Drawing.Point(319, 41);
             this.ChkNotActive.Name = "ChkNotActive";
             this.ChkNotActive.SaveInField = "NotActive";
@@ -355,10 +355,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.xtrSearchData1.ClearOnNew = false;
             this.xtrSearchData1.CostomFilter = CustomSecurityFilter.NeedToSet;
             this.xtrSearchData1.DefaultValue = "";
-            this.xtrSearchData1.Id = 1682758;
+            this.xtrSearchData1.Id = StringTable.Get(1682758);
             this.xtrSearchData1.IsNeeded = false;
             this.xtrSearchData1.IsUnique = false;
-            this.xtrSearchData1.LabelAreaWidthTemplate = 88810;
+            this.xtrSearchData1.LabelAreaWidthTemplate = StringTable.Get(88810);
             this.xtrSearchData1.LabelText = "331042";
             this.xtrSearchData1.LabelTip = "";
             this.xtrSearchData1.Location = new System.Drawing.Point(8, 221);

@@ -321,7 +321,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses{
                 if (!SpFun.NoText(BillID)) Tv["RelB", nRw] = BillID;
 
                 if (Tv.Cols.KeyExists("bAuxInfo")){
-                    DataTable Aux = JSonClass.GetGeneralInfos(22, BillID, SrcDB);
+                    var Aux = JSonClass.GetGeneralInfos(22, BillID, SrcDB);
                     // Aux info is always written to row 0, whatever row the bill went into.
                     Tv.Cells[0, "bAuxInfo"].Value = ProgramLanguage.Term("5125.InvoiceInformation");
                     Tv.Cells[0,"bAuxInfo"].AuxValue = Aux;

@@ -222,14 +222,14 @@ namespace Dalratra.Forms.Reports.DinamicReports
 			AddField("Tr_Days", "Days", false);
 			AddField("Tr_Kind", "Kind", false);
 			AddField("CrRate", false);
-			AddRpButton("Chk", "Chk", Resources.Pic109).Click += new EventHandler(DueNotePapers_Select_Click);
-			AddRpButton("Delay", "Delay", Resources.Pic120).Click += new EventHandler(DueNotePapers_Delay_Click);
-			AddRpButton("PD_Chk", "PD_Check", Resources.Pic189).Click += new EventHandler(DueNotePapers_Click2);
+			AddRpButton("Chk", "Chk", Dalratra.Properties.Resources.Pic109).Click += new EventHandler(DueNotePapers_Select_Click);
+			AddRpButton("Delay", "Delay", Dalratra.Properties.Resources.Pic120).Click += new EventHandler(DueNotePapers_Delay_Click);
+			AddRpButton("PD_Chk", "PD_Check", Dalratra.Properties.Resources.Pic189).Click += new EventHandler(DueNotePapers_Click2);
 			// This first use of BanksList builds it, and the Change bank button appears only if it
 			// found accounts.
-			if (BanksList.Count > 0) AddRpButton("ChangeBank", "Change bank", Resources.Pic002).Click += new EventHandler(DueNotePapers_ChangeBank_Click);
+			if (BanksList.Count > 0) AddRpButton("ChangeBank", "Change bank", Dalratra.Properties.Resources.Pic002).Click += new EventHandler(DueNotePapers_ChangeBank_Click);
 			AddRpButton("Save", "Save and reload", Dalratra.Classes.ProgramResource.SaveAndReLoad).Click += new EventHandler(DueNotePapers_Click);
-			AddRpButton("Return", "Return", Resources.Pic105).Click += new EventHandler(DueNotePapers_Return_Click);
+			AddRpButton("Return", "Return", Dalratra.Properties.Resources.Pic105).Click += new EventHandler(DueNotePapers_Return_Click);
 			ChkOptions.AddChoice("Chk1", Translator.Term("Status 1"), false);
 			ChkOptions.AddChoice("Chk0", Translator.Term("Commercial papers"), true);
 			ChkOptions.AddChoice("ChkBarat", Translator.Term("Barats"), false);

@@ -486,7 +486,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             foreach (StringAndControl opc in ExtraSaveControls)
             {
                 sql = opc.Value;
-                cV = SpFun.CrValue(opc.Control, "", true);
+                cV = SpFun.CrValue((Control)opc.Control, "", true);
                 if (!SpFun.NoText(cV))
                 {
                     SpFun.InsertValues(DbObjType.TableFields, "PrintingProperties",FormSaveID.ToString() + @"," + sql + @"," + cV + @"");

@@ -9,7 +9,7 @@ using StringAndBool = StaticClasses.StringAndBool;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
-    public class CommandsGroupLoader
+    public partial class CommandsGroupLoader
     {
         private Control myGroup;
         public event StringAndBoolEventHandler ValueCalled;

@@ -26,7 +26,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
     /// Dialog that shows a customised card by its key, loads that key's stored events, and runs the
     /// after-accept statement when the user accepts.
     /// </summary>
-    public class FrmDialogLoader : FormOKCancel
+    public partial class FrmDialogLoader : FormOKCancel
     {
         #region Variables
 

@@ -3,7 +3,7 @@ using Dalratra.Classes;
 
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
-    public class FrmWantCource : Forms.InheritsXtra.FormDataEntryXtra
+    public partial class FrmWantCource : Forms.InheritsXtra.FormDataEntryXtra
     {
         private Controls.XtraControls.XtrRibbon.XtrToggleButton xtrToggleButton1;
         private Classes.TBReader MyOrd;

@@ -16,7 +16,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
     /// Grid form whose rows save automatically to MKT_AgentsWants, keyed by ROW_ID; the grid and
     /// the form must name the same table and key.
     /// </summary>
-    public class AgentsWants  : Dalratra.Forms.InheritsXtra.FrmAutoSaveGrid        
+    public partial class AgentsWants  : Dalratra.Forms.InheritsXtra.FrmAutoSaveGrid        
     {
 
         private System.ComponentModel.IContainer components=null;

@@ -9,7 +9,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
     /// <summary>
     /// FrmMediaManners
     /// </summary>
-    public class FrmMediaManners : FormDataEntryXtra
+    public partial class FrmMediaManners : FormDataEntryXtra
     {
         #region Designer
         private IContainer components;

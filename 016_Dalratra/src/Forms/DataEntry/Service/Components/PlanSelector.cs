@@ -24,7 +24,7 @@ namespace Dalratra.Forms.DataEntry.Service.Components
         ToolStripSeparator toolStripSeparator2;
         ToolStripSeparator toolStripSeparator3;
         bool Loaded = false; // whether the form is comuletly loaded
-        public PlanAdjusted myPln = null;
+        public PlanAdjusted myPln = default;
         Elegant.Ui.Button MyBt;
         public PlanSelector()
         {

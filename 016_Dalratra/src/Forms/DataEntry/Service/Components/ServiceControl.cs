@@ -25,7 +25,7 @@ namespace Dalratra.Forms.DataEntry.Service.Components
                     // A null entry is drawn as the delete mark instead of being skipped, so a
                     // missing image still shows on the panel.
                     if (im == null)
-                        e.Graphics.DrawImage(Properties.Resources.BtDelete, 0, 0, this.Width, this.Height);
+                        e.Graphics.DrawImage(Dalratra.Properties.Resources.BtDelete, 0, 0, this.Width, this.Height);
                     else
                         e.Graphics.DrawImage(im, 0, 0, this.Width, this.Height);
                 }

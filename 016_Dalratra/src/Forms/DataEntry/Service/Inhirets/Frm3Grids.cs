@@ -5,7 +5,7 @@ using Dalratra.Controls.EnterData;
 
 namespace Dalratra.Forms.DataEntry.Service.Inhirets
 {
-    public class Frm3Grids : Controls.Forms.ObdavoRibbonForm
+    public partial class Frm3Grids : Controls.Forms.ObdavoRibbonForm
     {
         private bool AllowAddRowGrd2 = false;
         private bool AllowAddRowGrd3 = false;

@@ -13,7 +13,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
     /// Modal number pad. ShowMe returns (text, true) only after Return accepts the input; Escape or
     /// any other close returns the initial ("", false).
     /// </summary>
-    public class EnterNumber : XtrForm
+    public partial class EnterNumber : XtrForm
     {
         private StringAndBool Rt;
         private IContainer components;

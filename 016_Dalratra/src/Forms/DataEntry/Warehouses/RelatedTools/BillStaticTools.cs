@@ -15,7 +15,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
    #region " BillStaticTools "
 
-   public static class BillStaticTools
+   public static partial class BillStaticTools
    {
       #region " Properties "
 

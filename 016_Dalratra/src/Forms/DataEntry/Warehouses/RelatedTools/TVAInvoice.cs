@@ -12,7 +12,7 @@ using Dalratra.Forms.InheritsXtra;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
-    public class TVAInvoice : XtrEnterDataGrid
+    public partial class TVAInvoice : XtrEnterDataGrid
     {
         bool ReadyForActions = false;
         QuickTranslate Lng;

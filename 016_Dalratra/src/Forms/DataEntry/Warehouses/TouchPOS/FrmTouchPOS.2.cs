@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Classes;
 using System.Drawing;
-using Xtra.Reports;
 using Dalratra.Controls;
 using System.Linq;
 
