@@ -9,17 +9,16 @@ using Xunit;
 namespace Tests.SqlServer
 {
     // The SQL Server stand-in (stubs/SqlServer on PostgreSQL) at 127.0.0.1:SQLSERVER_PORT (14330) with the sa login
-    // (SQLSERVER_PASSWORD, start.sh's default). When nothing listens there, start.sh starts one in a temporary folder
-    // and Dispose stops it and removes the folder; one that CI or a person started is used and left running.
-    // Other parts' tests can take it as a class fixture and call ConnectionString(catalog); test classes run in
-    // parallel, so their fixtures share one started server and the last one disposed stops it.
+    // (SQLSERVER_PASSWORD, start.sh's default). When nothing listens there, start.sh starts one in a temporary folder that
+    // serves the whole run (a server restarted per test class would leave SqlClient's pool holding dead connections) and
+    // goes when the tests' app domain ends; one that CI or a person started is used and left running.
+    // Other parts' tests can take it as a class fixture and call ConnectionString(catalog).
     public class StandIn : IDisposable
     {
         public readonly string Server;
         readonly string Root;
         static readonly object Gate = new object();
         static string Folder;
-        static int Users;
 
         public StandIn()
         {
@@ -34,8 +33,10 @@ namespace Tests.SqlServer
                 {
                     Folder = Path.Combine(Path.GetTempPath(), "sqlserver-standin-" + Guid.NewGuid().ToString("N"));
                     Script("start.sh");
+                    EventHandler Stop = (s, e) => { lock (Gate) if (Folder != null) { Script("stop.sh"); Folder = null; } };
+                    AppDomain.CurrentDomain.DomainUnload += Stop; // xunit runs the tests in an app domain of their own
+                    AppDomain.CurrentDomain.ProcessExit += Stop;  // or in the process's own
                 }
-                Users++;
                 using (SqlConnection Cn = new SqlConnection(ConnectionString("master")))
                 {
                     Cn.Open();
@@ -66,10 +67,9 @@ namespace Tests.SqlServer
             }
         }
 
+        // Nothing to free per fixture: the server outlives it.
         public void Dispose()
         {
-            lock (Gate)
-                if (--Users == 0 && Folder != null) { Script("stop.sh"); Folder = null; }
         }
     }
 

@@ -301,7 +301,7 @@ namespace TransactionsController.Classes
 
         public static TowStringsAndInt GetServerInfo(string Srv)
         {
-            var vall = ProgramProperties.GetFromRegestry("ConnectionSettings\\" + Srv.Replace("\\", "_"));
+            var vall = ProgramProperties.GetFromRegestry("SQLServers\\" + Srv.Replace("\\", "_"));
             var outt = "";
             var passs = "";
             var timeout = 0;
