@@ -10,7 +10,12 @@ namespace TransactionsController
     {
         public static bool NoValue(this object Vt) { return Functions.NoValue(Vt); }
         public static string CString(this object Vt) { return Functions.CString(Vt); }
-        public static bool CBoolean(this object Vt) { return Functions.CInt(Vt) > 0 || Functions.CString(Vt).Trim().ToLower() == "true"; }
+        public static bool CBoolean(this object Vt)
+        {
+            string s = Functions.CString(Vt).Trim().ToLower();
+            double d;
+            return s == "true" || (double.TryParse(s, out d) && d > 0);
+        }
         public static string NetIDValue(this string Vt) { return Functions.NetIDValue(Vt); }
         public static double ParseDecimalString(this string Vt) { return Functions.ParseDecimalString(Vt ?? ""); }
         public static int VLength(this string Vt) { return Functions.Len(Vt); }

@@ -40,7 +40,7 @@ static class Program
         }
     }
 
-    /// <summary>First start of a cluster: the T-SQL compatibility objects go into template1, then the master catalog is made from it.</summary>
+    /// <summary>First start of a cluster: the T-SQL compatibility objects go into template1, then the system catalogs (master, tempdb, model, msdb) are made from it.</summary>
     static void Prepare(string postgres)
     {
         using var c = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(postgres) { Database = "postgres", Pooling = false }.ConnectionString);
@@ -55,7 +55,10 @@ static class Program
                 new NpgsqlCommand(new StreamReader(sql).ReadToEnd(), t).ExecuteNonQuery();
             }
         }
-        new NpgsqlCommand("CREATE DATABASE master", c).ExecuteNonQuery();
-        new NpgsqlCommand("COMMENT ON DATABASE master IS 'master'", c).ExecuteNonQuery();
+        foreach (var db in new[] { "tempdb", "model", "msdb", "master" })
+        {
+            new NpgsqlCommand($"CREATE DATABASE {db}", c).ExecuteNonQuery();
+            new NpgsqlCommand($"COMMENT ON DATABASE {db} IS '{db}'", c).ExecuteNonQuery();
+        }
     }
 }

@@ -166,6 +166,15 @@ sealed class Rewriter
 
         public override void Visit(ConvertCall c) => Add(c, $"CAST({r.Text(c.Parameter)} AS {MapType(c.DataType)})");
 
+        public override void Visit(PrimaryExpression p)
+        {
+            // x COLLATE SQL_..._CS_AS: the clause goes (PostgreSQL's C collation compares case-sensitively)
+            if (p.Collation == null) return;
+            int i = p.Collation.FirstTokenIndex - 1;
+            while (i > 0 && p.ScriptTokenStream[i].TokenType != TSqlTokenType.Collate) i--;
+            Add(p.ScriptTokenStream[i].Offset, End(p.Collation), "");
+        }
+
         public override void Visit(StringLiteral s)
         {
             if (s.IsNational) Add(s.StartOffset, s.StartOffset + 1, "");

@@ -284,7 +284,7 @@ sealed class Session
         "@@ROWCOUNT" => rowCount.ToString(),
         "@@ERROR" => lastError.ToString(),
         "@@TRANCOUNT" => tx == null ? "0" : "1",
-        "@@VERSION" => "'Microsoft SQL Server (stand-in on PostgreSQL)'",
+        "@@VERSION" => "E'Microsoft SQL Server (stand-in on PostgreSQL)\\n\\tStand-in'",
         _ => throw new SqlError(50000, $"The stand-in does not know {name}.")
     };
 

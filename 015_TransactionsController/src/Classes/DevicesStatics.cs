@@ -72,17 +72,13 @@ namespace TransactionsController.Classes
                 Directory.CreateDirectory(Dr);
             return SaveToXml(Dv, Dr + FileName);
         }
-        /// <summary>
-        /// The writer is flushed but never disposed, so the file handle stays open until the writer
-        /// is finalized.
-        /// </summary>
         static bool SaveToXml(DeviceInfo  Tr, string Tmp)
         {
             XmlWriter VioW = XmlWriter.Create(Tmp);
             VioW.WriteStartElement("Info");
             bool Res = SaveToXmlC(VioW, Tr);
             VioW.WriteEndElement();
-            VioW.Flush();
+            VioW.Close();
             return Res;
          }
         static bool SaveToXmlC(XmlWriter TmpWrt, DeviceInfo Tr)

@@ -163,17 +163,13 @@ namespace TransactionsController.Classes
         }
 
         /// <summary>
-        /// The text must contain "FTPCOMMAND" in any case. Args[0] is then compared with the
-        /// upper-cased enum names without upper-casing it first, so it matches only when already
-        /// upper case.
+        /// True when the first word is one of the FTP command names, in any case.
         /// </summary>
         public static bool IsFTPCommand(string Cmd)
         {
-            string _Cmd = (Cmd.Trim()).ToUpper();            
-            if (!_Cmd.Contains("FTPCOMMAND")) return false;
             List<string> Args = Rp_Commands.GetCommandsArgs(Cmd);
             if (Args.Count < 1) return false;
-            string _cmd = Args[0];
+            string _cmd = Args[0].ToUpper();
             foreach (FTPCommand Command in GetCommandsList())
             {
                 if (((Command.ToString()).ToUpper()).Equals(_cmd))

@@ -252,11 +252,12 @@ namespace TransactionsController.Classes
         }
         /// <summary>
         /// Cuts at the first dot of the file name, so "a.tar.gz" without its extension gives "a".
+        /// Both separators count, so "/tmp/a.txt" gives "a.txt" too.
         /// </summary>
         public static string GetFileName(string Lc, bool RemoveExt)
         {
-            while (Lc.IndexOf("\\") > -1)
-                Lc = Lc.Substring(Lc.IndexOf("\\") + 1);
+            while (Lc.IndexOfAny(new[] { '\\', '/' }) > -1)
+                Lc = Lc.Substring(Lc.IndexOfAny(new[] { '\\', '/' }) + 1);
             if (RemoveExt && Lc.IndexOf(".") > -1)
                 Lc = Lc.Substring(0, Lc.IndexOf("."));
             return Lc;

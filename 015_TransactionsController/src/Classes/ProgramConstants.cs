@@ -59,7 +59,7 @@ namespace TransactionsController.Classes
             public const string COLUMN_TYPE = "data";
             public const string Datas = "Data";
             public const string DATA = "R_";
-            public const string COLUMN_VALUE = "value";
+            public const string COLUMN_VALUE = "data";
             public const string C_Name = "id";
             public const string TABLENAME = "TableName";
             public const string Result = "Result";

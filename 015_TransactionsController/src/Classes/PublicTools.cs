@@ -92,6 +92,19 @@ namespace TransactionsController.Classes
             qry.CommandText = Qry;
             return qry.ExecuteNonQuery();
         }
+        /// <summary>
+        /// Runs a statement whose values are given as parameters @p0, @p1 … in order.
+        /// </summary>
+        public static int ExcuteThis(String Qry, params object[] Values)
+        {
+            if (!EnsureConnection())
+                return -1;
+            using (SqlCommand cmd = new SqlCommand(Qry, Connection))
+            {
+                for (int i = 0; i < Values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, Values[i] ?? DBNull.Value);
+                return cmd.ExecuteNonQuery();
+            }
+        }
         private static Boolean HandleSqlError()
         {
             return Functions.BooleanMsgBox("There was an error while executing your Query! will you like to retry?");

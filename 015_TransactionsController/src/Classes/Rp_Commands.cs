@@ -516,7 +516,7 @@ namespace TransactionsController.Classes
                 Wxml.WriteStartElement(Vars.i.DATA + Rd.CurrentRowIndex.ToString());
                 foreach (System.Data.DataColumn col in Rd.DataColumns)
                 {
-                    switch (col.DataType.ToString())
+                    switch (col.DataType.ToString().ToLower())
                     {
                         case Vars.BYTE_ARRAY_TYPE:
                             break;
@@ -577,7 +577,9 @@ namespace TransactionsController.Classes
             DataReader EvnTable = Spp.GetTable("SELECT TableName, ProcessID"
                 + ", XmlLoc, UpdateXmlLoc, UpgradeXmlLoc FROM Events");
             if (EvnTable.MyData == null) return null;
-            string tblName = EvnTable.MyData.Columns[0].ColumnName.Split('_')[1];
+            // The event's table name, without the prefix before its first '_'.
+            string tblName = EvnTable.Read() ? EvnTable.GetString("TableName") : "";
+            tblName = tblName.Substring(tblName.IndexOf('_') + 1);
             EvnTable = Spp.GetTable("SELECT Cols_LocalLoc, Cast_LocalLoc, Tst_LocalLoc"
                 + ", XmlLoc, UpdateXmlLoc, UpgradeXmlLoc, ProcID, EvntType"
                 + " FROM Tables WHERE TableID = " + EvntID.ToString());
@@ -968,6 +970,7 @@ namespace TransactionsController.Classes
                 }
                 Values = "INSERT INTO " + TblName + " (" + Cols + ") VALUES (" + Values + ")";
                 Exec = Spp.Excute(Values);
+                if (Exec.StartsWith("تعداد سطر")) Exec = ""; // SpConnection.Excute's answer on success (the affected-row count)
                 if (Exec.Length > 30) return Exec;
             }
             return Exec;

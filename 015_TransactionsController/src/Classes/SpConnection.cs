@@ -187,9 +187,10 @@ namespace TransactionsController.Classes
             {
                 case ConnectionType.SQL:
                     // An empty user name switches to Windows integrated security. Otherwise the
-                    // password and user are written into the string as given.
+                    // password and user are written into the string as given, and kept in
+                    // ConnectionString after the open, which callers hand on to reconnect.
                     if (Usr.Length > 0)
-                        bbb = @"password=" + Ps + ";User ID=" + Usr + @";Initial Catalog=" + Db + @";Connect Timeout=10;Data Source=" + LocOrServer;
+                        bbb = @"Persist Security Info=True;password=" + Ps + ";User ID=" + Usr + @";Initial Catalog=" + Db + @";Connect Timeout=10;Data Source=" + LocOrServer;
                     else
                         bbb = @"Integrated Security=True;Initial Catalog=" + Db + @";Connect Timeout=10;Data Source=" + LocOrServer;
                     Mycn = new SqlConnection(bbb);

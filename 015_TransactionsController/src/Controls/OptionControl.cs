@@ -88,7 +88,7 @@ namespace TransactionsController.Controls
                 ValuesTree T = ReadXmlValues(Cr2);
                 // Comment nodes are read but dropped here, so they never become items.
                 if (T.Name != "#comment")
-                    X.Items.Add(T);
+                    X.AddItem(T);
             }
             return X;
         }
@@ -133,10 +133,9 @@ namespace TransactionsController.Controls
                     string FType = Cr.Name.Trim();
                     if (FType != null)
                     {
-                        // A "Type" child sets the field type from the parent's full inner text,
-                        // not from this child's text.
+                        // A "Type" child sets the field type from its own text.
                         if (FType == "Type")
-                        { Q.Value = (int)Functions.ParseDecimalString(X.InnerText);
+                        { Q.Value = (int)Functions.ParseDecimalString(Cr.InnerText);
                             continue;
                         }
                     }
@@ -335,50 +334,47 @@ namespace TransactionsController.Controls
                     SpViewGrid Cr = (SpViewGrid)this.HostedControl;
                     for (int x = 0; x < Cr.Rows.Count; x++)
                     {
-                        string ID = Functions.CString(Cr.Rows[x].Tag);
+                        string Key = Functions.CString(Cr.Rows[x].Tag), ID = Key;
                         // An IDField value below 1 marks a text ID, so it is quoted and inner
                         // quotes are doubled, e.g. O'B becomes 'O''B'.
                         if (IDField.Value < 1)
                             ID = ("'" + ID.Replace("'", "''") + "'");
-                        string F = IDField.Name,
-                            V = ID;
+                        // The procedure gets each value as a named parameter: @Field=value, ...
+                        string F = "@" + IDField.Name + "=" + ID;
                         foreach (System.Windows.Forms.DataGridViewColumn Col in Cr.Columns)
                         {
                             if (Col is System.Windows.Forms.DataGridViewCheckBoxColumn)
                             {
                                 // A checkbox value is written through CInt, so a ticked box sends
                                 // 1 and an unticked one sends 0.
-                                F = F + "+@" + Col.Name;
                                 int vz = Functions.CInt(Cr[Col.Index, x].Value);
-                                V = V + "+@" + vz.ToString();
+                                F = F + ", @" + Col.Name + "=" + vz.ToString();
                             }
                             else if (Col is System.Windows.Forms.DataGridViewComboBoxColumn)
                             {
-                                F = F + "+@" + Col.Name;
                                 int vz = Functions.CInt(Cr[Col.Index, x].Value);
-                                V = V + "'" + vz.ToString() + "'";
+                                F = F + ", @" + Col.Name + "='" + vz.ToString() + "'";
                             }
                         }
-                        foreach (ValuesTree Q2 in AutoIDValues[ID].ChildValues)
+                        foreach (ValuesTree Q2 in AutoIDValues[Key].ChildValues)
                         {
                             // Auto-ID values with no grid column are appended as extra parameters
                             // taken straight from the settings.
                             if (!Cr.ColumnExist(Q2.Name))
                             {
-                                F = F + "+@" + Q2.Name;
-                                V = V + "'" + Functions.CString(Q2.Value).Replace("'", "''") + "'";
+                                F = F + ", @" + Q2.Name + "='" + Functions.CString(Q2.Value).Replace("'", "''") + "'";
                             }
                         }
 
                         if (F.Length > 0)
                         {
-                            var mQry = ("exec " + DataSource + " " + F + " " + V + "");
+                            var mQry = ("exec " + DataSource + " " + F);
                             Cnn.Execute(mQry);
                         }
                         // The matching entry's name is blanked once the row is processed, so a
                         // later row with the same ID no longer matches it.
                         for (int x2 = 0; x2 < this.AutoIDValues.Items.Count; x2++)
-                            if ((this.AutoIDValues.Items[x2].Name.ToLower()) == (ID.ToLower()))
+                            if ((this.AutoIDValues.Items[x2].Name.ToLower()) == (Key.ToLower()))
                             {
                                 this.AutoIDValues.Items[x2].Name = "";
                                 break;

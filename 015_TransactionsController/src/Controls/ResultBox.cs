@@ -56,7 +56,7 @@ namespace TransactionsController.Controls
                 _LocalSource = value;
                 
                 _Connection = new SpConnection();
-                ValuesCollection _values = ProgramProperties.GetFromRegestry( "SqlConnectionStrings", _LocalSource , "",false );
+                ValuesCollection _values = ProgramProperties.GetFromRegestry( "SQLServers", _LocalSource , "",false );
 
                 string _conString = "";
                 // With Windows authentication no user name or password is read; otherwise the

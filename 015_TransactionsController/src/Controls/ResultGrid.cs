@@ -54,7 +54,7 @@ namespace TransactionsController.Controls
             for (int i = e.RowIndex; i < (e.RowIndex + e.RowCount); i++)
             {
                 Rows[i].HeaderCell.ValueType = typeof(string);
-                Rows[i].HeaderCell.Value = (i + 1);
+                Rows[i].HeaderCell.Value = (i + 1).ToString();
             }
         }
     }

@@ -24,11 +24,11 @@ namespace TransactionsController.Controls
         }
 
         /// <summary>
-        /// Checks only that some text is shown; IsNeeded is not consulted here.
+        /// A required box is ready when some text is shown; one that is not required always is.
         /// </summary>
         public bool IsReady()
         {
-            return !Functions.NoValue(Text);
+            return !isNeeded || !Functions.NoValue(Text);
         }
 
         public SbComboBox()

@@ -96,11 +96,12 @@ namespace DataTransactionsServiceDemo
         /// Minimising is how the form hides to the tray. Unless a forced close is pending, the
         /// window is hidden. On a forced close it either restarts the services when the dongle is
         /// present, or exits when no service is running. In every branch the window ends hidden and
-        /// the tray icon shown.
+        /// the tray icon shown. A call with no event arguments stands for a minimise that raised no
+        /// Resize.
         /// </summary>
         void FrmMain_Resize(object c, EventArgs e)
         {
-            if (WindowState == FormWindowState.Minimized)
+            if (WindowState == FormWindowState.Minimized || e == null)
             {
                 if (!TransactionsController.Classes.GeneralTools.ForceClosingApp)
                 {
@@ -185,6 +186,7 @@ namespace DataTransactionsServiceDemo
             {
                 e.Cancel = true;
                 this.WindowState = FormWindowState.Minimized;
+                if (Visible) FrmMain_Resize(this, null);
                 
             }
         }
@@ -219,6 +221,9 @@ namespace DataTransactionsServiceDemo
                 // Minimising here goes through the Resize handler, which hides the form to the
                 // tray after startup.
                 this.WindowState = FormWindowState.Minimized;
+                // Where minimising raises no Resize and leaves the window shown (Mono), the
+                // handler is run here as for a minimise.
+                if (Visible) FrmMain_Resize(this, null);
                 TransactionsController.Classes.ServiceTools.ShowTip();
                 TransactionsController.Classes.ProgramProperties.ProgramLoaded = true;
 

@@ -46,7 +46,11 @@ namespace TransactionsController.Forms
 						if (TransactionsController.Classes.Functions.NoValue(oTable[0]))
 							TransactionsController.Classes.Functions.MsgBox("WRONG LOGIN OR PASSWORD");
 						else
+						{
+							TransactionsController.Classes.PublicTools.ExcuteThis("UPDATE cMds SET MdPassword = @p0 WHERE MdNo = @p1", TbPassNew.FastText, oTable[0]);
+							_ChangeIt = true;
 							TransactionsController.Classes.Functions.MsgBox("DONE! YOU CHANGED PASSWORD");
+						}
 					}
 					else
 						TransactionsController.Classes.Functions.MsgBox("WRONG LOGIN OR PASSWORD");
@@ -55,9 +59,6 @@ namespace TransactionsController.Forms
 				{ 
 					TransactionsController.Classes.Functions.MsgBox("WRONG LOGIN OR PASSWORD"); 
 				}
-
-				_ChangeIt = true;
-
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace TransactionsController.Forms {
             components = null;
             this.InitializeComponent();
             this._devManager = new DeviceManager.DeviceManager();
-            txtIP.AllowedChars = "0123456789:";
+            txtIP.AllowedChars = "0123456789.:";
         }
         #region "Public"
         /// <summary>
@@ -136,7 +136,7 @@ namespace TransactionsController.Forms {
         private void Pos() {
             GeneralDeviceClass device = this._devManager.DeviceInstanceClass((DeviceManager.Classes.DeviceType)((byte)TransactionsController.Classes.Functions.CInt(this.cboConnectTo.Value)));
             this.GBIP.Enabled = this.txtIP.IsNeeded = false;
-            this.GBCOM.Enabled = this.cboConnectTo.IsNeeded = false;
+            this.GBCOM.Enabled = this.cboPort.IsNeeded = false;
             switch (getSelectedConnectType()) {
                 case ConnectType.COM:
                 case ConnectType.LPT:
@@ -150,7 +150,7 @@ namespace TransactionsController.Forms {
                         if ((TransactionsController.Classes.Functions.NoValue(this.cboPort.Text)))
                             this.cboPort.Text = portName;
                     }
-                    this.GBCOM.Enabled = this.cboConnectTo.IsNeeded = true;
+                    this.GBCOM.Enabled = this.cboPort.IsNeeded = true;
                     break;
                 case ConnectType.IP:
                     // Defaults apply only where nothing is set. A port below 1 takes the device

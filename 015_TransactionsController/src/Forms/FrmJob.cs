@@ -120,14 +120,14 @@ namespace TransactionsController.Forms
             tsbAddTask.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             tsbSelectProcess.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             tsbAddTask.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            // The index order of these entries is cast directly to DurationType in GetConfig and
-            // read back in FrmJob_Load. Adding or reordering entries changes the saved value.
-            cmbDurationType.Items.Add(Translator.Term("Hours"));
+            // The index order of these entries is cast directly to DurationType (None, Day, Hour,
+            // Minute) in GetConfig and read back in FrmJob_Load.
+            cmbDurationType.Items.Add(Translator.Term("None"));
             cmbDurationType.Items.Add(Translator.Term("Days"));
-            cmbDurationType.Items.Add(Translator.Term("minutes"));
+            cmbDurationType.Items.Add(Translator.Term("Hours"));
             cmbDurationType.Items.Add(Translator.Term("minutes"));
             cmbDurationType.SelectedIndex = 0;
-            base.ShowMe(JobID);
+            base.ShowMe(true, JobID);
             return _result;
         }
         private void FrmJobUpdateView()
@@ -319,6 +319,7 @@ namespace TransactionsController.Forms
         {
             NodeChanging();
             TransactionsController.Classes.JobsTools.SaveJob(CurrentID, GetConfig());
+            _result = true;
             TransactionsController.Classes.Functions.MsgBox("Schedule job saved");
         }
         /// <summary>
@@ -370,14 +371,14 @@ namespace TransactionsController.Forms
             J.DurationLength = (int)numDurationLength.Value;
             J.Stopped = chkStopped.Checked;
             string TAGcontent = tnode.ImageKey;
-            // "Task" saves as type 0 and "CAT" as type 1. Any other key, including "SqlServer",
-            // leaves JobType at its default.
+            // "Task" saves as type 0; "CAT" and "SqlServer" (how type 1 is shown on load) as type 1.
             switch (TAGcontent)
             {
                 case "Task":
                     J.JobType = 0;
                     break;
                 case "CAT":
+                case "SqlServer":
                     J.JobType = 1;
                     break;
             }

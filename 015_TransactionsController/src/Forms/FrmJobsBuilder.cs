@@ -94,7 +94,7 @@ namespace TransactionsController.Forms
 		}
         private void FrmJobsBuilder_Load(object sender, EventArgs e)
 		{
-			string myDir = Path.Combine(ProgramProperties.Location, "FilesToShare.xml");
+			string myDir = Path.Combine(ProgramProperties.Location, "FilesToShare");
 			PrepareGrid();
 			if (Directory.Exists(myDir))
 			{
@@ -323,7 +323,7 @@ namespace TransactionsController.Forms
 				arabicText = "";
 				int cc = grdData.Rows.Add();
 				// The row header shows a 1-based number.
-				grdData.Rows[cc].HeaderCell.Value = cc + 1;
+				grdData.Rows[cc].HeaderCell.Value = (cc + 1).ToString();
 				grdData["FieldName", cc].Value = options.Name;
 				foreach (XmlNode property in options.ChildNodes)
 				{
@@ -387,7 +387,7 @@ namespace TransactionsController.Forms
 				// ControlType was not 0, 2 or 3 has no type and is passed over.
 				if (s3.Length > 0 && s4.Length > 0 && s1.Length > 0)
 				{
-					if (MySQLCon.GetNumber("Select Count(*) From " + s3 + " Where ") > 0d)
+					if (MySQLCon.GetNumber("Select Count(*) From " + s3) > 0d)
 					{
 						if (cb1)
 						{

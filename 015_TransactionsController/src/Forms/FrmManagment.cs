@@ -100,8 +100,7 @@ namespace TransactionsController.Forms
 
             mainMenu.PrepareMe();
 
-            // Static events hold a reference to this form; none of the handlers are removed in
-            // Dispose.
+            // Static events hold a reference to this form; Dispose removes the handlers.
             SQLServersTools.SQLServersChanged += SqlServersTools_SQLServersChanged;
             treeView.AfterSelect += TvMain_AfterSelect;
             ProgramProperties.LanguageChanged += ProgramProperties_LanguageChanged;
@@ -232,7 +231,7 @@ namespace TransactionsController.Forms
         {
             PrepareTreeView();
             // Subscribed after the first rebuild, so later service state changes rebuild the tree
-            // again. This handler never unsubscribes.
+            // again (until Dispose).
             ServiceTools.ServiceStateChanged += ToolStripChanged;
             SetMyStst();
         }
@@ -492,8 +491,9 @@ namespace TransactionsController.Forms
         {
             if (treeView.SelectedNode == null)
                 return;
-            // "Df" nodes open as a file page; every other node opens under its own display text.
-            if (treeView.MainNodeName == "Df")
+            // Registered SQL servers ("Sql") open as a local page; every other node opens under its
+            // own display text and sends its commands to the server.
+            if (treeView.MainNodeName == "Sql")
                 editingControl.AddPage(treeView.SelectedNode.Name, "File", true);
             else
                 editingControl.AddPage(treeView.SelectedNode.Name, treeView.SelectedNode.Text, false);
@@ -519,7 +519,7 @@ namespace TransactionsController.Forms
                                                + treeView.SelectedNode.Name.Replace("'", "''") + "'");
                         break;
                     case "Sql":
-                        ProgramProperties.DeleteSubProperties("Sql", treeView.SelectedNode.Name.Replace("_", " "));
+                        ProgramProperties.DeleteSubProperties("SQLServers", treeView.SelectedNode.Name.Replace("_", " "));
                         break;
                 }
                 PrepareTreeView();
@@ -663,6 +663,12 @@ namespace TransactionsController.Forms
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                SQLServersTools.SQLServersChanged -= SqlServersTools_SQLServersChanged;
+                ProgramProperties.LanguageChanged -= ProgramProperties_LanguageChanged;
+                ServiceTools.ServiceStateChanged -= ToolStripChanged;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();

@@ -75,13 +75,8 @@ namespace TransactionsController.Forms
             cbServer.Items.Clear();
             try
             {
-                string value;
-                string[] ServerList = System.IO.Ports.SerialPort.GetPortNames();
-                for (int i = 0; i < ServerList.Length; i++)
-                {
-                    value = ServerList[i];
-                    cbServer.Items.Add(value);
-                }
+                foreach (System.Data.DataRow server in System.Data.Sql.SqlDataSourceEnumerator.Instance.GetDataSources().Rows)
+                    cbServer.Items.Add(Functions.CString(server["ServerName"]) + (Functions.NoValue(server["InstanceName"]) ? "" : "\\" + server["InstanceName"]));
             }
             catch
             {
@@ -118,16 +113,15 @@ namespace TransactionsController.Forms
                 // Only reached when the input is valid. All three values are stored even under
                 // Windows login, so the saved user and password survive switching modes.
                 ValuesCollection colValues = new ValuesCollection();
-                colValues.AddItem("Use Windows Authentication", Convert.ToString(this.rbWindowsAuthentication.Checked));
-                colValues.AddItem("User", this.txtUser.Text);
+                colValues.AddItem("UseWinAuth", Convert.ToString(this.rbWindowsAuthentication.Checked));
+                colValues.AddItem("username", this.txtUser.Text);
                 // The password is stored as PassCode's result rather than as typed, and that
                 // result is keyed on the server text. Renaming the server therefore changes what
                 // gets stored.
-                colValues.AddItem("Password", Classes.ServiceTools.PassCode(this.cbServer.Text, this.txtPassword.Text));
-                // The key is "Database Properties" followed by the untrimmed server text, with any
-                // "dbProperties" inside it replaced by "SQLServer". Each server name gets its own
-                // key.
-                ProgramProperties.SetToRegestry("Database Properties" + this.cbServer.Text.Replace("dbProperties", "SQLServer"), colValues);
+                colValues.AddItem("password", Classes.ServiceTools.PassCode(this.cbServer.Text, this.txtPassword.Text));
+                // Each server gets its own key under "SQLServers", where the tree, the share dialog
+                // and the query pages read it.
+                ProgramProperties.SetToRegestry("SQLServers\\" + this.cbServer.Text, colValues);
             }
         }
 
@@ -145,7 +139,7 @@ namespace TransactionsController.Forms
             {
                 string strUser = this.txtUser.Text.Trim();
                 string strPass = this.txtPassword.Text.Trim();
-                strConnection = string.Concat(new string[] { "SERVER=", strPass, ";DATABASE=master;UID=", strUser, ";PWD=", this.cbServer.Text.Trim() });
+                strConnection = string.Concat(new string[] { "SERVER=", this.cbServer.Text.Trim(), ";DATABASE=master;UID=", strUser, ";PWD=", strPass });
             }
             else
             {

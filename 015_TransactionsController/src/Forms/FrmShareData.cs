@@ -169,12 +169,9 @@ namespace TransactionsController.Forms
                         if (_IsSevirsReady && tndtxtConnectionString.Visible)
                         {
                             PublicTools.ExcuteThis(
-                                "Insert Into GLOBAL_NetworkSQLData([ConnectionTypeID],[SelectedSQLServer],[LoginName],[Password],[DataBaseName],[SecurityType],[ConnectionString],[TableNumber],[CreatedDate],[IsNeeded]) Values (1,'" +
-                                _listTowStringsAndInt[cmbSelectedIndex].Number + ",'" +
-                                tndtxtConnectionString.Text.Trim().Replace("'", "''") + "','" +
-                                (_privateKey ?? "").Replace("'", "''") + "','" +
-                                sp.ConnectionString.Replace("'", "''") + "','" +
-                                TNDtxtName.Text.Trim().Replace("'", "''") + "'");
+                                "Insert Into GLOBAL_NetworkSQLData([ConnectionTypeID],[SelectedSQLServer],[LoginName],[Password],[DataBaseName],[SecurityType],[ConnectionString],[TableNumber],[CreatedDate],[IsNeeded]) Values (1, @p0, @p1, '', @p2, @p3, @p4, 0, GETDATE(), 1)",
+                                tndtxtConnectionString.Text.Trim(), _privateKey ?? "", TNDtxtName.Text.Trim(),
+                                _listTowStringsAndInt[cmbSelectedIndex].Number, sp.ConnectionString);
                         }
                         // For a database choice, Value1 is the database name, Value2 the
                         // connection string and INT the connection type.

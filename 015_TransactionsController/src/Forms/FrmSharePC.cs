@@ -38,13 +38,6 @@ namespace TransactionsController.Forms
             txt.Text = tmpTxt;
         }
 
-        private static string SqlText(string value)
-        {
-            // Null is returned unchanged, so Concat writes it as an empty string between the
-            // quotes.
-            return value == null ? value : value.Replace("'", "''");
-        }
-
         private void FrmSharePC_OKEvent(object caller, CancelEventArgs e)
         {
             // A service id below 1 means none is selected; cancelling keeps the dialog open and
@@ -56,30 +49,20 @@ namespace TransactionsController.Forms
                 return;
             }
 
+            // The row of this PC (service id and hardware number) is replaced by the new one.
+            string sql = "DELETE FROM PC_CONFIGURATION WHERE SP_INTERFACE = @p0 AND HARD_NUMBERS = @p4; " +
+                "INSERT INTO PC_CONFIGURATION(SP_INTERFACE, SP_NAME,PC_NAME,PC_GATEWAY,HARD_NUMBERS,FLAGS) VALUES (@p0, @p1, @p2, @p3, @p4, '')";
             try
             {
-                // Text values pass through SqlText so an apostrophe is doubled, e.g. O'Neil
-                // becomes O''Neil; the id and hardware number are not escaped.
-                PublicTools.ExcuteThis(System.String.Concat(
-                    "REPLACE INTO PC_CONFIGURATION(SP_INTERFACE, SP_NAME,PC_NAME,PC_GATEWAY,HARD_NUMBERS,FLAGS) ",
-                    "VALUES (", ServiceTools.MySpID, ",'", SqlText(ClientPcTxt.Text), "','", SqlText(LocalDomain.MY_NAME), "','",
-                    PcTools.GetHardNumber(), "','", SqlText(SpNameTxt.Text), "','')"));
-                // REPLACE INTO overwrites an existing row with the same key instead of failing on
-                // a duplicate.
+                PublicTools.ExcuteThis(sql, ServiceTools.MySpID, SpNameTxt.Text, ClientPcTxt.Text, ClientGatewayTxt.Text, PcTools.GetHardNumber());
                 result = true;
             }
             catch (Exception ex)
             {
                 // Cancelling on failure keeps the dialog open so the user can retry or cancel.
                 e.Cancel = true;
-                Logs.Log(System.String.Concat(
-                    "REPLACE INTO PC_CONFIGURATION(SP_INTERFACE, SP_NAME,PC_NAME,PC_GATEWAY,HARD_NUMBERS,FLAGS) ",
-                    "VALUES (", ServiceTools.MySpID, ",'", SqlText(ClientPcTxt.Text), "','", SqlText(LocalDomain.MY_NAME), "','",
-                    PcTools.GetHardNumber(), "','", SqlText(SpNameTxt.Text), "','')"));
-                Functions.MsgBox(System.String.Concat(ex.Message,
-                    " REPLACE INTO PC_CONFIGURATION(SP_INTERFACE, SP_NAME,PC_NAME,PC_GATEWAY,HARD_NUMBERS,FLAGS) ",
-                    "VALUES (", ServiceTools.MySpID, ",'", SqlText(ClientPcTxt.Text), "','", SqlText(LocalDomain.MY_NAME), "','",
-                    PcTools.GetHardNumber(), "','", SqlText(SpNameTxt.Text), "','')"));
+                Logs.Log(sql);
+                Functions.MsgBox(ex.Message + " " + sql);
                 result = false;
             }
         }

@@ -26,10 +26,12 @@ namespace TransactionsController.Forms
             ShowMe(true);
         }
 
-        private void Login()
+        private bool Login()
         {
-            if (ServiceTools.LogIn(TbLogin.Text, TbPassword.Text))
-                Close();
+            if (!ServiceTools.LogIn(TbLogin.Text, TbPassword.Text))
+                return false;
+            Close();
+            return true;
         }
 
         private void BtSignUpClick(object c, EventArgs e)
@@ -45,7 +47,8 @@ namespace TransactionsController.Forms
 
         private void FrmSignInOKEvent(object c, System.ComponentModel.CancelEventArgs e)
         {
-            Login();
+            // A failed sign-in keeps the dialog open.
+            e.Cancel = !Login();
         }
 
         protected override void Dispose(bool disposing)

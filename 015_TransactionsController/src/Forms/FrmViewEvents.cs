@@ -47,13 +47,13 @@ namespace TransactionsController.Forms
             {
                 // The file name is expected to start with year-month-day separated by dashes; a
                 // name with fewer than three parts gets key 0 instead.
-                string[] d = file_path.Substring(file_path.LastIndexOf("\\")).Split('-');
+                string[] d = Path.GetFileName(file_path).Split('-');
                 if (d.Length > 2)
                 {
                     System.DateTime dt = new System.DateTime((int)d[0].ParseDecimalString(), (int)d[1].ParseDecimalString(),
                                             (int)d[2].ParseDecimalString());
 
-                    logs.AddItem(file_path, (int)dt.Ticks);
+                    logs.AddItem(file_path, (int)(dt.Ticks / TimeSpan.TicksPerDay));
                 }
                 else
                     logs.AddItem(file_path, 0);
