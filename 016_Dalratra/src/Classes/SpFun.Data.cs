@@ -234,7 +234,7 @@ namespace Dalratra.Classes
             return t;
         }
 
-        public static DataTable CopyFromTable(DataTable Tb)
+        public static DataTable CopyFromTable(this DataTable Tb)
         {
             return Tb == null ? null : Tb.Copy();
         }
@@ -509,6 +509,14 @@ namespace Dalratra.Classes
         public static bool ExportThisToXML(DataSet Ds, string Title, string Ext, string FileName, bool Schema, bool Silent)
         {
             bool ok = ExportThisToXML(Ds, Title, Ext, FileName, "", Schema);
+            if (ok && !Silent) MsgBox("تم التصدير");
+            return ok;
+        }
+
+        /// <summary>Writes the data set to the file FileName (or one the user picks); a message tells it is done unless Silent.</summary>
+        public static bool ExportThisToXML(this DataSet Ds, string FileName, string Title, string Ext, string Folder, bool Schema, bool Silent)
+        {
+            bool ok = ExportThisToXML(Ds, Title, Ext, FileName, Folder, Schema);
             if (ok && !Silent) MsgBox("تم التصدير");
             return ok;
         }

@@ -161,5 +161,69 @@ namespace Dalratra.Classes
 
         /// <summary>The condition that one of the fields ends with the text.</summary>
         public static string SearchEndOfFields(this string Txt, params string[] Flds) { return SearchFields(Txt, Flds, "%", ""); }
+            /// <summary>Reports the error as the program reports a failed statement.</summary>
+        public static void ShowError(this Exception Ex, string Txt)
+        {
+            DatabaseVoids.ShowError(Ex, Txt);
+        }
+
+        /// <summary>The picture in greys (for printing in black).</summary>
+        public static Bitmap GetBlackImage(this Bitmap Img)
+        {
+            if (Img == null) return null;
+            var Bmp = new Bitmap(Img.Width, Img.Height);
+            var Cm = new System.Drawing.Imaging.ColorMatrix(new[] {
+                new float[] { .299f, .299f, .299f, 0, 0 }, new float[] { .587f, .587f, .587f, 0, 0 }, new float[] { .114f, .114f, .114f, 0, 0 },
+                new float[] { 0, 0, 0, 1, 0 }, new float[] { 0, 0, 0, 0, 1 } });
+            using (var G = Graphics.FromImage(Bmp))
+            using (var Ia = new System.Drawing.Imaging.ImageAttributes())
+            {
+                Ia.SetColorMatrix(Cm);
+                G.DrawImage(Img, new Rectangle(0, 0, Img.Width, Img.Height), 0, 0, Img.Width, Img.Height, GraphicsUnit.Pixel, Ia);
+            }
+            return Bmp;
+        }
+
+        /// <summary>The whole part of the number.</summary>
+        public static int Int(this double Vlu)
+        {
+            return (int)Vlu;
+        }
+
+        public static int ToInt(this double Vlu)
+        {
+            return (int)Vlu;
+        }
+
+        /// <summary>The amount in words with the currency's unit names (see NumberToString).</summary>
+        public static string GetNumberStringForCurrency(this double Nmb, string CrID, string Frmt, bool ShowCrName, int Lng)
+        {
+            return NumberToString.GetNumberStringForCurrency(Nmb, CrID, Frmt, ShowCrName, Lng);
+        }
+
+        /// <summary>Sets the dialog's title and filter as the program's file dialogs have them.</summary>
+        public static void PrepareFileDialog(this FileDialog Fd, string FltrTrm, string FltrEx)
+        {
+            Voids.PrepareFileDialog(Fd, FltrTrm, FltrEx);
+        }
+
+        /// <summary>Adds the control at that place among the others.</summary>
+        public static void Insert(this Control.ControlCollection Ctls, int Idx, Control Ct)
+        {
+            Ctls.Add(Ct);
+            Ctls.SetChildIndex(Ct, Idx);
+        }
+
+        /// <summary>Starts the designer's initialisation of an error provider (its ISupportInitialize).</summary>
+        public static void BeginInit(this ErrorProvider Ep)
+        {
+            ((System.ComponentModel.ISupportInitialize)Ep).BeginInit();
+        }
+
+        /// <summary>Ends the designer's initialisation of an error provider (its ISupportInitialize).</summary>
+        public static void EndInit(this ErrorProvider Ep)
+        {
+            ((System.ComponentModel.ISupportInitialize)Ep).EndInit();
+        }
     }
 }

@@ -66,7 +66,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>The value of a data control written for SQL (Value1) and the field it saves in (Value2).</summary>
-        public static TowStringsValue GetValue(Control Cr)
+        public static TowStringsValue GetValue(this Control Cr)
         {
             return GetValue(Cr, "", false);
         }

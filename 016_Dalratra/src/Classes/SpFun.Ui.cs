@@ -33,6 +33,12 @@ namespace Dalratra.Classes
             return r == DialogResult.Yes || r == DialogResult.OK ? MyMessageBoxResult.Ok : MyMessageBoxResult.Cancel;
         }
 
+        /// <summary>A message with a second line of details.</summary>
+        public static void MsgBox(this string Msg, string Details)
+        {
+            MsgBox(ProgramLanguage.Term(CString(Msg)) + Environment.NewLine + ProgramLanguage.Term(CString(Details)));
+        }
+
         /// <summary>A yes/no question; true for yes.</summary>
         public static bool BooleanMessege(this string Msg)
         {
@@ -181,7 +187,7 @@ namespace Dalratra.Classes
             return NoColor(Cl) ? Other : Cl;
         }
 
-        public static Font IfNullFont(Font Fnt, Font Other)
+        public static Font IfNullFont(this Font Fnt, Font Other)
         {
             return Fnt ?? Other;
         }

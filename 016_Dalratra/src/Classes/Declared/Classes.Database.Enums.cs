@@ -33,7 +33,9 @@ namespace Dalratra.Classes.Database
         OnDay,
         OnBill,
         OnBillItems,
-        OnBillPart
+        OnBillPart,
+        First,
+        DoubleEntry
     }
 
 }

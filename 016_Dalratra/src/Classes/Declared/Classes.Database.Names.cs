@@ -18,7 +18,11 @@ namespace Dalratra.Classes.Database
             public const string int_ACARDID = "ACARDID";
             public const string str_UNIT = "UNIT";
         }
-        public const string tbAccn0004 = "tbAccn0004";
+        public static class tbAccn0004
+        {
+            public const string str_PHON = "PHON";
+            public const string str_INFO = "INFO";
+        }
         public static class tbCMJR
         {
             public const string str_CDATE = "CDATE";

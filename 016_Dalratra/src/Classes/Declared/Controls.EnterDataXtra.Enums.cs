@@ -21,4 +21,18 @@ namespace Dalratra.Controls.EnterDataXtra
         HistoryData
     }
 
+    /// <summary>When a grid cell starts editing: as the user types, or on its ellipsis button.</summary>
+    public enum GridEditingMode
+    {
+        UserEditingMode,
+        EllipsisButtonClick
+    }
+
+    /// <summary>The outcome of saving a grid row.</summary>
+    public enum ExcuteResult
+    {
+        Done,
+        Damaged
+    }
+
 }

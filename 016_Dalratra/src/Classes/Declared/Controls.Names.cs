@@ -4,7 +4,10 @@ namespace Dalratra.Controls
 {
     public static class Default
     {
-        public const string FormCommand = "FormCommand";
+        public static class FormCommand
+        {
+            public const global::Dalratra.Classes.FormCommand None = global::Dalratra.Classes.FormCommand.None;
+        }
     }
 
     public static class FWords

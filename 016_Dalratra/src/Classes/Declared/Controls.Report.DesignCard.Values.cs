@@ -73,9 +73,9 @@ namespace Dalratra.Controls.Report.DesignCard
         public string StringOption1;
         public int TextAlign;
         public bool ValueCol;
-        public object RtlControl;
-        public object ValueType2;
-        public object ClFont;
+        public System.Windows.Forms.Control RtlControl;
+        public ValueColType ValueType2;
+        public System.Drawing.Font ClFont;
 
         public eColInfo()
         {

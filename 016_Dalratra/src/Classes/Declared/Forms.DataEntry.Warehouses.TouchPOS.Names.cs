@@ -11,6 +11,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
     {
         public const string ChangesOnThisRecordWillNotBeSaved = "ChangesOnThisRecordWillNotBeSaved";
         public const string CloseOrder = "CloseOrder";
+        public const string ـ0 = "0";
+        public const string ـ1 = "1";
     }
 
 }

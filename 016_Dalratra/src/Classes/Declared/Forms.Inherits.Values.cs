@@ -63,7 +63,7 @@ namespace Dalratra.Forms.Inherits
 {
     public class ReportStatementBuilder
     {
-        public System.Collections.Generic.List<Strings6Int3> RpParams;
+        public Strings6Int3 RpParams;
         public System.Collections.Generic.List<Dalratra.String5IntBool2> FldsNames;
         public System.Collections.Generic.List<Strings6Int3> ExConditions;
 

@@ -448,6 +448,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
     /// <summary>Hidden texts kept under numbers: none is in this build, so each is empty.</summary>
     public static class _
     {
+        public const string null3 = "";
         public const string _3032A322 = "";
         public const string _4049396 = "";
         public const string _4202817 = "";

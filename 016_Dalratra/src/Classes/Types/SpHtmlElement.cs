@@ -27,6 +27,9 @@ namespace Dalratra.Classes
         public XtrColInformations? RelatedColInformations;
         internal string TagName;
 
+        /// <summary>The width its style gives, in pixels (0 when it has none).</summary>
+        public int Width { get { return (int)EnCoding.Val(Style["width"]); } }
+
         public SpHtmlElement(SpElementType Tp)
         {
             EType = Tp;

@@ -17,5 +17,6 @@ namespace Dalratra.Controls.EnterData
         public iGCol AddText(int SaveInField, string HeaderText, int wdth, bool Needed) { return AddText("", HeaderText, wdth, Needed); }
         public iGCol AddNumber(int SaveInField, bool Needed, string NFormat, string OrNeeded, string CalculateStatement, string ReCalcFds) { return AddNumber("", Needed, NFormat, OrNeeded, CalculateStatement, ReCalcFds); }
         public void AddCheckBox(int SaveInField, string HeaderText) { AddCheckBox("", HeaderText); }
+        public iGCol AddSearchColumn(int SaveInField, string HeaderText, int SearchSource, int SearchInFields, int ReturnFields, bool Needed, string IDField, System.Windows.Forms.Control DefaulKeyControl, int wdth, SearchControlType SecLevel) { return AddSearchColumn("", HeaderText, "", "", "", Needed, IDField, DefaulKeyControl, wdth, SecLevel); }
     }
 }

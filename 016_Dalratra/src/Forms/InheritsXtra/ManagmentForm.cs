@@ -27,6 +27,11 @@ namespace Dalratra.Forms.InheritsXtra
             FormLoaded += ManagmentForm_FormLoaded;
         }
 
+        /// <summary>The Elegant.Ui designer's hook before InitializeComponent: nothing to prepare at run time.</summary>
+        protected void BeforeConstructorSupport()
+        {
+        }
+
         private string OptionName(Control Cr)
         {
             string n = CustomControlsValues[Cr.Name];

@@ -1,0 +1,14 @@
+// Declarations of Dalratra.Forms.DataEntry.SP.Marketing that the program uses and that were lost: named texts (table names), each the text of its name.
+
+namespace Dalratra.Forms.DataEntry.SP.Marketing
+{
+    public static class Doc
+    {
+        public static class Tables
+        {
+            public const string Sp_Relations = "Sp_Relations";
+            public const string Sp_SupportTable = "Sp_SupportTable";
+        }
+    }
+
+}

@@ -1,0 +1,7 @@
+namespace Dalratra.Classes
+{
+    partial class ProgramValues
+    {
+        public const string BranchName = "BranchName";
+    }
+}

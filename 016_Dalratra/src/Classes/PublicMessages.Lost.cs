@@ -1,0 +1,7 @@
+namespace Dalratra.Classes
+{
+    partial class PublicMessages
+    {
+        public const string EntryStockTransfaringImageGuide = "EntryStockTransfaringImageGuide";
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dalratra.Forms.DataEntry.Assets
+{
+    partial class RpDepreciationOperations
+    {
+        static class CardType
+        {
+            internal const string Dep = "Dep";
+        }
+    }
+}

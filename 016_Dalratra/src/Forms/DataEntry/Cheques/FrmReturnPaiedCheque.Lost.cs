@@ -1,0 +1,15 @@
+// value lost: the number of Key.FormKey is not in the code (0).
+namespace Dalratra.Forms.DataEntry.Cheques
+{
+    partial class FrmReturnPaiedCheque
+    {
+        enum Key { FormKey }
+
+        static class Vars
+        {
+            internal const string CHECQUECTR = "CHECQUECTR";
+            internal const string CHEQUECTR = "CHEQUECTR";
+            internal const string JOURNALDetail = "JOURNALDetail";
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Dalratra.Forms.DataEntry.Tools
+{
+    partial class ReportBuilder
+    {
+        static class DataUsed
+        {
+            internal const string CustomColumnWithComboBox = "CustomColumnWithComboBox";
+        }
+
+        /// <summary>Hidden text under a number (the hidden texts are not in this build): "" for every id.</summary>
+        string Tools(int Id)
+        {
+            return "";
+        }
+
+        /// <summary>A template downloaded from the web: its script is run and the form goes to the record it added.</summary>
+        void F_FileDownloaded(string Txt)
+        {
+            RunScriptAndGotoLatestRecord(Txt);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dalratra.Forms.DataEntry.Warehouses
+{
+    partial class InventoryAdjustmentBill
+    {
+        const string FormParameter = "FormParameter";
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Dalratra.Controls.EnterDataXtra;
+using Dalratra.Controls.EnterDataXtra.RelatedClasses;
+
+namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
+{
+    partial class BillsTools
+    {
+        /// <summary>Raises NeedToRecalc.</summary>
+        void oh(object sender, EventArgs e)
+        {
+            if (NeedToRecalc != null) NeedToRecalc(sender, e);
+        }
+
+        /// <summary>Raises AfterCellRowCalculated.</summary>
+        void ok(XtrEnterDataGrid sender, CellEventArgs e)
+        {
+            if (AfterCellRowCalculated != null) AfterCellRowCalculated(sender, e);
+        }
+    }
+}

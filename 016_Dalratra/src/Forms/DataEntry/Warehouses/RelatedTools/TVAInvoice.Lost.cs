@@ -1,0 +1,24 @@
+namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
+{
+    partial class TVAInvoice
+    {
+        static class AmoeaLogic
+        {
+            internal const string InfoMessage = "InfoMessage";
+            internal const string NegLogicMessage = "NegLogicMessage";
+        }
+        enum BillSideMove
+        {
+            None,
+        }
+        static class Guide
+        {
+            internal static class TBExtraAccount
+            {
+                internal static class TableIn { internal const string Name = "TBExtraAccount"; }
+                internal static class TableOut { internal const string Name = "TBExtraAccount"; }
+            }
+            internal static class AccountingSystemDefaultValues { internal static class TableIn { internal const string Name = "AccountingSystemDefaultValues"; } }
+        }
+    }
+}

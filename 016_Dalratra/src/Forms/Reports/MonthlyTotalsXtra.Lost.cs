@@ -1,0 +1,11 @@
+namespace Dalratra.Forms.Reports
+{
+    partial class MonthlyTotalsXtra
+    {
+        static class XtrFields
+        {
+            internal const string AfterClose = "AfterClose";
+            internal const string Zeors = "Zeors";
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// value lost: the "" texts (explorer-bar theme styles and an image state name) are not in the code.
+namespace Dalratra.Properties
+{
+    partial class Resources
+    {
+        internal const string Go32X32 = "";
+        internal const string all_white_Even = "";
+        internal const string home = "";
+        internal const string ie7 = "";
+        internal const string passion = "";
+        internal const string TahomaFont = "Tahoma";
+        internal const string HRExternalMissionsTypesID = "HRExternalMissionsTypesID";
+        internal const string ExternalMissionsTypes = "ExternalMissionsTypes";
+        internal const string HHSalaryAllowances = "HHSalaryAllowances";
+    }
+}
