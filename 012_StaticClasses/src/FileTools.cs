@@ -8,7 +8,7 @@ using System.Xml;
 namespace StaticClasses
 {
     /// <summary>Reading and writing whole files.</summary>
-    public static class FileTools
+    public static partial class FileTools
     {
         /// <summary>Null when the file does not exist.</summary>
         public static byte[] LoadFileBytes(string Lc)

@@ -8,7 +8,7 @@ namespace StaticClasses
     /// Machine facts sent with a licence key (KeyActivation). The hardware serials come from WMI,
     /// which is absent under Mono; there they are "".
     /// </summary>
-    public static class PcTools
+    public static partial class PcTools
     {
         public static string MachineName
         {

@@ -166,7 +166,7 @@ namespace Dalratra
             int X = 10;
             List<object> R = null;
             int Rn = 1;
-            Range rng = Sh.get_Range("A1", _Missing.Cell);
+            Range rng = Sh.get_Range("A1", Sh.UsedRange);
             object[,] DTa = (object[,])rng.Value2;
 
             while (X > 0)

@@ -17,7 +17,7 @@ namespace Dalratra
 {
     public partial class FrmMain : MnForm
     {
-        private void InputSpy_KeyDown(object sender, InputSpyKeyEventArgs e)
+        private void InputSpy_KeyDown(object sender, Elegant.Ui.InputSpyKeyEventArgs e)
         {
             // Shortcut lookup is keyed by the full key data (key code plus modifier flags) cast to
             // int. A match runs every command bound to that combination; with no match, the data
@@ -270,7 +270,7 @@ namespace Dalratra
                     SpFun.GetPass(pp.Value2,
                                    tbPss.GetDate("DefDate").ToOADate() +
                                    Statics.CurrentUser) +
-                    @"-حرکت انجام شده توسط " + Statics.CurrentUser, 1, 13);
+                    @"-حرکت انجام شده توسط " + Statics.CurrentUser, 1, 13, "", "");
             }
             else
                 SpFun.MsgBox("گذرواژه قدیمی فعلی وارد شده صحیح نیست");

@@ -274,9 +274,9 @@ namespace Dalratra.Classes
             // links that still exist. It removes type-1 links whose Table_Ref is not in TypeMain
             // and whose Ref is not in Type.
             DataFunctions.ExcuteThis("DELETE From VariousTablesAccounts WHERE (Type = '1') AND (Table_Name = 'TypeMain') AND (Ref = '" + Tp + "') AND (Table_Ref not in (Select Guide from TypeMain)) AND (Ref not in (Select Guide from Type))" +
-                " UPDATE [VariousTablesAccounts] SET [Cur_Guide] = (Select isnull(guid,'" + Database.GBGuid + "') from type where type.guid = [VariousTablesAccounts].[ref]) , " +
+                " UPDATE [VariousTablesAccounts] SET [Cur_Guide] = (Select isnull(guid,'" + Statics.EmptyGuide + "') from type where type.guid = [VariousTablesAccounts].[ref]) , " +
                 "[AccCurNmb] = (select isnull(CurNmb,0) from Type where type.guid = [VariousTablesAccounts].[ref]) , " +
-                "[Table_Ref] = (select isnull([accRef],'" + Database.GBGuid + "') from Type where type.guid = [VariousTablesAccounts].[ref]) where [ref] = '" + Tp + "'");
+                "[Table_Ref] = (select isnull([accRef],'" + Statics.EmptyGuide + "') from Type where type.guid = [VariousTablesAccounts].[ref]) where [ref] = '" + Tp + "'");
             return;
         }
 

@@ -160,9 +160,8 @@ namespace Dalratra.Classes
                 case ICardType.MunefactureMethod:
                     return "VIEW_FIN_MANUFACTUREMETHODS";
                 case ICardType.Category:
-                    // The category view name depends on the current group, so it can differ
-                    // between users.
-                    return Statics.CurrentGroup.CategoryViewName;
+                    // lost: the current group's category view name is not in the code (CurrentGroup is the group's id).
+                    return "";
                 case ICardType.ArchiveCostCards:
                     return "VIEW_FIN_COMPOINEDCOST";
                 case ICardType.EducaionHalls:
@@ -177,8 +176,8 @@ namespace Dalratra.Classes
                 case ICardType.AssetsGroups:
                     return "TBL_ASSETGROUPS";
                 case ICardType.AssetsItems:
-                    // The assets view name also comes from the current group.
-                    return Statics.CurrentGroup.AssetsViewName;
+                    // lost: the current group's assets view name is not in the code.
+                    return "";
                 // POS types read this same view.
                 case ICardType.ArchiveTypes:
                     return "VIEW_OPERATIONBILLSTYPES";

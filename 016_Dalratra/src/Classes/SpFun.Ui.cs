@@ -129,7 +129,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>Whether the control's screen reads right to left.</summary>
-        public static bool IsMadRight(Control Cr)
+        public static bool IsMadRight(this Control Cr)
         {
             for (Control c = Cr; c != null; c = c.Parent)
                 if (c.RightToLeft != RightToLeft.Inherit) return c.RightToLeft == RightToLeft.Yes;

@@ -42,6 +42,7 @@ using Dalratra.Forms.MainForms;
 using Dalratra.Forms.Reports.Controls;
 using Dalratra.Forms.Tools;
 using Dalratra.Forms.Tools.HTMLPrint;
+using Dalratra.Controls.ElnoRa.SpScriptingText;
 using Dalratra.Forms.ViewData.Restaurant.RatedControls;
 
 #endregion

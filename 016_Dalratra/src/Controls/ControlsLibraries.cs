@@ -12,8 +12,6 @@ namespace Dalratra.Controls
     using System.Windows.Forms;
     using EvteRio.Windows.iGridLib;
     using Dalratra.Classes;
-    using Dalratra.Classes.AccessesNames;
-    using Dalratra.Controls.DialogWindow;
     using Dalratra.Controls.EnterData;
     using Dalratra.Controls.EnterDataXtra;
     using Dalratra.Controls.EnterDataXtra.RelatedClasses;
@@ -26,7 +24,6 @@ namespace Dalratra.Controls
     using Dalratra.Controls.XtraControls.XtrRibbon;
     using Dalratra.Controls.XtraControls.XtrToolStrip;
     using Dalratra.Forms.DataEntry.Custumize;
-    using Dalratra.Forms.DataEntry.Custumize.GenralProperties;
     using Dalratra.Forms.DataEntry.Custumize.Tools;
     using Dalratra.Forms.DataEntry.Warehouses.POS3Components;
     using Dalratra.Forms.InheritsXtra;
@@ -40,6 +37,7 @@ namespace Dalratra.Controls
     using Button = Elegant.Ui.Button;
     using CheckBox = Elegant.Ui.CheckBox;
     using NumericUpDown = Elegant.Ui.NumericUpDown;
+    using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
     public static class ControlsLibraries
     {
@@ -996,16 +994,16 @@ namespace Dalratra.Controls
         {
             switch (Vt.ItemType)
             {
-                case StandardSms.ValueType.Search:
+                case ValueType.Search:
                     return FindBoxFromValueItem(Vt);
-                    case StandardSms.ValueType.Number:
+                    case ValueType.Number:
                      return NumberBoxFromValueItem(Vt);
                 default:
                      return TextBoxFromValueItem(Vt);
             }
         }
 
-        static XtrSearchData FindBoxFromValueItem(StandardSms.ValueItem Vt)
+        static XtrSearchData FindBoxFromValueItem(ValueItem Vt)
         {
             XtrSearchData Cr = new XtrSearchData();
             Cr.SearchAutoType = Vt.SearchIn;
@@ -1013,14 +1011,14 @@ namespace Dalratra.Controls
             Cr.LabelAreaWidthTemplate = "xxxxxxxxxxx";
             return Cr;
         }
-        static XtrDataText TextBoxFromValueItem(StandardSms.ValueItem Vt)
+        static XtrDataText TextBoxFromValueItem(ValueItem Vt)
         {
             XtrDataText Cr = new XtrDataText();
             Cr.LabelText = Vt.Caption;
             Cr.LabelAreaWidthTemplate = "xxxxxxxxxxx";
             return Cr;
         }
-        static XtrDataText NumberBoxFromValueItem(StandardSms.ValueItem Vt)
+        static XtrDataText NumberBoxFromValueItem(ValueItem Vt)
         {
             XtrDataNumber Cr = new XtrDataNumber();
             Cr.LabelText = Vt.Caption;

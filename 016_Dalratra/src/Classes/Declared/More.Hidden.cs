@@ -271,18 +271,19 @@ namespace Dalratra.Classes
         public const string sp_0183 = "";
         public const string sp_0184 = "";
         public const string sp_0185 = "";
-        public const string sp_1053410 = "";
+        // Members used as case labels hold distinct control-character sentinels: the hidden text is not recovered, and a sentinel, like "", never matches a real value.
+        public const string sp_1053410 = "\u0001";
         public const string ElegticTextBox = "ElegticTextBox";
-        public const string sp_131738 = "";
-        public const string sp_131800 = "";
-        public const string sp_131646 = "";
-        public const string sp_131616 = "";
-        public const string sp_0217 = "";
+        public const string sp_131738 = "\u0002";
+        public const string sp_131800 = "\u0003";
+        public const string sp_131646 = "\u0004";
+        public const string sp_131616 = "\u0005";
+        public const string sp_0217 = "\u0006";
         public const string XtraGroupBox = "XtraGroupBox";
         public const string XtraGrid = "XtraGrid";
-        public const string sp_5307538 = "";
-        public const string sp_5413044 = "";
-        public const string sp_131960 = "";
+        public const string sp_5307538 = "\u0007";
+        public const string sp_5413044 = "\u0008";
+        public const string sp_131960 = "\u0009";
         public const string XtraSplitter = "XtraSplitter";
         public const string XtraTabPage = "XtraTabPage";
         public const string sp_0219 = "";
@@ -394,34 +395,35 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
     {
         public const string BEH3E1GXVt2 = "";
         public const string CKVtLaeNVLG = "";
-        public const string CfKrsgM783i = "";
+        // Members used as case labels hold distinct control-character sentinels: the hidden text is not recovered, and a sentinel, like "", never matches a real value.
+        public const string CfKrsgM783i = "\u0001";
         public const string GUGk5nEKMow = "";
-        public const string ILVzIoSiya8 = "";
-        public const string JaMx5mKqkua = "";
+        public const string ILVzIoSiya8 = "\u0002";
+        public const string JaMx5mKqkua = "\u0003";
         public const string KmBa4XtkmlLh = "";
         public const string Kqy3hfxcKh0 = "";
-        public const string LHbkEqwFcLg = "";
+        public const string LHbkEqwFcLg = "\u0004";
         public const string LS6SFbtAR8J = "";
         public const string NqdK7ShKJFH = "";
         public const string RazRnP5nDC = "";
         public const string VUVxbfjacHJ = "";
         public const string YKrdmkR8sy5 = "";
-        public const string YLPDqHeADmZ = "";
+        public const string YLPDqHeADmZ = "\u0005";
         public const string a7WzHqNIxN2 = "";
-        public const string eVT1PajR6W0 = "";
+        public const string eVT1PajR6W0 = "\u0006";
         public const string flDWGXzhBCB = "";
         public const string iB1gCoRSmfU = "";
         public const string kuBcKAOeVUE = "";
         public const string lZEaqF6zrOF = "";
-        public const string mcVTK90QEIH = "";
-        public const string q3MunTh3p27 = "";
+        public const string mcVTK90QEIH = "\u0007";
+        public const string q3MunTh3p27 = "\u0008";
         public const string rThB3VJwx1a = "";
         public const string rnBZbfsHMZD = "";
         public const string sKeIX9zqor3 = "";
-        public const string w1gxeroYknA = "";
-        public const string wy7oUwrCoHL = "";
-        public const string yDnirmqMvAh = "";
-        public const string zMPMMM5eJN8 = "";
+        public const string w1gxeroYknA = "\u0009";
+        public const string wy7oUwrCoHL = "\u000A";
+        public const string yDnirmqMvAh = "\u000B";
+        public const string zMPMMM5eJN8 = "\u000C";
     }
 }
 

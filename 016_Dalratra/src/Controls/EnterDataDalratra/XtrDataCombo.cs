@@ -371,7 +371,7 @@ namespace Dalratra.Controls.EnterDataXtra
     /// <summary>
     /// Numeric spinner that reports DataValueChanged once changes pause for a second.
     /// </summary>
-    public class XtrDataNumeric : XtrNumeric
+    public partial class XtrDataNumeric : XtrNumeric
     {
         private System.Windows.Forms.Timer Tmr = null;
 

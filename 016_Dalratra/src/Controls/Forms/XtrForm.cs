@@ -7,7 +7,6 @@ using System.Threading;
 using System.ComponentModel;
 
 using Dalratra.Classes;
-using Dalratra.Controls.DataEntry.Numbers;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.VSControls;

@@ -39,7 +39,7 @@ namespace Dalratra.Controls.Ribbon
         }
     }
 
-    public class ObdavoProgressBar : Elegant.Ui.ProgressBar
+    public partial class ObdavoProgressBar : Elegant.Ui.ProgressBar
     {
     }
  

@@ -93,7 +93,7 @@ namespace Dalratra.Controls.Ribbon
             }
         }
     }
-    public class ObdavoRibbonTabPage : Elegant.Ui.RibbonTabPage
+    public partial class ObdavoRibbonTabPage : Elegant.Ui.RibbonTabPage
     {
         public ObdavoRibbonTabPage()
         {

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using System.Windows.FormControls;
 using Dalratra.Classes;
 
 namespace Dalratra.Controls.SpLaptikaControls

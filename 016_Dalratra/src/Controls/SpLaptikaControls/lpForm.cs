@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls.SpLaptikaControls;
 using System.Windows.FormControls;
-using Xtra.GeneralForms;
 
 
 namespace Dalratra.Controls.SpLaptikaControls

@@ -44,7 +44,7 @@ namespace Dalratra.Controls.ViewData
 				}
 				else
 				{
-					ScName = typeof(Resources.PicItems) + Rw.Key + ".GIF";
+					ScName = "Dalratra.Resources.PicItems." + Rw.Key + ".GIF";
 				}
 			}
 			

@@ -16,7 +16,7 @@ namespace Dalratra.Forms.DataEntry
     using Dalratra.Forms.DataEntry.Tools.RelatedForm;
     using Dalratra.Forms.InheritsXtra;
 
-    public class AccountsCards : FormDataEntryXtra
+    public partial class AccountsCards : FormDataEntryXtra
     {
         private IContainer components;
         private XtrDataText enterTextData3;

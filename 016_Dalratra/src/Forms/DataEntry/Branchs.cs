@@ -39,7 +39,7 @@ namespace Dalratra.Forms.DataEntry
 
             // Users locked to their branches get the view-only entry mode.
             if (DatabaseProperties.CurrentUser.LockBranches)
-                ViewSource = (int)FormCommand.ShowEntry;
+                ViewSource = DatabaseProperties.RoundTable.ViewOnly;
             BalancesButtonClass ButtonOtherBalances = new BalancesButtonClass(this, 
                 BtBalances, AccountsShowedType.ShopBalances);
             // Runs after InitializeComponent, so it overrides the designer's IsUnique = true with

@@ -254,9 +254,9 @@ namespace Dalratra.Forms.DataEntry
             DataTable dtbl3 = SpFun.GetTable(SpName.PriceTypeList, DataAccessingType.ExecuteOnly);
             dtbl3.Columns.Add(Items.COMMENT, typeof(string));
             foreach (DataRow dr in dtbl3.Rows)
-                dr[Items.COMMENT] = Translator.Term(dr[PriceType.TypeComment].ToString());
+                dr[Items.COMMENT] = Translator.Term(dr["TypeComment"].ToString());
             CmbPrice.DisplayMember = Items.COMMENT;
-            CmbPrice.ValueMember = PriceType.PriceIndex;
+            CmbPrice.ValueMember = "PriceIndex";
             CmbPrice.DataSource = dtbl3;
             // SelectedIndex 7 needs at least eight rows in the price type list. With fewer rows
             // the exception is swallowed and the combo keeps its current selection.

@@ -9,7 +9,7 @@ using Dalratra.Controls.EnterData;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterData.ViewData;
 using Dalratra.Controls.Report.DesignCard;
-using DataValues = StaticClasses.DataValues;
+using DataValues = Xtra.Tables.DataValues;
 namespace Dalratra.Forms.Inherits
 {
     [DefaultEvent("FormReady")]

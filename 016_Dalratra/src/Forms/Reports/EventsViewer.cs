@@ -265,7 +265,7 @@ namespace Dalratra.Forms.Reports
       AddField("InTimeForQuery", "Time", true, DatabaseProperties.ShortDateFormat);
       AddField("InTimeForPrinting", "Time", true, "");
       AddField("Date_InTime", "User", true);
-      TbReport.Details.GroupBox.Visible = true;
+      eTv.Details.GroupBox.Visible = true;
       AddCollapseAll();
     }
     private void EventsViewer_ReportWillBeLoad(object sender, CancelEventArgs e)
@@ -273,18 +273,18 @@ namespace Dalratra.Forms.Reports
       string A = MyStatement();
       TBReader T = SpFun.GetTBReader(A, DataAccessingType.FromCentralData);
       // The row count is set before reading, so every CurrentRowIndex points at an existing row.
-      TbReport.Details.Rows.Count = T.Rows.Count;
+      eTv.Details.Rows.Count = T.Rows.Count;
       while (T.Read())
       {
-        TbReport.Details.Rows[T.CurrentRowIndex].Key = T.GetString("E_ID");
-        TbReport.Details.Rows[T.CurrentRowIndex].Tag = new TowStringsValue(T.GetString("EventType"),"");
-        TbReport.Details.Cells[T.CurrentRowIndex, "Value1"].Value = T["Value1"];
-        TbReport.Details.Cells[T.CurrentRowIndex, "Value2"].Value = T["Value2"];
-        TbReport.Details.Cells[T.CurrentRowIndex, "EventType"].Value = T["EventType"];
-        TbReport.Details.Cells[T.CurrentRowIndex, "Value3"].Value = T.IsNull("Value3", "Value3");
-        TbReport.Details.Cells[T.CurrentRowIndex, "InTimeForQuery"].Value = T["InTimeForQuery"];
-        TbReport.Details.Cells[T.CurrentRowIndex, "InTimeForPrinting"].Value = T["InTimeForQuery"];
-        TbReport.Details.Cells[T.CurrentRowIndex, "Date_InTime"].Value = T["Date_InTime"];
+        eTv.Details.Rows[T.CurrentRowIndex].Key = T.GetString("E_ID");
+        eTv.Details.Rows[T.CurrentRowIndex].Tag = new TowStringsValue(T.GetString("EventType"),"");
+        eTv.Details.Cells[T.CurrentRowIndex, "Value1"].Value = T["Value1"];
+        eTv.Details.Cells[T.CurrentRowIndex, "Value2"].Value = T["Value2"];
+        eTv.Details.Cells[T.CurrentRowIndex, "EventType"].Value = T["EventType"];
+        eTv.Details.Cells[T.CurrentRowIndex, "Value3"].Value = T.IsNull("Value3", "Value3");
+        eTv.Details.Cells[T.CurrentRowIndex, "InTimeForQuery"].Value = T["InTimeForQuery"];
+        eTv.Details.Cells[T.CurrentRowIndex, "InTimeForPrinting"].Value = T["InTimeForQuery"];
+        eTv.Details.Cells[T.CurrentRowIndex, "Date_InTime"].Value = T["Date_InTime"];
       }
       #region --- Recreate Old Value ---
       // On older servers the marker row with eV_INT1 = 0 is inserted again after loading.

@@ -11,7 +11,7 @@ namespace Dalratra.Forms.Reports
     /// Report of sales and purchase bill lines. Options and filters are turned into one statement,
     /// the grid is filled from it, and a double-click opens the source bill.
     /// </summary>
-    public class RpBillsReport : Inherits.FinalReport
+    public partial class RpBillsReport : Inherits.FinalReport
     {
         #region Database Objects
         private Dalratra.Controls.Ribbon.ObdavoLabel LpF;

@@ -6,11 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using EvteRio.Windows.iGridLib;
 using Dalratra.Classes;
-using Dalratra.Controls.EnterData.EntData;
 using Dalratra.Controls.EnterData.ViewData;
 using Dalratra.Controls.ViewData;
-using Dalratra.Forms.EnterData.EntDataForm;
-using DalratraControl;
 using ObdavoReportView = Dalratra.Controls.ViewData.ObdavoReportView;
 
 namespace Dalratra.Forms.Reports

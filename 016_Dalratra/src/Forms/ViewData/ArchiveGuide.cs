@@ -9,8 +9,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Dalratra.Classes;
-using Dalratra.Forms.ReportLavish;
-using Dalratra.Forms.ReportsDefine;
 
 using Dalratra.Forms.DataEntry.Custumize;
 using StringAndBool = StaticClasses.StringAndBool;

@@ -501,7 +501,7 @@ namespace Dalratra.Controls.ElnoRa.lControls
                     string TmpDr = ProgramValues.FileLocation(TmpAddress);
                     if (!TmpDr.EndsWith("\\")) TmpDr += "\\";
                     StaticClasses.FileTools.DeleteFile(TmpDr + "TempProgramVal.txt");
-                    StaticClasses.PcTools.RunCmd(TmpAddress);
+                    PriroRel.PcTools.RunCmd(TmpAddress);
                 }
             }
         }

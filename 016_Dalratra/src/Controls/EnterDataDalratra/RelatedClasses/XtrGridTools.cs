@@ -385,7 +385,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             Fw.CellStyle.DropDownControl = DrpLst;
         }
        
-        public static void ResitComboList(iGCol Rt, List<TowStringsValue> Tb , bool DsplIsTerm)
+        public static void ResitComboList(this iGCol Rt, List<TowStringsValue> Tb , bool DsplIsTerm)
         {
                 iGDropDownList DrpLst = new iGDropDownList();
                 foreach (TowStringsValue Row in Tb)

@@ -6,7 +6,7 @@ namespace Dalratra.Controls.ViewData.ObdavoReportView
     /// <summary>
     /// Footer grid for a report, shown without a column header and with the system border style.
     /// </summary>
-    public class ReportFooter : InheritsReportGrid
+    public partial class ReportFooter : InheritsReportGrid
     {
         public ReportFooter()
         {

@@ -25,7 +25,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
 
 namespace Dalratra.Controls.XtraControls.XtrGrid
     {
-    public class xGrid : iGrid
+    public partial class xGrid : iGrid
         {
         #region Public Areas
 

@@ -9,7 +9,7 @@ namespace Dalratra.Forms.DataEntry.Cheques
 	/// Screen for returning receivable cheques. Choosing a source cheque fills the bank name,
 	/// collect account and contra account from that cheque's row.
 	/// </summary>
-	public class FrmReturnReceivableCheque : FrmCheque
+	public partial class FrmReturnReceivableCheque : FrmCheque
 	{
 		#region ВЕДРО СПЕЦИАЛЬНО ДЛЯ ВИЗУАЛЬНОГО КОНСТРУКТОРА!
 		/// <summary>ВЕДРО СПЕЦИАЛЬНО ДЛЯ ВИЗУАЛЬНОГО КОНСТРУКТОРА!</summary>

@@ -11,7 +11,6 @@ namespace Dalratra.Forms.DataEntry.Custumize
     using Dalratra.Controls.EnterDataXtra.RelatedClasses;
     using Dalratra.Controls.Forms;
     using Dalratra.Controls.XtraControls.XtrRibbon;
-    using Xtra.Flib;
     using Dalratra.Forms.InheritsXtra;
 
     /// <summary>

@@ -273,7 +273,7 @@ namespace Dalratra.Forms.DataEntry.DataEntryTools
                     if (Cr is XtrButton)
                     {
                         // Only the SeeHistoryData button stays enabled.
-                        if (((XtrButton)Cr).MyCommand != XtrButton.ButtonCommands.SeeHistoryData) Cr.Enabled = false;
+                        if (((XtrButton)Cr).MyCommand != FormCommand.SeeHistoryData) Cr.Enabled = false;
                     }
                     else
                         if (Cr is XtrToggleButton)

@@ -89,10 +89,10 @@ namespace Dalratra.Forms.DataEntry.HR
         {
             InitializeComponent();
             // Every record saved from this form is keyed with SCode "01".
-            KeysToSave[Languages.Translate("SCode")] = Languages.Translate("01");
+            KeysToSave[Translator.Translate("SCode")] = Translator.Translate("01");
 
             this.SecurityType = global::Dalratra.SecurityType.ByLevel;
-            SecurityCardName = Languages.Translate("حساب تایم شیت حضور و تردد");
+            SecurityCardName = Translator.Translate("حساب تایم شیت حضور و تردد");
             // Must stay before FormWillBeLoad, because LocalLoad calls LoadGrid on the grids
             // created here.
             LoadRules();

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Classes.Jobs;
+using Maintenance = Dalratra.Classes.Jobs.Maintenance;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra;

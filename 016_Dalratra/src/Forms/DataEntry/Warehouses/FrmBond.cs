@@ -16,14 +16,13 @@ using Dalratra.Classes.Database;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.XtraControls.XtrGrid;
-using GeneralProperties = StaticClasses.GeneralProperties;
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
     /// <summary>
     /// Voucher entry form: header fields, an account grid with debit and credit, and totals kept by
     /// an EntryGridLocker. Options come from one row of the Bonds table, chosen by the form name.
     /// </summary>
-    public class FrmBond : FormDataEntryXtra
+    public partial class FrmBond : FormDataEntryXtra
     {
         public bool TempOption = false;
         private TBReader MyOrd;

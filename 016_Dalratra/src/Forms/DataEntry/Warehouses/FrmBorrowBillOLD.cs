@@ -5,13 +5,8 @@ using StaticClasses;
 using Dalratra.Controls.EnterData;
 using Dalratra.Controls;
 using Dalratra.Forms.DataEntry.Warehouses;
-using Dalratra.Forms.Explorer;
 using Dalratra.Controls.Explorer;
-using Dalratra.Forms.InheritsMain;
-using Dalratra.Forms.DataEntry.People;
-using Dalratra.Forms.DataEntry.MultiData;
 using EvteRio.Windows.iGridLib;
-using Dalratra.Controls.Units;
 
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -22,12 +22,9 @@ using Dalratra.Controls.XtraControls.XtrRibbon;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Data;
 using Dalratra.Forms.DataEntry.Warehouses.RelatedTools;
-using Dalratra.FormView;
 using Dalratra.Forms.InheritsXtra;
-using Dalratra.Controls.OnTaskEvents;
 using Dalratra.Properties;
 using Dalratra.Forms.InheritsXtra.RelatedClasses;
-using Dalratra.TableOptions;
 using Control = System.Windows.Forms.Control;
 namespace Dalratra.Forms.DataEntry.Warehouses
 {

@@ -12,15 +12,11 @@ using System.ComponentModel;
 using Dalratra.Forms.Inherits;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes.Database;
-using Dalratra.Classes.Printing;
 using Dalratra.Controls;
 using Dalratra.Controls.EnterDataXtra.Events;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.Tools;
 using Dalratra.Forms.Tools.Messages;
-using Dalratra.Classes.Communication;
-using Dalratra.Printers;
-using Dalratra.Poses;
 using Dalratra.Controls.Forms;
 
 namespace Dalratra.Forms.DataEntry.Warehouses

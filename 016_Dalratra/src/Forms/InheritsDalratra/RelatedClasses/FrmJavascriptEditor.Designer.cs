@@ -1,4 +1,5 @@
 using Dalratra.Controls.VSControls;
+using Dalratra.Controls.ElnoRa.SpScriptingText;
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 {

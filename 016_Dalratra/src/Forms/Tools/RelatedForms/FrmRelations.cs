@@ -5,7 +5,6 @@ using Dalratra.Classes;
 using Dalratra.Controls.Forms;
 using Dalratra.Controls.XtraControls;
 using Dalratra.Forms.InheritsXtra;
-using static PriroRel.General.GeneralStatic;
 using XtrGrid = Dalratra.Controls.XtraControls.XtrGrid;
 using XtrRibbon = Dalratra.Controls.XtraControls.XtrRibbon;
 

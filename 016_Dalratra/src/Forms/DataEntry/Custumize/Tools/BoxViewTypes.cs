@@ -7,16 +7,13 @@ using System.ComponentModel;
 using Dalratra.Classes;
 using BSE.Windows.Forms;
 using Dalratra.Controls;
-using Dalratra.Controls.EnterOption;
 using Dalratra.Controls.Forms;
-using Dalratra.Classes.ProgramSetting;
 using Dalratra.Controls.Ribbon;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Controls.CYDETOR;
 using Dalratra.Controls.CYDETOR.CompatibleWithProgram;
 using Dalratra.Controls.Explorer;
-using Dalratra.Controls.PictureConfig;
 using Dalratra.Controls.VSControls;
 using EvteRio.Windows.iGridLib;
 
@@ -522,7 +519,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 if (CmbType.SelectedIndex < 0) return "";
                 else 
                 {
-                    SearchingInformation sInfo = SpFun.GetSearchInformation((ICardType)SpFun.GetNumber("SELECT CardType WHERE DsnID = '" + CmbType.Value + "';", DataAccessingType.DataBase));
+                    FourStringsValues sInfo = SpFun.GetSearchInformation((ICardType)SpFun.GetNumber("SELECT CardType WHERE DsnID = '" + CmbType.Value + "';", DataAccessingType.DataBase));
                     return sInfo.Value3;
                 }
             }

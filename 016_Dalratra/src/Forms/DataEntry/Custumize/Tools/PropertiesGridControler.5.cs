@@ -74,7 +74,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             switch (PrName)
             {
                 case "AnchorableControl":
-                    LoadAnchore(((Elegant.Ui.AnchorableControl)(Cr)).AnchorVertical, ((Elegant.Ui.AnchorableControl)(Cr)).AnchorHorizontal);
+                    LoadAnchore(Cr.AnchorVertical, Cr.AnchorHorizontal);
                     break;
                 case "name":
                     if (SpFun.NoText(Cr.Name)) Cr.Name = DefaultControlName + DateTime.Now.Ticks.ToString();

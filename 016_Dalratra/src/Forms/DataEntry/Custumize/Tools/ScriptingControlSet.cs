@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using AutocompleteMenuNS;
 using System.Drawing;
 using Dalratra.Classes;
+using Dalratra.Controls.ElnoRa.SpScriptingText;
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
@@ -116,12 +117,12 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
     /// </summary>
     public void ReadAll()
     {
-      string scst = SpFun.IsNull(Rc, mRc).Text;
+      string scst = ((RichTextBox)SpFun.IsNull(Rc, mRc)).Text;
       foreach (TowStringsValue val in this.Prmnts)
       {
         scst = scst.Replace(val.Value1, val.Value2);
       }
-      SpFun.IsNull(Rc, mRc).Text = scst;
+      ((RichTextBox)SpFun.IsNull(Rc, mRc)).Text = scst;
       int I;
       I = 0;
       if (Rc != null)

@@ -6,11 +6,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using Dalratra.Classes;
 using Dalratra.Controls;
-using Ixmetec.DataEntryControllLib;
-using Dalratra.Controls.XtraControls.ControlDatas;
-using Dalratra.Controls.XtraControls.CheckItem;
 using Dalratra.Controls.XtraControls.XtrToolStrip;
-using Dalratra.Controls.XtraControls.XtrToolStrip.ButtonlyMenu;
 namespace Dalratra.Forms.DataEntry.Service.Components
 {
     public class PlanSelector : Dalratra.Controls.Forms.XtrForm

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Classes.Jobs;
+using Maintenance = Dalratra.Classes.Jobs.Maintenance;
 
 namespace Dalratra.Forms.DataEntry.Service.Tools
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Dalratra.Controls.EnterDataXtra.RelatedClasses;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes;
+using Dalratra.Classes.Database;
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
@@ -38,7 +39,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // tax method shows just the common columns above.
             switch (DatabaseProperties.TaxMethod)
             {
-                case TaxMethod.First:
+                case yTaxMethod.First:
                     // Option values are the bool.ToString() texts "False" and "True". The user
                     // sees the translated term instead.
                     XtrGridTools.AddComo(Tv, "Comoms", "ShouldOutPutAttachment", 150, new System.Collections.Generic.List<TowStringsValue>()
@@ -48,7 +49,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                     }, false);
                     Tv.AddBoolean("Fifo", Term("ManageStockFIFO") + " : ");
                     break;
-                case TaxMethod.DoubleEntry:
+                case yTaxMethod.DoubleEntry:
                     XtrGridTools.AddComo(Tv, "Comoms", "ShouldOutPutAttachment", 150, new System.Collections.Generic.List<TowStringsValue>()
                     {
                         new TowStringsValue(false.ToString(), Term("NotReplaced")) ,
