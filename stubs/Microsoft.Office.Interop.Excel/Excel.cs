@@ -264,6 +264,18 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>All cells of the sheet; index it as Cells[row, column] (1-based).</summary>
         public Range Cells { get; private set; }
 
+        /// <summary>The block of cells in use, up to the sheet's last used cell (A1 alone on an empty sheet).</summary>
+        public Range UsedRange
+        {
+            get
+            {
+                IXLRange used = Sheet.RangeUsed();
+                if (used == null) return new Range(Sheet, 1, 1, 1, 1);
+                IXLRangeAddress r = used.RangeAddress;
+                return new Range(Sheet, r.FirstAddress.RowNumber, r.FirstAddress.ColumnNumber, r.LastAddress.RowNumber, r.LastAddress.ColumnNumber);
+            }
+        }
+
         public bool DisplayRightToLeft
         {
             get { return Sheet.RightToLeft; }

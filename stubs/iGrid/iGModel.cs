@@ -332,10 +332,12 @@ namespace EvteRio.Windows.iGridLib
         public iGCol this[string key] { get { return fGrid.GetColHandle(fGrid.GetColDataPublic(key)); } }
         public iGCol Add() { return Insert(Count, null, null, -1); }
         public iGCol Add(string key) { return Insert(Count, key, null, -1); }
-        public iGCol Add(string key, string text) { return Insert(Count, key, text, -1); }
-        public iGCol Add(string key, string text, int width) { return Insert(Count, key, text, width); }
-        public iGCol Insert(int index, string key, string text) { return Insert(index, key, text, -1); }
-        public iGCol Insert(int index, string key, string text, int width)
+        public iGCol Add(string key, int width) { return Insert(Count, key, null, width); }
+        public iGCol Add(string key, object text) { return Insert(Count, key, text, -1); }
+        public iGCol Add(string key, object text, int width) { return Insert(Count, key, text, width); }
+        public iGCol Insert(int index, string key, int width) { return Insert(index, key, null, width); }
+        public iGCol Insert(int index, string key, object text) { return Insert(index, key, text, -1); }
+        public iGCol Insert(int index, string key, object text, int width)
         {
             return fGrid.GetColHandle(fGrid.InsertColData(index + 1, key, text, width));
         }

@@ -366,7 +366,7 @@ namespace EvteRio.Windows.iGridLib
             RowsChanged();
         }
 
-        internal iGColData InsertColData(int index, string key, string text, int width)
+        internal iGColData InsertColData(int index, string key, object text, int width)
         {
             if (index < 1 || index > fColCount) throw new ArgumentOutOfRangeException("index");
             iGColData cd = new iGColData
