@@ -105,12 +105,13 @@ namespace PriroRel
         }
         /// <summary>
         /// Reverses QuickEncrypt. A number that gives no character with this Key (as happens with
-        /// another Key) gives '\0'.
+        /// another Key) gives '\0'. Empty text (what QuickEncrypt makes of "") gives "".
         /// </summary>
         public static string QuickDeEncrypt(string Txt, string Key)
         {
             Key = CString(Key);
             StringBuilder rt = new StringBuilder();
+            if (CString(Txt).Length == 0) return "";
             string[] nums = CString(Txt).Split(',');
             for (int i = 0; i < nums.Length; i++)
             {

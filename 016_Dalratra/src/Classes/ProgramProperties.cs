@@ -827,13 +827,13 @@ namespace Dalratra.Classes
             {
                 _r = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(RegConnectioLoc);
                 _c.ServerName = _r.GetValue("Server").ToString();
-                // WinAth is stored as a string, and only the exact text "True" counts as Windows
-                // authentication.
-                _c.WinAth = _r.GetValue("WinAth").ToString() == "True";
+                // AuthType is stored as a string (as Voids.SetConnection writes it), and only the
+                // exact text "Windows" counts as Windows authentication.
+                _c.WinAth = _r.GetValue("AuthType").ToString() == "Windows";
                 if (!_c.WinAth)
                 {
                     _c.UserName = _r.GetValue("UserName").ToString();
-                    _c.Password = SpFun.GetTextFromPass(_r.GetValue("Password").ToString(), "WinAth");
+                    _c.Password = SpFun.GetTextFromPass(_r.GetValue("UserType").ToString(), "AuthType");
                     // When Restricted is absent it defaults to 0, which reads as false.
                     _c.Restricted = Convert.ToBoolean(_r.GetValue("Restricted", 0));
                 }
@@ -842,7 +842,7 @@ namespace Dalratra.Classes
             {
                 _r = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RegConnectioLoc);
                 _r.SetValue("Server", System.Environment.MachineName);
-                _r.SetValue("WinAth", "True");
+                _r.SetValue("AuthType", "Windows");
                 _c.ServerName = System.Environment.MachineName;
                 _c.WinAth = true;
             }

@@ -5,7 +5,7 @@ namespace Dalratra.Classes
 {
     partial class Statics
     {
-        /// <summary>The tabs of the main window's ribbon.</summary>
+        /// <summary>The tabs of the main window's ribbon that carry a permission tag (SetMustHided switches on the tag).</summary>
         public sealed class MainRibbonTabs
         {
             public IEnumerable<Elegant.Ui.RibbonTabPage> Pages
@@ -13,7 +13,7 @@ namespace Dalratra.Classes
                 get
                 {
                     if (Program.MainForm == null || Program.MainForm.RbMain == null) return new Elegant.Ui.RibbonTabPage[0];
-                    return Program.MainForm.RbMain.TabPages;
+                    return System.Linq.Enumerable.Where(Program.MainForm.RbMain.TabPages, T => T.Tag != null);
                 }
             }
         }

@@ -646,11 +646,11 @@ namespace Dalratra.Classes
                     ((DateSelector)Cr).PrepareMe();
                     break;
 
-                case "ObdavoTextBox":
+                case "EnterTextData":
                     ((EnterTextData)Cr).PrepareThis();
                     break;
 
-                case "ObdavoTextBox2":
+                case "XtrDataText":
                     ((XtrDataText)Cr).PrepareMe();
                     break;
 

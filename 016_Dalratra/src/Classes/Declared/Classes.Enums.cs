@@ -354,6 +354,8 @@ namespace Dalratra.Classes
 
     public enum lDongleType
     {
+        /// <summary>No dongle found yet (the state before LoadDevice finds one).</summary>
+        None,
         New_Service,
         LocalDongle,
         Network_Dongle_OLD_Version

@@ -2,22 +2,23 @@
 
 namespace Dalratra.Helpers
 {
+    /// <summary>Names the language files and language keys are matched against after lower-casing, so each is lower-case.</summary>
     public static class MostName
     {
-        public const string Arabic = "Arabic";
-        public const string Ar = "Ar";
+        public const string Arabic = "arabic";
+        public const string Ar = "ar";
         public const string ObdavoRibbonContexMenu = "ObdavoRibbonContexMenu";
         public const string SelectFromOptions = "SelectFromOptions";
         public const string languages = "languages";
         public const string info = "info";
-        public const string _Key = "_Key";
-        public const string _Name = "_Name";
-        public const string _ID = "_ID";
-        public const string _IsMain = "_IsMain";
-        public const string _IsRightToLeft = "_IsRightToLeft";
-        public const string MainTerms = "MainTerms";
-        public const string Editable = "Editable";
-        public const string Term = "Term";
+        public const string _Key = "key";
+        public const string _Name = "name";
+        public const string _ID = "id";
+        public const string _IsMain = "ismain";
+        public const string _IsRightToLeft = "isrighttoleft";
+        public const string MainTerms = "mainterms";
+        public const string Editable = "editable";
+        public const string Term = "term";
     }
 
     public static class SpStatics

@@ -8,5 +8,20 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             internal const string Colchecks151 = "Colchecks151";
             internal const string ColDatabaseCur = "ColDatabaseCur";
         }
+
+        /// <summary>The bond screen's table (Bonds of DatabaseFactory.Tables) and its columns.</summary>
+        static class DatabaseTables
+        {
+            internal static class BondTableNameGroup
+            {
+                internal const string Guide = "Guide";
+
+                /// <summary>The column of the Bonds table that holds that value.</summary>
+                internal static string GetFieldName(string Field)
+                {
+                    return Field;
+                }
+            }
+        }
     }
 }
