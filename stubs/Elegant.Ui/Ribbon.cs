@@ -137,7 +137,10 @@ namespace Elegant.Ui
         {
             List<WinControl> shown = ShownPages;
             foreach (WinControl page in Controls)
+            {
+                page.Dock = DockStyle.None; // the ribbon places its pages itself (designers dock them to fill)
                 page.SetBounds(0, TabStrip.Height, Width, Height - TabStrip.Height);
+            }
             if (_currentTabPage != null && Visible && !shown.Contains(_currentTabPage) && shown.Count > 0)
                 CurrentTabPage = (RibbonTabPage)shown[0];
             else if (_currentTabPage == null && shown.Count > 0)
