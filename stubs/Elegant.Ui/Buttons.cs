@@ -106,7 +106,13 @@ namespace Elegant.Ui
             {
                 Popup popup = c as Popup;
                 if (popup != null)
+                {
+                    // A popup opened from an item of another popup closes that one too.
+                    WinControl owner = popup.Owner;
                     popup.Hide();
+                    if (owner != null)
+                        c = owner;
+                }
             }
         }
 
@@ -275,11 +281,12 @@ namespace Elegant.Ui
 
         protected override void OnClick(EventArgs e)
         {
+            // The menu closes before the command runs (a command may open a modal window).
+            CloseContainingPopups();
             base.OnClick(e);
             Form form = FindForm();
             if (DialogResult != DialogResult.None && form != null)
                 form.DialogResult = DialogResult;
-            CloseContainingPopups();
         }
     }
 

@@ -263,7 +263,7 @@ namespace Elegant.Ui
         readonly System.Windows.Forms.ComboBox _editor = new System.Windows.Forms.ComboBox
         {
             DrawMode = DrawMode.OwnerDrawFixed,
-            DropDownStyle = ComboBoxStyle.DropDownList,
+            DropDownStyle = ComboBoxStyle.DropDown, // editable until Editable = false (as its callers set it)
         };
 
         public event EventHandler SelectedIndexChanged;

@@ -38,6 +38,9 @@ namespace Elegant.Ui
 
         public bool IsOpen { get { return _host != null && _host.Visible; } }
 
+        /// <summary>The control the popup was last opened from.</summary>
+        internal WinControl Owner { get { return _owner; } }
+
         internal ControlWithPopupDesignerHelper DesignerHelper
         {
             get { return _designerHelper ?? (_designerHelper = new ControlWithPopupDesignerHelper(this)); }
