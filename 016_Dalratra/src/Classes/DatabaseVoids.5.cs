@@ -136,7 +136,7 @@ namespace Dalratra.Classes
                 case Dalratra.Controls.Ribbon.CommandType.ManufatureBillStages:
                     return RunCommand("6098",0,_mCommand,"");
                 case Dalratra.Controls.Ribbon.CommandType.DialogBuilder:
-                    return RunCommand("DialogBuilder", 0, _mCommand, "");
+                    return RunOpenDataFormBuilder(ICardType.DialogWindow, _mCommand, "", "");
 
             }
 

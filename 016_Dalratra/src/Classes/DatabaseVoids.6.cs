@@ -48,6 +48,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 using Dalratra.Forms.Inherits;
 using System.Media;
 using Dalratra.Forms.Chating;
+using Msg = Dalratra.Controls.XtraControls.XtrRibbon.Msg;
 namespace Dalratra.Classes
 {
 	public static partial class DatabaseVoids
@@ -93,6 +94,7 @@ namespace Dalratra.Classes
 					}
 					new RestaurantAdministration().ShowMe();
 					break;
+				case "7226":
 				case "Command/TouchPOS":
 					// Standard gate used by many cases: skipped in silent start or when DnxExist,
 					// otherwise DoNotOpen decides and a true result aborts with null.
@@ -101,12 +103,14 @@ namespace Dalratra.Classes
 					yTouchPos = new FrmTouchPOS();
 					yTouchPos.ShowMe(Key1, Key2);
 					return yTouchPos;
+				case "8530":
 				case "Command/Restaurant/POS":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					RestaurantPOS yPos;
 					yPos = new RestaurantPOS();
 					yPos.ShowMe(Key1, Key2);
 					return yPos;
+				case "8410":
 				case "Command/Restaurant/Tables":
 					new FrmTablesView().ShowMe(Key1);
 					break;
@@ -160,10 +164,12 @@ namespace Dalratra.Classes
 				case "Command/GetJobs":
 					new FrmKidsSubscriptionform().ShowMe();
 					break;
+				case "تقرير أصول الشركة":
 				case "Command/AssetsReport":
 					if (AllowOpenReport(CommandName)) 
 						new Dalratra.Forms.DataEntry.Assets.RpAssetsAccountsReport().ShowMe(0, Key1, false, CommandName);
 					break;
+				case "FrmAssetsUtilizing":
 				case "Command/AssetsReportDep":
 					if (AllowOpenReport(CommandName)) 
 						new Dalratra.Forms.DataEntry.Assets.RpDepreciationOperations().ShowMe(0, Key1, false, CommandName);
@@ -190,6 +196,7 @@ namespace Dalratra.Classes
 				case "Command/AssetsHelp":
 					new Dalratra.Forms.DataEntry.Assets.AssetsGuide().ShowMe();
 					break;
+				case "2101":
 				case "Command/AssetsFinancialTransaction":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					OpenAssetsBill(Key1, RtlForm, Key2);
@@ -198,6 +205,8 @@ namespace Dalratra.Classes
 					if (DatabaseProperties.CurrentUser.SettingsAllowed(CommandName))
 						new FrmAssetsManagment().ShowMe();
 					break;
+				case "OPLT_OPLT_PRTDGDGGSQCG":
+				case "FrmAssetsOrders":
 				case "Command/Assets":
 					if (AssetsTools.ReadyForAsstes()) 
 					{
@@ -207,6 +216,7 @@ namespace Dalratra.Classes
 						yAssetsCards.ShowMe(Key1);
 					}
 					break;
+				case "RET.567GJHFK":
 				case "Command/AssetGroup":
 					if (AssetsTools.ReadyForGroups()) 
 					{
@@ -229,6 +239,7 @@ namespace Dalratra.Classes
 					break;
 				case "Command/Ganz":
 					break;
+				case WordConstants.AfterClickStaffCheckTasks:
 				case "Command/Grant":
 					new OfflineOptions().ShowMeAsDialog();
 
@@ -236,6 +247,7 @@ namespace Dalratra.Classes
 				case "Command/ReportsTemplates":
 					new FrmReportsTemplates().ShowMe();
 					break;
+				case "2002016":
 				case "Command/ConfigurationWorkFlow":
 					new Dalratra.Forms.DataEntry.Tools.Workflow().ShowMe(Key1);
 					break;
@@ -251,6 +263,7 @@ namespace Dalratra.Classes
 				case "Command/UnusedCards":
 					new FrmUnusedCards().ShowMe();
 					break;
+				case "CallsSensor":
 				case "Command/RunPhoneSensor":
 					RunPhoneSensor();
 					break;
@@ -260,6 +273,8 @@ namespace Dalratra.Classes
 				case "Command/ErrorViewer":
 					new FrmEventsViewer().ShowMe();
 					break;
+				case "2006":
+				case "DBS.HCK":
 				case "Command/ChatEvent":
 					new WebChatMission().ShowMe(Key1, Key2);
 					break;
@@ -276,6 +291,8 @@ namespace Dalratra.Classes
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					new FrmEnumerateAgain().ShowMeAsDialog();
 					break;
+				case "404":
+				case "SHTRANSF.ET":
 				case "Command/Ganz/OpenStockTransfar":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					return OpenStockTransfare(Key1, Key2);
@@ -323,6 +340,7 @@ namespace Dalratra.Classes
 				case "Commands/Desktop/Calculator":
 					new FrmCalculator().ShowMe();
 					break;
+				case "FixDatabase":
 				case "Commands/Maintenance/FixTheCurrentDatabase":
 					// The connection is closed first so ResetConnection starts from a closed
 					// state.
@@ -413,9 +431,13 @@ namespace Dalratra.Classes
 				case "Commands/MainPage/FrmMainPageSetUp":
 					new SpFrmMainPageSetUp().ShowMe(Key1);
 					break;
+				case "settings":
+				case "OpenOption":
+				case "AdvOptions_Click":
 				case "Command/CloseSelectedForm":
 					new FrmOptions().ShowMeAsDialog();
 					break;
+				case "ABill":
 				case "Command/ExitALL":
 					CloseMainPage();
 					System.Windows.Forms.Control DateForm;
@@ -524,6 +546,9 @@ namespace Dalratra.Classes
 						new RpRateExchanges().ShowMe(CommandName);
 					}
 					break;
+				case "OpenCard":
+				case "Frm.Accounts.g":
+				case "Accounts":
 				case "Command/NewCardsAccounts":
 					AccountsCards yAccountsCards;
 					yAccountsCards = new AccountsCards();
@@ -543,6 +568,8 @@ namespace Dalratra.Classes
 					}
 					new Dalratra.Forms.Tools.RelatedForms.CurrenciesPrices().ShowMe();
 					break;
+				case "AddNewEntry":
+				case "CAIROFCLN":
 				case "Command/EntryCompoundJournalEntry":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					JournalEntry M00;
@@ -551,6 +578,8 @@ namespace Dalratra.Classes
 					M00.Name = "Command/EntryCompoundJournalEntry";
 					M00.ShowMe(Key1);
 					return M00;
+				case "ClosingChecks":
+				case "ClosingAccounts":
 				case "Command/ClosingAccounts":
 					new ClosingAccounts().ShowMe(Key1);
 					break;
@@ -573,9 +602,12 @@ namespace Dalratra.Classes
 				case "Command/ReProjectCenterGuide":
 					new XtrProjectsGuide().ShowMe();
 					break;
+				case "CN_HR_PRM_PLACE":
 				case "Command/ReCredeit":
 					new CreditsCards().ShowMe(Key1);
 					break;
+				case "Frm.GeneralLed.g":
+				case "GeneralLedger":
 				case "Command/GeneralLedgerRe":
 					// Here ySkipChecks does not bypass checks: when set, a non-demo database must
 					// have Accounting activated instead of passing DoNotOpen.
@@ -620,25 +652,38 @@ namespace Dalratra.Classes
 				case "Commands/ClosingFiscalCycle/ManageBond":
 					new BondsManagment().ShowMe();
 					break;
+				case "502":
+				case "AddEntryThree":
+				case "Sh.RecEntry":
 				case "Command/ClosingFiscalCycle/BondCardTempalte":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					return OpenBond(Key1, Program.MainForm, Key2, UseDefaults, OnDate);
+				case "2100":
 				case "Command/CloseFiscalCycle/NotePapperTemplate":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					OpenNotePapre(Key1, Program.MainForm, Key2);
 					break;
+				case "FIOIOFWJKCV892":
+				case "Currency":
 				case "Command/NewCardsCurr":
 					if (Program.SilentStart) return new CurrenciesCards();
 					new CurrenciesCards().ShowMe(Key1);
 					break;
+				case "Frm.CC.G":
+				case "CostCenters":
 				case "Command/NewCardsCost":
 					if (Program.SilentStart) return new CostCenters();
 					new CostCenters().ShowMe(Key1);
 					break;
+				case "Frm.CPR.G":
+				case "NewProject":
+				case "Projects":
 				case "Command/NewCardsProject":
 					if (Program.SilentStart) return new Projects();
 					new Projects().ShowMe(Key1);
 					break;
+				case "Frm.Pro":
+				case "Branches":
 				case "Commands/NewCardsBranch":
 					if (Program.SilentStart) return new Branchs();
 					new Branchs().ShowMe(Key1);
@@ -646,6 +691,7 @@ namespace Dalratra.Classes
 				case "Command/CloseFiscalCycle/CloseWorkingShift":
 					BuildNewFinanceCycle();
 					break;
+				case "AccountsDurationStatement":
 				case "Command/BalancesByIntervals":
 					if (AllowOpenReport(CommandName)) new BalancesByIntervals().ShowMe(0, Key1, false, CommandName);
 					break;
@@ -688,6 +734,8 @@ namespace Dalratra.Classes
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					if (AllowOpenReport(CommandName))  new ClosingAccountReport().ShowMe(CommandName);
 					break;
+				case "2002":
+				case "Show.ALL.Contr":
 				case "Command/EntryContractTemplate":
 					if (Program.SilentStart) return new FrmContract();
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
@@ -713,10 +761,12 @@ namespace Dalratra.Classes
 							return null;
 					new ProductionOrderTypes().ShowMe(Key1);
 					break;
+				case "2103":
 				case "Command/AllocationExpensesProcess":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					new ExpensesDistributionProcesses().ShowMe(Key1, Key2);
 					break;
+				case "BtExpensesDistribution":
 				case "Command/AllocationExpensesOperation":
 					new ExpensesDistributionOperations().ShowMe(Key1);
 					break;			
@@ -732,24 +782,28 @@ namespace Dalratra.Classes
 					if (Statics.IsMiniVersion) return null;
 					new ManufactureModelsManagment().ShowMe(Key1);
 					break;
+				case "6097":
 				case "Command/ProductionOrder":
 					if (DatabaseValues.DoNotOpen())
 						if (!FeatureActivate(yApplicationFeature.Manufacturing))
 							return null;
 					new ProductionOrder(Key1).ShowMe(Key2);
 					break;
+				case "6098":
 				case "Command/ProductionProcessOrder":
 					if (DatabaseValues.DoNotOpen())
 						if (!FeatureActivate(yApplicationFeature.Manufacturing))
 							return null;
 					new ManufatureBillStages(Key1).ShowReport();
 					break;
+				case "6101":
 				case "Command/ProductionOrderList":
 					if (DatabaseValues.DoNotOpen())
 						if (!FeatureActivate(yApplicationFeature.Manufacturing))
 							return null;
 					new ProductionOrderList(Key1).ShowReport();
 					break;
+				case "6045":
 				case "Command/Manufacture":
 					if (Statics.IsMiniVersion) return null;
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
@@ -804,6 +858,7 @@ namespace Dalratra.Classes
 				case "Commands/ReOffer/AddressesGuide":
 					new AddressesGuide().ShowMe();
 					break;
+				case "Item_Offer":
 				case "Command/NewCardOffer":
 					new OffersCards().ShowMe(Key1);
 					break;
@@ -842,6 +897,7 @@ namespace Dalratra.Classes
 					FormUse = new FrmOrderBill();
 					FormUse.ShowMe(Key1, Key2);
 					return FormUse;
+				case "BtFrmWorkflow":
 				case "Command/WorkFlows":
 					if (Statics.IsMiniVersion) return null;
 					new WorkflowsAdministration().ShowMe();
@@ -856,11 +912,14 @@ namespace Dalratra.Classes
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					new BillsStages().ShowMe(CommandName);
 					break;
+				case "Frm.ItemsCards":
+				case "Items":
 				case "Command/NewCardsItem":
 					if (Program.SilentStart) return new ItemsCards();
 					// Key1 is preferred, and Key2 is used when Key1 is empty.
 					new ItemsCards().ShowMe(SpFun.IsEmpty(Key1, Key2));
 					break;
+				case "4425":
 				case "Command/EntryInventoryAdjustmentBill/CyclicInventory":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					// The adjustment form opens only when at least one IT row exists for this CUS.
@@ -876,6 +935,8 @@ namespace Dalratra.Classes
 						SpFun.MsgBox("لم يتم إطلاق امر جرد دوري لهذا الصنف");
 					}
 					break;
+				case "Show.Items.g":
+				case "ItemsGroups":
 				case "Command/NewCardsGroup":
 					if (Program.SilentStart) return new GroupsCards();
 					new GroupsCards().ShowMe(Key1);
@@ -953,22 +1014,34 @@ namespace Dalratra.Classes
 						_Curr = ((Dalratra.Forms.InheritsXtra.DataForm)form).CurrentGuide;
 					new PtPrintBarcode(_Curr).ShowMe();
 					break;
+				case "501":
+				case "Bill":
+				case "frmBillData":
+				case "HFX.HF.HFT":
 				case "Command/NewRentBill":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					return OpenXtrInvoice(Key1, Key2, OnDate);
+				case "2001":
 				case "Command/ReBOrrowInvoice":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					return OpenBorrowInvoice(Key1, Program.MainForm, Key2, UseDefaults, OnDate);
+				case "550":
 				case "Command/NewPosBill":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					return OpenPOS(Key1, Key2, true, RtlForm);
+				case "CN_FRMServicesTools":
+				case "AgentsCards":
 				case "Command/NewCardsAgent":
 					if (Program.SilentStart) return new AgentsCards();
 					return new AgentsCards().ShowMe(SpFun.IsEmpty(Key1, Key2));
+				case "Frm.Store.g":
+				case "Stores":
 				case "Command/NewCardsWarhouses":
 					if (Program.SilentStart) return new Warehouses();
 					new Warehouses().ShowMe(Key1);
 					break;
+				case "Show.ALLAgentGroups.g":
+				case "AgentsGroups":
 				case "Command/NewCardsAgentGroup":
 					if (Program.SilentStart) return new AgentsGroups();
 					new AgentsGroups().ShowMe(Key1);
@@ -990,6 +1063,8 @@ namespace Dalratra.Classes
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					if (AllowOpenReport(CommandName))  new ProfitabilityOfSalesXtr().ShowMe(0, Key1, false, CommandName);
 					break;
+				case Msg.ReportAgentDescrription:
+				case "AgentStatement":
 				case "Command/StatementReports":
 					if (AllowOpenReport(CommandName)) 
 					{
@@ -1042,6 +1117,7 @@ namespace Dalratra.Classes
 				case "Commands/Desktop/DesignReports":
 					new ReportBuilder().ShowMe();
 					break;
+				case Msg.ServiceMaintenanceSittingsDescription:
 				case "Commands/Maintenance/Settings":
 					new FrmMaintenanceSettings().ShowMe();
 					break;
@@ -1054,6 +1130,7 @@ namespace Dalratra.Classes
 				case "Commands/Maintenance/RepairingFixing":
 					OpenRibbonForm(new FixingPart());
 					break;
+				case Msg.DelieveryDescription:
 				case "Commands/Maintenance/ReadyForDelivare":
 					OpenRibbonForm(new ReadyForDeliver());
 					break;
@@ -1063,6 +1140,7 @@ namespace Dalratra.Classes
 				case "Commands/Maintenance/Technicians":
 					new TechnicalsCards().ShowMe(Key1);
 					break;
+				case Msg.ReceiveDescription:
 				case "Commands/Maintenance/Receiver":
 					new Receiver().ShowMe(Key1);
 					break;
@@ -1090,11 +1168,14 @@ namespace Dalratra.Classes
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					new FrmSportCard().ShowMe(Key1);
 					break;
+				case "2320":
 				case "Command/OpenServiceBillNow/ServiceBill":
 					return OpenServiceBill(Key1, Key2);
+				case WordConstants.ObdavoEmployeeData:
 				case "Commands/HrC/CardEmployees":
 					new NEmployeesCards().ShowMe(Key1);
 					break;
+				case WordConstants.AfterClickMnuWorkDayType:
 				case "Commands/HrC/DaysOffTypesManagments":
 					new DaysOffTypesManagments().ShowMe(Key1);
 					break;
@@ -1127,11 +1208,13 @@ namespace Dalratra.Classes
 				case "Hr/HrSalaryManager/SalaryCalcTypes":
 					new HRSalariesCalculationTypes().ShowMe(Key1);
 					break;
+				case "رواتب حسب الموظف":
 				case "Hr/HrSalaryReport/Report":
 					if(!ySkipChecks){if (DatabaseValues.DoNotOpen()) return null;}
 					else if (!FeatureActivate(yApplicationFeature.HR)) return null;
 					new SalariesSlipReport().ShowMe(Key1);
 					break;
+				case WordConstants.AfterclickestImportAttendance:
 				case "Hr/HrImports/Logs":
 					new ImportAttendanceLogs().ShowMe(Key1);
 					break;
@@ -1143,6 +1226,7 @@ namespace Dalratra.Classes
 				case "Hr/Mission/Types":
 					new ExternalMissionsTypes().ShowMe(Key1);
 					break;
+				case "6024":
 				case "Hr/HrSalary/CardTemplate":
 					if(!ySkipChecks){if (DatabaseValues.DoNotOpen()) return null;}
 						else if (!FeatureActivate(yApplicationFeature.HR)) return null;
@@ -1166,17 +1250,20 @@ namespace Dalratra.Classes
 					M99 = new StoppingCards();
 					M99.ShowMe(Key1);
 					return M99;
+				case "AttFixes":
 				case "Hr/HrEmployeesInformations/Refinements":
 					if(!ySkipChecks){if (DatabaseValues.DoNotOpen()) return null;}
 					else if (!FeatureActivate(yApplicationFeature.HR)) return null;
 					new EmployeeRefinement().ShowMe(Key1);
 					break;
+				case "السجل الوظيفي":
 				case "Hr/HrEmployeesInformations/Report":
 					new FrmEmployeesInformations().ShowMe(Key1);
 					break;
 				case "Hr/HrEmployeesInformations/ExtraWork":
 					new HrContractedOvertime().ShowMe(Key1);
 					break;
+				case "HRVacation_Types":
 				case "Hr/HrVacations/Types":
 					new FrmVacationsTypes().ShowMe(Key1);
 					break;
@@ -1204,11 +1291,15 @@ namespace Dalratra.Classes
 					else if (!FeatureActivate(yApplicationFeature.HR)) return null;
 					new AdditionsAndDeductionsTypes().ShowMe(Key1);
 					break;
+				case "CN_HR_PRM_TYPES":
+				case "BtEmployeeContract":
+				case "BtHrContractLog":
 				case "Hr/HrEmployeesInformations/Contract":
 					if(!ySkipChecks){if (DatabaseValues.DoNotOpen()) return null;}
 					else if (!FeatureActivate(yApplicationFeature.HR)) return null;
 					new FrmHRContract().ShowMe(Key1);
 					break;
+				case "مسير رواتب مجمع":
 				case "Hr/HrSalaryReport/SalariesReport":
 					if(!ySkipChecks){if (DatabaseValues.DoNotOpen()) return null;}
 					else if (!FeatureActivate(yApplicationFeature.HR)) return null;
@@ -1234,6 +1325,7 @@ namespace Dalratra.Classes
 					else if (!FeatureActivate(yApplicationFeature.HR)) return null;
 					new HRTimeCard().ShowMe(Key1);
 					break;
+				case "RET.SECTION":
 				case "Hr/CompanyReport/TransactionsGuide":
 					string XSectType;
 					// The transaction guide needs the bonus type stored under CODE 810; ISNULL
@@ -1249,6 +1341,8 @@ namespace Dalratra.Classes
 					FrmSectionr.MainSectionGuide = XSectType;
 					FrmSectionr.ShowMe(Key1);
 					break;
+				case "BtFrmHrDepartments":
+				case "HRSectionsGuide":
 				case "Hr/CompanyReport/SectionsGuide":
 					new HRSectionsGuide().ShowMe();
 					break;
@@ -1259,6 +1353,7 @@ namespace Dalratra.Classes
 				case "Command/FingerPrint":
 					new FingerprintMonitor().ShowMe();
 					break;
+				case "7242":
 				case "Command/LStopwatchPlayer":
 					if (!ySkipChecks)
 					{
@@ -1278,6 +1373,8 @@ namespace Dalratra.Classes
 					new FullAttendance().ShowMe(Key1, Key2);
 					
 						break;
+				case "8023":
+				case "RET.567GJHO":
 				case "Hr/Attendance/IndividualTransactions":
 					if (SpFun.NoText(Key1))
 					{
@@ -1293,9 +1390,13 @@ namespace Dalratra.Classes
 					Form999.CurrentGuide = Key2;
 					Form999.ShowMe(Key1);
 					break;
+				case "الموظفين":
+				case WordConstants.EmployeesAfterClick:
+				case "Employees":
 				case "Command/XtraEmployeesGuide":
 					new EmployeesCards().ShowMe(Key1);
 					break;
+				case WordConstants.Administration:
 				case "Commands/Attendence/MethodsGuideReport":
 					new AttendanceAdministration().ShowMe();
 					break;
@@ -1312,6 +1413,7 @@ namespace Dalratra.Classes
 					M9F = new MethodsGuide();
 					M9F.ShowMe();
 					return M9F;
+				case Msg.JoinaCourseKey:
 				case "Query/ReXtrCources":
 					if (!ySkipChecks && DatabaseValues.DoNotOpen()) return null;
 					FrmWantCource M9G;
@@ -1319,32 +1421,40 @@ namespace Dalratra.Classes
 					M9G.Name = SpFun.GetString("909", Dalratra.DataAccessingType.HardwareReadRecord);
 					M9G.ShowMe(Key1);
 					return M9G;
+				case Msg.InfoKey:
 				case "Query/GetXtrCources":
 					FmCources M9H;
 					M9H = new FmCources();
 					M9H.ShowMe(Key1);
 					return M9H;
+				case Msg.TypeMthodsReportShort:
 				case "Commands/XtCourses/Sp_Trainees":
 					new FrmMediaTypes().ShowMe();
 					break;
 				case "Commands/XtCourses/CourceGrant":
 					new FrmHallReservations().ShowMe();
 					break;
+				case Msg.CallLog:
 				case "Commands/XtPhone/CallLog":
 					new FrmCallingLog().ShowMe();
 					break;
+				case Msg.CallsTopicsReport1:
 				case "Commands/XtPhone/CallTopics":
 					new FrmCallsTopics().ShowMe();
 					break;
+				case Msg.TypeMethodsReport:
 				case "Commands/XtraPhoneNumbers/PhoneConversation":
 					new FrmMediaManners().ShowMe();
 					break;
+				case Msg.StudentKey:
 				case "Commands/XtCourses/CourseAttendance":
 					new FrmStudents().ShowMe(Key1);
 					break;
+				case Msg.StudentsInterestsKey:
 				case "Commands/XtraAgents/XtraAgentsInterests":
 					new AgentsInterests().ShowMe();
 					break;
+				case Msg.StudentsDemandsKey:
 				case "Commands/XtraAgents/XtraAgentsDesires":
 					new AgentsWants().ShowMe();
 					break;
@@ -1362,9 +1472,11 @@ namespace Dalratra.Classes
 					M9I = new CourceAttendance();
 					M9I.ShowMe(Key1);
 					return M9I;
+				case Msg.TeacherKey:
 				case "Commands/XtraTraining/XtrTutorialGuide":
 					new FrmTeachers().ShowMe(Key1);
 					break;
+				case Msg.CallsLogDescription:
 				case "Commands/XtraPhoneNumbers/CallingsReport":
 					new Dalratra.Forms.Reports.SP.Education.CallingLogView().ShowMe(0, Key1, false, CommandName);
 					break;
