@@ -228,6 +228,34 @@ sealed class Rewriter
             Add(id, text);
         }
 
+        public override void Visit(AlterTableAlterColumnStatement s)
+        {
+            // ALTER COLUMN c type [NOT] NULL: PostgreSQL changes the type (converting the values) and the nullability in clauses of their own
+            if (s.DataType == null) return;
+            string col = Quote(s.ColumnIdentifier.Value), type = MapType(s.DataType), text = $"{col} TYPE {type} USING {col}::{type}";
+            int end = End(s.DataType);
+            for (int i = s.DataType.LastTokenIndex + 1; i <= s.LastTokenIndex; i++)
+            {
+                var t = s.ScriptTokenStream[i];
+                if (t.TokenType != TSqlTokenType.Null) continue;
+                text += s.ScriptTokenStream.Skip(s.DataType.LastTokenIndex + 1).Take(i - s.DataType.LastTokenIndex).Any(k => k.TokenType == TSqlTokenType.Not)
+                    ? $", ALTER COLUMN {col} SET NOT NULL" : $", ALTER COLUMN {col} DROP NOT NULL";
+                end = t.Offset + t.Text.Length;
+            }
+            Add(s.ColumnIdentifier.StartOffset, end, text);
+        }
+
+        public override void Visit(AlterTableAddTableElementStatement s)
+        {
+            // ADD CONSTRAINT name DEFAULT value FOR column: PostgreSQL keeps a column's default on the column
+            var d = s.Definition;
+            if (d.TableConstraints.Count == 0 || d.ColumnDefinitions.Count > 0 || !d.TableConstraints.All(c => c is DefaultConstraintDefinition { Column: not null })) return;
+            int add = s.FirstTokenIndex;
+            while (s.ScriptTokenStream[add].TokenType != TSqlTokenType.Add) add++;
+            Add(s.ScriptTokenStream[add].Offset, End(d), string.Join(", ", d.TableConstraints.Cast<DefaultConstraintDefinition>()
+                .Select(c => $"ALTER COLUMN {Quote(c.Column.Value)} SET DEFAULT {r.Text(c.Expression)}")));
+        }
+
         public override void Visit(UniqueConstraintDefinition u)
         {
             for (int i = u.FirstTokenIndex; i <= u.LastTokenIndex; i++)

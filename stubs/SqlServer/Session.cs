@@ -328,6 +328,9 @@ sealed class Session
             case CreateDatabaseStatement c:
                 CreateDatabase(c.DatabaseName.Value);
                 break;
+            case DropDatabaseStatement d:
+                foreach (var db in d.Databases) DropDatabase(db.Value);
+                break;
             case BeginTransactionStatement: Begin(); break;
             case CommitTransactionStatement: Commit(); break;
             case RollbackTransactionStatement: Rollback(); break;
@@ -510,6 +513,16 @@ sealed class Session
     {
         new NpgsqlCommand($"CREATE DATABASE {Rewriter.Quote(db)}", pg).ExecuteNonQuery();
         new NpgsqlCommand($"COMMENT ON DATABASE {Rewriter.Quote(db)} IS '{db.Replace("'", "''")}'", pg).ExecuteNonQuery();
+        Done(-1, 0);
+    }
+
+    /// <summary>DROP DATABASE: this listener's idle connections to the catalog go first (SQL Server refuses only while a client uses it).</summary>
+    void DropDatabase(string db)
+    {
+        var key = db.ToLowerInvariant();
+        if (sources.TryRemove(key, out var source)) source.Dispose();
+        names.TryRemove(key, out _);
+        new NpgsqlCommand($"DROP DATABASE {Rewriter.Quote(db)}", pg).ExecuteNonQuery();
         Done(-1, 0);
     }
 

@@ -5,6 +5,9 @@ CREATE EXTENSION citext SCHEMA sys;
 
 -- 'a' + 'b' concatenates strings, as in T-SQL
 CREATE OPERATOR sys.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
+-- WHERE textcolumn = 0: T-SQL turns the string into the number (failing only on a row that holds no number)
+CREATE FUNCTION sys.tds_text_eq_int(text, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT $1::integer = $2 $$;
+CREATE OPERATOR sys.= (LEFTARG = text, RIGHTARG = integer, FUNCTION = sys.tds_text_eq_int);
 -- WHERE flag = 1 and INSERT ... VALUES (1) into bit (boolean) columns
 UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype;
 
@@ -12,6 +15,10 @@ CREATE FUNCTION sys.getdate() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SEL
 CREATE FUNCTION sys.newid() RETURNS uuid LANGUAGE sql AS $$ SELECT gen_random_uuid() $$;
 CREATE FUNCTION sys.scope_identity() RETURNS numeric(38,0) LANGUAGE plpgsql AS $$
 BEGIN RETURN lastval(); EXCEPTION WHEN object_not_in_prerequisite_state THEN RETURN NULL; END $$;
+
+-- SERVERPROPERTY('ProductVersion'): the version the login answers with (SQL Server 2019)
+CREATE FUNCTION sys.serverproperty(p text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE lower(p) WHEN 'productversion' THEN '15.0.2000.5' END $$;
 
 CREATE FUNCTION sys.db_name() RETURNS text LANGUAGE sql STABLE AS $$
   SELECT coalesce(shobj_description(oid, 'pg_database'), datname) FROM pg_database WHERE datname = current_database() $$;
@@ -26,10 +33,11 @@ CREATE FUNCTION sys.tds_name(n name) RETURNS sys.citext LANGUAGE sql STABLE AS $
 CREATE FUNCTION sys.object_id(n text) RETURNS integer LANGUAGE sql STABLE AS $$
   SELECT to_regclass(quote_ident(lower(regexp_replace(regexp_replace(n, '[\[\]]', '', 'g'), '^(.*\.)', ''))))::oid::integer $$;
 
+-- (the original spellings are joined, not looked up row by row: a catalog of a thousand tables stays quick to search)
 CREATE VIEW sys.objects AS
-  SELECT sys.tds_name(c.relname) AS name, c.oid::integer AS object_id, 1 AS schema_id,
+  SELECT coalesce(t.name, c.relname)::sys.citext AS name, c.oid::integer AS object_id, 1 AS schema_id,
          (CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END)::sys.citext AS type
-  FROM pg_class c JOIN pg_namespace s ON s.oid = c.relnamespace
+  FROM pg_class c JOIN pg_namespace s ON s.oid = c.relnamespace LEFT JOIN sys.tds_names t ON t.lname = c.relname::text
   WHERE s.nspname = 'public' AND c.relkind IN ('r', 'v', 'p');
 CREATE VIEW sys.tables AS SELECT name, object_id, schema_id, type FROM sys.objects WHERE type = 'U';
 CREATE VIEW sys.views AS SELECT name, object_id, schema_id, type FROM sys.objects WHERE type = 'V';

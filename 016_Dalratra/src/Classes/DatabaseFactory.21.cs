@@ -161,8 +161,11 @@ namespace Dalratra.Classes
            DropTbl(Statics.DBInfoTableName);
            if (!TableExsit(Statics.DBInfoTableName))
            {
-               string qry = "CREATE TABLE dbo." + Statics.DBInfoTableName + " (Inf nvarchar(100), ProductID int);INSERT INTO dbo." + Statics.DBInfoTableName + " VALUES('" + FileVesion() + "', " + (int)Statics.ProgramType + ");" +
-                                "ALTER TABLE dbo." + Statics.DBInfoTableName + " ADD CONSTRAINT DF_" + Statics.DBInfoTableName + "_Inf Default '" + FileVesion() + "' for Inf ;";
+               // DatabaseProperties.DatabaseVersion reads the version from the name of the first
+               // column, after its six letters "DBInfo".
+               string Inf = "DBInfo" + FileVesion().Substring(1);
+               string qry = "CREATE TABLE dbo." + Statics.DBInfoTableName + " (" + Inf + " nvarchar(100), ProductID int);INSERT INTO dbo." + Statics.DBInfoTableName + " VALUES('" + FileVesion() + "', " + (int)Statics.ProgramType + ");" +
+                                "ALTER TABLE dbo." + Statics.DBInfoTableName + " ADD CONSTRAINT DF_" + Statics.DBInfoTableName + "_Inf Default '" + FileVesion() + "' for " + Inf + " ;";
                ExcuteThis(qry);
            }
         }

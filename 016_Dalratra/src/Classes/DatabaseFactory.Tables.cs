@@ -6,7 +6,7 @@ namespace Dalratra.Classes
     /// The tables a new company database gets, by the index BuildTablesInNewDatabase walks: each
     /// index is built by BuildTableInNewDatabase and then filled by InsertValuesIntoNewDatabase under
     /// the same number. The member name is the table name the code's SQL uses. Members from
-    /// 529 on name tables of older databases that the database update drops or relates; no
+    /// 532 on name tables of older databases that the database update drops or relates; no
     /// table is built for them.
     /// </summary>
     public enum TablesEnum
@@ -540,55 +540,58 @@ namespace Dalratra.Classes
         XtraSettingsRestaurantCurrencyButtons = 526,
         yrd_ent_pro_cols = 527,
         Z_APPTAXES_CENTERTAX = 528,
-        CompanansionSheet = 529,
-        CompanansionSheetDetails = 530,
-        DocEmail = 531,
-        DocSMS = 532,
-        DocWhatsapp = 533,
-        DocNotification = 534,
-        GetUsersForClock = 535,
-        dxGetUsersForClock = 536,
-        POSOutReadSettingAccountsOld = 537,
-        POSOutReadSettingOld = 538,
-        POSOutReadSettingAccounts = 539,
-        AcceptConditionSale = 540,
-        OPTempDataErrors = 541,
-        IFRSWageHistory = 542,
-        DepartementsDetails = 543,
-        DepartementSetingItems = 544,
-        ExchangePositionNote = 545,
-        ExchangePositionBase = 546,
-        ExchangePositinBaseLandDescription = 547,
-        ExchangePositinBaseAccounts = 548,
-        ExchangePositionBaseLand = 549,
-        ExchangePositionNoteACCs = 550,
-        RequestMaterialsCoding = 551,
-        RequestMaterialsCodingDetails = 552,
-        EmployeesTransList = 553,
-        ExchangeReceiptACCs = 554,
-        ExchangeReceipts = 555,
-        ModyOAClockSelect = 556,
-        ModyOAClockCore = 557,
-        AModyAccountBond = 558,
-        POSCashiers = 559,
-        POSOutReadSettingAccountMaster = 560,
-        POSOutReadSettingAccountDetail = 561,
-        POSOutReadSettingAccountItems = 562,
-        POSOutReadSetting = 563,
-        POSCabinTimePeriod = 564,
-        POSCabinTimeSetting = 565,
-        POSCabinTimeDetail = 566,
-        CabinSetting = 567,
-        POSWorkDayZ = 568,
-        POSWorkDay = 569,
-        UsersTracking = 570,
-        Userstrackingdetails = 571,
-        Adtechsetting = 572,
-        Voids = 573,
-        SysImagForm = 574,
-        MasterCardSetting = 575,
-        bfoCompanyInfo = 576,
-        LogIn = 577
+        TBGroups = 529,
+        Manufacture = 530,
+        Entry = 531,
+        CompanansionSheet = 532,
+        CompanansionSheetDetails = 533,
+        DocEmail = 534,
+        DocSMS = 535,
+        DocWhatsapp = 536,
+        DocNotification = 537,
+        GetUsersForClock = 538,
+        dxGetUsersForClock = 539,
+        POSOutReadSettingAccountsOld = 540,
+        POSOutReadSettingOld = 541,
+        POSOutReadSettingAccounts = 542,
+        AcceptConditionSale = 543,
+        OPTempDataErrors = 544,
+        IFRSWageHistory = 545,
+        DepartementsDetails = 546,
+        DepartementSetingItems = 547,
+        ExchangePositionNote = 548,
+        ExchangePositionBase = 549,
+        ExchangePositinBaseLandDescription = 550,
+        ExchangePositinBaseAccounts = 551,
+        ExchangePositionBaseLand = 552,
+        ExchangePositionNoteACCs = 553,
+        RequestMaterialsCoding = 554,
+        RequestMaterialsCodingDetails = 555,
+        EmployeesTransList = 556,
+        ExchangeReceiptACCs = 557,
+        ExchangeReceipts = 558,
+        ModyOAClockSelect = 559,
+        ModyOAClockCore = 560,
+        AModyAccountBond = 561,
+        POSCashiers = 562,
+        POSOutReadSettingAccountMaster = 563,
+        POSOutReadSettingAccountDetail = 564,
+        POSOutReadSettingAccountItems = 565,
+        POSOutReadSetting = 566,
+        POSCabinTimePeriod = 567,
+        POSCabinTimeSetting = 568,
+        POSCabinTimeDetail = 569,
+        CabinSetting = 570,
+        POSWorkDayZ = 571,
+        POSWorkDay = 572,
+        UsersTracking = 573,
+        Userstrackingdetails = 574,
+        Adtechsetting = 575,
+        Voids = 576,
+        SysImagForm = 577,
+        MasterCardSetting = 578,
+        bfoCompanyInfo = 579,
+        LogIn = 580
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -596,7 +599,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 529;
+        internal const int NewDatabaseTablesCount = 532;
 
         /// <summary>
         /// Creates the table at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -2688,6 +2691,18 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.Z_APPTAXES_CENTERTAX: // TransfersAdministration
                     Cols = "[ACENTER_ID] [int] NULL, [NT] [float] NULL";
+                    break;
+                case TablesEnum.TBGroups: // new database: the groups' views (GroupStaticOperations.PrepareGroupsViews)
+                    Cols = "[Gc] [int] NULL, [Gn] [int] NULL";
+                    break;
+                case TablesEnum.Manufacture: // new database: CheckBillsViews
+                    Cols = "[RecordID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY";
+                    break;
+                case TablesEnum.Entry: // new database: CheckBillsViews, database checks, FrmMainPageSetUp, FrmReportBuilder
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [EntryID] [int] NULL, [EntryNum] [int] NULL, [EntryIsOk] [int] NULL, [DraftNumber] {0}(255) NULL, "
+                        + "[EntryCode] {0}(255) NULL, [EntryType] {0}(255) NULL, [EntryName_A] {0}(255) NULL, [EntryName_E] {0}(255) NULL, [Bonding] [bit] NULL, "
+                        + "[SRC] [int] NULL, [SourceSRC] [int] NULL, [UCats] {0}(255) NULL, [AccountSRID] [int] NULL, [StoreID] [int] NULL, "
+                        + "[EntryState] [int] NULL, [Amount1] [numeric](14, 6) NULL, [Amount2] [numeric](14, 6) NULL, [Amount3] [numeric](14, 6) NULL, [Amount4] [numeric](14, 6) NULL";
                     break;
                 default:
                     return "";

@@ -66,11 +66,11 @@ namespace Dalratra.Classes
             return GetTBReader(Qry, Tp, 0);
         }
 
-        /// <summary>The rows of the statement in a reader; null when the statement fails.</summary>
+        /// <summary>The rows of the statement in a reader; an empty reader when there is no statement or it fails (callers read it at once).</summary>
         public static TBReader GetTBReader(this string Qry, DataAccessingType Tp, int TmOut)
         {
             DataTable tb = GetTable(Qry, Tp, TmOut);
-            return tb == null ? null : new TBReader(tb);
+            return new TBReader(tb ?? new DataTable());
         }
 
         public static TBReader OnlineGetTBReader(string Qry, int TmOut)

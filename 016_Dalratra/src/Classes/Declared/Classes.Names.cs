@@ -38,16 +38,18 @@ namespace Dalratra.Classes
         public const string rpjSlyW = "rpjSlyW";
     }
 
-    public static class AccountGroups
+    /// <summary>Codes of the account groups a new database starts with (the default rows store them as numbers; the numbers are lost, so they follow the order).</summary>
+    public enum AccountGroups
     {
-        public const string Revenue = "Revenue";
-        public const string Expenses = "Expenses";
+        Revenue,
+        Expenses
     }
 
-    public static class AccountTypes
+    /// <summary>Account types of those groups (numbers lost, as above).</summary>
+    public enum AccountTypes
     {
-        public const string Revenue = "Revenue";
-        public const string Expenses = "Expenses";
+        Revenue,
+        Expenses
     }
 
     public static class AgentsCardsColumns
