@@ -138,6 +138,7 @@ namespace Dalratra.Classes {
 
       if (PauseActions || SpFun.LastActionPeriod > 0) {
         InWork = false;
+        DatabaseVoids.CatchAllErrors = true;
         return;
       }
       LoadFromWeb();

@@ -48,7 +48,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         private static DataForm FastFrm;
         private static bool FastPrepared;
 
-        public static string NewCardTempText;
+        public static string NewCardTempText = "";
 
         public static bool InShowData;
         private static bool FirstStart;
