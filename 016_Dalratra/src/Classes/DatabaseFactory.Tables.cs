@@ -5,9 +5,9 @@ namespace Dalratra.Classes
     /// <summary>
     /// The tables a new company database gets, by the index BuildTablesInNewDatabase walks: each
     /// index is built by BuildTableInNewDatabase and then filled by InsertValuesIntoNewDatabase under
-    /// the same number. The member name is the table name the code's SQL uses. Members from
-    /// 532 on name tables of older databases that the database update drops or relates; no
-    /// table is built for them.
+    /// the same number. The member name is the table name the code's SQL uses. Members 532 to
+    /// 580 name tables of older databases that the database update drops or relates; no table
+    /// is built for them. Members from 581 on are built again.
     /// </summary>
     public enum TablesEnum
     {
@@ -591,7 +591,20 @@ namespace Dalratra.Classes
         SysImagForm = 577,
         MasterCardSetting = 578,
         bfoCompanyInfo = 579,
-        LogIn = 580
+        LogIn = 580,
+        Types = 581,
+        desFormsType = 582,
+        CardSecurity = 583,
+        UserGroupAllow = 584,
+        BillSecurity = 585,
+        OpeBillSecurity = 586,
+        TaskSecurity = 587,
+        RportSetting = 588,
+        AC00 = 589,
+        System_Properties = 590,
+        Services = 591,
+        MM = 592,
+        IT = 593
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -599,7 +612,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 532;
+        internal const int NewDatabaseTablesCount = 594;
 
         /// <summary>
         /// Creates the table at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -2703,6 +2716,70 @@ namespace Dalratra.Classes
                         + "[EntryCode] {0}(255) NULL, [EntryType] {0}(255) NULL, [EntryName_A] {0}(255) NULL, [EntryName_E] {0}(255) NULL, [Bonding] [bit] NULL, "
                         + "[SRC] [int] NULL, [SourceSRC] [int] NULL, [UCats] {0}(255) NULL, [AccountSRID] [int] NULL, [StoreID] [int] NULL, "
                         + "[EntryState] [int] NULL, [Amount1] [numeric](14, 6) NULL, [Amount2] [numeric](14, 6) NULL, [Amount3] [numeric](14, 6) NULL, [Amount4] [numeric](14, 6) NULL";
+                    break;
+                case TablesEnum.Types: // card search and fields (SpFun.GetSearchInformation, Statics.GetTypeFields)
+                    Cols = "[TypesID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [GetFields] {0}(255) NULL, [LatinGetFields] {0}(255) NULL, [SearchTable] {0}(255) NULL, [SearchKey] {0}(255) NULL, "
+                        + "[SearchName] {0}(255) NULL, [SearchCode] {0}(255) NULL";
+                    break;
+                case TablesEnum.desFormsType: // FormDesigner, XtrForm.LoadCustomize (ExternalValues.GetFormDisignTable), design export
+                    Cols = "[FormType] {0}(255) NULL, [ControlName] {0}(255) NULL, [PropertyName] {0}(255) NULL, [PropertyValue] {0}(255) NULL, [PropertyType] [int] NULL";
+                    break;
+                case TablesEnum.CardSecurity: // card access levels (DatabaseValues.CardAccessLevel)
+                    Cols = "[CardID] {0}(255) NULL, [GroupCode] {0}(255) NULL, [Browsing] [int] NULL, [Deleting] [int] NULL, [Inserting] [int] NULL, "
+                        + "[Updating] [int] NULL, [CardUsing] [int] NULL, [ShowBalance] [int] NULL, [Printing] [int] NULL, [PrintUnsaved] [int] NULL, "
+                        + "[mDeleting] [int] NULL, [mInserting] [int] NULL, [mPrinting] [int] NULL, [mUpdating] [int] NULL";
+                    break;
+                case TablesEnum.UserGroupAllow: // card access levels by allowance (DatabaseValues.CardAccessLevel)
+                    Cols = "[CardID] {0}(255) NULL, [GroupCode] {0}(255) NULL, [Browsing] [int] NULL, [Deleting] [int] NULL, [Inserting] [int] NULL, "
+                        + "[Updating] [int] NULL, [Printing] [int] NULL";
+                    break;
+                case TablesEnum.BillSecurity: // bill and external source access levels (DatabaseValues.CardAccessLevel)
+                    Cols = "[CardID] {0}(255) NULL, [GroupCode] {0}(255) NULL, [EditItemsForPosted] [int] NULL, [EditItemsForUnPosted] [int] NULL, [Browsing] [int] NULL, "
+                        + "[Deleting] [int] NULL, [Inserting] [int] NULL, [Updating] [int] NULL, [Posting] [int] NULL, [BrowsePrices] [int] NULL, "
+                        + "[BrowsingUnPosted] [int] NULL, [DeletingUnPosted] [int] NULL, [InsertingUnPosted] [int] NULL, [UpdatingUnPosted] [int] NULL, [ExtraRatio] [float] NULL, "
+                        + "[DiscountRatio] [float] NULL, [TotalExtraRatio] [float] NULL, [TotalDiscountRatio] [float] NULL, [Printing] [int] NULL, [MinusOut] [int] NULL, "
+                        + "[PrintingUnPosted] [int] NULL, [PrintingUnSaved] [int] NULL, [UnPostedExtraRatio] [float] NULL, [UnPostedDiscountRatio] [float] NULL, [UnPostedTotalExtraRatio] [float] NULL, "
+                        + "[UnPostedTotalDiscountRatio] [float] NULL, [Browsing2] [int] NULL, [Deleting2] [int] NULL, [Inserting2] [int] NULL, [Updating2] [int] NULL, "
+                        + "[BrowsingUnPosted2] [int] NULL, [DeletingUnPosted2] [int] NULL, [InsertingUnPosted2] [int] NULL, [UpdatingUnPosted2] [int] NULL, [ExtraRatio2] [float] NULL, "
+                        + "[DiscountRatio2] [float] NULL, [Printing2] [int] NULL, [PrintingUnPosted2] [int] NULL, [PrintingUnSaved2] [int] NULL, [ChangePricesStoreItems] [int] NULL, "
+                        + "[ChangePricesServiceItems] [int] NULL, [mDeleting] [int] NULL, [mInserting] [int] NULL, [mPrinting] [int] NULL, [mUpdating] [int] NULL, "
+                        + "[RelatedNum1] [int] NULL, [RelatedNum2] [int] NULL, [RelatedNum3] [int] NULL, [UnlimitedExtrasPosted] [int] NULL, [UnlimitedExtrasUnPosted] [int] NULL, "
+                        + "[ChangeCardNumber] [bit] NULL, [CustomValue1] [bit] NULL, [CustomValue2] [bit] NULL, [CustomValue3] [bit] NULL, [CustomValue4] [bit] NULL";
+                    break;
+                case TablesEnum.OpeBillSecurity: // operation bill access levels (DatabaseValues.CardAccessLevel)
+                    Cols = "[CardID] {0}(255) NULL, [GroupCode] {0}(255) NULL, [Browsing] [int] NULL, [Deleting] [int] NULL, [Inserting] [int] NULL, "
+                        + "[Updating] [int] NULL, [BrowsePrices] [int] NULL, [ExtraRatio] [float] NULL, [DiscountRatio] [float] NULL, [BrowsingUnPosted] [int] NULL, "
+                        + "[DeletingUnPosted] [int] NULL, [InsertingUnPosted] [int] NULL, [UpdatingUnPosted] [int] NULL, [UnPostedExtraRatio] [float] NULL, [UnPostedDiscountRatio] [float] NULL, "
+                        + "[TotalExtraRatio] [float] NULL, [TotalDiscountRatio] [float] NULL, [Printing] [int] NULL, [PrintingUnPosted] [int] NULL, [PrintingUnSaved] [int] NULL, "
+                        + "[Posting] [int] NULL, [ChangePricesStoreItems] [int] NULL, [ChangePricesServiceItems] [int] NULL, [ChangeQty] [int] NULL, [ChangeQty2] [int] NULL, "
+                        + "[MinusOut] [int] NULL, [mDeleting] [int] NULL, [mInserting] [int] NULL, [mPrinting] [int] NULL, [mUpdating] [int] NULL";
+                    break;
+                case TablesEnum.TaskSecurity: // entry and bond access levels (DatabaseValues.CardAccessLevel)
+                    Cols = "[CardID] {0}(255) NULL, [GroupCode] {0}(255) NULL, [Browsing] [int] NULL, [Deleting] [int] NULL, [Inserting] [int] NULL, "
+                        + "[Updating] [int] NULL, [Posting] [int] NULL, [BrowsingUnPosted] [int] NULL, [DeletingUnPosted] [int] NULL, [InsertingUnPosted] [int] NULL, "
+                        + "[UpdatingUnPosted] [int] NULL, [Printing] [int] NULL, [PrintingUnPosted] [int] NULL, [PrintingUnSaved] [int] NULL, [mDeleting] [int] NULL, "
+                        + "[mInserting] [int] NULL, [mPrinting] [int] NULL, [mUpdating] [int] NULL, [ChangeCardNumber] [bit] NULL";
+                    break;
+                case TablesEnum.RportSetting: // report grids' saved layout (ReportGrid)
+                    Cols = "[tableName] {0}(255) NULL, [grid] {0}(255) NULL, [UserID] [int] NULL, [clmn] {0}(255) NULL, [colname] {0}(255) NULL, "
+                        + "[clmnValue] {0}(255) NULL, [ClumnWidth] [float] NULL, [FontSize] [float] NULL, [oColor] {0}(255) NULL, [evColor] {0}(255) NULL, "
+                        + "[fontName] {0}(255) NULL, [ClmVisible] [int] NULL, [ClmOrder] [int] NULL, [colKey] {0}(255) NULL";
+                    break;
+                case TablesEnum.AC00: // HallReservations (entries' sources)
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [IOID] {0}(255) NULL";
+                    break;
+                case TablesEnum.System_Properties: // option properties (DataPropertiesCollection LoadProperty, SetProperty)
+                    Cols = "[Property_Name] {0}(255) NULL, [Property_Number] [float] NULL, [Property_Boolean] [int] NULL, [Property_Date] [float] NULL, [Property_Text] {0}(MAX) NULL, "
+                        + "[Property_Value] {0}(255) NULL";
+                    break;
+                case TablesEnum.Services: // ServicesViewer, service bill command (OpenServiceBill)
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [TxtName] {0}(255) NULL, [SubTypeBlong] {0}(255) NULL";
+                    break;
+                case TablesEnum.MM: // manufacture and new cards bill commands (Voids)
+                    Cols = "[CUS] {0}(255) NULL, [CODE] {0}(255) NULL";
+                    break;
+                case TablesEnum.IT: // cyclic inventory command (Voids)
+                    Cols = "[CUS] {0}(255) NULL";
                     break;
                 default:
                     return "";
