@@ -45,10 +45,8 @@ namespace Dalratra.Classes
         /// <summary>Rows of a table whose two fields have the given values.</summary>
         public static DataTable GetTable(string Table, string Field1, object Value1, string Field2, object Value2)
         {
-            using (var cm = new SqlCommand("SELECT * FROM [" + Table + "] WHERE [" + Field1 + "]=@v1 AND [" + Field2 + "]=@v2", Statics.DataConnection))
+            using (var cm = CommandWithValues("SELECT * FROM [" + Table + "] WHERE [" + Field1 + "]=@v1 AND [" + Field2 + "]=@v2", new[] { "@v1", Value1, "@v2", Value2 }))
             {
-                cm.Parameters.AddWithValue("@v1", Value1 ?? DBNull.Value);
-                cm.Parameters.AddWithValue("@v2", Value2 ?? DBNull.Value);
                 var tb = new DataTable(Table);
                 try { new SqlDataAdapter(cm).Fill(tb); }
                 catch (Exception ex) { DatabaseVoids.ShowError(ex, cm.CommandText); return null; }
@@ -362,12 +360,7 @@ namespace Dalratra.Classes
         {
             if (NoText(Table) || NoText(Key)) return 0;
             if (Ask && !BooleanMessege("هل تريد حذف البيانات؟")) return 0;
-            using (var cm = new SqlCommand("DELETE FROM " + Bracket(Table) + " WHERE [" + KeyField + "]=@k", Statics.DataConnection))
-            {
-                cm.Parameters.AddWithValue("@k", Key);
-                try { return cm.ExecuteNonQuery(); }
-                catch (Exception ex) { DatabaseVoids.ShowError(ex, cm.CommandText); return -1; }
-            }
+            return ExecuteWithValues("DELETE FROM " + Bracket(Table) + " WHERE [" + KeyField + "]=@k", "@k", Key);
         }
 
         /// <summary>Saves bytes into a field of the rows of a numbered table that meet the condition.</summary>
