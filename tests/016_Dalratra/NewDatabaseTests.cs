@@ -2,9 +2,7 @@ extern alias Dalratra;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -15,10 +13,8 @@ using FormNewDatabase = Dalratra::Dalratra.Forms.Tools.FormNewDatabase;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmMain = Dalratra::Dalratra.FrmMain;
 using Program = Dalratra::Dalratra.Program;
-using ProgramLanguage = Dalratra::Dalratra.Classes.ProgramLanguage;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
-using SpLanguage = Dalratra::Dalratra.Classes.SpLanguage;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 using Voids = Dalratra::Dalratra.Classes.Voids;
 
@@ -65,9 +61,7 @@ namespace Tests.Dalratra
             {
                 // as Program.Main and Voids.LoadProgram prepare the program (the languages from the folder beside it)
                 Statics.ProgramType = global::StaticClasses.TypeProgram.Xtra;
-                if (ProgramLanguage.Items.Count == 0)
-                    typeof(ProgramLanguage).GetMethod("AddLanguage", BindingFlags.NonPublic | BindingFlags.Static)
-                        .Invoke(null, new object[] { new SpLanguage(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages", "Arabic.xml")) });
+                ShippedLanguages.Load();
                 Program.DatabaseOpened += (s, e) => { };
                 Program.DatabaseClosed += (s, e) => { };
                 Program.MainForm = new FrmMain();

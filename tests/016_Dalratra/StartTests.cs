@@ -1,13 +1,9 @@
 extern alias Dalratra;
 using System;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using Xunit;
 using Program = Dalratra::Dalratra.Program;
-using ProgramLanguage = Dalratra::Dalratra.Classes.ProgramLanguage;
-using SpLanguage = Dalratra::Dalratra.Classes.SpLanguage;
 
 namespace Tests.Dalratra
 {
@@ -18,12 +14,7 @@ namespace Tests.Dalratra
         [Fact]
         public void MainShowsTheMainWindowWithItsRibbonAndApplicationMenuAfterTheAboutForm()
         {
-            // The program reads its Languages folder beside its exe (Application.StartupPath); in a test run
-            // that path is the test host's, so the shipped language files are added as LoadLanguages adds them.
-            MethodInfo addLanguage = typeof(ProgramLanguage).GetMethod("AddLanguage", BindingFlags.NonPublic | BindingFlags.Static);
-            if (ProgramLanguage.Items.Count == 0)
-                foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages")))
-                    addLanguage.Invoke(null, new object[] { new SpLanguage(file) });
+            ShippedLanguages.Load();
 
             Exception failure = null;
             var ui = new Thread(() =>
