@@ -63,8 +63,11 @@ namespace Tests.KeyActivationDemo
         {
             string Shown = null;
             EventHandler Idle = null;
+            var Me = System.Threading.Thread.CurrentThread;
             Idle = (s, e) =>
             {
+                // Mono raises Idle on every thread with a message loop; only this test's thread clicks.
+                if (System.Threading.Thread.CurrentThread != Me) return;
                 Form Dlg = Application.OpenForms.OfType<global::KeyActivationDemo.SpForms.ActiveBySerial>().FirstOrDefault();
                 if (Dlg == null) return;
                 Application.Idle -= Idle;
