@@ -528,7 +528,7 @@ namespace Dalratra.Classes
                         PrepareForLanguage(cr.Controls[0], Cr);
                     break;
 
-                case "ObdavoDataColor":
+                case "EnterColorData":
                     ((EnterColorData)Cr).PrepareMe();
                     break;
 
@@ -570,7 +570,7 @@ namespace Dalratra.Classes
                     ((ObdavoButton)Cr).Text = Translator.Term(((ObdavoButton)Cr).Word);
                     break;
 
-                case "ObdavoButton2":
+                case "XtrButton":
                     ((XtrButton)Cr).PrepareMe();
                     break;
 
@@ -579,7 +579,7 @@ namespace Dalratra.Classes
 
                     break;
 
-                case "ObdavoRibbonDropDownEditBox":
+                case "ObdavoRibbonDropDown":
                     ((ObdavoRibbonDropDown)Cr).PrepareThis();
 
                     foreach (Control cr in Cr.Controls)
@@ -599,7 +599,7 @@ namespace Dalratra.Classes
                     ((ObdavoNavigationBar)Cr).PrepareThis();
                     break;
 
-                case "ObdavoDateTime":
+                case "YxDateTime":
                     ((YxDateTime)Cr).PrepareMe();
                     break;
 
@@ -607,11 +607,11 @@ namespace Dalratra.Classes
                     ((YXDigitalTimeDateSelector)Cr).PrepareMe();
                     break;
 
-                case "ObdavoCalculator":
+                case "XtrCalc":
                     ((XtrCalc)Cr).PrepareMe();
                     break;
 
-                case "BigComboBox":
+                case "EnterComboData":
                     ((EnterComboData)Cr).PrepareThis();
                     break;
 
@@ -626,11 +626,11 @@ namespace Dalratra.Classes
                 case "ObdavoRadioButton":
                     ((ObdavoRadioButton)Cr).Text = Translator.Term(((ObdavoRadioButton)Cr).Word);
                     break;
-                case "ObdavoRadioButton2":
+                case "XtrRadioButton":
                     ((XtrRadioButton)Cr).PrepareMe();
                     break;
 
-                case "ObdavoDateControl":
+                case "XtrDateControl":
                     ((XtrDateControl)Cr).PrepareMe();
                     break;
 
@@ -654,7 +654,7 @@ namespace Dalratra.Classes
                     ((XtrDataText)Cr).PrepareMe();
                     break;
 
-                case "ObdavoNumber":
+                case "XtrDataNumber":
                     ((XtrDataNumber)Cr).PrepareMe();
                     break;
 
@@ -662,7 +662,7 @@ namespace Dalratra.Classes
                     ((EnterTextData)Cr).PrepareThis();
                     break;
 
-                case "ObdavoGrid":
+                case "EGrid":
                     ((EGrid)Cr).PrepareMe();
                     break;
 
@@ -690,11 +690,11 @@ namespace Dalratra.Classes
                     ((ObdavoUnderControl)Cr).PrepareMe();
                     break;
 
-                case "ObdavoButton3":
+                case "SpDataButton":
                     ((SpDataButton)Cr).PrepareMe();
                     break;
 
-                case "ObdavoAutoGrid":
+                case "EGridAutoNumber":
                     ((EGridAutoNumber)Cr).LoadThis();
                     break;
 
@@ -710,7 +710,7 @@ namespace Dalratra.Classes
                     ((HTMLPreview)Cr).PrepareMe();
                     break;
 
-                case "ObdavoCheckData":
+                case "EnterCheckBoxData":
                     ((EnterCheckBoxData)Cr).PrepareMe();
                     break;
 
@@ -722,7 +722,7 @@ namespace Dalratra.Classes
                     ((ImagesListView)Cr).PrepareMe();
                     break;
 
-                case "ObdavoTreeView":
+                case "YXTreeView":
                     ((YXTreeView)Cr).PrepareMe();
                     break;
 
@@ -738,11 +738,11 @@ namespace Dalratra.Classes
                     ((TreeComboBox)Cr).LocalLoad();
                     break;
 
-                case "ObdavoAuthStructureControl":
+                case "AuthGrid":
                     ((AuthGrid)Cr).AthPrepare();
                     break;
 
-                case "ObdavoSearchByControl":
+                case "EnterBySearch":
 
                     ((EnterBySearch)Cr).LoadMe(MnCr);
 
@@ -752,27 +752,27 @@ namespace Dalratra.Classes
                     ((XtrSearchData)Cr).PrepareMe();
                     break;
 
-                case "ObdavoDateData":
+                case "EnterDateData":
                     ((EnterDateData)Cr).LoadMe(MnCr);
                     break;
 
-                case "ObdavoTabPagesControl":
+                case "AlromexTabPages":
                     ((AlromexTabPages)Cr).PrepareMe();
                     break;
 
-                case "ObdavoAutoSaveData":
+                case "AutoSaveData":
                     ((AutoSaveData)Cr).PrepareSelf();
                     break;
 
-                case "ObdavoAutoSaveGrid":
+                case "XtrAutoSaveGrid":
                     ((XtrAutoSaveGrid)Cr).PrepareMe();
                     break;
 
-                case "ObdavoXtraGrid":
+                case "ObdavoReportGrid":
                     ((ObdavoReportGrid)Cr).PrepareMe();
                     break;
 
-                case "ObdavoDropDownColorSelector":
+                case "DropDownColorSelector":
                     ((DropDownColorSelector)Cr).PrepareMe();
                     break;
 
@@ -792,11 +792,11 @@ namespace Dalratra.Classes
                     ((CompleteTree)Cr).PrepareMe();
                     break;
 
-                case "ObdavoSplitter":
+                case "XtrSplitter":
                     ((XtrSplitter)Cr).PrepareMe();
                     break;
 
-                case "SpMultiPanels":
+                case "spMultiPanels":
                     ((spMultiPanels)Cr).PrepareMe();
                     break;
 
@@ -814,7 +814,7 @@ namespace Dalratra.Classes
                     ((FunctionsEditor)Cr).PrepareMe();
                     break;
 
-                case "SpButton":
+                case "XtrImgButton":
                     ((XtrImgButton)Cr).PrepareMe();
                     break;
 
@@ -838,27 +838,27 @@ namespace Dalratra.Classes
                     ((SpDropDown)Cr).PrepareMe();
                     break;
 
-                case "ObdavoAuthTreeControl":
+                case "XtrRelatedWindow":
                     ((XtrRelatedWindow)Cr).PrepareMe();
                     break;
 
-                case "SpDataCombo":
+                case "XtrDataCombo":
                     ((XtrDataCombo)Cr).PrepareMe();
                     break;
 
-                case "SpDataNumeric":
+                case "XtrDataNumeric":
                     ((XtrDataNumeric)Cr).PrepareMe();
                     break;
 
-                case "ObdavoChecheBox":
+                case "XtrCheckBox":
                     ((XtrCheckBox)Cr).nPrepareMe();
                     break;
 
-                case "RelatedControl":
+                case "EnterRelatedForm":
                     ((EnterRelatedForm)Cr).PrepareMe();
                     break;
 
-                case "SpChip":
+                case "CtnxMenu":
                     CtnxMenu Cmx = (CtnxMenu)Cr;
                     Cmx.PrepareMe();
                     break;
@@ -871,11 +871,11 @@ namespace Dalratra.Classes
                     ((SpFlowLayoutPanel)Cr).PrepareMe();
                     break;
 
-                case "ObdavoComboBox2":
+                case "XtrComboBox":
                     ((XtrComboBox)Cr).PrepareMe();
                     break;
 
-                case "ToggleButton":
+                case "XtrToggleButton":
                     ((XtrToggleButton)Cr).PrepareMe();
                     break;
 
@@ -883,7 +883,7 @@ namespace Dalratra.Classes
                     ((ObdavoToggleButton)Cr).PrepareThis();
                     break;
 
-                case "SpDropDown2":
+                case "XtrCategorySelector":
                     ((XtrCategorySelector)Cr).PrepareMe();
                     break;
 
@@ -899,7 +899,7 @@ namespace Dalratra.Classes
 
                     break;
 
-                case "SpDataColor":
+                case "XtrDataColor":
                     ((XtrDataColor)Cr).PrepareMe();
                     break;
 
@@ -911,15 +911,15 @@ namespace Dalratra.Classes
 
                     break;
 
-                case "AttachedControlWithTree":
+                case "XtrAnderControl":
                     ((XtrAnderControl)Cr).PrepareMe();
                     break;
 
-                case "AttachedGridControlList":
+                case "XtrAnderControlList":
                     ((XtrAnderControlList)Cr).PrepareMe();
                     break;
 
-                case "ObdavoButtonSplitter":
+                case "XtrButtonsSwitcher":
                     ((XtrButtonsSwitcher)Cr).PrepareMe();
                     break;
 
@@ -927,7 +927,7 @@ namespace Dalratra.Classes
                     ((SpSplitSearshButton)Cr).PrepareMe();
                     break;
 
-                case "ObdavoButtonsGroup":
+                case "XtrButtonsGroup":
                     ((XtrButtonsGroup)Cr).PrepareMe();
                     break;
 
@@ -939,7 +939,7 @@ namespace Dalratra.Classes
                     ((AthDataGridD)Cr).PrepareMe();
                     break;
 
-                case "TabPanel":
+                case "XtrTabPanel":
                     ((XtrTabPanel)Cr).PrepareMe();
                     break;
 
