@@ -9,6 +9,12 @@ namespace Dalratra.Classes
 {
     public partial class DatabaseFactory : IDisposable
     {
+        /// <summary>
+        /// The group of the administrator the wizard names: a number, as the group reads use it
+        /// (GROUP_ID, SYSTCMD_1, XGroup IN (0, group)).
+        /// </summary>
+        private const int AdminsGroup = 1;
+
         // Inserts the default values into a newly created database
         private void InsertValuesIntoNewDatabase(int TblIndex)
         {
@@ -448,6 +454,15 @@ namespace Dalratra.Classes
                     // reproduces.
                     ExcuteThis(@"UPDATE Users SET Pass = '" + SpFun.GetPass(FrmNew.TxPass.Value, dbldatadmin + NewDBUser) + 
                                     "' Where UserCode = 'admin';");
+
+                    // The administrator is in the administrators' group (case SYSTMBS2), kept coded by the
+                    // user name as DatabaseValues.DatabaseUserGroup reads it back.
+                    using (var Cm = new System.Data.SqlClient.SqlCommand(@"UPDATE Users SET Groups = @Grp, GrpIndex = @Ix Where UserCode = 'admin';", DatabaseConnection))
+                    {
+                        Cm.Parameters.AddWithValue("@Grp", SpFun.GetPass(AdminsGroup.ToString(), NewDBUser));
+                        Cm.Parameters.AddWithValue("@Ix", AdminsGroup);
+                        Cm.ExecuteNonQuery();
+                    }
                     break;
                 #endregion
 
@@ -1312,6 +1327,24 @@ namespace Dalratra.Classes
                     ExcuteThis(@"UPDATE [FileInfo] SET SoftVersion = '" + Services.SoftVersion + @"'");
                     break;
                     #endregion
+
+                #region SYSTMBS2 the administrators' group
+                case (int)TablesEnum.SYSTMBS2:
+                    // IsAdminGroup takes the group whose SYSTMBS2 row has IsAdmin = 1 for the
+                    // administrators; the group's own settings are its Groups row (UserProperties).
+                    // Its SYSTCMD_ table stays empty, so every tab and command is allowed to it. Each
+                    // row goes in only once, so a database update can run this case again.
+                    using (var Cm = new System.Data.SqlClient.SqlCommand(@"IF NOT EXISTS (SELECT GROUP_ID FROM SYSTMBS2 WHERE GROUP_ID = @Grp) " +
+                                @"INSERT INTO SYSTMBS2 (GROUP_ID, SepGrpIf, IsAdmin, IsPOSUser) VALUES (@Grp, 0, 1, 0); " +
+                                @"IF NOT EXISTS (SELECT GroupID FROM Groups WHERE GroupID = @GrpID) " +
+                                @"INSERT INTO Groups (GroupID, GroupNumber, Name, GroupName) VALUES (@GrpID, @Grp, N'Admins', N'Admins');", DatabaseConnection))
+                    {
+                        Cm.Parameters.AddWithValue("@Grp", AdminsGroup);
+                        Cm.Parameters.AddWithValue("@GrpID", AdminsGroup.ToString());
+                        Cm.ExecuteNonQuery();
+                    }
+                    break;
+                #endregion
             }
         }
     }

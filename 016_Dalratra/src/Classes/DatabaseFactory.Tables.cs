@@ -25,6 +25,8 @@ namespace Dalratra.Classes
         VInsuranceType = 11,
         Pont_PonthNo = 12,
         Users = 13,
+        SYSTMBS2 = 594,
+        SYSTCMD_1 = 595,
         _OptionsCard = 14,
         PayrollCode = 15,
         _DBAccData = 16,
@@ -612,7 +614,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 594;
+        internal const int NewDatabaseTablesCount = 596;
 
         /// <summary>
         /// Creates the table at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -636,7 +638,7 @@ namespace Dalratra.Classes
                     ExcuteThis("INSERT INTO [dbo].[" + Tbl + "] DEFAULT VALUES");
                     break;
                 // Case 13 of the default rows names the user whose UserCode is admin, reads its LoginDate
-                // back and sets its password from it.
+                // back, sets its password from it and puts it in the administrators' group (case SYSTMBS2).
                 case TablesEnum.Users:
                     ExcuteThis("INSERT INTO [dbo].[Users] ([UserCode], [UserName], [LoginDate]) VALUES (N'admin', N'admin', GETDATE())");
                     break;
@@ -734,6 +736,15 @@ namespace Dalratra.Classes
                         + "[Proj] [nvarchar](50) NULL, [store_src] [nvarchar](50) NULL, [SupUser] [bit] NULL, [TimeStp] {0}(255) NULL, [USBd] {0}(255) NULL, "
                         + "[UsCreatedDate] [datetime] NULL, [UserGuide] [nvarchar](50) NULL, [UserID] {0}(255) NULL, [UserPsw] {0}(255) NULL, [UsGuide] [nvarchar](50) NULL, "
                         + "[UsName] {0}(255) NULL, [UsPassword] {0}(255) NULL";
+                    break;
+                case TablesEnum.SYSTMBS2: // the users' groups: IsAdminGroup, GroupIsAdmin, IsPOSUser; the separate-group settings
+                    Cols = "[GROUP_ID] [int] NOT NULL PRIMARY KEY, [SepGrpIf] [bit] NULL, [IsAdmin] [int] NULL, [IsPOSUser] [bit] NULL, [TotalGroup2] [int] NULL, "
+                        + "[TrdPrt2] {0}(255) NULL, [PrsnLName2] {0}(255) NULL, [CurFRntd2] {0}(255) NULL, [SalesClassID2] {0}(255) NULL, [CRPrjCod2] {0}(255) NULL, "
+                        + "[TelgubOrgName2] {0}(255) NULL, [UserChangePrice] [bit] NULL, [UserChangeDetail] [bit] NULL, [DesignGCID] [bit] NULL, [AccessReportManager] [bit] NULL, "
+                        + "[AccessServerManager] [bit] NULL";
+                    break;
+                case TablesEnum.SYSTCMD_1: // the administrators' group's locked tabs and commands (TabIsAllowedAllow, OperationIsAllowedAllow); none: all allowed
+                    Cols = "[CmdID] {0}(255) NULL, [LockTab] [bit] NULL, [RetValue] [bit] NULL, [Group_Allow] [bit] NULL";
                     break;
                 case TablesEnum._OptionsCard: // open database
                     Cols = "[Option_FldOption] {0}(255) NULL, [Option_FldValue] {0}(MAX) NULL, [Option] {0}(255) NULL, [Value] {0}(MAX) NULL, [FldCode] {0}(255) NULL, "
