@@ -143,10 +143,10 @@ namespace Dalratra.Controls.Forms
             // below whether or not the unlock succeeded.
             TopMost = false;
             NewFrm.TxUserName.Enabled = false;
-            // This local Txt hides the field of the same name. Only a result longer than 10
-            // characters unlocks; anything shorter leaves the lock in place.
+            // This local Txt hides the field of the same name. The log-in gives the user name
+            // when it accepts the password and "" otherwise; only an accepted log-in unlocks.
             string Txt = NewFrm.OpendByUser(DatabaseProperties.DatabaseName, Usr);
-            if (Txt.Length > 10)
+            if (Txt.Length > 0)
             {
                 // Must be set before Close(), or OnFormClosing cancels the close.
                 Allowclose = true;

@@ -9,8 +9,8 @@ namespace Dalratra.Forms.Tools
 {
     /// <summary>
     /// The log-in screen: asks for a user name and password and checks them against the Users table of
-    /// the database (Pass is SpFun.GetPass of the password keyed by the user's AddDate and Guide, as the
-    /// users screen saves it).
+    /// the database (Pass is SpFun.GetPass of the password keyed by the user's LoginDate and UserName, as
+    /// the new-database wizard saves the administrator's).
     /// </summary>
     public class FrmLogIn : Form
     {
@@ -72,7 +72,7 @@ namespace Dalratra.Forms.Tools
             if (SpFun.NoText(UserName)) return false;
             var tb = new DataTable();
             using (var cn = new SqlConnection(DataFunctions.GetConnectionString(DBName)))
-            using (var da = new SqlDataAdapter("SELECT Guide, AddDate, Pass FROM Users WHERE UserName=@u", cn))
+            using (var da = new SqlDataAdapter("SELECT UserName, LoginDate, Pass FROM Users WHERE UserName=@u", cn))
             {
                 da.SelectCommand.Parameters.AddWithValue("@u", UserName);
                 try { da.Fill(tb); }
@@ -84,7 +84,7 @@ namespace Dalratra.Forms.Tools
             }
             foreach (DataRow r in tb.Rows)
             {
-                string key = SpFun.CDate(r["AddDate"]).ToOADate().ToString() + SpFun.CString(r["Guide"]);
+                string key = SpFun.CDate(r["LoginDate"]).ToOADate().ToString() + SpFun.CString(r["UserName"]);
                 if (SpFun.GetPass(Password, key) == SpFun.CString(r["Pass"])) return true;
             }
             return false;
