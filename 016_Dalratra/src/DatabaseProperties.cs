@@ -340,7 +340,7 @@ namespace Dalratra
                 if (_useBlockCards == SpBoolean.NotSet)
                 {
                     if (SpFun.GetNumber("SELECT COUNT(" + ProgramDetails.PrvYFldCode + ") FROM [" + ProgramDetails._ChksForRestict + "] " +
-                        @"WHERE " + ProgramDetails.PrvYFldCode + @"=" + Statics.CurrentUser + @" OR (" + ProgramDetails.PrvYFldCode + @"=0 AND NOT " + ProgramDetails.PrvYFldCode + @"='" + Statics.CurrentGroup + @"')", DataAccessingType.Secured) > 0)
+                        @"WHERE " + ProgramDetails.PrvYFldCode + @"='" + SqlText(Statics.CurrentUser) + @"' OR (" + ProgramDetails.PrvYFldCode + @"=0 AND NOT " + ProgramDetails.PrvYFldCode + @"='" + Statics.CurrentGroup + @"')", DataAccessingType.Secured) > 0)
                         _useBlockCards = SpBoolean.True;
                     else
                         if (SpFun.GetNumber("SELECT COUNT(" + ProgramDetails.PrvYFldCode + ") FROM [" + ProgramDetails._ChksForRestict + "] WHERE " + ProgramDetails.PrvYFldCode + @"=0", DataAccessingType.Secured) > 0)
@@ -1030,14 +1030,14 @@ namespace Dalratra
 
         public static string CurrentUserName
         {
-            get { return SpFun.GetString("SELECT " + ProgramDetails.PriceLevelName + " FROM [" + ProgramDetails._UserLevel + "] WHERE " + ProgramDetails.FldCode + "=" + Statics.CurrentUser, DataAccessingType.Secured); }
+            get { return SpFun.GetString("SELECT " + ProgramDetails.PriceLevelName + " FROM [" + ProgramDetails._UserLevel + "] WHERE " + ProgramDetails.FldCode + "='" + SqlText(Statics.CurrentUser) + "'", DataAccessingType.Secured); }
         }
 
         public static Color CurrentUserColor
         {
             get
             {
-                object ob = SpFun.GetObject("SELECT " + ProgramDetails.FldRemarks + " FROM [" + ProgramDetails._UserLevel + "] WHERE " + ProgramDetails.FldCode + "=" + Statics.CurrentUser, DataAccessingType.Secured);
+                object ob = SpFun.GetObject("SELECT " + ProgramDetails.FldRemarks + " FROM [" + ProgramDetails._UserLevel + "] WHERE " + ProgramDetails.FldCode + "='" + SqlText(Statics.CurrentUser) + "'", DataAccessingType.Secured);
                 if (SpFun.NoNumber(ob)) return Color.Transparent;
                 else return SpFun.CColor(ob);
             }

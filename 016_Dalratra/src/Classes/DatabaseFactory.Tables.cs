@@ -822,7 +822,7 @@ namespace Dalratra.Classes
                     Cols = "[IntWrk] {0}(255) NULL";
                     break;
                 case TablesEnum._ChksForRestict: // open database
-                    Cols = "[PrvYFldCode] [int] NULL";
+                    Cols = "[PrvYFldCode] {0}(255) NULL";
                     break;
                 case TablesEnum.SalespersonSector: // new database: default rows
                     Cols = "[SectorCode] {0}(255) NULL, [LanguageIndex] [int] NULL, [SectorName] {0}(255) NULL";
