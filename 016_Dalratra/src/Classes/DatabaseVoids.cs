@@ -133,7 +133,7 @@ _____________End _____________________________________________
             Fo.AddText(@"Database:", Color.Green, 10, HorizontalAlignment.Left);
             Fo.AddText(Statics.DataConnection.Database, Color.Black, 8, HorizontalAlignment.Left);
             Fo.AddText(@"DB File Name:", Color.Green, 10, HorizontalAlignment.Left);
-            Fo.AddText(SpFun.GetString(@"Select DATA_Source From master.sys.sysdatabases where Name =@Db; ", DataAccessingType.FromDatabaseLaptika), Color.Black, 8, HorizontalAlignment.Left);
+            Fo.AddText(SpFun.CString(SpFun.ScalarWithValues(@"Select DATA_Source From master.sys.sysdatabases where Name =@Db; ", "@Db", Statics.DataConnection.Database)), Color.Black, 8, HorizontalAlignment.Left);
             Fo.AddText(@"App Name:", Color.Green, 10, HorizontalAlignment.Left);
             Fo.AddText(ProgramProperties.FriendlyName(), Color.Black, 8, HorizontalAlignment.Left);
             Fo.AddText(@"Form Title:", Color.Green, 10, HorizontalAlignment.Left);
