@@ -36,6 +36,9 @@ sealed class Session
     bool nocount, inProc, fmtOnly, browse;
     long rowCount;
     int lastError;
+    // @@SPID: each connection gets its own session id, numbered from 51 as SQL Server numbers user sessions
+    static int lastSpid = 50;
+    readonly int spid = Interlocked.Increment(ref lastSpid);
 
     public Session(TcpClient client, Options opt) { this.client = client; net = client.GetStream(); this.opt = opt; }
 
@@ -284,6 +287,7 @@ sealed class Session
         "@@ROWCOUNT" => rowCount.ToString(),
         "@@ERROR" => lastError.ToString(),
         "@@TRANCOUNT" => tx == null ? "0" : "1",
+        "@@SPID" => spid.ToString(),
         "@@VERSION" => "E'Microsoft SQL Server (stand-in on PostgreSQL)\\n\\tStand-in'",
         _ => throw new SqlError(50000, $"The stand-in does not know {name}.")
     };
