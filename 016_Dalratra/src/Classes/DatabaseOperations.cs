@@ -823,7 +823,7 @@ namespace Dalratra.Classes {
                 Dt = SpFun.GetTable("SELECT Guide,eName,cName,XTForm,Command FROM dbo.DataAthBillsView WITH (NOLOCK) WHERE VType =" + CodeWhere + " AND (cType = 2) AND (BGroup =" + CodeWhere +
                                     ") AND ( qnTypeGuide in (SELECT qname FROM dbo.comBillsTypes WITH (NOLOCK) WHERE (1 = 1)" + (DatabaseProperties.GeneralProperties.GetBoolean("EnableNotePaperAll") ? "" : (" AND (XGroup = '" + SqlText(Statics.CurrentUser) + "')")) +
                                     " AND benchmark In (" + CodeWhere + ",0)) OR qTypesSelect = 0 ) AND (((BGroup =" + CodeWhere + ") AND (BGroup =" + CodeWhere + ") AND (VType =" + CodeWhere +
-                                    ") AND (XTForm = 0) AND (benchmark IN (" + Statics.CurrentGroup + ", 0)) AND (BGroup =" + CodeWhere + ")) OR ((Public = 1) AND (VType =" + CodeWhere + ")))", DataAccessingType.Server);
+                                    ") AND (XTForm = 0) AND (benchmark IN (" + Statics.CurrentGroup + ", 0)) AND (BGroup =" + CodeWhere + ")) OR (([Public] = 1) AND (VType =" + CodeWhere + ")))", DataAccessingType.Server);
             Program.MainForm.TbNotes.Controls.Clear();
             string eTrm = Translator.Term("");
             if (Dt == null) return;
@@ -845,7 +845,7 @@ namespace Dalratra.Classes {
                     DataAccessingType.Cols_Server);
             else
                 Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND (ShowOnLoan = 1) AND " +
-                    "((XGroup IN (0, "+ Statics.CurrentGroup +")) OR (Public = 1) OR (XGroup = SPID))", DataAccessingType.Local);
+                    "((XGroup IN (0, "+ Statics.CurrentGroup +")) OR ([Public] = 1) OR (XGroup = SPID))", DataAccessingType.Local);
             Program.MainForm.RbBorrow.Controls.Clear();
             foreach (DataRow Dr in Dt.Rows) {
                 ObdavoButton Btn = new ObdavoButton();
@@ -894,7 +894,7 @@ namespace Dalratra.Classes {
             else {
                 Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND " +
                     "(BillType IN(SELECT VType FROM dbo.comBillsTypes WITH (NOLOCK) WHERE qname =11)) " + (DatabaseProperties.GeneralProperties.GetBoolean("EnableNotePaperAll") ? "" : (" AND (XGroup = '" + SqlText(Statics.CurrentUser) + "')")) +
-                    " AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR (Public = 1) OR (XGroup = SPID))", DataAccessingType.Server);
+                    " AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR ([Public] = 1) OR (XGroup = SPID))", DataAccessingType.Server);
             }
 
             for (int r = Program.MainForm.obdavoRibbonGroup29.Controls.Count - 1; r >= 0; r--)
@@ -925,7 +925,7 @@ namespace Dalratra.Classes {
             else {
                 Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND " +
                     "(BillType IN(SELECT VType FROM dbo.comBillsTypes WITH (NOLOCK) WHERE qname in (5,6,18))) " + (DatabaseProperties.GeneralProperties.GetBoolean("EnableNotePaperAll") ? "" : (" AND (XGroup = '" + SqlText(Statics.CurrentUser) + "')")) +
-                    " AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR (Public = 1) OR (XGroup = SPID))", DataAccessingType.Server);
+                    " AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR ([Public] = 1) OR (XGroup = SPID))", DataAccessingType.Server);
             }
             Program.MainForm.GrTransfers.Controls.Clear();
             string eTrm = Translator.Term("$");
@@ -951,7 +951,7 @@ namespace Dalratra.Classes {
                 Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND (BillType IN" +
                 "(SELECT qname FROM dbo.comBillsTypes WITH (NOLOCK) WHERE (qname NOT IN (11, 19,5, 6,18,35,14,31,36,12,13,17,28,34,30,37,42,44,41,46,47,49,13))" +
                 (DatabaseProperties.GeneralProperties.GetBoolean("EnableNotePaperAll") ? "" : (" AND (XGroup = '" + SqlText(Statics.CurrentUser) + "')")) +
-                ")) AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR (Public = 1) OR (XGroup = SPID))", DataAccessingType.Server);
+                ")) AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR ([Public] = 1) OR (XGroup = SPID))", DataAccessingType.Server);
             Program.MainForm.GrpBills.Controls.Clear();
             string eTrm = Translator.Term("$Bills");
             if (Dt == null) return;
@@ -978,7 +978,7 @@ namespace Dalratra.Classes {
                 Dt = SpFun.GetTable("SELECT * FROM dbo.DataAthBillsView WITH (NOLOCK) WHERE VType =" + CodeWhere + " AND (cType = 2) AND (BGroup =" + CodeWhere +
                     ") AND ( qnTypeGuide in (SELECT qname FROM dbo.comBillsTypes WITH (NOLOCK) WHERE VType ='8'" + (DatabaseProperties.GeneralProperties.GetBoolean("EnableNotePaperAll") ? "" : (" AND (XGroup = '" + SqlText(Statics.CurrentUser) + "')")) +
                     " AND benchmark In (" + CodeWhere + ",0)) OR qTypesSelect = 0 ) AND (((BGroup =" + CodeWhere + ") AND (BGroup =" + CodeWhere + ") AND (VType =" + CodeWhere +
-                    ") AND (XTForm = 0) AND (benchmark IN (" + Statics.CurrentGroup + ", 0)) AND (BGroup =" + CodeWhere + ")) OR ((Public = 1) AND (VType =" + CodeWhere + ")))", DataAccessingType.Server);
+                    ") AND (XTForm = 0) AND (benchmark IN (" + Statics.CurrentGroup + ", 0)) AND (BGroup =" + CodeWhere + ")) OR (([Public] = 1) AND (VType =" + CodeWhere + ")))", DataAccessingType.Server);
             Program.MainForm.GrBonds.Controls.Clear();
             string eTrm = Translator.Term("CmdBonds");
             if (Dt == null) return;
@@ -1264,7 +1264,7 @@ namespace Dalratra.Classes {
         public static void LoadManufactureBills() {
             if (Statics.IsMiniVersion) return;
             Program.MainForm.RbManufatureBills.Controls.Clear();
-            var Mt = SpFun.GetTBReader("SELECT pTies,eName,cName FROM dbo.DataAthBillsView WITH (NOLOCK) WHERE VType = 25 AND (cType <> 2) AND (Public = 1)" +
+            var Mt = SpFun.GetTBReader("SELECT pTies,eName,cName FROM dbo.DataAthBillsView WITH (NOLOCK) WHERE VType = 25 AND (cType <> 2) AND ([Public] = 1)" +
                 " ORDER BY eName", DataAccessingType.Cols_Server);
             for (int i = 0; i < Mt.Rows.Count; i++) {
                 ObdavoButton Btn = new ObdavoButton();
@@ -1281,7 +1281,7 @@ namespace Dalratra.Classes {
                 Program.MainForm.RbManufatureBills.Controls.Add(Btn);
             }
             Mt = SpFun.GetTBReader("SELECT pTies,eName,cName FROM dbo.DataAthBillsView WITH (NOLOCK) WHERE VType = 29 " +
-                "AND (cType <> 2) AND (Public = 1)", DataAccessingType.Cols_Server);
+                "AND (cType <> 2) AND ([Public] = 1)", DataAccessingType.Cols_Server);
             for (int i = 0; i < Mt.Rows.Count; i++) {
                 ObdavoButton Btn = new ObdavoButton();
                 Btn.CommandType = CommandType.ManufatureBill;
@@ -1330,7 +1330,7 @@ namespace Dalratra.Classes {
             Program.MainForm.GrServicesBills.Controls.Clear();
             Program.MainForm.RbManufatureBills.Controls.Clear();
             DataTable Mt = SpFun.GetTable("SELECT pTies,eName,cName FROM dbo.DataAthBillsView WITH (NOLOCK) WHERE VType = 21" +
-                " AND (cType <> 2) AND (Public = 1)", DataAccessingType.Cols_Server);
+                " AND (cType <> 2) AND ([Public] = 1)", DataAccessingType.Cols_Server);
             for (int i = 0; i < Mt.Rows.Count; i++) {
                 ObdavoButton Btn = new ObdavoButton();
                 Btn.CommandType = CommandType.ServicesBill;
@@ -1439,7 +1439,7 @@ namespace Dalratra.Classes {
                 DataAccessingType.Server);
             else Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND (BillType IN" +
                     "(SELECT qname FROM dbo.comBillsTypes WITH (NOLOCK) WHERE (qname IN (10,11)) " + (DatabaseProperties.GeneralProperties.GetBoolean("EnableNotePaperAll") ? "" : (" AND (XGroup = '" + SqlText(Statics.CurrentUser) + "')")) + 
-                    ")) AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR (Public = 1) OR (XGroup = SPID)) AND BillType <> 11", DataAccessingType.Server);
+                    ")) AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR ([Public] = 1) OR (XGroup = SPID)) AND BillType <> 11", DataAccessingType.Server);
             Program.MainForm.GrPOS.Controls.Clear();
             string eTrm = Translator.Term("$Restaurant");
             if (Dt == null) return;
@@ -1481,7 +1481,7 @@ namespace Dalratra.Classes {
             else
                 Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND (BillType IN" +
                     "(SELECT qname FROM dbo.comBillsTypes WITH (NOLOCK) WHERE (qname IN (12,13,17))))" +
-                    " AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR (Public = 1) OR (XGroup = SPID))", DataAccessingType.Cols_Server);
+                    " AND ((XGroup IN (0, " + Statics.CurrentGroup + ")) OR ([Public] = 1) OR (XGroup = SPID))", DataAccessingType.Cols_Server);
             Program.MainForm.GrAssetsBills.Controls.Clear();
             string eTrm = Translator.Term("$Bills");
             foreach (DataRow Dr in Dt.Rows) {
