@@ -137,7 +137,8 @@ namespace Elegant.Ui
         internal void DrawText(Graphics g, string text, Rectangle bounds, ContentAlignment alignment, Color color)
         {
             TextFormatFlags flags = TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix | TextFormatFlags.WordBreak;
-            alignment = RtlTranslateContent(alignment);
+            if (RightToLeft == RightToLeft.Yes)
+                alignment = RtlTranslateContent(alignment);
             if ((alignment & (ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0)
                 flags |= TextFormatFlags.HorizontalCenter;
             else if ((alignment & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0)

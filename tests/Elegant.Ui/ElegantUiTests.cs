@@ -196,5 +196,26 @@ namespace Tests.ElegantUi
                 Assert.Equal(SystemColors.ControlDarkDark.ToArgb(), bitmap.GetPixel(10, 5).ToArgb());
             }
         }
+
+        [Fact]
+        public void LeftToRightCheckBoxDrawsItsTextOnTheLeft()
+        {
+            Elegant.Ui.CheckBox box = new Elegant.Ui.CheckBox { Text = "Remember", Size = new Size(200, 20) };
+            using (Form form = Show(box))
+            using (Bitmap bitmap = new Bitmap(200, 20))
+            {
+                box.DrawToBitmap(bitmap, new Rectangle(0, 0, 200, 20));
+                Func<int, int, int> dark = (from, to) =>
+                {
+                    int n = 0;
+                    for (int x = from; x < to; x++)
+                        for (int y = 0; y < 20; y++)
+                            if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f) n++;
+                    return n;
+                };
+                Assert.True(dark(18, 100) > 0);
+                Assert.Equal(0, dark(100, 200));
+            }
+        }
     }
 }
