@@ -178,7 +178,7 @@ namespace WebSockets.Server.Http
             }
             if (relative.Length == 0 || relative.EndsWith("/")) relative += "index.html";
             var file = Path.GetFullPath(Path.Combine(root, relative));
-            if (!file.StartsWith(Path.GetFullPath(root)) || !File.Exists(file))
+            if (!file.StartsWith(Path.GetFullPath(root).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar) || !File.Exists(file))
             {
                 logger.Warning(GetType(), "File not found: {0}", file);
                 Write(stream, "404 Not Found", "text/plain", Encoding.UTF8.GetBytes("Not Found"));

@@ -70,6 +70,22 @@ namespace Tests.SoltaTro
         }
 
         [Fact]
+        public void Get_SiblingFolderNamedLikeTheWebRootIsNotServed()
+        {
+            Directory.CreateDirectory(Path.Combine(Server.Root, "www-other"));
+            File.WriteAllText(Path.Combine(Server.Root, "www-other", "secret.txt"), "secret");
+            using (var Tcp = new TcpClient("127.0.0.1", Server.Port))
+            {
+                var Stream = Tcp.GetStream();
+                var Request = System.Text.Encoding.ASCII.GetBytes("GET /..%2fwww-other/secret.txt HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n");
+                Stream.Write(Request, 0, Request.Length);
+                string Response = new StreamReader(Stream).ReadToEnd();
+                Assert.StartsWith("HTTP/1.1 404", Response);
+                Assert.DoesNotContain("secret", Response);
+            }
+        }
+
+        [Fact]
         public void Start_AppliesPreventShareFiles()
         {
             Assert.True(LocalProperties.PreventShareFiles);
