@@ -117,7 +117,7 @@ namespace EvteRio.Windows.iGridLib
         public iGrid()
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer |
-                ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
+                ControlStyles.ResizeRedraw | ControlStyles.Selectable | ControlStyles.SupportsTransparentBackColor, true);
             BackColor = SystemColors.Window;
             fRowsCollection = new iGRowCollection(this);
             fColsCollection = new iGColCollection(this);

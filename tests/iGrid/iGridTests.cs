@@ -53,6 +53,16 @@ namespace Tests.EvteRioWindowsiGridLib
         }
 
         [Fact]
+        public void TransparentBackColor_IsKept()
+        {
+            using (TestGrid grid = NewGrid("Apples"))
+            {
+                grid.BackColor = Color.Transparent;
+                Assert.Equal(Color.Transparent, grid.BackColor);
+            }
+        }
+
+        [Fact]
         public void TypingIntoACell_CommitsTheConvertedValueAndRaisesAfterCommitEdit()
         {
             using (TestGrid grid = NewGrid("Apples", "Hammer"))
