@@ -235,6 +235,48 @@ namespace Tests.TransactionsController
         }
 
         [Fact]
+        public void EditsASavedDeviceFromItsSettings()
+        {
+            DeviceInfo saved = new DeviceInfo(DeviceManager.Classes.DeviceType.FingerPrint, DeviceManager.Classes.ConnectType.IP, "127.0.0.1", 4370) { Description = "Door" };
+            DevicesStatics.SaveToXML("Door.xml", saved);
+            try
+            {
+                Ui.Click(Window, "toolDevMan");
+                Select("Devices", "Door.xml");
+                using (new Ui().When<FrmConnectToDevice>(f =>
+                {
+                    Assert.True(Ui.Field<RadioButton>(f, "rbIP").Checked);
+                    Assert.Equal(new object[] { "127.0.0.1", 4370.0, "Door" },
+                        new object[] { Ui.Field<TextBox>(f, "txtIP").Text, Ui.Field<SpNumberBox>(f, "nbPort").Value, Ui.Field<TextBox>(f, "txtDeviceAddress").Text });
+                    Ui.Field<TextBox>(f, "txtDeviceAddress").Text = "Gate";
+                    f.BtOK.PerformClick();
+                }))
+                    Ui.Click(Window, "itmPasteToSubNode");
+                DeviceInfo d = DevicesStatics.GetSavedDevices("Door.xml").Single();
+                Assert.Equal(new object[] { "127.0.0.1", 4370, "Gate" }, new object[] { d.Details1, d.Port, d.Description });
+            }
+            finally
+            {
+                Directory.Delete(ProgramProperties.Location + "Devices", true);
+            }
+        }
+
+        [Fact]
+        public void RepairShowsTheSelectedServersSavedSettings()
+        {
+            Select("Sql", Db.Name);
+            using (new Ui().When<FrmSQLServer>(f =>
+            {
+                Assert.True(Ui.Field<RadioButton>(f, "rbSQLServerAuthentication").Checked);
+                Assert.Equal(new[] { Db.Name, "sa", Db.Password },
+                    new[] { Ui.Field<ComboBox>(f, "cbServer").Text, Ui.Field<TextBox>(f, "txtUser").Text, Ui.Field<TextBox>(f, "txtPassword").Text });
+                f.BtOK.PerformClick();
+            }))
+                Ui.Click(Window, "mnuRepair");
+            Assert.Equal(Db.Password, ServiceTools.GetServerInfo(Db.Name).Value2);
+        }
+
+        [Fact]
         public void SetsTheSyncFolderFromASharedConnection()
         {
             try

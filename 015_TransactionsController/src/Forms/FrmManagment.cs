@@ -553,7 +553,7 @@ namespace TransactionsController.Forms
                     frmJob = new FrmJob();
                     if (frmJob.ShowMe(treeView.Value)) PrepareTreeView();
                     break;
-                case "Sql":
+                case "Devices":
                     Voids.RunCommand(8, treeView.Value);
                     break;
             }

@@ -91,6 +91,21 @@ namespace TransactionsController.Forms
         }
 
         /// <summary>
+        /// Runs on Load when ShowMe is handed a server's tree node name (Repair): shows the values
+        /// FrmSQLServer_Closing saved for it. The tree writes spaces in names as underscores.
+        /// </summary>
+        private void FrmSQLServer_RecordNeedToLoad(object sender, System.EventArgs e)
+        {
+            string server = CurrentID.Replace("_", " ");
+            ValuesCollection saved = ProgramProperties.GetFromRegestry("SQLServers\\" + server);
+            if (saved.Count == 0) return;
+            this.cbServer.Text = server;
+            if (!Functions.CBoolean(saved["UseWinAuth"])) this.rbSQLServerAuthentication.Checked = true;
+            this.txtUser.Text = saved.GetString("username");
+            this.txtPassword.Text = Classes.ServiceTools.RePassCode(server, saved.GetString("password"));
+        }
+
+        /// <summary>
         /// Runs on OKEvent. Setting e.Cancel keeps the dialog open, so nothing is written to the
         /// registry until every check passes.
         /// </summary>
@@ -328,6 +343,7 @@ namespace TransactionsController.Forms
             this.Text = "FrmSQLServer";
             this.Word = "FrmSQLServer";
             this.OKEvent += new System.ComponentModel.CancelEventHandler(this.FrmSQLServer_Closing);
+            this.RecordNeedToLoad += new System.EventHandler(this.FrmSQLServer_RecordNeedToLoad);
             this.Controls.SetChildIndex(this.lblServer, 0);
             this.Controls.SetChildIndex(this.cbServer, 0);
             this.Controls.SetChildIndex(this.btnRefresh, 0);
