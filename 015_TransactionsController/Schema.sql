@@ -34,6 +34,19 @@ CREATE TABLE ControlTowerDocs (
     DocText nvarchar(max) NULL,
     IsFinal int NOT NULL DEFAULT 0
 );
+-- The jobs service's main-server commands (LocalMainServerCommand): dbo.Prc006 files a command in TBL006;
+-- the main server files its answers to it in TBL010, the last one with RType = 1; dbo.Prc010 hands them on.
+CREATE TABLE TBL006 (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DataID nvarchar(max) NULL,
+    Cmd nvarchar(max) NULL
+);
+CREATE TABLE TBL010 (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CmdID int NOT NULL,
+    Result nvarchar(max) NULL,
+    RType int NOT NULL DEFAULT 0
+);
 -- Requests by type (PublicTools.GetTable(type, value1, value2)).
 CREATE TABLE [Table] (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -103,5 +116,21 @@ CREATE PROCEDURE ExportEvent @EventID nvarchar(50), @IsNew int = 0
 AS
 BEGIN
     INSERT INTO [Table] (TransType, Val1, Val2) VALUES (1, @EventID, CAST(@IsNew AS nvarchar(10)));
+END
+GO
+-- Files a main-server command for the data DataID (the job's connection text).
+CREATE PROCEDURE dbo.Prc006 @DataID nvarchar(max), @Cmd nvarchar(max)
+AS
+BEGIN
+    INSERT INTO TBL006 (DataID, Cmd) VALUES (@DataID, @Cmd);
+END
+GO
+-- The answers to command @ID not handed on yet, in the order they came (each is handed on once).
+CREATE PROCEDURE dbo.Prc010 @ID int
+AS
+BEGIN
+    DECLARE @Last int = (SELECT MAX(ID) FROM TBL010 WHERE CmdID = @ID);
+    SELECT Result, RType FROM TBL010 WHERE CmdID = @ID AND ID <= @Last ORDER BY ID;
+    DELETE FROM TBL010 WHERE CmdID = @ID AND ID <= @Last;
 END
 GO

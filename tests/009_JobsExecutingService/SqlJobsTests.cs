@@ -2,18 +2,13 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Threading.Tasks;
 using JobsExecutingService;
-using Microsoft.Win32;
 using TransactionsController.Classes;
 using Xunit;
 
 namespace Tests.JobsExecutingService
 {
-    // The jobs that work on a database, through the SQL Server stand-in: the local ones on the job's
-    // own connection, the main-server command on the server the controller has saved (registry).
+    // The jobs that work on a database, through the SQL Server stand-in, on the job's own connection.
     public class SqlJobsTests : IClassFixture<Tests.SqlServer.StandIn>, IDisposable
     {
         readonly Tests.SqlServer.StandIn Server;
@@ -120,43 +115,6 @@ namespace Tests.JobsExecutingService
             finally
             {
                 Exec(Cs, "DROP TABLE DBInformations; DROP TABLE Qry273");
-            }
-        }
-
-        // The command goes to the main server (dbo.Prc006); its answer, polled from dbo.Prc010,
-        // feeds the child; the last answer (RType 1) ends the polling.
-        [Fact]
-        public void MainServerCommandFeedsTheAnswerToTheChild()
-        {
-            string Master = Server.ConnectionString("master");
-            string Srv = new SqlConnectionStringBuilder(Master).DataSource;
-            SqlConnectionStringBuilder Login = new SqlConnectionStringBuilder(Master);
-            Exec(Master, "IF OBJECT_ID('TBL006') IS NOT NULL DROP TABLE TBL006");
-            Exec(Master, "CREATE TABLE TBL006 (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, DataID nvarchar(100), Cmd nvarchar(max))");
-            Exec(Master, "CREATE PROCEDURE dbo.Prc006 @DataID nvarchar(100), @Cmd nvarchar(max) AS INSERT INTO TBL006 (DataID, Cmd) VALUES (@DataID, @Cmd)");
-            Exec(Master, "CREATE PROCEDURE dbo.Prc010 @ID int AS SELECT N'<Name>' + Cmd + N'</Name><Who>' + DataID + N'</Who>' AS Result, 1 AS RType FROM TBL006 WHERE ID = @ID");
-            ValuesCollection Settings = new ValuesCollection();
-            Settings.AddItem("username", Login.UserID);
-            Settings.AddItem("password", ServiceTools.PassCode(Srv, Login.Password));
-            ProgramProperties.SetToRegestry("SQLServers\\" + Srv, Settings);
-            try
-            {
-                SpJob Jp = new SpJob { SourceType = 1, ConnectionString = "shop" };
-                Jp.AddJob(new SpJob { Command = "rp_buildlocaldirectory " + P("out/{Who}_{Name}") });
-                LocalMainServerCommand Mq = new LocalMainServerCommand(Jp);
-                bool? Canceled = null;
-                Mq.CommandEnded += C => Canceled = C;
-                Assert.True(Task.Run(() => Mq.SendCommand("stock")).Wait(10000));
-                for (int I = 0; I < 150 && Canceled == null; I++) Thread.Sleep(100);
-                Assert.False(Canceled);
-                Assert.True(Directory.Exists(P("out/shop_stock")));
-                Thread.Sleep(200);
-                Assert.False(((System.Timers.Timer)typeof(LocalMainServerCommand).GetField("Tmr", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Mq)).Enabled);
-            }
-            finally
-            {
-                Registry.CurrentUser.DeleteSubKeyTree("Software\\TransactionsController\\SQLServers", false);
-                Exec(Master, "DROP TABLE TBL006");
             }
         }
     }

@@ -15,7 +15,7 @@ namespace Tests.TransactionsController
         public readonly Tests.SqlServer.StandIn Server = new Tests.SqlServer.StandIn();
         public readonly string Name, Password;
         static readonly string[] Tables = { "USERACC", "tmd", "cMds", "SpComputer", "Recivers", "ControlTowerDocs", "[Table]",
-            "GLOBAL_NetworkSQLData", "PC_CONFIGURATION", "Events", "Tables" };
+            "GLOBAL_NetworkSQLData", "PC_CONFIGURATION", "Events", "Tables", "TBL006", "TBL010" };
 
         public Database()
         {
