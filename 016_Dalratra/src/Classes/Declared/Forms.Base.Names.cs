@@ -1,4 +1,5 @@
-// Declarations of Dalratra.Forms.Base that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.Base that the program uses and that were lost: the sales profitability report's extra field keys and
+// their caption terms; nothing shows other values, so each keeps the text of its name.
 
 namespace Dalratra.Forms.Base
 {

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.BaseForms that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.BaseForms that the program uses and that were lost: a message's term key; nothing shows its words, so it keeps the text of its name.
 
 namespace Dalratra.Forms.BaseForms
 {

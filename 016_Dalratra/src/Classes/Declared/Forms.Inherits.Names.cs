@@ -1,4 +1,5 @@
-// Declarations of Dalratra.Forms.Inherits that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.Inherits that the program uses and that were lost: the cards cross report's column, field and term
+// keys and a report's condition level, each worked out from its uses; those whose value nothing shows keep the text of their name.
 
 namespace Dalratra.Forms.Inherits
 {
@@ -29,7 +30,8 @@ namespace Dalratra.Forms.Inherits
         public const string Fax = "Fax";
         public const string GroupCodeName = "GroupCodeName";
         public const string AGPCode = "AGPCode";
-        public const string GroupCode = "GroupCode";
+        /// <summary>A column of the report's SQL, also compared with lower-cased keys, so written in lower case.</summary>
+        public const string GroupCode = "groupcode";
         public const string Cat1 = "Cat1";
         public const string Cat2 = "Cat2";
         public const string CardCode = "CardCode";

@@ -1,4 +1,5 @@
-// Declarations of Dalratra.Forms.Tools.Messages that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.Tools.Messages that the program uses and that were lost: attendance status keys and a caption;
+// nothing shows their values, so each keeps the text of its name.
 
 namespace Dalratra.Forms.Tools.Messages
 {

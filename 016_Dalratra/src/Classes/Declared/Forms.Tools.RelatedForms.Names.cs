@@ -1,4 +1,5 @@
-// Declarations of Dalratra.Forms.Tools.RelatedForms that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.Tools.RelatedForms that the program uses and that were lost: the import's table keys (named TBLnnn, as
+// the import reads its other tables) and its column and control keys; nothing shows other values, so each keeps the text of its name.
 
 namespace Dalratra.Forms.Tools.RelatedForms
 {

@@ -1,4 +1,6 @@
-// Declarations that the program uses and that were lost (added with issue 19): named texts (field, table, key and statement names), each worked out from its name and its uses.
+// Declarations that the program uses and that were lost (added with issue 19): SQL keywords, quotes and brackets, a condition
+// operator and the column names the report queries give, each worked out from its uses; those whose value nothing shows (field,
+// table, key and term names, whole lost statements and their fragments) keep the text of their name.
 
 namespace Dalratra.Forms.Reports
 {
@@ -8,8 +10,9 @@ namespace Dalratra.Forms.Reports
         public const string EntryNumber = "EntryNumber";
         public const string Statement = "Statement";
         public const string AccountNumber = "AccountNumber";
-        public const string Dbit = "Dbit";
-        public const string Crit = "Crit";
+        // The Dbt and Crt columns of the journal's detail and footer queries.
+        public const string Dbit = "Dbt";
+        public const string Crit = "Crt";
         public const string Adbt = "Adbt";
         public const string Acrt = "Acrt";
         public const string DocNumber = "DocNumber";
@@ -79,7 +82,7 @@ namespace Dalratra.Forms.Reports
         public const string Add_Field_QN_5 = "Add_Field_QN_5";
         public const string Condition_BRC_Code = "Condition_BRC_Code";
         public const string NMRV = "NMRV";
-        public const string SELECT_Distinct = "SELECT_Distinct";
+        public const string SELECT_Distinct = "SELECT DISTINCT ";
         public const string _FROM_CRDS_WHR_BHV_IN_5_6_7_ = "_FROM_CRDS_WHR_BHV_IN_5_6_7_";
         public const string Condition_GRP_Code = "Condition_GRP_Code";
         public const string GRP = "GRP";
@@ -113,7 +116,8 @@ namespace Dalratra.Forms.Reports
         public const string header3 = "header3";
         public const string header4 = "header4";
         public const string header5 = "header5";
-        public const string Value = "Value";
+        /// <summary>The condition operator written with a found value (the equals of a search field's list).</summary>
+        public const string Value = "=";
         public const string selcostcenter = "selcostcenter";
         public const string selstatwhs = "selstatwhs";
         public const string Conditin_STK_WHS_Code = "Conditin_STK_WHS_Code";
@@ -316,22 +320,23 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             public const string Guide_AR = "Guide_AR";
             public const string Guide_ARAS = "Guide_ARAS";
             public const string NSN = "NSN";
-            public const string DtPref = "DtPref";
+            public const string DtPref = "'";
             public const string Guide_ARCNT = "Guide_ARCNT";
             public const string Guide_ARNULL = "Guide_ARNULL";
             public const string Guide_ARLEN = "Guide_ARLEN";
             public const string Guide_ARLENNULL = "Guide_ARLENNULL";
             public const string Guide_CMPNNT = "Guide_CMPNNT";
             public const string Guide_ARCNT2 = "Guide_ARCNT2";
-            public const string Guide_EXCND_1 = "Guide_EXCND_1";
-            public const string LEnd = "LEnd";
+            public const string Guide_EXCND_1 = " WHERE (";
+            public const string LEnd = ")";
             public const string GuideProperty_BUTTON = "GuideProperty_BUTTON";
             public const string NamesSelect = "NamesSelect";
             public const string Guide_FVAL_1 = "Guide_FVAL_1";
-            public const string MySelect = "MySelect";
-            public const string NSSpCndt = "NSSpCndt";
+            public const string MySelect = "SELECT ";
+            /// <summary>Prefix of a condition choice's name; the id after its '_' is read back.</summary>
+            public const string NSSpCndt = "NSSpCndt_";
             public const string OrderBeginWith = "OrderBeginWith";
-            public const string LBeg = "LBeg";
+            public const string LBeg = "(";
             public const string ANDPLS = "ANDPLS";
         }
     }
@@ -361,9 +366,9 @@ namespace Dalratra.Forms.Reports.Controls
     public static class SpecialCharacters
     {
         public const string Squote = "'";
-        public const string Dquote = "Dquote";
-        public const string Kand = "Kand";
-        public const string Kor = "Kor";
+        public const string Dquote = "''";
+        public const string Kand = "AND";
+        public const string Kor = "OR";
         public const string Kcro = "Kcro";
     }
 }
