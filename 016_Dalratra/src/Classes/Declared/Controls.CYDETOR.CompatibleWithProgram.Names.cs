@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.CYDETOR.CompatibleWithProgram that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.CYDETOR.CompatibleWithProgram that the program uses and that were lost: the SQL function templates the bills report hands to DbConstants.GetSql and the bond bill's key, whose text nothing shows, kept as the text of their name.
 
 namespace Dalratra.Controls.CYDETOR.CompatibleWithProgram
 {

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.Compares that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.Compares that the program uses and that were lost: the old pricing screen's bill and price-table queries, whose text nothing shows, kept as the text of their name.
 
 namespace Dalratra.Controls.Compares
 {

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.ElnoRa that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.ElnoRa that the program uses and that were lost: the column, setting and term names of the restaurant point of sale's details list, each the text of its name; the list's calculation, recalculation and view statements, its view and search conditions and its stage and item queries, whose text nothing shows, keep the text of their name as well.
 
 namespace Dalratra.Controls.ElnoRa
 {

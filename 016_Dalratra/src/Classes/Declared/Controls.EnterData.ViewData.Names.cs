@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.EnterData.ViewData that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.EnterData.ViewData that the program uses and that were lost: term names the totals report translates, each the text of its name.
 
 namespace Dalratra.Controls.EnterData.ViewData
 {

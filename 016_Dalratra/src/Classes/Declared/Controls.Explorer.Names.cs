@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.Explorer that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.Explorer that the program uses and that were lost: the setting, image and placeholder names the options and list screens read, and event and table numbers, each worked out from its uses; the price-table query, the statements that empty the file database, that database's name and the select limiter, whose text nothing shows, keep the text of their name.
 
 namespace Dalratra.Controls.Explorer
 {

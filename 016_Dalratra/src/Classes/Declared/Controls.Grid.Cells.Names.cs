@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.Grid.Cells that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.Grid.Cells that the program uses and that were lost: a named text that nothing in the code reads (Statics.SetMustHided's DTabs.Pages is the main window's tab list), kept as the text of its name.
 
 namespace Dalratra.Controls.Grid.Cells
 {

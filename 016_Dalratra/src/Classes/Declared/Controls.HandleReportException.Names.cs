@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.HandleReportException that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.HandleReportException that the program uses and that were lost: the table the gym settings save their fund accounts in, the text of its name as SpFun.InsertValues takes it.
 
 namespace Dalratra.Controls.HandleReportException
 {

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls that the program uses and that were lost: the option, group and condition keys and term names of the tax report, each the text of its name; the category link prefix and the checklist's caption tails, whose text nothing shows, keep the text of their name as well.
 
 namespace Dalratra.Controls
 {

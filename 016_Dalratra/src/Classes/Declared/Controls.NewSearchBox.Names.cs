@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.NewSearchBox that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.NewSearchBox that the program uses and that were lost: the column names and aliases of the barcode, fast-mode, item and bill queries and the general setting names, each the text of its name.
 
 namespace Dalratra.Controls.NewSearchBox
 {

@@ -1,11 +1,11 @@
-// Declarations of Dalratra.Controls.Report.DesignCard.GridProperties that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.Report.DesignCard.GridProperties that the program uses and that were lost: the brackets and the control/column separator of a card equation, and the operation keys and term names, each worked out from its uses; the operation marks whose text nothing shows keep the text of their name.
 
 namespace Dalratra.Controls.Report.DesignCard.GridProperties
 {
     public static class ControlCalculateOperations
     {
         public const string CalculationStayText = "CalculationStayText";
-        public const string CalculateOpratorSubDirectory = "CalculateOpratorSubDirectory";
+        public const string CalculateOpratorSubDirectory = ".";
         public const string LoadFromIDCode = "LoadFromIDCode";
         public const string GetText = "GetText";
         public const string LessDate = "LessDate";
@@ -26,8 +26,8 @@ namespace Dalratra.Controls.Report.DesignCard.GridProperties
         public const string CalculationLessDate = "CalculationLessDate";
         public const string CalculationMorDate = "CalculationMorDate";
         public const string CalculationEqual = "CalculationEqual";
-        public const string CalculateOpratorUp = "CalculateOpratorUp";
-        public const string CalculationStayText_End = "CalculationStayText_End";
+        public const string CalculateOpratorUp = "[";
+        public const string CalculationStayText_End = "]";
     }
 
 }

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.Ribbon that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.Ribbon that the program uses and that were lost: the ribbon tab id, the report source, menu and option names and a term name, each the text of its name.
 
 namespace Dalratra.Controls.Ribbon
 {

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.Trees that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.Trees that the program uses and that were lost: the security card name of the administrative order, the text of its name; its update statements, whose text nothing shows, keep the text of their name as well.
 
 namespace Dalratra.Controls.Trees
 {

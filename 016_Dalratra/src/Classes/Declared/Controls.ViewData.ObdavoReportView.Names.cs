@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.ViewData.ObdavoReportView that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.ViewData.ObdavoReportView that the program uses and that were lost: term names of the point-of-sale report's options, each the text of its name.
 
 namespace Dalratra.Controls.ViewData.ObdavoReportView
 {

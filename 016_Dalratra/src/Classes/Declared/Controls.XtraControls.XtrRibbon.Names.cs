@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.XtraControls.XtrRibbon that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Controls.XtraControls.XtrRibbon that the program uses and that were lost: the command the days-off types button runs, and the ribbon, command, column, setting and term names, each worked out from its uses; the annual days-off command and its query, whose text nothing shows, keep the text of their name.
 
 namespace Dalratra.Controls.XtraControls.XtrRibbon
 {
@@ -29,7 +29,7 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
 
     public static class FormsId
     {
-        public const string Daysoff = "Daysoff";
+        public const string Daysoff = "Commands/HrC/DaysOffTypesManagments";
         public const string HrDaysOff = "HrDaysOff";
     }
 

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.InheritsXtra.RelatedClasses that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.InheritsXtra.RelatedClasses that the program uses and that were lost: the quotes and separators spliced around saved values, the SQL fragments of the next-number query, and the column, table, key and term names, each worked out from its uses; those whose value nothing shows (whole lost queries, messages, lost table and column names) keep the text of their name.
 
 namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 {
@@ -127,9 +127,9 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 
     public static class DBSpecification
     {
-        public const string QuoteChrString = "QuoteChrString";
-        public const string AddCharDiv = "AddCharDiv";
-        public const string QuoteNumString = "QuoteNumString";
+        public const string QuoteChrString = "'";
+        public const string AddCharDiv = "','";
+        public const string QuoteNumString = "'";
     }
 
     /// <summary>Kinds of document saved with a card.</summary>
@@ -195,8 +195,8 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 
     public static class KeyData
     {
-        public const string GetMaxValLog = "GetMaxValLog";
-        public const string GetMaxValTable = "GetMaxValTable";
+        public const string GetMaxValLog = "SELECT MAX(";
+        public const string GetMaxValTable = ") FROM ";
     }
 
     public static class MgBoxSentences
