@@ -1,4 +1,9 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost declarations of AccountsCrossReports: brackets, separators and period values worked out
+// from their uses; RpID_ is "" because the report type is read back with Val from the button name
+// ("0", "1"); DstFld_DC/LC/RF are the lower-case texts of StxDstGroup, StxProjects and StxBranches,
+// which IsSelected matches against them. The "" constants stood for pieces of the report's SQL
+// that the code does not show (value lost); the column, option and term keys, designer ids and
+// the captions whose value nothing shows keep the text of their name.
 namespace Dalratra.Forms.Reports
 {
     partial class AccountsCrossReports
@@ -57,9 +62,9 @@ namespace Dalratra.Forms.Reports
         const string DefaultValuesSchema = "DefaultValuesSchema";
         const string DivDirection = "";
         const string DstFld_CoID = "DstFld_CoID";
-        const string DstFld_DC = "dstfld_dc";
-        const string DstFld_LC = "dstfld_lc";
-        const string DstFld_RF = "dstfld_rf";
+        const string DstFld_DC = "stxdstgroup";
+        const string DstFld_LC = "stxprojects";
+        const string DstFld_RF = "stxbranches";
         const string EGrthType = "";
         const string EndBrackets = ")";
         const string EntriesCurrency = "";
@@ -121,7 +126,7 @@ namespace Dalratra.Forms.Reports
         const string RefUserGroupCondition = "";
         const string ReportTypeText = "ReportTypeText";
         const string ResultEnter = "";
-        const string RpID_ = "RpID_";
+        const string RpID_ = "";
         const string Rp_AccountsCrossReports = "Rp_AccountsCrossReports";
         const string Rp_AccountsCrossReportsAccounts = "Rp_AccountsCrossReportsAccounts";
         const string Rstats = "";
