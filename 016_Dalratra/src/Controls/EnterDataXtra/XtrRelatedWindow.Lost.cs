@@ -1,4 +1,7 @@
-// value lost: the "" constants stood for pieces of SQL that the code does not show.
+// Lost names of XtrRelatedWindow that FormSearcher splices into its statement: "AS " before an
+// alias, the alias suffixes and prefixes (any name serves, so they keep the text of their name)
+// and the creator-user, flag and group columns, which nothing shows (the text of their name:
+// value lost); the "" constants stood for pieces of SQL that the code does not show.
 namespace Dalratra.Controls.EnterDataXtra
 {
     partial class XtrRelatedWindow

@@ -1,3 +1,5 @@
+// Lost names of CardsCrossReports: option keys and captions and the key of the empty-code column,
+// which nothing shows under another text; they keep the text of their name.
 namespace Dalratra.Forms.Reports
 {
     partial class CardsCrossReports

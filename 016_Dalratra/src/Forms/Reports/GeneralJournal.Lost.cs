@@ -1,3 +1,5 @@
+// Lost names of GeneralJournal: a column key, option and term keys, menu names and images, which
+// nothing shows under another text; they keep the text of their name.
 namespace Dalratra.Forms.Reports
 {
     partial class GeneralJournal

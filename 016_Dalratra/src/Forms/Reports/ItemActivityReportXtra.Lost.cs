@@ -1,3 +1,5 @@
+// Lost names of ItemActivityReportXtra: two option keys that nothing shows (they keep the text of
+// their name) and the report's column keys.
 namespace Dalratra.Forms.Reports
 {
     partial class ItemActivityReportXtra

@@ -1,3 +1,5 @@
+// Lost names of MonthlyTotalsXtra: the keys of two options the report adds itself; they keep the
+// text of their name.
 namespace Dalratra.Forms.Reports
 {
     partial class MonthlyTotalsXtra

@@ -1,4 +1,9 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost declarations of SalariesReport: Open and Close are the brackets around a caption's currency
+// word and the command texts are RunCommand cases. The report's column, option, term and setting
+// keys, the payroll bond grid's column keys and the designer ids belong to queries and settings
+// the code does not show, so they keep the text of their name (in lower case where they are
+// matched against lower-cased keys); the "" constants stood for pieces of SQL that the code does
+// not show (value lost).
 namespace Dalratra.Forms.Reports
 {
     partial class SalariesReport

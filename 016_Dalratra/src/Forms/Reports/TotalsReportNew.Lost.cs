@@ -1,4 +1,5 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost declarations of TotalsReportNew: the menu tag GoToTransaction, the term key of that name;
+// the "" constants stood for pieces of SQL or text that the code does not show (value lost).
 namespace Dalratra.Forms.Reports
 {
     partial class TotalsReportNew

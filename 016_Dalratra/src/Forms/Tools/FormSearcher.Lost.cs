@@ -1,3 +1,5 @@
+// Lost names of FormSearcher: two terms spliced into an image column's alias. Nothing shows them,
+// so they keep the text of their name (value lost).
 namespace Dalratra.Forms.Tools
 {
     partial class FormSearcher

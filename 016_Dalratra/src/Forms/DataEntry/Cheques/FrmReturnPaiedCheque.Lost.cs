@@ -1,4 +1,6 @@
-// value lost: the number of Key.FormKey is not in the code (0).
+// Lost declarations of FrmReturnPaiedCheque: the data and search sources and the journal details
+// table, which nothing shows (they keep the text of their name); the number of Key.FormKey is not
+// in the code (0).
 namespace Dalratra.Forms.DataEntry.Cheques
 {
     partial class FrmReturnPaiedCheque

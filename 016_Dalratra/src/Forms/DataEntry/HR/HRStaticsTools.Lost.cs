@@ -1,3 +1,5 @@
+// Lost names of HRStaticsTools: the progress term of the salaries update, whose words nothing
+// shows (it keeps the text of its name), and the kinds of fingerprint devices.
 namespace Dalratra.Forms.DataEntry.HR
 {
     partial class HRStaticsTools

@@ -1,3 +1,5 @@
+// Lost members of HRTimeCard: the columns of HRTimeCardRules the rules grids save, which nothing
+// shows under another name (they keep the text of their name), and the record the grids show.
 namespace Dalratra.Forms.DataEntry.HR
 {
     partial class HRTimeCard

@@ -1,4 +1,7 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost declarations of FrmBalancesCorrection: the Bills and BillDetails tables and the CurrencyType
+// column as the form's own SQL names them, the order columns of the bill type, the 0/1 flags and
+// the number formats; the "" constants stood for pieces of SQL or text that the code does not
+// show (value lost).
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
     partial class FrmBalancesCorrection

@@ -1,4 +1,6 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost declarations of ManufacturingForm: the column keys of its item and account grids and of the
+// rows it copies in, which nothing shows under another name (they keep the text of their name);
+// the "" constants stood for pieces of SQL or text that the code does not show (value lost).
 namespace Dalratra.Forms.DataEntry.Manufacture
 {
     partial class ManufacturingForm

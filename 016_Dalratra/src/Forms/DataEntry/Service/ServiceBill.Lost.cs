@@ -1,3 +1,5 @@
+// Lost names of ServiceBill: the command that opens the item card (a RunCommand case) and the
+// Persons columns that the bill's query selects under these very names.
 namespace Dalratra.Forms.DataEntry.Service
 {
     partial class ServiceBill

@@ -1,3 +1,5 @@
+// Lost names of FrmBillsTypes: the prefixes of the two unit blocks' field keys. Nothing shows their
+// text, so they keep the text of their name.
 namespace Dalratra.Forms.DataEntry.Tools
 {
     public partial class FrmBillsTypes

@@ -1,4 +1,7 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost declarations of FrmBillsTypes: the column keys and captions of the extra fees, points and
+// relation exceptions tables and the option keys, which nothing shows under another name (they
+// keep the text of their name); the "" constants stood for the table names and pieces of SQL that
+// the code does not show (value lost).
 namespace Dalratra.Forms.DataEntry.Tools
 {
     partial class FrmBillsTypes

@@ -1,3 +1,5 @@
+// Lost members of ReportBuilder: the card-type combo value of a column the user may fill (nothing
+// shows it: it keeps the text of its name), the hidden-text lookup and the template download.
 namespace Dalratra.Forms.DataEntry.Tools
 {
     partial class ReportBuilder

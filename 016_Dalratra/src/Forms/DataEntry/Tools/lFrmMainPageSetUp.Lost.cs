@@ -1,3 +1,5 @@
+// Lost names of lFrmMainPageSetUp: field captions and an option key, which nothing shows under
+// another text; they keep the text of their name.
 namespace Dalratra.Forms.DataEntry.Tools
 {
     partial class lFrmMainPageSetUp

@@ -1,4 +1,7 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost declarations of EntryStockTransfer: the transfer type's and bills' column names and the
+// grid's column keys (in lower case where they are matched against lower-cased keys), which
+// nothing shows under another name, keep the text of their name; the "" constants stood for
+// pieces of SQL or text that the code does not show (value lost).
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
     partial class EntryStockTransfer

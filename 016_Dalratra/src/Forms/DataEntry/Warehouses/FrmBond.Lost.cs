@@ -1,3 +1,5 @@
+// Lost declarations of FrmBond: two general option keys that nothing shows (they keep the text of
+// their name) and the Guide column of the Bonds table.
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
     partial class FrmBond

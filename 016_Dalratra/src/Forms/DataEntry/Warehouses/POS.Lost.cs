@@ -1,3 +1,6 @@
+// Lost members of POS: the quantity format of the head, the minor-card column key and the
+// no-permission message; nothing shows the key or the message's words, so they keep the text of
+// their name.
 namespace Dalratra.Forms.DataEntry.Warehouses
 {
     partial class POS

@@ -1,4 +1,6 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost declarations of FrmImportData: the table and column names of the imported data set, which
+// nothing shows under another name (they keep the text of their name); the "" constants stood for
+// pieces of text that the code does not show (value lost).
 namespace Dalratra.Forms.Tools.RelatedForms
 {
     partial class FrmImportData

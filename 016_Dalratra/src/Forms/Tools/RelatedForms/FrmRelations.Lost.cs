@@ -1,4 +1,6 @@
-// value lost: the "" constants and GetShowStatement stood for pieces of SQL or text that the code does not show.
+// Lost declarations of FrmRelations: the grid's column keys, which are also the columns of the
+// statement GetShowStatement stood for (they keep the text of their name); the "" constants and
+// GetShowStatement stood for pieces of SQL or text that the code does not show (value lost).
 namespace Dalratra.Forms.Tools.RelatedForms
 {
     partial class FrmRelations

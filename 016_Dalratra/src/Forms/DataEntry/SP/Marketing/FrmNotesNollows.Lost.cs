@@ -1,3 +1,5 @@
+// Lost names of FrmNotesNollows: the columns its grid saves, which nothing shows under another
+// name; they keep the text of their name.
 namespace Dalratra.Forms.DataEntry.SP.Marketing
 {
     partial class FrmNotesNollows
