@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.Assets that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.Assets that the program uses and that were lost: a bill type tag, choice keys and report captions; nothing in the code shows another value, so each keeps the text of its name.
 
 namespace Dalratra.Forms.DataEntry.Assets
 {

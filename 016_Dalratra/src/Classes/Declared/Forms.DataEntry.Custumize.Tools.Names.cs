@@ -1,42 +1,42 @@
-// Declarations of Dalratra.Forms.DataEntry.Custumize.Tools that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.Custumize.Tools that the program uses and that were lost: the SQL fragments, quotes, placeholders and column names of the cards' ID, navigation and condition queries (DataEntryMethods.3.cs), each worked out from its uses and from the plain twins of those queries (FormDataEntry.NewID, FormSearcher, DataEntryMethods.AllowUpdating); StCardTypeMini, whose value nothing shows, keeps the text of its name.
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
     public static class DataEntryFormProp
     {
-        public const string StFrom = "StFrom";
-        public const string StQuot = "StQuot";
-        public const string StSelMaxID = "StSelMaxID";
-        public const string StQuotDot = "StQuotDot";
-        public const string StAnd = "StAnd";
-        public const string StSelMinID = "StSelMinID";
-        public const string StCondtOpWhere = "StCondtOpWhere";
-        public const string SgtNo0 = "SgtNo0";
-        public const string StExtraCondt = "StExtraCondt";
-        public const string StLineAndTab = "StLineAndTab";
-        public const string StOPT = "StOPT";
-        public const string StCondtOpn = "StCondtOpn";
-        public const string StCondtCls = "StCondtCls";
-        public const string StGtNo = "StGtNo";
-        public const string StAndOP = "StAndOP";
-        public const string StLtNo = "StLtNo";
-        public const string StOr = "StOr";
-        public const string StClsOrOp = "StClsOrOp";
-        public const string StEqFalseForFox = "StEqFalseForFox";
-        public const string StOP = "StOP";
-        public const string StOpt = "StOpt";
-        public const string StComma0 = "StComma0";
-        public const string StComma1 = "StComma1";
-        public const string StSqCommand = "StSqCommand";
-        public const string StCnCommand = "StCnCommand";
-        public const string StOnW = "StOnW";
-        public const string StOnOrD = "StOnOrD";
-        public const string StOp = "StOp";
-        public const string StOPTAnd = "StOPTAnd";
-        public const string StWhere = "StWhere";
+        public const string StFrom = ") FROM ";
+        public const string StQuot = "'";
+        public const string StSelMaxID = "SELECT MAX(";
+        public const string StQuotDot = "='";
+        public const string StAnd = " AND ";
+        public const string StSelMinID = "SELECT MIN(";
+        public const string StCondtOpWhere = " WHERE ";
+        public const string SgtNo0 = " <= ";
+        public const string StExtraCondt = " ";
+        public const string StLineAndTab = " OR ";
+        public const string StOPT = ")";
+        public const string StCondtOpn = " WHERE (";
+        public const string StCondtCls = ")";
+        public const string StGtNo = " > ";
+        public const string StAndOP = " AND (";
+        public const string StLtNo = " < ";
+        public const string StOr = "((";
+        public const string StClsOrOp = "=1) OR (";
+        public const string StEqFalseForFox = "=0))";
+        public const string StOP = "(";
+        public const string StOpt = "'";
+        public const string StComma0 = "#group#";
+        public const string StComma1 = "#user#";
+        public const string StSqCommand = "#user=";
+        public const string StCnCommand = "%";
+        public const string StOnW = "group by";
+        public const string StOnOrD = "order by";
+        public const string StOp = " ";
+        public const string StOPTAnd = " AND (";
+        public const string StWhere = " WHERE ";
         public const string StCardTypeMini = "StCardTypeMini";
-        public const string StCardSecLevel = "StCardSecLevel";
-        public const string StCardPos = "StCardPos";
+        public const string StCardSecLevel = "CardSecurity";
+        public const string StCardPos = "Posted";
     }
 
     public static class EnTxFramView

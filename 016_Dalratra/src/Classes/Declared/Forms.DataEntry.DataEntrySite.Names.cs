@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.DataEntrySite that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.DataEntrySite that the program uses and that were lost: the column names of the service bill query, each the text of its name (Service_Type_Nm as the query writes it; nothing shows another name for the others).
 
 namespace Dalratra.Forms.DataEntry.DataEntrySite
 {

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.HR that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.HR that the program uses and that were lost: a view number and a key name; nothing in the code shows another value for the key, so it keeps the text of its name.
 
 namespace Dalratra.Forms.DataEntry.HR
 {

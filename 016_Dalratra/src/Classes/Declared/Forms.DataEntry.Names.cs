@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry that the program uses and that were lost: column, table, key and term names, SQL fragments, quotes and placeholders, each worked out from its uses; those whose value nothing shows (captions, messages, option keys, the rest of the workflow screen's queries) keep the text of their name.
 
 namespace Dalratra.Forms.DataEntry
 {
@@ -86,7 +86,7 @@ namespace Dalratra.Forms.DataEntry
 
     public static class CommonValues
     {
-        public const string CCCCN = "CCCCN";
+        public const string CCCCN = "cal_netsalary";
     }
 
     public static class ConstantVariables
@@ -95,7 +95,7 @@ namespace Dalratra.Forms.DataEntry
         public const string CodeVariable = "CodeVariable";
         public const string PreDataBillDetailsTable = "PreDataBillDetailsTable";
         public const string DatabaseEntry = "DatabaseEntry";
-        public const string SqlSelectCommand = "SqlSelectCommand";
+        public const string SqlSelectCommand = "SELECT ";
         public const string SellPrefix = "SellPrefix";
         public const string BuyPrefix = "BuyPrefix";
         public const string DateEntity = "DateEntity";
@@ -109,7 +109,7 @@ namespace Dalratra.Forms.DataEntry
         public const string ProductEntity = "ProductEntity";
         public const string SqlWhereClauseBill = "SqlWhereClauseBill";
         public const string PreDataBillTable = "PreDataBillTable";
-        public const string SqlOrderByTheNumber = "SqlOrderByTheNumber";
+        public const string SqlOrderByTheNumber = ") ORDER BY TheNumber";
     }
 
     /// <summary>Shapes of a plan region; rectangle is the default (0).</summary>
@@ -150,13 +150,13 @@ namespace Dalratra.Forms.DataEntry
         public const string CustomerAccIDField = "CustomerAccIDField";
         public const string AccNameField = "AccNameField";
         public const string OutPutInvTypeDescField = "OutPutInvTypeDescField";
-        public const string ValueTail = "ValueTail";
+        public const string ValueTail = "'";
         public const string esJRJV6WD5tWJN = "esJRJV6WD5tWJN";
         public const string OhDohTc6jewlN = "OhDohTc6jewlN";
         public const string Sp9XEQKdf1G = "Sp9XEQKdf1G";
         public const string _8xXvvxgM39F2 = "_8xXvvxgM39F2";
         public const string GyNBBz9tsDMR2 = "GyNBBz9tsDMR2";
-        public const string NcLbVILkpH4Y = "NcLbVILkpH4Y";
+        public const string NcLbVILkpH4Y = ".";
         public const string UpdateWord = "UpdateWord";
         public const string PaidValueField = "PaidValueField";
         public const string RestValueField = "RestValueField";
@@ -164,7 +164,7 @@ namespace Dalratra.Forms.DataEntry
         public const string hkhqe7YT = "hkhqe7YT";
         public const string Dh9Kqf4IErhb = "Dh9Kqf4IErhb";
         public const string ABqAo09l9 = "ABqAo09l9";
-        public const string esLM_VFAd = "esLM_VFAd";
+        public const string esLM_VFAd = ")";
         public const string ComboLabelTemplate = "ComboLabelTemplate";
         public const string OrderField = "OrderField";
         public const string tuOCg9kY8 = "tuOCg9kY8";
@@ -175,9 +175,9 @@ namespace Dalratra.Forms.DataEntry
         public const string undone = "undone";
         public const string zWB51UPu9EB73 = "zWB51UPu9EB73";
         public const string Wj3dPgQESCmT_ = "Wj3dPgQESCmT_";
-        public const string cnaVXFSIc5 = "cnaVXFSIc5";
-        public const string KeyTail = "KeyTail";
-        public const string UcOw7OC = "UcOw7OC";
+        public const string cnaVXFSIc5 = " WHERE ";
+        public const string KeyTail = "'";
+        public const string UcOw7OC = " AND (";
         public const string ahkdElP4f1d = "ahkdElP4f1d";
         public const string NavigationBarName = "NavigationBarName";
         public const string NavigationGroup = "NavigationGroup";
@@ -230,19 +230,19 @@ namespace Dalratra.Forms.DataEntry
         public const string desct_c = "desct_c";
         public const string v2YkVHI3dLhb = "v2YkVHI3dLhb";
         public const string ar7SFrJIe9 = "ar7SFrJIe9";
-        public const string DsbRCIZ = "DsbRCIZ";
-        public const string a_site_idkL = "a_site_idkL";
-        public const string eq = "eq";
-        public const string P02xtRab6C = "P02xtRab6C";
+        public const string DsbRCIZ = " = '";
+        public const string a_site_idkL = " >= ";
+        public const string eq = " < ";
+        public const string P02xtRab6C = " OR ";
         public const string moqObYJiR = "moqObYJiR";
-        public const string O1Uh0qH3gmt = "O1Uh0qH3gmt";
-        public const string EFXQ = "EFXQ";
-        public const string LgwRvgXXt = "LgwRvgXXt";
+        public const string O1Uh0qH3gmt = " AND (";
+        public const string EFXQ = ", ";
+        public const string LgwRvgXXt = " = '";
         public const string FiixVIir1 = "FiixVIir1";
         public const string tvKEHScRlq = "tvKEHScRlq";
         public const string HAWwTmFs = "HAWwTmFs";
         public const string iJfYyc2 = "iJfYyc2";
-        public const string qxW13En2RtH = "qxW13En2RtH";
+        public const string qxW13En2RtH = "UPDATE ";
         public const string f3G33UplLx7g = "f3G33UplLx7g";
         public const string NavigationBarId = "NavigationBarId";
         public const string Separator5Id = "Separator5Id";
@@ -410,8 +410,8 @@ namespace Dalratra.Forms.DataEntry
         public const string PrNeeded = "PrNeeded";
         public const string CrName = "CrName";
         public const string FrmNameInFrmDesign = "FrmNameInFrmDesign";
-        public const string AccountsCardsIIA = "AccountsCardsIIA";
-        public const string BillDefault = "BillDefault";
+        public const string AccountsCardsIIA = "accountscardsiia";
+        public const string BillDefault = "billdefault";
         public const string MainCrName = "MainCrName";
         public const string UnLinkedToGuid = "UnLinkedToGuid";
         public const string PrIsUnique = "PrIsUnique";
@@ -546,13 +546,13 @@ namespace Dalratra.Forms.DataEntry
             public const string ChequeID = "ChequeID";
             public const string ChequeNumber = "ChequeNumber";
             public const string CntrAccountID = "CntrAccountID";
-            public const string TableName = "TableName";
+            public const string TableName = "CHEQUECTR";
         }
         public static class BNKACCOUNTS
         {
             public const string BankName = "BankName";
             public const string ID = "ID";
-            public const string TableName = "TableName";
+            public const string TableName = "BNKACCOUNTS";
         }
         public const string Address = "Address";
         public const string ExportDetails = "ExportDetails";

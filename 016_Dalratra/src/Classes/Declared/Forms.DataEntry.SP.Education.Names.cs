@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.SP.Education that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.SP.Education that the program uses and that were lost: column, table, procedure and key names, each worked out from its uses; those whose value nothing shows keep the text of their name.
 
 namespace Dalratra.Forms.DataEntry.SP.Education
 {
@@ -62,12 +62,12 @@ namespace Dalratra.Forms.DataEntry.SP.Education
     {
         public const string ItemNumCedit = "ItemNumCedit";
         public const string ItemNumDepit = "ItemNumDepit";
-        public const string ItemStateColname = "ItemStateColname";
+        public const string ItemStateColname = "NZ_PostedChek";
         public const string UpdDateColname = "UpdDateColname";
         public const string SorohParam = "SorohParam";
         public const string AgentsCardscolname = "AgentsCardscolname";
         public const string Descolname = "Descolname";
-        public const string DescIDColName = "DescIDColName";
+        public const string DescIDColName = "DE_DescID";
     }
 
 

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.SP.Marketing that the program uses and that were lost: named texts (table names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.SP.Marketing that the program uses and that were lost: table names; nothing in the code shows another value, so each keeps the text of its name.
 
 namespace Dalratra.Forms.DataEntry.SP.Marketing
 {

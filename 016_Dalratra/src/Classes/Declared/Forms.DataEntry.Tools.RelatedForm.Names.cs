@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.Tools.RelatedForm that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.Tools.RelatedForm that the program uses and that were lost: column, table and key names, the control type names the ribbon's permission switch compares (as ObdavoApplicationMenu.LoadAth writes them), a DataView filter, a quote and a command separator, each worked out from its uses; those whose value nothing shows (messages, tab and group names, menu item names) keep the text of their name.
 
 namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
 {
@@ -12,17 +12,17 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
     public static class CommonButtons
     {
         public const string System = "System";
-        public const string Button = "Button";
-        public const string Panel = "Panel";
-        public const string DropDown = "DropDown";
-        public const string RightApplicationMenu = "RightApplicationMenu";
-        public const string ApplicationMenu = "ApplicationMenu";
+        public const string Button = "ObdavoButton";
+        public const string Panel = "ObdavoRibbonGroup";
+        public const string DropDown = "ObdavoRibbonDropDown";
+        public const string RightApplicationMenu = "ObdavoApplicationMenuRightPanePopupMenu";
+        public const string ApplicationMenu = "ObdavoApplicationMenu";
     }
 
     public static class CommonProperties
     {
-        public const string ConRegular = "ConRegular";
-        public const string StrQuot = "StrQuot";
+        public const string ConRegular = "GuideParent IS NULL OR GuideParent = ''";
+        public const string StrQuot = "'";
     }
 
     public static class Messege
@@ -59,7 +59,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
         public const string _DBLogData = "_DBLogData";
         public const string _DBStTaxes = "_DBStTaxes";
         public const string _BDbChInst = "_BDbChInst";
-        public const string CmdAdmName = "CmdAdmName";
+        public const string CmdAdmName = "Command";
         public const string _PropCodeMain = "_PropCodeMain";
         public const string _DBGroupData = "_DBGroupData";
         public const string PriceLevelName = "PriceLevelName";
@@ -77,7 +77,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
         public const string GrExtraCommands = "GrExtraCommands";
         public const string GrListViews = "GrListViews";
         public const string GrOperations = "GrOperations";
-        public const string Foq = "Foq";
+        public const string Foq = ":";
         public const string GrCostCentersCards = "GrCostCentersCards";
         public const string GrProjectsCards = "GrProjectsCards";
         public const string GrBranchesCards = "GrBranchesCards";

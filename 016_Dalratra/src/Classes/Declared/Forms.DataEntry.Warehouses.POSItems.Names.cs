@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.Warehouses.POSItems that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.Warehouses.POSItems that the program uses and that were lost: column captions, a bill type name and a term; nothing in the code shows another value, so each keeps the text of its name.
 
 namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 {

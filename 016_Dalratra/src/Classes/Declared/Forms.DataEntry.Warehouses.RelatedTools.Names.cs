@@ -1,36 +1,36 @@
-// Declarations of Dalratra.Forms.DataEntry.Warehouses.RelatedTools that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.Warehouses.RelatedTools that the program uses and that were lost: SQL fragments and column, table and key names, each worked out from its uses; the numbered texts (BStringsFormatting.TextN, RpErrLofs.TEXTN) are hidden texts and, like the other hidden-text holders, give ""; those whose value nothing shows keep the text of their name.
 
 namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 {
     public static class BStringsFormatting
     {
         public static readonly HiddenSerializedTexts Text59476 = new HiddenSerializedTexts();
-        public const string Text43863 = "Text43863";
-        public const string Text11776 = "Text11776";
-        public const string Text20992 = "Text20992";
-        public const string Text59749 = "Text59749";
-        public const string Text59843 = "Text59843";
+        public const string Text43863 = "";
+        public const string Text11776 = "";
+        public const string Text20992 = "";
+        public const string Text59749 = "";
+        public const string Text59843 = "";
         public static readonly HiddenSerializedTexts Text0101 = new HiddenSerializedTexts();
-        public const string Text59652 = "Text59652";
-        public const string Text59657 = "Text59657";
-        public const string Text43740 = "Text43740";
-        public const string Text33545 = "Text33545";
-        public const string Text115541 = "Text115541";
-        public const string Text59718 = "Text59718";
-        public const string Text59731 = "Text59731";
-        public const string Text59744 = "Text59744";
-        public const string Text59751 = "Text59751";
-        public const string Text59758 = "Text59758";
-        public const string Text59763 = "Text59763";
-        public const string Text59768 = "Text59768";
-        public const string Text59775 = "Text59775";
-        public const string Text59783 = "Text59783";
-        public const string Text59788 = "Text59788";
-        public const string Text59802 = "Text59802";
-        public const string Text59809 = "Text59809";
-        public const string Text59825 = "Text59825";
-        public const string Text59836 = "Text59836";
-        public const string Text21890 = "Text21890";
+        public const string Text59652 = "";
+        public const string Text59657 = "";
+        public const string Text43740 = "";
+        public const string Text33545 = "";
+        public const string Text115541 = "";
+        public const string Text59718 = "";
+        public const string Text59731 = "";
+        public const string Text59744 = "";
+        public const string Text59751 = "";
+        public const string Text59758 = "";
+        public const string Text59763 = "";
+        public const string Text59768 = "";
+        public const string Text59775 = "";
+        public const string Text59783 = "";
+        public const string Text59788 = "";
+        public const string Text59802 = "";
+        public const string Text59809 = "";
+        public const string Text59825 = "";
+        public const string Text59836 = "";
+        public const string Text21890 = "";
     }
 
     public static class DatabaseCommands
@@ -88,21 +88,21 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
     public static class RpErrLofs
     {
-        public const string TEXT25902 = "TEXT25902";
+        public const string TEXT25902 = "";
     }
 
     public static class SpQst
     {
-        public const string DELETE_OLD = "DELETE_OLD";
+        public const string DELETE_OLD = "DELETE FROM ";
         public const string GET_ROWB_OFFERE = "GET_ROWB_OFFERE";
-        public const string TBL_OFFER_BILL = "TBL_OFFER_BILL";
+        public const string TBL_OFFER_BILL = "BillOfferTbl";
     }
 
     public static class Statements
     {
-        public const string DEqual = "DEqual";
-        public const string OrderById = "OrderById";
-        public const string RParentheses = "RParentheses";
+        public const string DEqual = "=";
+        public const string OrderById = " ORDER BY id";
+        public const string RParentheses = ")";
     }
 
     public static class StaticTables

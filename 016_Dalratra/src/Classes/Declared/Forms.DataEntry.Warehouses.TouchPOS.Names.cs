@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.Warehouses.TouchPOS that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.Warehouses.TouchPOS that the program uses and that were lost: a key name, a message, a caption term and the two number terms a payment update writes; nothing in the code shows another value for the key, message and caption, so each keeps the text of its name.
 
 namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 {
