@@ -1,4 +1,7 @@
-// value lost: the "" constants stood for pieces of SQL or text that the code does not show.
+// Lost constants of DatabaseProperties: setting keys, column names and menu/term names (their uses show
+// no other value, so they keep the text of their name), the data types, the quote and image state the
+// code shows, and the pad of the log tables' numbers ("0", FrmDataChangesLog pads them to three
+// digits). The "" constants stood for pieces of SQL or text that the code does not show (value lost).
 namespace Dalratra
 {
     partial class DatabaseProperties
@@ -16,7 +19,7 @@ namespace Dalratra
         public const string BtnAddAlias = "BtnAddAlias";
         public static string CurrenciesFormat => ValuesFormat;
         public const string CurrenySleletQuery = "";
-        public const string DB_TABLE_LOGS_PREFIXOLD = "";
+        public const string DB_TABLE_LOGS_PREFIXOLD = "0";
         public const string DateFormatDB = "";
         public const string DateText = "";
         public const string FieldPrefixTrade = "";

@@ -10,7 +10,7 @@ namespace Dalratra
 {
     public partial class FrmMain
     {
-        #region Caption names of InitializeComponentPart7 (each the text it stands for)
+        #region Caption names of InitializeComponentPart7 (lost: nothing shows the captions, so each keeps the text of its name)
 
         private const string xfButton33 = "xfButton33";
         private const string xfButton34 = "xfButton34";

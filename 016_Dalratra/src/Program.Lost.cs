@@ -1,3 +1,5 @@
+// Lost names of Program: the name prefix of quick-operation buttons (nothing shows another, so it keeps
+// the text of its name) and the second-language suffix.
 // value lost: the "" texts stood for pieces of SQL (a table prefix, a language condition) that the code does not show.
 namespace Dalratra
 {

@@ -2,7 +2,8 @@ namespace Dalratra.Classes
 {
     public partial class DatabaseFactory
     {
-        /// <summary>Keys of the price choices and fields the starting-inventory voucher reads (the choice values as the price list holds them).</summary>
+        /// <summary>Keys of the price choices and fields the starting-inventory voucher reads: the price list (Il_Items) holds the
+        /// choice values, the price-list columns, a term and a column; nothing in the code shows them, so each keeps the text of its name.</summary>
         public static class Keys
         {
             public const string Price1 = "Price1";

@@ -1,3 +1,5 @@
+// Lost names of DatabaseFactory: the tables, columns and the procedure of the database-update and
+// signed-borders statements; their uses show no other names, so each keeps the text of its name.
 // value lost: the "" constants stood for pieces of SQL or text that the code does not show; the number of SaveProperties.اعدادات_عامة is lost too (0).
 namespace Dalratra.Classes
 {

@@ -1,3 +1,6 @@
+// Lost names of DatabaseValues: the voucher columns the withdrawal screen saves in, the units' name
+// column and the security-level column (their uses show no other names, so they keep the text of their
+// name); the prefix of added report fields is lost and keeps its name too.
 // value lost: the "" texts stood for pieces of SQL (statements and whole scripts of stored procedures and functions) that the code does not show.
 namespace Dalratra.Classes
 {

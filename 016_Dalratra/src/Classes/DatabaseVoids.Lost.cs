@@ -1,3 +1,4 @@
+// Lost names of DatabaseVoids: the grid column the tax-exemption screen adds and reads back by that name.
 namespace Dalratra.Classes
 {
     partial class DatabaseVoids

@@ -1,3 +1,5 @@
+// Lost names of ProgramProperties: setting, registry and property keys (nothing shows others, so each
+// keeps the text of its name), a message (lost), the folder separator and the login table index.
 namespace Dalratra.Classes
 {
     partial class ProgramProperties

@@ -1,3 +1,5 @@
+// Lost names of Statics: the empty guide, the settings-key prefix of a bill's print count (nothing shows
+// another, so it keeps the text of its name), the branch code.
 // value lost: the "" texts stood for pieces of SQL and bill-type keys that the code does not show.
 using System.Collections.Generic;
 

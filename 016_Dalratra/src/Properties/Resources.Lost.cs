@@ -1,3 +1,5 @@
+// Lost resource names: the font, and the key, value and security card of the external-missions screen
+// (nothing shows other names, so these keep the text of their name).
 // value lost: the "" texts (explorer-bar theme styles and an image state name) are not in the code.
 namespace Dalratra.Properties
 {

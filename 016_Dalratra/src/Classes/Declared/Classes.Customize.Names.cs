@@ -1,4 +1,5 @@
-// Declarations of Dalratra.Classes.Customize that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Classes.Customize that the program uses and that were lost: the term keys of
+// the reports' collapse/expand menu items (nothing shows others, so each keeps the text of its name).
 
 namespace Dalratra.Classes.Customize
 {

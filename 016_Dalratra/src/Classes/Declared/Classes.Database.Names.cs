@@ -1,4 +1,6 @@
-// Declarations of Dalratra.Classes.Database that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Classes.Database that the program uses and that were lost: the column names
+// the card searches add (the name after the type prefix), view numbers, value types, and the Windows
+// service the offline options look for (lost: nothing shows its name, so it keeps the text of its own).
 
 namespace Dalratra.Classes.Database
 {

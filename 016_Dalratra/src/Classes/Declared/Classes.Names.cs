@@ -1,4 +1,7 @@
-// Declarations of Dalratra.Classes that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Classes that the program uses and that were lost: quotes, separators,
+// SQL keywords and fragments, formats, a database name and the column, table, term and key names,
+// each worked out from its uses; those whose value nothing in the code shows (whole queries, pieces
+// of lost statements, message words, the obfuscated Strings6 names) keep the text of their name.
 
 namespace Dalratra.Classes
 {
@@ -7,10 +10,10 @@ namespace Dalratra.Classes
         public const string CYAQP = "CYAQP";
         public const string DNVU = "DNVU";
         public const string DSRTXP = "DSRTXP";
-        public const string EWO = "EWO";
-        public const string Francx = "Francx";
-        public const string Francy = "Francy";
-        public const string Francz = "Francz";
+        public const string EWO = "Rate";
+        public const string Francx = ",";
+        public const string Francy = ",N'";
+        public const string Francz = ",'";
         public const string HSXE = "HSXE";
         public const string JTINC = "JTINC";
         public const string SQWKUQ = "SQWKUQ";
@@ -20,7 +23,7 @@ namespace Dalratra.Classes
         public const string SQWKUU = "SQWKUU";
         public const string SQWKUV = "SQWKUV";
         public const string SQWKUW = "SQWKUW";
-        public const string SQWKUX = "SQWKUX";
+        public const string SQWKUX = "INSERT INTO ";
         public const string SQWKUZ = "SQWKUZ";
         public const string SWMDGI = "SWMDGI";
         public const string TUBVS = "TUBVS";
@@ -32,7 +35,7 @@ namespace Dalratra.Classes
         public const string cplmsRbJ = "cplmsRbJ";
         public const string cplmsRbL = "cplmsRbL";
         public const string ftwri = "ftwri";
-        public const string qupQua = "qupQua";
+        public const string qupQua = "Currency";
         public const string rpjSlqA = "rpjSlqA";
         public const string rpjSlqC = "rpjSlqC";
         public const string rpjSlyW = "rpjSlyW";
@@ -95,7 +98,7 @@ namespace Dalratra.Classes
 
     public static class Columns
     {
-        public const string ExName = "ExName";
+        public const string ExName = "0";
         public const string CNm = "CNm";
         public const string Name = "Name";
         public const string Service_Discounts_Code = "Service_Discounts_Code";
@@ -114,7 +117,7 @@ namespace Dalratra.Classes
         public const string AgentNote = "AgentNote";
         public const string eArName = "eArName";
         public const string AgentNm = "AgentNm";
-        public const string OppAccountCode = "OppAccountCode";
+        public const string OppAccountCode = "Acc2";
         public const string NForeignCurrency = "NForeignCurrency";
         public const string Service_Discounts_Nm = "Service_Discounts_Nm";
         public const string Service_Discounts_Path = "Service_Discounts_Path";
@@ -156,7 +159,7 @@ namespace Dalratra.Classes
 
     public static class ConstVal
     {
-        public const string DefaultDB = "DefaultDB";
+        public const string DefaultDB = "master";
     }
 
     public static class ControlFileType
@@ -167,9 +170,9 @@ namespace Dalratra.Classes
     public static class DBValues
     {
         public const string Option_FldOption = "Option_FldOption";
-        public const string SingleCote = "SingleCote";
+        public const string SingleCote = "'";
         public const string Option_FldValue = "Option_FldValue";
-        public const string DoubleCote = "DoubleCote";
+        public const string DoubleCote = "''";
         public const string Option_BackupPath = "Option_BackupPath";
         public const string Option_DongleAuthenticationMethod = "Option_DongleAuthenticationMethod";
         public const string DoNotIgnoreSystemProcesses = "DoNotIgnoreSystemProcesses";
@@ -192,10 +195,10 @@ namespace Dalratra.Classes
         public const string Option_FldDate = "Option_FldDate";
         public const string PriceOptions = "PriceOptions";
         public const string UnitOption = "UnitOption";
-        public const string CurrencyDefaultState = "CurrencyDefaultState";
+        public const string CurrencyDefaultState = "1";
         public const string MainLanguageOption = "MainLanguageOption";
         public const string Option_DefaultStyle = "Option_DefaultStyle";
-        public const string TransFormat = "TransFormat";
+        public const string TransFormat = "#,##0.00";
         public const string NoDongleAuthentication = "NoDongleAuthentication";
         public const string DefaultTradingAccountDescription = "DefaultTradingAccountDescription";
         public const string DefaultChequesBoxDescription = "DefaultChequesBoxDescription";
@@ -205,7 +208,7 @@ namespace Dalratra.Classes
         public const string Option_ShortDateFormat = "Option_ShortDateFormat";
         public static class GroupOperations
         {
-            public const string Separater_BarCode = "Separater_BarCode";
+            public const string Separater_BarCode = "-";
         }
     }
 
@@ -322,12 +325,12 @@ namespace Dalratra.Classes
         public const string DashShip = "DashShip";
         public const string ForeignKey = "ForeignKey";
         public const string ReferencesTb = "ReferencesTb";
-        public const string txtRightParinths = "txtRightParinths";
+        public const string txtRightParinths = ")";
         public const string CascadesFinish = "CascadesFinish";
         public const string FinishTable = "FinishTable";
         public const string SelectFromTableName = "SelectFromTableName";
         public const string WhereTableNameNotNull = "WhereTableNameNotNull";
-        public const string AndWord = "AndWord";
+        public const string AndWord = " AND ";
         public const string TableNameEqual = "TableNameEqual";
         public const string IndexSecondField = "IndexSecondField";
         public const string OnDeleteCascFin = "OnDeleteCascFin";
@@ -341,14 +344,14 @@ namespace Dalratra.Classes
         public const string From12 = "From12";
         public const string WhereConstraintClause = "WhereConstraintClause";
         public const string EqualQuoteText1_2 = "EqualQuoteText1_2";
-        public const string quote = "quote";
+        public const string quote = "'";
         public const string DashCount = "DashCount";
         public const string SysIndexes = "SysIndexes";
         public const string SculdFerrule = "SculdFerrule";
         public const string AndFieldNameEqual = "AndFieldNameEqual";
         public const string ColumnName_CapCol = "ColumnName_CapCol";
         public const string ProductGroup = "ProductGroup";
-        public const string FieldSeparator = "FieldSeparator";
+        public const string FieldSeparator = ",";
         public const string FromSelectCore = "FromSelectCore";
         public const string WhereNotNull = "WhereNotNull";
         public const string FinishMatchCore = "FinishMatchCore";
@@ -397,22 +400,22 @@ namespace Dalratra.Classes
 
     public static class ProgramConsts
     {
-        public const string exeConfig = "exeConfig";
+        public const string exeConfig = ".config";
     }
 
     public static class Query
     {
         public const string WhereMasterDateBefore = "WhereMasterDateBefore";
-        public const string SinlQuote1 = "SinlQuote1";
-        public const string Comma = "Comma";
-        public const string SinlQuoteAndRBrackets = "SinlQuoteAndRBrackets";
-        public const string CommaAndSinlQuoted = "CommaAndSinlQuoted";
-        public const string SinlQuotedAndComma = "SinlQuotedAndComma";
-        public const string CommaAndSinlQuote1 = "CommaAndSinlQuote1";
+        public const string SinlQuote1 = "'";
+        public const string Comma = ",";
+        public const string SinlQuoteAndRBrackets = "')";
+        public const string CommaAndSinlQuoted = "','";
+        public const string SinlQuotedAndComma = "',";
+        public const string CommaAndSinlQuote1 = ",'";
         public const string InsertIntoInvItemsMasterPurchaseSub = "InsertIntoInvItemsMasterPurchaseSub";
         public const string Bonus1 = "Bonus1";
         public const string DDGuidAndRemarks = "DDGuidAndRemarks";
-        public const string RBrackets = "RBrackets";
+        public const string RBrackets = ")";
         public const string Remarks1 = "Remarks1";
         public const string Remarks2 = "Remarks2";
         public const string Remarks3 = "Remarks3";
@@ -423,7 +426,7 @@ namespace Dalratra.Classes
         public const string BeginInvPrice1Union = "BeginInvPrice1Union";
         public const string BeginInvPriceList = "BeginInvPriceList";
         public const string BeginInvPriceListUnion = "BeginInvPriceListUnion";
-        public const string CommaSinlQuote = "CommaSinlQuote";
+        public const string CommaSinlQuote = ",'";
         public const string Remarks8 = "Remarks8";
         public const string Remarks8Guid = "Remarks8Guid";
         public const string RemarksBasedOnForm = "RemarksBasedOnForm";
@@ -463,7 +466,7 @@ namespace Dalratra.Classes
         public const string AttachedSubGuidEnd = "AttachedSubGuidEnd";
         public const string SelectMaxrowNrFromBeginingInvVoucher = "SelectMaxrowNrFromBeginingInvVoucher";
         public const string InsertIntoBeginingInvVoucher = "InsertIntoBeginingInvVoucher";
-        public const string Zero = "Zero";
+        public const string Zero = "0";
         public const string PackageUnitAndValue = "PackageUnitAndValue";
         public const string PortionUnitAndValue = "PortionUnitAndValue";
         public const string MainUnitAndValue = "MainUnitAndValue";
@@ -479,7 +482,8 @@ namespace Dalratra.Classes
 
     public static class Services
     {
-        public const string SoftVersion = "SoftVersion";
+        /// <summary>The running program's version as the database stamps it (the number FileVesion writes too).</summary>
+        public static string SoftVersion => ProgramProperties.ProgramVersion.ToString();
     }
 
     /// <summary>Numbers of the group views the reports read (GroupOperations.GetViewName).</summary>
@@ -500,8 +504,8 @@ namespace Dalratra.Classes
         public const string Brcd = "Brcd";
         public const string CountryInName = "CountryInName";
         public const string UntCost = "UntCost";
-        public const string Dvision = "Dvision";
-        public const string PrcntCol = "PrcntCol";
+        public const string Dvision = " / ";
+        public const string PrcntCol = " %";
         public const string Qunt = "Qunt";
         public const string FactIn = "FactIn";
         public const string ItmName = "ItmName";
@@ -543,8 +547,8 @@ namespace Dalratra.Classes
         public const string SisName = "SisName";
         public const string BrcdName = "BrcdName";
         public const string UntFact = "UntFact";
-        public const string SOperator = "SOperator";
-        public const string EOperator = "EOperator";
+        public const string SOperator = " (";
+        public const string EOperator = ")";
         public const string FactQunt = "FactQunt";
         public const string QuntRes = "QuntRes";
         public const string BlaQ = "BlaQ";
@@ -603,7 +607,7 @@ namespace Dalratra.Classes
 
     public static class Symbols
     {
-        public const string Space = "Space";
+        public const string Space = " ";
     }
 
     public static class SystemConstants

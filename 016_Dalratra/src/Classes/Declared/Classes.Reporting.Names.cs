@@ -1,10 +1,12 @@
-// Declarations of Dalratra.Classes.Reporting that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Classes.Reporting that the program uses and that were lost: the command
+// a tabbed POS window runs (RunCommand with the window as parent, as the "Command/NewPosBill" case
+// takes it), worked out from its uses.
 
 namespace Dalratra.Classes.Reporting
 {
     public static class RunCmds
     {
-        public const string FrmPOS77Name = "FrmPOS77Name";
+        public const string FrmPOS77Name = "Command/NewPosBill";
     }
 
 }

@@ -1,4 +1,6 @@
-// Declarations of Dalratra.Data that the program uses and that were lost: named texts (column and table names), each the text of its name.
+// Declarations of Dalratra.Data that the program uses and that were lost: the grid column keys, tables
+// and name fields of the old voucher screen (FrmBondOLD); its uses show no other names, so each keeps
+// the text of its name (ECol1 is the key the screen's own extra column is written with).
 
 namespace Dalratra.Data
 {

@@ -1,4 +1,6 @@
-// Declarations of Dalratra.GlobalObjects that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.GlobalObjects that the program uses and that were lost: the database the
+// server-folder browser of backup/restore reads on (a server-level one, as the restore form's
+// ConstVal.DefaultDB), worked out from its uses.
 
 namespace Dalratra.GlobalObjects
 {
@@ -6,7 +8,7 @@ namespace Dalratra.GlobalObjects
     {
         public static class ActiveUser
         {
-            public const string ServerName = "ServerName";
+            public const string ServerName = "master";
         }
     }
 

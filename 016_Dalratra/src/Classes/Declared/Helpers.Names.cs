@@ -1,4 +1,7 @@
-// Declarations of Dalratra.Helpers that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra.Helpers that the program uses and that were lost: the element names of the
+// language files (lower-case, as they are matched), the text of a true flag in them, the type name of
+// the ribbon context menu, and the command run after a language change (lost: nothing shows it, so it
+// keeps the text of its name).
 
 namespace Dalratra.Helpers
 {

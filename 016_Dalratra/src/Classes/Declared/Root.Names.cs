@@ -1,4 +1,7 @@
-// Declarations of Dalratra that the program uses and that were lost: named texts (column, table and key names), each the text of its name.
+// Declarations of Dalratra that the program uses and that were lost: quotes, separators, SQL
+// fragments, a number format and the column, table, term and key names, each worked out from its
+// uses; those whose value nothing in the code shows (whole queries and pieces of lost statements,
+// message words, the obfuscated StringsN names) keep the text of their name.
 
 namespace Dalratra
 {
@@ -26,12 +29,12 @@ namespace Dalratra
             public static string ValuesFormat => global::Dalratra.DatabaseProperties.ValuesFormat;
         }
         public const string _ID = "_ID";
-        public const string ExchangeFormat = "ExchangeFormat";
+        public const string ExchangeFormat = "#########0.############";
     }
 
     public static class Strings10
     {
-        public const string YNgep = "YNgep";
+        public const string YNgep = ")";
         public const string YNger = "YNger";
         public const string vaTe = "vaTe";
         public const string VYxgi = "VYxgi";
@@ -39,9 +42,9 @@ namespace Dalratra
 
     public static class Strings3
     {
-        public const string VQbu = "VQbu";
-        public const string VQbA = "VQbA";
-        public const string VQbx = "VQbx";
+        public const string VQbu = "','";
+        public const string VQbA = "')";
+        public const string VQbx = "',N'";
         public const string VQap = "VQap";
         public const string VQaw = "VQaw";
         public const string VQba = "VQba";
@@ -64,7 +67,7 @@ namespace Dalratra
         public const string VQbl = "VQbl";
         public const string VQbm = "VQbm";
         public const string VQbn = "VQbn";
-        public const string VQbo = "VQbo";
+        public const string VQbo = "',";
         public const string VQbp = "VQbp";
         public const string VQbq = "VQbq";
         public const string VQbr = "VQbr";
@@ -92,12 +95,12 @@ namespace Dalratra
 
     public static class Strings7
     {
-        public const string pSymQS = "pSymQS";
-        public const string fpXwZ = "fpXwZ";
+        public const string pSymQS = "'";
+        public const string fpXwZ = "',";
         public const string dqlK = "dqlK";
         public const string ftBwKW = "ftBwKW";
         public const string kOuwS = "kOuwS";
-        public const string jkray = "jkray";
+        public const string jkray = ") VALUES ('";
         public const string VRvgtp = "VRvgtp";
     }
 

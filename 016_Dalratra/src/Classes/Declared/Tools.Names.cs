@@ -1,4 +1,5 @@
-// Declarations of Dalratra.Tools that the program uses and that were lost: named texts, each the text of its name.
+// Declarations of Dalratra.Tools that the program uses and that were lost: the term key of a report
+// parameter (nothing shows another, so it keeps the text of its name).
 
 namespace Dalratra.Tools
 {
