@@ -1,0 +1,72 @@
+extern alias Dalratra;
+using System;
+using System.Data.SqlClient;
+using Xunit;
+using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
+using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
+using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
+using Statics = Dalratra::Dalratra.Classes.Statics;
+
+namespace Tests.Dalratra
+{
+    // The settings the open database's screens read through DatabaseProperties (the default currency
+    // the journal and the reports start from, the options table), on a database of the SQL Server
+    // stand-in holding those two tables as the new database builds them; the program's connection
+    // points at it as DatabaseOperations.OpenDatabase leaves it.
+    [Collection("Dalratra program")]
+    public class ProgramConstantsTests : IClassFixture<Tests.SqlServer.StandIn>, IDisposable
+    {
+        readonly Tests.SqlServer.StandIn Server;
+        readonly string Db = "consts" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly SqlConnection Kept = Statics.DataConnection;
+        readonly bool KeptLoaded = ProgramProperties.ProgramLoaded, KeptCatch = DatabaseVoids.CatchAllErrors;
+
+        public ProgramConstantsTests(Tests.SqlServer.StandIn server)
+        {
+            Server = server;
+            Exec("master", "CREATE DATABASE [" + Db + "]");
+            Exec(Db, "CREATE TABLE [dbo].[_DBCurrency] ([FldGuide] [nvarchar](50) NULL, [CrrIsDefault] [bit] NULL)");
+            Exec(Db, "CREATE TABLE [dbo].[_OptionsCard] ([Option_FldOption] nvarchar(255) NULL, [Option_FldValue] nvarchar(MAX) NULL)");
+            ProgramProperties.ProgramLoaded = true;
+            DatabaseVoids.CatchAllErrors = false;   // a failing statement throws instead of showing its error box
+            Statics.DataConnection = new SqlConnection(Server.ConnectionString(Db));
+            Statics.DataConnection.Open();
+            DatabaseProperties._defCrr = "";
+        }
+
+        void Exec(string Catalog, string Sql)
+        {
+            using (var Cn = new SqlConnection(Server.ConnectionString(Catalog)))
+            {
+                Cn.Open();
+                new SqlCommand(Sql, Cn).ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose()
+        {
+            Statics.DataConnection.Close();
+            Statics.DataConnection = Kept;
+            ProgramProperties.ProgramLoaded = KeptLoaded;
+            DatabaseVoids.CatchAllErrors = KeptCatch;
+            DatabaseProperties._defCrr = "";
+            SqlConnection.ClearAllPools();
+            Exec("master", "DROP DATABASE [" + Db + "]");
+        }
+
+        [Fact]
+        public void TheDefaultCurrencyIsTheOneMarkedDefault()
+        {
+            Exec(Db, "INSERT INTO _DBCurrency (FldGuide, CrrIsDefault) VALUES ('EURO-0001', 0), ('DINAR-0002', 1)");
+            Assert.Equal("dinar-0002", DatabaseProperties.DefaultCurrency);
+        }
+
+        [Fact]
+        public void AnOptionWithAQuoteIsSavedAndReadBack()
+        {
+            DatabaseProperties.SetOptionValue("Owner's name", "O'Neil");
+            DatabaseProperties.SetOptionValue("Owner's name", "O'Hara");
+            Assert.Equal("O'Hara", DatabaseProperties.GetOptionValue("Owner's name"));
+        }
+    }
+}
