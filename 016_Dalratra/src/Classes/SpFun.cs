@@ -16,8 +16,8 @@ namespace Dalratra.Classes
         /// <summary>Format that writes digits as Latin digits whatever the culture.</summary>
         public static readonly NumberFormatInfo EnglishDigit = CultureInfo.InvariantCulture.NumberFormat;
 
-        /// <summary>Line break written after a statement.</summary>
-        public static readonly string WriteLine = Environment.NewLine;
+        /// <summary>Joins an INSERT's column list to its values (DataEntryMethods' card and extra-control inserts).</summary>
+        public const string WriteLine = ") VALUES (";
 
         /// <summary>Value saved in the EntryBy column: the current user.</summary>
         public static string EntryBy { get { return Statics.CurrentUser; } }
