@@ -159,6 +159,14 @@ sealed class Rewriter
                     base.ExplicitVisit(f);
                     if (name == "COUNT") Add(End(f), End(f), " AS integer)");
                     return;
+                case "LOWER": case "UPPER":
+                    // SQL Server's default collation compares case-insensitively, the value these give back too
+                    // (LOWER(Name) = 'MixedCase' holds): citext compares so
+                    Add(f.StartOffset, f.StartOffset, "CAST(");
+                    Add(f.FunctionName, name.ToLowerInvariant());
+                    base.ExplicitVisit(f);
+                    Add(End(f), End(f), " AS sys.citext)");
+                    return;
                 default: Add(f.FunctionName, f.FunctionName.Value.ToLowerInvariant()); break;
             }
             base.ExplicitVisit(f);
