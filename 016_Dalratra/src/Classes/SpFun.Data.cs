@@ -279,7 +279,7 @@ namespace Dalratra.Classes
         }
 
         /// <summary>
-        /// Inserts a row: Values is the values list, or "Field=Value,..." pairs. The number is the caller's
+        /// Inserts a row: Values is the values list (with or without its parentheses), or "Field=Value,..." pairs. The number is the caller's
         /// table number (kept for the events log); Log writes the statement to the events log.
         /// Returns the count of rows inserted.
         /// </summary>
@@ -306,7 +306,7 @@ namespace Dalratra.Classes
 
         public static int InsertValues(string Table, string Fields, string Values)
         {
-            return DataFunctions.ExcuteThis("INSERT INTO " + Bracket(Table) + " (" + Fields + ") VALUES (" + Values + ")", 0);
+            return DataFunctions.ExcuteThis("INSERT INTO " + Bracket(Table) + " (" + Fields + ") VALUES (" + ValuesList(Values) + ")", 0);
         }
 
         private static string InsertStatement(string Table, string Values)
@@ -316,7 +316,23 @@ namespace Dalratra.Classes
             if (parts.Count > 0 && parts.All(p => p.Contains("=") && !p.TrimStart().StartsWith("'") && p.IndexOf('=') < (p.IndexOf('\'') < 0 ? int.MaxValue : p.IndexOf('\''))))
                 return "INSERT INTO " + Bracket(Table) + " (" + string.Join(",", parts.Select(p => p.Substring(0, p.IndexOf('=')).Trim())) +
                        ") VALUES (" + string.Join(",", parts.Select(p => p.Substring(p.IndexOf('=') + 1))) + ")";
-            return "INSERT INTO " + Bracket(Table) + " VALUES (" + Values + ")";
+            return "INSERT INTO " + Bracket(Table) + " VALUES (" + ValuesList(Values) + ")";
+        }
+
+        /// <summary>The values list without the parentheses a caller wrote around it: "(1,'a')", or "(1,'a'" left open.</summary>
+        private static string ValuesList(string Values)
+        {
+            string v = CString(Values).Trim();
+            if (!v.StartsWith("(") || SplitTop(v).Count != 1) return Values;
+            int d = 0;
+            bool q = false;
+            for (int i = 0; i < v.Length; i++)
+            {
+                if (v[i] == '\'') q = !q;
+                else if (!q && v[i] == '(') d++;
+                else if (!q && v[i] == ')' && --d == 0) return i == v.Length - 1 ? v.Substring(1, i - 1) : Values;
+            }
+            return v.Substring(1);
         }
 
         private static string Bracket(string Table)

@@ -66,7 +66,7 @@ namespace Dalratra.Classes
         {
             string f = CString(Fields).Trim();
             if (f.StartsWith("(") && f.EndsWith(")")) f = f.Substring(1, f.Length - 2);
-            string q = "INSERT INTO " + Bracket(Table) + " (" + f + ") VALUES (" + Values + ")";
+            string q = "INSERT INTO " + Bracket(Table) + " (" + f + ") VALUES (" + ValuesList(Values) + ")";
             int n = DataFunctions.ExcuteThis(q, 0);
             if (Log && n > 0) DatabaseVoids.AddEventToData("", q, 0, TableNo, "", "");
             return n;
@@ -75,7 +75,7 @@ namespace Dalratra.Classes
         /// <summary>Inserts one row into a table written with its field list ("Table (F1,F2)").</summary>
         public static int InsertValues(this string TableWithFields, string Values, bool Log)
         {
-            string q = "INSERT INTO " + TableWithFields + " VALUES (" + Values + ")";
+            string q = "INSERT INTO " + TableWithFields + " VALUES (" + ValuesList(Values) + ")";
             int n = DataFunctions.ExcuteThis(q, 0);
             if (Log && n > 0) DatabaseVoids.AddEventToData("", q, 0, 0, "", "");
             return n;
