@@ -18,12 +18,19 @@ namespace Dalratra.Classes
         #region On a named database
         public static double GetNumber(this string Qry, string DbName)
         {
-            return CNumber(GetObject(Qry, DbName, 0, false));
+            return CNumber(GetObject(Qry, OnDatabase(DbName), 0, false));
         }
 
         public static string GetString(this string Qry, string DbName)
         {
-            return CString(GetObject(Qry, DbName, 0, false));
+            return CString(GetObject(Qry, OnDatabase(DbName), 0, false));
+        }
+
+        /// <summary>The database to read on: callers that pass "true"/"false" in place of a name read the open database.</summary>
+        private static string OnDatabase(string DbName)
+        {
+            bool b;
+            return bool.TryParse(DbName, out b) ? Statics.DataConnection.Database : DbName;
         }
 
         public static string GetString(this string Qry, int TmOut)
@@ -31,20 +38,21 @@ namespace Dalratra.Classes
             return CString(GetObject(Qry, DataAccessingType.Direct, TmOut));
         }
 
+        /// <summary>The rows of the statement on a named database; an empty table when the read fails.</summary>
         public static DataTable GetTable(this string Qry, string DbName)
         {
             if (NoText(Qry)) return null;
             var tb = new DataTable();
             try
             {
-                using (var cn = new SqlConnection(DataFunctions.GetConnectionString(DbName)))
+                using (var cn = new SqlConnection(DataFunctions.GetConnectionString(OnDatabase(DbName))))
                 using (var ad = new SqlDataAdapter(Qry, cn))
                     ad.Fill(tb);
             }
             catch (Exception ex)
             {
                 DatabaseVoids.ShowError(ex, Qry);
-                return null;
+                return new DataTable();
             }
             return tb;
         }
