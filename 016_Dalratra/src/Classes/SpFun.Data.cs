@@ -237,10 +237,14 @@ namespace Dalratra.Classes
             return Tb == null ? null : Tb.Copy();
         }
 
-        /// <summary>The databases of the server (name column "name").</summary>
+        /// <summary>
+        /// The databases of the server, read on the server (no database need be open), in the columns
+        /// the lists read: name, DATA_BASE, DATA_BASE_FULL, DatabaseName, Databasename_caption.
+        /// </summary>
         public static DataTable AllmyDatabases()
         {
-            return GetTable("SELECT name FROM sys.databases WHERE database_id > 4 ORDER BY name");
+            return GetTable("SELECT name, name AS DATA_BASE, name AS DATA_BASE_FULL, name AS DatabaseName, name AS Databasename_caption " +
+                            "FROM sys.databases WHERE name NOT IN ('master','tempdb','model','msdb') ORDER BY name", "master");
         }
 
         /// <summary>The server's major version (ProductVersion "15.0.2000.5" gives 15).</summary>
