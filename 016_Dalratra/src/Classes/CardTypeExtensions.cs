@@ -10,16 +10,16 @@ namespace Dalratra.Classes
             return SpFun.GetSearchInformation(Tp);
         }
 
-        /// <summary>The field shown as the card's name.</summary>
+        /// <summary>The field that links a card to its parent in the card type's tree.</summary>
         public static string GetMainField(this ICardType Tp)
         {
-            return GetSearchInformation(Tp).Value3;
+            return DatabaseValues.GetMainField(Tp);
         }
 
         /// <summary>The source of the tree of the card type's search.</summary>
         public static string DefaultTreeSearchSource(this ICardType Tp)
         {
-            return GetSearchInformation(Tp).Value1;
+            return DatabaseValues.DefaultTreeSearchSource(Tp);
         }
 
         /// <summary>The fields the search of the card type is ordered by.</summary>
@@ -32,14 +32,14 @@ namespace Dalratra.Classes
     public static partial class SpFun
     {
         /// <summary>
-        /// Search settings of a card type from the Types table: the table searched, its key field,
-        /// name field and code field (Value1 to Value4).
+        /// Search settings of a card type from the Types table: the fields shown (comma list), the key
+        /// field, the table searched and the code field (Value1 to Value4).
         /// </summary>
         public static FourStringsValues GetSearchInformation(ICardType Tp)
         {
             TBReader r = GetTBReader("SELECT SearchTable, SearchKey, SearchName, SearchCode FROM Types WHERE TypesID = " + ((int)Tp).ToString(), DataAccessingType.Direct);
             if (r == null || !r.Read()) return new FourStringsValues("");
-            return new FourStringsValues(r.GetString("SearchTable"), r.GetString("SearchKey"), r.GetString("SearchName"), r.GetString("SearchCode"));
+            return new FourStringsValues(r.GetString("SearchName"), r.GetString("SearchKey"), r.GetString("SearchTable"), r.GetString("SearchCode"));
         }
     }
 }

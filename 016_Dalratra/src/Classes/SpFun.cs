@@ -406,13 +406,17 @@ namespace Dalratra.Classes
             return Lst.OrderBy(v => v.Value1).ToList();
         }
 
-        /// <summary>An SQL condition that finds the words of a text in any of the fields.</summary>
+        /// <summary>
+        /// A condition that finds the words of a text in any of the fields (each may be a comma list),
+        /// written so that SQL and a DataView's RowFilter both take it.
+        /// </summary>
         public static string SearchRandomFields(this string Txt, params string[] Fields)
         {
             var words = NetText(Txt).Split(' ').Where(w => w.Length > 0).ToList();
+            Fields = Fields.SelectMany(f => SplitTop(f)).Select(f => f.Trim()).Where(f => f.Length > 0).ToArray();
             if (words.Count == 0 || Fields.Length == 0) return "";
             return "(" + string.Join(" AND ", words.Select(w =>
-                "(" + string.Join(" OR ", Fields.Select(f => f + " LIKE N'%" + OnSqlInjection(w) + "%'")) + ")")) + ")";
+                "(" + string.Join(" OR ", Fields.Select(f => f + " LIKE '%" + OnSqlInjection(w) + "%'")) + ")")) + ")";
         }
 
         public static string SearchStatement(string Txt, string Field)
