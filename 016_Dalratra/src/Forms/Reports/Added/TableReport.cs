@@ -24,6 +24,9 @@ namespace Dalratra.Forms.Reports
             KeyField = KyField;
             GroupBy = GrpBy;
             Fields = Flds;
+            // The rows come from the statement alone: no entries or bills list to load (as RpEmployeeAttendance).
+            LoadEnteries = false;
+            LoadBills = false;
             FormReady += delegate
             {
                 foreach (string f in Fields) AddField(f, f, true);
