@@ -101,12 +101,12 @@ namespace StaticClasses
                     {
                     }
                 }
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(oBooks);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(oBooks)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oBooks);
             }
             if (XlApp != null)
             {
                 XlApp.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(XlApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(XlApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(XlApp);
             }
 
             Process[] proceses = Process.GetProcessesByName("excel");

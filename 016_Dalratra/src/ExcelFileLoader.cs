@@ -66,13 +66,13 @@ namespace Dalratra
                     {
                     }
                 }
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(myAllBooks);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(myAllBooks)) System.Runtime.InteropServices.Marshal.ReleaseComObject(myAllBooks);
             }
 
             if (myAp != null)
             {
                 myAp.Quit();
-               System.Runtime.InteropServices.Marshal.ReleaseComObject(myAp);
+               if (System.Runtime.InteropServices.Marshal.IsComObject(myAp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(myAp);
             }
           
             excelProcs = Process.GetProcessesByName("EXCEL");
