@@ -813,10 +813,10 @@ namespace Dalratra.Controls.EnterDataXtra
             string WithC = "";
             if (srhStmnt.Length > 2)
                 WithC = " where " + srhStmnt;
-            // A where from SearchCondition and a group by on OrderField are always appended, so a
-            // full statement must end where both can follow; the default OrderField expects a
-            // source aliased cmbFields.
-            DataTable Dt = SpFun.GetTable(Statement + WithC + " group by " + OrderField, DataAccessingType.MainDatabase);
+            // A where from SearchCondition and an order by OrderField (when it is set) are
+            // appended, so a full statement must end where both can follow; the default OrderField
+            // expects a source aliased cmbFields.
+            DataTable Dt = SpFun.GetTable(Statement + WithC + (OrderField.NoText() ? "" : " order by " + OrderField), DataAccessingType.MainDatabase);
             this.DataSource = Dt;
             if (_trm)
             {
