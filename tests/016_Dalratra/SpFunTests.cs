@@ -1,0 +1,85 @@
+extern alias Dalratra;
+using System;
+using System.Data.SqlClient;
+using Xunit;
+using ConnectionDetails = Dalratra::Dalratra.Classes.ConnectionDetails;
+using DataFunctions = Dalratra::Dalratra.Classes.DataFunctions;
+using DataPropertiesCollection = Dalratra::Dalratra.Classes.DataPropertiesCollection;
+using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
+using SpFun = Dalratra::Dalratra.Classes.SpFun;
+using Statics = Dalratra::Dalratra.Classes.Statics;
+
+namespace Tests.Dalratra
+{
+    // The options store (DatabaseProperties.GeneralProperties is a DataPropertiesCollection) and SpFun.InsertValues,
+    // on the program's data connection opened on a database of the SQL Server stand-in.
+    [Collection("Dalratra program")]
+    public class SpFunTests : IClassFixture<Tests.SqlServer.StandIn>, IDisposable
+    {
+        readonly Tests.SqlServer.StandIn Server;
+        readonly string Db = "spfun" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public SpFunTests(Tests.SqlServer.StandIn server)
+        {
+            Server = server;
+            Master("CREATE DATABASE [" + Db + "]");
+            // as Voids.LoadProgram leaves the program, with the connection settings pointing at the stand-in
+            ProgramProperties.ProgramLoaded = true;
+            var Cs = new SqlConnectionStringBuilder(Server.ConnectionString("master"));
+            ProgramProperties.ConnectionDetails = new ConnectionDetails { ServerName = Cs.DataSource, UserName = Cs.UserID, Password = Cs.Password };
+            Statics.DataConnection.Close();
+            Statics.DataConnection.ConnectionString = DataFunctions.GetConnectionString(Db);
+            Statics.DataConnection.Open();
+            // the table as the new database makes it (DatabaseFactory.Tables.cs, System_Properties)
+            Exec("CREATE TABLE System_Properties ([Property_Name] nvarchar(255) NULL, [Property_Number] float NULL, [Property_Boolean] int NULL, " +
+                 "[Property_Date] float NULL, [Property_Text] nvarchar(MAX) NULL, [Property_Value] nvarchar(255) NULL)");
+        }
+
+        public void Dispose()
+        {
+            Statics.DataConnection.Close();
+            SqlConnection.ClearAllPools();
+            Master("DROP DATABASE [" + Db + "]");
+        }
+
+        void Master(string Sql)
+        {
+            using (var Cn = new SqlConnection(Server.ConnectionString("master"))) { Cn.Open(); new SqlCommand(Sql, Cn).ExecuteNonQuery(); }
+        }
+
+        object Exec(string Sql) => new SqlCommand(Sql, Statics.DataConnection).ExecuteScalar();
+
+        [Fact]
+        public void OptionsAreSavedAndReadBackUnderTheirNames()
+        {
+            var Saved = new DataPropertiesCollection();
+            Saved.SetText("ReportTitle", "first");
+            Saved.SetText("ReportTitle", "second");
+            Saved.SetNumber("DefaultQuantity", 3);
+            Saved.SetBoolean("UseFR", true);
+
+            // a new session reads what the last one saved, one row a name
+            var Loaded = new DataPropertiesCollection();
+            Assert.Equal("second", Loaded.GetText("ReportTitle"));
+            Assert.Equal(3, Loaded.GetNumber("DefaultQuantity"));
+            Assert.True(Loaded.GetBoolean("usefr"));
+            Assert.Equal(1, Convert.ToInt32(Exec("SELECT COUNT(*) FROM System_Properties WHERE Property_Name = 'ReportTitle'")));
+
+            // turning an option off removes it
+            Loaded.SetBoolean("UseFR", false);
+            Assert.False(new DataPropertiesCollection().GetBoolean("UseFR"));
+        }
+
+        [Fact]
+        public void InsertValuesTakesValuesWithOrWithoutTheCallersParentheses()
+        {
+            Exec("CREATE TABLE ShClt (Cmd nvarchar(255), GroupNo int, KeyNo int, Modifiers int)");
+            // FrmShortCuts opens the list and leaves it open; DataEntryMethods wraps it whole
+            Assert.Equal(1, SpFun.InsertValues(53, "ShClt", "('Command/Find' ,2,70,1", false));
+            Assert.Equal(1, SpFun.InsertValues(34, "ShClt", "('Command/Save',(1),83,2)", false));
+            Assert.Equal(1, SpFun.InsertValues(35, "ShClt", "'Command/New',1,78,2", false));
+            Assert.Equal(70 + 83 + 78, Convert.ToInt32(Exec("SELECT SUM(KeyNo) FROM ShClt")));
+            Assert.Equal(2, Convert.ToInt32(Exec("SELECT GroupNo FROM ShClt WHERE Cmd = 'Command/Find'")));
+        }
+    }
+}
