@@ -813,10 +813,10 @@ namespace Dalratra.Controls.EnterDataXtra
             string WithC = "";
             if (srhStmnt.Length > 2)
                 WithC = " where " + srhStmnt;
-            // A where from SearchCondition and a group by on OrderField are always appended, so a
-            // full statement must end where both can follow; the default OrderField expects a
-            // source aliased cmbFields.
-            DataTable Dt = SpFun.GetTable(Statement + WithC + " group by " + OrderField, DataAccessingType.MainDatabase);
+            // A where from SearchCondition and an order by OrderField (when it is set) are
+            // appended, so a full statement must end where both can follow; the default OrderField
+            // expects a source aliased cmbFields.
+            DataTable Dt = SpFun.GetTable(Statement + WithC + (OrderField.NoText() ? "" : " order by " + OrderField), DataAccessingType.MainDatabase);
             this.DataSource = Dt;
             if (_trm)
             {
@@ -1022,7 +1022,7 @@ namespace Dalratra.Controls.EnterDataXtra
             }
         }
         private bool _trm = false;
-        private string oRDFld = "UCASE(cmbFields.DATA_FIELD)";
+        private string oRDFld = "UPPER(cmbFields.DATA_FIELD)";
         public string OrderField
         {
             get
