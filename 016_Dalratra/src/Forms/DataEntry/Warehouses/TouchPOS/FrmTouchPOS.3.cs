@@ -303,7 +303,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 				// The label is rebuilt on every set; a value of 0 shows only the bare term.
 				GrCr.Text = Term("CrTerm");
 				if (_tmpCr > 0)
-					GrCr.Text += "NumberStart" + _tmpCr.ToString() + "NumberEnd";
+					GrCr.Text += " (" + _tmpCr.ToString() + ")";
 			}
 		}
 
@@ -318,11 +318,11 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 				_tmpQty = value;
 				Lpl.Text = Term("Qty");
 				if (_tmpQty > 0)
-					Lpl.Text += "NumberStart" + _tmpQty.ToString() + "NumberEnd";
+					Lpl.Text += " (" + _tmpQty.ToString() + ")";
 				if (ProgramProperties.RightToLeft == RightToLeft.Yes)
-					Lpl.Text += "RtlSeparator";
+					Lpl.Text += "\u200F - ";
 				else
-					Lpl.Text += "LtrSeparator";
+					Lpl.Text += " - ";
 				Lpl.Text += Term("QtyHintTerm");
 			}
 		}
