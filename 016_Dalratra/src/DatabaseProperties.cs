@@ -383,7 +383,7 @@ namespace Dalratra
                 if (item.StringValue.ToLowerInvariant() == loCmd) return item.BoolValue;
             }
             CurUsrCommands.Add(new StringAndBool(Cmd.Trim(), SpFun.GetBoolean(
-                "SELECT Deny FROM [" + ProgramDetails.CmdAdministrationName + "] " +
+                "SELECT [Deny] FROM [" + ProgramDetails.CmdAdministrationName + "] " +
             @" WHERE [" + ProgramDetails.PrvYGroupGuide + @"]='" + Statics.CurrentGroup + "' " +
                   @"AND [" + ProgramDetails.CmdAdmName + @"]='" + Cmd.Trim() + "'"
                 , DataAccessingType.Secured)));

@@ -1019,16 +1019,16 @@ namespace Dalratra.Classes
             switch (Tp)
             {
                 case OptionType.Number:
-                    return SpFun.GetNumber("select Property_Number from System_Properties where LCASE(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd);
+                    return SpFun.GetNumber("select Property_Number from System_Properties where LOWER(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd);
 
                 case OptionType.Boolean: return
-                    SpFun.GetBoolean("select Property_Boolean from System_Properties where LCASE(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd);
+                    SpFun.GetBoolean("select Property_Boolean from System_Properties where LOWER(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd);
                 case OptionType.Date:
-                    return SpFun.CDate(SpFun.GetObject("select Property_Date from System_Properties where LCASE(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd));
+                    return SpFun.CDate(SpFun.GetObject("select Property_Date from System_Properties where LOWER(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd));
                 case OptionType.DataSearch:
-                    return SpFun.GetString("select Property_TEXT from System_Properties where LCASE(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd);
+                    return SpFun.GetString("select Property_TEXT from System_Properties where LOWER(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd);
                 default:
-                    return SpFun.GetString("select Property_Value from System_Properties where LCASE(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd);
+                    return SpFun.GetString("select Property_Value from System_Properties where LOWER(Property_Name)='" + OpName + "'", DataAccessingType.BackEnd);
 
             }
         }
@@ -1092,19 +1092,19 @@ namespace Dalratra.Classes
                     break;
             }
             string SqlName = OpName.Replace("'", "''");
-         if(IsList)  DataFunctions.ExcuteThis("Delete From System_Properties where LCASE(Property_Name)='"+SqlName+"'");
+         if(IsList)  DataFunctions.ExcuteThis("Delete From System_Properties where LOWER(Property_Name)='"+SqlName+"'");
             if (!NoVlu)
             {
                 SpFun.AllowUsingOfflineFiles=false;
-                if (SpFun.GetNumber("select count(*) from System_Properties where LCASE(Property_Name)='" + SqlName + "'", DataAccessingType.BackEnd) > 0)
-                    DataFunctions.ExcuteThis("Update System_Properties Set " + ft + "=" + vl + " where LCASE(Property_Name)='" + SqlName + "'");
+                if (SpFun.GetNumber("select count(*) from System_Properties where LOWER(Property_Name)='" + SqlName + "'", DataAccessingType.BackEnd) > 0)
+                    DataFunctions.ExcuteThis("Update System_Properties Set " + ft + "=" + vl + " where LOWER(Property_Name)='" + SqlName + "'");
                 else
                     DataFunctions.ExcuteThis("Insert Into System_Properties (" + ft + ",Property_Name) values(" + vl + ",'" + SqlName + "')");
                 SpFun.AllowUsingOfflineFiles = true;
 
             }
             else
-                DataFunctions.ExcuteThis("Delete From System_Properties where LCASE(Property_Name)='" + SqlName + "'");
+                DataFunctions.ExcuteThis("Delete From System_Properties where LOWER(Property_Name)='" + SqlName + "'");
 
             string Ph = OpName.ToLowerInvariant();
             for (int Id = 0; Id < Items.Count; Id++)

@@ -1022,7 +1022,7 @@ namespace Dalratra.Controls.EnterDataXtra
             }
         }
         private bool _trm = false;
-        private string oRDFld = "UCASE(cmbFields.DATA_FIELD)";
+        private string oRDFld = "UPPER(cmbFields.DATA_FIELD)";
         public string OrderField
         {
             get

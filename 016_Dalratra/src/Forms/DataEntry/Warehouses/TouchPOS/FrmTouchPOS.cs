@@ -215,11 +215,11 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
         void LocalPrepare()
         {
 
-            Ord = SpFun.GetTBReader("SELECT Orders FROM ObdavoComponents WHERE ComponentName=='" + this.Name + "';", DataAccessingType.ServerMemoryWithCachSupportWithUsing);
+            Ord = SpFun.GetTBReader("SELECT Orders FROM ObdavoComponents WHERE ComponentName='" + this.Name + "';", DataAccessingType.ServerMemoryWithCachSupportWithUsing);
             // If the component, POS or bill settings are missing, preparation stops here. No
             // payment buttons are built, and the grid is not prepared.
             if (!Ord.Read()) return;
-            MyID = SpFun.GetString("SELECT SubCategory FROM ObdavoComponents WHERE ComponentName=='" + this.Name + "';", DataAccessingType.ServerWithUsing);
+            MyID = SpFun.GetString("SELECT SubCategory FROM ObdavoComponents WHERE ComponentName='" + this.Name + "';", DataAccessingType.ServerWithUsing);
             POSRd = SpFun.GetTBReader("SELECT * FROM POSName WHERE ID='" + this.Name + "';", DataAccessingType.ServerMemoryWithCachSupportWithUsing);
             if (!POSRd.Read()) return;
             BillRd = SpFun.GetTBReader("SELECT * FROM POSName WHERE ID='" + POSRd.GetString("BillID") + "';", DataAccessingType.ServerMemoryWithCachSupportWithUsing);
