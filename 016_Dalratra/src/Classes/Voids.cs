@@ -126,7 +126,10 @@ namespace Dalratra.Classes
             if (!L.EndsWith("\\")) L += "\\";
             L += "}";
 
-            RunApp(Loc, L);
+            // The path is given with this system's separators (Mono finds Help.exe by a backslash path
+            // but not its Help.exe.config, whose binding redirects Help needs to read its resources),
+            // and the link in quotes keeps its backslashes where arguments are split as a shell does.
+            RunApp(Loc.Replace('\\', System.IO.Path.DirectorySeparatorChar), "\"" + L + "\"");
         }
 
         public static void RunApp(string ApLoc)
