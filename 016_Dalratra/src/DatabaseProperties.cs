@@ -1659,7 +1659,8 @@ namespace Dalratra
             get
             {
                 if (_rteFormat.Length == 0) _rteFormat = SpFun.GetString("Select [Value] FROM [" + ProgramDetails._OptionsCard + "] Where [Option]='RateFormat'", DataAccessingType.GoOn);
-                if (_rteFormat.Length == 0) _rteFormat = (@"f15");
+                // Fifteen decimals, written with the dot the options screen counts them after.
+                if (_rteFormat.Length == 0) _rteFormat = (@"0.000000000000000");
                 return _rteFormat;
             }
             set

@@ -82,7 +82,7 @@ namespace Dalratra.Forms.Tools
             this.TxQF.Text = DatabaseProperties.QuantityFormat;
             this.TxVF.Text = DatabaseProperties.ValuesFormat;
             this.TxRF.Text = DatabaseProperties.RateFormat;
-            this.ChkUseFormats.Checked = DatabaseProperties.GeneralProperties.GetBoolean("UseFormats");
+            this.ChkUseFormats.Checked = DatabaseProperties.GeneralProperties.GetBoolean("UseTextFormats");
             if (!this.ChkUseFormats.Checked)
             {
                 // Decimal places are counted after the dot in the stored pattern, e.g. "0.000"
