@@ -604,7 +604,43 @@ namespace Dalratra.Classes
         System_Properties = 590,
         Services = 591,
         MM = 592,
-        IT = 593
+        IT = 593,
+        SHORTEXTS = 596,
+        ShClt = 597,
+        DtaCheques = 598,
+        DtaChqEndrs = 599,
+        DtaChqDpst = 600,
+        DtaChqClct = 601,
+        DtaChqRet = 602,
+        DtaChqEndrsRet = 603,
+        CheqURect = 604,
+        CHEQUECTR = 605,
+        __ChequeDetails = 606,
+        __ChequeEntries = 607,
+        __JournalPost = 608,
+        __EntryCheques = 609,
+        TbTerms = 610,
+        ORG_BonusRefinementTypes = 611,
+        SalaryMergeComponent = 612,
+        HRJobDevices = 613,
+        HRDevLogFields = 614,
+        AttendanceLog = 615,
+        System_Devices = 616,
+        Sp_SupportTable = 617,
+        Maintenance_Receipts = 618,
+        BNKACCOUNTS = 619,
+        JOURNALDetail = 620,
+        BalanceBarcode = 621,
+        LanguageExceptions = 622,
+        _FormCounrolsTabIndex = 623,
+        EntryGuids = 624,
+        DesDalratraCustomization = 625,
+        DataFormCommand = 626,
+        DataFormXmlStyle = 627,
+        SerialTable = 628,
+        Operation = 629,
+        Guides = 630,
+        CompanyDepositsBill = 631
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -612,7 +648,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 594;
+        internal const int NewDatabaseTablesCount = 632;
 
         /// <summary>
         /// Creates the table at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -659,6 +695,15 @@ namespace Dalratra.Classes
                     ExcuteThis("ALTER TABLE [dbo].[" + Tbl + "] ADD [" + Col);
             }
         }
+
+        /// <summary>
+        /// The columns of a cheque screen's table (FrmCheque and the screens built on it): the card, its
+        /// posting and access level (FormDataEntry), and the fields of the form's own controls.
+        /// </summary>
+        private const string ChequeColumns = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [CardID] [int] NULL, [CardDate] [float] NULL, [CardImage] [image] NULL, "
+            + "[ChequeNum] [float] NULL, [BankName] {0}(255) NULL, [DueDate] [float] NULL, [InDate] [float] NULL, [CurCode] [nvarchar](50) NULL, "
+            + "[CurRate] [float] NULL, [CntrAccID] [nvarchar](50) NULL, [Accounts] [nvarchar](50) NULL, [ToID] [nvarchar](50) NULL, [CostID] [nvarchar](50) NULL, "
+            + "[discription] {0}(MAX) NULL, [Posted] [bit] NULL, [PostedAccessLevel] [int] NULL";
 
         private void DropTbl(TablesEnum Tbl)
         {
@@ -1517,8 +1562,8 @@ namespace Dalratra.Classes
                 case TablesEnum.CustomerBalc: // FrmEnumerateAgain
                     Cols = "[Book] {0}(255) NULL";
                     break;
-                case TablesEnum.CustumizeForms: // DesignForm
-                    Cols = "[FormName] {0}(255) NULL, [IsPrivatePrint] [float] NULL, [PrintTerm] {0}(255) NULL, [TreeNodeShow] {0}(255) NULL";
+                case TablesEnum.CustumizeForms: // DesignForm, FormDesigner (card layouts)
+                    Cols = "[FormName] {0}(255) NULL, [IsPrivatePrint] [float] NULL, [PrintTerm] {0}(255) NULL, [TreeNodeShow] {0}(255) NULL, [TypeCode] [int] NULL";
                     break;
                 case TablesEnum.DalratraRg_AccountReconciliation: // AccountReconciliation
                     Cols = "[BondGuide] [nvarchar](50) NULL, [CreditString] {0}(255) NULL, [Date] [datetime] NULL, [DebitString] {0}(255) NULL, [EntryNotes] {0}(255) NULL, "
@@ -2009,7 +2054,7 @@ namespace Dalratra.Classes
                     Cols = "[Method] {0}(255) NULL";
                     break;
                 case TablesEnum.MKT_AgentsWants: // AgentsWants
-                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [ROW_ID] [nvarchar](50) NULL";
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [ROW_ID] [nvarchar](50) NULL, [عنوان] {0}(255) NULL";
                     break;
                 case TablesEnum.mnudrs: // SalariesReport
                     Cols = "[AccountID] [int] NULL, [MainNumID] [int] NULL";
@@ -2390,11 +2435,12 @@ namespace Dalratra.Classes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [CostCenter] [nvarchar](50) NULL, [DoneIn] [float] NULL, [ImagePath] [image] NULL, "
                         + "[InDate] [float] NULL, [Notes] {0}(MAX) NULL, [Number] [float] NULL, [Store] [nvarchar](50) NULL, [ToStore] [nvarchar](50) NULL";
                     break;
-                case TablesEnum.Stores: // Warehouses
+                case TablesEnum.Stores: // Warehouses, XtrStoresGuide, POS (DatabaseVoids.OpenPOS)
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Arabic] {0}(255) NULL, [CloseClassCode] [nvarchar](50) NULL, [Code] {0}(255) NULL, "
                         + "[Custom_1] {0}(255) NULL, [FollowUp] {0}(255) NULL, [Id] {0}(255) NULL, [IsArchived] [float] NULL, [IsForReports] [float] NULL, "
                         + "[MainStore] [nvarchar](50) NULL, [NormalClassCode] [nvarchar](50) NULL, [NotActive] [bit] NULL, [Note] {0}(MAX) NULL, [Photo] [image] NULL, "
-                        + "[StM] {0}(255) NULL, [StoID] [int] NULL, [StoPar] {0}(255) NULL, [TradeClassCode] [nvarchar](50) NULL";
+                        + "[StM] {0}(255) NULL, [StoID] [int] NULL, [StoPar] {0}(255) NULL, [TradeClassCode] [nvarchar](50) NULL, [StoreType] [int] NULL, "
+                        + "[POSFullScreen] [bit] NULL, [StoreName] {0}(255) NULL, [StoreID] [nvarchar](50) NULL, [ProjectName] {0}(255) NULL";
                     break;
                 case TablesEnum.Students: // FrmCourseAttendanceView
                     Cols = "[AllowInHall] {0}(255) NULL, [CodeRecord] {0}(255) NULL, [CodeSusg] {0}(255) NULL";
@@ -2467,7 +2513,7 @@ namespace Dalratra.Classes
                     Cols = "[Ac_Code] {0}(255) NULL, [ac_latinName] {0}(255) NULL, [Ac_Name] {0}(255) NULL";
                     break;
                 case TablesEnum.Table_AgentsInterests: // AgentsInterests
-                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID())";
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [cID] [nvarchar](50) NULL, [cSecurityName] {0}(255) NULL";
                     break;
                 case TablesEnum.Tables: // FrmReIndexing, RestaurantView
                     Cols = "[CardGuide] [nvarchar](50) NULL, [Name] {0}(255) NULL, [TableNo] [int] NULL";
@@ -2780,6 +2826,122 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.IT: // cyclic inventory command (Voids)
                     Cols = "[CUS] {0}(255) NULL";
+                    break;
+                case TablesEnum.SHORTEXTS: // FrmShortCuts: typed texts, in the order its insert gives them
+                    Cols = "[TXT] {0}(MAX) NULL, [SHKEY] [int] NULL, [NEW] [int] NULL, [SE] [int] NULL";
+                    break;
+                case TablesEnum.ShClt: // FrmShortCuts: command keys, in the order its insert gives them (names LoadShortCuts reads)
+                    Cols = "[Command] {0}(255) NULL, [CurrentKey] [int] NULL, [action] [int] NULL, [RelatedObject] [int] NULL";
+                    break;
+                case TablesEnum.DtaCheques: // FrmPayCheque, FrmReceiptCheque (FrmCheque's fields)
+                case TablesEnum.DtaChqEndrs: // FrmEndorseCheque
+                case TablesEnum.DtaChqDpst: // FrmDepositCheque
+                case TablesEnum.DtaChqClct: // FrmDepositOfFeeCollection
+                case TablesEnum.DtaChqRet: // FrmReturnCheque
+                case TablesEnum.DtaChqEndrsRet: // FrmReturnEndorsementCheque
+                case TablesEnum.CheqURect: // FrmReturnReceivableCheque
+                    Cols = ChequeColumns;
+                    break;
+                case TablesEnum.CHEQUECTR: // FrmReturnPaiedCheque, FrmReturnReceivableCheque (the chosen cheque's accounts and bank)
+                    Cols = ChequeColumns + ", [ChequeID] [int] NULL, [ChequeNumber] {0}(255) NULL, [AccountID] [nvarchar](50) NULL, [BankAccountID] [nvarchar](50) NULL, "
+                        + "[CntrAccountID] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.__ChequeDetails: // FrmCheque: the extras grid (eGXtras) of a cheque
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [CardGuide] [nvarchar](50) NULL, [IDString] [float] NULL, [Bondpap] [float] NULL, [CntrAccount] [nvarchar](50) NULL, "
+                        + "[JsbDate] [float] NULL, [CurCode] [nvarchar](50) NULL, [CurRate] [float] NULL, [All_Num] [float] NULL, [Behind] [float] NULL, "
+                        + "[discription] {0}(MAX) NULL";
+                    break;
+                case TablesEnum.__ChequeEntries: // FrmCheque: the entry part (RTLFrm) of a cheque
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [CardGuide] [nvarchar](50) NULL, [CostID] [nvarchar](50) NULL, [Collected] [bit] NULL, [CollectDate] [float] NULL, "
+                        + "[discription] {0}(MAX) NULL, [Behind] [float] NULL, [Bondpap] [float] NULL, [CntrAccount] [nvarchar](50) NULL, [CurCode] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.__JournalPost: // FrmCheque.SetCheck: the journal line of a source cheque
+                    Cols = "[JsbIDNum] [nvarchar](50) NULL, [IDAcc] [nvarchar](50) NULL, [CurrancyE02nP03] [nvarchar](50) NULL, [EXchequeNum] [float] NULL, [EXchequeBnk] {0}(255) NULL, "
+                        + "[Behind] [float] NULL, [Behind_Currency] [float] NULL, [Jz_Notes_P001] {0}(MAX) NULL, [Jz_JsbDate_P001] [float] NULL, [Jz_EXCheqeD_P001] [float] NULL";
+                    break;
+                case TablesEnum.__EntryCheques: // FrmCheque: source cheques already used
+                    Cols = "[JsbIDNum] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.TbTerms: // FrmBillsTypes: payment terms (XtrDataCombo.LoadFromTable)
+                    Cols = "[TermCode] [int] NULL, [Term] {0}(255) NULL";
+                    break;
+                case TablesEnum.ORG_BonusRefinementTypes: // section cards (RET.SECTION): the bonus type of code 810
+                    Cols = "[CODE] [int] NULL, [_Internal] {0}(255) NULL";
+                    break;
+                case TablesEnum.SalaryMergeComponent: // salary slips and salary periods (HRStaticsTools BuildSalarySlip, GetSalariesPeriods), in the order its insert gives them
+                    Cols = "[ID] [nvarchar](50) NULL, [SalaryPeriod] [nvarchar](50) NULL, [Currency] [nvarchar](50) NULL, [Rate] [float] NULL, [Agent] [int] NULL, "
+                        + "[FDate] [int] NULL, [TDate] [int] NULL, [Balance] [float] NULL, [SalaryYears] {0}(255) NULL, [Notes] {0}(255) NULL, "
+                        + "[Bond] [nvarchar](50) NULL, [UserID] {0}(255) NULL, [GroupID] {0}(255) NULL";
+                    break;
+                case TablesEnum.HRJobDevices: // attendance import from a log file (HRStaticsTools.ImportLogFromType)
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [HRDvPath] {0}(MAX) NULL, [HRSparator] {0}(255) NULL, [HRDateFrmtn] {0}(255) NULL";
+                    break;
+                case TablesEnum.HRDevLogFields: // attendance import: a log file's fields by column (ID), for one device (hjf_Owner)
+                    Cols = "[ID] [int] NULL, [hjf_Owner] [int] NULL, [hjf_Field] {0}(255) NULL";
+                    break;
+                case TablesEnum.AttendanceLog: // attendance import and attendance reads (HRStaticsTools), in the order its insert gives them
+                    Cols = "[LgSource] [int] NULL, [LgAgent] [int] NULL, [LgTime] [float] NULL, [LgDevice] {0}(255) NULL";
+                    break;
+                case TablesEnum.System_Devices: // the program's devices (DefineHardware.GetDevices), read as a database opens
+                    Cols = "[ID] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [DeviceType] [int] NULL, [ConnectionType] [int] NULL, [ConnectionAddress] {0}(255) NULL, [ConnectionStatus] {0}(255) NULL, "
+                        + "[Device_Name] {0}(255) NULL, [Device_Description] {0}(255) NULL";
+                    break;
+                case TablesEnum.Sp_SupportTable: // marketing lists: FrmCallsTopics, FrmMediaTypes (ID is the list), FrmMediaManners
+                    Cols = "[ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [ID] [nvarchar](50) NULL, [Description] {0}(255) NULL, [Note] {0}(MAX) NULL, "
+                        + "[oMediaID] [nvarchar](50) NULL, [mnmNo] [float] NULL";
+                    break;
+                case TablesEnum.Maintenance_Receipts: // Receipt (service receipts)
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Number] [float] NULL, [Date] [float] NULL, [Customer] {0}(255) NULL, "
+                        + "[CustomerPhone] {0}(255) NULL, [Device] {0}(255) NULL, [Tp] [nvarchar](50) NULL, [Receiver] [nvarchar](50) NULL, [ReceiverName] {0}(255) NULL, "
+                        + "[CostLimit] [float] NULL, [Period] [float] NULL, [Amount] [float] NULL, [PayDate] [float] NULL, [Account] [nvarchar](50) NULL, "
+                        + "[Store] [nvarchar](50) NULL, [WithAttachment] [bit] NULL, [ReadyToDeliver] [bit] NULL, [Delivered] [bit] NULL, [Notes] {0}(MAX) NULL, "
+                        + "[Posted] [bit] NULL, [PostedAccessLevel] [int] NULL, [SecurityLevel] [int] NULL";
+                    break;
+                case TablesEnum.BNKACCOUNTS: // FrmReturnReceivableCheque: the bank of a cheque's bank account
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [BankName] {0}(255) NULL";
+                    break;
+                case TablesEnum.JOURNALDetail: // FrmReturnPaiedCheque: journal lines that return a cheque
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [ParentChequeID] [int] NULL";
+                    break;
+                case TablesEnum.BalanceBarcode: // FrmOptions: the parts of a scale barcode (DatabaseProperties.BalanceBarcodeProperties), in the order its insert gives them
+                    Cols = "[Name] {0}(255) NULL, [Start] [int] NULL, [Length] [int] NULL, [DecimalP] [int] NULL";
+                    break;
+                case TablesEnum.LanguageExceptions: // FrmOptions, translated fields (DatabaseValues.GetDatabaseLanguageExceptions)
+                    Cols = "[Source] {0}(255) NULL, [Field] {0}(255) NULL, [ExSource] [int] NULL";
+                    break;
+                case TablesEnum._FormCounrolsTabIndex: // every form's tab order and control keys (FormOperations: WithCustomTabOrder, the tab-order screen)
+                    Cols = "[FrmName] {0}(255) NULL, [TpID] [int] NULL, [cname] {0}(255) NULL, [tbOrder] [int] NULL, [TbStop] [bit] NULL, "
+                        + "[ShortCut] [int] NULL";
+                    break;
+                case TablesEnum.EntryGuids: // the entry screens' titles and types (DatabaseValues EntryName, EntryType), e.g. the cheque screens
+                    Cols = "[Guid] {0}(255) NULL, [Name] {0}(255) NULL, [Name1] {0}(255) NULL, [EntryType] [int] NULL";
+                    break;
+                case TablesEnum.DesDalratraCustomization: // every form's saved customisation (ExternalValues.GetExternalSaveCustomize: XtrForm, xGrid)
+                    Cols = "[CrForm] {0}(255) NULL, [CrName] {0}(255) NULL, [CrExtUsName] {0}(255) NULL, [CrUsGroup] {0}(255) NULL, [CrBrNo] [int] NULL, "
+                        + "[Objname] {0}(255) NULL, [DesignType] [int] NULL, [KeyValue2] {0}(255) NULL, [COLKEY] {0}(255) NULL, [PropName] {0}(255) NULL, "
+                        + "[Val] {0}(255) NULL";
+                    break;
+                case TablesEnum.DataFormCommand: // data forms' saved menu commands (DatabaseValues.GetFormMenuCommands)
+                    Cols = "[FormName] {0}(255) NULL, [FormNickName] {0}(255) NULL, [UserID] {0}(255) NULL, [DataFormCmd] {0}(MAX) NULL, [DataFormCmdIndex] [int] NULL";
+                    break;
+                case TablesEnum.DataFormXmlStyle: // data forms' saved style rule (DatabaseValues.3.cs)
+                    Cols = "[UserName] {0}(255) NULL, [FormName] {0}(255) NULL, [FormNickName] {0}(255) NULL, [Int1] [int] NULL, [Int2] [int] NULL, "
+                        + "[Int3] [int] NULL, [Int4] [int] NULL, [Int6] [int] NULL, [Text1] {0}(255) NULL, [Text2] {0}(255) NULL, "
+                        + "[Text3] {0}(255) NULL, [Text4] {0}(255) NULL, [Text5] {0}(255) NULL";
+                    break;
+                case TablesEnum.SerialTable: // custom balances setting of the account entry controls (CreditAccountLoc)
+                    Cols = "[Code] [int] NULL, [SerialNumber] [float] NULL";
+                    break;
+                case TablesEnum.Operation: // posted POS and touch POS bills (DatabaseValues.3.cs)
+                    Cols = "[Guide] [nvarchar](50) NULL, [UserId] {0}(255) NULL, [OperationsDate] [datetime] NULL, [BillGuid] [nvarchar](50) NULL, [Posted_] [bit] NULL, "
+                        + "[PostedUser] {0}(255) NULL, [PostedDate] [datetime] NULL";
+                    break;
+                case TablesEnum.Guides: // assets: the financial transactions guide (AssetsTools.FinancialTransactionsGuide), in the order its insert gives them
+                    Cols = "[ID] [nvarchar](50) NULL, [AUTOMATIC] [bit] NULL, [TRANSACTION_TYPE] [int] NULL, [Name] {0}(255) NULL, [LatinName] {0}(255) NULL, "
+                        + "[GUIDEDebit] {0}(255) NULL, [GUIDECredit] {0}(255) NULL";
+                    break;
+                case TablesEnum.CompanyDepositsBill: // the error log command (DatabaseVoids.6.cs)
+                    Cols = "[CID] [int] NULL, [CPID] [int] NULL";
                     break;
                 default:
                     return "";
