@@ -694,7 +694,8 @@ namespace Dalratra.Forms.Inherits
                 if (Cnd.Length > 0) Cnd += " and " + _condtition; else Cnd = " Where " + _condtition;
             }
            
-            return (int)SpFun.GetNumber("Select max(" + _idfld + ") from " + _tbl + Cnd, DataAccessingType.Scaler) + 1;
+            // The access-level conditions start with " and", so they follow a Where of their own.
+            return (int)SpFun.GetNumber("Select max(" + _idfld + ") from " + _tbl + (Cnd.StartsWith(" and") ? " Where 1=1" : "") + Cnd, DataAccessingType.Scaler) + 1;
 
         }
         private void SetCurrentRecord()
