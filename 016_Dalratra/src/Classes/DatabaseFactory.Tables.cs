@@ -7,7 +7,8 @@ namespace Dalratra.Classes
     /// index is built by BuildTableInNewDatabase and then filled by InsertValuesIntoNewDatabase under
     /// the same number. The member name is the table name the code's SQL uses. Members 532 to
     /// 580 name tables of older databases that the database update drops or relates; no table
-    /// is built for them. Members from 581 on are built again.
+    /// is built for them. Members from 581 on are built again; an index with no member builds
+    /// nothing.
     /// </summary>
     public enum TablesEnum
     {
@@ -605,42 +606,42 @@ namespace Dalratra.Classes
         Services = 591,
         MM = 592,
         IT = 593,
-        SHORTEXTS = 596,
-        ShClt = 597,
-        DtaCheques = 598,
-        DtaChqEndrs = 599,
-        DtaChqDpst = 600,
-        DtaChqClct = 601,
-        DtaChqRet = 602,
-        DtaChqEndrsRet = 603,
-        CheqURect = 604,
-        CHEQUECTR = 605,
-        __ChequeDetails = 606,
-        __ChequeEntries = 607,
-        __JournalPost = 608,
-        __EntryCheques = 609,
-        TbTerms = 610,
-        ORG_BonusRefinementTypes = 611,
-        SalaryMergeComponent = 612,
-        HRJobDevices = 613,
-        HRDevLogFields = 614,
-        AttendanceLog = 615,
-        System_Devices = 616,
-        Sp_SupportTable = 617,
-        Maintenance_Receipts = 618,
-        BNKACCOUNTS = 619,
-        JOURNALDetail = 620,
-        BalanceBarcode = 621,
-        LanguageExceptions = 622,
-        _FormCounrolsTabIndex = 623,
-        EntryGuids = 624,
-        DesDalratraCustomization = 625,
-        DataFormCommand = 626,
-        DataFormXmlStyle = 627,
-        SerialTable = 628,
-        Operation = 629,
-        Guides = 630,
-        CompanyDepositsBill = 631
+        SHORTEXTS = 610,
+        ShClt = 611,
+        DtaCheques = 612,
+        DtaChqEndrs = 613,
+        DtaChqDpst = 614,
+        DtaChqClct = 615,
+        DtaChqRet = 616,
+        DtaChqEndrsRet = 617,
+        CheqURect = 618,
+        CHEQUECTR = 619,
+        __ChequeDetails = 620,
+        __ChequeEntries = 621,
+        __JournalPost = 622,
+        __EntryCheques = 623,
+        TbTerms = 624,
+        ORG_BonusRefinementTypes = 625,
+        SalaryMergeComponent = 626,
+        HRJobDevices = 627,
+        HRDevLogFields = 628,
+        AttendanceLog = 629,
+        System_Devices = 630,
+        Sp_SupportTable = 631,
+        Maintenance_Receipts = 632,
+        BNKACCOUNTS = 633,
+        JOURNALDetail = 634,
+        BalanceBarcode = 635,
+        LanguageExceptions = 636,
+        _FormCounrolsTabIndex = 637,
+        EntryGuids = 638,
+        DesDalratraCustomization = 639,
+        DataFormCommand = 640,
+        DataFormXmlStyle = 641,
+        SerialTable = 642,
+        Operation = 643,
+        Guides = 644,
+        CompanyDepositsBill = 645
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -648,7 +649,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 632;
+        internal const int NewDatabaseTablesCount = 646;
 
         /// <summary>
         /// Creates the table at TblIndex unless the database already holds it. With WithDefaultRows,
