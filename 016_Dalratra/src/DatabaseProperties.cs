@@ -383,7 +383,7 @@ namespace Dalratra
                 if (item.StringValue.ToLowerInvariant() == loCmd) return item.BoolValue;
             }
             CurUsrCommands.Add(new StringAndBool(Cmd.Trim(), SpFun.GetBoolean(
-                "SELECT Deny FROM [" + ProgramDetails.CmdAdministrationName + "] " +
+                "SELECT [Deny] FROM [" + ProgramDetails.CmdAdministrationName + "] " +
             @" WHERE [" + ProgramDetails.PrvYGroupGuide + @"]='" + Statics.CurrentGroup + "' " +
                   @"AND [" + ProgramDetails.CmdAdmName + @"]='" + Cmd.Trim() + "'"
                 , DataAccessingType.Secured)));
@@ -1659,7 +1659,8 @@ namespace Dalratra
             get
             {
                 if (_rteFormat.Length == 0) _rteFormat = SpFun.GetString("Select [Value] FROM [" + ProgramDetails._OptionsCard + "] Where [Option]='RateFormat'", DataAccessingType.GoOn);
-                if (_rteFormat.Length == 0) _rteFormat = (@"f15");
+                // Fifteen decimals, written with the dot the options screen counts them after.
+                if (_rteFormat.Length == 0) _rteFormat = (@"0.000000000000000");
                 return _rteFormat;
             }
             set

@@ -18,12 +18,19 @@ namespace Dalratra.Classes
         #region On a named database
         public static double GetNumber(this string Qry, string DbName)
         {
-            return CNumber(GetObject(Qry, DbName, 0, false));
+            return CNumber(GetObject(Qry, OnDatabase(DbName), 0, false));
         }
 
         public static string GetString(this string Qry, string DbName)
         {
-            return CString(GetObject(Qry, DbName, 0, false));
+            return CString(GetObject(Qry, OnDatabase(DbName), 0, false));
+        }
+
+        /// <summary>The database to read on: callers that pass "true"/"false" in place of a name read the open database.</summary>
+        private static string OnDatabase(string DbName)
+        {
+            bool b;
+            return bool.TryParse(DbName, out b) ? Statics.DataConnection.Database : DbName;
         }
 
         public static string GetString(this string Qry, int TmOut)
@@ -31,20 +38,21 @@ namespace Dalratra.Classes
             return CString(GetObject(Qry, DataAccessingType.Direct, TmOut));
         }
 
+        /// <summary>The rows of the statement on a named database; an empty table when the read fails.</summary>
         public static DataTable GetTable(this string Qry, string DbName)
         {
             if (NoText(Qry)) return null;
             var tb = new DataTable();
             try
             {
-                using (var cn = new SqlConnection(DataFunctions.GetConnectionString(DbName)))
+                using (var cn = new SqlConnection(DataFunctions.GetConnectionString(OnDatabase(DbName))))
                 using (var ad = new SqlDataAdapter(Qry, cn))
                     ad.Fill(tb);
             }
             catch (Exception ex)
             {
                 DatabaseVoids.ShowError(ex, Qry);
-                return null;
+                return new DataTable();
             }
             return tb;
         }
@@ -66,7 +74,7 @@ namespace Dalratra.Classes
         {
             string f = CString(Fields).Trim();
             if (f.StartsWith("(") && f.EndsWith(")")) f = f.Substring(1, f.Length - 2);
-            string q = "INSERT INTO " + Bracket(Table) + " (" + f + ") VALUES (" + Values + ")";
+            string q = "INSERT INTO " + Bracket(Table) + " (" + f + ") VALUES (" + ValuesList(Values) + ")";
             int n = DataFunctions.ExcuteThis(q, 0);
             if (Log && n > 0) DatabaseVoids.AddEventToData("", q, 0, TableNo, "", "");
             return n;
@@ -75,7 +83,7 @@ namespace Dalratra.Classes
         /// <summary>Inserts one row into a table written with its field list ("Table (F1,F2)").</summary>
         public static int InsertValues(this string TableWithFields, string Values, bool Log)
         {
-            string q = "INSERT INTO " + TableWithFields + " VALUES (" + Values + ")";
+            string q = "INSERT INTO " + TableWithFields + " VALUES (" + ValuesList(Values) + ")";
             int n = DataFunctions.ExcuteThis(q, 0);
             if (Log && n > 0) DatabaseVoids.AddEventToData("", q, 0, 0, "", "");
             return n;
