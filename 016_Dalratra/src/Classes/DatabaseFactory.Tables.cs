@@ -608,6 +608,9 @@ namespace Dalratra.Classes
         Services = 591,
         MM = 592,
         IT = 593,
+        DataAthBillsView = 596,
+        ExpensesDistributionGuideVehicles = 597,
+        POFM = 598,
         SHORTEXTS = 610,
         ShClt = 611,
         DtaCheques = 612,
@@ -696,6 +699,13 @@ namespace Dalratra.Classes
         {
             switch (Tbl)
             {
+                // open database: the bills, bonds, note papers, services and manufacture bills a group may
+                // use (LoadBills … LoadServicesBills): each customised bill type (CustomizeOptions) with its
+                // type's row (comBillsTypes: the kind VType, the group benchmark as BGroup).
+                case TablesEnum.DataAthBillsView:
+                    return "SELECT O.[Guide], O.[Command], O.[eName], O.[cName], O.[mname], O.[pTies], O.[XTForm], O.[benchmark], O.[Public], "
+                        + "O.[cType], O.[tType], O.[nType], O.[gName], O.[GuideParent], T.[VType], T.[qname] AS [qnTypeGuide], T.[qtypesSelect], "
+                        + "T.[benchmark] AS [BGroup] FROM [dbo].[CustomizeOptions] O INNER JOIN [dbo].[comBillsTypes] T ON T.[qname] = O.[BillType]";
                 default:
                     return "";
             }
@@ -935,11 +945,12 @@ namespace Dalratra.Classes
                     Cols = "[SectorCode] {0}(255) NULL, [LanguageIndex] [int] NULL, [SectorName] {0}(255) NULL";
                     break;
                 case TablesEnum.CustomizeOptions: // open database
-                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [benchmark] [float] NULL, [BillType] [int] NULL, [cName] {0}(255) NULL, [Command] {0}(255) NULL, "
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [benchmark] [int] NULL, [BillType] [int] NULL, [cName] {0}(255) NULL, [Command] {0}(255) NULL, "
                         + "[eName] {0}(255) NULL, [Guide] [nvarchar](50) NULL, [mname] {0}(255) NULL, [OptionGuide] [nvarchar](50) NULL, [pTies] {0}(255) NULL, "
                         + "[Public] [float] NULL, [qname] [float] NULL, [qTypESelect] [float] NULL, [QuickCommand] [float] NULL, [ShowOnLoan] [float] NULL, "
-                        + "[VBill] {0}(255) NULL, [Visible] [float] NULL, [VType] {0}(255) NULL, [watfh] {0}(255) NULL, [XGroup] [float] NULL, "
-                        + "[XTForm] {0}(255) NULL";
+                        + "[VBill] {0}(255) NULL, [Visible] [float] NULL, [VType] {0}(255) NULL, [watfh] {0}(255) NULL, [XGroup] {0}(255) NULL, "
+                        + "[XTForm] [int] NULL, [XUser] {0}(255) NULL, [SPID] [int] NULL, [cType] [int] NULL, [tType] [int] NULL, "
+                        + "[nType] [int] NULL, [gName] {0}(255) NULL, [GuideParent] {0}(255) NULL, [BillKind] {0}(255) NULL, [GeneralButtonIcon] [image] NULL";
                     break;
                 case TablesEnum.CustomOptionsRelated: // open database
                     Cols = "[ID] [int] NULL, [OptionGuide] [nvarchar](50) NULL";
@@ -979,13 +990,13 @@ namespace Dalratra.Classes
                     Cols = "[_Action] {0}(255) NULL, [UserCode] {0}(255) NULL, [CompanyCode] {0}(255) NULL, [CompanyName] {0}(255) NULL, [UserWindowsName] {0}(255) NULL, "
                         + "[UserPassword] {0}(255) NULL, [UserWindowsDomain] {0}(255) NULL, [LogDate] [datetime] NULL";
                     break;
-                case TablesEnum.comQuickButtons: // open database
-                    Cols = "[benchmark] {0}(255) NULL, [XTForm] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [mname] {0}(255) NULL, "
-                        + "[watfh] {0}(255) NULL, [pTies] {0}(255) NULL, [UserName] {0}(255) NULL, [Guide] [nvarchar](50) NULL";
+                case TablesEnum.comQuickButtons: // open database: the quick commands, in one UNION with CustomizeOptions' seven columns (LoadQuickCommands), named as AddButton reads them
+                    Cols = "[tType] [int] NULL, [nType] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [GuideParent] {0}(255) NULL, "
+                        + "[UserName] {0}(255) NULL, [Guide] [nvarchar](50) NULL";
                     break;
-                case TablesEnum.QuickCommands: // open database
-                    Cols = "[benchmark] {0}(255) NULL, [XTForm] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [mname] {0}(255) NULL, "
-                        + "[watfh] {0}(255) NULL, [pTies] {0}(255) NULL";
+                case TablesEnum.QuickCommands: // open database: the quick commands, in one UNION with CustomizeOptions' seven columns (LoadQuickCommands), named as AddButton reads them
+                    Cols = "[tType] [int] NULL, [nType] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [GuideParent] {0}(255) NULL, "
+                        + "[UserName] {0}(255) NULL, [Guide] [nvarchar](50) NULL";
                     break;
                 case TablesEnum.CompanyAssets: // new database: default rows
                     Cols = "[AcCode] {0}(255) NULL, [AcName] {0}(255) NULL, [AcLatinName] {0}(255) NULL, [AccountType] [int] NULL";
@@ -1092,23 +1103,28 @@ namespace Dalratra.Classes
                     Cols = "[DataGroupID] [int] NULL, [GroupID] {0}(255) NULL";
                     break;
                 case TablesEnum.Workflows: // open database
-                    Cols = "[QuickCommand] [float] NULL, [Visible] [float] NULL";
+                    Cols = "[QuickCommand] [float] NULL, [Visible] [float] NULL, [XGroup] {0}(255) NULL, [Command] {0}(255) NULL, [mName] {0}(255) NULL, "
+                        + "[eName] {0}(255) NULL, [gName] {0}(255) NULL, [nType] [int] NULL, [tType] [int] NULL, [GuideParent] {0}(255) NULL";
                     break;
                 case TablesEnum.MessagesWeb: // open database
-                    Cols = "[benchmark] {0}(255) NULL, [command] {0}(255) NULL, [eName] {0}(255) NULL";
+                    Cols = "[benchmark] {0}(255) NULL, [command] {0}(255) NULL, [eName] {0}(255) NULL, [aName] {0}(255) NULL";
                     break;
                 case TablesEnum.CustomGeneralAdministration: // open database
-                    Cols = "[BASED] {0}(255) NULL, [showOnMainPage] [float] NULL";
+                    Cols = "[BASED] {0}(255) NULL, [showOnMainPage] [float] NULL, [XGroup] {0}(255) NULL, [mSql] {0}(MAX) NULL, [Command] {0}(255) NULL, "
+                        + "[eName] {0}(255) NULL, [mName] {0}(255) NULL, [gName] {0}(255) NULL, [nType] [int] NULL, [tType] [int] NULL, "
+                        + "[GuideParent] {0}(255) NULL";
                     break;
                 case TablesEnum.Contract: // new database: default rows
                     Cols = "[ContractCode] [bigint] NULL, [CustomerName] {0}(255) NULL, [ContractDate1] [float] NULL, [ContractDate2] [float] NULL, [ManagerEmp] {0}(255) NULL, "
                         + "[User1] {0}(255) NULL, [User2] {0}(255) NULL";
                     break;
                 case TablesEnum.RMLink: // open database
-                    Cols = "[mName] {0}(255) NULL, [nType] [int] NULL, [Visible] [float] NULL, [XTForm] [float] NULL, [XTGroup] {0}(255) NULL";
+                    Cols = "[mName] {0}(255) NULL, [nType] [int] NULL, [Visible] [float] NULL, [XTForm] [float] NULL, [XTGroup] {0}(255) NULL, "
+                        + "[vType] [int] NULL, [eName] {0}(255) NULL, [pTies] {0}(255) NULL";
                     break;
                 case TablesEnum.comBillsTypes: // open database
-                    Cols = "[benchmark] {0}(255) NULL, [Guide] [nvarchar](50) NULL, [qname] {0}(255) NULL, [qtypesSelect] {0}(255) NULL, [VType] {0}(255) NULL";
+                    Cols = "[benchmark] [int] NULL, [Guide] [nvarchar](50) NULL, [qname] [int] NULL, [qtypesSelect] [int] NULL, [VType] {0}(255) NULL, "
+                        + "[XGroup] {0}(255) NULL";
                     break;
                 case TablesEnum._BuilderGuide: // ReportBuilder
                     Cols = "[GuideID] [int] NULL";
@@ -2979,6 +2995,12 @@ namespace Dalratra.Classes
                 case TablesEnum.Guides: // assets: the financial transactions guide (AssetsTools.FinancialTransactionsGuide), in the order its insert gives them
                     Cols = "[ID] [nvarchar](50) NULL, [AUTOMATIC] [bit] NULL, [TRANSACTION_TYPE] [int] NULL, [Name] {0}(255) NULL, [LatinName] {0}(255) NULL, "
                         + "[GUIDEDebit] {0}(255) NULL, [GUIDECredit] {0}(255) NULL";
+                    break;
+                case TablesEnum.ExpensesDistributionGuideVehicles: // open database: the expenses distribution buttons (LoadExpensesDistribution)
+                    Cols = "[eName] {0}(255) NULL, [cName] {0}(255) NULL, [pTies] {0}(255) NULL";
+                    break;
+                case TablesEnum.POFM: // the main page (Command/ExitALL, DatabaseVoids.6.cs): its desktop picture
+                    Cols = "[DesktopPic] [image] NULL";
                     break;
                 case TablesEnum.CompanyDepositsBill: // the error log command (DatabaseVoids.6.cs)
                     Cols = "[CID] [int] NULL, [CPID] [int] NULL";
