@@ -1170,7 +1170,7 @@ namespace Dalratra.Classes {
         public static void LoadCustomizeForms() {
             Program.MainForm.GrCustomize.Controls.Clear();
 
-            DataTable Dt = SpFun.GetTable("SELECT Command,eName,cName,XTForm,benchmark FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE ((QuickCommand = 0) AND (Visible = 1)" +
+            DataTable Dt = SpFun.GetTable("SELECT Command,eName,cName,XTForm,benchmark,tType,gName,GuideParent FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE ((QuickCommand = 0) AND (Visible = 1)" +
                 (DatabaseProperties.GeneralProperties.GetBoolean("EnableNotePaperAll") ? "" : (" AND (XGroup = '" + SqlText(Statics.CurrentUser) + "')")) + ")", DataAccessingType.Server);
             if (Dt == null) return;
             DataView Dv = new DataView(Dt);
