@@ -208,9 +208,9 @@ namespace Dalratra.Classes.Database
                 if( SpFun.GetNumber( "SELECT COUNT(*) FROM NumberOptions WHERE KeyOption = '" + SqlText( OpName ) + "' AND UserID = '" + SqlText( Statics.CurrentUser ) + "'", DataAccessingType.DatabaseWithSimpleType ) > 0 )
                     DataFunctions.ExcuteThis( "UPDATE NumberOptions SET " + Fld + " = " + System.Convert.ToDouble( Vlu ).ToString() + " WHERE KeyOption = '" + SqlText( OpName ) + "' AND UserID = '" + SqlText( Statics.CurrentUser ) + "'" );
                 else
-                    DataFunctions.ExcuteThis( "INSERT INTO NumberOptions ( " + Fld + ", KeyOption, UserID ) VALUES( " + System.Convert.ToDouble( Vlu ).ToString() + ",'" + SqlText( OpName ) + "', " + Statics.CurrentUser + ")" );
+                    DataFunctions.ExcuteThis( "INSERT INTO NumberOptions ( " + Fld + ", KeyOption, UserID ) VALUES( " + System.Convert.ToDouble( Vlu ).ToString() + ",'" + SqlText( OpName ) + "', '" + SqlText( Statics.CurrentUser ) + "')" );
             }
-            else if( DeleteIf0 ) DataFunctions.ExcuteThis( "DELETE * FROM NumberOptions WHERE KeyOption = '" + SqlText( OpName ) + "' AND UserID = '" + SqlText( Statics.CurrentUser ) + "'" );
+            else if( DeleteIf0 ) DataFunctions.ExcuteThis( "DELETE FROM NumberOptions WHERE KeyOption = '" + SqlText( OpName ) + "' AND UserID = '" + SqlText( Statics.CurrentUser ) + "'" );
         }
 
         #endregion
@@ -231,7 +231,7 @@ namespace Dalratra.Classes.Database
                 if( _currenctUserData == null )
                 {
                     _currenctUserData = new TowStringsValueCollection();
-                    TBReader rd = SpFun.GetTBReader( "SELECT * FROM USERS WHERE UserId = " + Statics.CurrentUser + "", DataAccessingType.DatabaseWithSimpleType);
+                    TBReader rd = SpFun.GetTBReader( "SELECT * FROM USERS WHERE UserId = '" + UserProperties.SqlText( Statics.CurrentUser ) + "'", DataAccessingType.DatabaseWithSimpleType);
                     if( rd.Read() )
                     {
                         foreach( string key in rd.ColumnsNames )
