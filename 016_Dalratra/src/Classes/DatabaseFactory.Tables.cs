@@ -706,6 +706,10 @@ namespace Dalratra.Classes
                     return "SELECT O.[Guide], O.[Command], O.[eName], O.[cName], O.[mname], O.[pTies], O.[XTForm], O.[benchmark], O.[Public], "
                         + "O.[cType], O.[tType], O.[nType], O.[gName], O.[GuideParent], T.[VType], T.[qname] AS [qnTypeGuide], T.[qtypesSelect], "
                         + "T.[benchmark] AS [BGroup] FROM [dbo].[CustomizeOptions] O INNER JOIN [dbo].[comBillsTypes] T ON T.[qname] = O.[BillType]";
+                // the users as DatabaseProperties reads them (CurrentUserName, CurrentUserColor) by their
+                // code: the user name that signs in (FrmLogIn) and the remarks the users screen saves.
+                case TablesEnum._UserLevel:
+                    return "SELECT [UserName] AS [FldCode], [UserName] AS [PriceLevelName], [Notes] AS [FldRemarks] FROM [dbo].[Users]";
                 default:
                     return "";
             }
@@ -919,9 +923,6 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum._StoreMaterial: // open database
                     Cols = "[MtrlPrice] [float] NULL";
-                    break;
-                case TablesEnum._UserLevel: // open database
-                    Cols = "[FldCode] {0}(255) NULL, [PriceLevelName] {0}(255) NULL, [FldRemarks] {0}(MAX) NULL";
                     break;
                 case TablesEnum.CmdAdministrationName: // open database
                     Cols = "[Command] {0}(255) NULL, [PrvYGroupGuide] [nvarchar](50) NULL, [Deny] [bit] NULL";
