@@ -345,7 +345,7 @@ namespace Dalratra.Controls.EnterDataXtra {
             TextChanged += new EventHandler(XtrSearchData_TextChanged);
             LostFocus += new EventHandler(XtrSearchData_LostFocus);
             KeyDown += new KeyEventHandler(XtrSearchData_KeyDown);
-            ContextPopupMenu = (ObdavoRibbonContexMenu)Statics.PublicTools["QuickMenu"];
+            ContextPopupMenu = (ObdavoRibbonContexMenu)Statics.PublicTools["TxtCtxMenuForpublicTools"];
             GotFocus += new EventHandler(XtrSearchData_GotFocus);
             LocationChanged += new EventHandler(XtrSearchData_LocationChanged);
             ParentChanged += new EventHandler(XtrSearchData_ParentChanged);
