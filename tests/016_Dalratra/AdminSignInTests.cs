@@ -7,13 +7,16 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
 using ConnectionDetails = Dalratra::Dalratra.Classes.ConnectionDetails;
+using ControlsLibraries = Dalratra::Dalratra.Controls.ControlsLibraries;
 using DatabaseOperations = Dalratra::Dalratra.Classes.DatabaseOperations;
+using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FormDataEntryXtra = Dalratra::Dalratra.Forms.InheritsXtra.FormDataEntryXtra;
 using FormNewDatabase = Dalratra::Dalratra.Forms.Tools.FormNewDatabase;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmLogIn = Dalratra::Dalratra.Forms.Tools.FrmLogIn;
 using FrmMain = Dalratra::Dalratra.FrmMain;
+using LockWindow = Dalratra::Dalratra.Controls.Forms.LockWindow;
 using Program = Dalratra::Dalratra.Program;
 using ProgramLanguage = Dalratra::Dalratra.Classes.ProgramLanguage;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
@@ -24,8 +27,8 @@ using XtrButton = Dalratra::Dalratra.Controls.XtraControls.XtrRibbon.XtrButton;
 namespace Tests.Dalratra
 {
     // The administrator the new-database wizard names, on the SQL Server stand-in: signing in again
-    // (DatabaseOperations.CheckAndOpen → FrmLogIn) in the administrators' group, and a card's buttons
-    // joined by Voids.PrepareForLanguage.
+    // (DatabaseOperations.CheckAndOpen → FrmLogIn) in the administrators' group, the ribbon's tabs
+    // after the open, the lock window, and a card's buttons joined by Voids.PrepareForLanguage.
     [Collection("Dalratra program")]
     public class AdminSignInTests : IClassFixture<Tests.SqlServer.StandIn>
     {
@@ -58,6 +61,7 @@ namespace Tests.Dalratra
             {
                 Statics.ProgramType = global::StaticClasses.TypeProgram.Xtra;
                 ShippedLanguages.Load();
+                ControlsLibraries.AddSearchContextMenuToPublicTools();   // as LoadProgram's PreparePublicTools
                 Program.DatabaseOpened += (s, e) => { };
                 Program.DatabaseClosed += (s, e) => { };
                 Program.MainForm = new FrmMain();
@@ -144,6 +148,50 @@ namespace Tests.Dalratra
                 Card.BtnClose.PerformClick();
                 Pump(0.5);
                 Assert.True(Card.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void OpeningTheDatabaseShowsTheTabsTheAdministratorMayUse()
+        {
+            OnReopenedNewDatabase((Db, Opened) =>
+            {
+                Program.MainForm.Show();
+                Pump(0.5);
+                Assert.True(Program.MainForm.RbBills.Visible);
+                Assert.True(Program.MainForm.RbMain.TabPages.Count(t => t.Visible) > 1);
+                Program.MainForm.Hide();
+            });
+        }
+
+        [Fact]
+        public void TheAdministratorLocksTheProgramAndUnlocksItWithThePassword()
+        {
+            OnReopenedNewDatabase((Db, Opened) =>
+            {
+                Assert.Equal("manager", DatabaseProperties.CurrentUserName);
+                LockWindow Lock = null;
+                var Unlock = new Timer { Interval = 300 };
+                Unlock.Tick += (s, e) =>
+                {
+                    Lock = Application.OpenForms.OfType<LockWindow>().FirstOrDefault(f => f.Visible);
+                    if (Lock == null || Application.OpenForms.OfType<FrmLogIn>().Any(f => f.Visible)) return;
+                    if (Unlock.Tag != null)   // the sign-in was refused: the window stays locked; let it go
+                    {
+                        typeof(LockWindow).GetField("Allowclose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Lock, true);
+                        Lock.Close();
+                        return;
+                    }
+                    Unlock.Tag = true;
+                    Control Bt = All(Lock).First(c => c.Name == "BtUnlock");
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Bt, new object[] { EventArgs.Empty });
+                };
+                Unlock.Start();
+                DatabaseVoids.RunCommand("Command/LockWindow");
+                Unlock.Stop();
+                Assert.NotNull(Lock);
+                Assert.True(Program.MainForm.Visible);
+                Program.MainForm.Hide();
             });
         }
     }
