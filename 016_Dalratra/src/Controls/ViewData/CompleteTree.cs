@@ -133,7 +133,7 @@ namespace Dalratra.Controls.ViewData
         {
             if (mNd.ImageIndex == 0)
             {
-                Dv.RowFilter = _saveCardField + "=" + mNd.Name + ";";
+                Dv.RowFilter = _saveCardField + "=" + mNd.Name;
                 mNd.Checked = Dv.ToTable().Rows.Count > 0;
                 LoadNode(mNd);
                 foreach (TreeNode Nd in mNd.Nodes)
@@ -146,7 +146,7 @@ namespace Dalratra.Controls.ViewData
             }
             else
             {
-                SlvDv.RowFilter = _slavesaveCardField + "=" + mNd.Name + ";";
+                SlvDv.RowFilter = _slavesaveCardField + "=" + mNd.Name;
                 mNd.Checked = SlvDv.ToTable().Rows.Count > 0;
 
             }
@@ -328,8 +328,8 @@ namespace Dalratra.Controls.ViewData
         public void LoadAllNodes()
         {
             Nodes.Clear();
-            Dalratra.Classes.TBReader Rd = Dalratra.Classes.SpFun.GetTBReader("Select * from " + _table + " " + MainOrderBy + "", Dalratra.DataAccessingType.Online);
-            LoadAllNodes(null, Rd, Rd.GetTable(_mainFld + "=0;"));
+            Dalratra.Classes.TBReader Rd = Dalratra.Classes.SpFun.GetTBReader("Select * from " + _table + " ORDER BY " + MainOrderBy + "", Dalratra.DataAccessingType.Online);
+            LoadAllNodes(null, Rd, Rd.GetTable(_mainFld + "=0"));
             if(Nodes.Count>0) this.SelectedNode = this.Nodes[0];
         }
 
@@ -352,7 +352,7 @@ namespace Dalratra.Controls.ViewData
                     Nodes.Add(ND);
                 else
                     mNd.Nodes.Add(ND);
-                LoadAllNodes(ND, Rd, Rd.GetTable(_mainFld + "=" + Dalratra.Classes.SpFun.CString(Rw[_cardGuide]) + ";"));
+                LoadAllNodes(ND, Rd, Rd.GetTable(_mainFld + "=" + Dalratra.Classes.SpFun.CString(Rw[_cardGuide])));
             }
 
             if (mNd != null && WithSlave)
@@ -371,7 +371,7 @@ namespace Dalratra.Controls.ViewData
         {
             Nodes.Clear();
             if (Dalratra.Classes.SpFun.NoText(_table)) return;
-            DataTable Dt =SpFun.GetTable("Select * from " + _table + " where " + _mainFld + "=0 " + MainOrderBy);
+            DataTable Dt =SpFun.GetTable("Select * from " + _table + " where " + _mainFld + "=0 ORDER BY " + MainOrderBy);
 
             foreach (DataRow Rw in Dt.Rows)
             {
@@ -397,7 +397,7 @@ namespace Dalratra.Controls.ViewData
         {
             get
             {
-                if (mDt == null) mDt=SpFun.GetTable("Select * from " + _table + " " + TreeOrderBy);
+                if (mDt == null) mDt=SpFun.GetTable("Select * from " + _table + " ORDER BY " + TreeOrderBy);
                 return mDt;
             }
         }
@@ -409,7 +409,7 @@ namespace Dalratra.Controls.ViewData
             if (FDt.Columns.Count < 1) return;
             DataView Dv = new DataView(FDt);
             if(Dv.Table.Columns.IndexOf(_mainFld)<0) return ;
-            Dv.RowFilter = _mainFld + "=" + mNd.Name + ";";
+            Dv.RowFilter = _mainFld + "=" + mNd.Name;
             foreach (DataRow Rw in Dv.ToTable().Rows)
             {
                 TreeNode Nd = new TreeNode();
@@ -435,7 +435,7 @@ namespace Dalratra.Controls.ViewData
         void LoadNodeSlave(TreeNode mNd)
         {
 
-            DataTable Dt = SpFun.GetTable("Select * from " + _slaveTbl + " where " + _slaveMainFld + "=" + mNd.Name + " " + TreeOrderBy);
+            DataTable Dt = SpFun.GetTable("Select * from " + _slaveTbl + " where " + _slaveMainFld + "=" + mNd.Name + " ORDER BY " + TreeOrderBy);
 
             foreach (DataRow Rw in Dt.Rows)
             {
