@@ -611,6 +611,9 @@ namespace Dalratra.Classes
         DataAthBillsView = 596,
         ExpensesDistributionGuideVehicles = 597,
         POFM = 598,
+        MainAttendance = 599,
+        FullAttendanceTypesHR = 600,
+        Itm_GroupsAccounts = 601,
         SHORTEXTS = 610,
         ShClt = 611,
         DtaCheques = 612,
@@ -3002,6 +3005,17 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.POFM: // the main page (Command/ExitALL, DatabaseVoids.6.cs): its desktop picture
                     Cols = "[DesktopPic] [image] NULL";
+                    break;
+                // The trees (CompleteTree) of three screens: each row's id, the id of its parent (0 at the
+                // top), its caption(s) and the order column (Sort, the tree's default), as the screens set them.
+                case TablesEnum.MainAttendance: // AttendanceAdministration
+                    Cols = "[CardGuide] [int] NULL, [Fld3419] [int] NULL, [Fld224] {0}(255) NULL, [Sort] [int] NULL";
+                    break;
+                case TablesEnum.FullAttendanceTypesHR: // FullAttendanceTypes
+                    Cols = "[0] [int] NULL, [Guide] [int] NULL, [MainTitle] {0}(255) NULL, [Sort] [int] NULL";
+                    break;
+                case TablesEnum.Itm_GroupsAccounts: // PointOfSaleManagment
+                    Cols = "[#] [int] NULL, [CardNo] [int] NULL, [Co_] {0}(255) NULL, [CoName1] {0}(255) NULL, [Sort] [int] NULL";
                     break;
                 case TablesEnum.CompanyDepositsBill: // the error log command (DatabaseVoids.6.cs)
                     Cols = "[CID] [int] NULL, [CPID] [int] NULL";
