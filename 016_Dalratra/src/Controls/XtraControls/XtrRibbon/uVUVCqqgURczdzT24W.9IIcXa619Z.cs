@@ -131,9 +131,11 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
                     }
                     break;
                 default:
-                    // Other commands require the containing form to be a DataForm, or the cast
-                    // throws InvalidCastException.
-                    Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.RunFormCommand((Dalratra.Forms.InheritsXtra.DataForm)(this.FindForm()), _cmnd);
+                    // Other commands run on the containing DataForm; on any other form (the error
+                    // box, dialogs) the close command closes it, as Exit does.
+                    var Frm = this.FindForm() as Dalratra.Forms.InheritsXtra.DataForm;
+                    if (Frm != null) Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.RunFormCommand(Frm, _cmnd);
+                    else if (_cmnd == FormCommand.CloseForm) this.FindForm().Close();
                     break;
             }
         }
