@@ -1434,7 +1434,7 @@ namespace Dalratra.Classes {
 
         public static void LoadPOS() {
             DataTable Dt;
-            if (Statics.IsAdminGroup) Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND (BillType IN" +
+            if (Statics.IsAdminGroup) Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND ((BillType IN" +
                 "(SELECT qname FROM dbo.comBillsTypes WITH (NOLOCK) WHERE (qname IN (10,11)) " + (DatabaseProperties.GeneralProperties.GetBoolean("EnableNotePaperAll") ? "" : (" AND (XGroup = '" + SqlText(Statics.CurrentUser) + "')")) + ")) OR (vType = 'cgpk'))",
                 DataAccessingType.Server);
             else Dt = SpFun.GetTable("SELECT * FROM dbo.CustomizeOptions WITH (NOLOCK) WHERE (QuickCommand = 0) AND (Visible = 1) AND (BillType IN" +
