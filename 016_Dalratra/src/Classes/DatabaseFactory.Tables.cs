@@ -5,7 +5,7 @@ namespace Dalratra.Classes
     /// <summary>
     /// The tables a new company database gets, by the index BuildTablesInNewDatabase walks: each
     /// index is built by BuildTableInNewDatabase and then filled by InsertValuesIntoNewDatabase under
-    /// the same number. The member name is the table name the code's SQL uses. Members 532 to
+    /// the same number. The member name is the table (or view, where ViewSelect gives its text) name the code's SQL uses. Members 532 to
     /// 580 name tables of older databases that the database update drops or relates; no table
     /// is built for them. Members from 581 on are built again; an index with no member builds
     /// nothing.
@@ -608,6 +608,12 @@ namespace Dalratra.Classes
         Services = 591,
         MM = 592,
         IT = 593,
+        DataAthBillsView = 596,
+        ExpensesDistributionGuideVehicles = 597,
+        POFM = 598,
+        MainAttendance = 599,
+        FullAttendanceTypesHR = 600,
+        Itm_GroupsAccounts = 601,
         SHORTEXTS = 610,
         ShClt = 611,
         DtaCheques = 612,
@@ -654,15 +660,21 @@ namespace Dalratra.Classes
         internal const int NewDatabaseTablesCount = 646;
 
         /// <summary>
-        /// Creates the table at TblIndex unless the database already holds it. With WithDefaultRows,
+        /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
         /// the tables whose default rows (InsertValuesIntoNewDatabase) update a row rather than add
         /// one get that row here; a finance-cycle copy passes false and brings its own rows.
         /// </summary>
         private void BuildTableInNewDatabase(int TblIndex, bool WithDefaultRows)
         {
+            string Tbl = ((TablesEnum)TblIndex).ToString();
+            string View = ViewSelect((TablesEnum)TblIndex);
+            if (View.Length > 0)
+            {
+                if (!ViewExists(Tbl)) ExcuteThis("CREATE VIEW [dbo].[" + Tbl + "] AS " + View);
+                return;
+            }
             string Cols = TableColumns((TablesEnum)TblIndex);
             if (Cols.Length == 0) return;
-            string Tbl = ((TablesEnum)TblIndex).ToString();
             if (TableExsit(Tbl)) return;
             ExcuteThis("CREATE TABLE [dbo].[" + Tbl + "] (" + Cols + ")");
             if (!WithDefaultRows) return;
@@ -679,6 +691,39 @@ namespace Dalratra.Classes
                 case TablesEnum.Users:
                     ExcuteThis("INSERT INTO [dbo].[Users] ([UserCode], [UserName], [LoginDate]) VALUES (N'admin', N'admin', GETDATE())");
                     break;
+            }
+        }
+
+        /// <summary>
+        /// The SELECT a view of the new database is created AS, "" for an index that is no view. A view
+        /// takes its index after the tables it reads, so they are there when it is created.
+        /// </summary>
+        private static string ViewSelect(TablesEnum Tbl)
+        {
+            switch (Tbl)
+            {
+                // open database: the bills, bonds, note papers, services and manufacture bills a group may
+                // use (LoadBills … LoadServicesBills): each customised bill type (CustomizeOptions) with its
+                // type's row (comBillsTypes: the kind VType, the group benchmark as BGroup).
+                case TablesEnum.DataAthBillsView:
+                    return "SELECT O.[Guide], O.[Command], O.[eName], O.[cName], O.[mname], O.[pTies], O.[XTForm], O.[benchmark], O.[Public], "
+                        + "O.[cType], O.[tType], O.[nType], O.[gName], O.[GuideParent], T.[VType], T.[qname] AS [qnTypeGuide], T.[qtypesSelect], "
+                        + "T.[benchmark] AS [BGroup] FROM [dbo].[CustomizeOptions] O INNER JOIN [dbo].[comBillsTypes] T ON T.[qname] = O.[BillType]";
+                // the users as DatabaseProperties reads them (CurrentUserName, CurrentUserColor) by their
+                // code: the user name that signs in (FrmLogIn) and the remarks the users screen saves.
+                case TablesEnum._UserLevel:
+                    return "SELECT [UserName] AS [FldCode], [UserName] AS [PriceLevelName], [Notes] AS [FldRemarks] FROM [dbo].[Users]";
+                default:
+                    return "";
+            }
+        }
+
+        private bool ViewExists(string Name)
+        {
+            using (var Cm = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM sys.views WHERE name = @Name", DatabaseConnection))
+            {
+                Cm.Parameters.AddWithValue("@Name", Name);
+                return Convert.ToInt32(Cm.ExecuteScalar()) > 0;
             }
         }
 
@@ -882,9 +927,6 @@ namespace Dalratra.Classes
                 case TablesEnum._StoreMaterial: // open database
                     Cols = "[MtrlPrice] [float] NULL";
                     break;
-                case TablesEnum._UserLevel: // open database
-                    Cols = "[FldCode] {0}(255) NULL, [PriceLevelName] {0}(255) NULL, [FldRemarks] {0}(MAX) NULL";
-                    break;
                 case TablesEnum.CmdAdministrationName: // open database
                     Cols = "[Command] {0}(255) NULL, [PrvYGroupGuide] [nvarchar](50) NULL, [Deny] [bit] NULL";
                     break;
@@ -907,11 +949,12 @@ namespace Dalratra.Classes
                     Cols = "[SectorCode] {0}(255) NULL, [LanguageIndex] [int] NULL, [SectorName] {0}(255) NULL";
                     break;
                 case TablesEnum.CustomizeOptions: // open database
-                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [benchmark] [float] NULL, [BillType] [int] NULL, [cName] {0}(255) NULL, [Command] {0}(255) NULL, "
+                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [benchmark] [int] NULL, [BillType] [int] NULL, [cName] {0}(255) NULL, [Command] {0}(255) NULL, "
                         + "[eName] {0}(255) NULL, [Guide] [nvarchar](50) NULL, [mname] {0}(255) NULL, [OptionGuide] [nvarchar](50) NULL, [pTies] {0}(255) NULL, "
                         + "[Public] [float] NULL, [qname] [float] NULL, [qTypESelect] [float] NULL, [QuickCommand] [float] NULL, [ShowOnLoan] [float] NULL, "
-                        + "[VBill] {0}(255) NULL, [Visible] [float] NULL, [VType] {0}(255) NULL, [watfh] {0}(255) NULL, [XGroup] [float] NULL, "
-                        + "[XTForm] {0}(255) NULL";
+                        + "[VBill] {0}(255) NULL, [Visible] [float] NULL, [VType] {0}(255) NULL, [watfh] {0}(255) NULL, [XGroup] {0}(255) NULL, "
+                        + "[XTForm] [int] NULL, [XUser] {0}(255) NULL, [SPID] [int] NULL, [cType] [int] NULL, [tType] [int] NULL, "
+                        + "[nType] [int] NULL, [gName] {0}(255) NULL, [GuideParent] {0}(255) NULL, [BillKind] {0}(255) NULL, [GeneralButtonIcon] [image] NULL";
                     break;
                 case TablesEnum.CustomOptionsRelated: // open database
                     Cols = "[ID] [int] NULL, [OptionGuide] [nvarchar](50) NULL";
@@ -951,13 +994,13 @@ namespace Dalratra.Classes
                     Cols = "[_Action] {0}(255) NULL, [UserCode] {0}(255) NULL, [CompanyCode] {0}(255) NULL, [CompanyName] {0}(255) NULL, [UserWindowsName] {0}(255) NULL, "
                         + "[UserPassword] {0}(255) NULL, [UserWindowsDomain] {0}(255) NULL, [LogDate] [datetime] NULL";
                     break;
-                case TablesEnum.comQuickButtons: // open database
-                    Cols = "[benchmark] {0}(255) NULL, [XTForm] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [mname] {0}(255) NULL, "
-                        + "[watfh] {0}(255) NULL, [pTies] {0}(255) NULL, [UserName] {0}(255) NULL, [Guide] [nvarchar](50) NULL";
+                case TablesEnum.comQuickButtons: // open database: the quick commands, in one UNION with CustomizeOptions' seven columns (LoadQuickCommands), named as AddButton reads them
+                    Cols = "[tType] [int] NULL, [nType] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [GuideParent] {0}(255) NULL, "
+                        + "[UserName] {0}(255) NULL, [Guide] [nvarchar](50) NULL";
                     break;
-                case TablesEnum.QuickCommands: // open database
-                    Cols = "[benchmark] {0}(255) NULL, [XTForm] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [mname] {0}(255) NULL, "
-                        + "[watfh] {0}(255) NULL, [pTies] {0}(255) NULL";
+                case TablesEnum.QuickCommands: // open database: the quick commands, in one UNION with CustomizeOptions' seven columns (LoadQuickCommands), named as AddButton reads them
+                    Cols = "[tType] [int] NULL, [nType] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [GuideParent] {0}(255) NULL, "
+                        + "[UserName] {0}(255) NULL, [Guide] [nvarchar](50) NULL";
                     break;
                 case TablesEnum.CompanyAssets: // new database: default rows
                     Cols = "[AcCode] {0}(255) NULL, [AcName] {0}(255) NULL, [AcLatinName] {0}(255) NULL, [AccountType] [int] NULL";
@@ -1064,23 +1107,28 @@ namespace Dalratra.Classes
                     Cols = "[DataGroupID] [int] NULL, [GroupID] {0}(255) NULL";
                     break;
                 case TablesEnum.Workflows: // open database
-                    Cols = "[QuickCommand] [float] NULL, [Visible] [float] NULL";
+                    Cols = "[QuickCommand] [float] NULL, [Visible] [float] NULL, [XGroup] {0}(255) NULL, [Command] {0}(255) NULL, [mName] {0}(255) NULL, "
+                        + "[eName] {0}(255) NULL, [gName] {0}(255) NULL, [nType] [int] NULL, [tType] [int] NULL, [GuideParent] {0}(255) NULL";
                     break;
                 case TablesEnum.MessagesWeb: // open database
-                    Cols = "[benchmark] {0}(255) NULL, [command] {0}(255) NULL, [eName] {0}(255) NULL";
+                    Cols = "[benchmark] {0}(255) NULL, [command] {0}(255) NULL, [eName] {0}(255) NULL, [aName] {0}(255) NULL";
                     break;
                 case TablesEnum.CustomGeneralAdministration: // open database
-                    Cols = "[BASED] {0}(255) NULL, [showOnMainPage] [float] NULL";
+                    Cols = "[BASED] {0}(255) NULL, [showOnMainPage] [float] NULL, [XGroup] {0}(255) NULL, [mSql] {0}(MAX) NULL, [Command] {0}(255) NULL, "
+                        + "[eName] {0}(255) NULL, [mName] {0}(255) NULL, [gName] {0}(255) NULL, [nType] [int] NULL, [tType] [int] NULL, "
+                        + "[GuideParent] {0}(255) NULL";
                     break;
                 case TablesEnum.Contract: // new database: default rows
                     Cols = "[ContractCode] [bigint] NULL, [CustomerName] {0}(255) NULL, [ContractDate1] [float] NULL, [ContractDate2] [float] NULL, [ManagerEmp] {0}(255) NULL, "
                         + "[User1] {0}(255) NULL, [User2] {0}(255) NULL";
                     break;
                 case TablesEnum.RMLink: // open database
-                    Cols = "[mName] {0}(255) NULL, [nType] [int] NULL, [Visible] [float] NULL, [XTForm] [float] NULL, [XTGroup] {0}(255) NULL";
+                    Cols = "[mName] {0}(255) NULL, [nType] [int] NULL, [Visible] [float] NULL, [XTForm] [float] NULL, [XTGroup] {0}(255) NULL, "
+                        + "[vType] [int] NULL, [eName] {0}(255) NULL, [pTies] {0}(255) NULL";
                     break;
                 case TablesEnum.comBillsTypes: // open database
-                    Cols = "[benchmark] {0}(255) NULL, [Guide] [nvarchar](50) NULL, [qname] {0}(255) NULL, [qtypesSelect] {0}(255) NULL, [VType] {0}(255) NULL";
+                    Cols = "[benchmark] [int] NULL, [Guide] [nvarchar](50) NULL, [qname] [int] NULL, [qtypesSelect] [int] NULL, [VType] {0}(255) NULL, "
+                        + "[XGroup] {0}(255) NULL";
                     break;
                 case TablesEnum._BuilderGuide: // ReportBuilder
                     Cols = "[GuideID] [int] NULL";
@@ -2951,6 +2999,23 @@ namespace Dalratra.Classes
                 case TablesEnum.Guides: // assets: the financial transactions guide (AssetsTools.FinancialTransactionsGuide), in the order its insert gives them
                     Cols = "[ID] [nvarchar](50) NULL, [AUTOMATIC] [bit] NULL, [TRANSACTION_TYPE] [int] NULL, [Name] {0}(255) NULL, [LatinName] {0}(255) NULL, "
                         + "[GUIDEDebit] {0}(255) NULL, [GUIDECredit] {0}(255) NULL";
+                    break;
+                case TablesEnum.ExpensesDistributionGuideVehicles: // open database: the expenses distribution buttons (LoadExpensesDistribution)
+                    Cols = "[eName] {0}(255) NULL, [cName] {0}(255) NULL, [pTies] {0}(255) NULL";
+                    break;
+                case TablesEnum.POFM: // the main page (Command/ExitALL, DatabaseVoids.6.cs): its desktop picture
+                    Cols = "[DesktopPic] [image] NULL";
+                    break;
+                // The trees (CompleteTree) of three screens: each row's id, the id of its parent (0 at the
+                // top), its caption(s) and the order column (Sort, the tree's default), as the screens set them.
+                case TablesEnum.MainAttendance: // AttendanceAdministration
+                    Cols = "[CardGuide] [int] NULL, [Fld3419] [int] NULL, [Fld224] {0}(255) NULL, [Sort] [int] NULL";
+                    break;
+                case TablesEnum.FullAttendanceTypesHR: // FullAttendanceTypes
+                    Cols = "[0] [int] NULL, [Guide] [int] NULL, [MainTitle] {0}(255) NULL, [Sort] [int] NULL";
+                    break;
+                case TablesEnum.Itm_GroupsAccounts: // PointOfSaleManagment
+                    Cols = "[#] [int] NULL, [CardNo] [int] NULL, [Co_] {0}(255) NULL, [CoName1] {0}(255) NULL, [Sort] [int] NULL";
                     break;
                 case TablesEnum.CompanyDepositsBill: // the error log command (DatabaseVoids.6.cs)
                     Cols = "[CID] [int] NULL, [CPID] [int] NULL";
