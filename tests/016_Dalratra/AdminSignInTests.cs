@@ -152,6 +152,33 @@ namespace Tests.Dalratra
         }
 
         [Fact]
+        public void ACardsRecordButtonsWalkItsRecords()
+        {
+            OnReopenedNewDatabase((Db, Opened) =>
+            {
+                var Card = (FormDataEntryXtra)DatabaseVoids.RunCommand("Frm.Accounts.g", 0, "", "");
+                Pump(0.5);
+                var Ids = new List<int>();
+                using (var Cn = new SqlConnection(Server.ConnectionString(Db)))
+                {
+                    Cn.Open();
+                    for (int i = 0; i < 2; i++)
+                        new SqlCommand("INSERT INTO " + Card.SaveInTable + " DEFAULT VALUES", Cn).ExecuteNonQuery();
+                    using (var R = new SqlCommand("SELECT " + Card.IDField + " FROM " + Card.SaveInTable + " ORDER BY " + Card.IDField, Cn).ExecuteReader())
+                        while (R.Read()) Ids.Add(Convert.ToInt32(R[0]));
+                }
+                // the navigation queries of DataEntryMethods (SELECT MAX/MIN(id) FROM … WHERE …) run through the tool strip's buttons
+                Card.PLast.PerformClick();
+                Assert.Equal(Ids.Last(), Card.CurrentID);
+                Card.PPrev.PerformClick();
+                Assert.Equal(Ids[Ids.Count - 2], Card.CurrentID);
+                Card.PFirst.PerformClick();
+                Assert.Equal(Ids.First(), Card.CurrentID);
+                Card.BtnClose.PerformClick();
+            });
+        }
+
+        [Fact]
         public void OpeningTheDatabaseShowsTheTabsTheAdministratorMayUse()
         {
             OnReopenedNewDatabase((Db, Opened) =>
