@@ -5,7 +5,7 @@ namespace Dalratra.Classes
     /// <summary>
     /// The tables a new company database gets, by the index BuildTablesInNewDatabase walks: each
     /// index is built by BuildTableInNewDatabase and then filled by InsertValuesIntoNewDatabase under
-    /// the same number. The member name is the table name the code's SQL uses. Members 532 to
+    /// the same number. The member name is the table (or view, where ViewSelect gives its text) name the code's SQL uses. Members 532 to
     /// 580 name tables of older databases that the database update drops or relates; no table
     /// is built for them. Members from 581 on are built again; an index with no member builds
     /// nothing.
@@ -654,15 +654,21 @@ namespace Dalratra.Classes
         internal const int NewDatabaseTablesCount = 646;
 
         /// <summary>
-        /// Creates the table at TblIndex unless the database already holds it. With WithDefaultRows,
+        /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
         /// the tables whose default rows (InsertValuesIntoNewDatabase) update a row rather than add
         /// one get that row here; a finance-cycle copy passes false and brings its own rows.
         /// </summary>
         private void BuildTableInNewDatabase(int TblIndex, bool WithDefaultRows)
         {
+            string Tbl = ((TablesEnum)TblIndex).ToString();
+            string View = ViewSelect((TablesEnum)TblIndex);
+            if (View.Length > 0)
+            {
+                if (!ViewExists(Tbl)) ExcuteThis("CREATE VIEW [dbo].[" + Tbl + "] AS " + View);
+                return;
+            }
             string Cols = TableColumns((TablesEnum)TblIndex);
             if (Cols.Length == 0) return;
-            string Tbl = ((TablesEnum)TblIndex).ToString();
             if (TableExsit(Tbl)) return;
             ExcuteThis("CREATE TABLE [dbo].[" + Tbl + "] (" + Cols + ")");
             if (!WithDefaultRows) return;
@@ -679,6 +685,28 @@ namespace Dalratra.Classes
                 case TablesEnum.Users:
                     ExcuteThis("INSERT INTO [dbo].[Users] ([UserCode], [UserName], [LoginDate]) VALUES (N'admin', N'admin', GETDATE())");
                     break;
+            }
+        }
+
+        /// <summary>
+        /// The SELECT a view of the new database is created AS, "" for an index that is no view. A view
+        /// takes its index after the tables it reads, so they are there when it is created.
+        /// </summary>
+        private static string ViewSelect(TablesEnum Tbl)
+        {
+            switch (Tbl)
+            {
+                default:
+                    return "";
+            }
+        }
+
+        private bool ViewExists(string Name)
+        {
+            using (var Cm = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM sys.views WHERE name = @Name", DatabaseConnection))
+            {
+                Cm.Parameters.AddWithValue("@Name", Name);
+                return Convert.ToInt32(Cm.ExecuteScalar()) > 0;
             }
         }
 
