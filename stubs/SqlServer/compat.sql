@@ -8,6 +8,8 @@ CREATE OPERATOR sys.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
 -- WHERE textcolumn = 0: T-SQL turns the string into the number (failing only on a row that holds no number)
 CREATE FUNCTION sys.tds_text_eq_int(text, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT $1::integer = $2 $$;
 CREATE OPERATOR sys.= (LEFTARG = text, RIGHTARG = integer, FUNCTION = sys.tds_text_eq_int);
+CREATE FUNCTION sys.tds_text_ne_int(text, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT $1::integer <> $2 $$;
+CREATE OPERATOR sys.<> (LEFTARG = text, RIGHTARG = integer, FUNCTION = sys.tds_text_ne_int);
 -- and the other way round: WHERE intcolumn IN (SELECT textcolumn ...)
 CREATE FUNCTION sys.tds_int_eq_text(integer, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT $1 = $2::integer $$;
 CREATE OPERATOR sys.= (LEFTARG = integer, RIGHTARG = text, FUNCTION = sys.tds_int_eq_text);
