@@ -5,7 +5,8 @@ namespace Dalratra.Classes
     /// <summary>
     /// The tables a new company database gets, by the index BuildTablesInNewDatabase walks: each
     /// index is built by BuildTableInNewDatabase and then filled by InsertValuesIntoNewDatabase under
-    /// the same number. The member name is the table (or view, where ViewSelect gives its text) name the code's SQL uses. Members 532 to
+    /// the same number. The member name is the table (or view, where ViewSelect gives its text) name the code's SQL uses
+    /// (TableName puts back the '$' of ZA$infoDarsadAssignment). Members 532 to
     /// 580 name tables of older databases that the database update drops or relates; no table
     /// is built for them. Members from 581 on are built again; an index with no member builds
     /// nothing.
@@ -643,7 +644,15 @@ namespace Dalratra.Classes
         SerialTable = 642,
         Operation = 643,
         Guides = 644,
-        CompanyDepositsBill = 645
+        CompanyDepositsBill = 645,
+        ZA_infoDarsadAssignment = 646,
+        Il_Items = 647,
+        Il_Items_Level = 648,
+        VArticle = 649,
+        StateOfBalance = 650,
+        TbPriceType = 651,
+        TbCostPriceType = 652,
+        VUF_S_InvoicesItems = 653
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -651,7 +660,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 646;
+        internal const int NewDatabaseTablesCount = 654;
 
         /// <summary>
         /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -660,7 +669,7 @@ namespace Dalratra.Classes
         /// </summary>
         private void BuildTableInNewDatabase(int TblIndex, bool WithDefaultRows)
         {
-            string Tbl = ((TablesEnum)TblIndex).ToString();
+            string Tbl = TableName((TablesEnum)TblIndex);
             string View = ViewSelect((TablesEnum)TblIndex);
             if (View.Length > 0)
             {
@@ -688,6 +697,12 @@ namespace Dalratra.Classes
             }
         }
 
+        /// <summary>The table's name: the member's, but for the '$' a member name can't hold.</summary>
+        private static string TableName(TablesEnum Tbl)
+        {
+            return Tbl == TablesEnum.ZA_infoDarsadAssignment ? "ZA$infoDarsadAssignment" : Tbl.ToString();
+        }
+
         /// <summary>
         /// The SELECT a view of the new database is created AS, "" for an index that is no view. A view
         /// takes its index after the tables it reads, so they are there when it is created.
@@ -696,6 +711,13 @@ namespace Dalratra.Classes
         {
             switch (Tbl)
             {
+                // BuildNewFinanceCycle.ChkQty: the invoice lines not yet carried over, by the columns it filters on;
+                // no table of the database holds invoice lines under these names, so the view lists none.
+                case TablesEnum.VUF_S_InvoicesItems:
+                    return "SELECT CAST(NULL AS int) AS IssueInventory, CAST(NULL AS int) AS Invoice_Type, CAST(NULL AS int) AS Deleted, "
+                        + "CAST(NULL AS int) AS InvoiceStatus, CAST(NULL AS int) AS InvIsApproved, CAST(NULL AS int) AS Def, "
+                        + "CAST(NULL AS nvarchar(255)) AS Char_Code, CAST(NULL AS float) AS InvoiceDate, CAST(NULL AS float) AS DiscAcc, "
+                        + "CAST(NULL AS nvarchar(255)) AS P_Interactional_Key, CAST(NULL AS int) AS DateInv_Bala WHERE 1 = 0";
                 default:
                     return "";
             }
@@ -716,7 +738,7 @@ namespace Dalratra.Classes
         private void CheckTableForUpdate(int TblIndex)
         {
             string Cols = TableColumns((TablesEnum)TblIndex);
-            string Tbl = ((TablesEnum)TblIndex).ToString();
+            string Tbl = TableName((TablesEnum)TblIndex);
             if (Cols.Length == 0 || !TableExsit(Tbl)) return;
             // Every column definition starts with its name in brackets.
             foreach (string Def in Cols.Split(new[] { ", [" }, StringSplitOptions.None))
@@ -1344,7 +1366,7 @@ namespace Dalratra.Classes
                         + "[ProductAccount] {0}(255) NULL, [RecipientPayType] {0}(255) NULL, [SendToOutSource] {0}(255) NULL, [SetDataToBarcode] {0}(255) NULL, [Side] {0}(255) NULL, "
                         + "[TaxAccount] {0}(255) NULL, [TaxMethodSaver] {0}(255) NULL, [TaxRatio] {0}(255) NULL, [TermStore] {0}(255) NULL, [TotalIncludeTax] {0}(255) NULL, "
                         + "[TypeNumber] {0}(255) NULL, [UnitMSSDid] {0}(255) NULL, [WHTaxAccount] {0}(255) NULL, [WorkingCapital] {0}(255) NULL, [WorkTimeSinceStartRec] [datetime] NULL, "
-                        + "[الحقول] {0}(255) NULL";
+                        + "[الحقول] {0}(255) NULL, [Type] [int] NULL";
                     break;
                 case TablesEnum.BILLSTYPESTABLE: // ExpensesDistributionProcesses
                     Cols = "[Id] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [BILLORDER] [int] NULL, [CODE] {0}(255) NULL, [LatinName] {0}(255) NULL, [Name] {0}(255) NULL, "
@@ -2982,6 +3004,26 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.CompanyDepositsBill: // the error log command (DatabaseVoids.6.cs)
                     Cols = "[CID] [int] NULL, [CPID] [int] NULL";
+                    break;
+                case TablesEnum.ZA_infoDarsadAssignment: // BuildNewFinanceCycle: the financial years' databases (a name, and cost False for a year open or deleted)
+                    Cols = "[KeyInfoDarsadAssignment] {0}(255) NULL, [cost] [bit] NULL";
+                    break;
+                case TablesEnum.Il_Items: // the price list (DatabaseValues.PricesTable): ID '*****' for every item, else an item's group (Item_Group); the new-year window's price choices
+                    Cols = "[ID] {0}(255) NULL, [Essence] {0}(255) NULL, [SubstituteField] {0}(255) NULL, [Inactive] [bit] NULL, [Priority] [int] NULL, "
+                        + "[Item_Group] [int] NULL";
+                    break;
+                case TablesEnum.Il_Items_Level: // the price groups a users' group reaches (DatabaseValues.PricesTable)
+                    Cols = "[Item_Group] [int] NULL, [Grp_ID] {0}(255) NULL, [Access] [int] NULL";
+                    break;
+                case TablesEnum.VArticle: // BuildNewFinanceCycle: the bills the opening inventory can go in, by keyword
+                    Cols = "[KeyWord] {0}(255) NULL";
+                    break;
+                case TablesEnum.StateOfBalance: // BuildNewFinanceCycle: the opening entry's kinds
+                    Cols = "[KeyWord] {0}(255) NULL, [Title] {0}(255) NULL, [Deleted] [bit] NULL";
+                    break;
+                case TablesEnum.TbPriceType: // FrmBillsTypes: sale price types (XtrDataCombo.LoadFromTable, CmbPrice2 ordered by TermAlpha)
+                case TablesEnum.TbCostPriceType: // AssetsBillManagment: cost price types
+                    Cols = "[TypeCode] [int] NULL, [TypeValue] {0}(255) NULL, [TermAlpha] {0}(255) NULL";
                     break;
                 default:
                     return "";
