@@ -48,7 +48,7 @@ namespace Dalratra.Controls.Explorer
             public const string Accounts_Balance_Will_Close_Automatically = "Accounts_Balance_Will_Close_Automatically";
             public const string Accounts_Will_Be_Clean_Automatically = "Accounts_Will_Be_Clean_Automatically";
             public const string Allow_Negative_Stock = "Allow_Negative_Stock";
-            public const string Allow_Repetition_Of_Items_Name = "Allow_Repetition_Of_Items_Name";
+            public const string Allow_Repetition_Of_Items_Name = "RepetitionOfItemsName";
             public const string Balance_Will_Close_Automatically = "Balance_Will_Close_Automatically";
             public const string NextProductCode = "NextProductCode";
             public const string Price_Decimal_size = "Price_Decimal_size";

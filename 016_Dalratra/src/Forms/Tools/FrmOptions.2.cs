@@ -187,12 +187,12 @@ namespace Dalratra.Forms.Tools
             for (int i = 0; i < TvLExption.Rows.Count; i++)
             {
                 // Rows missing either the source text or the replacement are skipped, not saved.
-                if (!TvLExption["htmp", i].NoText() && !TvLExption["fb", i].NoText())
+                if (!TvLExption["M1vEGkoIIlm7N5HLpAN", i].NoText() && !TvLExption["CNQ50CwgLJA6qdgBpTR", i].NoText())
                 {
-                    int SourceCode = (int)DatabaseValues.GetSourceType(TvLExption["htmp", i].CString());
+                    int SourceCode = (int)DatabaseValues.GetSourceType(TvLExption["M1vEGkoIIlm7N5HLpAN", i].CString());
                     // Each entry is stored as "#code:source=replacement#", with the code taken
                     // from the source type of the source text.
-                    SpFun.InsertValues(53, "#", "#" + SourceCode.ToString() + ":" + TvLExption["htmp", i].CString() + "=" + TvLExption["fb", i].CString() + '#');
+                    SpFun.InsertValues(53, "#", "#" + SourceCode.ToString() + ":" + TvLExption["M1vEGkoIIlm7N5HLpAN", i].CString() + "=" + TvLExption["CNQ50CwgLJA6qdgBpTR", i].CString() + '#');
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace Dalratra.Forms.Tools
         {
             // Clears every device row before the grid is written again, so the table holds exactly
             // the rows shown. Rows without a DeviceType are dropped on save.
-            DataFunctions.ExcuteThis("DELETE * FROM TblDevices");
+            DataFunctions.ExcuteThis("DELETE FROM TblDevices");
             ValuesCollection VC = new ValuesCollection();
 
             string tStr;

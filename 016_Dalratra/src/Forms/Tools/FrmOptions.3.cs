@@ -22,12 +22,12 @@ namespace Dalratra.Forms.Tools
         /// </summary>
         private void LoadGeneralOptions()
         {
-            ChkRelateToBill.Checked = DatabaseProperties.GeneralProperties.GetBoolean("CMgBsMrK6kedgxvBbw");
+            ChkRelateToBill.Checked = DatabaseProperties.GeneralProperties.GetBoolean("UseTargets");
             TxFileName.Text = DatabaseProperties.FileName;
             CmbCashBoxPort.Text = DatabaseProperties.CashboxPort;
             CmbCustomerInterfacePort.Text = DatabaseProperties.CustomerInterfacePort;
             ChlNotLock.Checked = DatabaseProperties.OpenWithoutDongle;
-            enterImageData1.Image = DatabaseProperties.GetFormImage("CqCPOnI7ETLDM5tw2Jz");
+            enterImageData1.Image = DatabaseProperties.GetFormImage(Dalratra.Controls.Explorer.StaticConsts.Keys.Program.Image);
             CNDate.SetValue(DatabaseProperties.ShortDateFormat);
             CRDate.SetValue(DatabaseProperties.DateFormat);
             CmbDateType.SetValue(Statics.DateType);
@@ -99,7 +99,7 @@ namespace Dalratra.Forms.Tools
             CmbFingerField.AddItem("jXsaElBzR1HMdphQ8Z1", "jXsaElBzR1HMdphQ8Z1");
             CmbFingerField.SetValue(DatabaseProperties.AgentFingerField);
 
-            NmbDesktopRefreshTime.Value = (int)DatabaseProperties.GeneralProperties.GetNumber("mN5Iw9nNF48HfSGcWPP");
+            NmbDesktopRefreshTime.Value = (int)DatabaseProperties.GeneralProperties.GetNumber("RefreshTimeDesktop");
             // A stored refresh time of zero is treated as unset and shown as 40.
             if (NmbDesktopRefreshTime.Value == 0) NmbDesktopRefreshTime.Value = 40;
 
@@ -110,16 +110,16 @@ namespace Dalratra.Forms.Tools
             TxtDongleIP.Text = InitializingTools.NetworkDongleServerIP;
 
 
-            TxNumStart.Text = DatabaseProperties.GeneralProperties.GetText("ANJqW8aePSvFKmevh3M");
-            TxNumEnd.Text = DatabaseProperties.GeneralProperties.GetText("AOwOiwOpZHMDkuI3NWH");
+            TxNumStart.Text = DatabaseProperties.GeneralProperties.GetText("BarcodePrefixStart");
+            TxNumEnd.Text = DatabaseProperties.GeneralProperties.GetText("BarcodePrefixEnd");
             ChkHeaderOnFPage.Checked = DatabaseProperties.ReportHeaderOnFirstPageOnly;
             ChkAutoSearchOnOpenning.Checked = DatabaseProperties.NotAutoSearchOnOpen;
-            TxtRplcWTab.Text = DatabaseProperties.GeneralProperties.GetText("Fo7rK17eUyP");
-            ChkUseEnterAsTab.Checked = DatabaseProperties.GeneralProperties.GetBoolean("B6sWvJ2yWqC");
+            TxtRplcWTab.Text = DatabaseProperties.GeneralProperties.GetText("ReplaceWTabs");
+            ChkUseEnterAsTab.Checked = DatabaseProperties.GeneralProperties.GetBoolean("UseEnterAsTab");
 
             double Nmb;
-            ChkSortResults.Checked = DatabaseProperties.GeneralProperties.GetBoolean("CLSwEoEvX790JSviFw1");
-            Nmb = DatabaseProperties.GeneralProperties.GetNumber("Bp7tXdszvcWNpqFZ3ws");
+            ChkSortResults.Checked = DatabaseProperties.GeneralProperties.GetBoolean("SortResultsEnabled");
+            Nmb = DatabaseProperties.GeneralProperties.GetNumber("SearchOnFixedRecords");
             // The stored number is a double and is cast to decimal for the numeric control.
             NmbSearchRecords.Value = (decimal)Nmb;
 
@@ -127,7 +127,7 @@ namespace Dalratra.Forms.Tools
 
             // The registry entry name includes the database name, so each database keeps its own
             // value.
-            TxLocCtmz.Text = ProgramProperties.SingleGetFromRegestry("ViL4Q3uzKa9GAY3pDAz" + DatabaseProperties.DatabaseName, "KqBONsA4xJOjyE37pdu").CString();
+            TxLocCtmz.Text = ProgramProperties.SingleGetFromRegestry("Program\\TransStatusLocale\\" + DatabaseProperties.DatabaseName, "LocCtmz").CString();
 
 
             CmbProductsUnitsUsage.AddItem(0 , Term("O8gn6Uty90eNm2SIsC8"));
@@ -138,7 +138,7 @@ namespace Dalratra.Forms.Tools
             CmbProductsUnitsUsage.SetValue((int)DatabaseProperties.UnitUsage);
             ChkAskEveryTime.Checked = DatabaseProperties.AskEveryTimeForMessages;
             CmbCostPrice.DisplayMemberIsTerm = true;
-            CmbCostPrice.LoadFromTable("String0", "AQtWhQfLA80bvxOAMFo", "Min,Max,Avarage,New Avarage");
+            CmbCostPrice.LoadFromTable("TbCostPriceType", "TypeCode", "TypeValue");
             CmbCostPrice.SetValue((int)DatabaseProperties.UnifiedCostPrice);
             LoadAccounts_Items();
             LoadExtraFields(38, TvBondsExtraFields);
@@ -153,7 +153,7 @@ namespace Dalratra.Forms.Tools
             LoadConstsTable();
 
 
-            ChkMs["CAcH6hX1wBDSn73LSgF"].Checked = DatabaseProperties.AllowItemsNameRepetition;
+            ChkMs["RepetitionOfItemsName"].Checked = DatabaseProperties.AllowItemsNameRepetition;
             // This reads the check state after the name-repetition item has been set from the
             // database. Moving it above that line would record a different starting value for that
             // item.

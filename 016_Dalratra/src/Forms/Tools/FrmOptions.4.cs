@@ -136,6 +136,8 @@ namespace Dalratra.Forms.Tools
 			// ChkMs. Renaming it here without changing it there breaks that lookup.
 			AddGeneralMsItem("Rate=1', 0", Term("Option 96") + " (" + Term("Variant 96") + ")", SpBoolean.NotSet, false);
 			AddGeneralMsItem("@", "Qr Code Type [%%6]=1+2", SpBoolean.NotSet, false);
+			// The items' names repetition option, which the general options load and save by this key.
+			AddGeneralMsItem("RepetitionOfItemsName", "Allow repetition of items name", SpBoolean.NotSet);
 
 			/*#####|OFFLINE|#####*/
 			AddOfflineMSItem("සර්ටියන්", "Credit=1+2,1', 0, [%%3]", SpBoolean.NotSet);

@@ -58,29 +58,29 @@ namespace Dalratra.Forms.Tools
         }
 
         /// <summary>
-        /// Each row of TvDefFindType maps to keys FindTypeDef&lt;Tp&gt; and FindKey&lt;Tp&gt;,
-        /// where Tp comes from the AuxValue of the Tp cell.
+        /// Each row of TvDefFindType maps to keys DftFndtp_&lt;Tp&gt; and DftFndfrm_&lt;Tp&gt;, as
+        /// LoadFindtypes reads them, where Tp comes from the AuxValue of the Name cell.
         /// </summary>
         private void SaveFindTypes()
         {
             for (int r = 0; r < TvDefFindType.Rows.Count; r++)
             {
-                int DefType = SpFun.CInt(TvDefFindType.Cells[r, "Tp"].AuxValue);
-                int DefNo = SpFun.CInt(TvDefFindType["Def", r]);
-                string DefKey = SpFun.CString(TvDefFindType["tpn", r]);
+                int DefType = SpFun.CInt(TvDefFindType.Cells[r, "Name"].AuxValue);
+                int DefNo = SpFun.CInt(TvDefFindType["FindType", r]);
+                string DefKey = SpFun.CString(TvDefFindType["FormName", r]);
 
-                // An empty Def cell sets the stored entry to null instead of saving a number.
-                if (SpFun.NoText(TvDefFindType["Def", r]))
-                    DatabaseProperties.GeneralProperties["FindTypeDef" + DefType.ToString()] = null;
+                // An empty FindType cell sets the stored entry to null instead of saving a number.
+                if (SpFun.NoText(TvDefFindType["FindType", r]))
+                    DatabaseProperties.GeneralProperties["DftFndtp_" + DefType.ToString()] = null;
                 else
-                    DatabaseProperties.GeneralProperties.SetNumber("FindTypeDef" + DefType.ToString(), DefNo);
+                    DatabaseProperties.GeneralProperties.SetNumber("DftFndtp_" + DefType.ToString(), DefNo);
 
-                // The key setting follows the same rule: an empty tpn cell sets FindKey<Tp> to
-                // null.
-                if (SpFun.NoText(TvDefFindType["tpn", r]))
-                    DatabaseProperties.GeneralProperties["FindKey" + DefType.ToString()] = null;
+                // The key setting follows the same rule: an empty FormName cell sets DftFndfrm_<Tp>
+                // to null.
+                if (SpFun.NoText(TvDefFindType["FormName", r]))
+                    DatabaseProperties.GeneralProperties["DftFndfrm_" + DefType.ToString()] = null;
                 else
-                    DatabaseProperties.GeneralProperties.SetKey("FindKey" + DefType.ToString(), DefKey);
+                    DatabaseProperties.GeneralProperties.SetKey("DftFndfrm_" + DefType.ToString(), DefKey);
             }
         }
 

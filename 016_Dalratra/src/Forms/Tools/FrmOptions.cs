@@ -319,10 +319,10 @@ namespace Dalratra.Forms.Tools
             Classes.Database.OfflineStaticTools.LocationForRead = TxLcOfflineForRead.Text;
             Classes.Database.OfflineStaticTools.EnableForSave = ChkOfflineForSave.Checked;
             Classes.Database.OfflineStaticTools.LocationForSave = TxLcOfflineForSave.Text;
-            // Each constant row is stored under its own row key with its Value cell as text, in
+            // Each constant row is stored under its own row key with its value cell (the search column) as text, in
             // row order. An empty grid stores no constants.
             for (int i = 0; i < TvConsts.Rows.Count; i++)
-                DatabaseProperties.GeneralProperties.SetKey(TvConsts.Rows[i].Key, SpFun.CString(TvConsts["Value", i]));
+                DatabaseProperties.GeneralProperties.SetKey(TvConsts.Rows[i].Key, SpFun.CString(TvConsts["GZEIDmtLkv7EVqin80n", i]));
             // The combo value goes through SpFun.CInt and is then cast to yTaxMethod, so the
             // stored tax method is whatever integer the selected item holds.
             DatabaseProperties.TaxMethod = (yTaxMethod)SpFun.CInt(CmbTax.Value);
