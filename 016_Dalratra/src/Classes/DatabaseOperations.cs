@@ -44,7 +44,8 @@ namespace Dalratra.Classes {
             Statics.ShortCuts.Clear();
             Statics.DataShortCuts.Clear();
             string cm = "";
-            TBReader Rd = SpFun.GetTBReader("", DataAccessingType.Server);
+            // the command keys FrmShortCuts saves
+            TBReader Rd = SpFun.GetTBReader("SELECT Command, CurrentKey, action FROM ShClt", DataAccessingType.Server);
             while(Rd.Read()) {
                 cm = Rd.GetString("Command");
                 if (DatabaseValues.CommandAllowd(cm, OPOS))
