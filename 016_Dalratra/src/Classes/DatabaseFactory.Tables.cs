@@ -2898,7 +2898,7 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.System_Properties: // option properties (DataPropertiesCollection LoadProperty, SetProperty)
                     Cols = "[Property_Name] {0}(255) NULL, [Property_Number] [float] NULL, [Property_Boolean] [int] NULL, [Property_Date] [float] NULL, [Property_Text] {0}(MAX) NULL, "
-                        + "[Property_Value] {0}(255) NULL";
+                        + "[Property_Value] {0}(255) NULL, [Start] [float] NULL, [Length] [float] NULL"; // Start, Length: the list values the options screen saves (BalanceBarcodesProperties)
                     break;
                 case TablesEnum.Services: // ServicesViewer, service bill command (OpenServiceBill)
                     Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [TxtName] {0}(255) NULL, [SubTypeBlong] {0}(255) NULL";

@@ -130,9 +130,9 @@ namespace Dalratra.Forms.Tools
             DatabaseProperties.BalanceBarcodeProperties = B;
 
             List<TowStringsValue> L = new List<TowStringsValue> (); 
-            // The "#" format gives an empty string for zero rather than "0".
-            L.Add(new TowStringsValue("Start", this.xDCxBS.Value.ToString("#")));
-            L.Add(new TowStringsValue("Length", this.xDCxBL.Value.ToString("#")));
+            // The "0" format writes zero as "0": an empty value leaves a gap in the VALUES list.
+            L.Add(new TowStringsValue("Start", this.xDCxBS.Value.ToString("0")));
+            L.Add(new TowStringsValue("Length", this.xDCxBL.Value.ToString("0")));
             DatabaseProperties.GeneralProperties.SetProperty(OptionType.ListValues, "BalanceBarcodesProperties", L);
 
 
@@ -327,9 +327,9 @@ namespace Dalratra.Forms.Tools
             else
             {
                 bool Value = OldOptions.GetBoolean(Op);
-                // The option name must be an item key in ChkMs. The result is true when the
-                // checked state differs from the stored value.
-                return !(ChkMs.Items[Op].Checked == Value);
+                // An option the list does not hold (its key text is not in this build) has not
+                // changed. The result is true when the checked state differs from the stored value.
+                return ChkMs[Op] != null && !(ChkMs[Op].Checked == Value);
             }
 
         }
