@@ -986,6 +986,10 @@ namespace Dalratra.Controls
                 ((XtrDataDate)Cr).Value = SpFun.CDate(Vlu);
             else if (Cr is EnterCheckBoxData)
                 ((EnterCheckBoxData)Cr).Value = (byte)Vlu.CInt();
+            else if (Cr is XtrDataCombo)
+                ((XtrDataCombo)Cr).SetValue(Vlu);
+            else if (Cr is XtrDataNumeric)
+                ((XtrDataNumeric)Cr).Value = (decimal)Vlu.CNumber();
             else
                 ((XtrDataText)Cr).Text = Vlu.CString();
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
 using Dalratra.Controls.Forms;
-using Dalratra.Controls.EnterDataXtra;
 
 namespace Dalratra.Forms.InheritsXtra
 {
@@ -53,13 +52,7 @@ namespace Dalratra.Forms.InheritsXtra
         {
             if (DatabaseProperties.DatabaseClosed) return;
             foreach (Control Cr in DataControls(this))
-            {
-                // A list and a spinner take the saved value through their own setters.
-                string Vl = DatabaseProperties.GetXtrStrinOption(OptionName(Cr));
-                if (Cr is XtrDataCombo) ((XtrDataCombo)Cr).SetValue((object)Vl);
-                else if (Cr is XtrDataNumeric) ((XtrDataNumeric)Cr).Value = (decimal)SpFun.CNumber(Vl);
-                else Cr.SetValue(Vl);
-            }
+                Cr.SetValue(DatabaseProperties.GetXtrStrinOption(OptionName(Cr)));
         }
 
         private void ManagmentForm_Accepted(object sender, CancelEventArgs e)
