@@ -4,24 +4,16 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Xunit;
-using ConnectionDetails = Dalratra::Dalratra.Classes.ConnectionDetails;
-using ControlsLibraries = Dalratra::Dalratra.Controls.ControlsLibraries;
 using DatabaseOperations = Dalratra::Dalratra.Classes.DatabaseOperations;
 using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FormDataEntryXtra = Dalratra::Dalratra.Forms.InheritsXtra.FormDataEntryXtra;
-using FormNewDatabase = Dalratra::Dalratra.Forms.Tools.FormNewDatabase;
-using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmLogIn = Dalratra::Dalratra.Forms.Tools.FrmLogIn;
-using FrmMain = Dalratra::Dalratra.FrmMain;
 using LockWindow = Dalratra::Dalratra.Controls.Forms.LockWindow;
 using Program = Dalratra::Dalratra.Program;
 using ProgramLanguage = Dalratra::Dalratra.Classes.ProgramLanguage;
-using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using Statics = Dalratra::Dalratra.Classes.Statics;
-using Voids = Dalratra::Dalratra.Classes.Voids;
 using XtrButton = Dalratra::Dalratra.Controls.XtraControls.XtrRibbon.XtrButton;
 
 namespace Tests.Dalratra
@@ -35,90 +27,30 @@ namespace Tests.Dalratra
         readonly Tests.SqlServer.StandIn Server;
         public AdminSignInTests(Tests.SqlServer.StandIn server) { Server = server; }
 
-        static IEnumerable<Control> All(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; } }
-
-        static void Pump(double Seconds)
-        {
-            for (DateTime End = DateTime.Now.AddSeconds(Seconds); DateTime.Now < End; System.Threading.Thread.Sleep(20)) Application.DoEvents();
-        }
+        static IEnumerable<Control> All(Control c) => NewCompanyDatabase.All(c);
+        static void Pump(double Seconds) => NewCompanyDatabase.Pump(Seconds);
 
         /// <summary>
-        /// Runs Test on a company database that the wizard builds and opens for "manager" (password
-        /// pw1), as NewDatabaseTests does, and that is then closed and opened again from its name
-        /// (DatabaseOperations.CheckAndOpen, whose sign-in the user answers with pw1); every message and
-        /// error box is closed. Test gets the database's name and what CheckAndOpen returned; the
-        /// database and the registry keys the job writes are removed after.
+        /// Runs Test on a company database that the wizard builds and opens (NewCompanyDatabase), and that
+        /// is then closed and opened again from its name (DatabaseOperations.CheckAndOpen, whose sign-in the
+        /// user answers with pw1). Test gets the database's name and what CheckAndOpen returned.
         /// </summary>
         void OnReopenedNewDatabase(Action<string, bool> Test)
         {
-            string Db = "dalratra" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var Kept = new[] { ProgramProperties.RegConnectioLoc, ProgramProperties.RegRecentLoc }.ToDictionary(k => k, k =>
+            NewCompanyDatabase.Run(Server, Db =>
             {
-                using (RegistryKey R = Registry.CurrentUser.OpenSubKey(k)) return R?.GetValueNames().ToDictionary(n => n, n => R.GetValue(n));
-            });
-            var User = new Timer { Interval = 100 };
-            try
-            {
-                Statics.ProgramType = global::StaticClasses.TypeProgram.Xtra;
-                ShippedLanguages.Load();
-                ControlsLibraries.AddSearchContextMenuToPublicTools();   // as LoadProgram's PreparePublicTools
-                Program.DatabaseOpened += (s, e) => { };
-                Program.DatabaseClosed += (s, e) => { };
-                Program.MainForm = new FrmMain();
-                var Cs = new SqlConnectionStringBuilder(Server.ConnectionString("master"));
-                ProgramProperties.ConnectionDetails = new ConnectionDetails { ServerName = Cs.DataSource, UserName = Cs.UserID, Password = Cs.Password };
-                int Clicks = 0;
-                User.Tick += (s, e) =>
-                {
-                    Form Box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f.GetType().Name == "MessageBoxForm" || f is FrmErrorShow));
-                    if (Box != null) { Box.Close(); return; }
-                    FrmLogIn L = Application.OpenForms.OfType<FrmLogIn>().FirstOrDefault(f => f.Visible);
-                    if (L != null)
-                    {
-                        if (L.TxPass.Text == "pw1") L.Close();   // refused once: give up
-                        else { L.TxPass.Text = "pw1"; L.AcceptButton.PerformClick(); }
-                        return;
-                    }
-                    FormNewDatabase F = Application.OpenForms.OfType<FormNewDatabase>().FirstOrDefault();
-                    if (F == null || !F.Visible || Clicks == 4) return;
-                    if (Clicks == 0)
-                    {
-                        F.CmbDBName.Text = Db;
-                        F.TxUserName.Value = "manager";
-                        F.TxPass.Value = F.TxCrmPass.Value = "pw1";
-                        F.TxFileName.Value = "Company 1";
-                    }
-                    ((Elegant.Ui.Button)All(F).First(c => c.Name == "BtDone")).PerformClick();
-                    Clicks++;
-                };
-                User.Start();
-                Voids.BuildNewDatabase();
-                Pump(1.5);
-                Assert.Equal(Db, Statics.DataConnection.Database);
                 DatabaseOperations.CloseCurrentDatabase();
                 bool Opened = DatabaseOperations.CheckAndOpen(Db, "manager");
                 Pump(0.5);
                 Test(Db, Opened);
-            }
-            finally
+            }, OnTick: () =>
             {
-                User.Stop();
-                if (Statics.DataConnection.State == System.Data.ConnectionState.Open) DatabaseOperations.CloseCurrentDatabase();
-                Statics.DataConnection.Close();
-                SqlConnection.ClearAllPools();
-                using (var Cn = new SqlConnection(Server.ConnectionString("master")))
-                {
-                    Cn.Open();
-                    new SqlCommand("IF EXISTS (SELECT name FROM sys.databases WHERE name = N'" + Db + "') DROP DATABASE [" + Db + "]", Cn).ExecuteNonQuery();
-                }
-                foreach (var K in Kept)
-                {
-                    Registry.CurrentUser.DeleteSubKeyTree(K.Key, false);
-                    if (K.Value != null)
-                        using (RegistryKey R = Registry.CurrentUser.CreateSubKey(K.Key))
-                            foreach (var V in K.Value) R.SetValue(V.Key, V.Value);
-                }
-            }
+                FrmLogIn L = Application.OpenForms.OfType<FrmLogIn>().FirstOrDefault(f => f.Visible);
+                if (L == null) return false;
+                if (L.TxPass.Text == "pw1") L.Close();   // refused once: give up
+                else { L.TxPass.Text = "pw1"; L.AcceptButton.PerformClick(); }
+                return true;
+            });
         }
 
         [Fact]
