@@ -7,6 +7,7 @@ using Xunit;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
+using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
 
 namespace Tests.Dalratra
 {
@@ -38,6 +39,19 @@ namespace Tests.Dalratra
             }, OnBox: Box =>
             {
                 if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
+            });
+        }
+
+        // The restaurant administration (a ManagmentForm) puts each saved option into its controls, lists and
+        // spinners among them (ControlsLibraries.SetValue), as it opens.
+        [Fact]
+        public void TheRestaurantAdministrationOpensWithItsSavedOptions()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Command/Restaurant/Admin", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                Application.OpenForms.OfType<RestaurantAdministration>().Single().Close();
             });
         }
     }
