@@ -58,13 +58,13 @@ namespace Elegant.Ui
 
         public Image DefaultSmallImage
         {
-            get { return _defaultSmallImage; }
+            get { return _defaultSmallImage ?? GetImage(false, "Default"); }
             set { _defaultSmallImage = value; Invalidate(); }
         }
 
         public Image DefaultLargeImage
         {
-            get { return _defaultLargeImage; }
+            get { return _defaultLargeImage ?? GetImage(true, "Default"); }
             set { _defaultLargeImage = value; Invalidate(); }
         }
 
@@ -126,7 +126,7 @@ namespace Elegant.Ui
             foreach (ControlImage ci in images)
                 if (ci.StateName == state && ci.Image != null)
                     return ci.Image;
-            Image image = large ? DefaultLargeImage : DefaultSmallImage;
+            Image image = large ? _defaultLargeImage : _defaultSmallImage;
             foreach (ControlImage ci in images)
                 if (image == null)
                     image = ci.Image;

@@ -6,7 +6,9 @@ using System.Windows.Forms;
 using Xunit;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
+using FrmLpQuickFind = Dalratra::Dalratra.Forms.Tools.Messages.FrmLpQuickFind;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
+using Program = Dalratra::Dalratra.Program;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
 
 namespace Tests.Dalratra
@@ -53,6 +55,25 @@ namespace Tests.Dalratra
                 NewCompanyDatabase.Pump(1);
                 Application.OpenForms.OfType<RestaurantAdministration>().Single().Close();
             });
+        }
+
+        // Quick find lists the main window's ribbon commands whose caption holds the typed text, each with its button's picture
+        // (the main window shows while the database opens, as in the program, so the open shows the ribbon's groups).
+        [Fact]
+        public void QuickFindListsTheMatchingCommandsWithTheirPictures()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Command/QuickFind", 0, "", "");
+                NewCompanyDatabase.Pump(0.5);
+                FrmLpQuickFind Find = Application.OpenForms.OfType<FrmLpQuickFind>().Single();
+                NewCompanyDatabase.All(Find).OfType<Elegant.Ui.TextBox>().Single().Text = "Export";
+                NewCompanyDatabase.Pump(1.5);
+                ContextMenuStrip Found = NewCompanyDatabase.All(Find).OfType<ContextMenuStrip>().Single();
+                Assert.Contains(Found.Items.Cast<ToolStripItem>(), i => i.Text == "Export Persons" && i.Image != null);
+                Find.Close();
+                Program.MainForm.Hide();
+            }, OnTick: () => { Program.MainForm.Show(); return false; });
         }
     }
 }
