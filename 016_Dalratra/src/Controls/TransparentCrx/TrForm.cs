@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Dalratra.Controls.TransparentCrx
@@ -17,6 +18,10 @@ namespace Dalratra.Controls.TransparentCrx
         public TrListView()
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer, true);
+            // Mono's ListView draws its items in a child control of its own (item_control) and hands BackColor on to it: it accepts a transparent one too
+            object Items = typeof(ListView).GetField("item_control", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this);
+            if (Items != null)
+                typeof(Control).GetMethod("SetStyle", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Items, new object[] { ControlStyles.SupportsTransparentBackColor, true });
         }
     }
 }
