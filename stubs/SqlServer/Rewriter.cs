@@ -152,6 +152,7 @@ sealed class Rewriter
             switch (name)
             {
                 case "ISNULL": Add(f.FunctionName, "coalesce"); break;
+                case "CHAR": Add(f.FunctionName, "chr"); break;
                 case "COUNT": case "COUNT_BIG":
                     // COUNT is an int in T-SQL (a bigint in PostgreSQL)
                     if (name == "COUNT") Add(f.StartOffset, f.StartOffset, "CAST(");

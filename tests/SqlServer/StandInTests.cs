@@ -195,6 +195,7 @@ namespace Tests.SqlServer
         [Theory]
         [InlineData("SELECT TOP 1 [Name] FROM dbo.{0} WITH (NOLOCK) ORDER BY ID DESC", "Table")]
         [InlineData("SELECT ISNULL(NULL, N'x') + 'y'", "xy")]
+        [InlineData("SELECT 'a' + CHAR(66) + 'c'", "aBc")]
         [InlineData("DECLARE @N nvarchar(20); SET @N = 'Ch'; SELECT COUNT(*) FROM {0} WHERE Name = @N + 'air'", "1")]
         [InlineData("IF EXISTS (SELECT * FROM sys.tables WHERE name = '{0}') SELECT 'yes' ELSE SELECT 'no'", "yes")]
         [InlineData("SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = '{0}' AND COLUMN_NAME = 'price'", "1")]
