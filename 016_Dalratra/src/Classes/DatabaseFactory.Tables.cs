@@ -1218,7 +1218,7 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.AdditionsandDeductions: // AdditionsandDeductions
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Active] {0}(255) NULL, [Category1] {0}(255) NULL, [Category2] {0}(255) NULL, "
-                        + "[Description] {0}(MAX) NULL, [GUIDProcess] {0}(255) NULL, [Number] {0}(255) NULL, [Serial] {0}(255) NULL, [TimeStamp] [datetime] NULL";
+                        + "[Description] {0}(MAX) NULL, [GUIDProcess] {0}(255) NULL, [Number] {0}(255) NULL, [Serial] {0}(255) NULL, [TimeStamp] [datetime] NULL, [Activated] [bit] NULL";
                     break;
                 case TablesEnum.ProductsWastage: // new database: default rows
                     Cols = "[SectorCode] {0}(255) NULL, [LanguageIndex] [int] NULL, [RName] {0}(255) NULL, [RLatinName] {0}(255) NULL, [WastageRate] [float] NULL";
@@ -1359,7 +1359,7 @@ namespace Dalratra.Classes
                         + "[BuForce] [float] NULL, [Buorbase] [float] NULL, [BuOrCom] [float] NULL, [BuOrder] [float] NULL, [BuPgold] [float] NULL, "
                         + "[BuPrint] [float] NULL, [BuPropert] [float] NULL, [BuPrt] [float] NULL, [BuSellDestination] [nvarchar](50) NULL, [BuSellIncrease] [nvarchar](50) NULL, "
                         + "[BuSlc] {0}(255) NULL, [BuStaticDcr] [nvarchar](50) NULL, [BuUnit] {0}(255) NULL, [BuValue] [float] NULL, [Buweigh] [float] NULL, "
-                        + "[BuZorb] [float] NULL";
+                        + "[BuZorb] [float] NULL, [ImID] [nvarchar](50) NULL";
                     break;
                 case TablesEnum.BillPayments: // FrmTouchPOS
                     Cols = "[PayedValue] [float] NULL, [PaymentMethod] {0}(255) NULL";
@@ -1850,7 +1850,7 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.Halls: // FrmHalls
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [CardNumber] [float] NULL, [HallCount] [float] NULL, [imageField] [image] NULL, "
-                        + "[Name] {0}(255) NULL, [Notes] {0}(MAX) NULL";
+                        + "[Name] {0}(255) NULL, [Notes] {0}(MAX) NULL, [ID] {0}(255) NULL";
                     break;
                 case TablesEnum.HCardTypes: // FrmSubscriptionsCards
                     Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [type] {0}(255) NULL";
@@ -1876,7 +1876,7 @@ namespace Dalratra.Classes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [BBuildVacation] [bit] NULL, [BOption] [bit] NULL, [CBranch] [nvarchar](50) NULL, "
                         + "[CContract] [nvarchar](50) NULL, [CCostCenter] [nvarchar](50) NULL, [CEmployee] [nvarchar](50) NULL, [CLastRefinement] [nvarchar](50) NULL, [CProject] [nvarchar](50) NULL, "
                         + "[CVacationType] [nvarchar](50) NULL, [IImage] [image] NULL, [NCutoutDays] [float] NULL, [NNumber] [float] NULL, [SDescription] {0}(MAX) NULL, "
-                        + "[TDate] [float] NULL, [TExpDate] [float] NULL";
+                        + "[TDate] [float] NULL, [TExpDate] [float] NULL, [CtrC] {0}(255) NULL";
                     break;
                 case TablesEnum.HrCAbsenceTypes: // HrCAbsenceTypes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [CodeNum] [float] NULL, [DayEnd] [float] NULL, [DayStart] [float] NULL, "
@@ -1907,11 +1907,11 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.HRExternalMissionsTypes: // ExternalMissionsTypes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Formula] {0}(255) NULL, [NumId] [float] NULL, [Others4] {0}(255) NULL, "
-                        + "[Titel] {0}(255) NULL, [TransType] [bit] NULL";
+                        + "[Titel] {0}(255) NULL, [TransType] [bit] NULL, [HRExternalMissionsTypesID] {0}(255) NULL";
                     break;
                 case TablesEnum.HRFinalizationVacation: // CutoffVacation
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [AutoNumberId] [float] NULL, [BasedOn] {0}(255) NULL, [Description] {0}(MAX) NULL, "
-                        + "[FinalizationDate] [float] NULL, [VacationDate] [float] NULL, [VacationId] [nvarchar](50) NULL";
+                        + "[FinalizationDate] [float] NULL, [VacationDate] [float] NULL, [VacationId] [nvarchar](50) NULL, [کداشخاص_ردیف] {0}(255) NULL";
                     break;
                 case TablesEnum.HrLabourPolicyDetails: // SalariesReport
                     Cols = "[BeginDate] [datetime] NULL, [EmpCode] {0}(255) NULL, [EndDate] [datetime] NULL";
@@ -1920,7 +1920,7 @@ namespace Dalratra.Classes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [AdjuctByTimes] [bit] NULL, [AdjustTimes] [bit] NULL, [ApplyMinTime] [bit] NULL, "
                         + "[ApplyOutOfRange] [bit] NULL, [CalcType] {0}(255) NULL, [ConstQty] [float] NULL, [ConstTime] [bit] NULL, [FixedValue] [bit] NULL, "
                         + "[IgnoreFingerPrints] [bit] NULL, [MaxResTime] [datetime] NULL, [MinResTime] [datetime] NULL, [MinTimeInShift] [float] NULL, [MinTimeOnShift] [float] NULL, "
-                        + "[OutOfRangeUnis] [bit] NULL, [QtyTerm] {0}(255) NULL, [RecID] {0}(255) NULL, [SerNo] {0}(255) NULL";
+                        + "[OutOfRangeUnis] [bit] NULL, [QtyTerm] {0}(255) NULL, [RecID] {0}(255) NULL, [SerNo] {0}(255) NULL, [SCode] {0}(255) NULL";
                     break;
                 case TablesEnum.HRTimeCardRules: // HRTimeCard
                     Cols = "[RecID] [int] NULL";
@@ -2063,7 +2063,7 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.lnc_contractedovertime: // HrContractedOvertime
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [lnc_activated] [bit] NULL, [lnc_condition] {0}(255) NULL, [lnc_equation] {0}(255) NULL, "
-                        + "[lnc_fromdate] [float] NULL, [lnc_name] {0}(255) NULL, [lnc_number] [float] NULL, [lnc_permanencecard] [nvarchar](50) NULL, [lnc_todate] [float] NULL";
+                        + "[lnc_fromdate] [float] NULL, [lnc_name] {0}(255) NULL, [lnc_number] [float] NULL, [lnc_permanencecard] [nvarchar](50) NULL, [lnc_todate] [float] NULL, [cbo_activitydomains] {0}(255) NULL";
                     break;
                 case TablesEnum.log_form: // FrmCoachCard
                     Cols = "[photo1] {0}(255) NULL, [WindowKey] [float] NULL";
@@ -2122,12 +2122,12 @@ namespace Dalratra.Classes
                     Cols = "[CardType] [int] NULL, [Group2] [int] NULL, [IsDeleted] [float] NULL";
                     break;
                 case TablesEnum.Mensajes: // MessagesCategories
-                    Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Descripcion] {0}(255) NULL, [Nombre] {0}(255) NULL";
+                    Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Descripcion] {0}(255) NULL, [Nombre] {0}(255) NULL, [LOCALCOMPANY] {0}(255) NULL";
                     break;
                 case TablesEnum.MessageData: // MessageBuilder
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Address] {0}(MAX) NULL, [GroupId] [nvarchar](50) NULL, [Name] {0}(255) NULL, "
                         + "[Pass] {0}(255) NULL, [Password] {0}(255) NULL, [Sender] {0}(255) NULL, [TxMessage] {0}(255) NULL, [Type] {0}(255) NULL, "
-                        + "[UserName] {0}(255) NULL";
+                        + "[UserName] {0}(255) NULL, [F12] {0}(255) NULL";
                     break;
                 case TablesEnum.MethodChilds: // ModelsPreview_Compare
                     Cols = "[NormalConverter] [float] NULL, [ParentID] {0}(255) NULL";
@@ -2333,7 +2333,7 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.REBills: // RestaurantsTypesManagment
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [BillName] {0}(255) NULL, [Descr] {0}(255) NULL, [PrintTemplate] [nvarchar](50) NULL, "
-                        + "[PrjCode] [nvarchar](50) NULL";
+                        + "[PrjCode] [nvarchar](50) NULL, [BillType] {0}(255) NULL";
                     break;
                 case TablesEnum.RefCostCenters: // XtrAccountGuide
                     Cols = "[Number] [int] NULL, [RefNumber] [int] NULL";
@@ -2457,7 +2457,7 @@ namespace Dalratra.Classes
                 case TablesEnum.SlipTypes: // FrmSlipTypes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Account] [nvarchar](50) NULL, [AutoGenerate] [bit] NULL, [CardNumber] [float] NULL, "
                         + "[Currency] [nvarchar](50) NULL, [Description] {0}(MAX) NULL, [LatinName] {0}(255) NULL, [Name] {0}(255) NULL, [PayrollBond] [nvarchar](50) NULL, "
-                        + "[Side] {0}(255) NULL";
+                        + "[Side] {0}(255) NULL, [GDICCounter] {0}(255) NULL";
                     break;
                 case TablesEnum.SomeSentences: // FrmEnumerateAgain
                     Cols = "[SomeSentence] {0}(255) NULL";
@@ -2533,7 +2533,7 @@ namespace Dalratra.Classes
                 case TablesEnum.Subscripters: // FrmKidsSubscriptionform
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [AccountNumber] [nvarchar](50) NULL, [Address] {0}(MAX) NULL, [Fromated] {0}(255) NULL, "
                         + "[Graduation] {0}(255) NULL, [Idenfier] {0}(255) NULL, [Name] {0}(255) NULL, [NewSonderdly] {0}(255) NULL, [Notes] {0}(MAX) NULL, "
-                        + "[Paied] [float] NULL, [Picture] [image] NULL, [االتكلفة] [float] NULL";
+                        + "[Paied] [float] NULL, [Picture] [image] NULL, [االتكلفة] [float] NULL, [الاسم] {0}(255) NULL";
                     break;
                 case TablesEnum.Subscription: // FrmSubscriptionsCards
                     Cols = "[CardType] {0}(255) NULL, [Cost] [float] NULL, [GCD] {0}(255) NULL";
