@@ -3065,6 +3065,9 @@ namespace Dalratra.Classes
                 default:
                     return "";
             }
+            // A card's table (a DataForm's ID and guide columns, Ser and Guide) keeps the security level each insert
+            // writes and a shown record reads (DataForm.SecurityField); 1 is the security list's first (SecurityComboBox).
+            if (Cols.StartsWith("[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide]")) Cols += ", [CardSecurity] [int] NOT NULL DEFAULT (1)";
             return string.Format(Cols, CharFldTp ?? "[NVARCHAR]");
         }
     }
