@@ -162,7 +162,7 @@ namespace Dalratra.Forms.InheritsXtra
                 if (SpFun.NoText(_ldStatement))
                 {
                     if (AutoLoadImages)
-                        _ldStatement = "Select Ser from "+SaveInTable;
+                        _ldStatement = "Select * from "+SaveInTable;
                     else
                         _ldStatement = SpFun.GetString("Select top(1) Ser from " + SaveInTable + "",
                                       DataAccessingType.SharedConnection);
