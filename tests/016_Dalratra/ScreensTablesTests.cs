@@ -1,13 +1,16 @@
 extern alias Dalratra;
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
+using FrmHalls = Dalratra::Dalratra.Forms.DataEntry.SP.Education.FrmHalls;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
+using Statics = Dalratra::Dalratra.Classes.Statics;
 
 namespace Tests.Dalratra
 {
@@ -53,6 +56,28 @@ namespace Tests.Dalratra
                 NewCompanyDatabase.Pump(1);
                 Application.OpenForms.OfType<RestaurantAdministration>().Single().Close();
             });
+        }
+
+        // A card walks to a row inserted by SQL under its key (the halls card: Halls.ID) and shows it, with the
+        // security level its ByLevel record read takes (CardSecurity, 1 when the insert names none). The only
+        // error boxes are the shown-record log's hidden procedure (AddTimeLogsV2).
+        [Fact]
+        public void ACardShowsARowInsertedUnderItsKey()
+        {
+            var Errors = new List<string>();
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                Errors.Clear();
+                DatabaseVoids.RunCommand("Commands/XtEducation/GetXtrHall", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                FrmHalls Card = Application.OpenForms.OfType<FrmHalls>().Single();
+                new SqlCommand("INSERT INTO Halls (ID, Name) VALUES ('CardNumber', N'Hall 1')", Statics.DataConnection).ExecuteNonQuery();
+                Card.PLast.PerformClick();
+                Assert.Equal("Hall 1", NewCompanyDatabase.All(Card).Single(c => c.Name == "TxName").Text);
+                Assert.Equal(1, Card.CurrentSecurity);
+                Assert.All(Errors, t => Assert.Contains("AddTimeLogsV2", t));
+                Card.Close();
+            }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
         }
     }
 }
