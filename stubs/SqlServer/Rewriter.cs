@@ -172,6 +172,16 @@ sealed class Rewriter
             base.ExplicitVisit(f);
         }
 
+        public override void ExplicitVisit(IIfCall c)
+        {
+            // IIF(condition, a, b) is CASE WHEN condition THEN a ELSE b END
+            Add(c.StartOffset, c.Predicate.StartOffset, "CASE WHEN ");
+            Add(End(c.Predicate), c.ThenExpression.StartOffset, " THEN ");
+            Add(End(c.ThenExpression), c.ElseExpression.StartOffset, " ELSE ");
+            Add(End(c.ElseExpression), End(c), " END");
+            base.ExplicitVisit(c);
+        }
+
         public override void Visit(ConvertCall c) => Add(c, $"CAST({r.Text(c.Parameter)} AS {MapType(c.DataType)})");
 
         public override void Visit(PrimaryExpression p)

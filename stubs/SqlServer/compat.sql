@@ -18,6 +18,8 @@ UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'integer'::regtype AND c
 
 CREATE FUNCTION sys.getdate() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
 CREATE FUNCTION sys.newid() RETURNS uuid LANGUAGE sql AS $$ SELECT gen_random_uuid() $$;
+-- LEN counts the characters without the trailing spaces
+CREATE FUNCTION sys.len(text) RETURNS integer LANGUAGE sql IMMUTABLE AS $$ SELECT length(rtrim($1)) $$;
 CREATE FUNCTION sys.scope_identity() RETURNS numeric(38,0) LANGUAGE plpgsql AS $$
 BEGIN RETURN lastval(); EXCEPTION WHEN object_not_in_prerequisite_state THEN RETURN NULL; END $$;
 
