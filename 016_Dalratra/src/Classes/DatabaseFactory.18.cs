@@ -1331,13 +1331,16 @@ namespace Dalratra.Classes
                 #region SYSTMBS2 the administrators' group
                 case (int)TablesEnum.SYSTMBS2:
                     // IsAdminGroup takes the group whose SYSTMBS2 row has IsAdmin = 1 for the
-                    // administrators; the group's own settings are its Groups row (UserProperties).
+                    // administrators; the group's own settings are its Groups row (UserProperties), and
+                    // the users screen lists it by its GroupCard row.
                     // Its SYSTCMD_ table stays empty, so every tab and command is allowed to it. Each
                     // row goes in only once, so a database update can run this case again.
                     using (var Cm = new System.Data.SqlClient.SqlCommand(@"IF NOT EXISTS (SELECT GROUP_ID FROM SYSTMBS2 WHERE GROUP_ID = @Grp) " +
                                 @"INSERT INTO SYSTMBS2 (GROUP_ID, SepGrpIf, IsAdmin, IsPOSUser) VALUES (@Grp, 0, 1, 0); " +
                                 @"IF NOT EXISTS (SELECT GroupID FROM Groups WHERE GroupID = @GrpID) " +
-                                @"INSERT INTO Groups (GroupID, GroupNumber, Name, GroupName) VALUES (@GrpID, @Grp, N'Admins', N'Admins');", DatabaseConnection))
+                                @"INSERT INTO Groups (GroupID, GroupNumber, Name, GroupName) VALUES (@GrpID, @Grp, N'Admins', N'Admins'); " +
+                                @"IF NOT EXISTS (SELECT GIndex FROM GroupCard WHERE GIndex = @Grp) " +
+                                @"INSERT INTO GroupCard (GIndex, GName) VALUES (@Grp, N'Admins');", DatabaseConnection))
                     {
                         Cm.Parameters.AddWithValue("@Grp", AdminsGroup);
                         Cm.Parameters.AddWithValue("@GrpID", AdminsGroup.ToString());

@@ -1832,7 +1832,7 @@ namespace Dalratra.Classes
                     Cols = "[SaveTable] {0}(255) NULL";
                     break;
                 case TablesEnum.GroupCard: // FrmUsersAdministration
-                    Cols = "[GIndex] [int] NULL";
+                    Cols = "[GIndex] [int] NULL, [GName] {0}(255) NULL, [L2GName] {0}(255) NULL, [IsSeconedLang] [bit] NULL";
                     break;
                 case TablesEnum.GROUPS_: // EventsViewer
                     Cols = "[G_Active] [float] NULL, [G_ID] [int] NULL, [G_TITLE] {0}(255) NULL";
