@@ -1935,7 +1935,7 @@ namespace Dalratra.Classes
                     Cols = "[IND_TAGS_IS_BELONG_TO_USERS] [float] NULL";
                     break;
                 case TablesEnum.InfoForm: // InformationsForm
-                    Cols = "[SON] {0}(255) NULL";
+                    Cols = "[SON] {0}(255) NULL, [ManageTp] {0}(255) NULL, [Fields] {0}(MAX) NULL";
                     break;
                 case TablesEnum.IngTypes2: // FrmInventoryAdjustmentTypes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [AgentLedgerAuto] [nvarchar](50) NULL, [BranchName] [nvarchar](50) NULL, [CostCenter] [nvarchar](50) NULL, "
