@@ -658,7 +658,11 @@ namespace Dalratra.Classes
         StateOfBalance = 650,
         TbPriceType = 651,
         TbCostPriceType = 652,
-        VUF_S_InvoicesItems = 653
+        VUF_S_InvoicesItems = 653,
+        ExcelImporterTypes = 660,
+        GridStyle = 661,
+        CustomTreeFields = 662,
+        GuideMPG = 663
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -666,7 +670,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 654;
+        internal const int NewDatabaseTablesCount = 664;
 
         /// <summary>
         /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -804,10 +808,10 @@ namespace Dalratra.Classes
                 case TablesEnum.BillsExpensess: // new database: default rows
                     Cols = "[BillCode] {0}(255) NULL, [TermIndex] [int] NULL";
                     break;
-                case TablesEnum.Accounts: // AgentsBalances, GroupsCards, ManufactureModel, TotalsGeneralLedger, XtrAccountGuide, new database: default rows
+                case TablesEnum.Accounts: // AgentsBalances, FrmReceiptCheque, GroupsCards, ManufactureModel, TotalsGeneralLedger, XtrAccountGuide, new database: default rows
                     Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [ac_Owner] [float] NULL, [acccodingid] {0}(255) NULL, [AccountCode] {0}(255) NULL, [AccountCodeOld] {0}(255) NULL, "
                         + "[accountdesc] [int] NULL, [accountid] {0}(255) NULL, [AccountType] [int] NULL, [accstatusid] {0}(255) NULL, [ACID] {0}(255) NULL, "
-                        + "[acocclovname] {0}(255) NULL, [acoccmainacc] {0}(255) NULL, [ClosingAccID] [int] NULL, [code] {0}(255) NULL, [CostCenIn] {0}(255) NULL, "
+                        + "[acocclovname] {0}(255) NULL, [acoccmainacc] {0}(255) NULL, [Branch] [nvarchar](50) NULL, [ClosingAccID] [int] NULL, [code] {0}(255) NULL, [CostCenIn] {0}(255) NULL, "
                         + "[CostCenterAttatch] {0}(255) NULL, [CostCenterID] [int] NULL, [CurID] [int] NULL, [EnableChild] [float] NULL, [FollowUp] {0}(255) NULL, "
                         + "[GcdTot] {0}(255) NULL, [guide] [nvarchar](50) NULL, [IsActive] [float] NULL, [Level3] {0}(255) NULL, [Main] {0}(255) NULL, "
                         + "[MainAccount] [int] NULL, [Mk] {0}(255) NULL, [Name] {0}(255) NULL, [NameOffLang] {0}(255) NULL, [ObdavoCode_] {0}(255) NULL, "
@@ -859,9 +863,10 @@ namespace Dalratra.Classes
                 case TablesEnum.SYSTCMD_1: // the administrators' group's locked tabs and commands (TabIsAllowedAllow, OperationIsAllowedAllow); none: all allowed
                     Cols = "[CmdID] {0}(255) NULL, [LockTab] [bit] NULL, [RetValue] [bit] NULL, [Group_Allow] [bit] NULL";
                     break;
-                case TablesEnum._OptionsCard: // open database
+                case TablesEnum._OptionsCard: // FrmGymSettings, open database
                     Cols = "[Option_FldOption] {0}(255) NULL, [Option_FldValue] {0}(MAX) NULL, [Option] {0}(255) NULL, [Value] {0}(MAX) NULL, [FldCode] {0}(255) NULL, "
-                        + "[FldGuid] [nvarchar](50) NULL, [FldInt] [int] NULL, [Option_FldDate] [float] NULL, [Option_BackupPath] {0}(MAX) NULL, [Option_OpenedDataFile] {0}(MAX) NULL";
+                        + "[FldGuid] [nvarchar](50) NULL, [FldInt] [int] NULL, [Option_FldDate] [float] NULL, [Option_BackupPath] {0}(MAX) NULL, [Option_OpenedDataFile] {0}(MAX) NULL, "
+                        + "[AgentGroup] {0}(255) NULL, [AgentLetter] {0}(255) NULL";
                     break;
                 case TablesEnum.PayrollCode: // new database: default rows
                     Cols = "[PayCode] [int] NULL, [TermIndex] [int] NULL, [Note] {0}(255) NULL, [Sign] [int] NULL";
@@ -3061,6 +3066,20 @@ namespace Dalratra.Classes
                 case TablesEnum.TbPriceType: // FrmBillsTypes: sale price types (XtrDataCombo.LoadFromTable, CmbPrice2 ordered by TermAlpha)
                 case TablesEnum.TbCostPriceType: // AssetsBillManagment: cost price types
                     Cols = "[TypeCode] [int] NULL, [TypeValue] {0}(255) NULL, [TermAlpha] {0}(255) NULL";
+                    break;
+                case TablesEnum.ExcelImporterTypes: // HRImportFilesTypes: the import-file types
+                    Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [ParentKey] {0}(255) NULL, [ID] [float] NULL, [Name] {0}(255) NULL, "
+                        + "[DefLocation] {0}(MAX) NULL, [ColumnType] {0}(255) NULL, [Splitter] {0}(255) NULL, [T_Splitter] {0}(255) NULL, [FldsNumber] [float] NULL";
+                    break;
+                case TablesEnum.GridStyle: // every EGrid's saved layout (LoadStyle: the cheque screens' extras grid …); SaveStyle's font row gives the first four in order
+                    Cols = "[ModulName] {0}(255) NULL, [GridName] {0}(255) NULL, [UserName] {0}(255) NULL, [ColumnKey] {0}(255) NULL, [ParentIndex] [int] NULL DEFAULT (0), "
+                        + "[ColumnName] {0}(255) NULL, [Value] {0}(255) NULL";
+                    break;
+                case TablesEnum.CustomTreeFields: // the guides' trees: the fields a tree form leaves out (FormsTools.GetIgnoredFields)
+                    Cols = "[TreeFormName] {0}(255) NULL, [ColumnName] {0}(255) NULL, [Ignored] [bit] NULL, [Dead] [bit] NULL";
+                    break;
+                case TablesEnum.GuideMPG: // FrmReceiptCheque: the collect account's search (an account's guide name by branch)
+                    Cols = "[RecordID] [nvarchar](50) NULL, [Branch] [nvarchar](50) NULL, [GuideName] {0}(255) NULL, [AccessDenied] [bit] NULL, [Transaction] [bit] NULL";
                     break;
                 default:
                     return "";

@@ -105,8 +105,8 @@ namespace Dalratra.Forms.DataEntry.Cheques
             this.SrhCollectAccount.SearchIDField = "Code";
             this.SrhCollectAccount.SearchinFields = "Accounts.Code,GuideMPG.GuideName";
             this.SrhCollectAccount.SearchSource = "Accounts.Code , GuideName From Accounts inner join GuideMPG on (Guide = GuideMPG.R" +
-    "ecordID and Accounts.Branch = GuideMPG.Branch) Where AccessDenied=0 and Transac" +
-    "tion = 0";
+    "ecordID and Accounts.Branch = GuideMPG.Branch) Where AccessDenied=0 and [Transac" +
+    "tion] = 0";
             this.SrhCollectAccount.Size = new System.Drawing.Size(260, 21);
             this.SrhCollectAccount.TabIndex = 66;
             this.SrhCollectAccount.TextEditorWidth = 155;
