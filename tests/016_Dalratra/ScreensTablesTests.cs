@@ -7,6 +7,8 @@ using Xunit;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
+using FrmUsersAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersAdministration;
+using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
 
 namespace Tests.Dalratra
@@ -52,6 +54,27 @@ namespace Tests.Dalratra
                 DatabaseVoids.RunCommand("Command/Restaurant/Admin", 0, "", "");
                 NewCompanyDatabase.Pump(1);
                 Application.OpenForms.OfType<RestaurantAdministration>().Single().Close();
+            });
+        }
+
+        // The users screen lists the users' groups (GroupCard), the wizard's administrators' group among them, and
+        // the information panel takes its field choices (InfoForm), or the default fields, as their commands open them.
+        [Fact]
+        public void TheUsersScreenListsTheAdminGroupAndTheInformationPanelItsFields()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Commands/MainPage/Users", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                FrmUsersAdministration Users = Application.OpenForms.OfType<FrmUsersAdministration>().Single();
+                Assert.Equal("Admins", NewCompanyDatabase.All(Users).Single(c => c.Name == "CmbGroup").Text);
+                Users.Close();
+                DatabaseVoids.RunCommand("Command/KeyboardShortKeys", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                InformationsForm Info = Application.OpenForms.OfType<InformationsForm>().Single();
+                Assert.True(Info.Visible);
+                Assert.Contains("ACNM", Info.AccountsInfo);
+                Info.Close();
             });
         }
     }
