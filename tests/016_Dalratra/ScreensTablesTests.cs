@@ -11,6 +11,8 @@ using FrmLpQuickFind = Dalratra::Dalratra.Forms.Tools.Messages.FrmLpQuickFind;
 using FrmHalls = Dalratra::Dalratra.Forms.DataEntry.SP.Education.FrmHalls;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
 using Program = Dalratra::Dalratra.Program;
+using FrmUsersAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersAdministration;
+using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 
@@ -99,6 +101,27 @@ namespace Tests.Dalratra
                 Assert.All(Errors, t => Assert.Contains("AddTimeLogsV2", t));
                 Card.Close();
             }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
+        }
+
+        // The users screen lists the users' groups (GroupCard), the wizard's administrators' group among them, and
+        // the information panel takes its field choices (InfoForm), or the default fields, as their commands open them.
+        [Fact]
+        public void TheUsersScreenListsTheAdminGroupAndTheInformationPanelItsFields()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Commands/MainPage/Users", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                FrmUsersAdministration Users = Application.OpenForms.OfType<FrmUsersAdministration>().Single();
+                Assert.Equal("Admins", NewCompanyDatabase.All(Users).Single(c => c.Name == "CmbGroup").Text);
+                Users.Close();
+                DatabaseVoids.RunCommand("Command/KeyboardShortKeys", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                InformationsForm Info = Application.OpenForms.OfType<InformationsForm>().Single();
+                Assert.True(Info.Visible);
+                Assert.Contains("ACNM", Info.AccountsInfo);
+                Info.Close();
+            });
         }
     }
 }
