@@ -658,7 +658,11 @@ namespace Dalratra.Classes
         StateOfBalance = 650,
         TbPriceType = 651,
         TbCostPriceType = 652,
-        VUF_S_InvoicesItems = 653
+        VUF_S_InvoicesItems = 653,
+        GnBills = 680,
+        DlPOS = 681,
+        MyPayMethod = 682,
+        OREF = 683
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -666,7 +670,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 654;
+        internal const int NewDatabaseTablesCount = 684;
 
         /// <summary>
         /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -2517,12 +2521,12 @@ namespace Dalratra.Classes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [CostCenter] [nvarchar](50) NULL, [DoneIn] [float] NULL, [ImagePath] [image] NULL, "
                         + "[InDate] [float] NULL, [Notes] {0}(MAX) NULL, [Number] [float] NULL, [Store] [nvarchar](50) NULL, [ToStore] [nvarchar](50) NULL";
                     break;
-                case TablesEnum.Stores: // Warehouses, XtrStoresGuide, POS (DatabaseVoids.OpenPOS)
+                case TablesEnum.Stores: // Warehouses, XtrStoresGuide, POS (DatabaseVoids.OpenPOS: StoreType, POSType), FrmTouchPOS (ST_TYPE)
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Arabic] {0}(255) NULL, [CloseClassCode] [nvarchar](50) NULL, [Code] {0}(255) NULL, "
                         + "[Custom_1] {0}(255) NULL, [FollowUp] {0}(255) NULL, [Id] {0}(255) NULL, [IsArchived] [float] NULL, [IsForReports] [float] NULL, "
                         + "[MainStore] [nvarchar](50) NULL, [NormalClassCode] [nvarchar](50) NULL, [NotActive] [bit] NULL, [Note] {0}(MAX) NULL, [Photo] [image] NULL, "
                         + "[StM] {0}(255) NULL, [StoID] [int] NULL, [StoPar] {0}(255) NULL, [TradeClassCode] [nvarchar](50) NULL, [StoreType] [int] NULL, "
-                        + "[POSFullScreen] [bit] NULL, [StoreName] {0}(255) NULL, [StoreID] [nvarchar](50) NULL, [ProjectName] {0}(255) NULL";
+                        + "[POSFullScreen] [bit] NULL, [StoreName] {0}(255) NULL, [StoreID] [nvarchar](50) NULL, [ProjectName] {0}(255) NULL, [POSType] [int] NULL, [ST_TYPE] [int] NULL";
                     break;
                 case TablesEnum.Students: // FrmCourseAttendanceView
                     Cols = "[AllowInHall] {0}(255) NULL, [CodeRecord] {0}(255) NULL, [CodeSusg] {0}(255) NULL";
@@ -3061,6 +3065,34 @@ namespace Dalratra.Classes
                 case TablesEnum.TbPriceType: // FrmBillsTypes: sale price types (XtrDataCombo.LoadFromTable, CmbPrice2 ordered by TermAlpha)
                 case TablesEnum.TbCostPriceType: // AssetsBillManagment: cost price types
                     Cols = "[TypeCode] [int] NULL, [TypeValue] {0}(255) NULL, [TermAlpha] {0}(255) NULL";
+                    break;
+                case TablesEnum.GnBills: // POS (LoadOptions): the bill orders, the last one (IsLast) the one a POS opens on, and their bill settings
+                    Cols = "[BillOrder] [int] NULL, [IsLast] [bit] NULL, [BillType] [int] NULL, [BalanceBarcodeStartWith] {0}(255) NULL, [separateCashBills] [bit] NULL, "
+                        + "[TaxRound] [int] NULL, [TaxIncludedInValue] [bit] NULL, [InvoiceNumberSyncAuthorization] [int] NULL, [BondPayedToAc] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.DlPOS: // POS: a bill order's POS settings (MyOrd), read by the POS and the bill tools it hands them to; PrsnlCatsGrp first (POS.3.cs reads column 0 as it)
+                    Cols = "[PrsnlCatsGrp] {0}(255) NULL, [BillOrder] [int] NULL, [AutoPrintOnInsert] [bit] NULL, [AutoPrintOnUpdate] [bit] NULL, [AutoShow] [bit] NULL, "
+                        + "[BarcodeType] {0}(255) NULL, [BgColor] [int] NULL, [BillBreak] [bit] NULL, [BillGroup] [int] NULL, [BillKind] [int] NULL, "
+                        + "[BillType] [int] NULL, [BillTypeSecond] [int] NULL, [Branch] [nvarchar](50) NULL, [Btn2.2] [bit] NULL, [Btn3.2] [bit] NULL, "
+                        + "[Btn5.1] [bit] NULL, [ButPrintCom] {0}(255) NULL, [CAMethod] [int] NULL, [CashAc] [nvarchar](50) NULL, [CenterCost] [nvarchar](50) NULL, "
+                        + "[ColumnsArrangment] {0}(MAX) NULL, [CostCenterIsConstant] [bit] NULL, [Currency] [nvarchar](50) NULL, [DiffColor] [int] NULL, [ExpsAc] [nvarchar](50) NULL, "
+                        + "[InstlmntBnd] [nvarchar](50) NULL, [IsClosed] [bit] NOT NULL DEFAULT (0), [IsPosted] [bit] NOT NULL DEFAULT (0), [isOV] [bit] NULL, [kind] [int] NULL, "
+                        + "[ListGenShow] [bit] NULL, [MainCondition] {0}(MAX) NULL, [NetCashColor] [int] NULL, [OpenDrower] [bit] NULL, [ParseFields] {0}(MAX) NULL, "
+                        + "[POSType] [int] NULL, [PostToBill] [nvarchar](50) NULL, [PostToBill2] [nvarchar](50) NULL, [PriceByTotal1] [bit] NULL, [PriceSellType] [int] NULL, "
+                        + "[PriceType] [int] NULL, [Project] [nvarchar](50) NULL, [PT_ID] [int] NULL, [RenType] [int] NULL, [ShowPrintingButtons] [bit] NULL, "
+                        + "[ShowTotals] [bit] NULL, [Side] [int] NULL, [Store] [nvarchar](50) NULL, [UseReturn] [bit] NULL, [UseTwoBills] [bit] NULL, "
+                        + "[VatTx] [float] NULL, [Vw1st] [bit] NULL, [Vw2nd] [bit] NULL, [WithCodes] [bit] NULL";
+                    break;
+                case TablesEnum.MyPayMethod: // POS: the payment methods of its list
+                    Cols = "[ID] [int] NULL, [Description] {0}(255) NULL, [IsValid] [bit] NULL";
+                    break;
+                case TablesEnum.OREF: // POS: its bills (the form's table), by the fields of its controls
+                    Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [سعر الصرف] [float] NULL, [تاريخ عملية السحب] [float] NULL, [رقم عملية السحب] [float] NULL, "
+                        + "[BillNumber] [float] NULL, [DateOfRead] [float] NULL, [المخزن المستهدف] [nvarchar](50) NULL, [ملاحظات 3] {0}(255) NULL, [ملاحظات 2] {0}(255) NULL, "
+                        + "[النص الموجز] {0}(255) NULL, [اسم الحساب] [nvarchar](50) NULL, [بطاقة الائتمان] [nvarchar](50) NULL, [مركز التكلفة] [nvarchar](50) NULL, [نوع الدفع] [int] NULL, "
+                        + "[رقم الأمر] [float] NULL, [رقم الطاولة2] {0}(255) NULL, [المندوب] [nvarchar](50) NULL, [المبلغ] [float] NULL, [DepartmentsTax] [float] NULL, "
+                        + "[PAID] [float] NULL, [DEHSALE] {0}(255) NULL, [DateOfExpier] [float] NULL, [لاما] [float] NULL, [ACCNO] [nvarchar](50) NULL, "
+                        + "[الفرع] [nvarchar](50) NULL, [المشروع] [nvarchar](50) NULL, [مرجع صرف 3] {0}(255) NULL, [مرجع صرف 4] {0}(255) NULL";
                     break;
                 default:
                     return "";
