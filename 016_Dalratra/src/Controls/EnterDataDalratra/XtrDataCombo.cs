@@ -786,7 +786,7 @@ namespace Dalratra.Controls.EnterDataXtra
                             AutoCompleteMode = AutoCompleteMode.SuggestAppend;
                             // Suggestions are the distinct existing values of SaveInField in the
                             // form's SaveInTable.
-                            DataTable Dt = SpFun.GetTable("select " + _svFld + " from " + myFrm.SaveInTable + " group by " + _svFld,DataAccessingType.MainDatabase);
+                            DataTable Dt = SpFun.GetTable("select [" + _svFld + "] from " + myFrm.SaveInTable + " group by [" + _svFld + "]",DataAccessingType.MainDatabase);
                             foreach (DataRow R in Dt.Rows)
                                 AutoCompleteCustomSource.Add(R[0].CString());
                             this.DataSource = Dt;

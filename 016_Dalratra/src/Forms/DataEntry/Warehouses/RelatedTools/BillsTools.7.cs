@@ -81,7 +81,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
 			if (NormalBill && !SpFun.NoText(MyOrd["ColumnsArrangment"]))
 			EGDetails.ColumnsSort = MyOrd["ColumnsArrangment"].ToString().Split(',');
-			if (EGDetails.Cols["BIbd"].Visible && MySide < 0) XtrGridTools.AddExpiryDateTools(EGDetails);
+			if (EGDetails.Cols["EXD"].Visible && MySide < 0) XtrGridTools.AddExpiryDateTools(EGDetails);
 
 		}
 
@@ -207,7 +207,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 				AffectCustomPrice = (OpOrd == null ? MyOrd : OpOrd).GetBoolean("AffectCustomPrice");
 			}
 			PrcCr = new PriceControler(SpFun.IsEmpty(BillOptionName, Frm.Name), ForceSetCustomPrice || NormalBill && AffectCustomPrice, EGDetails, SrhAgent, SrhCurrency, NmbRate, SrhCostCenter, SrhProject, SrhBranch, SrhStore);
-			ShowNameB = EGDetails.Cols["Name"].Visible;
+			ShowNameB = EGDetails.Cols["XNAME"].Visible;
 			if (BarcodeType.Length > 0) BFndr = new Controls.BillBarcodeFinder(BarcodeType);
 			else if ((Frm is FrmBill || Frm is EntryStockTransfer) && MyOrd.GetBoolean("RunWithSerials")) BFndr = new Controls.BillBarcodeFinder(new List<string>());
 			else BFndr = new Controls.BillBarcodeFinder(OpOrd == null || SpFun.NoText(OpOrd["BarcodeType"]) ? MyOrd.GetString("BarcodeType") : OpOrd.GetString("BarcodeType"));

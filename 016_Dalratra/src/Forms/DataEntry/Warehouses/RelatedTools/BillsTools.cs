@@ -99,7 +99,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 		public XtrDataNumber NmbDisc;
 		public XtrDataNumber NmbDs;
 		public XtrDataNumber NmbExtr;
-		private string BarcodeType;
+		private string BarcodeType = "";
 		public string BillOptionName;
 		public bool ForceSetCustomPrice;
 		private SpBoolean _stopItemNotifications;
