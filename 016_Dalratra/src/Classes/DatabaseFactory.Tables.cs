@@ -662,7 +662,9 @@ namespace Dalratra.Classes
         GnBills = 680,
         DlPOS = 681,
         MyPayMethod = 682,
-        OREF = 683
+        OREF = 683,
+        POSGroups = 684,
+        Acc = 685
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -670,7 +672,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 684;
+        internal const int NewDatabaseTablesCount = 686;
 
         /// <summary>
         /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -2257,8 +2259,12 @@ namespace Dalratra.Classes
                 case TablesEnum.POSGuide: // PointOfSaleManagment
                     Cols = "[Guide] [nvarchar](50) NULL, [PrntForm] {0}(255) NULL";
                     break;
-                case TablesEnum.POSName: // FrmTouchPOS
-                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY";
+                case TablesEnum.POSName: // FrmTouchPOS: a touch POS's row (ID its key, the form's name) and its bill's row (ID the first's BillID)
+                    Cols = "[ID] [nvarchar](50) NULL, [BillID] [nvarchar](50) NULL, [MyType] [bit] NULL, [BackGroundTp] [nvarchar](50) NULL, [Currency_Name] [nvarchar](50) NULL, "
+                        + "[ClTp] [nvarchar](50) NULL, [Posted] [bit] NULL, [BandTp] {0}(255) NULL, [CALC_REFLECT] {0}(MAX) NULL, [ctg_no] [int] NULL, "
+                        + "[ctg_no1] [int] NULL, [ctg_no2] [int] NULL, [ctg_no3] [int] NULL, [ctg_no4] [int] NULL, [UserID] [int] NULL, "
+                        + "[Guide] [nvarchar](50) NULL, [ST_TYPE] [int] NULL, [ItmBarCode] [int] NULL, [POSType] [int] NULL, [Pos] [int] NULL, "
+                        + "[AddOnAnyButton] [bit] NULL, [MergeSameItems] [bit] NULL";
                     break;
                 case TablesEnum.POSPayTypes: // FrmTouchPOS
                     Cols = "[POSName] {0}(255) NULL";
@@ -3093,6 +3099,12 @@ namespace Dalratra.Classes
                         + "[رقم الأمر] [float] NULL, [رقم الطاولة2] {0}(255) NULL, [المندوب] [nvarchar](50) NULL, [المبلغ] [float] NULL, [DepartmentsTax] [float] NULL, "
                         + "[PAID] [float] NULL, [DEHSALE] {0}(255) NULL, [DateOfExpier] [float] NULL, [لاما] [float] NULL, [ACCNO] [nvarchar](50) NULL, "
                         + "[الفرع] [nvarchar](50) NULL, [المشروع] [nvarchar](50) NULL, [مرجع صرف 3] {0}(255) NULL, [مرجع صرف 4] {0}(255) NULL";
+                    break;
+                case TablesEnum.POSGroups: // FrmTouchPOS: its cash buttons (a currency and an amount each)
+                    Cols = "[GrID] [int] NULL, [GroupName] {0}(255) NULL, [Golbal_Id] [nvarchar](50) NULL, [Value] [float] NULL";
+                    break;
+                case TablesEnum.Acc: // FrmTouchPOS: the account a POS bill is paid to, by the bill's POSName ID
+                    Cols = "[Accid] [nvarchar](50) NULL, [SubCategory] [nvarchar](50) NULL";
                     break;
                 default:
                     return "";
