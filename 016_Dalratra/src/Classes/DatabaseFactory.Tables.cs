@@ -664,7 +664,13 @@ namespace Dalratra.Classes
         MyPayMethod = 682,
         OREF = 683,
         POSGroups = 684,
-        Acc = 685
+        Acc = 685,
+        sItems = 686,
+        Bill_Discounts = 687,
+        Bill_Cost_Center_Ratio = 688,
+        Bill_Item_Accounts = 689,
+        Account_Relation = 690,
+        Cashes = 691
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -672,7 +678,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 686;
+        internal const int NewDatabaseTablesCount = 692;
 
         /// <summary>
         /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -990,8 +996,9 @@ namespace Dalratra.Classes
                 case TablesEnum.BillCategory: // new database: default rows
                     Cols = "[CatCode] {0}(255) NULL, [ParentInvNo] [int] NULL, [CatCalcType] [int] NULL, [NormalAcc] [int] NULL, [ReverseAcc] [int] NULL";
                     break;
-                case TablesEnum.BillType: // new database: default rows
-                    Cols = "[TypeCode] {0}(255) NULL, [TypeName] {0}(255) NULL, [TypeLatinName] {0}(255) NULL, [TypeIndex] [int] NULL, [PrintOP] [float] NULL";
+                case TablesEnum.BillType: // DatabaseValues.CheckBill (a bill type's account, GeneralProperty25), new database: default rows
+                    Cols = "[TypeCode] {0}(255) NULL, [TypeName] {0}(255) NULL, [TypeLatinName] {0}(255) NULL, [TypeIndex] [int] NULL, [PrintOP] [float] NULL, "
+                        + "[BillType] {0}(255) NULL, [GeneralProperty25] {0}(255) NULL";
                     break;
                 case TablesEnum.ProductStatus: // new database: default rows
                     Cols = "[StatusCode] {0}(255) NULL, [LanguageIndex] [int] NULL, [StatusName] {0}(255) NULL, [StatusLatinName] {0}(255) NULL, [IsDefaultRow] [bit] NULL";
@@ -3105,6 +3112,27 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.Acc: // FrmTouchPOS: the account a POS bill is paid to, by the bill's POSName ID
                     Cols = "[Accid] [nvarchar](50) NULL, [SubCategory] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.sItems: // DatabaseValues (CopyItems, CheckPOSEntries, BillUsePointsSystem): a bill's items
+                    Cols = "[ID] [nvarchar](50) NULL, [BillID] [nvarchar](50) NULL, [BillType] {0}(255) NULL, [ItemID] [nvarchar](50) NULL, [QaCOnt] {0}(255) NULL, "
+                        + "[STCode] {0}(255) NULL";
+                    break;
+                case TablesEnum.Bill_Discounts: // DatabaseValues (CheckBill, CheckBillDiscounts, CheckDeletedBill)
+                    Cols = "[BillID] [nvarchar](50) NULL, [SrcCurrencyID] [nvarchar](50) NULL, [SrcAmount] [float] NULL, [Amount] [float] NULL, [CurrencyID] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.Bill_Cost_Center_Ratio: // DatabaseValues (CheckBill)
+                    Cols = "[BillID] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.Bill_Item_Accounts: // DatabaseValues (CheckBill, CheckManufactureBill): a bill's entry lines by account
+                    Cols = "[BillID] [nvarchar](50) NULL, [AccountCode] {0}(255) NULL";
+                    break;
+                case TablesEnum.Account_Relation: // DatabaseValues.CheckPOSBill: the entry notes of a POS bill
+                    Cols = "[BillID] [nvarchar](50) NULL, [CenterPayMethod] [int] NULL, [BillErr] {0}(255) NULL, [CRRnts2] {0}(255) NULL, [CRRnts3] {0}(255) NULL, "
+                        + "[CRRnts4] {0}(255) NULL, [CRRnts5] {0}(255) NULL, [CRRnts6] {0}(255) NULL, [CRRnts7] {0}(255) NULL, [CCTRnts2] {0}(255) NULL, "
+                        + "[CCTRnts3] {0}(255) NULL, [CCTRnts4] {0}(255) NULL, [CCTRnts5] {0}(255) NULL, [CCTRnts6] {0}(255) NULL, [CCTRnts7] {0}(255) NULL";
+                    break;
+                case TablesEnum.Cashes: // FrmBill: the payment methods of its list
+                    Cols = "[Code] [int] NULL, [AcName] {0}(255) NULL";
                     break;
                 default:
                     return "";
