@@ -1,13 +1,16 @@
 extern alias Dalratra;
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
+using POS = Dalratra::Dalratra.Forms.DataEntry.Warehouses.POS;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
+using Statics = Dalratra::Dalratra.Classes.Statics;
 
 namespace Tests.Dalratra
 {
@@ -52,6 +55,31 @@ namespace Tests.Dalratra
                 DatabaseVoids.RunCommand("Command/Restaurant/Admin", 0, "", "");
                 NewCompanyDatabase.Pump(1);
                 Application.OpenForms.OfType<RestaurantAdministration>().Single().Close();
+            });
+        }
+
+        // POS (command 550) opens on a store's key with the last bill order (GnBills) and that order's POS settings
+        // (DlPOS), which nothing in the program writes, with no missing table or column box.
+        [Fact]
+        public void POSOpensOnAStoreKey()
+        {
+            var Errors = new List<string>();
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                foreach (string Sql in new[] { "INSERT INTO Stores (Id) VALUES ('7')", "INSERT INTO GnBills (BillOrder, IsLast, BillType) VALUES (1, 1, 1)",
+                    "INSERT INTO DlPOS (BillOrder, BillType, CashAc) VALUES (1, 1, 'CASH1')" })
+                    new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
+                Errors.Clear();
+                // its new record then stops at a grid key its bill tools don't add (POS.cs:251)
+                try { DatabaseVoids.RunCommand("550", 0, "", "7"); } catch (ArgumentException e) when (e.Message.Contains("DcQty")) { }
+                POS Screen = Application.OpenForms.OfType<POS>().Single();
+                Assert.True(Screen.Visible);
+                Assert.Equal("1", Screen.Name);
+                Assert.DoesNotContain(Errors, t => t.Contains("does not exist"));
+                Screen.Close();
+            }, OnBox: Box =>
+            {
+                if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
             });
         }
     }
