@@ -659,10 +659,22 @@ namespace Dalratra.Classes
         TbPriceType = 651,
         TbCostPriceType = 652,
         VUF_S_InvoicesItems = 653,
-        ExcelImporterTypes = 660,
-        GridStyle = 661,
-        CustomTreeFields = 662,
-        GuideMPG = 663
+        ExcelImporterTypes = 654,
+        GridStyle = 655,
+        CustomTreeFields = 656,
+        GuideMPG = 657,
+        GnBills = 658,
+        DlPOS = 659,
+        MyPayMethod = 660,
+        OREF = 661,
+        POSGroups = 662,
+        Acc = 663,
+        sItems = 664,
+        Bill_Discounts = 665,
+        Bill_Cost_Center_Ratio = 666,
+        Bill_Item_Accounts = 667,
+        Account_Relation = 668,
+        Cashes = 669
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -670,7 +682,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 664;
+        internal const int NewDatabaseTablesCount = 670;
 
         /// <summary>
         /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -989,8 +1001,9 @@ namespace Dalratra.Classes
                 case TablesEnum.BillCategory: // new database: default rows
                     Cols = "[CatCode] {0}(255) NULL, [ParentInvNo] [int] NULL, [CatCalcType] [int] NULL, [NormalAcc] [int] NULL, [ReverseAcc] [int] NULL";
                     break;
-                case TablesEnum.BillType: // new database: default rows
-                    Cols = "[TypeCode] {0}(255) NULL, [TypeName] {0}(255) NULL, [TypeLatinName] {0}(255) NULL, [TypeIndex] [int] NULL, [PrintOP] [float] NULL";
+                case TablesEnum.BillType: // DatabaseValues.CheckBill (a bill type's account, GeneralProperty25), new database: default rows
+                    Cols = "[TypeCode] {0}(255) NULL, [TypeName] {0}(255) NULL, [TypeLatinName] {0}(255) NULL, [TypeIndex] [int] NULL, [PrintOP] [float] NULL, "
+                        + "[BillType] {0}(255) NULL, [GeneralProperty25] {0}(255) NULL";
                     break;
                 case TablesEnum.ProductStatus: // new database: default rows
                     Cols = "[StatusCode] {0}(255) NULL, [LanguageIndex] [int] NULL, [StatusName] {0}(255) NULL, [StatusLatinName] {0}(255) NULL, [IsDefaultRow] [bit] NULL";
@@ -2258,8 +2271,12 @@ namespace Dalratra.Classes
                 case TablesEnum.POSGuide: // PointOfSaleManagment
                     Cols = "[Guide] [nvarchar](50) NULL, [PrntForm] {0}(255) NULL";
                     break;
-                case TablesEnum.POSName: // FrmTouchPOS
-                    Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY";
+                case TablesEnum.POSName: // FrmTouchPOS: a touch POS's row (ID its key, the form's name) and its bill's row (ID the first's BillID)
+                    Cols = "[ID] [nvarchar](50) NULL, [BillID] [nvarchar](50) NULL, [MyType] [bit] NULL, [BackGroundTp] [nvarchar](50) NULL, [Currency_Name] [nvarchar](50) NULL, "
+                        + "[ClTp] [nvarchar](50) NULL, [Posted] [bit] NULL, [BandTp] {0}(255) NULL, [CALC_REFLECT] {0}(MAX) NULL, [ctg_no] [int] NULL, "
+                        + "[ctg_no1] [int] NULL, [ctg_no2] [int] NULL, [ctg_no3] [int] NULL, [ctg_no4] [int] NULL, [UserID] [int] NULL, "
+                        + "[Guide] [nvarchar](50) NULL, [ST_TYPE] [int] NULL, [ItmBarCode] [int] NULL, [POSType] [int] NULL, [Pos] [int] NULL, "
+                        + "[AddOnAnyButton] [bit] NULL, [MergeSameItems] [bit] NULL";
                     break;
                 case TablesEnum.POSPayTypes: // FrmTouchPOS
                     Cols = "[POSName] {0}(255) NULL";
@@ -2522,12 +2539,12 @@ namespace Dalratra.Classes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [CostCenter] [nvarchar](50) NULL, [DoneIn] [float] NULL, [ImagePath] [image] NULL, "
                         + "[InDate] [float] NULL, [Notes] {0}(MAX) NULL, [Number] [float] NULL, [Store] [nvarchar](50) NULL, [ToStore] [nvarchar](50) NULL";
                     break;
-                case TablesEnum.Stores: // Warehouses, XtrStoresGuide, POS (DatabaseVoids.OpenPOS)
+                case TablesEnum.Stores: // Warehouses, XtrStoresGuide, POS (DatabaseVoids.OpenPOS: StoreType, POSType), FrmTouchPOS (ST_TYPE)
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Arabic] {0}(255) NULL, [CloseClassCode] [nvarchar](50) NULL, [Code] {0}(255) NULL, "
                         + "[Custom_1] {0}(255) NULL, [FollowUp] {0}(255) NULL, [Id] {0}(255) NULL, [IsArchived] [float] NULL, [IsForReports] [float] NULL, "
                         + "[MainStore] [nvarchar](50) NULL, [NormalClassCode] [nvarchar](50) NULL, [NotActive] [bit] NULL, [Note] {0}(MAX) NULL, [Photo] [image] NULL, "
                         + "[StM] {0}(255) NULL, [StoID] [int] NULL, [StoPar] {0}(255) NULL, [TradeClassCode] [nvarchar](50) NULL, [StoreType] [int] NULL, "
-                        + "[POSFullScreen] [bit] NULL, [StoreName] {0}(255) NULL, [StoreID] [nvarchar](50) NULL, [ProjectName] {0}(255) NULL";
+                        + "[POSFullScreen] [bit] NULL, [StoreName] {0}(255) NULL, [StoreID] [nvarchar](50) NULL, [ProjectName] {0}(255) NULL, [POSType] [int] NULL, [ST_TYPE] [int] NULL";
                     break;
                 case TablesEnum.Students: // FrmCourseAttendanceView
                     Cols = "[AllowInHall] {0}(255) NULL, [CodeRecord] {0}(255) NULL, [CodeSusg] {0}(255) NULL";
@@ -3080,6 +3097,61 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.GuideMPG: // FrmReceiptCheque: the collect account's search (an account's guide name by branch)
                     Cols = "[RecordID] [nvarchar](50) NULL, [Branch] [nvarchar](50) NULL, [GuideName] {0}(255) NULL, [AccessDenied] [bit] NULL, [Transaction] [bit] NULL";
+                    break;
+                case TablesEnum.GnBills: // POS (LoadOptions): the bill orders, the last one (IsLast) the one a POS opens on, and their bill settings
+                    Cols = "[BillOrder] [int] NULL, [IsLast] [bit] NULL, [BillType] [int] NULL, [BalanceBarcodeStartWith] {0}(255) NULL, [separateCashBills] [bit] NULL, "
+                        + "[TaxRound] [int] NULL, [TaxIncludedInValue] [bit] NULL, [InvoiceNumberSyncAuthorization] [int] NULL, [BondPayedToAc] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.DlPOS: // POS: a bill order's POS settings (MyOrd), read by the POS and the bill tools it hands them to; PrsnlCatsGrp first (POS.3.cs reads column 0 as it)
+                    Cols = "[PrsnlCatsGrp] {0}(255) NULL, [BillOrder] [int] NULL, [AutoPrintOnInsert] [bit] NULL, [AutoPrintOnUpdate] [bit] NULL, [AutoShow] [bit] NULL, "
+                        + "[BarcodeType] {0}(255) NULL, [BgColor] [int] NULL, [BillBreak] [bit] NULL, [BillGroup] [int] NULL, [BillKind] [int] NULL, "
+                        + "[BillType] [int] NULL, [BillTypeSecond] [int] NULL, [Branch] [nvarchar](50) NULL, [Btn2.2] [bit] NULL, [Btn3.2] [bit] NULL, "
+                        + "[Btn5.1] [bit] NULL, [ButPrintCom] {0}(255) NULL, [CAMethod] [int] NULL, [CashAc] [nvarchar](50) NULL, [CenterCost] [nvarchar](50) NULL, "
+                        + "[ColumnsArrangment] {0}(MAX) NULL, [CostCenterIsConstant] [bit] NULL, [Currency] [nvarchar](50) NULL, [DiffColor] [int] NULL, [ExpsAc] [nvarchar](50) NULL, "
+                        + "[InstlmntBnd] [nvarchar](50) NULL, [IsClosed] [bit] NOT NULL DEFAULT (0), [IsPosted] [bit] NOT NULL DEFAULT (0), [isOV] [bit] NULL, [kind] [int] NULL, "
+                        + "[ListGenShow] [bit] NULL, [MainCondition] {0}(MAX) NULL, [NetCashColor] [int] NULL, [OpenDrower] [bit] NULL, [ParseFields] {0}(MAX) NULL, "
+                        + "[POSType] [int] NULL, [PostToBill] [nvarchar](50) NULL, [PostToBill2] [nvarchar](50) NULL, [PriceByTotal1] [bit] NULL, [PriceSellType] [int] NULL, "
+                        + "[PriceType] [int] NULL, [Project] [nvarchar](50) NULL, [PT_ID] [int] NULL, [RenType] [int] NULL, [ShowPrintingButtons] [bit] NULL, "
+                        + "[ShowTotals] [bit] NULL, [Side] [int] NULL, [Store] [nvarchar](50) NULL, [UseReturn] [bit] NULL, [UseTwoBills] [bit] NULL, "
+                        + "[VatTx] [float] NULL, [Vw1st] [bit] NULL, [Vw2nd] [bit] NULL, [WithCodes] [bit] NULL";
+                    break;
+                case TablesEnum.MyPayMethod: // POS: the payment methods of its list
+                    Cols = "[ID] [int] NULL, [Description] {0}(255) NULL, [IsValid] [bit] NULL";
+                    break;
+                case TablesEnum.OREF: // POS: its bills (the form's table), by the fields of its controls
+                    Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [سعر الصرف] [float] NULL, [تاريخ عملية السحب] [float] NULL, [رقم عملية السحب] [float] NULL, "
+                        + "[BillNumber] [float] NULL, [DateOfRead] [float] NULL, [المخزن المستهدف] [nvarchar](50) NULL, [ملاحظات 3] {0}(255) NULL, [ملاحظات 2] {0}(255) NULL, "
+                        + "[النص الموجز] {0}(255) NULL, [اسم الحساب] [nvarchar](50) NULL, [بطاقة الائتمان] [nvarchar](50) NULL, [مركز التكلفة] [nvarchar](50) NULL, [نوع الدفع] [int] NULL, "
+                        + "[رقم الأمر] [float] NULL, [رقم الطاولة2] {0}(255) NULL, [المندوب] [nvarchar](50) NULL, [المبلغ] [float] NULL, [DepartmentsTax] [float] NULL, "
+                        + "[PAID] [float] NULL, [DEHSALE] {0}(255) NULL, [DateOfExpier] [float] NULL, [لاما] [float] NULL, [ACCNO] [nvarchar](50) NULL, "
+                        + "[الفرع] [nvarchar](50) NULL, [المشروع] [nvarchar](50) NULL, [مرجع صرف 3] {0}(255) NULL, [مرجع صرف 4] {0}(255) NULL";
+                    break;
+                case TablesEnum.POSGroups: // FrmTouchPOS: its cash buttons (a currency and an amount each)
+                    Cols = "[GrID] [int] NULL, [GroupName] {0}(255) NULL, [Golbal_Id] [nvarchar](50) NULL, [Value] [float] NULL";
+                    break;
+                case TablesEnum.Acc: // FrmTouchPOS: the account a POS bill is paid to, by the bill's POSName ID
+                    Cols = "[Accid] [nvarchar](50) NULL, [SubCategory] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.sItems: // DatabaseValues (CopyItems, CheckPOSEntries, BillUsePointsSystem): a bill's items
+                    Cols = "[ID] [nvarchar](50) NULL, [BillID] [nvarchar](50) NULL, [BillType] {0}(255) NULL, [ItemID] [nvarchar](50) NULL, [QaCOnt] {0}(255) NULL, "
+                        + "[STCode] {0}(255) NULL";
+                    break;
+                case TablesEnum.Bill_Discounts: // DatabaseValues (CheckBill, CheckBillDiscounts, CheckDeletedBill)
+                    Cols = "[BillID] [nvarchar](50) NULL, [SrcCurrencyID] [nvarchar](50) NULL, [SrcAmount] [float] NULL, [Amount] [float] NULL, [CurrencyID] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.Bill_Cost_Center_Ratio: // DatabaseValues (CheckBill)
+                    Cols = "[BillID] [nvarchar](50) NULL";
+                    break;
+                case TablesEnum.Bill_Item_Accounts: // DatabaseValues (CheckBill, CheckManufactureBill): a bill's entry lines by account
+                    Cols = "[BillID] [nvarchar](50) NULL, [AccountCode] {0}(255) NULL";
+                    break;
+                case TablesEnum.Account_Relation: // DatabaseValues.CheckPOSBill: the entry notes of a POS bill
+                    Cols = "[BillID] [nvarchar](50) NULL, [CenterPayMethod] [int] NULL, [BillErr] {0}(255) NULL, [CRRnts2] {0}(255) NULL, [CRRnts3] {0}(255) NULL, "
+                        + "[CRRnts4] {0}(255) NULL, [CRRnts5] {0}(255) NULL, [CRRnts6] {0}(255) NULL, [CRRnts7] {0}(255) NULL, [CCTRnts2] {0}(255) NULL, "
+                        + "[CCTRnts3] {0}(255) NULL, [CCTRnts4] {0}(255) NULL, [CCTRnts5] {0}(255) NULL, [CCTRnts6] {0}(255) NULL, [CCTRnts7] {0}(255) NULL";
+                    break;
+                case TablesEnum.Cashes: // FrmBill: the payment methods of its list
+                    Cols = "[Code] [int] NULL, [AcName] {0}(255) NULL";
                     break;
                 default:
                     return "";
