@@ -26,7 +26,7 @@ namespace Tests.Dalratra
             Server = server;
             Exec("master", "CREATE DATABASE [" + Db + "]");
             Exec(Db, "CREATE TABLE [dbo].[_DBCurrency] ([FldGuide] [nvarchar](50) NULL, [CrrIsDefault] [bit] NULL)");
-            Exec(Db, "CREATE TABLE [dbo].[_OptionsCard] ([Option_FldOption] nvarchar(255) NULL, [Option_FldValue] nvarchar(MAX) NULL)");
+            Exec(Db, "CREATE TABLE [dbo].[_OptionsCard] ([Option_FldOption] nvarchar(255) NULL, [FldCode] nvarchar(MAX) NULL)");
             ProgramProperties.ProgramLoaded = true;
             DatabaseVoids.CatchAllErrors = false;   // a failing statement throws instead of showing its error box
             Statics.DataConnection = new SqlConnection(Server.ConnectionString(Db));

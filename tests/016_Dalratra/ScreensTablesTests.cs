@@ -4,10 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using ControlsLibraries = Dalratra::Dalratra.Controls.ControlsLibraries;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
+using SpFun = Dalratra::Dalratra.Classes.SpFun;
 
 namespace Tests.Dalratra
 {
@@ -42,16 +44,24 @@ namespace Tests.Dalratra
             });
         }
 
-        // The restaurant administration (a ManagmentForm) puts each saved option into its controls, lists and
-        // spinners among them (ControlsLibraries.SetValue), as it opens.
+        // The restaurant administration (a ManagmentForm) saves its controls' values on OK and puts each saved
+        // option back into its controls, lists and spinners among them (ControlsLibraries.SetValue), as it opens.
         [Fact]
         public void TheRestaurantAdministrationOpensWithItsSavedOptions()
         {
             NewCompanyDatabase.Run(Server, Db =>
             {
-                DatabaseVoids.RunCommand("Command/Restaurant/Admin", 0, "", "");
-                NewCompanyDatabase.Pump(1);
-                Application.OpenForms.OfType<RestaurantAdministration>().Single().Close();
+                string[] Shown = null;
+                for (int i = 0; i < 2; i++)
+                {
+                    DatabaseVoids.RunCommand("Command/Restaurant/Admin", 0, "", "");
+                    NewCompanyDatabase.Pump(1);
+                    var F = Application.OpenForms.OfType<RestaurantAdministration>().Single();
+                    var Crs = new[] { "xtrDataNumeric1", "CmbVoidField" }.Select(n => NewCompanyDatabase.All(F).First(c => c.Name == n)).ToArray();
+                    if (i == 0) { ControlsLibraries.SetValue(Crs[0], 3); ControlsLibraries.SetValue(Crs[1], "Room1"); F.SetAccepted(); }
+                    else { Shown = Crs.Select(c => SpFun.CrValue(c, "", true)).ToArray(); F.Close(); }
+                }
+                Assert.Equal(new[] { "3", "Room1" }, Shown);
             });
         }
     }

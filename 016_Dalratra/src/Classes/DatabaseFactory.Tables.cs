@@ -860,7 +860,7 @@ namespace Dalratra.Classes
                     Cols = "[CmdID] {0}(255) NULL, [LockTab] [bit] NULL, [RetValue] [bit] NULL, [Group_Allow] [bit] NULL";
                     break;
                 case TablesEnum._OptionsCard: // open database
-                    Cols = "[Option_FldOption] {0}(255) NULL, [Option_FldValue] {0}(MAX) NULL, [Option] {0}(255) NULL, [Value] {0}(MAX) NULL, [FldCode] {0}(255) NULL, "
+                    Cols = "[Option_FldOption] {0}(255) NULL, [Option] {0}(255) NULL, [Value] {0}(MAX) NULL, [FldCode] {0}(MAX) NULL, "
                         + "[FldGuid] [nvarchar](50) NULL, [FldInt] [int] NULL, [Option_FldDate] [float] NULL, [Option_BackupPath] {0}(MAX) NULL, [Option_OpenedDataFile] {0}(MAX) NULL";
                     break;
                 case TablesEnum.PayrollCode: // new database: default rows

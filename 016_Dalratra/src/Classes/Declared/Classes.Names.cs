@@ -171,7 +171,7 @@ namespace Dalratra.Classes
     {
         public const string Option_FldOption = "Option_FldOption";
         public const string SingleCote = "'";
-        public const string Option_FldValue = "Option_FldValue";
+        public const string Option_FldValue = "FldCode";
         public const string DoubleCote = "''";
         public const string Option_BackupPath = "Option_BackupPath";
         public const string Option_DongleAuthenticationMethod = "Option_DongleAuthenticationMethod";
