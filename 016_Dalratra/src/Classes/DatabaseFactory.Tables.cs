@@ -807,7 +807,7 @@ namespace Dalratra.Classes
                 case TablesEnum.Accounts: // AgentsBalances, GroupsCards, ManufactureModel, TotalsGeneralLedger, XtrAccountGuide, new database: default rows
                     Cols = "[ID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [ac_Owner] [float] NULL, [acccodingid] {0}(255) NULL, [AccountCode] {0}(255) NULL, [AccountCodeOld] {0}(255) NULL, "
                         + "[accountdesc] [int] NULL, [accountid] {0}(255) NULL, [AccountType] [int] NULL, [accstatusid] {0}(255) NULL, [ACID] {0}(255) NULL, "
-                        + "[acocclovname] {0}(255) NULL, [acoccmainacc] {0}(255) NULL, [ClosingAccID] [int] NULL, [code] {0}(255) NULL, [CostCenIn] {0}(255) NULL, "
+                        + "[acocclovname] {0}(255) NULL, [acoccmainacc] {0}(255) NULL, [ClosingAccID] {0}(255) NULL, [code] {0}(255) NULL, [CostCenIn] {0}(255) NULL, "
                         + "[CostCenterAttatch] {0}(255) NULL, [CostCenterID] [int] NULL, [CurID] [int] NULL, [EnableChild] [float] NULL, [FollowUp] {0}(255) NULL, "
                         + "[GcdTot] {0}(255) NULL, [guide] [nvarchar](50) NULL, [IsActive] [float] NULL, [Level3] {0}(255) NULL, [Main] {0}(255) NULL, "
                         + "[MainAccount] [int] NULL, [Mk] {0}(255) NULL, [Name] {0}(255) NULL, [NameOffLang] {0}(255) NULL, [ObdavoCode_] {0}(255) NULL, "
@@ -1715,7 +1715,7 @@ namespace Dalratra.Classes
                         + "[RegNum] [float] NULL, [Value] [float] NULL";
                     break;
                 case TablesEnum.Employees: // AdditionsandDeductions, FrmBeginningCard, GymEmployeesCards
-                    Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Acc] {0}(255) NULL, [ASOCSUBTOT] [float] NULL, [CardGuide] [nvarchar](50) NULL, "
+                    Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Acc] {0}(255) NULL, [ASOCSUBTOT] [float] NULL, [CardGuide] [nvarchar](50) NULL, [CardKey] {0}(255) NULL, "
                         + "[CGUID] [nvarchar](50) NULL, [CLUBSUBTOT] [float] NULL, [CLXNAME] {0}(255) NULL, [Description] {0}(255) NULL, [EMPACC] [nvarchar](50) NULL, "
                         + "[EmpActive] {0}(255) NULL, [EmpAdr] {0}(255) NULL, [EMPBORN] [float] NULL, [EmpBR] {0}(255) NULL, [EmpCity] {0}(255) NULL, "
                         + "[EmpCoachGR] [float] NULL, [EmpCoachLP] [float] NULL, [EmpCode] [float] NULL, [EmpCompany] {0}(255) NULL, [EmpDebt] [float] NULL, "

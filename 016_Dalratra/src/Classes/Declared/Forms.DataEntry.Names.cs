@@ -452,7 +452,7 @@ namespace Dalratra.Forms.DataEntry
 
     public static class GymFields
     {
-        public const string EmpCode = "EmpCode";
+        public const string EmpCode = "CardKey";
     }
 
     public static class GymPropertiesField

@@ -161,8 +161,8 @@ namespace Dalratra.Forms.DataEntry.Gym
                 String VIPClusterAcc = DatabaseValues.AccountClosingAccount(TxMainAcc.Value);
                 String AccCode=DatabaseValues.NewAccountCode(TxMainAcc.Value,1);
 
-                // The INSERT has no column list, so its values must follow the accounts table's
-                // column order: key, closing account, code, name, main account.
+                // The values follow the columns AccountsTableName lists: key, closing account,
+                // code, name, main account.
                 DataFunctions.ExcuteThis("INSERT INTO " + Dalratra.Properties.GeneralProperties.AccountsTableName + 
                     " VALUES ('" + NewAccCode + "','" + SqlQuote(VIPClusterAcc) + "','" + SqlQuote(AccCode) + "','" + SqlQuote(TxName.Text) + "','" + SqlQuote(TxMainAcc.Value) + "')");
                 TxAcc.Value = NewAccCode;
