@@ -28,6 +28,7 @@ namespace Dalratra.Classes {
       private static int Prd = 40000;
       private static System.Threading.Timer Tmr = null;
       private static System.Threading.TimerCallback Clb;
+      private static WindowsFormsSynchronizationContext UiThread;
       private static bool _inWork = false;
       private static int CurStep = 0;
       private static bool DemoLoaded = false;
@@ -100,6 +101,8 @@ namespace Dalratra.Classes {
         if (!DataBaseInUse) return;
         if (Tmr == null) {
           Clb = new System.Threading.TimerCallback(MethodWork);
+          // The work reads through the shared connection, so the timer hands it to the thread that opens the database.
+          UiThread = new WindowsFormsSynchronizationContext();
           Tmr = new System.Threading.Timer(Clb, null, 1000, 1000);
         }
         else Tmr.Change(1000, 1000);
@@ -107,7 +110,7 @@ namespace Dalratra.Classes {
 
     private static void MethodWork(Object state) {
       if (DatabaseProperties.DatabaseClosed || Statics.CurrentUser == "") return;
-      RegulerWork();
+      UiThread.Send(s => RegulerWork(), null);
       Tmr.Change(5000, Prd);
     }
 
