@@ -101,7 +101,7 @@ namespace Dalratra.Classes {
         if (!DataBaseInUse) return;
         if (Tmr == null) {
           Clb = new System.Threading.TimerCallback(MethodWork);
-          // The work reads through the shared connection, so the timer hands it to the thread that opens the database.
+          // The work reads through the shared connection, so the timer hands it to the thread that opens the database (and does not wait for it).
           UiThread = new WindowsFormsSynchronizationContext();
           Tmr = new System.Threading.Timer(Clb, null, 1000, 1000);
         }
@@ -110,7 +110,7 @@ namespace Dalratra.Classes {
 
     private static void MethodWork(Object state) {
       if (DatabaseProperties.DatabaseClosed || Statics.CurrentUser == "") return;
-      UiThread.Send(s => RegulerWork(), null);
+      UiThread.Post(s => RegulerWork(), null);
       Tmr.Change(5000, Prd);
     }
 
