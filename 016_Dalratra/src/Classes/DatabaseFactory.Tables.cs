@@ -1034,10 +1034,7 @@ namespace Dalratra.Classes
                     Cols = "[_Action] {0}(255) NULL, [UserCode] {0}(255) NULL, [CompanyCode] {0}(255) NULL, [CompanyName] {0}(255) NULL, [UserWindowsName] {0}(255) NULL, "
                         + "[UserPassword] {0}(255) NULL, [UserWindowsDomain] {0}(255) NULL, [LogDate] [datetime] NULL";
                     break;
-                case TablesEnum.comQuickButtons: // open database: the quick commands, in one UNION with CustomizeOptions' seven columns (LoadQuickCommands), named as AddButton reads them
-                    Cols = "[tType] [int] NULL, [nType] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [GuideParent] {0}(255) NULL, "
-                        + "[UserName] {0}(255) NULL, [Guide] [nvarchar](50) NULL";
-                    break;
+                case TablesEnum.comQuickButtons:
                 case TablesEnum.QuickCommands: // open database: the quick commands, in one UNION with CustomizeOptions' seven columns (LoadQuickCommands), named as AddButton reads them
                     Cols = "[tType] [int] NULL, [nType] [int] NULL, [Command] {0}(255) NULL, [eName] {0}(255) NULL, [GuideParent] {0}(255) NULL, "
                         + "[UserName] {0}(255) NULL, [Guide] [nvarchar](50) NULL";
