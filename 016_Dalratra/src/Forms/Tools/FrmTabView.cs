@@ -77,7 +77,9 @@ namespace Dalratra.Forms.Tools
       return;
     }
 
-    void FrmTabView_LostFocus(object sender, EventArgs e) { Close(); }
+    // Closing destroys Tv's window, which loses focus on the way: closing again from there re-entered the form's
+    // Dispose, which under Mono (unlike .NET) has no guard against it, until the stack ran out.
+    void FrmTabView_LostFocus(object sender, EventArgs e) { if (!Disposing) Close(); }
 
     private void LoadForms()
     {
