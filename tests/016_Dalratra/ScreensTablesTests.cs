@@ -115,16 +115,21 @@ namespace Tests.Dalratra
         }
 
         // The users screen lists the users' groups (GroupCard), the wizard's administrators' group among them, and
-        // the information panel takes its field choices (InfoForm), or the default fields, as their commands open them.
+        // shows the wizard's user, walked to, with the time stamp (Users.TimeStp) its record load reads; the
+        // information panel takes its field choices (InfoForm), or the default fields, as their commands open them.
         [Fact]
         public void TheUsersScreenListsTheAdminGroupAndTheInformationPanelItsFields()
         {
+            var Errors = new List<string>();
             NewCompanyDatabase.Run(Server, Db =>
             {
                 DatabaseVoids.RunCommand("Commands/MainPage/Users", 0, "", "");
                 NewCompanyDatabase.Pump(1);
                 FrmUsersAdministration Users = Application.OpenForms.OfType<FrmUsersAdministration>().Single();
                 Assert.Equal("Admins", NewCompanyDatabase.All(Users).Single(c => c.Name == "CmbGroup").Text);
+                Users.PLast.PerformClick();
+                Assert.Equal("manager", NewCompanyDatabase.All(Users).Single(c => c.Name == "xtrDataText1").Text);
+                Assert.DoesNotContain(Errors, t => t.Contains("TimeStp") || t.Contains("DBNull"));
                 Users.Close();
                 DatabaseVoids.RunCommand("Command/KeyboardShortKeys", 0, "", "");
                 NewCompanyDatabase.Pump(1);
@@ -132,7 +137,7 @@ namespace Tests.Dalratra
                 Assert.True(Info.Visible);
                 Assert.Contains("ACNM", Info.AccountsInfo);
                 Info.Close();
-            });
+            }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
         }
 
         // POS (command 550) opens on a store's key with the last bill order (GnBills) and that order's POS settings

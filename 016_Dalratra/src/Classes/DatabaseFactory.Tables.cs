@@ -862,7 +862,7 @@ namespace Dalratra.Classes
                         + "[CostCenter] [nvarchar](50) NULL, [DrawerNo] [nvarchar](50) NULL, [Groups] {0}(255) NULL, [GrpIndex] [int] NULL, [Guide] [nvarchar](50) NULL, "
                         + "[Lang] {0}(255) NULL, [Language] {0}(255) NULL, [Mdl] [float] NULL, [Name] {0}(255) NULL, [Notes] {0}(MAX) NULL, "
                         + "[NRecord] {0}(255) NULL, [Op_cd] [nvarchar](50) NULL, [PASSWORD] [float] NULL, [PImage] {0}(255) NULL, [PK] {0}(255) NULL, "
-                        + "[Proj] [nvarchar](50) NULL, [store_src] [nvarchar](50) NULL, [SupUser] [bit] NULL, [TimeStp] {0}(255) NULL, [USBd] {0}(255) NULL, "
+                        + "[Proj] [nvarchar](50) NULL, [store_src] [nvarchar](50) NULL, [SupUser] [bit] NULL, [TimeStp] [datetime] NOT NULL DEFAULT (GETDATE()), [USBd] {0}(255) NULL, "
                         + "[UsCreatedDate] [datetime] NULL, [UserGuide] [nvarchar](50) NULL, [UserID] {0}(255) NULL, [UserPsw] {0}(255) NULL, [UsGuide] [nvarchar](50) NULL, "
                         + "[UsName] {0}(255) NULL, [UsPassword] {0}(255) NULL";
                     break;
