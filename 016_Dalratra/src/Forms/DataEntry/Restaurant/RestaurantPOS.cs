@@ -367,12 +367,12 @@ namespace Dalratra.Forms.DataEntry.Restaurant
         }
 
         /// <summary>
-        /// Change is the paid amount minus the Total of the "total" row. For example, 50 paid
+        /// Change is the paid amount minus the Value of the "TotalBill" row. For example, 50 paid
         /// against 42.5 shows 7.5, and a short payment shows a negative value.
         /// </summary>
         private void RecalcChange()
         {
-            NmbRest.Value = NmbDownPayment.Value - SpFun.CNumber(ATv["total"]["Total"]);
+            NmbRest.Value = NmbDownPayment.Value - SpFun.CNumber(ATv["TotalBill"]["Value"]);
         }
 
         private double DefRate

@@ -369,7 +369,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
         {
             // Change is paid minus total and is negative while money is still owed. For example,
             // 50 paid on a 42.5 total gives 7.5.
-            NmbRest.Value = NmbDownPayment.Value - ATv["Total"]["Value"].CNumber();
+            NmbRest.Value = NmbDownPayment.Value - ATv["Taxes"]["lpTotal"].CNumber();
         }
 
         private double DefRate
