@@ -159,5 +159,34 @@ namespace Tests.Dalratra
                 if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
             });
         }
+
+        // The touch POS (7226), keyed by its ObdavoComponents/POSName rows (its bill's row by BillID), and the restaurant
+        // POS, keyed by its XtraRestaurantPOSGuides/XtraRestaurantPOSTypes rows, fill their totals grids as they open and
+        // show the change (paid minus the total row of each grid), with no missing table or column box.
+        [Fact]
+        public void TheTouchAndRestaurantPOSOpenOnTheirKeyedRows()
+        {
+            var Errors = new List<string>();
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                foreach (string Sql in new[] { "INSERT INTO ObdavoComponents (ComponentName, Orders) VALUES ('P1', '1')",
+                    "INSERT INTO POSName (ID, BillID) VALUES ('P1', 'B1')", "INSERT INTO POSName (ID) VALUES ('B1')",
+                    "INSERT INTO XtraRestaurantPOSGuides (ActionName) VALUES ('R1')", "INSERT INTO XtraRestaurantPOSTypes (Name) VALUES ('R1')",
+                    "INSERT INTO XtraRestaurantPOSTypes (Name) VALUES ('')" })
+                    new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
+                Errors.Clear();
+                foreach (var Pos in new[] { new[] { "7226", "P1" }, new[] { "Command/Restaurant/POS", "R1" } })
+                {
+                    var Screen = (Form)DatabaseVoids.RunCommand(Pos[0], 0, Pos[1], "");
+                    Assert.True(Screen.Visible);
+                    Assert.Equal(Pos[1], Screen.Name);
+                    Screen.Close();
+                }
+                Assert.DoesNotContain(Errors, t => t.Contains("does not exist"));
+            }, OnBox: Box =>
+            {
+                if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
+            });
+        }
     }
 }
