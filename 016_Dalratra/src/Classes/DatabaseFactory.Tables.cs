@@ -674,7 +674,8 @@ namespace Dalratra.Classes
         Bill_Cost_Center_Ratio = 666,
         Bill_Item_Accounts = 667,
         Account_Relation = 668,
-        Cashes = 669
+        Cashes = 669,
+        DbStGeneralProperties = 670
     }
 
     public partial class DatabaseFactory : IDisposable
@@ -682,7 +683,7 @@ namespace Dalratra.Classes
         /// <summary>
         /// How many table indexes a new database walks; TablesCount takes this value.
         /// </summary>
-        internal const int NewDatabaseTablesCount = 670;
+        internal const int NewDatabaseTablesCount = 671;
 
         /// <summary>
         /// Creates the table (or view) at TblIndex unless the database already holds it. With WithDefaultRows,
@@ -3149,6 +3150,9 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.Cashes: // FrmBill: the payment methods of its list
                     Cols = "[Code] [int] NULL, [AcName] {0}(255) NULL";
+                    break;
+                case TablesEnum.DbStGeneralProperties: // XtrSearchClass: a card search's saved search-in fields (style, grid key, user, fields) and extra fields
+                    Cols = "[UserName] {0}(255) NULL, [Key2] {0}(255) NULL, [Word] {0}(255) NULL, [Text] {0}(MAX) NULL";
                     break;
                 default:
                     return "";
