@@ -212,7 +212,7 @@ namespace Dalratra.Controls.EnterDataXtra
                 SearchInFields = fld;
                 SpFun.InsertValues(52,
                     "DbStGeneralProperties", "'" + StyleName + "','" + xGrdSearch.Name + "_SearchInFields'" +
-                    (SpFun.NoText(sender) ? "" : "'" + SpFun.CString(sender) + "'") + ",N'" + SearchInFields + "'");
+                    (SpFun.NoText(sender) ? "" : ",'" + SpFun.CString(sender) + "'") + ",N'" + SearchInFields + "'");
 
             }
         }
