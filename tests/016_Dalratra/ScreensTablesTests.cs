@@ -18,6 +18,9 @@ using POS = Dalratra::Dalratra.Forms.DataEntry.Warehouses.POS;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
+using SpMergeTowItems = Dalratra::Dalratra.Forms.Tools.RelatedForms.SpMergeTowItems;
+using XtrSearchClass = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchClass;
+using XtrSearchData = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchData;
 
 namespace Tests.Dalratra
 {
@@ -44,12 +47,19 @@ namespace Tests.Dalratra
                 FrmPayCheque Screen = Application.OpenForms.OfType<FrmPayCheque>().Single();
                 Assert.True(Screen.Visible);
                 Assert.Equal("DtaCheques", Screen.MyDataSource);
-                Assert.DoesNotContain(Errors, t => t.Contains("DtaCheques") || t.Contains("does not exist"));
+                // a card search (merge items' item field, a code + Enter) reads its saved search fields (DbStGeneralProperties)
+                DatabaseVoids.RunCommand("Command/MergeTowItems", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                XtrSearchData Item = NewCompanyDatabase.All(Application.OpenForms.OfType<SpMergeTowItems>().Single()).OfType<XtrSearchData>().First();
+                Item.Text = "1";
+                Item.StartSearch(false);
+                Assert.DoesNotContain(Errors, t => t.Contains("DtaCheques") || t.Contains("DbStGeneralProperties") || t.Contains("does not exist"));
                 Screen.Close();
+                Item.FindForm().Close();
             }, OnBox: Box =>
             {
                 if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
-            });
+            }, OnTick: () => { Form Search = Application.OpenForms.OfType<XtrSearchClass>().FirstOrDefault(); Search?.Close(); return Search != null; });
         }
 
         // The restaurant administration (a ManagmentForm) saves its controls' values on OK and puts each saved
