@@ -637,6 +637,10 @@ namespace Dalratra.Classes
                     ((XtrDateControl)Cr).PrepareMe();
                     break;
 
+                case "XtrDataDate":
+                    ((XtrDataDate)Cr).PrepareMe();
+                    break;
+
                 case "ObdavoNumeric":
                     ((ObdavoNumeric)Cr).PrepareMe();
                     break;
