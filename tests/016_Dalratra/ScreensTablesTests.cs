@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Xunit;
 using ControlsLibraries = Dalratra::Dalratra.Controls.ControlsLibraries;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
+using FrmBeginningCard = Dalratra::Dalratra.Forms.DataEntry.HR.FrmBeginningCard;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmLpQuickFind = Dalratra::Dalratra.Forms.Tools.Messages.FrmLpQuickFind;
 using FrmHalls = Dalratra::Dalratra.Forms.DataEntry.SP.Education.FrmHalls;
@@ -112,6 +113,26 @@ namespace Tests.Dalratra
                 Assert.All(Errors, t => Assert.Contains("AddTimeLogsV2", t));
                 Card.Close();
             }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
+        }
+
+        // A card's date box (an XtrDataDate, which the card's language pass prepares) shows the stored date of each
+        // record the record buttons walk to: the beginning card's TDate (OA days) of rows inserted by SQL under its key.
+        [Fact]
+        public void ACardDateBoxShowsEachRecordsStoredDate()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Hr/HrEmployeesInformations/Starting", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                FrmBeginningCard Card = Application.OpenForms.OfType<FrmBeginningCard>().Single();
+                new SqlCommand("INSERT INTO HrBeginningCards (CtrC, TDate) VALUES ('ctrc', 45000), ('ctrc', 45001)", Statics.DataConnection).ExecuteNonQuery();
+                Control Date = NewCompanyDatabase.All(Card).Single(c => c.Name == "eDDate");
+                Card.PLast.PerformClick();
+                string Last = Date.Text;
+                Card.PPrev.PerformClick();
+                Assert.Equal(new[] { "16-03-2023", "15-03-2023" }, new[] { Last, Date.Text });
+                Card.Close();
+            });
         }
 
         // The users screen lists the users' groups (GroupCard), the wizard's administrators' group among them, and
