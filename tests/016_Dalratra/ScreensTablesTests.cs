@@ -18,6 +18,7 @@ using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
 using POS = Dalratra::Dalratra.Forms.DataEntry.Warehouses.POS;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
 using Statics = Dalratra::Dalratra.Classes.Statics;
+using StringAndDouble = Dalratra::Dalratra.StringAndDouble;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
 using SpMergeTowItems = Dalratra::Dalratra.Forms.Tools.RelatedForms.SpMergeTowItems;
 using XtrSearchClass = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchClass;
@@ -208,7 +209,9 @@ namespace Tests.Dalratra
                 foreach (string Sql in new[] { "INSERT INTO ObdavoComponents (ComponentName, Orders) VALUES ('P1', '1')",
                     "INSERT INTO POSName (ID, BillID) VALUES ('P1', 'B1')", "INSERT INTO POSName (ID) VALUES ('B1')",
                     "INSERT INTO XtraRestaurantPOSGuides (ActionName) VALUES ('R1')", "INSERT INTO XtraRestaurantPOSTypes (Name) VALUES ('R1')",
-                    "INSERT INTO XtraRestaurantPOSTypes (Name) VALUES ('')" })
+                    "INSERT INTO XtraRestaurantPOSTypes (Name) VALUES ('')",
+                    "INSERT INTO XtraSettingsRestaurantCurrencyButtons (PlaceV, Title, Total) VALUES ('1', 'Ten', 10)",
+                    "INSERT INTO XtraSettingsRestaurantCurrencyButtons (PlaceV, Title, Total) VALUES ('2', 'Fifty', 50)" })
                     new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
                 Errors.Clear();
                 foreach (var Pos in new[] { new[] { "7226", "P1" }, new[] { "Command/Restaurant/POS", "R1" } })
@@ -216,6 +219,8 @@ namespace Tests.Dalratra
                     var Screen = (Form)DatabaseVoids.RunCommand(Pos[0], 0, Pos[1], "");
                     Assert.True(Screen.Visible);
                     Assert.Equal(Pos[1], Screen.Name);
+                    // the restaurant POS: one cash button per XtraSettingsRestaurantCurrencyButtons row, captioned Title, worth Total
+                    if (Pos[1] == "R1") Assert.Equal(new[] { "Ten 10", "Fifty 50" }, NewCompanyDatabase.All(Screen).Where(c => c.Tag is StringAndDouble).Select(c => c.Text + " " + ((StringAndDouble)c.Tag).Value));
                     Screen.Close();
                 }
                 Assert.DoesNotContain(Errors, t => t.Contains("does not exist"));

@@ -2844,8 +2844,8 @@ namespace Dalratra.Classes
                 case TablesEnum.XtraSalariesByWorkType: // HRSalariesCalculationTypes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [cardNumber] [float] NULL, [FinalBankTitle] {0}(255) NULL, [name] {0}(255) NULL";
                     break;
-                case TablesEnum.XtraSettingsRestaurantCurrencyButtons: // RestaurantPOS
-                    Cols = "[PlaceV] {0}(255) NULL";
+                case TablesEnum.XtraSettingsRestaurantCurrencyButtons: // RestaurantPOS: its cash buttons (a caption, a currency and an amount each)
+                    Cols = "[PlaceV] {0}(255) NULL, [Title] {0}(255) NULL, [useCr] {0}(255) NULL, [Total] [float] NULL";
                     break;
                 case TablesEnum.yrd_ent_pro_cols: // GeneralAttendance
                     Cols = "[guide_screen] {0}(255) NULL, [str_arb_words] {0}(255) NULL, [str_control_data] {0}(255) NULL, [str_field_basic] {0}(255) NULL";
