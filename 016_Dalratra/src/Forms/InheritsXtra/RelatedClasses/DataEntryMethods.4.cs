@@ -171,7 +171,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     }
                 #endregion
                 #region VSCategorySelector
-                case "DataCategorySelector":
+                case "XtrCategorySelector":
                     {
                         SetEnableForCurRecord(Cr, Frm);
                         ((XtrCategorySelector)Cr).SetValue(Frm.CurrentGuide);
