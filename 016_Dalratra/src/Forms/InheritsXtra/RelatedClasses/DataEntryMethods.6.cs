@@ -280,7 +280,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 					return XtrDataComboReadyForInsert((XtrDataCombo)Cr, Frm);
 				case "XtrEnterDataGrid":
 					return XtrEnterDataGridReadyForInsert((XtrEnterDataGrid)Cr, Frm);
-				case "XtrEnterData":
+				case "XtrRelatedWindow":
 					if (((XtrRelatedWindow)Cr).AutoSave)
 					{
 						for (int n = 0; n < Cr.Controls.Count; n++)
