@@ -26,7 +26,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 case "SecurityComboBox":
                     if (((SecurityComboBox)Cr).Items.Count > 0) ((SecurityComboBox)Cr).SelectedIndex = 0;
                     break;
-                case "SpFunctionButton":
+                case "SpSplitSearshButton":
                     ((SpSplitSearshButton)Cr).SetNew();
                     break;
                 case "SpDataButton":
@@ -50,6 +50,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 case "SpColorButton":
                     Cr.Text = "";
                     break;
+                case "SpXtrDataText":
                 case "XtrDataText":
                     ((XtrDataText)Cr).SetNew();
                     break;
@@ -62,7 +63,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 case "XtrCategorySelector":
                     ((XtrCategorySelector)Cr).SetNew();
                     break;
-                case "SpXtraCounter":
+                case "XtrDataNumber":
                     if (((XtrDataNumber)Cr).AutoNumber)
                     {
                         string Festure = FormDataCondition(Frm, true, ((XtrDataNumber)Cr).ExtraKeysCondition);
@@ -74,22 +75,22 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     }
                     else ((XtrDataNumber)Cr).SetNew();
                     break;
-                case "SpSearchControl":
+                case "XtrSearchData":
                     ((XtrSearchData)Cr).SetNew();
                     break;
-                case "SpDataCombo":
+                case "XtrDataCombo":
                     ((XtrDataCombo)Cr).SetNew();
                     break;
-                case "SpCheckBox":
+                case "EnterCheckBoxData":
                     ((EnterCheckBoxData)Cr).SetNew();
                     break;
-                case "SpImage":
+                case "EnterImageData":
                     ((EnterImageData)Cr).SetImage(null);
                     break;
-                case "SpDataGrid":
+                case "EnterDataGrid":
                     ((EnterDataGrid)Cr).Clear();
                     break;
-                case "SpDate":
+                case "XtrDataDate":
                     ((XtrDataDate)Cr).SetNew();
                     break;
                 default:
