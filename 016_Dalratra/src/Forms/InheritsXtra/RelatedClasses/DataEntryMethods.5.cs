@@ -67,7 +67,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     if (((XtrDataNumber)Cr).AutoNumber)
                     {
                         string Festure = FormDataCondition(Frm, true, ((XtrDataNumber)Cr).ExtraKeysCondition);
-                        if (Festure.Length > 0) Festure = " And " + StatementsTools.AddToWhere(Festure);
+                        if (Festure.Length > 0) Festure = " Where " + StatementsTools.AddToWhere(Festure);
                         int Start = ((XtrDataNumber)Cr).UseGroupStartNumber ? UserProperties.Group.TransactionsStartNo : 0;
                         if (Start == 0) Start = ((XtrDataNumber)Cr).EmptyAutoNumberValue;
                         ((XtrDataNumber)Cr).Value = (int)SpFun.IsNoNumber(SpFun.GetObject("Select Max([" + ((XtrDataNumber)Cr).SaveInField + "]) From [" + Frm.SaveInTable + "]"
