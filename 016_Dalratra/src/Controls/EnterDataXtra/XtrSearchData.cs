@@ -266,7 +266,7 @@ namespace Dalratra.Controls.EnterDataXtra {
                 if (_mKey.Length > 0 && _mKey.StartsWith("~")) _mKey = SpFun.GetPublicKey(_mKey);
                 if (_mKey.Length > 0) {
                     DataTable X = SpFun.GetTable("SELECT " + _retFlds + " FROM " + _srhsource + " WHERE " + _idField + "=" + _mKey);
-                    if (X == null) return;
+                    if (X == null) { InChange = false; return; }
                     if (X.Rows.Count > 0) {
                         if (AllowShowValue()) {
                             foreach (DataColumn C in X.Columns) {
