@@ -2234,7 +2234,7 @@ namespace Dalratra.Classes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Agent] [nvarchar](50) NULL, [Bill_Type] {0}(255) NULL, [BillSrl] {0}(255) NULL, "
                         + "[BillType] {0}(255) NULL, [CenterCode] [nvarchar](50) NULL, [Code] [float] NULL, [CrDate] [datetime] NULL, [CrUser] {0}(255) NULL, "
                         + "[DinningTable] [float] NULL, [Done] [float] NULL, [DownPayment] [float] NULL, [dsc] {0}(255) NULL, [InDate] [float] NULL, "
-                        + "[IsClose] [int] NULL, [Ord_ID] {0}(255) NULL, [OrderCode] {0}(255) NULL, [OrderNumber] [int] NULL, [Posted] [float] NULL, "
+                        + "[IsClose] [int] NULL, [OperationKey] [nvarchar](50) NULL, [Ord_ID] {0}(255) NULL, [OrderCode] {0}(255) NULL, [OrderNumber] [int] NULL, [Posted] [float] NULL, "
                         + "[Rest] [float] NULL, [StrCode] {0}(255) NULL, [TotalQty] [float] NULL, [TotalRelRow] {0}(255) NULL, [UniqNum] [int] NULL, "
                         + "[VchrDate] [datetime] NULL";
                     break;
