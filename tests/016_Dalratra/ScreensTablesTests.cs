@@ -125,22 +125,30 @@ namespace Tests.Dalratra
             }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
         }
 
-        // A card's date box (an XtrDataDate, which the card's language pass prepares) shows the stored date of each
-        // record the record buttons walk to: the beginning card's TDate (OA days) of rows inserted by SQL under its key.
+        // A card's date box (an XtrDataDate, which the card's language pass prepares) and search box show the stored
+        // date and key of each record the record buttons walk to: the beginning card's TDate (OA days) and CEmployee of
+        // rows inserted by SQL under its key. New then empties the shown record's boxes (RecordNew by each box's class):
+        // the date takes its default (today), the expiry date and employee box empty, and the auto-numbered NNumber takes
+        // the card's max + 1.
         [Fact]
-        public void ACardDateBoxShowsEachRecordsStoredDate()
+        public void ACardShowsEachRecordsStoredDateAndNewEmptiesItsBoxes()
         {
             NewCompanyDatabase.Run(Server, Db =>
             {
                 DatabaseVoids.RunCommand("Hr/HrEmployeesInformations/Starting", 0, "", "");
                 NewCompanyDatabase.Pump(1);
                 FrmBeginningCard Card = Application.OpenForms.OfType<FrmBeginningCard>().Single();
-                new SqlCommand("INSERT INTO HrBeginningCards (CtrC, TDate) VALUES ('ctrc', 45000), ('ctrc', 45001)", Statics.DataConnection).ExecuteNonQuery();
-                Control Date = NewCompanyDatabase.All(Card).Single(c => c.Name == "eDDate");
+                new SqlCommand("INSERT INTO HrBeginningCards (CtrC, TDate, TExpDate, NNumber, CEmployee) VALUES ('ctrc', 45000, 45100, 7, 'E1'), ('ctrc', 45001, 45101, 9, 'E2')",
+                    Statics.DataConnection).ExecuteNonQuery();
+                Func<string, Control> Box = n => NewCompanyDatabase.All(Card).Single(c => c.Name == n);
+                Control Date = Box("eDDate");
                 Card.PLast.PerformClick();
                 string Last = Date.Text;
                 Card.PPrev.PerformClick();
-                Assert.Equal(new[] { "16-03-2023", "15-03-2023" }, new[] { Last, Date.Text });
+                Assert.Equal(new[] { "16-03-2023", "15-03-2023", "E1" }, new[] { Last, Date.Text, ((XtrSearchData)Box("SrhAgent")).Value });
+                Card.BtnNew.PerformClick();
+                Assert.Equal(new[] { SpFun.Today().ToString("dd-MM-yyyy"), "", "", "10" },
+                    new[] { Date.Text, Box("eDExpDate").Text, ((XtrSearchData)Box("SrhAgent")).Value, Box("xtrDataNumber1").Text });
                 Card.Close();
             });
         }
@@ -183,8 +191,8 @@ namespace Tests.Dalratra
                     "INSERT INTO DlPOS (BillOrder, BillType, CashAc) VALUES (1, 1, 'CASH1')" })
                     new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
                 Errors.Clear();
-                // its new record then stops at a grid key its bill tools don't add (POS.cs:251)
-                try { DatabaseVoids.RunCommand("550", 0, "", "7"); } catch (ArgumentException e) when (e.Message.Contains("DcQty")) { }
+                // its new record then stops at a grid key its bill tools don't add (DcIndex: the down payment's new value recalculates)
+                try { DatabaseVoids.RunCommand("550", 0, "", "7"); } catch (ArgumentException e) when (e.Message.Contains("DcIndex")) { }
                 POS Screen = Application.OpenForms.OfType<POS>().Single();
                 Assert.True(Screen.Visible);
                 Assert.Equal("1", Screen.Name);
