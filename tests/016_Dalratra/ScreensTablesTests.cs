@@ -85,8 +85,9 @@ namespace Tests.Dalratra
             });
         }
 
-        // Quick find lists the main window's ribbon commands whose caption holds the typed text, each with its button's picture
-        // (the main window shows while the database opens, as in the program, so the open shows the ribbon's groups).
+        // Quick find lists the main window's ribbon commands whose caption holds the typed text, each with its button's picture,
+        // or with none where the designer gives none (the admin dashboard's button) (the main window shows while the database
+        // opens, as in the program, so the open shows the ribbon's groups).
         [Fact]
         public void QuickFindListsTheMatchingCommandsWithTheirPictures()
         {
@@ -99,6 +100,9 @@ namespace Tests.Dalratra
                 NewCompanyDatabase.Pump(1.5);
                 ContextMenuStrip Found = NewCompanyDatabase.All(Find).OfType<ContextMenuStrip>().Single();
                 Assert.Contains(Found.Items.Cast<ToolStripItem>(), i => i.Text == "Export Persons" && i.Image != null);
+                NewCompanyDatabase.All(Find).OfType<Elegant.Ui.TextBox>().Single().Text = "داشبورد";
+                NewCompanyDatabase.Pump(1.5);
+                Assert.Contains(Found.Items.Cast<ToolStripItem>(), i => i.Text == "داشبورد ادمین" && i.Image == null);
                 Find.Close();
                 Program.MainForm.Hide();
             }, OnTick: () => { Program.MainForm.Show(); return false; });

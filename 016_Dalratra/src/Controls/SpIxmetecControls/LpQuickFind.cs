@@ -183,7 +183,7 @@ namespace Dalratra.Controls.SpLaptikaControls
                         Btn.CmdType = (Dalratra.Controls.Ribbon.CommandType)Rw["CommandType"];
                     Btn.RightToLeft = this.RightToLeft;
                     Btn.ImageScaling = ToolStripItemImageScaling.SizeToFit;
-                    Btn.Image = (Image)Rw["Image"];
+                    Btn.Image = Rw["Image"] as Image;
                     Btn.RelatedObject = Rw["RelatedObject"];
                     Btn.Click += new EventHandler(Btn_Click);
                     MyCon.Items.Add(Btn);
