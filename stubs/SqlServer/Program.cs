@@ -11,6 +11,8 @@ sealed class Options
     public int Port = 14330;
     public bool Log = Environment.GetEnvironmentVariable("SQLSERVER_LOG") == "1";
     public string User = "sa", Password = "", Postgres = "Host=127.0.0.1;Port=14331;Username=postgres";
+    // the cluster's bin folder, where BACKUP DATABASE finds pg_dump (empty: on the PATH)
+    public string PgBin = "";
 }
 
 static class Program
@@ -26,6 +28,7 @@ static class Program
                 case "--user": opt.User = args[i + 1]; break;
                 case "--password": opt.Password = args[i + 1]; break;
                 case "--postgres": opt.Postgres = args[i + 1]; break;
+                case "--pgbin": opt.PgBin = args[i + 1]; break;
             }
         }
         Prepare(opt.Postgres);

@@ -1,6 +1,7 @@
 // Stand-in for Microsoft SQL Server: one client connection (login, batches, RPC, transactions) run against PostgreSQL.
 using System.Collections.Concurrent;
 using System.Data;
+using System.Diagnostics;
 using System.Net.Sockets;
 using System.Text;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
@@ -335,6 +336,9 @@ sealed class Session
             case DropDatabaseStatement d:
                 foreach (var db in d.Databases) DropDatabase(db.Value);
                 break;
+            case BackupDatabaseStatement b:
+                Backup(b, script);
+                break;
             case BeginTransactionStatement: Begin(); break;
             case CommitTransactionStatement: Commit(); break;
             case RollbackTransactionStatement: Rollback(); break;
@@ -527,6 +531,26 @@ sealed class Session
         if (sources.TryRemove(key, out var source)) source.Dispose();
         names.TryRemove(key, out _);
         new NpgsqlCommand($"DROP DATABASE {Rewriter.Quote(db)}", pg).ExecuteNonQuery();
+        Done(-1, 0);
+    }
+
+    /// <summary>BACKUP DATABASE … TO DISK = file: PostgreSQL's pg_dump writes the whole catalog into the file as SQL (the WITH options are taken and not applied).</summary>
+    void Backup(BackupDatabaseStatement b, string script)
+    {
+        var db = b.DatabaseName.Identifier?.Value ?? Convert.ToString(Scalar(b.DatabaseName.ValueExpression, script, "{0}"));
+        using (var cmd = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = $1", pg))
+        {
+            cmd.Parameters.Add(new NpgsqlParameter { Value = db.ToLowerInvariant() });
+            if (cmd.ExecuteScalar() == null) throw new SqlError(911, $"Database '{db}' does not exist. Make sure that the name is entered correctly.");
+        }
+        var file = Convert.ToString(Scalar(b.Devices[0].PhysicalDevice, script, "{0}"));
+        var c = new NpgsqlConnectionStringBuilder(opt.Postgres);
+        var dump = new ProcessStartInfo(Path.Combine(opt.PgBin, "pg_dump")) { RedirectStandardError = true };
+        foreach (var a in new[] { "-h", c.Host, "-p", c.Port.ToString(), "-U", c.Username, "-d", db.ToLowerInvariant(), "-f", file }) dump.ArgumentList.Add(a);
+        using var p = Process.Start(dump);
+        var error = p.StandardError.ReadToEnd();
+        p.WaitForExit();
+        if (p.ExitCode != 0) throw new SqlError(3013, $"BACKUP DATABASE is terminating abnormally. {error.Trim()}");
         Done(-1, 0);
     }
 

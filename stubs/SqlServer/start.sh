@@ -31,7 +31,7 @@ fi
 if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
   dotnet build "$here/SqlServer.csproj" -c Release -o "$dir/bin" -nologo -v q >"$dir/build.log" 2>&1 || { cat "$dir/build.log" >&2; exit 1; }
   nohup dotnet "$dir/bin/SqlServerStandIn.dll" --port "$port" --password "$password" \
-    --postgres "Host=127.0.0.1;Port=$pgport;Username=postgres" >"$dir/server.log" 2>&1 &
+    --postgres "Host=127.0.0.1;Port=$pgport;Username=postgres" --pgbin "$pgbin" >"$dir/server.log" 2>&1 &
   echo $! >"$dir/server.pid"
   for _ in $(seq 100); do
     grep -q listening "$dir/server.log" && break

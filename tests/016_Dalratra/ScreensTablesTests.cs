@@ -64,6 +64,30 @@ namespace Tests.Dalratra
             }, OnTick: () => { Form Search = Application.OpenForms.OfType<XtrSearchClass>().FirstOrDefault(); Search?.Close(); return Search != null; });
         }
 
+        // The quick backup the exit offers (FrmMain → SpFun.QuiqeBackUP(true)) writes the open database into the program's
+        // Backup folder; the All Databases backup of a database that does not exist shows the error and gives false.
+        [Fact]
+        public void TheQuickBackupWritesTheOpenDatabaseIntoTheBackupFolder()
+        {
+            var Errors = new List<string>();
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                Errors.Clear();
+                Assert.True(SpFun.QuiqeBackUP(true));
+                string File = System.IO.Directory.GetFiles(System.IO.Path.Combine(SpFun.GetFolderLocation(), "Backup"), Db + "_*.bak").Single();
+                string Dump = System.IO.File.ReadAllText(File);
+                System.IO.File.Delete(File);
+                Assert.Contains("CREATE TABLE public.users", Dump);
+                Assert.Contains("manager", Dump);
+                Assert.Empty(Errors);
+                Assert.False(SpFun.QuiqeBackUP("nosuch" + Db));
+                Assert.Contains(Errors, t => t.Contains("does not exist"));
+            }, OnBox: Box =>
+            {
+                if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
+            });
+        }
+
         // The restaurant administration (a ManagmentForm) saves its controls' values on OK and puts each saved
         // option back into its controls, lists and spinners among them (ControlsLibraries.SetValue), as it opens.
         [Fact]
