@@ -537,7 +537,7 @@ sealed class Session
     /// <summary>BACKUP DATABASE … TO DISK = file: PostgreSQL's pg_dump writes the whole catalog into the file as SQL (the WITH options are taken and not applied).</summary>
     void Backup(BackupDatabaseStatement b, string script)
     {
-        var db = b.DatabaseName.Identifier?.Value ?? Convert.ToString(Scalar(b.DatabaseName.ValueExpression, script, "{0}"));
+        var db = b.DatabaseName.Value;
         using (var cmd = new NpgsqlCommand("SELECT 1 FROM pg_database WHERE datname = $1", pg))
         {
             cmd.Parameters.Add(new NpgsqlParameter { Value = db.ToLowerInvariant() });
