@@ -35,6 +35,12 @@ namespace Tests.Dalratra
         readonly Tests.SqlServer.StandIn Server;
         public ScreensTablesTests(Tests.SqlServer.StandIn server) { Server = server; }
 
+        // the text of each error box the program shows goes into Errors (message boxes are only answered)
+        static Action<Form> KeepErrors(List<string> Errors) => Box =>
+        {
+            if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
+        };
+
         [Fact]
         public void AChequeScreenReadsItsTableOnANewDatabase()
         {
@@ -58,10 +64,7 @@ namespace Tests.Dalratra
                 Assert.DoesNotContain(Errors, t => t.Contains("DtaCheques") || t.Contains("DbStGeneralProperties") || t.Contains("does not exist"));
                 Screen.Close();
                 Item.FindForm().Close();
-            }, OnBox: Box =>
-            {
-                if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
-            }, OnTick: () => { Form Search = Application.OpenForms.OfType<XtrSearchClass>().FirstOrDefault(); Search?.Close(); return Search != null; });
+            }, OnBox: KeepErrors(Errors), OnTick: () => { Form Search = Application.OpenForms.OfType<XtrSearchClass>().FirstOrDefault(); Search?.Close(); return Search != null; });
         }
 
         // The quick backup the exit offers (FrmMain → SpFun.QuiqeBackUP(true)) writes the open database into the program's
@@ -82,10 +85,7 @@ namespace Tests.Dalratra
                 Assert.Empty(Errors);
                 Assert.False(SpFun.QuiqeBackUP("nosuch" + Db));
                 Assert.Contains(Errors, t => t.Contains("does not exist"));
-            }, OnBox: Box =>
-            {
-                if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
-            });
+            }, OnBox: KeepErrors(Errors));
         }
 
         // The restaurant administration (a ManagmentForm) saves its controls' values on OK and puts each saved
@@ -227,10 +227,7 @@ namespace Tests.Dalratra
                 Assert.Equal("1", Screen.Name);
                 Assert.DoesNotContain(Errors, t => t.Contains("does not exist"));
                 Screen.Close();
-            }, OnBox: Box =>
-            {
-                if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
-            });
+            }, OnBox: KeepErrors(Errors));
         }
 
         // The touch POS (7226), keyed by its ObdavoComponents/POSName rows (its bill's row by BillID), and the restaurant
@@ -260,10 +257,7 @@ namespace Tests.Dalratra
                     Screen.Close();
                 }
                 Assert.DoesNotContain(Errors, t => t.Contains("does not exist"));
-            }, OnBox: Box =>
-            {
-                if (Box is FrmErrorShow) Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).OfType<RichTextBox>().Select(r => r.Text)));
-            });
+            }, OnBox: KeepErrors(Errors));
         }
     }
 }
