@@ -29,6 +29,13 @@ namespace Elegant.Ui
         protected override void OnDragOver(DragEventArgs de)
         {
             ICollection dragComponents = GetDragComponents(de);
+            if (dragComponents == null)
+            {
+                _controlToInsertAfter = null;
+                _insertAtFirstPosition = false;
+                base.OnDragOver(de);
+                return;
+            }
 
             Control controlToInsertAfter = this.DetermineControlToInsertAfter(new Point(de.X, de.Y));
 
@@ -76,6 +83,10 @@ namespace Elegant.Ui
             // The drag data type is internal to System.Design, so its DragComponents property is
             // read by reflection.
             var behaviorDataObjectType = Type.GetType("System.Windows.Forms.Design.Behavior.DropSourceBehavior+BehaviorDataObject, System.Design");
+            if (behaviorDataObjectType == null || !behaviorDataObjectType.IsInstanceOfType(de.Data))
+            {
+                return null;
+            }
             PropertyInfo infoDragComponents = behaviorDataObjectType.GetProperty("DragComponents"); 
             return (ICollection)infoDragComponents.GetValue(de.Data, null);
         }
