@@ -178,7 +178,17 @@ namespace PriroRel
         /// </summary>
         public void OnReceive(IAsyncResult ar)
         {
-            int received = MySocket.EndReceiveFrom(ar,ref myEndPoint);
+            int received;
+            try
+            {
+                received = MySocket.EndReceiveFrom(ar,ref myEndPoint);
+            }
+            catch (SocketException)
+            {
+                // An oversized datagram or a reported reset ends this receive only; keep listening.
+                MySocket.BeginReceiveFrom(myData, 0, myData.Length, SocketFlags.None, ref myEndPoint, new AsyncCallback(OnReceive), null);
+                return;
+            }
             // A fresh copy is made because myData is reused by the next receive.
             byte[] db = new byte[myData.Length];
             // Short datagrams leave the rest zeroed, so every message is a full 5000-byte frame.
