@@ -70,6 +70,7 @@ namespace JobsExecutingService
                                         catch (Exception Exc)
                                         {
                                             PublicCommands.SaveMessage(Jp.Command, Exc.Message);
+                                            Cn.CloseConnection();
                                             return;
                                         }
                                     }
