@@ -285,6 +285,7 @@ namespace VelviVan.IxmetecControls
             // A null value keeps whatever files the menu already holds.
             TopMost = true;
             if (_oj!=null)Mnu.SetValue(_oj);
+            Accepted = false;
             ShowDialog();
             byte[] BT =null;
             // Bytes are serialized only when the dialog was accepted; otherwise the result carries
