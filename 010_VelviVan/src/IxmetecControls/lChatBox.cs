@@ -65,8 +65,11 @@ namespace VelviVan.IxmetecControls
             for (int i = this.Controls.Count - 1; i >= 0; i--)
                 if (this.Controls[i] is lChatMessageBox)
                 {
+                    System.Windows.Forms.Control _old = this.Controls[i];
                     this.Controls.RemoveAt(i);
+                    _old.Dispose();
                 }
+            SelectedMessage = null;
         }
         /// <summary>
         /// Every message is deselected first, so only mBx ends up selected. Each change repaints
