@@ -30,7 +30,9 @@ namespace VelviVan.IxmetecControls
             RcText = new System.Drawing.RectangleF(5, 5, this.Width - 10, Height - 5);
             // Height = wrapped text height + 30, plus 20 each for a title and a footer. Example:
             // 40 px of text with both gives 110.
-            int _nh = (int)CreateGraphics().MeasureString(Text, this.Font, (int)RcText.Width).Height + 30;
+            int _nh;
+            using (System.Drawing.Graphics _g = CreateGraphics())
+                _nh = (int)_g.MeasureString(Text, this.Font, (int)RcText.Width).Height + 30;
             if (!string.IsNullOrEmpty(this.TextTitle)) _nh += 20;
             if (!string.IsNullOrEmpty(this.TextFooter)) _nh += 20;
             this.Parent.Height = _nh;
