@@ -84,6 +84,7 @@ namespace VelviVan.IxmetecControls.lListView
             // grows, pushing the first row down.
             SizeF ss = mGraph.MeasureString(Text, Font, Width - 20);
             TextSize = new Size((int)ss.Width, (int)ss.Height);
+            ReOrderControls();
             Refresh();
         }
 
