@@ -43,7 +43,10 @@ namespace VelviVan.IxmetecControls
         }
         public void Clear()
         {
+            foreach (var _pg in this.Controls.OfType<lTabControl>().ToList())
+                _pg.Dispose();
             this.Controls.Clear();
+            this.Controls.Add(_hrd);
             _hrd.Controls.Clear();
         }
         /// <summary>
@@ -51,8 +54,8 @@ namespace VelviVan.IxmetecControls
         /// </summary>
         public lTabControl GetPageByIndex(int Idx)
         {
-            if (Idx<this.Controls.Count) {
-                return (lTabControl)Controls[Idx];
+            if (Idx >= 0 && Idx<this.Controls.Count) {
+                return Controls[Idx] as lTabControl;
             } else return null;
         }
         /// <summary>
