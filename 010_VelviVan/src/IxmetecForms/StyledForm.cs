@@ -210,7 +210,7 @@ namespace VelviVan.IxmetecForms
         private void EmptyForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = CancelClose;
-            if (!CancelClosingEvents) CloseMe();
+            if (CancelClose && !CancelClosingEvents) CloseMe();
         }
 
         //get desktiop size to get the correct location of forms on the bottom right screen
@@ -323,7 +323,12 @@ namespace VelviVan.IxmetecForms
                         if (FormClosingActivated != null)
                             FormClosingActivated(this, e);
                         if (this.CanClose) Close();
-                        else this.WindowState = FormWindowState.Minimized;
+                        else
+                        {
+                            this.WindowState = FormWindowState.Minimized;
+                            Opacity = 1;
+                            CancelClose = true;
+                        }
                     }
                     break;
             }
