@@ -22,7 +22,7 @@ namespace SoltaTro.Server
           string format, params Object[] args)
         {
             // A format containing braces throws here unless args matches it; the single-message
-            // overload passes an empty array.
+            // overload passes the message as an argument.
             string msg = String.Format(format, args);
 
             TimeSpan utcOffset = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
@@ -68,8 +68,8 @@ namespace SoltaTro.Server
         public override void TraceEvent(TraceEventCache eventCache, string source, TraceEventType eventType, int id,
           string message)
         {
-            // Routes the plain message through the formatting overload with no arguments.
-            TraceEvent(eventCache, source, eventType, id, message, new object[0]);
+            // Routes the plain message through the formatting overload as its only argument.
+            TraceEvent(eventCache, source, eventType, id, "{0}", new object[] { message });
         }
 
         public override void WriteLine(string message)
