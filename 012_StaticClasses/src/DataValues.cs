@@ -119,7 +119,7 @@ namespace StaticClasses
 
         public static string BytesToString(byte[] Vlu)
         {
-            return $"0x{Convert.ToBase64String(Vlu)}";
+            return $"0x{BitConverter.ToString(Vlu).Replace("-", "")}";
         }
         #endregion
         #region Data Handling
