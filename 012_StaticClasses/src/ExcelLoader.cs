@@ -21,6 +21,7 @@ namespace StaticClasses
         private List<DataTable> MyDataTables;
         public Control MyLabel = null;
         private int MaxCollumm = 50;
+        private List<int> XlOthers = new List<int>();
         #endregion
         #region Get Array Name
         public string GetFieldName(int FD)
@@ -113,7 +114,7 @@ namespace StaticClasses
             foreach (Process uPrc in proceses)
             {
                 // If The Process For Excel May Be There
-                if (!String.IsNullOrEmpty(uPrc.ProcessName))
+                if (!XlOthers.Contains(uPrc.Id) && !String.IsNullOrEmpty(uPrc.ProcessName))
                 {
                     try
                     {
@@ -141,17 +142,18 @@ namespace StaticClasses
         public void LoadFromFileLocation(string FileLc)
         {
             LoadedFileLocation = FileLc;
+            foreach (Process uPrc in Process.GetProcessesByName("excel")) XlOthers.Add(uPrc.Id);
             XlApp = new Excel.ApplicationClass();
             oBooks = XlApp.Workbooks;
             try
             {
                 oBook = oBooks.Open(LoadedFileLocation, reMi, reMi, reMi, reMi, reMi, reMi, reMi, reMi, reMi, reMi, reMi, reMi, reMi, reMi);
+                FileLoaded = true;
             }
             catch (Exception)
             {
                 this.CloseBook();
             }
-            FileLoaded = true;
         }
         #endregion
         #region Getting Things Out
@@ -213,9 +215,11 @@ namespace StaticClasses
             int DtC = 10;  // Making Up To 10 Attempt For Vacant Lines
             List<object> Prq = null;
             int ix_Cn = 1;
-            Excel.Range rng = Sh.get_Range("A1", "SL1000");
+            Excel.Range uRng = Sh.UsedRange;
+            int lastRow = uRng.Row + uRng.Rows.Count - 1;
+            Excel.Range rng = Sh.get_Range("A1", "SL" + lastRow);
             object[,] valueArray = (object[,])rng.Value2;
-            while (DtC > 0)
+            while (DtC > 0 && ix_Cn <= valueArray.GetUpperBound(0))
             {
                 Prq = this.Get_Data_Row_Values(valueArray, ix_Cn);
                 if (Prq == null)

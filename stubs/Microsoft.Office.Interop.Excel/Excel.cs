@@ -361,6 +361,24 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        /// <summary>The number of this range's first row.</summary>
+        public int Row
+        {
+            get { return Row1; }
+        }
+
+        /// <summary>This range's rows: their Count is the number of rows.</summary>
+        public Range Rows
+        {
+            get { return this; }
+        }
+
+        /// <summary>The number of rows (the only count a caller takes, through Rows).</summary>
+        public int Count
+        {
+            get { return Row2 - Row1 + 1; }
+        }
+
         /// <summary>
         /// The single cell at (row, column), counted from this range's top-left corner (1-based).
         /// Typed dynamic as in the interop assembly: Cells[r, c].Value2 reads it, Cells[r, c] = v writes it.

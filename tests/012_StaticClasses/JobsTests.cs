@@ -97,6 +97,28 @@ namespace Tests.StaticClasses
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void ExcelLoaderReadsRowsPastTheThousandth()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            try
+            {
+                using (var wb = new XLWorkbook())
+                {
+                    var ws = wb.AddWorksheet("Rows");
+                    for (int r = 1; r <= 1001; r++) ws.Cell(r, 1).Value = "row" + r;
+                    wb.SaveAs(file);
+                }
+                DataTable dt = new ExcelLoader(file).GetSheetData(0);
+                Assert.Equal(1001, dt.Rows.Count);
+                Assert.Equal("row1001", dt.Rows[1000]["A"]);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 
     /// <summary>Both tests use Settings.txt in the program folder, so they run one after the other.</summary>
