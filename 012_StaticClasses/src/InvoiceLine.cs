@@ -21,7 +21,7 @@ namespace StaticClasses
         /// Each line value is rounded to two places before VAT is applied, so 3 × 1.335 = 4.005
         /// becomes 4.01 (4.00 under banker's rounding) and VAT at 0.15 is 0.60.
         /// </summary>
-        public decimal LineNet => Math.Round(Quantity * UnitPriceExclVat, 2);
+        public decimal LineNet => Math.Round(Quantity * UnitPriceExclVat, 2, MidpointRounding.AwayFromZero);
 
         public decimal VatAmount => Math.Round(LineNet * VatRate, 2);
 

@@ -119,6 +119,13 @@ namespace Tests.StaticClasses
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void InvoiceLineRoundsAHalfCentUp()
+        {
+            var line = new InvoiceLine { Description = "pen", Quantity = 3, UnitPriceExclVat = 1.335m };
+            Assert.Equal(4.01m, line.LineNet);
+        }
     }
 
     /// <summary>Both tests use Settings.txt in the program folder, so they run one after the other.</summary>
