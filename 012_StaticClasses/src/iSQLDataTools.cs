@@ -12,9 +12,8 @@ namespace StaticClasses
             string _cnStr = "";
             if (_conType == iAthType.UserNameAndPassword)
             {
-                // No separator is added before _appID, so it must start with ";" to form a valid
-                // keyword.
-                _cnStr = "Server=" + _server + ";Database=" + _dbName + ";Trusted_Connection=False;User ID=" + _user + ";Password=" + _pass + _appID;
+                // A separator is added before _appID when it does not already start with ";".
+                _cnStr = "Server=" + _server + ";Database=" + _dbName + ";Trusted_Connection=False;User ID=" + _user + ";Password=" + _pass + (string.IsNullOrEmpty(_appID) || _appID.StartsWith(";") ? "" : ";") + _appID;
             }
             else {//default 
                 // Any authentication type other than UserNameAndPassword falls back to Windows
