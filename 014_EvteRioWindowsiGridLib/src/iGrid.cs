@@ -396,7 +396,7 @@ namespace EvteRio.Windows.iGridLib
                         cellStyle, rowStyle, colStyle, cellDrawType, cellDrawTypeFlags, cellDrawFlags, dropDownControlEffective);
                     // Password cells replace each character with the password char, so only the
                     // length of the value shows.
-                    if ((cellDrawTypeFlags & iGCellDrawTypeFlags.Password) != 0)
+                    if ((cellDrawTypeFlags & iGCellDrawTypeFlags.Password) != 0 && cellContents.Text != null)
                     {
                         cellContents.Text = new string(fPasswordCharEffective, cellContents.Text.Length);
                     }
