@@ -51,9 +51,9 @@ namespace TransactionsController.Classes
         }
         public static string GetCommandTip(string Cmd)
         {
-            // The prefix is removed first so the remaining text can match a command name.
-            Cmd = Cmd.Replace(Constants.TerminalCommands.Dvc_,"").Trim().ToLower();
-            switch (CommandToCmdType(Cmd))
+            // The prefix, in any letter case, is removed first and added back once, so text with or without it matches a command name.
+            Cmd = Cmd.ToLower().Replace(Constants.TerminalCommands.Dvc_.ToLower(),"").Trim();
+            switch (CommandToCmdType(Constants.TerminalCommands.Dvc_ + Cmd))
             {
                 case Dvc_Command.Dvc_RunCommand:
                     return Translator.Term("RunCommand") + ": " +
