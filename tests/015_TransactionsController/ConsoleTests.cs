@@ -262,5 +262,24 @@ namespace Tests.TransactionsController
                 Db.Exec("DELETE FROM ControlTowerDocs");
             }
         }
+
+        [Fact]
+        public void ShowsEachReplyOfARemoteComputerOnce()
+        {
+            Ui.Field<EditingControl>(Window, "editingControl").AddPage("PC1", "Front desk", false);
+            try
+            {
+                Run("/Dir.local");
+                // A reply that is not final: the next poll must not show it again.
+                Db.Exec("INSERT INTO ControlTowerDocs (ForData, DocText, IsFinal) VALUES ('PC1', '<Name>C:</Name>', 0)");
+                Ui.Call(Ui.Field<object>(Box, "_StartCommand"), "tmr_Tick", null, EventArgs.Empty);
+                Ui.Call(Ui.Field<object>(Box, "_StartCommand"), "tmr_Tick", null, EventArgs.Empty);
+                Assert.Equal(new object[] { "C:" }, Column(Ui.Field<DataGridView>(Box, "dgrResult"), "Name"));
+            }
+            finally
+            {
+                Db.Exec("DELETE FROM ControlTowerDocs");
+            }
+        }
     }
 }

@@ -48,8 +48,8 @@ namespace TransactionsController.Classes
             // A tick that arrives while the result handlers are still running is skipped, so the
             // same rows are not raised twice at once.
             if (IsReading) return;
-            // DocUnq holds the id that SendControl returned, so only the rows stored after the
-            // command are read.
+            // DocUnq starts at the id that SendControl returned and moves to the last row read,
+            // so only the rows stored after the command, and not yet raised, are read.
             DataReader Dr = PublicTools.GetTable("select * from ControlTowerDocs where DocUnq>" + DocUnq);
             if (Dr.Count > 0)
             {
@@ -58,6 +58,7 @@ namespace TransactionsController.Classes
                 {
                     ResaultReceved(new MsgClass(Dr.GetString("DocText")));
                 }
+                DocUnq = Functions.CInt(Dr.LastRow["DocUnq"]);
                 // Only the last row read decides whether the reply is final. A final reply ends
                 // the command with IsDanger false.
                 if (Functions.CInt(Dr.LastRow["IsFinal"]) == 1) CancellFunc(false);
