@@ -103,7 +103,7 @@ namespace TransactionsController.Classes
 
             var si = new Process();
             si.StartInfo.FileName = WinSrvDir + @"installutil.exe";
-            si.StartInfo.Arguments = " -u \\" + WinSrvDir + WindowsServiceSource;
+            si.StartInfo.Arguments = " -u " + WinSrvDir + WindowsServiceSource;
             si.Start();
             si.WaitForExit();
 
@@ -236,7 +236,7 @@ namespace TransactionsController.Classes
                         if (ServiceController.Status == ServiceControllerStatus.Running) ServiceController.Pause();
                         break;
                     case MStatuse.Closed:
-                        ServiceController.Stop();
+                        if (ServiceController.Status != ServiceControllerStatus.Stopped) ServiceController.Stop();
                         break;
                 }
 
