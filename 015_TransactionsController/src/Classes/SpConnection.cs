@@ -15,6 +15,8 @@ namespace TransactionsController.Classes
         private OleDbConnection oleMycn;
         private OleDbCommand oleCmd = null;
         private ConnectionType myType = ConnectionType.SQL;
+        private string sqlCnString = "";
+        private string oleCnString = "";
 
 
         /// <summary>
@@ -25,7 +27,7 @@ namespace TransactionsController.Classes
         public StaticClasses.FieldsList GetSourceFields(string Src)
         {
             // Stays empty for Access connections, and for SQL when the table or view has no
-            // columns.
+            // columns or the connection cannot be opened.
             StaticClasses.FieldsList Rs = new StaticClasses.FieldsList();
             DataReader MyD;
             switch (MyType)
@@ -40,6 +42,8 @@ namespace TransactionsController.Classes
                         // filter keeps only the heap or clustered-index row of sysindexes, so each
                         // column comes back once.
                         MyD = GetTable("select c.name,c.status,c.xusertype as type,c.cdefault from sysobjects o,syscolumns c, sysindexes i where c.id=o.id and o.id=i.id and i.indid<=1 and o.name='" + (Src ?? "").Replace("'", "''") + "' order by o.id,o.name,c.name");
+                        if (MyD == null)
+                            break;
                         while (MyD.Read())
                             Rs.AddField(MyD.GetString("name"), (StaticClasses.FieldType)MyD.GetInt("type"), !MyD.GetBoolean("cdefault"));
                         break;
@@ -129,7 +133,7 @@ namespace TransactionsController.Classes
             {
                 try
                 {
-                    SetConnection(MyType, ConnectionString);
+                    SetConnection(MyType, MyType == ConnectionType.SQL ? sqlCnString : oleCnString);
                 }
                 catch { }
             }
@@ -194,6 +198,7 @@ namespace TransactionsController.Classes
                     else
                         bbb = @"Integrated Security=True;Initial Catalog=" + Db + @";Connect Timeout=10;Data Source=" + LocOrServer;
                     Mycn = new SqlConnection(bbb);
+                    sqlCnString = bbb;
                     try
                     {
                         Mycn.Open();
@@ -226,6 +231,7 @@ namespace TransactionsController.Classes
                 case ConnectionType.SQL:
                     // The new connection replaces the old one, and the old one is not closed here.
                     Mycn = new SqlConnection(MyCn);
+                    sqlCnString = MyCn;
                     try
                     {
                         Mycn.Open();
@@ -239,6 +245,7 @@ namespace TransactionsController.Classes
 
                 case ConnectionType.Access:
                     oleMycn = new OleDbConnection(MyCn);
+                    oleCnString = MyCn;
                     try
                     {
                         oleMycn.Open();
