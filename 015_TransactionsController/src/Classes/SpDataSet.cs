@@ -66,7 +66,9 @@ namespace TransactionsController.Classes
         else if (InstanceHolder028.Invoke(tag, StringTable.StringLookup.Get(30236), InstanceHolder028.Instance1))
           FillValues(Events, node);
         else if (InstanceHolder028.Invoke(tag, StringTable.StringLookup.Get(25740), InstanceHolder028.Instance1))
-          SaveTable(node, Spp);
+        {
+          if (!Functions.NoValue(SaveTable(node, Spp))) return;
+        }
       }
       string datasourceName = this.Properties.GetString(StringTable.StringLookup.Get(25084));
       string script = "";
