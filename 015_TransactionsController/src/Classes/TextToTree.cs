@@ -13,8 +13,8 @@ namespace TransactionsController.Classes
         #endregion        
         #region //public
         /// <summary>
-        /// Rebuilds tagged text: a node with a Name is wrapped in its tag and its raw Text is
-        /// followed by its children's output, so a parsed node holds its content twice.
+        /// Rebuilds tagged text: a node with a Name is wrapped in its tag and holds its raw Text,
+        /// or its children's output when it has no Text.
         /// </summary>
         public string ToString()
         {
@@ -28,7 +28,7 @@ namespace TransactionsController.Classes
             }
             foreach (TextToTree ItSk in Items)
                 MyOut += ItSk.ToString();
-            return MyTop + Text + MyOut + MyBottom;
+            return MyTop + (Text.VLength() > 0 ? Text : MyOut) + MyBottom;
         }
         public TextToTree(string Msg)
         {
