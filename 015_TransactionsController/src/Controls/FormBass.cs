@@ -379,8 +379,8 @@ namespace TransactionsController.Controls
 
 
         /// <summary>
-        /// Stores the key before ShowMe(true) passes "" to CurrentID, so this value is overwritten
-        /// by the empty key.
+        /// Stores the key and passes it to ShowMe(true, Fky), so the Load handler sees this
+        /// key.
         /// </summary>
         public void ShowMeDialog(string Fky)
 
@@ -388,7 +388,7 @@ namespace TransactionsController.Controls
 
             CurrentID = Fky;
 
-            ShowMe(true);
+            ShowMe(true, Fky);
 
         }
 
