@@ -70,8 +70,9 @@ namespace TransactionsController.Controls
 
         private void SpListView_VisibleChanged(object c, System.EventArgs e)
         {
-            // Runs on every visibility change, so each show or hide adds one more menu entry and
-            // Click handler.
+            // Runs on the first visibility change only, then unhooks itself so the menu entry is
+            // added once.
+            this.VisibleChanged -= new System.EventHandler(this.SpListView_VisibleChanged);
             AddMenuItem(Translator.Term("Copy View")).Click += new System.EventHandler(this.CopyView_Click);
         }
 
@@ -97,9 +98,9 @@ namespace TransactionsController.Controls
                     if (Ids.Count > 1)
                     {
                         if (Line.Length > 0) Line += "\t";
-                        if (this.Items[x].SubItems[0] != null) Line += Functions.CString(this.Items[x].SubItems[i].Text).Replace("&lt;", "<").Replace("&gt;", "<").Replace("&amp;", "<");
+                        if (i < this.Items[x].SubItems.Count) Line += Functions.CString(this.Items[x].SubItems[i].Text).Replace("&lt;", "<").Replace("&gt;", ">").Replace("&amp;", "&");
                     }
-                    else Line += Functions.CString(this.Items[x].Text).Replace("&lt;", "<").Replace("&gt;", "<").Replace("&amp;", "<");
+                    else Line += Functions.CString(this.Items[x].Text).Replace("&lt;", "<").Replace("&gt;", ">").Replace("&amp;", "&");
                 }
                 RetVal += Line;
             }
