@@ -21,6 +21,8 @@ namespace TransactionsController.Controls
         {
             if (Functions.NoValue(AllowedChars)) return;
 
+            if (char.IsControl(e.KeyChar)) return;
+
             char Vu;
 
             for (int I = 0; I < AllowedChars.Length; ++I)
