@@ -145,8 +145,8 @@ namespace TransactionsController.Controls
             SetCrVisible();
             foreach (TabStripButton sib in ((TabStrip)Owner).Items)
             {
-                // Only siblings of a different runtime type are refreshed here.
-                if (sib.GetType() != this.GetType()) sib.SetCrVisible();
+                // Every other sibling is refreshed here.
+                if (sib != this) sib.SetCrVisible();
             }
         }
 
