@@ -177,12 +177,12 @@ namespace DataTransactionsServiceDemo
 
         /// <summary>
         /// Closing the window is turned into a minimise, which hides it to the tray through the
-        /// Resize handler. Only a close started from the exit path, which sets the flag first, is
-        /// allowed to go through.
+        /// Resize handler. Only a close started from the exit path, which sets the flag first, or
+        /// by a Windows shutdown or logoff, is allowed to go through.
         /// </summary>
         private void FrmMain_FormClosing(object c, System.Windows.Forms.FormClosingEventArgs e)
         {
-            if (!this.isReallyClosed())
+            if (!this.isReallyClosed() && e.CloseReason != CloseReason.WindowsShutDown)
             {
                 e.Cancel = true;
                 this.WindowState = FormWindowState.Minimized;
