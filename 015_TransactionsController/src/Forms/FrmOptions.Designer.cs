@@ -52,7 +52,7 @@ namespace TransactionsController.Forms
             this.edtMarketingPass.IsNeeded = false;
             this.edtMarketingPass.KeyLocation = "Marketing";
             this.edtMarketingPass.KeyType = SpKeyActivationType.LocalMachine;
-            this.edtMarketingPass.Location = new System.Drawing.Point(85, 36);
+            this.edtMarketingPass.Location = new System.Drawing.Point(85, 6);
             this.edtMarketingPass.Name = "edtMarketingPass";
             this.edtMarketingPass.Size = new System.Drawing.Size(192, 20);
             this.edtMarketingPass.TabIndex = 8;
