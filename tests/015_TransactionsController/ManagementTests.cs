@@ -411,6 +411,25 @@ namespace Tests.TransactionsController
         }
 
         [Fact]
+        public void KeepsTheFractionOfAnOptionsNumber()
+        {
+            try
+            {
+                using (new Ui().When<FrmOptions>(f =>
+                {
+                    Ui.Field<SpNumberBox>(f, "edtMaxDaysCardLogined").Value = 2.5;
+                    f.BtOK.PerformClick();
+                }))
+                    Ui.Click(Window, "mnuCommand7");
+                Assert.Equal(2.5, Convert.ToDouble(ProgramProperties.SingleGetFromRegestry("Marketing", "MaxDaysCardLoggedInTheApp", true, true)));
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree("Software\\TransactionsController", false);
+            }
+        }
+
+        [Fact]
         public void SignsInOnlyWithTheRightPassword()
         {
             Db.Exec("INSERT INTO USERACC (UserID, PassCode) VALUES ('karim1', 'Secret9')");

@@ -60,7 +60,7 @@ namespace TransactionsController.Forms.RelatedForms
         void SaveValueInRegestry(SpDataNumberBox c)
         {
             if (!Functions.NoValue(c.Value) && !Functions.NoValue(c.KeyLocation))
-                ProgramProperties.SingleSetFromRegestry(c.KeyLocation, new StringAndObject(c.DataSource, (int)c.Value), true, true);
+                ProgramProperties.SingleSetFromRegestry(c.KeyLocation, new StringAndObject(c.DataSource, c.Value == (int)c.Value ? (object)(int)c.Value : c.Value), true, true);
         }
         void SaveValueInRegestry(SpDataCheckBox c)
         {
