@@ -96,7 +96,7 @@ namespace Dalratra.Classes
                 while (SP > -1 && (ep - SP) > 2)
                 {
                     FldName = CrName.Substring(SP + 1, ep - (SP + 1));
-                    if (FldName.ToLowerInvariant() == "{card guide}")
+                    if (FldName.ToLowerInvariant() == "card guide")
                     {
                         try
                         {
@@ -352,7 +352,7 @@ namespace Dalratra.Classes
                             PdfPTable table = new PdfPTable(FlW.ToArray());
                             table.TotalWidth = PrP.Width;
                             AddDataToTable(frm, ls, PrP, table);
-                            table.WriteSelectedRows(0, -1, PrP.Left, PageProperties.Height - PrP.Top, dw.DirectContent);
+                            table.WriteSelectedRows(0, -1, PrP.Left, PrP.Top + PrP.Height, dw.DirectContent);
                         }
                         break;
                 }
@@ -365,7 +365,7 @@ namespace Dalratra.Classes
                 }
             }
             if (dc != null) dc.Close();
-            return false;
+            return dc != null;
         }
 
         private string GetProperty(string Prop, DataView Dv)
@@ -480,7 +480,7 @@ namespace Dalratra.Classes
                         string N = "";
                         if (Tc.IsFunction)
                         {
-                            if (!SpFun.NoText(GrDv[Tc.FunctionName, Rw])) N = Tc.MainCol.Replace("v", SpFun.CString(GrDv[Tc.FunctionName, Rw]));
+                            if (!SpFun.NoText(GrDv[Tc.FunctionName, Rw])) N = Tc.MainCol.Replace("v", SpFun.CString(GrDv[Tc.FunctionName, Rw]).Replace("'", "''"));
                             N = SpFun.GetString(N, DataAccessingType.ClientData);
                         }
                         AddCellToTable(N, Tc.Name, GrDv, tg, Prp, font, Prp.BackColor);
@@ -493,16 +493,16 @@ namespace Dalratra.Classes
         {
             List<ylPDFFieldProperties> R = new List<ylPDFFieldProperties>();
             TBReader TrRd = Rd.GetTBReader("Select * From dSysCardFl Where ExportGrp=" + GrID + " Order By TopPos");
-            var Lsd = TrRd.ListGroupBy("ExportGrp");
+            var Lsd = TrRd.ListGroupBy("ControlId");
             if (ProgramProperties.IsRightToLeft) Lsd.Reverse();
             foreach (string Gple in Lsd)
             {
                 ylPDFFieldProperties Yf = new ylPDFFieldProperties(Gple);
 
-                TBReader Pk = Rd.GetTBReader("Select * From dSysCardFl Where ExportGrp=" + GrID + " AND ExportGrp=" + Gple + "");
+                TBReader Pk = Rd.GetTBReader("Select * From dSysCardFl Where ExportGrp=" + GrID + " AND ControlId=" + Gple + "");
                 while (Pk.Read())
                 {
-                    var lw = Pk.GetString("PropertyValue").ToLowerInvariant();
+                    var lw = Pk.GetString("PropertyName").ToLowerInvariant();
 					switch (lw)
 					{
 						case "desktopwidthpx":
