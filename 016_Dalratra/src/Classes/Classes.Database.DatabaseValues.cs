@@ -37,7 +37,7 @@ namespace Dalratra.Classes
         {
             string cndt = "";
             var txt = TmpF.ToLowerInvariant();
-            if (TmpF.ToLowerInvariant().IndexOf(@"$UserCanMd(") >= 0)
+            if (TmpF.ToLowerInvariant().IndexOf(@"$usercanmd(") >= 0)
             {
                 // Each user data item replaces its own placeholder. UserGroup takes its text from
                 // UserCanNotEnter, not from the item.
