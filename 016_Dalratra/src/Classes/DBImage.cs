@@ -43,7 +43,11 @@ namespace Dalratra.Classes
             try
             {
                 ms = new MemoryStream(buffer);
-                Image img = Image.FromStream(ms);
+                Image img;
+                using (Image src = Image.FromStream(ms))
+                {
+                    img = new Bitmap(src);
+                }
                 ms.Close();
                 return img;
             }
