@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Collections.Generic;
+using System.Globalization;
 
 using Dalratra.Forms.Tools;
 
@@ -157,7 +158,7 @@ namespace Dalratra.Classes
                 string Acc0 = BNfFrm.SrhProfitAccount.Value;
                 int i = 0;
                 double prfTTl = 0;
-                ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQbl : Strings3.VQbm) + Strings3.VQbn + NuG + Strings3.VQbo + DL.ToString() + Strings6.Francx + SpFun.TodayValue().ToString() + Strings6.Francz + iCurr + Strings7.fpXwZ + oPD.ToString() + Strings6.Francy + Cmt + Strings7.pSymQS + (FD ? Strings6.Francz + Cd1 + Strings7.pSymQS : "") + Strings10.YNgep);
+                ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQbl : Strings3.VQbm) + Strings3.VQbn + NuG + Strings3.VQbo + DL.ToString() + Strings6.Francx + SpFun.TodayValue().ToString() + Strings6.Francz + iCurr + Strings7.fpXwZ + oPD.ToString(CultureInfo.InvariantCulture) + Strings6.Francy + Cmt + Strings7.pSymQS + (FD ? Strings6.Francz + Cd1 + Strings7.pSymQS : "") + Strings10.YNgep);
                 while (i < ttbl.Rows.Count)
                 {
                     lTg = Accu = "";
@@ -184,7 +185,7 @@ namespace Dalratra.Classes
                     if (tRt != 0)
                     {
                         if (Atot == 0) Atot = (tRt > 0) ? 0.00001 : -0.00001;
-                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQbs : Strings3.VQbt) + Accu + Strings7.jkray + NuG + Strings3.VQbu + SpFun.CString(ttbl.Rows[i][Strings6.rpjSlqA]) + Strings3.VQbu + SpFun.CString(ttbl.Rows[i][Strings6.JTINC]) + Strings7.fpXwZ + (tRt > 0 ? tRt : 0).ToString() + Strings6.Francx + (tRt < 0 ? -tRt : 0).ToString() + Strings6.Francx + (Atot > 0 ? Atot : 0).ToString() + Strings6.Francx + (Atot < 0 ? -Atot : 0).ToString() + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings7.pSymQS + lTg + Strings10.YNgep);
+                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQbs : Strings3.VQbt) + Accu + Strings7.jkray + NuG + Strings3.VQbu + SpFun.CString(ttbl.Rows[i][Strings6.rpjSlqA]) + Strings3.VQbu + SpFun.CString(ttbl.Rows[i][Strings6.JTINC]) + Strings7.fpXwZ + (tRt > 0 ? tRt : 0).ToString(CultureInfo.InvariantCulture) + Strings6.Francx + (tRt < 0 ? -tRt : 0).ToString(CultureInfo.InvariantCulture) + Strings6.Francx + (Atot > 0 ? Atot : 0).ToString(CultureInfo.InvariantCulture) + Strings6.Francx + (Atot < 0 ? -Atot : 0).ToString(CultureInfo.InvariantCulture) + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings7.pSymQS + lTg + Strings10.YNgep);
                         prfTTl += tRt;
                     }
                     i += 1;
@@ -193,17 +194,17 @@ namespace Dalratra.Classes
                 {
                     double invAmount = Math.Round(BNfFrm.NmbInv.Number, 5);
                     if (invAmount > 0)
-                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQca : Strings3.VQcb) + NuG + Strings3.VQbu + BNfFrm.SrhInvAccount.Value + Strings3.VQbu + iCurr + Strings7.fpXwZ + (invAmount * oPD).ToString() + Strings6.Francx + invAmount.ToString() + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings3.VQbA);
+                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQca : Strings3.VQcb) + NuG + Strings3.VQbu + BNfFrm.SrhInvAccount.Value + Strings3.VQbu + iCurr + Strings7.fpXwZ + (invAmount * oPD).ToString(CultureInfo.InvariantCulture) + Strings6.Francx + invAmount.ToString(CultureInfo.InvariantCulture) + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings3.VQbA);
                     else
-                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQcc : Strings3.VQcd) + NuG + Strings3.VQbu + BNfFrm.SrhInvAccount.Value + Strings3.VQbu + iCurr + Strings7.fpXwZ + (invAmount * oPD * -1).ToString() + Strings6.Francx + (-invAmount).ToString() + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings3.VQbA);
+                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQcc : Strings3.VQcd) + NuG + Strings3.VQbu + BNfFrm.SrhInvAccount.Value + Strings3.VQbu + iCurr + Strings7.fpXwZ + (invAmount * oPD * -1).ToString(CultureInfo.InvariantCulture) + Strings6.Francx + (-invAmount).ToString(CultureInfo.InvariantCulture) + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings3.VQbA);
                     prfTTl += invAmount * oPD;
                 }
                 if (prfTTl != 0)
                 {
                     if (prfTTl > 0)
-                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQcc : Strings3.VQcd) + NuG + Strings3.VQbu + BNfFrm.SrhProfitAccount.Value + Strings3.VQbu + iCurr + Strings7.fpXwZ + (prfTTl * oPD).ToString() + Strings6.Francx + prfTTl.ToString() + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings3.VQbA);
+                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQcc : Strings3.VQcd) + NuG + Strings3.VQbu + BNfFrm.SrhProfitAccount.Value + Strings3.VQbu + iCurr + Strings7.fpXwZ + (prfTTl * oPD).ToString(CultureInfo.InvariantCulture) + Strings6.Francx + prfTTl.ToString(CultureInfo.InvariantCulture) + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings3.VQbA);
                     else
-                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQca : Strings3.VQcb) + NuG + Strings3.VQbu + BNfFrm.SrhProfitAccount.Value + Strings3.VQbu + iCurr + Strings7.fpXwZ + (prfTTl * oPD * -1).ToString() + Strings6.Francx + (-prfTTl).ToString() + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings3.VQbA);
+                        ExcuteThis(Strings6.SQWKUX + (FD ? Strings3.VQca : Strings3.VQcb) + NuG + Strings3.VQbu + BNfFrm.SrhProfitAccount.Value + Strings3.VQbu + iCurr + Strings7.fpXwZ + (prfTTl * oPD * -1).ToString(CultureInfo.InvariantCulture) + Strings6.Francx + (-prfTTl).ToString(CultureInfo.InvariantCulture) + Strings6.Francz + Acc0 + Strings3.VQbx + Cmt + Strings3.VQbA);
 
                 }
             }
