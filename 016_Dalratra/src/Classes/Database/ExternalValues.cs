@@ -213,8 +213,7 @@ namespace Dalratra.Classes.Database
             DataSet TB = new DataSet();
             string Ss = "Select * from DesDalratraCustomization where CrForm='" + SqlText(FormKey) + "' and isnull(CrUsGroup,'')='" + SqlText(UsGD) + "'";
 
-            if (!SpFun.NoText(CrName))
-                Ss += " and isnull(CrName,'')='" + SqlText(CrName) + "'";
+            // The file holds every customization of the form, so CrName does not narrow what is written.
 
             Ss += " and CrBrNo = " + Statics.BranchCode;
 
