@@ -71,7 +71,7 @@ namespace Dalratra.Classes.Database
 						S += "SELECT TBGroupStaff.WpName '[g]TBGroupStaff.WpName' FROM TBGroupStaff INNER JOIN TBGroups tg ON tg.Gn=TBGroupStaff.Gn WHERE tg.Gc=" + Gd;
 						break;
 					case 30:
-						S += "SELECT TBGroupStaff.PermNumber '[v]StaffPerm.PermanentNumber',Tissot.xptOut EmployeeAttTBV.xptOut,Tissot.xptOut EmployeeAttTComp.AfterTrig,Tissot.TheDel 'Tissot.Del' FROM " + GetViewName(10, Vn) + " INNER JOIN Tissot ON Tissot.PermNumber=TBGroupStaff.PermNumber";
+						S += "SELECT v.[[g]]StaffPerm.PermanentNumber] '[v]StaffPerm.PermanentNumber',Tissot.xptOut 'EmployeeAttTBV.xptOut',Tissot.xptOut 'EmployeeAttTComp.AfterTrig',Tissot.TheDel 'Tissot.Del' FROM [" + GetViewName(10, Vn) + "] v INNER JOIN Tissot ON Tissot.PermNumber=v.[[g]]StaffPerm.PermanentNumber]";
 						break;
 					case 87:
 						// Keeps Tissot rows whose TheDay lies between GetDate() and three days
@@ -91,7 +91,7 @@ namespace Dalratra.Classes.Database
 						S += "SELECT isnull(Wrofa.xTotal,0) '[v]Wrofa.xTotal', isnull(Wrofa.AptTotal,0) '[v]Wrofa.AptTotal' FROM " + GetViewName(11, Vn) + " v";
 						break;
 					case 188:
-						S += "SELECT StaffPerm.PermanentNumber '[v]$PermanentNumber', EmployeeAttTBV.xptOut '[v]EmployeeAttTBV.xptOut', EmployeeAttTComp.AfterTrig '[v]EmployeeAttTComp.AfterTrig', Tissot.TheDel '[v]Tissot.Del' FROM " + GetViewName(30, Vn) + " INNER JOIN Tissot ON Tissot.PermNumber=StaffPerm.PermanentNumber ";
+						S += "SELECT v.[[v]]StaffPerm.PermanentNumber] '[v]$PermanentNumber', v.[EmployeeAttTBV.xptOut] '[v]EmployeeAttTBV.xptOut', v.[EmployeeAttTComp.AfterTrig] '[v]EmployeeAttTComp.AfterTrig', Tissot.TheDel '[v]Tissot.Del' FROM [" + GetViewName(30, Vn) + "] v INNER JOIN Tissot ON Tissot.PermNumber=v.[[v]]StaffPerm.PermanentNumber] ";
 						break;
 					case 206:
 						S += "SELECT vf.Sz '[v]$Sz',TBGroupStaff.PermNumber '[v]StaffPerm.PermanentNumber' FROM TBGroupStaff INNER JOIN TBGroups ON TBGroups.Gn=TBGroupStaff.Gn AND INSTITUTECODE IN (SELECT DepCode FROM TBGroups WHERE Gc=" + Gd + ") INNER JOIN [" + GetViewName(2, Vn) + "] vf ON vf.Vn=TBGroupStaff.Vn";
