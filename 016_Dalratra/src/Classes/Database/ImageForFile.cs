@@ -54,8 +54,10 @@ namespace Dalratra.Classes.Database {
         private void GridImageForOpenFile_Click(object sender, EventArgs e) {
             if (Tv.CurCell == null)
                 return;
-            object Lc = Tv.Cells[Tv.CurCell.RowIndex, Fld].AuxValue;
+            int Rw = Tv.CurCell.RowIndex;
+            object Lc = Tv.Cells[Rw, Fld].AuxValue;
             MyTools.OpenFile(FTp, ref Lc);
+            Tv.Cells[Rw, Fld].AuxValue = Lc;
         }
         private void GridImageForSaveFile_Click(object sender, EventArgs e) {
             if (Tv.CurCell == null)
