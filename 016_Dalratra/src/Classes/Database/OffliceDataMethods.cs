@@ -421,6 +421,8 @@ namespace Dalratra.Classes.Database
                     // CheckBeforeSave with no action; its result is ignored. Because Frm is
                     // passed, this file also carries the form's supplementary statements.
                     ExportData(LocalDs, OfflineEventType.RecordUpdate, Frm, ForLoc, ICardType.Custom, true);
+                    // The pause keeps the user file's timestamp later than the access file's.
+                    System.Threading.Thread.Sleep(100);
                     TBReader TbRdr = SpFun.GetTBReader("Select * from Users where UserGuide='" + SpFun.CString(MyAccID).Replace("'", "''")+"'",DataAccessingType.LocalData);
                     if (TbRdr.Read())
                     {
@@ -527,6 +529,8 @@ namespace Dalratra.Classes.Database
         {
             // CheckBeforeSave runs for form saves and for saves with an explicit card type. Grid
             // saves with type None skip it.
+            if (Ds == null)
+                return false;
             if (Frm != null)
             {
                 if (!CheckBeforeSave(Ds, Cmd, Frm, ForLoc, Tp, CheckExrtaSave))
@@ -1175,7 +1179,7 @@ namespace Dalratra.Classes.Database
         /// </summary>
         OfflineDataValue? GetControlValue(PaymentsDetailsButton Cr, Control MainCr, string MnID)
         {
-            if (SpFun.NoText(Cr.MyData == null))
+            if (Cr.MyData == null)
                 return null;
             else if (Cr.MyData.Rows.Count < 2)
                 return null;
@@ -1189,8 +1193,10 @@ namespace Dalratra.Classes.Database
                 if (SpFun.CNumber(Pv[i, "Credit"]) == 0)
                     Pv.Rows.RemoveAt(i);
                 else
+                {
                     Pv[i, "cst_custonguid"] = MnID;
-                Sm += SpFun.CNumber(Pv[i, "Credit"]);
+                    Sm += SpFun.CNumber(Pv[i, "Credit"]);
+                }
             }
             // Nothing is saved when both the value and the credits are zero.
             if (Cr.Value == 0 && Sm == 0)
@@ -1365,10 +1371,11 @@ namespace Dalratra.Classes.Database
                 Tv.SetRowWillBeSaved(Rw, Kyy);
                 if (XtrGridTools.RowIsreadyForSave(Rw, Tv))
                 {
+                    int TRw = Tbl.RowsCount;
                     if (ByGuide.Length > 0)
-                        Tbl[Rw, Tv.MainField] = ByGuide;
+                        Tbl[TRw, Tv.MainField] = ByGuide;
                     if (Tv.SaveRecordID && Kyy.Length > 0)
-                        Tbl[Rw, Tv.RecordGuideField] = Kyy;
+                        Tbl[TRw, Tv.RecordGuideField] = Kyy;
                     if (_extra)
                     {
                         foreach (ObjectValue ss in Tv.ExtraValuesToSave)
@@ -1379,13 +1386,13 @@ namespace Dalratra.Classes.Database
                                 switch (ss.ValueType)
                                 {
                                     case ValueType.Date:
-                                        Tbl[Rw, ss.Name] = SpFun.GetDateValue((DateTime)ss.Value).ToString();
+                                        Tbl[TRw, ss.Name] = SpFun.GetDateValue((DateTime)ss.Value).ToString();
                                         break;
                                     case ValueType.Number:
-                                        Tbl[Rw, ss.Name] = SpFun.CNumber(ss.Value).ToString();
+                                        Tbl[TRw, ss.Name] = SpFun.CNumber(ss.Value).ToString();
                                         break;
                                     default:
-                                        Tbl[Rw, ss.Name] = SpFun.CString(ss.Value);
+                                        Tbl[TRw, ss.Name] = SpFun.CString(ss.Value);
                                         break;
                                 }
                         }
@@ -1394,7 +1401,7 @@ namespace Dalratra.Classes.Database
                     {
                         // Only columns with a Tag are saved.
                         if (dc.Tag != null)
-                            Tbl[Rw, dc.Key] = Tv[dc.Key, Rw];
+                            Tbl[TRw, dc.Key] = Tv[dc.Key, Rw];
                     }
                     // On an insert the grid row takes the key written to the file and is marked
                     // saved, so a later update of that row uses the same key.
