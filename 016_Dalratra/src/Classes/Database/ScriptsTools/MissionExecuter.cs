@@ -84,7 +84,7 @@ namespace Dalratra.Classes.Database.ScriptsTools
 
             // With QuickCommand set, every tick from the third on cancels. At the 500 ms interval
             // that is about 1.5 s after Shown.
-            if (QuickCommand && WaitPrd > 2) xtrButton1_Click(null, null);
+            if (QuickCommand && WaitPrd > 2 && MethodTrm != null) xtrButton1_Click(null, null);
 
         }
 
