@@ -5,13 +5,14 @@ namespace Dalratra.Classes.Database {
 
     /// <summary>
     /// Polls a work queue on a thread-pool timer and runs queued statements one at a time with a
-    /// 36000 timeout; failures are swallowed and the failed item stays at the head of the queue.
+    /// 36000 timeout; failures are swallowed and the failed item is dropped from the queue.
     /// </summary>
     public class SilentMission
     {
         System.Threading.Timer Tmr;
         System.Threading.TimerCallback MethodTrm;
         bool _working;
+        readonly object _sync = new object();
         List<TowStringsValue> Items;
         TBReader Rt;
         bool ReturnValue;
@@ -68,41 +69,59 @@ namespace Dalratra.Classes.Database {
         void MethodWork(object state)
         {
             // The _working flag keeps overlapping timer ticks from running two items at once.
-            if ((!_working && Items != null) && Items.Count >= 1)
+            string qr;
+            lock (_sync)
             {
+                if ((_working || Items == null) || Items.Count < 1)
+                    return;
                 _working = true;
-                try
-                {
-                    if (ReturnValue)
-                        Rt = SpFun.GetTBReader(Items[0].Value1, DataAccessingType.CommandReader, 36000);
-                    else
-                        DataFunctions.ExcuteThis(Items[0].Value1, 36000);
-                    // Reached only when the statement succeeded.
-                    Items.RemoveAt(0);
-                }
-                catch
-                {
-                }
-                _working = false;
+                qr = Items[0].Value1;
             }
+            try
+            {
+                if (ReturnValue)
+                    Rt = SpFun.GetTBReader(qr, DataAccessingType.CommandReader, 36000);
+                else
+                    DataFunctions.ExcuteThis(qr, 36000);
+                // Reached only when the statement succeeded.
+                lock (_sync)
+                    Items.RemoveAt(0);
+            }
+            catch
+            {
+                lock (_sync)
+                {
+                    if (Items != null && Items.Count >= 1)
+                        Items.RemoveAt(0);
+                }
+            }
+            lock (_sync)
+                _working = false;
 
         }
         /// <summary>
-        /// Replaces any pending queue and returns the current Rt at once, so the first call gets
+        /// Queues the query after any pending items and returns the current Rt at once, so the first call gets
         /// null or an earlier reader.
         /// </summary>
         public TBReader GetTbReader(string Qr, string _title)
         {
-            Items = new List<TowStringsValue>();
-            Items.Add(new TowStringsValue(Qr, "Sxr4r0uYT91EX"));
-            ReturnValue = true;
+            lock (_sync)
+            {
+                if (Items == null)
+                    Items = new List<TowStringsValue>();
+                Items.Add(new TowStringsValue(Qr, "Sxr4r0uYT91EX"));
+                ReturnValue = true;
+            }
             return Rt;
         }
         public void RunCommand(string _cmd)
         {
-            if (Items == null)
-                Items = new List<TowStringsValue>();
-            Items.Add(new TowStringsValue(_cmd, "fKYMJWD6MBr0pGhK"));
+            lock (_sync)
+            {
+                if (Items == null)
+                    Items = new List<TowStringsValue>();
+                Items.Add(new TowStringsValue(_cmd, "fKYMJWD6MBr0pGhK"));
+            }
         }
         public void RunCommand(System.Collections.Generic.List<TowStringsValue> Stmnts, string _title)
         {
