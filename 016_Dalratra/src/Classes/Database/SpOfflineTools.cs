@@ -74,7 +74,7 @@ namespace Dalratra.Classes.Database
                          SpFun.MsgBox("هذا النوع غير متوقع وهذه رسالة خاصة لتحقيق التوافق.");
                          return;
                }
-               DataFunctions.ExcuteThis("Delete From " + Title + "'");
+               DataFunctions.ExcuteThis("Delete From APIMissions");
                // After the delete, a null or empty list leaves nothing inserted.
                if (NewList == null || NewList.Count == 0) return;
                string Table = "APIMissions", SqlServerQry = "'" + Title + "'";
@@ -119,7 +119,7 @@ namespace Dalratra.Classes.Database
           {
                if (Frm is FrmBill) return CommandAllowed((FrmBill)Frm, Im);
                if (Frm is EntryBond) return CommandAllowed((EntryBond)Frm, Im);
-               if (Frm is EntryBond) return CommandAllowed((EntryBond)Frm, Im);
+               if (Frm is FrmBond) return CommandAllowed((FrmBond)Frm, Im);
                if (Frm is JournalEntry) return CommandAllowed((JournalEntry)Frm, Im);
                if (Frm is SingleBond) return CommandAllowed((SingleBond)Frm, Im);
                if (Frm is EntryStockTransfer) return CommandAllowed((EntryStockTransfer)Frm, Im);
@@ -499,9 +499,9 @@ namespace Dalratra.Classes.Database
                     // backslash.
                     DataTable Dt = SpOfflineTools.ImportFromXml(this.DataFiles + @"\" + FileName);
                     // ImportFromXml returns null only when the file is missing. A file that fails
-                    // to parse returns the one-column error table, which is passed back as the
-                    // result without refetching.
-                    if (Dt != null) return Dt;
+                    // to parse returns the one-column error table, which is treated like a missing
+                    // file and refetched.
+                    if (Dt != null && !(Dt.Columns.Count == 1 && Dt.Columns[0].ColumnName == "Outpot")) return Dt;
                     FileName = "";
                }
           }
@@ -730,7 +730,7 @@ namespace Dalratra.Classes.Database
                                         {
                                              case "columns":
                                                   // The type text is matched in lowercase. Types not
-                                                  // listed here, such as Decimal or Int64, get no
+                                                  // listed here, such as Single, get no
                                                   // column. A row value for such a column then fails
                                                   // the column lookup, and the whole import ends in
                                                   // the catch.
@@ -745,6 +745,12 @@ namespace Dalratra.Classes.Database
                                                                  break;
                                                             case "double":
                                                                  DT.Columns.Add(Nd2.Name, typeof(double));
+                                                                 break;
+                                                            case "decimal":
+                                                                 DT.Columns.Add(Nd2.Name, typeof(decimal));
+                                                                 break;
+                                                            case "int64":
+                                                                 DT.Columns.Add(Nd2.Name, typeof(long));
                                                                  break;
                                                             case "byte":
                                                                  DT.Columns.Add(Nd2.Name, typeof(byte));
@@ -781,6 +787,8 @@ namespace Dalratra.Classes.Database
                                                                       if (Nd4.InnerText.Length > 2)
                                                                            Dr[Nd4.Name] = DateTime.FromOADate(SpFun.CNumber(Nd4.InnerText.Replace("/", ".")));
                                                                       break;
+                                                                 case "decimal":
+                                                                 case "int64":
                                                                  case "int32":
                                                                  case "int16":
                                                                  case "byte":
@@ -791,9 +799,9 @@ namespace Dalratra.Classes.Database
                                                                       Dr[Nd4.Name] = Nd4.InnerText;
                                                                       break;
                                                                  case "boolean":
-                                                                      // Only the exact text "0" is false. Any other text,
+                                                                      // Only the text "0" or "false" in any case is false. Any other text,
                                                                       // including an empty element, is stored as true.
-                                                                      if (Nd4.InnerText == "0") Dr[Nd4.Name] = false;
+                                                                      if (Nd4.InnerText == "0" || Nd4.InnerText.ToLowerInvariant() == "false") Dr[Nd4.Name] = false;
                                                                       else Dr[Nd4.Name] = true;
                                                                       break;
                                                                  case "guid":
