@@ -45,7 +45,7 @@ namespace Dalratra.Classes.Database
             {
                 // The delete and the insert go to the server as one batch in a single ExcuteThis
                 // call.
-                Query = Query + "DELETE  FROM dbo.BeginBalance WHERE GeneralGuide='" + SqlText(Guide) + "'";
+                Query = Query + "DELETE  FROM dbo.BeginBalance WHERE P='" + SqlText(Guide) + "' ";
             }
             else
             {
