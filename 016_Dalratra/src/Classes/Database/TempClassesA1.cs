@@ -27,10 +27,13 @@ namespace Dalratra.Classes.Database
             var PriceByPatchCode = DatabaseProperties.GeneralProperties.GetBoolean("PriceByPatchCode");
             var PriceByVariableUnite = DatabaseProperties.GeneralProperties.GetBoolean("PriceByVariableUnite");
 
-            // The same fragment is placed both in the outer SELECT and inside the CROSS APPLY, so
-            // every alias it adds must come out of the inner query under the same name.
+            // The fragment is placed inside the CROSS APPLY, and the outer SELECT reads every
+            // alias it adds from the inner query under the same name.
             string strSelectAndGroupByStatment = SelectAndGroupByStatment(PriceByBranch, PriceByProject, PriceByCostCenter
                     , PriceByStore, PriceByCategory01, PriceByCategory02, PriceByCategory03, PriceByCategory04, PriceByCategory05, PriceByPatchCode, PriceByVariableUnite);
+            string strOuterSelectAndGroupBy = OuterSelectAndGroupByStatment(PriceByBranch, PriceByProject, PriceByCostCenter
+                    , PriceByStore, PriceByCategory01, PriceByCategory02, PriceByCategory03, PriceByCategory04, PriceByCategory05, PriceByPatchCode, PriceByVariableUnite);
+            string strStoreName = PriceByStore ? ", Store_ServerDate_Balance_ByDate_OneItem.StoreName" : null;
 
 
             // These conditions go inside the parentheses of the inner WHERE and tie each row b to
@@ -48,8 +51,8 @@ namespace Dalratra.Classes.Database
             // has to be dropped before this text is run again.
             strCreateViewQuery =
                 @" CREATE view [dbo].[ItemsByUnitForCheck] as 
-	                      SELECT        Items.Id AS ItemId, Items.Code AS ItemCode, Items.Name AS ItemName, Store_ServerDate_Balance_ByDate_OneItem.StoreName "
-                        + strSelectAndGroupByStatment + @" , SUM(Store_ServerDate_Balance_ByDate_OneItem.SafetyConflictQuantity) AS SafetyConflictQuantity
+	                      SELECT        Items.Id AS ItemId, Items.Code AS ItemCode, Items.Name AS ItemName "
+                        + strStoreName + strOuterSelectAndGroupBy + @" , SUM(Store_ServerDate_Balance_ByDate_OneItem.SafetyConflictQuantity) AS SafetyConflictQuantity
                       ,sum(Store_ServerDate_Balance_ByDate_OneItem.OrderConflictQuantity) as OrderConflictQuantity
                       
                       , SUM(Store_ServerDate_Balance_ByDate_OneItem.Balance) AS SumBalance,            
@@ -83,9 +86,12 @@ namespace Dalratra.Classes.Database
                          + strFirstWhereStatment + @" ) "
                          + strSecondWhereStatment +
 
-                            @"   GROUP BY Items.Id, Items.Code, Items.CollectiveTax,Items.Name1,Items.Name2,Items.Name3, Items.Name, Stores.Id, Stores.Code, Stores.Name,MasterCategory01.Id, MasterCategory01.Code, MasterCategory01.Name, MasterCategory02.Id, MasterCategory02.Code, 
+                            @"   GROUP BY b.Id, b.Code, b.CollectiveTax,b.Name1,b.Name2,b.Name3, b.Name, Stores.Id, Stores.Code, Stores.Name,MasterCategory01.Id, MasterCategory01.Code, MasterCategory01.Name, MasterCategory02.Id, MasterCategory02.Code, 
                                                     MasterCategory02.Name, MasterCategory03.Id, MasterCategory03.Code, MasterCategory03.Name, MasterCategory04.Id, MasterCategory04.Code, MasterCategory04.Name, MasterCategory05.Id, MasterCategory05.Code, MasterCategory05.Name, 
-                                                    PatchCodes.Id, PatchCodes.Code, PatchCodes.Name, VariableUnites.Id, VariableUnites.Code, VariableUnites.Name) AS Store_ServerDate_Balance_ByDate_OneItem
+                                                    PatchCodes.Id, PatchCodes.Code, PatchCodes.Name, VariableUnites.Id, VariableUnites.Code, VariableUnites.Name"
+                            + (PriceByBranch ? ", dbo.Branches.Name" : "") + (PriceByProject ? ", dbo.Projects.Name" : "")
+                            + (PriceByCostCenter ? ", dbo.Companies.Name" : "") + (PriceByStore ? ", StoreCategory.Name" : "")
+                            + @") AS Store_ServerDate_Balance_ByDate_OneItem
                                                       group by 
 Items.DefaultSalesTaxesTypeIndex,
 																	    Items.SalesTaxesBeforDiscount,
@@ -95,7 +101,7 @@ Items.DefaultSalesTaxesTypeIndex,
 																	    Items.Name2 ,
 																	    Items.Name3 ,
 																	    Items.IsTaxExempt,
- Items.Id, Items.Code, Items.Name, Store_ServerDate_Balance_ByDate_OneItem.StoreName";
+ Items.Id, Items.Code, Items.Name" + strStoreName + strOuterSelectAndGroupBy;
 
 
             // The returned text is only built here and is not run.
@@ -296,6 +302,25 @@ Items.DefaultSalesTaxesTypeIndex,
                 strSecondWhereStatment += " and dbo.VariableUnites.Id = b.VariableUniteId";
             }
             return strSecondWhereStatment;
+        }
+
+        private string OuterSelectAndGroupByStatment(bool PriceByBranch, bool PriceByProject, bool PriceByCostCenter
+            , bool PriceByStore, bool PriceByCategory01, bool PriceByCategory02, bool PriceByCategory03, bool PriceByCategory04, bool PriceByCategory05, bool PriceByPatchCode, bool PriceByVariableUnite)
+        {
+            const string a = ", Store_ServerDate_Balance_ByDate_OneItem.";
+            string s = null;
+            if (PriceByBranch) s += a + "BranchName";
+            if (PriceByProject) s += a + "ProjectName";
+            if (PriceByCostCenter) s += a + "CompanyName";
+            if (PriceByStore) s += a + "StoreCode" + a + "StoreId" + a + "StoreCategoryName";
+            if (PriceByCategory01) s += a + "MasterCarCode" + a + "MasterCarName";
+            if (PriceByCategory02) s += a + "MasterCategory02Code" + a + "MasterCategory02Name";
+            if (PriceByCategory03) s += a + "MasterCategory03Code" + a + "MasterCategory03Name";
+            if (PriceByCategory04) s += a + "MasterCategory04Code" + a + "MasterCategory04Name";
+            if (PriceByCategory05) s += a + "MasterCategory05Code" + a + "MasterCategory05Name";
+            if (PriceByPatchCode) s += a + "PatchCodeCode" + a + "PatchCodeName";
+            if (PriceByVariableUnite) s += a + "VariableUniteCode" + a + "VariableUniteName";
+            return s;
         }
 
     }
