@@ -89,6 +89,7 @@ namespace Dalratra.Classes.Database
                         _prefile.RemoveRange(n - 3, _prefile.Count - (n - 3));
                         Oj = _prefile.ToArray();
                         this.OpenFile(GetFromFileName(_fName), ref Oj);
+                        return;
                     }
                     else
                     {
@@ -250,7 +251,7 @@ namespace Dalratra.Classes.Database
             {
                 // The first extension of the type is its default, e.g. Excel gives "xls".
                 List<string> _exts = GetFileExtensions(Tp);
-                if (_exts.Count > 0)
+                if (_exts.Count > 0 && _exts[0].IndexOfAny(new char[] { '*', '?' }) < 0)
                     _tmpExt = _exts[0];
             }
 
