@@ -35,9 +35,9 @@ namespace Dalratra.Classes
         /// </summary>
         private bool CheckAndAddColumn(string Columnname, string FromTable, string ColumnType)
         {
-            // The column test matches the column name in any table whose id the subquery returns,
-            // so the count reflects that lookup rather than a per-table column search.
-            if (GetNumber("SELECT COUNT(*) FROM systables WHERE(((systables.tabname) = '" + FromTable + "')) AND (((systables.tabid)=(SELECT syscolumns.tabid from syscolumns WHERE(((syscolumns.colname) = '" + Columnname + "') )))) ") > 0)
+            // The column test matches the named table only when its id is among the tables that
+            // hold the column, so the count reflects a per-table column search.
+            if (GetNumber("SELECT COUNT(*) FROM systables WHERE(((systables.tabname) = '" + FromTable + "')) AND (((systables.tabid) IN (SELECT syscolumns.tabid from syscolumns WHERE(((syscolumns.colname) = '" + Columnname + "') )))) ") > 0)
                 return true;
             else
             {
@@ -56,7 +56,7 @@ namespace Dalratra.Classes
             // The default constraint is named table_column, for example "TB007_Price", which is
             // the same name AddCONSTRAINT builds.
             string ColumnType = "DECIMAL (18, 2) CONSTRAINT " + CheckFromTable + "_" + Columnname + " DEFAULT 0 NOT NULL";
-            string SqlCntStatment = "SELECT COUNT(*) FROM systables WHERE(((systables.tabname) = '" + CheckFromTable + "')) AND (((systables.tabid)=(SELECT syscolumns.tabid from syscolumns WHERE(((syscolumns.colname) = '" + Columnname + "') )))) ";
+            string SqlCntStatment = "SELECT COUNT(*) FROM systables WHERE(((systables.tabname) = '" + CheckFromTable + "')) AND (((systables.tabid) IN (SELECT syscolumns.tabid from syscolumns WHERE(((syscolumns.colname) = '" + Columnname + "') )))) ";
 
             if (GetNumber(SqlCntStatment) > 0)
                 return true;
@@ -134,7 +134,7 @@ namespace Dalratra.Classes
             // Default constraints must be gone before the column can be dropped, so this runs
             // first even if the column is missing.
             DropCONSTRAINT(Columnname, FromTable);
-            if (SpFun.GetNumber("SELECT COUNT(*) FROM systables WHERE(((systables.tabname) = '" + FromTable + "')) AND (((systables.tabid)=(SELECT syscolumns.tabid from syscolumns WHERE(((syscolumns.colname) = '" + Columnname + "') )))) ") > 0)
+            if (SpFun.GetNumber("SELECT COUNT(*) FROM systables WHERE(((systables.tabname) = '" + FromTable + "')) AND (((systables.tabid) IN (SELECT syscolumns.tabid from syscolumns WHERE(((syscolumns.colname) = '" + Columnname + "') )))) ") > 0)
             {
                 string ST = "ALTER TABLE " + FromTable + " DROP " + Columnname + " ";
                 ExcuteThis(ST);
@@ -152,7 +152,7 @@ namespace Dalratra.Classes
         private bool ObjectIsExsits(string ObName)
         {
             // The object counts as existing only when the returned id is positive.
-            return GetNumber("OBJECT_ID(N'" + ObName + "')") > 0;
+            return GetNumber("SELECT OBJECT_ID(N'" + ObName + "')") > 0;
         }
         #endregion
     }
