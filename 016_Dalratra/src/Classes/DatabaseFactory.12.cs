@@ -432,7 +432,11 @@ CREATE INDEX EmpInformationIndex ON [dbo].[Employees] (fo1,fo2,fo3,fo4)");
                     // a company, their null UsersID values will collide in that index and its
                     // creation will fail.
                     CheckAndDeleteColumn("UserName", "ClockSettUsers");
-                    ExcuteThis(@"CREATE UNIQUE NONCLUSTERED INDEX [UsersIDUnique] ON dbo.[ClockSettUsers] (UsersID,Company)");
+                    try
+                    {
+                        ExcuteThis(@"CREATE UNIQUE NONCLUSTERED INDEX [UsersIDUnique] ON dbo.[ClockSettUsers] (UsersID,Company)");
+                    }
+                    catch { }
                 }
 
                 if (V < 1203)
@@ -483,7 +487,13 @@ CREATE INDEX EmpInformationIndex ON [dbo].[Employees] (fo1,fo2,fo3,fo4)");
 
                         if (TableExsit("POSCards")) // Suspend Table Backup == POSCashCardsAllowsNo
                             ExcuteThis("IF EXISTS (SELECT 1 FROM dbo.SUSPENDTABLESBACKUP WHERE TableID IN(SELECT ID FROM dbo.SYSSYSTEMTABLES WHERE NAME=N'POSCards'))");
+                    }
+                    catch
+                    {
 
+                    }
+                    try
+                    {
                         ExcuteThis("UPDATE dbo.AccountsTypecs SET IsTopAccounts=0 WHERE IsMainBalance=0 AND ID IN (228,227,312)");
 
                     }
