@@ -139,8 +139,8 @@ namespace Dalratra.Classes
             {
                 
                     DatabaseVoids.InShowError = true;
-                    ExcuteThis(TxtTb);
-                    DatabaseVoids.InShowError = false;
+                    try { ExcuteThis(TxtTb); }
+                    finally { DatabaseVoids.InShowError = false; }
                 
             }
             catch (Exception) { }
@@ -195,10 +195,10 @@ namespace Dalratra.Classes
             try
             {
                 // InShowError is raised while the constraint runs and the exception is swallowed.
-                // If ExcuteThis throws, the flag stays true, because the reset line is skipped.
+                // The flag is reset even if ExcuteThis throws.
                 DatabaseVoids.InShowError = true;
-                ExcuteThis(RelationStart);
-                DatabaseVoids.InShowError = false;
+                try { ExcuteThis(RelationStart); }
+                finally { DatabaseVoids.InShowError = false; }
                 
             }
             catch (Exception) { }
