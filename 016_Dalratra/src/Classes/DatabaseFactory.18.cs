@@ -174,7 +174,7 @@ namespace Dalratra.Classes
                             if (!IFIsExist(NewDBName, @"909")) 
                                 ExcuteThis(@"INSERT INTO GroupClocks (GroupClockCode, LanguageIndex, " +
                                             @"GroupClockName, GroupClockCurName, SalaryPerHour, SalaryPerDay, " +
-                                            @"SalaryPerMonth, SalaryCalcType, GroupOtApproveType, GrHoursPerDay) " +
+                                            @"SalaryPerMonth, SalaryCalcType, GroupOtApproveType, GrHoursPerDay, AccountNo) " +
                                             @"VALUES(909, 1, '" + ProgramLanguage.Items[NewDBLng0][301] + @"',"
                                             + @"'" + NewDBCurrency + @"', 0, 0, 0, 1, 0, "
                                             + @"" + Translator.Term(191) + @", '" + 
@@ -931,18 +931,18 @@ namespace Dalratra.Classes
                                     @"PassportDate, PassportNoSource, PassportARName, PassportENName," +
                                     @"Profession, ProfessionEn, BirthDate, NationalityNameAr, NationalityNameEn, Issue)" +
                                     @"VALUES(" +
-                                    @"'10010', 0" +
+                                    @"'10010', 0," +
                                     @"'" + ProgramLanguage.Items[NewDBLng0][1862] + @"'," +
                                     @"GetDate()," +
                                     @"'" + ProgramLanguage.Items[NewDBLng0][1863] + @"'," +
                                     @"'" + ProgramLanguage.Items[NewDBLng1][1863] + @"'," +
                                     @"'" + ProgramLanguage.Items[NewDBLng0][1864] + @"'," +
                                     @"'" + ProgramLanguage.Items[NewDBLng1][1864] + @"'," +
-                                    @"'" + NewDBCurrency + @", " +
+                                    @"'" + NewDBCurrency + @"', " +
                                     @"GetDate()," + // PassportDate
-                                    @"null" + // PassportNoSource
-                                    @"null" + // PassportARName
-                                    @"null" + // PassportENName
+                                    @"null," + // PassportNoSource
+                                    @"null," + // PassportARName
+                                    @"null," + // PassportENName
                                     @"'" + ProgramLanguage.Items[NewDBLng0][1865] + @"'," +
                                     @"'" + ProgramLanguage.Items[NewDBLng1][1865] + @"'," +
                                     @"GetDate()," + // BirthDate
