@@ -35,7 +35,7 @@ namespace Dalratra.Classes
                 // A calc method of 3 builds a POS view name, anything else a Bills name; lookup 7
                 // gives "POS07" or "Bills07".
                 string BTbl = BCalcMethod == 3 ? "POS" + BLookID.ToString("00") : "Bills" + BLookID.ToString("00");
-                if (GetNumber("Select Count(*) From Sys.Tables Where Name='" + BTbl + "'") > 0)
+                if (GetNumber("Select Count(*) From Sys.Views Where Name='" + BTbl + "'") > 0)
                 {
                     ExcuteThis("DROP View [dbo].[" + BTbl + "]");
                 }
@@ -46,8 +46,8 @@ namespace Dalratra.Classes
                     BP = "('" + BPLiteral + "' Like BPrivilege Or BPrivilege Like '" + BPLiteral + "') AND ";
                 }
                 // The view covers the bill type itself and any type whose BParentGuide points to
-                // it.
-                ExcuteThis("Create View [dbo].[" + BTbl + "] As Select * From vwBills Where BGuide='" + BGuide + "' Or BParentGuide='" + BGuide + "'");
+                // it, limited by the privilege clause when one is set.
+                ExcuteThis("Create View [dbo].[" + BTbl + "] As Select * From vwBills Where " + BP + "(BGuide='" + BGuide + "' Or BParentGuide='" + BGuide + "')");
             }
         }
         private void DeleteView(string Vu)
