@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -102,27 +103,27 @@ namespace Dalratra.Classes
                     switch (SpFun.CString(BNfFrm.CmbPrice.SelectedValue))
                     {
                         case Keys.Price1:
-                            StrQry = Query.BeginInvPrice1 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvPrice1 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPrice1Union + DBS_Remarks;
                             break;
                         case Keys.Price2:
-                            StrQry = Query.BeginInvPrice2 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvPrice2 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPrice2Union + DBS_Remarks;
                             break;
                         case Keys.Price3:
-                            StrQry = Query.BeginInvPrice3 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvPrice3 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPrice3Union + DBS_Remarks;
                             break;
                         case Keys.Price4:
-                            StrQry = Query.BeginInvPrice4 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvPrice4 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPrice4Union + DBS_Remarks;
                             break;
                         case Keys.Price5:
-                            StrQry = Query.BeginInvPrice5 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvPrice5 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPrice5Union + DBS_Remarks;
                             break;
                         case Keys.Price6:
-                            StrQry = Query.BeginInvPrice6 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvPrice6 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPrice6Union + DBS_Remarks;
                             break;
                         // With expiry dates calculated by warehouse, the cost methods use the
@@ -130,14 +131,14 @@ namespace Dalratra.Classes
                         // builds the whole query and no remark strings are added.
                         case "CostAverage":
                             if (CalculateExpiredDatesByWH)
-                                StrQry = Query.CostsAverages + DBRemarks + Query.CostsAveragesWhere + FormDateValue.ToString() + CalculateCustomsType
+                                StrQry = Query.CostsAverages + DBRemarks + Query.CostsAveragesWhere + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.CostsAveragesUnion + DBS_Remarks;
                             else
                                 StrQry = StartingInventory(PriceType.CostAverage);
                             break;
                         case "LastPurchasePrice":
                             if (CalculateExpiredDatesByWH)
-                                StrQry = Query.LastPurchasePrice + DBRemarks + Query.LastPurchasePriceWhere + FormDateValue.ToString() + CalculateCustomsType
+                                StrQry = Query.LastPurchasePrice + DBRemarks + Query.LastPurchasePriceWhere + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.LastPurchasePriceUnion + DBS_Remarks;
                             else
                                 StrQry = StartingInventory(PriceType.LastPurchasePrice);
@@ -146,27 +147,27 @@ namespace Dalratra.Classes
                         // column to read per item. isOk makes the lines below take list prices
                         // instead of cost prices.
                         case Keys.PriceList1:
-                            StrQry = Query.BeginInvPriceList + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvPriceList + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPriceListUnion + DBS_Remarks;
                             id7 = Keys.PriceList1Column;
                             isOk = true;
                             break;
                         case Keys.PriceList2:
-                            StrQry = Query.BeginInvPriceList + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvPriceList + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPriceListUnion + DBS_Remarks;
                             id7 = Keys.PriceList2Column;
                             isOk = true;
                             break;
                         case "CostByDate":
                             if (CalculateExpiredDatesByWH)
-                                StrQry = Query.CostByDate + DBRemarks + Query.CostByDateWhere + FormDateValue.ToString() + CalculateCustomsType
+                                StrQry = Query.CostByDate + DBRemarks + Query.CostByDateWhere + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.CostByDateUnion + DBS_Remarks;
                             else
                                 StrQry = StartingInventory(PriceType.CostByDate);
                             break;
                         case "FIFO":
                             if (CalculateExpiredDatesByWH)
-                                StrQry = Query.FIFO + DBRemarks + Query.FIFOWhere + FormDateValue.ToString() + CalculateCustomsType
+                                StrQry = Query.FIFO + DBRemarks + Query.FIFOWhere + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.FIFOUnion + DBS_Remarks;
                             else
                                 StrQry = StartingInventory(PriceType.FIFO);
@@ -174,7 +175,7 @@ namespace Dalratra.Classes
                         // An unmatched price choice uses the default query joined with the Price1
                         // union part.
                         default:
-                            StrQry = Query.BeginInvDefault + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType
+                            StrQry = Query.BeginInvDefault + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
                                     + Query.BeginInvPrice1Union + DBS_Remarks;
                             break;
                     }
@@ -252,7 +253,7 @@ namespace Dalratra.Classes
                         ExcuteThis(Query.InsertIntoBeginingInvVoucher + MasterGuid + Query.CommaAndSinlQuoted
                             + SpFun.OnSqlInjection(SpFun.IsEmpty(openGuid, CurrentBillGuid)) + Query.CommaAndSinlQuoted + SpFun.OnSqlInjection(dr[0].ToString()) + Query.SinlQuotedAndComma + FormDateValue.ToString()
                             + Query.Comma + SpFun.TodayValue().ToString() + Query.CommaSinlQuote + SpFun.OnSqlInjection(CurrencyCode) + Query.SinlQuotedAndComma + RowNr.ToString()
-                            + Query.Comma + CurrencyRateDefault.ToString() + Query.Comma + (BNfFrm.SrhInvAccount.Value.Length > 5 ? Query.SinlQuote1 + SpFun.OnSqlInjection(BNfFrm.SrhInvAccount.Value) + Query.SinlQuote1 : Query.Zero)
+                            + Query.Comma + CurrencyRateDefault.ToString(CultureInfo.InvariantCulture) + Query.Comma + (BNfFrm.SrhInvAccount.Value.Length > 5 ? Query.SinlQuote1 + SpFun.OnSqlInjection(BNfFrm.SrhInvAccount.Value) + Query.SinlQuote1 : Query.Zero)
                             + Query.CommaAndSinlQuote1 + InWhereAcc + Query.SinlQuoteAndRBrackets);
 
                         // This restricts the stock rows to the current item. The item code is
