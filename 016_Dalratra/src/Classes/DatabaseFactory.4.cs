@@ -72,7 +72,7 @@ namespace Dalratra.Classes
             }
             // This query selects links whose bills belong to the closing period's end date itself,
             // not the day after as in the bill copy above.
-            var tb = SpFun.GetTBReader(XConnectionsAndCommands.AccountingDatabaseName + ".dbo.UncertainBillsObjLinks WHERE TableID = 4 AND DataID IN (SELECT ID FROM UncertainBills WHERE FinanceCycle = " + (BNfFrm.eDDate.DateValue), DataAccessingType.ServerConnection);
+            var tb = SpFun.GetTBReader(XConnectionsAndCommands.AccountingDatabaseName + ".dbo.UncertainBillsObjLinks WHERE TableID = 4 AND DataID IN (SELECT ID FROM UncertainBills WHERE FinanceCycle = " + (BNfFrm.eDDate.DateValue) + ")", DataAccessingType.ServerConnection);
             while (tb.Read())
             {
                 // Empty object ids become SQL NULL; non-empty ones are quoted with embedded single
