@@ -11,6 +11,7 @@ namespace Dalratra.Classes
 {
     public partial class DatabaseFactory : IDisposable
     {
+        private bool CRepFlag = false;
         /// <summary>
         /// Runs one step of the new-period build per call, selected by CurSpT. Each case copies one
         /// group of master data, and the default case ends the run by clearing InInternalJob,
@@ -18,9 +19,8 @@ namespace Dalratra.Classes
         /// </summary>
         private void CopyTablesInNewFinance()
         {
-            // CRepFlag is a local that starts false on every call. The value set in case 6 is
-            // therefore gone by the time case 7 runs, unless both steps happen in the same call.
-            bool CRepFlag=false;
+            // CRepFlag is a field, so the value set in case 6 is still there when case 7 runs on a
+            // later call.
             switch (CurSpT)
             {
                 case 0:
@@ -49,9 +49,9 @@ namespace Dalratra.Classes
                     if (BNfFrm[Lng.trans(138292)]) TreeCopy(50, Lng.trans(115506));//Controling Reports
                     break;
                 case 7:
-                    // Both trees are copied repeatedly until one full pass throws nothing. If
-                    // either copy keeps throwing, this loop never ends.
-                    while (true)
+                    // Both trees are copied repeatedly until one full pass throws nothing, at most
+                    // three passes.
+                    for (int Pass = 1; ; Pass++)
                     {
                         try { if (BNfFrm[Lng.trans(138142)]) TreeCopy(5, Lng.trans(115726)); }catch { Recopy = true; }
                         try { if (BNfFrm[Lng.trans(137944)]) TreeCopy(4, Lng.trans(109766)); }catch { Recopy = true; }
@@ -59,6 +59,7 @@ namespace Dalratra.Classes
                         // The flag is cleared before the next pass, so that only a failure in that
                         // pass forces another one.
                         Recopy = false;
+                        if (Pass == 3) break;
                     }
                     if (CRepFlag) AddRelation(4, 50, Lng.trans(1246), Lng.trans(100038), RelationType.Normal);
                     break;
