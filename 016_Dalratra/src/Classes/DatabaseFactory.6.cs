@@ -75,8 +75,8 @@ public partial class DatabaseFactory : IDisposable
             {
                 if (GetNumber("Select Count(*) from " + relObj.Value2 + "") < 1d)
                 {
-                    string s = "ALTER TABLE " + relObj.Value2 + " WITH NOCHECK ADD ";
-                    s += @"CONSTRAINT " + relObj.Value1 + " FOREIGN KEY(" + relObj.Value4 + @") REFERENCES " + relObj.Value3 + " (" + relObj.Value5 + ")";
+                    string s = "ALTER TABLE " + relObj.Value1 + " WITH NOCHECK ADD ";
+                    s += @"CONSTRAINT " + relObj.Value5 + " FOREIGN KEY(" + relObj.Value3 + @") REFERENCES " + relObj.Value2 + " (" + relObj.Value4 + ")";
                     if (relObj.Number1 > 0)
                         s += @" ON DELETE CASCADE";
                     if (relObj.Number2 > 0)
@@ -233,11 +233,12 @@ public partial class DatabaseFactory : IDisposable
         // the old record is copied to new one
         var dt = new DataTable();
         SqlDataAdapter Apt = null;
-        var cb = new SqlCommandBuilder(Apt);
+        SqlCommandBuilder cb = null;
         if (Old.Rows.Count > 0)
         {
             BNfFrm.TGS.Maximum = Old.Rows.Count;
             Apt = new SqlDataAdapter(SqlStr, DatabaseConnection);
+            cb = new SqlCommandBuilder(Apt);
             Apt.Fill(dt);
             // this is after setting the main data, to be safe
             for (int i = 0, loopTo = Old.Rows.Count - 1; i <= loopTo; i++)
