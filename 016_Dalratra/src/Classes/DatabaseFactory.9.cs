@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 using Dalratra.Controls.ElnoRa;
 using Dalratra.Forms.DataEntry;
@@ -110,7 +111,7 @@ namespace Dalratra.Classes
         private void TmrUpd_Tick(object sender, EventArgs e)
         {
             // The flag is set before the step runs and cleared only after AddUpdateStep. A step
-            // that returns early leaves it set, so later ticks do nothing.
+            // that returns early must clear it itself, or later ticks do nothing.
             if (InUpdtAction) return; InUpdtAction = true;
             switch (CurUpdtStep)
             {
@@ -126,12 +127,12 @@ namespace Dalratra.Classes
                     break;
                 case 2: DeleteTriggers();
                     // When UpdateTables fails, error catching is restored and CurUpdtStep is set
-                    // to 100. The early return skips the increment and leaves InUpdtAction true,
-                    // so the timer keeps ticking without ever reaching the closing default step.
+                    // to 100. The early return skips the increment and clears InUpdtAction,
+                    // so the next tick runs the closing default step.
                     if (!UpdateTables())
                     {
                         DatabaseVoids.CatchAllErrors = Statics.CatchError = true;
-                        CurUpdtStep = 100; return;
+                        CurUpdtStep = 100; InUpdtAction = false; return;
                     }
                     break;
                 case 3: BuildTypes(); UpdateView(-1);
@@ -170,7 +171,7 @@ namespace Dalratra.Classes
                     DatabaseVoids.BuildOLDYearViews();
                     break;
                 #endregion
-                case 15: string ScpOt = "If Exists(Select From Sysobjects Where Type='FN' and Name='GetCost')\r\n" + 
+                case 15: string ScpOt = "If Exists(Select * From Sysobjects Where Type='FN' and Name='GetCost')\r\n" + 
                                              "Update COST Set Cost=D1 From dbo.GetCost('" + DatabaseProperties.DefaultCurrency + "',MTID,BID,ST,ED)";
                          try { ExcuteThis(ScpOt); }
                          catch (Exception ex) { DatabaseVoids.ShowError(ex, ScpOt); }
@@ -335,7 +336,7 @@ namespace Dalratra.Classes
                 ExcuteThis(DatabaseValues.ENTBuiltFixOutBills.Script);
                 ExcuteThis(DatabaseValues.CheckEntry.Script);
                 ExcuteThis(DatabaseValues.CheckBills28.Script);
-                ExcuteThis("Select * From Entry Where AccountSRID=-1 or AccountSRID Not In(Select RecordID From Account) or " + Translator.Term("Serial No") + "," + Translator.Term("Serial No_") +
+                ExcuteThis("Select * From Entry Where AccountSRID=-1 or AccountSRID Not In(Select RecordID From Account) or " +
                            "StoreID=-1 or StoreID Not In(Select RecordID From Store) or EntryState Not In(0,10,20)");
                 ExcuteThis("Delete From Entry Where AccountSRID Not In(Select RecordID From Account) or StoreID Not In(Select RecordID From Store) or EntryState Not In(0,10,20)");
                 string QckStk = DatabaseValues.STP_ACC_DBQuickCheckInsertStock.Script;
@@ -403,8 +404,8 @@ namespace Dalratra.Classes
                     if (!SpFun.NoText(DR["BatchNumber"]))
                     {
                         ExcuteThis("INSERT INTO ExpireD SELECT NULL, '" + SpFun.CString(DR["RecordID"]) + "'");
-                        ExcuteThis("INSERT INTO BoxData (RecordID, BatchNumber, CT, Qty, RatQty, ExpiredData) VALUES(" + DR["RecordID"].ToString() + "," + DR["BatchNumber"].ToString() + ",3," + Convert.ToDouble(DR["Qty2"]) + ", " + 
-                                    Convert.ToDouble(DR["Qty2"]) * Convert.ToDouble(DR["Qty1"]) + ",'" + DR["BatchCreateDate"].ToString() + "')");
+                        ExcuteThis("INSERT INTO BoxData (RecordID, BatchNumber, CT, Qty, RatQty, ExpiredData) VALUES(" + DR["RecordID"].ToString() + "," + DR["BatchNumber"].ToString() + ",3," + Convert.ToDouble(DR["Qty2"]).ToString(CultureInfo.InvariantCulture) + ", " + 
+                                    (Convert.ToDouble(DR["Qty2"]) * Convert.ToDouble(DR["Qty1"])).ToString(CultureInfo.InvariantCulture) + ",'" + DR["BatchCreateDate"].ToString() + "')");
                         DatabaseValues.CheckBill(DR["RecordID"].ToString(), false, true, 0, false, "", false, 0);
                     }
                 }
