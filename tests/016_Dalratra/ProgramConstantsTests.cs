@@ -3,6 +3,7 @@ using System;
 using System.Data.SqlClient;
 using Xunit;
 using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
+using DatabaseValues = Dalratra::Dalratra.Classes.DatabaseValues;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using Statics = Dalratra::Dalratra.Classes.Statics;
@@ -67,6 +68,31 @@ namespace Tests.Dalratra
             DatabaseProperties.SetOptionValue("Owner's name", "O'Neil");
             DatabaseProperties.SetOptionValue("Owner's name", "O'Hara");
             Assert.Equal("O'Hara", DatabaseProperties.GetOptionValue("Owner's name"));
+        }
+
+        // A journal row saved as a bond (FrmMainPage.SaveData, DatabaseValues.BuildBond) keeps its rate, debit and credit in
+        // their columns, when the bond is made and when the row is saved again under its key.
+        [Fact]
+        public void ABondRowKeepsItsRateDebitAndCredit()
+        {
+            Exec(Db, "CREATE TABLE tb1_VouchersKinds (ID int, Min_Index int)");
+            Exec(Db, "CREATE TABLE c06_ProceduresBonds (BondId_PK int IDENTITY(1,1), BondDate float, BondNo int, BondType nvarchar(50), Edte float, " +
+                     "Crncy nvarchar(50), CurRate float, Notes nvarchar(255), BondTitle nvarchar(50), ProjectId_Fk nvarchar(50), BranchID_Fk nvarchar(50), CostCenterId_Fk nvarchar(50))");
+            Exec(Db, "CREATE TABLE c06_ProceduresBonds_Items (BondId_Fk int, AccountId_Fk nvarchar(50), Crncy nvarchar(50), CrcValue float, CurRate float, " +
+                     "DebitValue float, CreditValue float, Notes nvarchar(255))");
+            string Key = DatabaseValues.BuildBond("", "1", "", "", "", 45000, "Cash", "Sales", 100, 0, "USD", 2, "");
+            Assert.Equal("2 100 0", BondItem());
+            DatabaseValues.BuildBond(Key, "1", "", "", "", 45000, "Cash", "Sales", 0, 50, "USD", 2, "");
+            Assert.Equal("2 0 50", BondItem());
+        }
+
+        string BondItem()
+        {
+            using (var Rd = new SqlCommand("SELECT CurRate, DebitValue, CreditValue FROM c06_ProceduresBonds_Items", Statics.DataConnection).ExecuteReader())
+            {
+                Assert.True(Rd.Read());
+                return Rd[0] + " " + Rd[1] + " " + Rd[2];
+            }
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Dalratra.Classes
 
         public static double GroupBalance(double FDte, double TDte, string StoreID, string SourceCndd, string PriceField)
         {
-            bool Nf = false; string Qur = "SELECT SUM(" + PriceField + ") FROM Archive WHERE ( ATp+DTp+STp=17 )";
+            bool Nf = true; string Qur = "SELECT SUM(" + PriceField + ") FROM Archive WHERE ( ATp+DTp+STp=17 )";
             if (StoreID.Length > 0)
             {
                 Nf = true;
@@ -16,13 +16,13 @@ namespace Dalratra.Classes
             }
             if (FDte > 0)
             {
-                if (Nf) Qur += " AND (Edte>=" + FDte;
-                else { Nf = true; Qur += " WHERE (Edte<=" + FDte; }
+                if (Nf) Qur += " AND (Edte>=" + FDte + ")";
+                else { Nf = true; Qur += " WHERE (Edte>=" + FDte + ")"; }
             }
             if (TDte > 0)
             {
-                if (Nf) Qur += " AND (Edte<=" + TDte;
-                else { Nf = true; Qur += " WHERE (Edte<=" + TDte; }
+                if (Nf) Qur += " AND (Edte<=" + TDte + ")";
+                else { Nf = true; Qur += " WHERE (Edte<=" + TDte + ")"; }
             }
             if (SourceCndd.Length > 0)
             {
@@ -74,15 +74,15 @@ namespace Dalratra.Classes
                             var FMaid = SpFun.GetString("SELECT FileGuid" +
                                 " FROM c03_HRAgents" +
                                 " WHERE (AgentID_PK=" + Ag + ")", DataAccessingType.local);
-                            var QNote = FMaid + " " + ProgramLanguage.Term(x.Value2) + "'";
+                            var QNote = FMaid + " " + ProgramLanguage.Term(x.Value2);
                             var AId = System.Guid.NewGuid().ToString();
                             var MotherAccount = AccountClosingAccount(EmpPrn);
                             var sCde = NewAccountCode(EmpPrn, 1);
                             SpFun.InsertValues(4, "c05_AccountsForHREmployees", 
-                            "'" + AId + "','" + MotherAccount + "','" + sCde + "','" + QNote +
+                            "'" + AId + "','" + MotherAccount + "','" + sCde + "','" + SqlText(QNote) +
                             "','" + EmpPrn + "'");
                             DataFunctions.ExcuteThis("UPDATE c03_HRAgents SET CostAccountID_Fk='' WHERE (AgentID_PK=" + Ag + ") AND OperationID_Fk=" + qT);
-                            SpFun.InsertValues(92, "c06_ProceduresBonds_Items",
+                            SpFun.InsertValues(92, "c05_AccountsForHREmployees",
                             "'" + Ag + "'," + qT + ",'" + AId + "'");
                             return AId;
                         }
@@ -115,7 +115,7 @@ namespace Dalratra.Classes
                 DataFunctions.ExcuteThis("INSERT INTO c06_ProceduresBonds" + QInsC + ") VALUES(" + xunderQ + ")");
                 EntryID = SpFun.GetString("SELECT MAX(BondId_PK) FROM c06_ProceduresBonds", DataAccessingType.local);
                 DataFunctions.ExcuteThis("INSERT INTO c06_ProceduresBonds_Items (BondId_Fk,AccountId_Fk,Crncy,CrcValue,CurRate,DebitValue,CreditValue,Notes)" + " VALUES ('" + SqlText(EntryID) + "','" + SqlText(RtAc) + "','" + SqlText(Crncy)
-                    + "'," + (Ctr * Rte) + "," + Ctr + "," + (Dbt * Rte) + "," + Dbt + ",'" + SqlText(Notes) + "')");
+                    + "'," + (Ctr * Rte) + "," + Rte + "," + Dbt + "," + Ctr + ",'" + SqlText(Notes) + "')");
             }
             else
             {
@@ -129,7 +129,7 @@ namespace Dalratra.Classes
                 DataFunctions.ExcuteThis("UPDATE c06_ProceduresBonds SET " + QInsC + " WHERE (BondId_PK=" + EntryID + ")");
                 DataFunctions.ExcuteThis("DELETE FROM c06_ProceduresBonds_Items WHERE (BondId_Fk=" + EntryID + ")");
                 DataFunctions.ExcuteThis("INSERT INTO c06_ProceduresBonds_Items (BondId_Fk,AccountId_Fk,Crncy,CrcValue,CurRate,DebitValue,CreditValue,Notes)" + " VALUES ('" + SqlText(EntryID) + "','" + SqlText(RtAc) + "','" + SqlText(Crncy)
-                    + "'," + (Ctr * Rte) + "," + Ctr + "," + (Dbt * Rte) + "," + Dbt + ",'" + SqlText(Notes) + "')");
+                    + "'," + (Ctr * Rte) + "," + Rte + "," + Dbt + "," + Ctr + ",'" + SqlText(Notes) + "')");
             }
             DataFunctions.ExcuteThis("DELETE FROM c06_ProceduresBonds_Items WHERE (BondId_Fk=" + EntryID + ") AND (AccountId_Fk IS NULL)");
             return EntryID;
@@ -146,6 +146,7 @@ namespace Dalratra.Classes
             if (SpFun.NoText(EntryID))
             {
                 int nId = (int)SpFun.GetNumber("SELECT MAX(BondNo) FROM c06_ProceduresBonds", DataAccessingType.local );
+                nId++;
                 var QInsC = "(BondDate,BondNo,Edte,Crncy,CurRate,Notes"; var xunderQ = "" + EntryDate + "," + nId + "," +
                 SpFun.TodayValue() + ",'" + SqlText(Crncy) + "'," + Rte + ",'" + SqlText(Notes) + "'";
                 if (MainBillGuide.Length > 0)
