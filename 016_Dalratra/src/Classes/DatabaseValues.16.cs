@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -23,8 +24,8 @@ namespace Dalratra.Classes {
                 if (!((int)SpFun.GetNumber($"SELECT count(*) from Bill_Item_Receipt WHERE BillID = '{BillID}'", DataAccessingType.Scalar) ==
                       itemRcCount))
                 {
-                    if (DatabaseProperties.GeneralProperties.GetBoolean("NotifyAtMismatchBatches") ||
-                                   SpFun.BooleanMessege($"Mismatch in Batches\nDo you want to continue"))
+                    if (DatabaseProperties.GeneralProperties.GetBoolean("NotifyAtMismatchBatches") &&
+                                   !SpFun.BooleanMessege($"Mismatch in Batches\nDo you want to continue"))
                     {
                         return -100;
                     }
@@ -172,7 +173,7 @@ namespace Dalratra.Classes {
             if (CurrentCurrency.Length < 10) return 0;
             DataFunctions.ExcuteThis($"DELETE FROM Bill_Discounts WHERE BillID = '{BillID}'");
             return DataFunctions.ExcuteThis("INSERT INTO Bill_Discounts (BillID,SrcCurrencyID,SrcAmount,Amount,CurrencyID) VALUES ('"
-                           + BillID + "','" + CurrentCurrency + "'," + Dsc + "," + Dsc * Rte +
+                           + BillID + "','" + CurrentCurrency + "'," + Dsc.ToString(CultureInfo.InvariantCulture) + "," + (Dsc * Rte).ToString(CultureInfo.InvariantCulture) +
                            ",'" + CrrID + "')");
         }
 
@@ -233,7 +234,7 @@ namespace Dalratra.Classes {
                                + Rd.GetDouble("RecSpMonyID");
                     QueryStr += !SpFun.NoText(Rd["AccntID"]) ? ", '" + SqlText(Rd.GetString("AccntID")) + "'" : ", NULL";
                     QueryStr += !SpFun.NoText(Rd["Date"]) ? ", '" + SqlText(Rd.GetString("Date")) + "' " : " , '" + "" + "' ";
-                    QueryStr += ", " + BillID + "," + "'" + "'";
+                    QueryStr += ", '" + BillID + "'," + "'" + "'";
 
                     QueryStr += DatabaseProperties.DoNotIgnoreSystemProcesses ? "" : ";SET SYSTEM off";
                     DataFunctions.ExcuteThis(QueryStr);
@@ -243,16 +244,16 @@ namespace Dalratra.Classes {
                         "|" + NullIfEmpty(Rd["SpMonyID"]) +
                         "|" + Rd.GetDouble("DAmount") + "|" + Rd.GetDouble("RealDamount") + "|" +
                         NullIfEmpty(Rd["Date"]));
+            }
 
-                if (!MethodFound) {
-                    QueryStr = (DatabaseProperties.DoNotIgnoreSystemProcesses ? "" : "SET SYSTEM ON;") +
-                               "INSERT INTO Payment_Method_Relation_Tools (TargetID, MethodID, Value, " +
-                               "BillCurrencyID, BillRate,CRTFromDate,SpMnyFrmDte" +
-                               ") VALUES ('"
-                               + BillID + "', 0 ,0, '',1" + ",'','')";
-                    QueryStr += DatabaseProperties.DoNotIgnoreSystemProcesses ? "" : ";SET SYSTEM off";
-                    DataFunctions.ExcuteThis(QueryStr);
-                }
+            if (!MethodFound) {
+                QueryStr = (DatabaseProperties.DoNotIgnoreSystemProcesses ? "" : "SET SYSTEM ON;") +
+                           "INSERT INTO Payment_Method_Relation_Tools (TargetID, MethodID, Value, " +
+                           "BillCurrencyID, BillRate,CRTFromDate,SpMnyFrmDte" +
+                           ") VALUES ('"
+                           + BillID + "', 0 ,0, '',1" + ",'','')";
+                QueryStr += DatabaseProperties.DoNotIgnoreSystemProcesses ? "" : ";SET SYSTEM off";
+                DataFunctions.ExcuteThis(QueryStr);
             }
         }
 
