@@ -181,25 +181,25 @@ namespace Dalratra.Classes
             switch (Tp)
             {
                 case SearchControlType.Accounts:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 1 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 1 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.Agents:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 2 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 2 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.Items:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 3 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 3 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.Groups:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 10 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 10 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.ClosingAccounts:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 13 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 13 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.Stors:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 6 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 6 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.Currencies:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 17 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 17 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.CostCenters:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 14 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 14 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.Projects:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 15 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 15 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
                 case SearchControlType.Branches:
-                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 16 AND PageID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
+                    return (int)SpFun.GetNumber(@"select SecCo from Securities where CiD = 1 AND SecurityName = 'GLGenId' And FileID = 16 AND GroupID = " + Statics.CurrentGroup + ";", DataAccessingType.Security);
             }
             return 5;
 
