@@ -93,10 +93,10 @@ namespace Dalratra.Classes
             {
                 //Correct table GD
                 Ds.Tables[Database_Tables.AdministrationData].Rows[0]["GD"] = GD;
-                // Every parameter row is pointed at the same GD so it links to the header inserted
-                // with it.
-                for (int i = 0; i < Ds.Tables[Database_Tables.Parameters].Rows.Count; i++) Ds.Tables[Database_Tables.Parameters].Rows[i]["AdmnGD"] = GD;
             }
+            // Every parameter row is pointed at the same GD so it links to the header stored
+            // under that GD.
+            for (int i = 0; i < Ds.Tables[Database_Tables.Parameters].Rows.Count; i++) Ds.Tables[Database_Tables.Parameters].Rows[i]["AdmnGD"] = GD;
             DatabaseVoids.InsertIntoDataBase(Ds);
             // The GD is returned on both the insert and the update path.
             return GD;
@@ -119,7 +119,7 @@ namespace Dalratra.Classes
             if (Cndt.Length > 0) Cndt = " and " + Cndt;
             // Column names come from ProgramLanguage.Term, so the selected columns follow the
             // current language mapping.
-            return SpFun.GetTable("select PTP_GD,PTPType,"+ProgramLanguage.Term("Title")+",' - '," +ProgramLanguage.Term("DatabaseCode") + ",' - '," +  ProgramLanguage.Term("SubTitle") + ",' - '," + ProgramLanguage.Term("Descpription") + ",' - '," + ProgramLanguage.Term("LatinTitle") + " as Title from PaymentTypes where 1=1" + Cndt, DataAccessingType.Default);
+            return SpFun.GetTable("select PTP_GD,PTPType,"+ProgramLanguage.Term("Title")+"+' - '+" +ProgramLanguage.Term("DatabaseCode") + "+' - '+" +  ProgramLanguage.Term("SubTitle") + "+' - '+" + ProgramLanguage.Term("Descpription") + "+' - '+" + ProgramLanguage.Term("LatinTitle") + " as Title from PaymentTypes where 1=1" + Cndt, DataAccessingType.Default);
         }
         /// <summary>Card type of cardItems (is designed or not?)</summary>
         /// <param name="Frm">CardItem GD (State Id)</param>
