@@ -69,7 +69,7 @@ namespace Dalratra.Classes
                     return ICardType.Stores;
                 case "VOUCHERS":
                     return ICardType.NormalBonds;
-                case "VOUGROUPSEffe":
+                case "VOUGROUPSEFFE":
                     return ICardType.EntryBonds;
                 case "USERS":
                     return ICardType.Users;
@@ -79,9 +79,9 @@ namespace Dalratra.Classes
                     return ICardType.AgentsCards;
                 case "BILLS":
                     return ICardType.NormalBills;
-                case "BILLGROUPSEffe":
+                case "BILLGROUPSEFFE":
                     return ICardType.EntryBills;
-                case "CHEQUEBOOKEffe":
+                case "CHEQUEBOOKEFFE":
                     return ICardType.CreditCards;
                 case "PROJECTS":
                     return ICardType.Projects;
