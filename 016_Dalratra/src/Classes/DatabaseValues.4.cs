@@ -261,7 +261,7 @@ namespace Dalratra.Classes
 
         public static int GetDatabaseVersion()
         {
-            switch ((int)EnCoding.Val(SpFun.GetString("Select @@VERSION", DataAccessingType.TryThanSaft).Split('.')[0]))
+            switch ((int)EnCoding.Val(SpFun.GetString("Select Convert(Varchar(128), SERVERPROPERTY('ProductVersion'))", DataAccessingType.TryThanSaft).Split('.')[0]))
             {
                 case 8:
                     {
