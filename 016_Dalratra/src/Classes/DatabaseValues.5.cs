@@ -66,7 +66,7 @@ namespace Dalratra.Classes
         Xtra += "And " + "UCURRCONTS$$CATID5" + "='" + EscapeSqlLiteral(CatID5) + "'";
 
       if (ToDate > 10)
-        Xtra += "And dbo.iWorkingDate(" + "UITMTRNSB$$DATE" + ")>=" + ToDate.ToString("yyyyMMdd") + " ";
+        Xtra += "And dbo.iWorkingDate(" + "UITMTRNSB$$DATE" + ")>=" + ToDate.ToString() + " ";
 
       if (ExprDate > 10)
         Xtra += "And " + "UITMTRNSB$$EXPIREDATE" + ">=" + ExprDate.ToString();
@@ -96,7 +96,7 @@ namespace Dalratra.Classes
               " Inner Join UBILLS On " + "UBILLS$$GUID" + "=" + "UITMTRNSB$$BILLGUID" + " where " +
               "UITMTRNSB$$ITEMID" + "='" + EscapeSqlLiteral(ItmID) + "'" +
               ((!_checkUnPosted || _checkReservedGoods) ? " And UBILLS.POSTED=0" : "") +
-              (_checkUnPosted ? "" : " AND UBILLS.POSTED>=" + ((_checkReservedGoods) ? "2" : "")) +
+              (_checkUnPosted ? "" : ((_checkReservedGoods) ? " AND UBILLS.POSTED>=2" : "")) +
               ((_checkReservedGoods) ? " AND dbo.iWorkingDate(UITMTRNSB.[DATE])<=" + ForBillDate + "" : "") +
               (_checkUnPosted ? "" : " AND " + "UITMTRNSB$$ISPOSTED" + "=1") + Xtra, DataAccessingType.SecretDataBase);
         else
@@ -107,7 +107,7 @@ namespace Dalratra.Classes
               " Inner Join UBILLS on " + "UBILLS$$GUID" + "=" + "UITMTRNSB$$BILLGUID" + " Where " +
               "UITMTRNSB$$ITEMID" + "='" + EscapeSqlLiteral(ItmID) + "'" +
               ((!_checkUnPosted || _checkReservedGoods) ? " And UBILLS.POSTED=0" : "") +
-              (_checkUnPosted ? "" : " AND UBILLS.POSTED>=" + ((_checkReservedGoods) ? "2" : "")) +
+              (_checkUnPosted ? "" : ((_checkReservedGoods) ? " AND UBILLS.POSTED>=2" : "")) +
               ((_checkReservedGoods) ? " AND dbo.iWorkingDate(UITMTRNSB.[DATE])<=" + ForBillDate.ToString("yyyyMMdd") + "" : "") +
               (_checkUnPosted ? "" : " AND " + "UITMTRNSB$$ISPOSTED" + "=1") + Xtra,
               DataAccessingType.SecretDataBase);
@@ -237,7 +237,7 @@ namespace Dalratra.Classes
       }
 
       string reserved = (_reservedGoods) ? " - ISNULL(REVERSED,0) + ISNULL(REVERSE_BOUNS,0) - ISNULL(REVERSEDONSALES,0) " : "";
-      string store = (_byStore) ? ",STOREID" : "";
+      string store = (_byStore) ? "STOREID" : "";
       string groub = (_byStore) ? " Group By STOREID" : "Group By " + "ITEMID";
 
       foreach (var Columns in Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools.ItemsRulesFields)
@@ -273,9 +273,9 @@ namespace Dalratra.Classes
               groub += ",CATEGORY4";
               break;
             default:
+              groub = groub + ", " + Columns.Value3;
               break;
           }
-          groub = groub + ", " + Columns.Value3;
         }
       }
       string cndts = "";
@@ -293,14 +293,14 @@ namespace Dalratra.Classes
            ? VariableUnitFactor(ItmID).ToString("#.#####")
            : "1") +
         "' VARIABLE_UNIT_FACTOR\n" +
-        ", " + store + "\n" +
+        ((store.Length > 0) ? ", " + store : "") + "\n" +
         ", dbo.VARIABLE_UNIT_ITEM_ALLOW_FORMAT (" +
         ((DatabaseProperties.GeneralProperties.GetBoolean("CONVERTNCOMMAS"))
            ? ("'" + EscapeSqlLiteral(VariableUnitItem(ItmID)) + "'")
-           : "''" + EscapeSqlLiteral(ItmID) + "''") +
+           : "'" + EscapeSqlLiteral(ItmID) + "'") +
         ") ITEMID\n" +
         ", [dbo].[VARIABLE_UNIT_QTY_ALLOW_FORMAT](Sum(" + "AMOUNT" + ")) BALANCE\n" +
-        "From [VN$] " +
+        "From [VN$" + EscapeSqlIdentifier(ItmID) + "] " +
         "Where " + "ISNULL(POSTED,0)" + reserved + "=1" + cndts + "\n" +
         groub;
       return SpFun.GetTBReader(SQLsent, DataAccessingType.SecretDataBase);
