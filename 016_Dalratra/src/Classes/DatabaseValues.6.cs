@@ -70,7 +70,7 @@ namespace Dalratra.Classes
                         foreach (TowStringsValue twsv in Cndts) whrCndt += " And " + twsv.Value1 + " " + twsv.Value2;
                     }
                 }
-                string sql = "Select * From (Select ITM_COD,ITMNAM As ProductName,ROUND(AvgPrice,3) As BuyPrice,Itm_SellPrice As SellPrice,(" + str + ") AS Store From ITEMS_2 Where ITM_COD='" + EscapeSqlText(ItmID) + "'" + grpInRet + " AND Inv_Count=1" + whrCndt + ") As b2" + whr;
+                string sql = "Select * From (Select ITM_COD,ITMNAM As ProductName,ROUND(AvgPrice,3) As BuyPrice,Itm_SellPrice As SellPrice,(" + (str.Length > 0 ? str : "0") + ") AS Store From ITEMS_2 Where ITM_COD='" + EscapeSqlText(ItmID) + "'" + grpInRet + " AND Inv_Count=1" + whrCndt + ") As b2" + whr;
 
                 return SpFun.GetTBReader(sql, DataAccessingType.PropertyEngin);
             }
@@ -97,7 +97,7 @@ namespace Dalratra.Classes
             if (DatabaseProperties.GeneralProperties.GetBoolean("VariableUnit")) 
             {
                 double fc = VariableUnitFactor(ItmID);
-                return SpFun.GetTBReader("select h.*,Case when DisPrc<100 Then DisPrc Else 100 End DisPrc,QTY*if(qtyD<0,0,1.000)/" + fc.ToString("0.000") + " as QTY" + VariableUnitItem(ItmID) + " from DSCTM2 h,ITEMS_2 t where h.ITM_COD=t.ITM_COD" + grpInRet + (Statics.SeparateGroup ? " AND Org_Grp" + Statics.CurrentGroup + "=1" : "") + " Order By IsNull(QTY,0) DESC", DataAccessingType.PropertyEngin);
+                return SpFun.GetTBReader("select h.*,Case when DisPrc<100 Then DisPrc Else 100 End DisPrc,QTY*if(qtyD<0,0,1.000)/" + fc.ToString("0.000") + " as QTY" + VariableUnitItem(ItmID) + " from DSCTM2 h,ITEMS_2 t where h.ITM_COD=t.ITM_COD and h.ITM_COD='" + EscapeSqlText(ItmID) + "'" + grpInRet + (Statics.SeparateGroup ? " AND Org_Grp" + Statics.CurrentGroup + "=1" : "") + " Order By IsNull(QTY,0) DESC", DataAccessingType.PropertyEngin);
             }
             else
             {
