@@ -163,11 +163,11 @@ namespace Dalratra.Classes
                     {
                         if (TBL.Columns.IndexOf("ID") > -1)
                         {
-
+                            throw;
                         }
                         else
                         {
-                            throw new Exception();
+                            throw;
                         }
                     }
                 }
