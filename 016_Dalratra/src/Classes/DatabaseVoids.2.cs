@@ -100,14 +100,14 @@ namespace Dalratra.Classes
             for (int I = 0; I < Cr.Rows.Count; I++)
             {
                 CrNm = SpFun.CString(Cr.Rows[I]["ControlName"]).Split('_')[1];
-                Qry = "(ControlName,ControlID,ControlType";
+                Qry = "(CardID,ControlName,ControlType";
                 QryHeader = "('" + NewCardID + "','"+SpFun.CString(Cr.Rows[I]["ControlName"]).Replace("'", "''") + "','" +SpFun.CString(Cr.Rows[I]["ControlType"]).Replace("'", "''") +"'";
                 if (HasOrd)
                 {
                     Qry += ",Ord";
                     QryHeader = QryHeader + ",'" + SpFun.CString(Cr.Rows[I]["Ord"]).Replace("'", "''") + "'";
                 }
-                SpFun.InsertValues(34, Qry, QryHeader, true);
+                SpFun.InsertValues(34, Qry + ")", QryHeader + ")", true);
                 IDF = (int)SpFun.GetNumber("Select Max(IDField) from Cards_Designs", DataAccessingType.Script);
                 for(int B = I + 1; B < Cr.Rows.Count; B++)
                 {
@@ -125,7 +125,7 @@ namespace Dalratra.Classes
                 DataTable Nt = DvC.ToTable();
                 for (int B = 0; B < Nt.Rows.Count;B++)
                 {
-                    SpFun.InsertValues(35,"(CardID,ControlID,PropertyName,PropertyValue,ExtraData,Value)", IDF.ToString() +",'"+SpFun.CString(Nt.Rows[B]["PropertyName"]).Replace("'","''")+"','"+ SpFun.CString(Nt.Rows[B]["PropertyValue"]).Replace("'","''")+"','"+SpFun.CString(Nt.Rows[B]["ExtraData"]).Replace("'","''") +"',"+SpFun.CNumber(Nt.Rows[B]["Value"]) +")",true);
+                    SpFun.InsertValues(35,"(CardID,PropertyName,PropertyValue,ExtraData,Value)", "(" + IDF.ToString() +",'"+SpFun.CString(Nt.Rows[B]["PropertyName"]).Replace("'","''")+"','"+ SpFun.CString(Nt.Rows[B]["PropertyValue"]).Replace("'","''")+"','"+SpFun.CString(Nt.Rows[B]["ExtraData"]).Replace("'","''") +"',"+SpFun.CNumber(Nt.Rows[B]["Value"]) +")",true);
                 }
 
             }
@@ -169,8 +169,8 @@ namespace Dalratra.Classes
             X.WriteStartElement("CardData");
             X.WriteElementString("Name", SpFun.GetString("Select Name from Cards_Designs where CardID=" + TempCardID + "",  DataAccessingType.Script));
             X.WriteElementString("ID", SpFun.GetNumber("Select CardID from Cards_Designs where CardID=" + TempCardID + "",  DataAccessingType.Script).ToString("0"));
-            X.WriteElementString("Descr", SpFun.GetNumber("Select Descr from Cards_Designs where CardID=" + TempCardID + "",  DataAccessingType.Script).ToString("0"));
-            X.WriteElementString("FormKey", SpFun.GetString("Select Name from Cards_Designs where CardID=" + TempCardID + "",  DataAccessingType.Script));
+            X.WriteElementString("Descr", SpFun.GetString("Select Descr from Cards_Designs where CardID=" + TempCardID + "",  DataAccessingType.Script));
+            X.WriteElementString("FormKey", SpFun.GetString("Select FormKey from Cards_Designs where CardID=" + TempCardID + "",  DataAccessingType.Script));
             X.WriteElementString("ThemeColor", SpFun.GetNumber("Select ThemeColor from Cards_Designs where CardID=" + TempCardID + "", DataAccessingType.Script).ToString("0"));
             X.WriteEndElement();
             DataTable Ctrlsss = SpFun.GetTable("Select * from Cards_Designs where CardID=" + TempCardID + "", DataAccessingType.Script);
