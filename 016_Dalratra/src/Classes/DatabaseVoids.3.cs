@@ -371,7 +371,7 @@ namespace Dalratra.Classes
                         Key1 = SpFun.GetString("Select Bill4 From BillsDnx Where Num4=" + Key2, DataAccessingType.MoveCache);
                         
                         
-                        TBReader tB = SpFun.GetTBReader("Select BillType From BillsDnx Where Num4=" + Key1, DataAccessingType.MoveCache);
+                        TBReader tB = SpFun.GetTBReader("Select BillType From BillsDnx Where Num4=" + Key2, DataAccessingType.MoveCache);
                         if (tB.Read())
                         {
                             if (tB.GetInt("BillType") == 3)
