@@ -20,8 +20,8 @@ namespace Dalratra.Classes {
             string OldSelHd;
             foreach (Strings4AndInt2 Strs2v in DatabaseProperties.PreviousYearsOptions) {
                 OldSelHd = "Entries" + Strs2v.Value1 + "View";
-                theActStrI = "CREATE TABLE IF NOT EXISTS `ActsGross" + Strs2v.Value1 + "` SELECT Entry" + Strs2v.Value1 + ".* FROM Entry" + Strs2v.Value1 + 
-                    " WHERE EntryID<-100;";
+                theActStrI = "SELECT Entry" + Strs2v.Value1 + ".* FROM Entry" + Strs2v.Value1 + 
+                    " WHERE EntryID<-100";
                 foreach (Strings4AndInt2 Strs2v2 in DatabaseProperties.PreviousYearsOptions) {
                     theActStrI = theActStrI + " UNION SELECT Entry" + Strs2v2.Value1 + ".* FROM Entry" + Strs2v2.Value1 + " WHERE Arr1Type IN (SELECT Acts FROM AccsGroups WHERE Acts>0) AND Arr2Type NOT IN (SELECT Acts FROM AccsGroups WHERE Acts>0)";
                 }
@@ -106,9 +106,9 @@ namespace Dalratra.Classes {
             GrID = SpFun.NoText(GrID) ? "NULL" : "'" + GrID + "'";
             ImID = SpFun.NoText(ImID) ? "NULL" : "'" + ImID + "'";
             if (BillID.Length > 5)
-                DataFunctions.ExcuteThis("CALL CheckCostPrices('" + BillID + "'," + GrID + "," + ImID, 600);
+                DataFunctions.ExcuteThis("CALL CheckCostPrices('" + BillID + "'," + GrID + "," + ImID + ");", 600);
             else
-                DataFunctions.ExcuteThis("CALL CheckCostPrices(" + GrID + "," + ImID, 600);
+                DataFunctions.ExcuteThis("CALL CheckCostPrices(" + GrID + "," + ImID + ");", 600);
         }
 
         public static void CheckFIFOPrices(string BillID) {
@@ -159,7 +159,7 @@ namespace Dalratra.Classes {
                 " AS t2 WHERE t1.ItemID <> t2.ItemID AND t1." + Fld1 + " = t2." + Fld1 + " ";
             if (!SpFun.NoText(Fld2)) StrExecute += "AND t1." + Fld2 + " = t2." + Fld2 + " ";
             if (!SpFun.NoText(Fld3)) StrExecute += "AND t1." + Fld3 + " = t2." + Fld3 + " ";
-            StrExecute += "DELETE t1.* FROM Items" + Tbl.ToString("0") + " AND t1.ItemID > t2.ItemID;";
+            StrExecute += "AND t1.ItemID > t2.ItemID;";
             DataFunctions.ExcuteThis(StrExecute, 600);
         }
 
