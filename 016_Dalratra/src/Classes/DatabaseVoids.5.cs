@@ -95,7 +95,7 @@ namespace Dalratra.Classes
                         // BillNo = 0.
                         long.TryParse(_mCommand, out billNo);
                         int EntryName = (int)SpFun.GetNumber("SELECT ShortName FROM BillsMainTable WHERE BillNo =" + billNo + ";", DataAccessingType.AsObject);
-                        if ((EntryName == (int)ICardType.EntryBills || EntryName == (int)ICardType.EntryBonds)&&!DatabaseValues.DnxExist() || ((ICardType)RelatedObject) == ICardType.EntryBonds)
+                        if ((EntryName == (int)ICardType.EntryBills || EntryName == (int)ICardType.EntryBonds)&&!DatabaseValues.DnxExist() || (RelatedObject is ICardType && ((ICardType)RelatedObject) == ICardType.EntryBonds))
                         {
                             SpFun.MsgBox(MX.i(255), MainFormRibbon.DotNextMsg);
                             return null;
