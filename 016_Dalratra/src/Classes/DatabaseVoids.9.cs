@@ -30,12 +30,12 @@ namespace Dalratra.Classes
 			string eTab = "TB"+nn.ToString("00");
 			
 			if (nDb == null) {
-				if (SpFun.GetNumber("View_Add"+eTab+";", DataAccessingType.LocalOnly) > 0) {
-					DataFunctions.ExcuteThis("DROP TABLE IF EXISTS View_Add"+eTab+";");
+				if (SpFun.GetNumber(eTab+";", DataAccessingType.LocalOnly) > 0) {
+					DataFunctions.ExcuteThis("DROP TABLE IF EXISTS "+eTab+";");
 				}
 			} else {
-				if (nDb.GetNumber("View_Add"+eTab+";") > 0) {
-					nDb.ExcuteThis("DROP TABLE IF EXISTS View_Add"+eTab+";");
+				if (nDb.GetNumber(eTab+";") > 0) {
+					nDb.ExcuteThis("DROP TABLE IF EXISTS "+eTab+";");
 				}
 			}
 			// The inner Nz counts null costs as zero, and the outer Nz returns 0 when no row
