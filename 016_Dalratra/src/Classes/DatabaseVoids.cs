@@ -122,11 +122,17 @@ _____________End _____________________________________________
             bool ErrorInLast = ErrorInLastExecute;
             // When CatchAllErrors is off, the error is logged and then rethrown instead of shown.
             if (!CatchAllErrors)
+            {
+                InShowError = false;
                 throw e;
+            }
             // The dialog itself queries the database, so it is only shown while the connection is
             // open.
             if (Statics.DataConnection.State != ConnectionState.Open)
+            {
+                InShowError = false;
                 return;
+            }
 
             Dalratra.Forms.FrmErrorShow Fo = new Dalratra.Forms.FrmErrorShow();
             Fo.AddText(ProgramLanguage.Term(5299868), Color.Red, 12, HorizontalAlignment.Center);
