@@ -101,6 +101,7 @@ namespace Dalratra.Classes{
 								}
 				    		}
 				    	}
+				    	Cl1.EnableDevice(idwMachineNumber,true);
 					}
 					
 
