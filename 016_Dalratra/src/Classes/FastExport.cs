@@ -100,7 +100,7 @@ namespace Dalratra.Classes
             Tab += '\n';
 
 
-            int j = 1, i = 0;
+            int j = 1, i = 0, v = 0;
 
             WSheet1.get_Range("A" + j.ToString(), System.Type.Missing).Select(); i = 0;
 
@@ -111,7 +111,7 @@ namespace Dalratra.Classes
                     // Rows are flushed through the clipboard every 500 rows so no single paste
                     // grows too large. The loop retries until the paste succeeds, waiting 10 ms
                     // and pumping messages between tries; a successful paste is its only exit.
-                    if (i > 0 && i % 500 == 0)
+                    if (v > 0 && v % 500 == 0)
                         // exspecially for long copies - stop connection refused issue
                         while (true)
                         {
@@ -123,7 +123,7 @@ namespace Dalratra.Classes
                                 Tab = "";
                                 // The first flush, at row 500, also carries the header line, so
                                 // the paste point moves 501 rows. Later flushes move 500.
-                                j += (i > 700 ? 500 : 501);
+                                j += (v > 700 ? 500 : 501);
 
                                 WSheet1.get_Range("A" + j.ToString(), System.Type.Missing).Select();
                             }
@@ -149,6 +149,7 @@ namespace Dalratra.Classes
 
                     }
                     Tab += '\n';
+                    v++;
 
 
                 }
