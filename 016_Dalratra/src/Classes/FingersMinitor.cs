@@ -21,14 +21,14 @@ namespace Dalratra.Classes{
 		private void Hd1_OnAttTransactionEx(string EnrollNumber, int IsInValid, int AttState, int VerifyMethod, int Year, int Month, int Day, int Hour, int Minute, int Second, int WorkCode){
 			List<string> Checked=new List<string>();
 			string CardGuid="";
-			// The loop stops after the first device with a non-empty serial, so only that serial
-			// is looked up. An empty CardGuid means no event is raised.
+			// The loop stops at the first device whose serial has a card saved for this badge.
+			// An empty CardGuid means no event is raised.
 			foreach (IntAndString MDev in Devices){
 				if (MDev.StringValue.Length>0){
 					if (Checked.IndexOf(MDev.StringValue.Trim())<0){
 						CardGuid=SpFun.GetString("select  cart_Guid  from Depart_conn where device_serial='"+MDev.StringValue.Replace("'","''")+"' and badge_no='"+(""+EnrollNumber).Replace("'","''")+"'" ,DataAccessingType.ZkSoftware);
 						Checked.Add(MDev.StringValue.Trim());
-						break;
+						if (CardGuid.Length>0) break;
 					}
 				}
 			}
