@@ -338,11 +338,13 @@ namespace Dalratra.Classes
                         if (XtrGridTools.GridIsEmpty((XtrEnterDataGrid)var.Control))
                         {
                             Frm.ShowTip(var.Control, "Item can not be Empty!");
+                            Frm.PauseCalculation = false;
                             e.Cancel = true;
                             return;
                         }
                     }
                     Frm.ShowError(var.Control);
+                    Frm.PauseCalculation = false;
                     e.Cancel = true;
                     return;
                 }
