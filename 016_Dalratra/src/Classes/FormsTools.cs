@@ -525,10 +525,10 @@ namespace Dalratra.Classes
             else
             {
                 int _ft = -1;
-                FrmName = FrmName.ToLowerInvariant();
+                string _FrmNameLower = FrmName.ToLowerInvariant();
                 for (int _ix = 0; _ix < ListOfForms.Count; _ix++)
                 {
-                    if (ListOfForms[_ix].Value1.ToLowerInvariant() == FrmName)
+                    if (ListOfForms[_ix].Value1.ToLowerInvariant() == _FrmNameLower)
                     { _ft = _ix; break; }
                 }
                 if (_ft < 0)
@@ -1092,7 +1092,7 @@ namespace Dalratra.Classes
             TBReader _Rd = SpFun.GetTBReader("select BlockRulesFromToTable.Id,RuleID from " +
                "(select * from BlockRulesFromToTable where Dead=0 and UserID=" + Statics.CurrentUser + " and GroupID=" + Statics.CurrentGroup + ")BlockRulesFromToTable" +
                 "  inner join(select * from ItemRulesTable where Dead=0)ItmRules  on ItmRules.ItmGuide= BlockRulesFromToTable.RuleID", DataAccessingType.Direct);
-            while (_Rd.Read()) _ls.Add(_Rd.GetString(0));
+            while (_Rd.Read()) _ls.Add(_Rd.GetString("RuleID"));
             _Rd = SpFun.GetTBReader("Select distinct RuleID from RuleSanctionsWindows", DataAccessingType.Direct);
             while (_Rd.Read()) _ls.Add(_Rd.GetString(0));
             if (_ls.Count < 1) return;
