@@ -43,7 +43,7 @@ namespace Dalratra.Classes
             CardType = MTp;
             if (nTp > 0)
             {
-                var Tbr = SpFun.GetTBReader("SELECT * FROM System_CardTypesRelations WHERE MainID=" + SqlText(MainID) + " AND SubTable=" + nTp.ToString() + " ORDER BY ID", DataAccessingType.Normal);
+                var Tbr = SpFun.GetTBReader("SELECT * FROM System_CardTypesRelations WHERE MainID='" + SqlText(MainID) + "' AND SubTable=" + nTp.ToString() + " ORDER BY ID", DataAccessingType.Normal);
                 while (Tbr.Read()) Add(Tbr.GetString("ID").ToLowerInvariant());
             }
         }
@@ -56,7 +56,7 @@ namespace Dalratra.Classes
             if (nTp <= 0) return;
             foreach (string Itm in this.ToList())
             {
-                var Tbr = SpFun.GetTBReader("SELECT * FROM System_CardTypesRelations WHERE MainID=" + SqlText(Itm) + " AND SubTable=" + nTp.ToString() + " ORDER BY l.Builetine_Name" + SqlText(Itm) + "'", DataAccessingType.Normal);
+                var Tbr = SpFun.GetTBReader("SELECT * FROM System_CardTypesRelations WHERE MainID='" + SqlText(Itm) + "' AND SubTable=" + nTp.ToString() + " ORDER BY ID", DataAccessingType.Normal);
                 while (Tbr.Read()) AddItem(Tbr.GetString("ID"));
             }
         }
