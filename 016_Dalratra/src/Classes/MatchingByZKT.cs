@@ -18,15 +18,16 @@ namespace Dalratra.Classes
         static void CheckDataReady(string FrmKy, string CrKy, Dalratra.Forms.InheritsXtra.FormDataEntryXtra Frm, Dalratra.Controls.EnterData.EnterImageData Cr, string MatchField, string TemplateSizeField, AxZKFPEngX Zkt)
         {
             CheckIfReady();
+            bool Loaded = false;
             foreach (TowStringsValue Asx in LoadedForms)
             {
-                if (Asx.Value1 == FrmKy && Asx.Value2 == CrKy) return;
+                if (Asx.Value1 == FrmKy && Asx.Value2 == CrKy) Loaded = true;
             }
             string Cnd = "Select ID," + Frm.SaveInTable + ","+ Frm.SaveInTable + "." + MatchField +"," + Frm.SaveInTable + "." + TemplateSizeField + " From " + Frm.SaveInTable + " where " + Frm.SaveInTable + "." + MatchField + " is not null";
             TBReader Rd = SpFun.GetTBReader(Cnd, DataAccessingType.GetValue);
             while (Rd.Read())
             {
-                if (!SpFun.NoText(Rd[MatchField]))
+                if (!SpFun.NoText(Rd[MatchField]) && !HasImageID(Rd.GetInt("ID")))
                 {
                     StringsAndImage Asx = new StringsAndImage(FrmKy, Rd.GetString(Frm.SaveInTable), CrKy, (byte[])Rd[MatchField], Rd.GetInt(TemplateSizeField));
                     Asx.ImageID = Rd.GetInt("ID");
@@ -34,7 +35,16 @@ namespace Dalratra.Classes
                     Zkt.AddRegTemplateToFPCacheDB(fpCache, Rd.GetInt("ID"), Rd[MatchField]);
                 }
             }
-            LoadedForms.Add(new TowStringsValue(FrmKy, CrKy));   
+            if (!Loaded) LoadedForms.Add(new TowStringsValue(FrmKy, CrKy));   
+        }
+
+        private static bool HasImageID(int ID)
+        {
+            foreach (StringsAndImage FR in Items)
+            {
+                if (FR.ImageID == ID) return true;
+            }
+            return false;
         }
 
         static void CheckIfReady()
