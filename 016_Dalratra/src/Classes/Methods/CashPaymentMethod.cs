@@ -45,6 +45,14 @@ namespace Dalratra.Classes.Methods
             return SelURL;
         }
 
+        private static string SqlToken(string value)
+        {
+            if (string.IsNullOrEmpty(value)) return "NULL";
+            foreach (char c in value)
+                if (!char.IsLetterOrDigit(c)) return "NULL";
+            return value;
+        }
+
         public bool DataReadyToSave()
         {
             if (Cr.IsEmpty) return true;
@@ -90,10 +98,10 @@ namespace Dalratra.Classes.Methods
             string passw = sb.StringValue;
 
             string LocEnCode = SpFun.GetString("SELECT dbo.EnValue(" +
-                           WebAppTools.ExecuteWebLink("http://Reports.Ixmetec.example/Xtra/IntTools/PayTools/GetEncodedData.php?devId=" +
+                           SqlToken(WebAppTools.ExecuteWebLink("http://Reports.Ixmetec.example/Xtra/IntTools/PayTools/GetEncodedData.php?devId=" +
                                                                  SpFun.CString(TB["devId"]) + "&devKey=" +
                                                                  NetForSend(TB["devKey"]) + "&devCode=" +
-                                                                 NetForSend(TB["devCode"]), false).Replace("00", "0") +
+                                                                 NetForSend(TB["devCode"]), false).Replace("00", "0")) +
                           ")"
                           , DataAccessingType.Text);
 
@@ -120,7 +128,7 @@ namespace Dalratra.Classes.Methods
 
             LocEnCode = WebAppTools.ExecuteWebLink(LocEnCode, false);
             LocEnCode =
-                SpFun.GetString("SELECT dbo.Direct_Deform(" + LocEnCode.Replace("00", "0") + ")", DataAccessingType.Text);
+                SpFun.GetString("SELECT dbo.Direct_Deform(" + SqlToken(LocEnCode.Replace("00", "0")) + ")", DataAccessingType.Text);
 
             if (!SpFun.IsEqualString(LocEnCode, "True"))
             {
@@ -143,7 +151,7 @@ namespace Dalratra.Classes.Methods
 
             LocEnCode = WebAppTools.ExecuteWebLink(LocEnCode, false);
 
-            LocEnCode = SpFun.GetString("SELECT dbo.Direct_Deform(" + LocEnCode.Replace("00", "0") + ")", DataAccessingType.Text);
+            LocEnCode = SpFun.GetString("SELECT dbo.Direct_Deform(" + SqlToken(LocEnCode.Replace("00", "0")) + ")", DataAccessingType.Text);
             StrResult = LocEnCode;
 
             return !SpFun.NoText(LocEnCode);
