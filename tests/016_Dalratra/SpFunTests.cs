@@ -5,13 +5,14 @@ using Xunit;
 using ConnectionDetails = Dalratra::Dalratra.Classes.ConnectionDetails;
 using DataFunctions = Dalratra::Dalratra.Classes.DataFunctions;
 using DataPropertiesCollection = Dalratra::Dalratra.Classes.DataPropertiesCollection;
+using NumberToString = Dalratra::Dalratra.Classes.NumberToString;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 
 namespace Tests.Dalratra
 {
-    // The options store (DatabaseProperties.GeneralProperties is a DataPropertiesCollection) and SpFun.InsertValues,
+    // The options store (DatabaseProperties.GeneralProperties is a DataPropertiesCollection), SpFun.InsertValues and NumberToString's amounts in words,
     // on the program's data connection opened on a database of the SQL Server stand-in.
     [Collection("Dalratra program")]
     public class SpFunTests : IClassFixture<Tests.SqlServer.StandIn>, IDisposable
@@ -80,6 +81,16 @@ namespace Tests.Dalratra
             Assert.Equal(1, SpFun.InsertValues(35, "ShClt", "'Command/New',1,78,2", false));
             Assert.Equal(70 + 83 + 78, Convert.ToInt32(Exec("SELECT SUM(KeyNo) FROM ShClt")));
             Assert.Equal(2, Convert.ToInt32(Exec("SELECT GroupNo FROM ShClt WHERE Cmd = 'Command/Find'")));
+        }
+
+        [Fact]
+        public void AmountInWordsKeepsTheUnitARoundedFractionCarries()
+        {
+            Exec("CREATE TABLE tblCurrencies (CurrencyID int, DefaultCurrencyDescr nvarchar(50), DefaultCurrencyLeftDescr nvarchar(50))");
+            Exec("INSERT INTO tblCurrencies VALUES (1, 'Dollar', 'Cent')");
+            // 12.999 shows as 13.00 under "0.00", so its words are those of 13
+            Assert.Equal(NumberToString.GetNumberStringForCurrency(13, "1", "0.00", true, 0),
+                         NumberToString.GetNumberStringForCurrency(12.999, "1", "0.00", true, 0));
         }
     }
 }

@@ -49,7 +49,12 @@ namespace Dalratra.Classes
                 // The fraction is the digits after "." in the formatted text, so its size follows
                 // Frmt: 12.5 with "0.00" becomes "12.50" and Frc is 50. Only "." is searched for,
                 // so text written with another separator leaves Frc at 0.
-                if (Nmb.ToString(Frmt).IndexOf(".") > -1) Frc = (long)EnCoding.Val(Nmb.ToString(Frmt).Substring(Nmb.ToString(Frmt).IndexOf(".") + 1));
+                if (Nmb.ToString(Frmt).IndexOf(".") > -1)
+                {
+                    Frc = (long)EnCoding.Val(Nmb.ToString(Frmt).Substring(Nmb.ToString(Frmt).IndexOf(".") + 1));
+                    // Rounding in the format can carry into the whole part, leaving a zero fraction.
+                    if (Frc == 0 && Math.Abs(Nmb - Bm) >= 0.5) Bm += Math.Sign(Nmb);
+                }
                 if (Nmb < 0) Nmb *= -1;
                 if (Bm < 0) Bm *= -1;
                 string S = GetNumberString(Bm, s1, ShowCrName, Lng);
