@@ -70,11 +70,12 @@ namespace Dalratra.Classes
             if (System.IO.File.Exists(tempFile))
             {
                 System.IO.FileInfo FiWdDb = new System.IO.FileInfo(tempFile);
-                string DtFlNm = FiWdDb.FullName.Replace(FiWdDb.Name, "") + "\\" + FiWdDb.Name;
+                string DtFlNm = System.IO.Path.GetTempFileName();
                 if (System.IO.File.Exists(DtFlNm)) System.IO.File.Delete(DtFlNm);
 
                 FiWdDb.CopyTo(DtFlNm, true);
                 data = System.IO.File.ReadAllBytes(DtFlNm);
+                System.IO.File.Delete(DtFlNm);
             }
             return data;
         }
@@ -98,7 +99,7 @@ namespace Dalratra.Classes
 
                     System.IO.FileInfo FiWdDb = new System.IO.FileInfo(FName);
 
-                    string DtFlNm = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "\\" + DocName + ".pdf");
+                    string DtFlNm = System.IO.Path.GetTempFileName();
                     if (System.IO.File.Exists(DtFlNm)) System.IO.File.Delete(DtFlNm);
 
                     FiWdDb.CopyTo(DtFlNm, true);
@@ -133,7 +134,7 @@ namespace Dalratra.Classes
 
                     System.IO.FileInfo FiWdDb = new System.IO.FileInfo(FName);
 
-                    string DtFlNm = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "\\" + DocName + ".xlsx");
+                    string DtFlNm = System.IO.Path.GetTempFileName();
                     if (System.IO.File.Exists(DtFlNm)) System.IO.File.Delete(DtFlNm);
 
                     FiWdDb.CopyTo(DtFlNm, true);
