@@ -46,7 +46,7 @@ namespace Dalratra.Classes
 
         void OperationBuilderClass_Click(object sender, EventArgs e)
         {
-            Tv.NewRecord();
+            if (Tv != null) Tv.NewRecord();
             StartLoadOperations();
         }
         void Frm_DataRecordNew(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace Dalratra.Classes
                     if (!SpFun.NoText(Rd["faccountid"]))
                     {
                         if (Classes.DatabaseValues.IsMainAccount(SpFun.CString(Rd["faccountid"]))) s2 = " and (faccountid " + s1 + s + SpFun.CString(Rd["wherecondation"]) + "  " + Classes.DatabaseValues.AccountCondition(SpFun.CString(Rd["faccountid"]), "faccounts");
-                        else s2 = " and (faccountid = '" + s1 + s + SpFun.CString(Rd["wherecondation"]) + "' " + SpFun.CString(Rd["faccountid"]) + " ";
+                        else s2 = " and (faccountid = '" + SpFun.CString(Rd["faccountid"]) + "' " + s1 + s + SpFun.CString(Rd["wherecondation"]) + " ";
                         if (!SpFun.NoText(Rd["finvoicekind"])) s2 += " AND finvoicekind =" + SpFun.CString(Rd["finvoicekind"]);
                     }
                     else if (!SpFun.NoText(Rd["fgroupid"]))
@@ -132,15 +132,15 @@ namespace Dalratra.Classes
                         Tv.Rows.Add();
                     }
                     Tv["Description",Ctr] = SpFun.CString( OpDr["tNotesAdd"]);
-                    if (TotalD > TotalC) Tv["DebitValue", Ctr] = TotalC - TotalD;
-                    else Tv["CreditValue", Ctr] = TotalD - TotalC;
+                    if (TotalD > TotalC) Tv["DebitValue", Ctr] = TotalD - TotalC;
+                    else Tv["CreditValue", Ctr] = TotalC - TotalD;
                 }
             }
-            Tv.RefreshGrid();
+            if (Tv != null) Tv.RefreshGrid();
             switch (FrmTp)
              {
                  case (byte)0:
-                     (Frm as Forms.DataEntry.Warehouses.FrmBond).SetTotals();
+                     if (Frm is Forms.DataEntry.Warehouses.FrmBond) (Frm as Forms.DataEntry.Warehouses.FrmBond).SetTotals();
                      break;
                  case (byte)1:
                      (Frm as Forms.DataEntry.EntryBond).SetTotals();
