@@ -28,7 +28,7 @@ namespace Dalratra.Classes
         }
         public static bool LangIsRightToLeft(int LngID)
         {
-            return Items[LngID].IsRightToLeft;
+            return Items[IndexOf(LngID)].IsRightToLeft;
         }
         public static string CurrentLanguageShortcut
         {
@@ -57,7 +57,8 @@ namespace Dalratra.Classes
         {
             get
             {
-                return Items[CurrentLanguageID];
+                int Ix = IndexOf(CurrentLanguageID);
+                return Items[Ix < 0 ? 0 : Ix];
             }
         }
         private static int _curIDx = 0;
@@ -130,14 +131,14 @@ namespace Dalratra.Classes
             if (Trm is null) return "";
             Trm = Trm.Trim();
             if (Trm.Length == 0) return "";
-            RtValue = Items[CurrentLanguageID].MainTerm(Trm);
+            RtValue = CurrentLanguage.MainTerm(Trm);
             return RtValue.Length > 0 ? RtValue : Items[0].MainTerm(Trm);
         }
         public static string Term(string Trm,int Lng)
         {
             // A negative Lng means the current language; otherwise Lng must be a loaded language
             // ID, because an unknown ID gives position -1 and Items[-1] throws.
-            if (Lng < 0) Lng = CurrentLanguageID;
+            if (Lng < 0) Lng = Items.IndexOf(CurrentLanguage);
             else Lng = IndexOf(Lng);
             RtValue = Items[Lng][Trm];
             // The language returns "" for a missing term unless it is the main language, so an
@@ -146,7 +147,7 @@ namespace Dalratra.Classes
         }
         public static ThreeStringsAndInt GetRecord(string Trm, int Lng)
         {
-            if (Lng < 0) Lng = CurrentLanguageID;
+            if (Lng < 0) Lng = Items.IndexOf(CurrentLanguage);
             else Lng = IndexOf(Lng);
             return Items[Lng].GetRecord(Trm);
         }
@@ -162,12 +163,13 @@ namespace Dalratra.Classes
 
             Trm = Trm.Trim();
             if (Trm.Length == 0) return "";
-            RtValue = Items[CurrentLanguageID][Trm];
+            RtValue = CurrentLanguage[Trm];
             return RtValue.Length > 0 ? RtValue : Items[0][Trm];
         }
         public static void ReLoad()
         {
             Items.Clear();
+            Indexes.Clear();
             LoadLanguages();
             DatabaseOperations.ReloadLanguage();
         }
