@@ -45,7 +45,7 @@ namespace Dalratra.Classes
 
             if (Ac.NoText()) return true;
             if (DatabaseProperties.CurrentUser.GetGeneralPermissions("UndatableSavingArrowByDate")) return true;
-            if (SpFun.GetNumber("SELECT COUNT(*) FROM [Entries] WHERE [Account]='" + Ac.Replace("'", "''") + "' AND [EntryDate]<" + Dt.GetDateValue().ToString()) > 0)
+            if (SpFun.GetNumber("SELECT COUNT(*) FROM [Entries] WHERE [Account]='" + Ac.Replace("'", "''") + "' AND [EntryDate]>" + Dt.GetDateValue().ToString()) > 0)
             {
                 SpFun.MsgBox("تاريخ هذا القيد يتعارض مع آخر قيود تخصّ هذا الحساب، و لا يُمكن إكمال هذه العملية. .");
                 return false;
