@@ -82,11 +82,11 @@ namespace Dalratra.Classes
                             if (!SpFun.NoText(Tv.Details.Cols[COL].CellStyle.FormatString))
                             {
                                 CrFrmt = Tv.Details.Cols[COL].CellStyle.FormatString;
-                                // Keeps the text between the first "." and the next "}", so
-                                // "{0:#,##0.00}" gives "00". Without a "}" after it, Substring
-                                // throws.
-                                CrFrmt = CrFrmt.Substring(CrFrmt.IndexOf(".") + 1);
-                                CrFrmt = CrFrmt.Substring(0, CrFrmt.IndexOf("}"));
+                                // Keeps the text between the first ":" and the next "}", so
+                                // "{0:#,##0.00}" gives "#,##0.00". Without a ":" the text is kept
+                                // from the start, and without a "}" it is kept to the end.
+                                CrFrmt = CrFrmt.Substring(CrFrmt.IndexOf(":") + 1);
+                                if (CrFrmt.IndexOf("}") >= 0) CrFrmt = CrFrmt.Substring(0, CrFrmt.IndexOf("}"));
                                 ClE.ClFormat = CrFrmt;
                             }
                             else ClE.ClFormat = "";
@@ -174,9 +174,12 @@ namespace Dalratra.Classes
         }
         public void ExportToExcel()
         {
-            // Changes the culture of the calling thread, and the thread stays on de-DE after this
-            // method returns.
+            // Changes the culture of the calling thread during the export, and restores the
+            // previous culture when this method returns.
+            System.Globalization.CultureInfo PrevCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
+            try
+            {
             // LoadCols also sets HeadersRowsCount, which decides how many heading rows are
             // reserved below, so it must run first.
             List<ExportCol> _Cols = LoadCols(GridReportCurrentGrid.Details);
@@ -322,7 +325,7 @@ namespace Dalratra.Classes
                     {
                         TowIntAndString HC = _Cols[iX].HeaderCells[nX];
                         Sh.Cells[HeaderStartRow + (Hr), iX + 1] = HC.Text;
-                        if (HC.Int2 > 1) Sh.get_Range(ColName +(HeaderStartRow + (Hr)).ToString() +'_' +ColName +(HeaderStartRow + (HC.Int2-1)).ToString(), Type.Missing).Merge();
+                        if (HC.Int2 > 1) Sh.get_Range(ColName +(HeaderStartRow + (Hr)).ToString() +'_' +ColName +(HeaderStartRow + Hr + (HC.Int2-1)).ToString(), Type.Missing).Merge();
                         Hr += HC.Int2;
                     }
                 }
@@ -365,6 +368,11 @@ namespace Dalratra.Classes
             }
             Exl.Visible = true;
             Pgs.Visible = false;
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = PrevCulture;
+            }
         }
 
         void SetRangeUp(Excel.Range Rng)
