@@ -323,7 +323,7 @@ namespace Dalratra.Classes
                     {
                         case Cnsts.sp_1053410:
                             Bd.Childs.Add(GetElmnt(Cr, ControlType.TextBox));
-                            break;
+                            return;
 
                         case Cnsts.ElegticTextBox:
                         case Cnsts.sp_131738:
@@ -365,7 +365,7 @@ namespace Dalratra.Classes
 
                         case Cnsts.XtraTabPage:
                             Bd.Childs.Add(GetElmnt(Cr, ControlType.SpTabControl));
-                            break;
+                            return;
                     }
                 }
                 Bd.Childs.Add(GetElmnt(Cr, Tp));
