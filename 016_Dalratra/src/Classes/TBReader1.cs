@@ -1054,9 +1054,10 @@ namespace Dalratra.Classes
                     {
                         if (ft.Length > 0) ft += ",";
                         if (vl.Length > 0) vl += ",";
-                        ft += Itm.Value1;
-                        vl += Itm.Value2;
+                        ft += "[" + SpFun.CString(Itm.Value1) + "]";
+                        vl += "'" + SpFun.CString(Itm.Value2).Replace("'", "''") + "'";
                     }
+                NoVlu = ft.Length == 0;
         break;
                 case OptionType.Number:
                    NoVlu = SpFun.NoNumber(vlu);
