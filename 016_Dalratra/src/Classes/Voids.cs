@@ -249,6 +249,7 @@ namespace Dalratra.Classes
                     // Ok is reset each pass, so a layout whose culture cannot be read counts as
                     // not Arabic.
                     Ok = false;
+                    s = "";
                     s = InputLanguage.InstalledInputLanguages[a].Culture.Name.ToUpperInvariant();
                     Ok = s.StartsWith("AR-");
 
@@ -263,7 +264,7 @@ namespace Dalratra.Classes
                     Statics.ArLangIndex = a;
                 }
                 else
-                    if (InputLanguage.InstalledInputLanguages[a].Culture.Name.ToUpper().StartsWith("EN-US"))
+                    if (s.StartsWith("EN-US"))
                 {
                     Statics.EnLangIndex = a;
                 }
@@ -302,7 +303,7 @@ namespace Dalratra.Classes
                     // The checked state is stored as a byte: 1 for checked, 0 otherwise.
                     SpFun.InsertValues(sptDataType.Srr, "From Replc And Field ",
                                        " " + ((EnterCheckBoxData)Cr).CommandKey + ", '" +
-                                       Convert.ToByte(((EnterCheckBoxData)Cr).Checked), true);
+                                       Convert.ToByte(((EnterCheckBoxData)Cr).Checked) + "'; ", true);
 
 
                 }
@@ -1127,7 +1128,7 @@ namespace Dalratra.Classes
                 }
             }
 
-            Clipboard.SetText(S);
+            if (S.Length > 0) Clipboard.SetText(S);
         }
     }
 }
