@@ -516,13 +516,12 @@ namespace Dalratra.Classes {
             
             if (Ix < 0) {
                 Ix = RelatedItems.Count;
-                // A new name is appended as a placeholder and filled below. Only a new entry gets
-                // its Vlu.Name set to ImName.
+                // A new name is appended as a placeholder and filled below.
                 RelatedItems.Add(null);
-                Vlu.Name = ImName;
             }
-            // Replacing an existing entry keeps Vlu.Name as given. Later lookups go by that name,
-            // which may differ from ImName.
+            // Both new and replaced entries get their Vlu.Name set to ImName, so later lookups by
+            // ImName find them.
+            Vlu.Name = ImName;
             RelatedItems[Ix] = Vlu;
         }
         public StringAndObjectCollection() {
@@ -541,7 +540,7 @@ namespace Dalratra.Classes {
         public string GetSaveValueForNumber(string kY) {
             object Obj = this[kY];
             if (SpFun.NoText(Obj)) return "NULL";
-            else return Convert.ToDouble(Obj).ToString();
+            else return Convert.ToDouble(Obj).ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
         public int GetInt(string kY) {
             return SpFun.CInt(this[kY]);
