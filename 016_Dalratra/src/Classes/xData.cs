@@ -150,7 +150,7 @@ namespace Dalratra.Classes
         }
         public void ReSave()
         {
-            if (!DeleteData()) return;
+            if (DeleteStatement.NoText()) return;
             DataFunctions.ExcuteThis(DeleteStatement);
             foreach (yDataRow X in Db.Rows)
             {
@@ -282,6 +282,7 @@ namespace Dalratra.Classes
                 foreach (yDataValue yVal in dbFilters)
                 {
                     if (!ColumnExist(yVal.Name)) { _stop = true; break; }
+                    if (yRow[yVal.Name] == null && yVal.Value == null) continue;
                     if (yRow[yVal.Name] == null && yVal.Value != null)
                     { _match = false; break; }
 
