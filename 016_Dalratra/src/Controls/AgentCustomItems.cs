@@ -28,6 +28,7 @@ namespace Dalratra.Controls
             Ag = SrhAg;
             Tv = eTv;
             Frm = mFrm;
+            MSide = BSide;
             if (Ag != null)
                 Ag.ValueChanged += new EventHandler(Ag_ValueChanged);
             BTp = Frm.Name;
