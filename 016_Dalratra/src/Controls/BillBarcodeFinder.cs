@@ -29,8 +29,9 @@ namespace Dalratra.Controls
             }
             else
             {
+                SqlStmnt += "Where ";
                 foreach (string S in GroupsToLoad)
-                    SqlStmnt += "Where BType Like '" + (S ?? "").Replace("'", "''") + "%' Or ";
+                    SqlStmnt += "BType Like '" + (S ?? "").Replace("'", "''") + "%' Or ";
                 SqlStmnt += " BCode='' ORDER BY BarcodeID";
             }
             TBReader Rd = SpFun.GetTBReader(SqlStmnt, DataAccessingType.Scalar);
