@@ -49,8 +49,8 @@ namespace Dalratra.Controls
 			var StSql = " update " + Frm.SaveInTable + " set " + Frm.IDField + " = " + Frm.CurrentGuide +
 						" where " + Cr.SaveInField + " = " + M +
 						" and not exists (select * from " + Frm.SaveInTable + " Wh where Wh." + Cr.SaveInField +
-						"  = " + Cr.SaveInField +
-						" and Wh." + Frm.SaveInTable + ")";
+						"  = " + Frm.SaveInTable + "." + Cr.SaveInField +
+						" and Wh." + Frm.IDField + " <> " + Frm.SaveInTable + "." + Frm.IDField + ")";
 			DataFunctions.ExcuteThis(StSql);
 		}
 	}
