@@ -54,6 +54,8 @@ namespace Dalratra.Controls
         public void AddRule(Control Cr, string Stmnt)
         {
             StringAndControl St = new StringAndControl(Stmnt, Cr);
+            if (Items == null)
+                Items = new List<StringAndControl>();
             Items.Add(St);
         }
         /// <summary>
