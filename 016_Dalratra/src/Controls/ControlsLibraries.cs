@@ -824,7 +824,7 @@ namespace Dalratra.Controls
                 if (Tv.Rows[ix].Level <= FRw.Level) break;
                 else
                 {
-                    if (Tv.Rows[ix].Type == iGRowType.AutoGroupRow)
+                    if (Tv.Rows[ix].Type == iGRowType.AutoGroupRow && Tv.Rows[ix].Level == (FRw.Level + 1))
                         tx += SetGroupCell(Tv, Tv.Rows[ix]);
                     else if (Tv.Rows[ix].Level == (FRw.Level + 1))
                         tx += 1;
@@ -1134,7 +1134,7 @@ namespace Dalratra.Controls
             {
                 string MainCndt = DataEntryMethods.FormDataCondition(Frm);
                 if(MainCndt.Length>1)
-                    Cndt = Cndt + " and " + MainCndt + ")";
+                    Cndt = Cndt + " and (" + MainCndt + ")";
                 TBReader FRd = SpFun.GetTBReader(Cndt, DataAccessingType.AccountingData);
                 if (FRd.Count > 1)
                 {
@@ -1245,9 +1245,9 @@ namespace Dalratra.Controls
             switch (Frm.SaveInTable.ToLowerInvariant())
             {
                 case "items": 
-                    return "Select top 100 " + Fld + " from " + Frm.SaveInTable + " where " + Txt; 
+                    return "Select top 100 " + Frm.GuideField + " as " + SqlComonTables.lv_DTables_LvTableName + ", " + Fld + " from " + Frm.SaveInTable + " where " + Txt; 
                     default:
-                    return "Select top 100 " + Fld + " from " + Frm.SaveInTable + " where " + Txt; 
+                    return "Select top 100 " + Frm.GuideField + " as " + SqlComonTables.lv_DTables_LvTableName + ", " + Fld + " from " + Frm.SaveInTable + " where " + Txt; 
             }
         }
         public static string GetTextListStatement(string Fld, string Txt, string Cndt, string SvTbl)
@@ -1259,10 +1259,10 @@ namespace Dalratra.Controls
                 if (!Txt.NoText()) Txt += " and ";
                 Txt = Txt + "(" + Cndt + ")";
             }
-            string Rt = "Select distinct top 30 " + Fld + " as Txt" + " from " + SvTbl;
+            string Rt = "Select distinct top 30 " + Fld + " from " + SvTbl;
             if (!Txt.NoText()) Rt = Rt + " where " + Txt;
             Rt = Rt + " order by " + Fld;
-            Rt = "Select * from (" + Rt + ") order by " + Fld;
+            Rt = "Select * from (" + Rt + ") T order by " + Fld;
             return Rt;
         }
         
