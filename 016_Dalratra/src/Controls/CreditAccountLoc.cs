@@ -462,6 +462,7 @@ namespace Dalratra.Controls
                 // Deny Name Payment
                 if (PayMethod > 2)
                 {
+                    DenyState = false;
                     double _AccountNotePaperBalance = DatabaseValues.AccountNotePaperBalance(Ac);
                     if (_OutputBill && Rd.GetDouble("LockAc") > 0)
                         DenyState = ((Nmb) + (_AccountNotePaperBalance * -1)) > Rd.GetDouble("LockAc");
