@@ -38,6 +38,7 @@ namespace Dalratra.Controls.Customize {
         {
             // Snaps back. The second change sets an equal location, so it stops there.
             if (!AllowMove) Location = Lcc;
+            base.OnLocationChanged(e);
         }
 
         public void ClearSelection() {
