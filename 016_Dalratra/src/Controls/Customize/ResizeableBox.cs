@@ -80,6 +80,8 @@ namespace Dalratra.Controls.Customize {
             get { return ((SolidBrush)RcBrsh).Color; }
             set {
                 RcBrsh = new SolidBrush(value);
+                RcPen.Color = value;
+                AngPen.Color = value;
                 Refresh();
             }
         }
