@@ -182,6 +182,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
             if (!FindNext(Txt.Text))
             {
                 MyGrd.CurCell = MyGrd.Cells[0, SrhCols[0]];
+                StartRow = 0;
                 FindNext(Txt.Text);
             }
         }
@@ -203,6 +204,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
             if (!FindPrevuis(Txt.Text))
             {
                 MyGrd.CurCell = MyGrd.Cells[MyGrd.Rows.Count - 1, SrhCols[SrhCols.Count - 1]];
+                StartRow = MyGrd.Rows.Count - 1;
                 FindPrevuis(Txt.Text);
             }
         }
