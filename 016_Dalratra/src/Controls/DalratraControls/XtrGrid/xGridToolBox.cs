@@ -235,9 +235,9 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
             }
             if (SelectedPrintRows == null) SelectedPrintRows = new List<int>();
             SelectedPrintRows.Clear();
-            // Rows from selected cells are added as they come. Rows from whole-row selection are
-            // added only if not already listed.
-            foreach (EvteRio.Windows.iGridLib.iGCell Cll in MyGrid.SelectedCells) SelectedPrintRows.Add(Cll.RowIndex);
+            // Rows from selected cells and rows from whole-row selection are added only if not
+            // already listed.
+            foreach (EvteRio.Windows.iGridLib.iGCell Cll in MyGrid.SelectedCells) if (SelectedPrintRows.IndexOf(Cll.RowIndex) < 0) SelectedPrintRows.Add(Cll.RowIndex);
             foreach (EvteRio.Windows.iGridLib.iGRow Wrs in MyGrid.SelectedRows)
             {
                 if (SelectedPrintRows.IndexOf(Wrs.Index) < 0) SelectedPrintRows.Add(Wrs.Index);
