@@ -235,9 +235,12 @@ namespace Dalratra.Controls.XtraControls.XtrPopup
         {
             get
             {
-                foreach (Control Cr in Items)
+                foreach (ToolStripItem Ti in Items)
                 {
-                    Control Zc = SpFun.FindControl(Im, Cr);
+                    ToolStripControlHost Th = Ti as ToolStripControlHost;
+                    if (Th == null || Th.Control == null)
+                        continue;
+                    Control Zc = SpFun.FindControl(Im, Th.Control);
                     if (Zc != null)
                         return Zc;
                 }
