@@ -130,7 +130,7 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
                 {
                     string FormName = FindForm().Name;
 
-                    string Btns = SpFun.GetString("SELECT ICN FORM_ICON WHERE (ENV = "+SqlSafe(FormName)+" AND ICN LIKE '%"+SqlSafe(_saveValue)+"%')", DataAccessingType.Settings);
+                    string Btns = SpFun.GetString("SELECT ICN FROM FORM_ICON WHERE (ENV = '"+SqlSafe(FormName)+"' AND ICN LIKE '%"+SqlSafe(_saveValue)+"%')", DataAccessingType.Settings);
                     string[] Sizes = Btns.Split(new char[]{ ';' });
 
                     // Needs at least two fields, read as width;height; "120;80" gives 120 x 80.
@@ -139,7 +139,7 @@ namespace Dalratra.Controls.XtraControls.XtrRibbon
                         DefaultButtonSize = new Size((int)EnCoding.Val(Sizes[0]), (int)EnCoding.Val(Sizes[1]));
                     }
 
-                    string[] BtFont = SpFun.GetString("SELECT ICN FORM_ICON WHERE (ENV = " + SqlSafe(FormName) + " AND ICN LIKE '%" + SqlSafe(_saveValue) + "%')", DataAccessingType.Settings).Split(new char[] { ';' });
+                    string[] BtFont = SpFun.GetString("SELECT ICN FROM FORM_ICON WHERE (ENV = '" + SqlSafe(FormName) + "' AND ICN LIKE '%" + SqlSafe(_saveValue) + "%')", DataAccessingType.Settings).Split(new char[] { ';' });
                     // Needs four fields, read as name;size;bold;italic; "Tahoma;9;1;0" gives 9 pt
                     // bold Tahoma.
                     if (BtFont.Length > 3)
