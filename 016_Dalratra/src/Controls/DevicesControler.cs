@@ -185,7 +185,7 @@ namespace Dalratra.Controls
             foreach (TowStringsValue TSV in Frm.KeysToSave.Items)
             {
                 if (TSV.Value2.Length > 0)
-                    EWh += "[" + TSV.Value1 + "]='" + TSV.Value2.Replace("'", "''") + "'\t";
+                    EWh += " AND [" + TSV.Value1 + "]='" + TSV.Value2.Replace("'", "''") + "'";
             }
             Frst = false;
             if(SpFun.GetNumber("Select Count(" + Fld2 + ") from " + MyTable) < 1)
