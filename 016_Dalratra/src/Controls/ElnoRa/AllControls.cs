@@ -231,10 +231,10 @@ namespace Dalratra.Controls.ElnoRa
         {
             if (InChange || !ReadOnly || this.Name != e.Node.Name || _forceValue == SpBoolean.NotSet) return;
             if (Checked == (_forceValue == SpBoolean.True)) return;
-            Checked = (_forceValue == SpBoolean.True);
-            InChange = false;
-            e.Cancel = true;
             InChange = true;
+            Checked = (_forceValue == SpBoolean.True);
+            e.Cancel = true;
+            InChange = false;
         }
 
         private void TreeView_AfterCheck(object sender, TreeViewEventArgs e)
@@ -339,6 +339,7 @@ namespace Dalratra.Controls.ElnoRa
         {
             foreach (System.Windows.Forms.Control c in this.Controls) c.PrepareForLanguage(this);
             CmbFun.Editable = false;
+            ReLoadFunctions();
         }
         public string FormName
         {
