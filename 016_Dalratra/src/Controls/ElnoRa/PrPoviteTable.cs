@@ -147,6 +147,7 @@ namespace Dalratra.Controls.ElnoRa
             CmbCol.LabelAreaWidthTemplate = CmbVal.LabelAreaWidthTemplate;
             CmbCol.ValueType = CmbVal.ValueType = XtrComboValueType.Key;
             Tv.PrepareMe();
+            AddValueTypes();
             if (RightToLeft == RightToLeft.Yes)
                 RunCommand(1);
             Trm_1 = ProgramLanguage.Term("Sum");
@@ -216,6 +217,14 @@ namespace Dalratra.Controls.ElnoRa
             cuCmd = CmdID;
             nTmr.Start();
         }
+        private void AddValueTypes()
+        {
+            if (CmbVTp.Items.Count > 0)
+                return;
+            foreach (StringAndInt it in new StringAndInt[]
+            { new StringAndInt("Sum",1), new StringAndInt("Count",2), new StringAndInt("Max",3), new StringAndInt("Min",4) })
+                CmbVTp.AddChoice("VTp_" + it.Value.CString(), it.Txt, CmbVTp.Items.Count < 1);
+        }
         private void NTmr_Tick(object sender, EventArgs e)
         {
             nTmr.Stop();
@@ -228,14 +237,12 @@ namespace Dalratra.Controls.ElnoRa
                         _cmb.Refresh();
                         _cmb.SelectedIndexChanged += new EventHandler(Cm_SelectedIndexChanged);
                     }
-                    // Command 1 chains into command 2, so the aggregate choices are added after
-                    // the combos are refreshed. Both run only when RightToLeft is Yes.
+                    // Command 1 chains into command 2, which adds the aggregate choices only if
+                    // they are not already there. Both run only when RightToLeft is Yes.
                     RunCommand(2);
                     break;
                 case 2:
-                    foreach (StringAndInt it in new StringAndInt[]
-                    { new StringAndInt("Sum",1), new StringAndInt("Count",2), new StringAndInt("Max",3), new StringAndInt("Min",4) })
-                        CmbVTp.AddChoice("VTp_" + it.Value.CString(), it.Txt, CmbVTp.Items.Count < 1);
+                    AddValueTypes();
                     break;
             }
         }
@@ -463,7 +470,7 @@ namespace Dalratra.Controls.ElnoRa
                 case 3:
                     if (Pw != null || Tw != null)
                     {
-                        if (vSet || Pw == null || Pw.CNumber() < Tw.CNumber())
+                        if (Tw != null && (vSet || Pw == null || Pw.CNumber() < Tw.CNumber()))
                             vle = Tw;
                         else
                             vle = Pw;
@@ -473,7 +480,7 @@ namespace Dalratra.Controls.ElnoRa
                 case 4:
                     if (Pw != null || Tw != null)
                     {
-                        if (Pw == null || Pw.CNumber() > Tw.CNumber())
+                        if (Tw != null && (Pw == null || Pw.CNumber() > Tw.CNumber()))
                             vle = Tw;
                         else
                             vle = Pw;
