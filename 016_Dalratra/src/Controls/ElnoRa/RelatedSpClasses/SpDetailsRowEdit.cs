@@ -97,6 +97,9 @@ namespace Dalratra.Controls.ElnoRa.RelatedSpClasses {
                         }
 
                         break;
+                    default:
+                        Rt[cl.Name] = value;
+                        break;
                 }
 
                 SetValue(cl.Name, Rt[cl.Name], cl);
@@ -125,7 +128,8 @@ namespace Dalratra.Controls.ElnoRa.RelatedSpClasses {
                             + " as varchar(5000)) as '0', " +
                             Fw.Properties.GetString("CardKeyCol") + ", " + Fw.Properties.GetString("CardSortCol") +
                             " from " +
-                            SpFun.CString(Vlu),
+                            DatabaseValues.GetCardSourceTable(Fw.SearchFor) +
+                            " where floot=" + SpFun.CString(Vlu),
                             DataAccessingType.ActiveChain);
                         if (db.Read()) {
                             Cll.AuxValue = Vlu;
