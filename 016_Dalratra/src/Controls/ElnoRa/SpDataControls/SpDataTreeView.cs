@@ -348,7 +348,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls
             Qr0 += " ORDER BY ID";
 
             Classes.TBReader RD = Classes.SpFun.GetTBReader(Qr0, DataAccessingType.DataBaseAccessing);
-            Classes.TBReader PrRD = Classes.SpFun.GetTBReader("SELECT * FROM " + svTbl + " WHERE " + mnField + "='" + SqlText(MainGD) + "' AND " + _recordTypeField + "=6 " , DataAccessingType.DataBaseAccessing);
+            Classes.TBReader PrRD = Classes.SpFun.GetTBReader("SELECT * FROM " + svTbl + " WHERE " + mnField + "='" + SqlText(MainGD) + "' AND " + _recordTypeField + "=2 " , DataAccessingType.DataBaseAccessing);
             LoadTreeNodes(RD, PrRD, RD.GetTable(_parentIDField + " IS NULL OR " + _parentIDField + "=0"), Nodes);
         }
 
@@ -448,7 +448,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls
         public bool RecordIDIsGuide
         {
             get { return _recordisGuide; }
-            set { _recordisGuide = false; }
+            set { _recordisGuide = value; }
         }
         [System.ComponentModel.Category("SpData")]
         public string PropertyTextField
@@ -490,7 +490,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls
             string ss1 = MainField, ss2 = "'" + SqlText(MainGD) + "'";
             if (_recordisGuide)
             {
-                ss1 += "," + _parentIDField;
+                ss1 += "," + _recordIDField;
 
                 // A node without a Name gets a new GUID and keeps it, so later saves write the
                 // same value.
@@ -528,18 +528,18 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls
 
             // The Checked column is only written for ticked nodes. Unticked rows get the column's
             // default.
-            if (Nd.Checked)
+            if (Nd.Checked && !Dalratra.Classes.SpFun.NoText(_checkedField))
             {
                 ss1 += "," + _checkedField;
                 ss2 += ",'true'";
             }
 
-            Classes.SpFun.InsertValues(123, ss1, ss2);
+            Classes.SpFun.InsertValues(svTbl, ss1, ss2);
 
 
             // The children and properties of this node use ThisID as their parent, so it must be
             // read after this node's insert and before they are saved.
-            int ThisID = (int)Classes.SpFun.GetNumber("SELECT TOP 1 ID FROM " + svTbl + " WHERE " + mnField + "='" + SqlText(MainGD) + "'", DataAccessingType.DataBaseAccessing);
+            int ThisID = (int)Classes.SpFun.GetNumber("SELECT TOP 1 ID FROM " + svTbl + " WHERE " + mnField + "='" + SqlText(MainGD) + "' ORDER BY ID DESC", DataAccessingType.DataBaseAccessing);
             if (Nd.Tag is Classes.StringAndObjectCollection)
                 SaveNodeProperties(ThisID, MainGD, (Classes.StringAndObjectCollection)Nd.Tag);
 
@@ -563,7 +563,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls
                     ss2 += "," + Classes.SpFun.ValueToSQLText(Dr[Cl]);
                 }
 
-                Classes.SpFun.InsertValues(123, ss1, ss2, true);
+                Classes.SpFun.InsertValues(svTbl, ss1, ss2, true);
             }
         }
 
@@ -599,7 +599,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls
                             ss2 += ",'" + Dalratra.Classes.SpFun.CString(FC.Value).Replace("'", "''") + "'";
                             break;
                     }
-                    Classes.SpFun.InsertValues(123, ss1, ss2, true);
+                    Classes.SpFun.InsertValues(svTbl, ss1, ss2, true);
 
                     if (TBVL is Classes.yDataTable)
                     {
