@@ -402,7 +402,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls {
                     var MainTable = SpFun.GetTable("Select " + _retFlds + " from " + _srhsource + " where " + _idField + "='" + _mKey.Replace("'", "''") + "'",
                             DataAccessingType.DesktopDataOrOnlyOnlineOverDesktop);
 
-                    if (MainTable == null) return;
+                    if (MainTable == null) { InChange = false; return; }
                     if (MainTable.Rows.Count > 0) {
                         if (AllowShowValue()) {
                             // Every returned column is joined with " - ". For example, columns
@@ -430,8 +430,8 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls {
                 // ValueChanged.
                 if (SetEvents)
                     f_ValueChanged(this, null!);
-                InChange = false;
             }
+            InChange = false;
         }
 
         public void ClearValue() {
