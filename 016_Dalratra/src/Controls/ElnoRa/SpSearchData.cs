@@ -98,7 +98,8 @@ namespace Dalratra.Controls.ElnoRa
         string _vlu;
         public void SetValue(string Vlu)
         {
-            if (_idField.Length < 0) return;
+            if (ExFields == null && ProgramProperties.ProgramLoaded && _tp != ICardType.None) SetSearchConsts();
+            if (_idField.Length < 1 || ExFields == null) return;
             _vlu = Vlu;
 
             // An empty value shows the "E" term with no extra lines, and ValueChanged is still
