@@ -43,6 +43,7 @@ namespace Dalratra.Controls.ElnoRa
             _lstTexts = Values;
 
             Text = Txt;
+            Refresh();
         }
         void PrintTexts(System.Drawing.Graphics n)
         {
