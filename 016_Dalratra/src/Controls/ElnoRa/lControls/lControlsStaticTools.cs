@@ -110,7 +110,7 @@ namespace Dalratra.Controls.ElnoRa.lControls
                                     case 1:
                                         CT = new lxGrid();
                                         CT.Height = 300;
-                                        ((lxGrid)CT).DataStatement = CurUserData.GetDataString("DesignedDesktop" + GT + "SCommand", "EXEC PrcGetData ");
+                                        ((lxGrid)CT).DataStatement = CurUserData.GetDataString("DesignedDesktop" + GT + "SComand", "EXEC PrcGetData ");
                                         foreach (DataRow HD in CurUserData.GetTable("DesignedDesktop" + CurUserData.GetDataString("DesignedDesktop" + GT + "SGetComand", "DesignedDesktopID")).Rows)
                                         {
                                             ((lxGrid)CT).Cols.Add(HD["DesignedDesktopGColCaption"].CString(), HD["DesignedDesktopGColName"].CString(), 200);
@@ -173,7 +173,7 @@ namespace Dalratra.Controls.ElnoRa.lControls
             {
                 string CrTitle = DatabaseStaticTools.LoadedMessage[0].Value1 + "_" + DatabaseStaticTools.LoadedMessage[0].Value2;
                 lChatMessageBox CrMessage = ChatBox.AddMessage(DatabaseStaticTools.LoadedMessage[0].Value2, DatabaseStaticTools.LoadedMessage[0].Value7.IsEqualString(Statics.CurrentUser) ? 1 : 2, DatabaseStaticTools.LoadedMessage[0].Value1, DatabaseStaticTools.LoadedMessage[0].Value3);
-                if (DatabaseStaticTools.LoadedMessage.Count == 0) return;
+                if (DatabaseStaticTools.LoadedMessage.Count == 0) { InTrmWork = false; return; }
                 CrMessage.Name = DatabaseStaticTools.LoadedMessage[0].Value4;
                 if (MsgButtons != null)
                 {
@@ -317,7 +317,7 @@ namespace Dalratra.Controls.ElnoRa.lControls
                             switch ((int)EnCoding.Val(ThSt.Value1))
                             {
                                 case 1://Close
-                                    SndFrm.Close();
+                                    if (SndFrm is lFormNotification) SndFrm.Close();
                                     break;
                                 case 2://Play
                                     if (ThSt.Value2.NoText()) Voids.PlaySound();
