@@ -18,6 +18,7 @@ namespace Dalratra.Controls.ElnoRa
             {
                 // Each read creates a new Graphics for the control. Anything drawn with it is not
                 // kept, and the next OnPaint draws over it.
+                if (g != null) g.Dispose();
                 g = CreateGraphics();
                 return g;
             }
