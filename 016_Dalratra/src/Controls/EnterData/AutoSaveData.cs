@@ -146,6 +146,7 @@ namespace Dalratra.Controls.EnterData
       if (ChangeArgs.Cancel)
       {
         this.ShowError(StringMan.mystr(213560), Rw);
+        return;
       }
       string SaveData = this.SaveRowStatement(Rw);
       DataFunctions.ExcuteThis(SaveData);
@@ -215,7 +216,11 @@ namespace Dalratra.Controls.EnterData
           if (RowIsOKWithData(x)) this.AutoSaveRow(x);
         }
       }
-      catch { }
+      catch (Exception ex)
+      {
+        MessageBox.Show(ex.Message);
+        return;
+      }
 
       DeletedRows.Clear();
       ErrorRows.Clear();
