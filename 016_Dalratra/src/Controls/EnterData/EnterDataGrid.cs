@@ -166,12 +166,16 @@ namespace Dalratra.Controls.EnterData
                             case ColType.Text:
                                 if (ItmCl.Needed)
                                 {
+                                    bool HasText = false;
                                     for (int i = 0; i < base.Rows.Count; i++)
                                     {
                                         if (SpFun.NoText(Cln.Cells[i].Value) == false)
-                                            return true;
+                                        {
+                                            HasText = true;
+                                            break;
+                                        }
                                     }
-                                    return false;
+                                    if (!HasText) return false;
                                 }
                                 break;
                         }
@@ -372,7 +376,7 @@ namespace Dalratra.Controls.EnterData
 
             if (Clmn.Parameters.Length > 0)
             {
-                Stmet = "SELECT *FROM (" + Stmet + "(";
+                Stmet = "(SELECT *FROM " + Stmet + "(";
                 // Add Parameters
                 if (Clmn.CalcParameters.Length > 0)
                     Parmts = Clmn.CalcParameters.Split(new char[] { ',' });
@@ -388,7 +392,7 @@ namespace Dalratra.Controls.EnterData
                         Stmet += "'" + SqlText(this[Parmts[i], Icl.RowIndex]) + "'";
                     }
                 }
-                Stmet += ")";
+                Stmet += ")) AS T";
             }
 
             string Con = "";
@@ -987,7 +991,7 @@ namespace Dalratra.Controls.EnterData
                         if (fld == this.CurCell.ColKey)
                         {
                             if (xi < _sortedCols.Length - 1)
-                                clWill = this.Cols[_sortedCols[xi + 1]].Index;
+                                clWill = this.Cols[_sortedCols[xi + 1].Split(new char[] { '&' })[0]].Index;
                             else if (rwIndex < this.Rows.Count - 1)
                                 rwIndex = rwIndex + 1;
                             Fined = true;
@@ -1431,14 +1435,14 @@ namespace Dalratra.Controls.EnterData
                                 for (int xi = 0; xi < RFlds.Length; xi++)
                                 {
                                     if (xi > 0) Flds = Flds + ",";
-                                    Flds = Flds + "(SELECT * FROM (" + TBk + "(";
+                                    Flds = Flds + "(SELECT " + RFlds[xi] + " FROM " + TBk + "(";
                                     string[] Parms = NColInf.Parameters.Split(new char[] { ',' });
                                     for (int XI = 0; XI < Parms.Length; XI++)
                                     {
                                         if (XI > 0) Flds = Flds + ",";
                                         if (_loadFrom.Length > 0) Flds = Flds + _loadFrom + "." + Parms[XI]; else Flds = Flds + Parms[XI];
                                     }
-                                    Flds = Flds + " AS " + GCl.Key + RFlds[xi];
+                                    Flds = Flds + ")) AS " + GCl.Key + RFlds[xi];
                                 }
 
                             }
@@ -1461,7 +1465,7 @@ namespace Dalratra.Controls.EnterData
                         case ColType.NumberViewOnly:
                             if (NColInf.Parameters.Length > 0)
                             {
-                                Flds = Flds + "(SELECT * FROM (" + NColInf.ViewStatement + "(";
+                                Flds = Flds + "(SELECT * FROM " + NColInf.ViewStatement + "(";
 
                                 string[] Parms = NColInf.Parameters.Split(new char[] { ',' });
                                 for (int i3 = 0; i3 < Parms.Length; i3++)
@@ -1469,7 +1473,7 @@ namespace Dalratra.Controls.EnterData
                                     if (i3 > 0) Flds = Flds + ",";
                                     Flds = Flds + _loadFrom + "." + Parms[i3];
                                 }
-                                Flds = Flds + " AS " + GCl.Key;
+                                Flds = Flds + ")) AS " + GCl.Key;
                             }
                             else
                             {
@@ -1823,11 +1827,11 @@ namespace Dalratra.Controls.EnterData
                             if (ClInfo.CalculateString.Length > 0)
                             {
                                 string Stm = "SELECT * FROM (SELECT *FROM " + ClInfo.SearchSource;
-                                if (ClInfo.CalcParameters.Length > -1)
+                                if (ClInfo.CalcParameters.Length > 0)
                                 {
-                                    Stm += " WHERE " + SpFun.CString(this[ClInfo.CalcParameters, RwIndex]) + ")";
+                                    Stm += " WHERE " + SpFun.CString(this[ClInfo.CalcParameters, RwIndex]);
                                 }
-                                Stm += " AS T WHERE " + ClInfo.IDField + "='" + SqlText(value) + "'";
+                                Stm += ") AS T WHERE " + ClInfo.IDField + "='" + SqlText(value) + "'";
                                 Dt = SpFun.GetTable(Stm, DataAccessingType.DataTable);
 
                             }
@@ -2014,7 +2018,7 @@ namespace Dalratra.Controls.EnterData
             {
                 if (CalcStatement.Length > 0)
                 {
-                    if (Cols.KeyExists(CalcStatement))
+                    if (Cols.KeyExists(CalcStatement.Trim()))
                         return EnCoding.Val(this[CalcStatement.Trim(), Dr]);
                     else
                         return EnCoding.Val(CalcStatement);
