@@ -81,8 +81,9 @@ namespace Dalratra.Controls.EnterData {
             }
             set {
                 // Ignores SaveLoadTime, so a fractional value keeps its time. FromOADate throws
-                // outside its range, and 0 sets the OLE base date rather than clearing the field.
-                Value = DateTime.FromOADate(value);
+                // outside its range; 0 clears a field that allows an empty date.
+                if (value == 0 && AllowEmptyDate) Value = null;
+                else Value = DateTime.FromOADate(value);
             }
         }
         internal string wrd;
