@@ -176,7 +176,7 @@ namespace Dalratra.Controls.EnterData
                     if (!ProgramProperties.ProgramLoaded) return;
                     // Btn_Click is detached here, so the button no longer runs the browse or
                     // default-location logic.
-                    TmpBt.Click -= Btn_Click;
+                    if (TmpBt != null) TmpBt.Click -= Btn_Click;
                     FileTools.PrepareForFile(this, Dg, (Control)SpFun.IsNull(Btn, TmpBt));
                     
                 }
@@ -439,11 +439,8 @@ namespace Dalratra.Controls.EnterData
                     var buffer = new byte[fileStream.Length];
                     fileStream.Read(buffer, 0, (int) fileStream.Length);
 
-                    using (var ms = new MemoryStream(buffer))
-                    {
-
-                        Image = Image.FromStream(ms);
-                    }
+                    var ms = new MemoryStream(buffer);
+                    Image = Image.FromStream(ms);
                 }
             }
             else
@@ -612,7 +609,7 @@ namespace Dalratra.Controls.EnterData
             if (OnClickDownload && Image!=null)
             {
                 DataForm oFrm = (DataForm)FindForm();
-                Image = SpFun.GetImage("SELECT '" + SaveInField + "' FROM " + oFrm.SaveInTable + " WHERE " + oFrm.GuideField
+                Image = SpFun.GetImage("SELECT " + SaveInField + " FROM " + oFrm.SaveInTable + " WHERE " + oFrm.GuideField
                                        + " = '" + (oFrm.CurrentGuide ?? "").Replace("'", "''") + "'");
                 OnClickDownload = false;
             }
@@ -637,7 +634,7 @@ namespace Dalratra.Controls.EnterData
             }
             else if (SaveInField.Length > 0)
             {
-                if (_imgLoc.Length > 3) ResetPicture(Ord.GetString(_imgLoc + SaveInField + DefExtn));
+                if (_imgLoc.Length > 3) ResetPicture(_imgLoc + Ord.GetString(SaveInField) + DefExtn);
                 else
                 {
                     // An integer field is a presence flag. A positive value shows a placeholder
