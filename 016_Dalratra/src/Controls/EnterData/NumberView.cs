@@ -133,7 +133,10 @@ namespace Dalratra.Controls.EnterData
                     this.Text = this._mNumber.ToString(DatabaseProperties.RateFormat);
                     break;
                 default:
-                    this.Text = this._mNumber.ToString(this._numberFormat);
+                    if (this._numberFormat != null && this._numberFormat.IndexOf("{") > -1)
+                        this.Text = string.Format(this._numberFormat, this._mNumber);
+                    else
+                        this.Text = this._mNumber.ToString(this._numberFormat);
                     break ;
             }
         }
