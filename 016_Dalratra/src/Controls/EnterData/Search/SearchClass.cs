@@ -72,7 +72,7 @@ namespace Dalratra.Controls.EnterData.Search
     public string SearchThis(string Tx, CancelEventHandler Fc)
     {
       Cnl = Fc;
-      return SearchThis(Tx, false);
+      return SearchThis(Tx, false, Fc);
     }
     /// <summary>
     /// جست و جوی موجودیت در صورت وجود
@@ -225,8 +225,8 @@ namespace Dalratra.Controls.EnterData.Search
         }
       }
       if (ReturnData.Length > 2)
-        ReturnData = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(19986) + ReturnData;
-      return ReturnData;
+        ReturnData = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(19986) + "(" + ReturnData + ")";
+      return SecStmnt(ReturnData);
     }
 
     /// <summary>
