@@ -66,6 +66,8 @@ namespace Dalratra.Controls.EnterData.ViewData
             _g = null;
             InitializeComponent();
             BtSave.Image = ProgramResource.BtSave;
+            SelectedColor = Color.Black;
+            Lnw.TextChanged += Lnw_TextChanged;
             Pic.Image = Img;
         }
 
@@ -204,6 +206,7 @@ namespace Dalratra.Controls.EnterData.ViewData
         {
             Image Img = Pic.Image;
             Img.RotateFlip(RotateFlipType.Rotate270FlipNone);
+            _g = null;
             Pic.Image = Img;
         }
 
@@ -211,6 +214,7 @@ namespace Dalratra.Controls.EnterData.ViewData
         {
             Image Img = Pic.Image;
             Img.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            _g = null;
             Pic.Image = Img;
         }
 
