@@ -84,14 +84,15 @@ namespace Dalratra.Controls.EnterData.ViewData.Tree
         /// </summary>
         void SetCheckedValue(List<TreeNode> Lst, TreeNode LcNd)
         {
-            LcNd.Checked = false;
+            bool Chk = false;
             foreach (TreeNode Nd in Lst)
             {
                 if (Nd.Name == LcNd.Name)
                 {
-                    LcNd.Checked = true;
+                    Chk = true;
                 }
             }
+            LcNd.Checked = Chk;
             foreach (TreeNode Nd in LcNd.Nodes)
             {
                 SetCheckedValue(Lst, Nd);
