@@ -172,7 +172,10 @@ namespace Dalratra.Controls.EnterData.ViewData
                 if(!ProgramProperties.ProgramLoaded)
                     return;
 
+                var wasLoaded = Loaded;
+                Loaded = false;
                 Text = "";
+                SelectedItems.Clear();
                 if(value != null)
                 {
                     foreach(var row in value)
@@ -200,6 +203,7 @@ namespace Dalratra.Controls.EnterData.ViewData
                             Text += SpFun.GetString("select " + mFrm + " from " + MyView.MyView.TableName + " where " + MyView.MyView.MainField + "=" + row+" ", DataAccessingType.Online);
                     }
                 }
+                Loaded = wasLoaded;
             }
         }
 
@@ -522,7 +526,7 @@ namespace Dalratra.Controls.EnterData.ViewData
                 return MnCr.Left + Left;
             }
             // Left-to-right: form Left + container Left + box Left + 10.
-            return FindForm().Left + MnCr.Left + Left + 10;
+            return FindForm().Left + (MnCr is Form ? 0 : MnCr.Left) + Left + 10;
         }
 
         /// <summary>
