@@ -169,7 +169,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 // state.
                 if (Tv.Rows[i].TreeButton == iGTreeButtonState.Visible)
                 {
-                    if (Tv.Rows[i].Level > Lvl) Tv.Rows[i].Expanded = false;
+                    if (Tv.Rows[i].Level >= Lvl) Tv.Rows[i].Expanded = false;
                     else Tv.Rows[i].Expanded = true;
                 }
             }
@@ -790,7 +790,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 if (myGr.CurCell.ReadOnly != iGBool.True && myGr.Rows[myGr.CurCell.RowIndex].CellStyle.ReadOnly != iGBool.True)
                                 {
                                     myGr[myGr.CurCell.ColIndex, myGr.CurCell.RowIndex] = null;
-                                    XtrColInformations CoInfo = (XtrColInformations)myGr.CurCell.Col.Tag;
+                                    XtrColInformations CoInfo = myGr.CurCell.Col.Tag is XtrColInformations ? (XtrColInformations)myGr.CurCell.Col.Tag : new XtrColInformations();
                                     if (!SpFun.NoText(CoInfo.RecalcCols))
                                     {
                                         // For a single cell, the comma-separated keys in
