@@ -291,7 +291,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             {
                 string Q = SpFun.IsEmpty(Tef.StringParametr8, Tef.StringParametr1);
                 if (!SpFun.NoText(ExCndt))
-                    ExCndt = " and " + ExCndt + ")";
+                    ExCndt = " and (" + ExCndt + ")";
                 if (SpFun.NoText(Q))
                     Q = DatabaseValues.DefaultSearchSource(Tef.CardType);
                 string S = DatabaseValues.QuickFindFields(Tef.CardType);
