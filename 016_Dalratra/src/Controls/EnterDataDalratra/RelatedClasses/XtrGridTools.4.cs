@@ -39,12 +39,12 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                     if (serialsDetail.ExpiryDate != null)
                     {
                         FieldNames += ",ExpireDate";
-                        FalueNames = FalueNames + ",'" + SpFun.GetDateValue(serialsDetail.ExpiryDate.Value);
+                        FalueNames = FalueNames + ",'" + SpFun.GetDateValue(serialsDetail.ExpiryDate.Value) + "'";
                     }
                     if (serialsDetail.EstablishDate != null)
                     {
                         FieldNames += ",EstablishDate";
-                        FalueNames = FalueNames + ",'" + SpFun.GetDateValue(serialsDetail.EstablishDate.Value);
+                        FalueNames = FalueNames + ",'" + SpFun.GetDateValue(serialsDetail.EstablishDate.Value) + "'";
                     }
                     if (!SpFun.NoText(serialsDetail.Notes))
                     {
@@ -277,7 +277,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 String iStrID = "StoreNotFilled";
                 string iStrIDx = ControlsLibraries.GetValueFromForm(EGDetails, iStrID);
                 double _todate = 0;
-                if (EGDetails.MyForm is DataForm)
+                if (EGDetails.MyForm is DataForm && ((DataForm)EGDetails.MyForm).DataDateControl != null)
                     _todate = ((DataForm)EGDetails.MyForm).DataDateControl.DateValue;
                 if (EGDetails.CurCell != null)
                     SelectDate(((XtrEnterDataGrid)sender).CurCell.RowIndex, (XtrEnterDataGrid)sender, true, true, iStrIDx, _todate , GetOption(EGDetails, 1));
