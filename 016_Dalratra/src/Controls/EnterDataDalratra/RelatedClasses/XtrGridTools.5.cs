@@ -40,9 +40,9 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 {
                     #region New Row is not empty.
 
+                    Tv.Rows.Add().Sortable = false;
                     if (Tv.ShowNumbers)
                     {
-                        Tv.Rows.Add().Sortable = false;
                         if (Tv.ShowNumbers) Tv.Cols[0].Cells[Tv.Rows.Count - 1].BackColor = ProgramProperties.StyleFormColor;
                         Tv.Cells[Tv.Rows.Count - 1, 0].Value = STR.New_Row;
 
@@ -163,7 +163,8 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         {
             IntAndInt Ret;
             Ret.IntKey = Tv.ShowNumbers ? 1 : 0;
-            int Fi = Tv.Cols[CurColIndex(Tv)].Order;
+            int Ci = CurColIndex(Tv);
+            int Fi = Ci < 0 ? -1 : Tv.Cols[Ci].Order;
 
             // The target lies before the first data column, so the move wraps to the next row, or
             // to row 0 from the last row. IntKey is a display order and IntValue a row index.
@@ -270,7 +271,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         /// </summary>
         public static bool IsLastCol(xGrid Tv,int OrdFd)
         {
-            while (OrdFd < Tv.Cols.Count - 2)
+            while (OrdFd < Tv.Cols.Count - 1)
             {
                 OrdFd++;
                 if (Tv.Cols.FromOrder(OrdFd).Visible) return false;
@@ -654,7 +655,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                     XtrGridTools.SetComboCellValue(Tv, Fw, Rw, XtrGridTools.ReadComboCell(Tv, Rw, Fw));
                     break;
                 case XtrColType.Text:
-                    Tv.Cells[Rw, Fw].AuxValue = SpFun.IsNull(Tv.Cells[Rw, Fw].AuxValue, Tv.Cells[Rw, Fw].Value);
+                    Tv.Cells[Rw, Fw].AuxValue = Tv.Cells[Rw, Fw].Value;
                     break;
             }
         }
