@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 using EvteRio.Windows.iGridLib;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
@@ -513,10 +514,8 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                             // formula column can be inlined.
                             case XtrColType.NumberView:
                                 string TempValue = TempSt.StringParametr1;
-                                TempValue = Cr.SaveinTable + "." + TempValue.Replace(" (^", " (^" + Cr.SaveinTable + "."
-                                        ).Replace(" ^", " ^" + Cr.SaveinTable + "."
-                                        ).Replace("^", "^" + Cr.SaveinTable + "."
-                                        ).Replace(" (", " (" + Cr.SaveinTable + ".");
+                                TempValue = Cr.SaveinTable + "." + Regex.Replace(TempValue, @"\^| \((?!\^)",
+                                        m => m.Value + Cr.SaveinTable + ".");
                                 fst = Scrpt.Substring(0, si) + "(" + TempValue + ")" + Scrpt.Substring(ei + 1);
                                 // Marks the token as already rewritten, so the plain table prefix
                                 // below is not also applied.
