@@ -57,8 +57,10 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedDataControls
         }
         private void GridExporter_Shown(object sender, EventArgs e)
         {
-            // Later values and number formats are passed to Excel under en-US. The change stays on
-            // the UI thread after this form closes.
+            // Later values and number formats are passed to Excel under en-US. The UI thread gets
+            // its culture back when this form closes.
+            System.Globalization.CultureInfo PrevCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            FormClosed += (s, a) => System.Threading.Thread.CurrentThread.CurrentCulture = PrevCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
             TvCols = LoadCols();
             // One Excel instance is shared through FastExport.Excl and reused by later exports.
@@ -108,6 +110,12 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedDataControls
             else
             {
                 if (Tmr.Interval > 1) Tmr.Interval--;
+                if (ExportedRows.Count == 0)
+                {
+                    Tmr.Enabled = false;
+                    Close();
+                    return;
+                }
                 InSet = true;
                 if (Gx > 0)
                 {
@@ -115,7 +123,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedDataControls
                     {
                         // When the level drops, the groups opened at this depth or deeper end on
                         // the previous sheet row.
-                        if (ExportedRows[Gx].Level < Tv.Rows[Gx - 1].Level)
+                        if (ExportedRows[Gx].Level < ExportedRows[Gx - 1].Level)
                         {
                             RemoveAfterLevel(ExportedRows[Gx].Level, Rw, Shk);
                         }
@@ -208,7 +216,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedDataControls
         {
             for (int Lv = GroupCols.Count - 1; Lv > -1; Lv--)
             {
-                if (Tv.Rows[GroupCols[Lv].IntKey].Level >= Lvl)
+                if (ExportedRows[GroupCols[Lv].IntKey].Level >= Lvl)
                 {
 
                     Shk.get_Range(GroupCols[Lv].IntValue + ":" + GroupCols[Lv].IntValue, (Rw - 1) + ":" + (Rw - 1)).Group();
