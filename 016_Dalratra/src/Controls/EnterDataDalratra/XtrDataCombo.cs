@@ -979,8 +979,10 @@ namespace Dalratra.Controls.EnterDataXtra
                             if (Ord is DataRowView)
                             {
                                 if (((XtrComboboxItem)Items[i1]).Value.IsEqualString(((DataRowView)Ord)[_svFld]))
+                                {
                                     this.SelectedItem = Items[i1];
-                                break;
+                                    break;
+                                }
                             }
                             else if (((XtrComboboxItem)Items[i1]).Value.IsEqualString(Ord))
                             {
