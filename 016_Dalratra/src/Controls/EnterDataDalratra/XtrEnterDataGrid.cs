@@ -1065,7 +1065,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
                     St1 += this.SaveinTable + "." + s.Value1 + "='" + (s.Value2 ?? "").Replace("'", "''") + "'";
                 }
                 if (St1.Length > 0)
-                    ExtraOnShowStatement = "Select * From " + St1 + "";
+                    ExtraOnShowStatement = St1;
             }
         }
         /// <summary>
@@ -1096,7 +1096,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
         }
         public iGCol AddNumberView(string ColKey, string ColText, int Wdth, string CalcStatement, string RecalcFields, string ColFormat, string OrNeaderKey, XtrDataNumber CrEmptyValue, bool ForceRecalc)
         {
-            return AddNumberView(ColKey, ColText, Wdth, CalcStatement, RecalcFields, ColFormat, OrNeaderKey, null, ForceRecalc, false);
+            return AddNumberView(ColKey, ColText, Wdth, CalcStatement, RecalcFields, ColFormat, OrNeaderKey, CrEmptyValue, ForceRecalc, false);
         }
         public iGCol AddNumberView(string ColKey, string ColText, int Wdth, string CalcStatement, string RecalcFields, string ColFormat, string OrNeaderKey, XtrDataNumber CrEmptyValue, bool ForceRecalc, bool AllowNegative)
         {
@@ -1156,7 +1156,7 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
         }
         public iGCol AddSearchColumn(string ColKey, string Txt, bool _IsNeeded, Classes.ICardType CardTp, int Wdth, string RecalcCols, System.Windows.Forms.Control DefaultValueControl, string NameInShowStatement, string SearchSource)
         {
-            return AddSearchColumn(ColKey, Txt, _IsNeeded, CardTp, Wdth, RecalcCols, DefaultValueControl, "", SearchSource, "");
+            return AddSearchColumn(ColKey, Txt, _IsNeeded, CardTp, Wdth, RecalcCols, DefaultValueControl, NameInShowStatement, SearchSource, "");
         }
         public iGCol AddSearchColumn(string ColKey, string Txt, bool _IsNeeded, Classes.ICardType CardTp, int Wdth, string RecalcCols, System.Windows.Forms.Control DefaultValueControl, string NameInShowStatement, string SearchSource, string SrhCndt)
         {
@@ -1178,11 +1178,11 @@ using ValueType = Dalratra.Forms.Tools.Messages.ValueType;
         }
         public iGCol AddNumber(string ColKey, string ColText, bool _IsNeeded = false, int Wdth = 150, string ClcStatement = "", string RecalcCols = "", System.Windows.Forms.Control DefaultValueControl = null, string ColFormat = "", double DefaultValue = 0d, string OrNeededKey = "")
         {
-            return AddNumber(ColKey, ColText, _IsNeeded, Wdth, ClcStatement, RecalcCols, DefaultValueControl, ColFormat, 0d, OrNeededKey, false);
+            return AddNumber(ColKey, ColText, _IsNeeded, Wdth, ClcStatement, RecalcCols, DefaultValueControl, ColFormat, DefaultValue, OrNeededKey, false);
         }
         public iGCol AddNumber(string ColKey, string ColText, bool _IsNeeded, int Wdth, string ClcStatement, string RecalcCols, System.Windows.Forms.Control DefaultValueControl, string ColFormat, double DefaultValue, string OrNeededKey, bool AllowNegative)
         {
-            return AddNumber(ColKey, ColText, _IsNeeded, Wdth, ClcStatement, RecalcCols, DefaultValueControl, ColFormat, 0d, OrNeededKey, AllowNegative, true);
+            return AddNumber(ColKey, ColText, _IsNeeded, Wdth, ClcStatement, RecalcCols, DefaultValueControl, ColFormat, DefaultValue, OrNeededKey, AllowNegative, true);
         }
         public iGCol AddNumber(string ColKey, string ColText, bool _IsNeeded, int Wdth, string ClcStatement, string RecalcCols, System.Windows.Forms.Control DefaultValueControl, string ColFormat, double DefaultValue, string OrNeededKey, bool AllowNegative, bool FrcRecalc)
         {
