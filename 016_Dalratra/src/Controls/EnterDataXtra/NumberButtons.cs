@@ -141,7 +141,7 @@ namespace Dalratra.Controls.EnterDataXtra {
                     break;
                 }
                 case "Back":
-                    SendKeys.Send("{NUMLOCK}");
+                    SendKeys.Send("{BACKSPACE}");
                     break;
                
                 case "Enter":
@@ -228,7 +228,8 @@ namespace Dalratra.Controls.EnterDataXtra {
         /// not recompute it.
         /// </summary>
         protected override void OnSizeChanged(EventArgs e) {
-            var Szf = CreateGraphics().MeasureString(Text, Font);
+            SizeF Szf;
+            using (Graphics G = CreateGraphics()) Szf = G.MeasureString(Text, Font);
             Lct = new Point((int)((Width - Szf.Width) / 2), (int)((Height - Szf.Height) / 2));
         }
 
