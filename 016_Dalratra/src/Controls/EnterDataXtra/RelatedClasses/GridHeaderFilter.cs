@@ -61,13 +61,13 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 case ValueType.Number:
                     Mc = new XtrDataNumber();
                     Mt = new XtrDataNumber();
-                    Cmb.AddItem(cIsGreaterThan, ProgramLanguage.Term("IsEqualTo"));
-                    Cmb.AddItem(cIsLessThan, ProgramLanguage.Term("IsGreaterThan"));
-                    Cmb.AddItem(cIsGreaterOrEqual, ProgramLanguage.Term("IsLessThan"));
-                    Cmb.AddItem(cIsNotGreaterThan, ProgramLanguage.Term("IsGreaterOrEqual"));
-                    Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsNotEqual"));
-                    Cmb.AddItem(cIsNotEqualTo, ProgramLanguage.Term("From"));
-                    Cmb.AddItem(cBetween, ProgramLanguage.Term("IsNotGreater"));
+                    Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsEqualTo"));
+                    Cmb.AddItem(cIsGreaterThan, ProgramLanguage.Term("IsGreaterThan"));
+                    Cmb.AddItem(cIsLessThan, ProgramLanguage.Term("IsLessThan"));
+                    Cmb.AddItem(cIsGreaterOrEqual, ProgramLanguage.Term("IsGreaterOrEqual"));
+                    Cmb.AddItem(cIsNotEqualTo, ProgramLanguage.Term("IsNotEqual"));
+                    Cmb.AddItem(cBetween, ProgramLanguage.Term("From"));
+                    Cmb.AddItem(cIsNotGreaterThan, ProgramLanguage.Term("IsNotGreater"));
                     Cmb.AddItem(cNotBetween, ProgramLanguage.Term("IsNotLess"));
 
                     SetControl((XtrDataNumber)(object)Mc);
@@ -76,13 +76,13 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 case ValueType.Date:
                     Mc = new XtrDataDate();
                     Mt = new XtrDataDate();
-                    Cmb.AddItem(cIsGreaterThan, ProgramLanguage.Term("IsEqualTo"));
-                    Cmb.AddItem(cIsLessThan, ProgramLanguage.Term("IsGreaterThan"));
-                    Cmb.AddItem(cIsGreaterOrEqual, ProgramLanguage.Term("IsLessThan"));
-                    Cmb.AddItem(cIsNotGreaterThan, ProgramLanguage.Term("IsGreaterOrEqual"));
-                    Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsNotEqual"));
-                    Cmb.AddItem(cIsNotEqualTo, ProgramLanguage.Term("From"));
-                    Cmb.AddItem(cBetween, ProgramLanguage.Term("IsNotGreater"));
+                    Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsEqualTo"));
+                    Cmb.AddItem(cIsGreaterThan, ProgramLanguage.Term("IsGreaterThan"));
+                    Cmb.AddItem(cIsLessThan, ProgramLanguage.Term("IsLessThan"));
+                    Cmb.AddItem(cIsGreaterOrEqual, ProgramLanguage.Term("IsGreaterOrEqual"));
+                    Cmb.AddItem(cIsNotEqualTo, ProgramLanguage.Term("IsNotEqual"));
+                    Cmb.AddItem(cBetween, ProgramLanguage.Term("From"));
+                    Cmb.AddItem(cIsNotGreaterThan, ProgramLanguage.Term("IsNotGreater"));
                     Cmb.AddItem(cNotBetween, ProgramLanguage.Term("IsNotLess"));
 
                     SetControl((XtrDataDate)(object)Mc);
@@ -96,10 +96,10 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                     SetControl((XtrDataText)(object)Mc);
                     SetControl((XtrDataText)(object)Mt);
                     Cmb.AddItem(cContain, ProgramLanguage.Term("ContainText"));
-                    Cmb.AddItem(cIsNotContain, ProgramLanguage.Term("StartWith"));
-                    Cmb.AddItem(cStartWith, ProgramLanguage.Term("IsEqualTo"));
-                    Cmb.AddItem(cEndWith, ProgramLanguage.Term("IsNotEqual"));
-                    Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsNotContain"));
+                    Cmb.AddItem(cStartWith, ProgramLanguage.Term("StartWith"));
+                    Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsEqualTo"));
+                    Cmb.AddItem(cIsNotEqualTo, ProgramLanguage.Term("IsNotEqual"));
+                    Cmb.AddItem(cIsNotContain, ProgramLanguage.Term("IsNotContain"));
                     Cmb.AddItem(cIsNotStartWith, ProgramLanguage.Term("IsNotStartWith"));
                     break;
             }
