@@ -61,18 +61,19 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         System.Windows.Forms.Control LoadMainTools()
         {
             ObdavoSplitContainer ESpk1 = new ObdavoSplitContainer();
-            Frm.Controls.Add(ESpk1);
-            // The container copies the grid's bounds and anchor before the grid is moved, so it
-            // takes the grid's place on the form.
+            Frm.xGrdSearch.Parent.Controls.Add(ESpk1);
+            // The container copies the grid's bounds, anchor and dock before the grid is moved, so it
+            // takes the grid's place in the grid's current parent.
             ESpk1.Location = Frm.xGrdSearch.Location;
             ESpk1.Size = Frm.xGrdSearch.Size;
             ESpk1.Anchor = Frm.xGrdSearch.Anchor;
+            ESpk1.Dock = Frm.xGrdSearch.Dock;
             ESpk1.Orientation = Orientation.Vertical;
             // This leaves about 200 pixels for the side panel. For example, a width of 800 puts
             // the splitter at 600.
             ESpk1.SplitterDistance = ESpk1.Width - 200;
 
-            // The grid can have only one parent, so adding it here removes it from Frm.Controls.
+            // The grid can have only one parent, so adding it here removes it from its previous parent.
             ESpk1.Panel1.Controls.Add(Frm.xGrdSearch);
             Frm.xGrdSearch.Dock = DockStyle.Fill;
             return ESpk1.Panel2;
@@ -121,10 +122,11 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         void LoadAlternativesList()
         {
             ObdavoSplitContainer ESpk1 = new ObdavoSplitContainer();
-            Frm.Controls.Add(ESpk1);
+            Frm.xGrdSearch.Parent.Controls.Add(ESpk1);
             ESpk1.Location = Frm.xGrdSearch.Location;
             ESpk1.Size = Frm.xGrdSearch.Size;
             ESpk1.Anchor = Frm.xGrdSearch.Anchor;
+            ESpk1.Dock = Frm.xGrdSearch.Dock;
             ESpk1.Orientation = Orientation.Horizontal;
             // This leaves about 100 pixels for the alternatives list. For example, a height of 500
             // puts the splitter at 400.
