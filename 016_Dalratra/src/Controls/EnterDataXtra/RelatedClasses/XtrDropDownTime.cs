@@ -96,7 +96,8 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 
         void mYCr_EndEdit(object sender, EventArgs e)
         {
-            mGrid.CancelEditCurCell();
+            if (MyControl.Visible)
+                mGrid.CancelEditCurCell();
         }
         void mYCr_KeyDown(object sender, KeyEventArgs e)
         {
