@@ -125,7 +125,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
       string key = Tv.Rows[e.RowIndex].Key;
       if (SpFun.NoText(key)) //Can Happened for Added Rows
       {
-        string s1 = "RecNumber WHERE TableName='" + sender.SaveinTable;
+        string s1 = "RecNumber WHERE TableName='" + sender.SaveinTable + "'";
         if (!SpFun.NoText(Frm.CurrentGuide))//Limit by a guid
           s1 = s1 + " AND " + Tv.MainField + "='" + Frm.CurrentGuide.Replace("'", "''") + "'";
         key = SpFun.GetString(s1, DataAccessingType.SQL);
