@@ -95,7 +95,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 case XtrColType.Attachment:
                     if (Cr[Clx, Rw] == null)
                         return false;
-                    break;
+                    return true;
                 case XtrColType.Text:
                 case XtrColType.Script:
                 case XtrColType.FolderBrowser:
@@ -264,7 +264,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                             Qr = Tv.BalanceInfo.Value.Value1;
                 }
                 string ConditionStmnt = "";
-                if (Tv.MainField.IndexOf("#GUID#") > 0)
+                if (Tv.MainField.IndexOf("#GUID#") > -1)
                 {
                     ConditionStmnt = Tv.MainField.Replace("#GUID#", MainGuide);
                 }
@@ -275,17 +275,17 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                         if (RecGuide.Length > 0)
                         {
                             if (ConditionStmnt.Length > 0) ConditionStmnt += " or ";
-                            ConditionStmnt += Qr + "." + RecGuide + "=" + MainGuide + ";";
+                            ConditionStmnt += Qr + "." + RecGuide + "='" + MainGuide.Replace("'", "''") + "'";
                         }
                     }
                 }
-                if (!ConditionStmnt.NoText()) ConditionStmnt = " where (" + ConditionStmnt + ")";
+                if (!ConditionStmnt.NoText()) ConditionStmnt = "(" + ConditionStmnt + ")";
                 if (!Tv.ExtraDataCondition.NoText())
                 {
                     if (!ConditionStmnt.NoText()) ConditionStmnt += " and ";
-                    ConditionStmnt += " where (" + Tv.ExtraDataCondition + ")";
+                    ConditionStmnt += "(" + Tv.ExtraDataCondition + ")";
                 }
-                if (!ConditionStmnt.NoText()) ConditionStmnt = "where " + ConditionStmnt;
+                if (!ConditionStmnt.NoText()) ConditionStmnt = " where " + ConditionStmnt;
                 if (OrderField.NoText()) OrderField = "Sr";
                 if (DescOrder) OrderField += " DESC";
                 string Stmnt = StatementsTools.GetShowStatement(Tv, HRd) + ConditionStmnt + ExtrCndt + " ORDER BY " + Qr + "." + OrderField;
