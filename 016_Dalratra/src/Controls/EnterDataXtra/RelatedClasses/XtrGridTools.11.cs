@@ -45,14 +45,16 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             // column that passes the tag-and-key test, because this flag is cleared after that
             // column. Several cases have no such block (time and date, form control, commands
             // list, check box, multi choices, two values, color, image, attachment, data form, the
-            // replace-value branch). If one of them comes first, no row is set sortable here.
+            // replace-value branch). Check box, multi choices, color and image columns leave this
+            // flag set for the next column; if one of the others comes first, no row is set
+            // sortable here.
             bool first = true;
             bool noSecureFlag = false;
             // Row keys are recorded only when per-row saving is on and a guide field is named.
             // This flag is cleared after the first column that passes the tag-and-key test, so
-            // keys are written during that one column's pass only. If that column's case never
-            // writes keys (multi choices, two values, color, image, attachment, data form), no row
-            // gets a key.
+            // keys are written during that one column's pass only. Multi choices, color, image and
+            // check box columns leave it set for the next column. If that column's case never
+            // writes keys (two values, attachment, data form), no row gets a key.
             bool additionalLoading = (Tv.AfectRowSaveEvent && Tv.RecordGuideField.Length > 0);
             for (int i = 0; i < Tv.Cols.Count; i++)
             {
@@ -772,8 +774,9 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                             #endregion
                         }
                     }
-                    if (additionalLoading) additionalLoading = false;
-                    if (first) first = false;
+                    bool noRowSetup = SpFun.NoText(s.ReplaceValue) && (s.ColType == XtrColType.CheckBox || s.ColType == XtrColType.MultiChoices || s.ColType == XtrColType.Color || s.ColType == XtrColType.Image);
+                    if (additionalLoading && !noRowSetup) additionalLoading = false;
+                    if (first && !noRowSetup) first = false;
                     
                 }
             }
