@@ -161,19 +161,19 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 if (GroupsIds.IndexOfValue2(GC[0]) < 0)
                                 {
                                     // try ot find the group by the code
-                                    DVArnameProducts.RowFilter = "ID=" + GC[0] + "";
-                                    if (DVArnameProducts.ToTable().Rows.Count > 0)
+                                    DVProductGroups.RowFilter = "ID=" + GC[0] + "";
+                                    if (DVProductGroups.ToTable().Rows.Count > 0)
                                     {
-                                        GroupsIds[GC[0]] = SpFun.CString(DVArnameProducts.ToTable().Rows[0]["ID"]);
+                                        GroupsIds[GC[0]] = SpFun.CString(DVProductGroups.ToTable().Rows[0]["ID"]);
                                     }
                                     else
                                     {
                                         // If there is no ID match, the code is matched by the
                                         // exact ArName and EnName pair.
-                                        DVArnameProducts.RowFilter = "ArName='" + GC[1] + "' AND EnName='" + GC[2] + "'";
-                                        if (DVArnameProducts.ToTable().Rows.Count > 0)
+                                        DVProductGroups.RowFilter = "ArName='" + GC[1].Replace("'", "''") + "' AND EnName='" + GC[2].Replace("'", "''") + "'";
+                                        if (DVProductGroups.ToTable().Rows.Count > 0)
                                         {
-                                            GroupsIds[GC[0]] = SpFun.CString(DVArnameProducts.ToTable().Rows[0]["ID"]);
+                                            GroupsIds[GC[0]] = SpFun.CString(DVProductGroups.ToTable().Rows[0]["ID"]);
                                         }
                                         else
                                         {
@@ -212,16 +212,15 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                             case "p":
                                 if (Productsids.IndexOfValue2(GC[0]) < 0)
                                 {
-                                    // This view holds only items that have a barcode, so items
-                                    // without one never match here.
-                                    DVBarCodeProducts.RowFilter = "ID=" + GC[0] + "";
-                                    if (DVBarCodeProducts.ToTable().Rows.Count > 0)
+                                    // This view holds all items, with or without a barcode.
+                                    DVArnameProducts.RowFilter = "ID=" + GC[0] + "";
+                                    if (DVArnameProducts.ToTable().Rows.Count > 0)
                                     {
-                                        Productsids[GC[0]] = SpFun.CString(DVBarCodeProducts.ToTable().Rows[0]["ID"]);
+                                        Productsids[GC[0]] = SpFun.CString(DVArnameProducts.ToTable().Rows[0]["ID"]);
                                     }
                                     else
                                     {
-                                        DVBarCodeProducts.RowFilter = "ArName='" + GC[1] + "' AND EnName='" + GC[2] + "'";
+                                        DVBarCodeProducts.RowFilter = "ArName='" + GC[1].Replace("'", "''") + "' AND EnName='" + GC[2].Replace("'", "''") + "'";
                                         if (DVBarCodeProducts.ToTable().Rows.Count > 0)
                                         {
                                             Productsids[GC[0]] = SpFun.CString(DVBarCodeProducts.ToTable().Rows[0]["ID"]);
