@@ -10,7 +10,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses {
     public static partial class XtrGridTools {
 
         /// <summary>
-        /// Three modes: more than one selected row gives a table of those rows; more than one
+        /// Three modes: one or more selected rows give a table of those rows; more than one
         /// selected cell appends their values after the table; otherwise every non-empty row is
         /// copied.
         /// </summary>
@@ -35,9 +35,9 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses {
             // A single selected cell with no selected rows falls through to the whole-grid copy.
             if (Tv.SelectedRows.Count > 0 || Tv.SelectedCells.Count > 1) {
                 var SRows = Tv.SelectedRows;
-                // Exactly one selected row emits no header or data rows, so the table stays empty
+                // With no selected rows no header or data rows are emitted, so the table stays empty
                 // unless the cell list adds text.
-                if (SRows.Count > 1) {
+                if (SRows.Count > 0) {
                     HTMLText += "<tr " + xi + ">";
                     for (var ci = 0; ci < Cols.Count; ci++) {
                         HTMLText += "<td";
