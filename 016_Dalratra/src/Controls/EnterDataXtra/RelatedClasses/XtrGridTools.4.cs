@@ -41,14 +41,21 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 		Cr.InEdit = true;
 		
 		if (SpFun.NoText(Tmp))
+		{
+			Cr.InEdit = wsInEdit;
 			return returned;
+		}
 		else if (Tmp is PropertiesCollection)
 		{
 			WriteValue(Cr, Rw, Clw, Cr.Cells[Rw, Clw].Value);
+			Cr.InEdit = wsInEdit;
 			return false;
 		}
 		else if (!(Tmp is XtrColInformations))
+		{
+			Cr.InEdit = wsInEdit;
 			return false;
+		}
 		
 		XtrColInformations TEF = (XtrColInformations)Tmp;
 		
@@ -89,7 +96,10 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 			case XtrColType.FormSelector:
 				TowStringsIntBoolean frm = new MsgSelectForm().ShowMe(ProgramLanguage.Term("إختيار شاشة ذات صلة"));
 				if (!frm.BoolValue)
+				{
+					Cr.InEdit = wsInEdit;
 					return false;
+				}
 				else
 				{
 					Cr.Cells[Rw, Clw].Value = frm.Value2;
@@ -214,7 +224,8 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 					Cr[TEF.StringParametr3, Rw] = 0;
 					
 					foreach (string el in secondTab.RecalcCols.Split(','))
-						WriteValue(Cr, Rw, Cr.Cols[el].Index, 0);
+						if (!SpFun.NoText(el))
+							WriteValue(Cr, Rw, Cr.Cols[el].Index, 0);
 					
 					RecalcRow(Rw, secondTab, Cr);
 					Cr.InRecalcRow = wsRecalcRow;
@@ -354,7 +365,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 				if (Cr.UnCalcedFields != null)
 				{
 					if (Cr.UnCalcedFields.IndexOf(rc) >= 0)
-						break;
+						continue;
 				}
 				
 				RecalcCell(Cr, rc, Rw);
