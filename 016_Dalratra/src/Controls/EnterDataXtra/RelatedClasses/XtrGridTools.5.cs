@@ -260,7 +260,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                         if (ParamsAr[x].Length > 0)
                                         {
                                             if (x > 0) Qry += ",";
-                                            Qry += CellStringValue(Cr, Rw, Clu);
+                                            Qry += CellStringValue(Cr, Rw, Cr.Cols[ParamsAr[x]].Index);
                                         }
                                     }
                                     Qry += ")";
@@ -274,7 +274,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 if (Rad.Read())
                                 {
                                     Qry = "";
-                                    for (int x = 0; x < Cin.ListParametr1.Length; x++)
+                                    for (int x = 0; Cin.ListParametr1 != null && x < Cin.ListParametr1.Length; x++)
                                     {
                                         if (Cin.ListParametr1[x].Length > 0)
                                         {
@@ -422,7 +422,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             {
                 return ExcuteResult.Damaged; // مشكلة في الوصول للجدول
             }
-            if (InsertFlag)
+            if (InsertFlag && SpFun.NoText(Cr.Rows[Rw].Key))
             {
                 Cr.Rows[Rw].Key = SpFun.
                      GetString("Select " + Cr.RecordGuideField +
@@ -526,7 +526,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 if (qry.Length > 0)
                 {
                     DataFunctions.ExcuteThis(qry);
-                    if (!SpFun.ExcutingComplated) return false;
+                    if (!SpFun.ExcutingComplated) { Cr.InSave = false; return false; }
                     Cr.LastSavedRecordsCount++;
                     if (Cr.AfectRowSaveEvent)
                     {
