@@ -10,8 +10,8 @@ using XtrGridTools = Dalratra::Dalratra.Controls.EnterDataXtra.RelatedClasses.Xt
 
 namespace Tests.Dalratra
 {
-    // A card's data-entry grid (XtrEnterDataGrid) loading its rows (XtrGridTools.ShowGridData) on a database the
-    // wizard built on the SQL Server stand-in.
+    // A card's data-entry grid (XtrEnterDataGrid): loading its rows (XtrGridTools.ShowGridData) and the unique-text
+    // check of a row's update (GetUpdateStatment), on a database the wizard built on the SQL Server stand-in.
     [Collection("Dalratra program")]
     public class XtrGridToolsTests : IClassFixture<Tests.SqlServer.StandIn>
     {
@@ -37,6 +37,31 @@ namespace Tests.Dalratra
                     XtrGridTools.ShowGridData(Tv, null, "card-a", "", "", false);
                     Assert.Equal(new[] { 1 }, XtrGridTools.CurrentLoadData.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ID"])));
                     Assert.Equal(2d, Convert.ToDouble(Tv["Qty", 0]));
+                }
+            });
+        }
+
+        // A text column that takes no duplicates (AllowDuplicate false): a row's update is refused while another
+        // row of the table holds its text, and made when only the row itself does.
+        [Fact]
+        public void ARowsUpdateIsRefusedWhenAnotherRowHoldsItsUniqueText()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("CREATE TABLE CardNames (ID int, RowGuide nvarchar(50), Name nvarchar(50))", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO CardNames VALUES (1, 'g1', 'Ann'), (2, 'g2', 'Bob')", Statics.DataConnection).ExecuteNonQuery();
+                using (var Tv = new XtrEnterDataGrid())
+                {
+                    Tv.SaveinTable = "CardNames";
+                    Tv.RecordGuideField = "RowGuide";
+                    Tv.Cols.Add("Sr");
+                    Tv.AddTextColumn("Name", "Name", 100, false, false);
+                    Tv.Rows.Count = 1;
+                    Tv.Rows[0].Key = "g2";
+                    Tv.Cells[0, "Name"].Value = "Ann";
+                    Assert.Equal("", XtrGridTools.GetUpdateStatment(Tv, 0, false));
+                    Tv.Cells[0, "Name"].Value = "Bob";
+                    Assert.StartsWith("UPDATE CardNames set [Name]='Bob'", XtrGridTools.GetUpdateStatment(Tv, 0, false));
                 }
             });
         }

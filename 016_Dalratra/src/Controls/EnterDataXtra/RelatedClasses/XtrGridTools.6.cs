@@ -105,7 +105,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 {
                                     if (!SpFun.NoText(Cr.Cells[Rw, c].AuxValue))
                                     {
-                                        ret2 = "select * from " + Cr.SaveinTable + " where [" + Cr.Cols[c].Key.ToString() + "]='" + ((System.Object)Cr.Cells[Rw, c].AuxValue).ToString().Replace("'", "''") + "' and [" + Cr.Rows[Rw].Key.ToString() + "'";
+                                        ret2 = "select * from " + Cr.SaveinTable + " where [" + Cr.Cols[c].Key.ToString() + "]='" + ((System.Object)Cr.Cells[Rw, c].AuxValue).ToString().Replace("'", "''") + "' and " + Cr.RecordGuideField + "<>'" + Cr.Rows[Rw].Key.ToString().Replace("'", "''") + "'";
 
                                         foreach (ObjectValue v in Cr.ExtraValuesToSave)
                                             ret2 += " and " + Cr.SaveinTable + ".[" + v.Name + "]=" + GetExtraValueSql(v) + " ";
@@ -235,7 +235,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 {
                                     if (!SpFun.NoText(Cr.Cells[Rw, c].Value))
                                     {
-                                        ret2 = "select * from " + Cr.SaveinTable + " where [" + Cr.Cols[c].Key.ToString() + "]='" + ((System.Object)Cr.Cells[Rw, c].Value).ToString().Replace('\'', '_') + "' and [" + Cr.Rows[Rw].Key.ToString() + "'";
+                                        ret2 = "select * from " + Cr.SaveinTable + " where [" + Cr.Cols[c].Key.ToString() + "]='" + ((System.Object)Cr.Cells[Rw, c].Value).ToString().Replace('\'', '_') + "' and " + Cr.RecordGuideField + "<>'" + Cr.Rows[Rw].Key.ToString().Replace("'", "''") + "'";
 
                                         foreach (ObjectValue v in Cr.ExtraValuesToSave)
                                             ret2 += " and " + Cr.SaveinTable + ".[" + v.Name + "]=" + GetExtraValueSql(v) + " ";
