@@ -21,6 +21,7 @@ namespace Dalratra
         List<yDataTable> DataSheets = null;
         public System.Windows.Forms.Control MyLabel = null;
         int FieldsCount = 40;
+        List<int> XlOthers = new List<int>();
 
         public ExcelFileLoader()
         {
@@ -78,7 +79,7 @@ namespace Dalratra
             excelProcs = Process.GetProcessesByName("EXCEL");
             foreach (Process procExcel in excelProcs)
             {
-                if (!string.IsNullOrEmpty(procExcel.ProcessName))
+                if (!XlOthers.Contains(procExcel.Id) && !string.IsNullOrEmpty(procExcel.ProcessName))
                 {
                     try
                     {
@@ -102,18 +103,19 @@ namespace Dalratra
         public void LoadFromFileLocation(string FileLc)
         {
             LoadedFileLocation = FileLc;
+            foreach (Process procExcel in Process.GetProcessesByName("EXCEL")) XlOthers.Add(procExcel.Id);
             myAp = new ApplicationClass();
             myAllBooks = myAp.Workbooks;
             try
             {
                 myBook = myAllBooks.Open(LoadedFileLocation, ObMiss, ObMiss, ObMiss, ObMiss, ObMiss,
                     ObMiss, ObMiss, ObMiss, ObMiss, ObMiss, ObMiss, ObMiss, ObMiss, ObMiss);
+                FileLoaded = true;
             }
             catch (Exception)
             {
                 CloseBook();
             }
-            FileLoaded = true;
         }
 
         public List<string> MySheetsNames
@@ -169,7 +171,7 @@ namespace Dalratra
             Range rng = Sh.get_Range("A1", Sh.UsedRange);
             object[,] DTa = (object[,])rng.Value2;
 
-            while (X > 0)
+            while (X > 0 && Rn <= DTa.GetUpperBound(0))
             {
                 R = RowData(DTa, Rn);
                 if (R == null) X--;
