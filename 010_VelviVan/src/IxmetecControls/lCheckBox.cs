@@ -92,7 +92,9 @@ namespace VelviVan.IxmetecControls
         {
             // Vertical offset that centres the text, measured at width Width-18 so the wrapping
             // matches. Example: Height 30 and text 14 high give an offset of 8.
-            int hg = (int)(((float)Height - CreateGraphics().MeasureString(this.Text, this.Font, this.Width - 18).Height) / 2);
+            int hg;
+            using (Graphics _g = CreateGraphics())
+                hg = (int)(((float)Height - _g.MeasureString(this.Text, this.Font, this.Width - 18).Height) / 2);
             if (RightToLeft == RightToLeft.Yes)
                 TxtRc = new RectangleF(1, hg, Width - 20, Height - 2);
             else
