@@ -808,7 +808,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 {
                     if (_txtSize == null)
                     {
-                        _txtSize = CreateGraphics().MeasureString(Text, Font);
+                        using (Graphics _g = CreateGraphics())
+                            _txtSize = _g.MeasureString(Text, Font);
                     }
                     if (_txtSize.Value.Width < LplWidth)
                         _txtSize = new SizeF(LplWidth, _txtSize.Value.Height);
