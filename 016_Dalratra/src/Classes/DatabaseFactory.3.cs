@@ -160,7 +160,7 @@ namespace Dalratra.Classes
 												if (ValuesSqlString.Length > 0)
 													ValuesSqlString += ", ";
 												InsertSqlString += Dt.Columns[c].ColumnName;
-												ValuesSqlString += SpFun.CNumber((Dt.Rows[n][c])).ToString();
+												ValuesSqlString += SpFun.CNumber((Dt.Rows[n][c])).ToString(System.Globalization.CultureInfo.InvariantCulture);
 											}
 											break;
 										case "DateTime":
@@ -174,7 +174,7 @@ namespace Dalratra.Classes
 												// The value is sent as a number, not as a date
 												// literal, after subtracting 1.99999999143 from the
 												// OLE date.
-												ValuesSqlString += (SpFun.CDate(Dt.Rows[n][c]).ToOADate() - 1.99999999143).ToString();
+												ValuesSqlString += (SpFun.CDate(Dt.Rows[n][c]).ToOADate() - 1.99999999143).ToString(System.Globalization.CultureInfo.InvariantCulture);
 											}
 											break;
 										case "Byte[]":
