@@ -34,7 +34,7 @@ namespace Dalratra.Classes
             CheckIfReady();
             foreach (TowStringsValue Asx in LoadedForms)
             {
-                if (Asx.Value1 == FrmKy && Asx.Value2 == CrKy) return;
+                if (Asx.Value1 == FrmKy && Asx.Value2 == CrKy) { Items.RemoveAll(Img => Img.FormID == FrmKy && Img.ControlID == CrKy); LoadedForms.Remove(Asx); break; }
             }
             string Cnd = "Select ID," + Frm.SaveInTable + "," + Frm.SaveInTable + "." + MatchField + "," + Frm.SaveInTable + "." + TemplateSizeField + " From " + Frm.SaveInTable;
             TBReader Rd = SpFun.GetTBReader(Cnd, DataAccessingType.GetValue);
