@@ -282,8 +282,8 @@ namespace Dalratra.Controls.EnterDataXtra {
                 LastViewedText = Text;
                 DataChanged = false;
                 if (SetEvents) ValueChanged(this, null);
-                InChange = false;
             }
+            InChange = false;
         }
         public byte CurrentSecurityLevel = 0;
         public void ClearValue() {
