@@ -1,6 +1,8 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 
@@ -31,8 +33,9 @@ namespace Dalratra.Classes.Database
             // alias it adds from the inner query under the same name.
             string strSelectAndGroupByStatment = SelectAndGroupByStatment(PriceByBranch, PriceByProject, PriceByCostCenter
                     , PriceByStore, PriceByCategory01, PriceByCategory02, PriceByCategory03, PriceByCategory04, PriceByCategory05, PriceByPatchCode, PriceByVariableUnite);
-            string strOuterSelectAndGroupBy = OuterSelectAndGroupByStatment(PriceByBranch, PriceByProject, PriceByCostCenter
-                    , PriceByStore, PriceByCategory01, PriceByCategory02, PriceByCategory03, PriceByCategory04, PriceByCategory05, PriceByPatchCode, PriceByVariableUnite);
+            // The outer query names each alias of the fragment from the inner query; StoreName comes first, on its own.
+            string strOuterSelectAndGroupBy = string.Concat(Regex.Matches(strSelectAndGroupByStatment ?? "", @"\bAS (\w+)", RegexOptions.IgnoreCase).Cast<Match>()
+                    .Where(m => m.Groups[1].Value != "StoreName").Select(m => ", Store_ServerDate_Balance_ByDate_OneItem." + m.Groups[1].Value));
             string strStoreName = PriceByStore ? ", Store_ServerDate_Balance_ByDate_OneItem.StoreName" : null;
 
 
@@ -302,25 +305,6 @@ Items.DefaultSalesTaxesTypeIndex,
                 strSecondWhereStatment += " and dbo.VariableUnites.Id = b.VariableUniteId";
             }
             return strSecondWhereStatment;
-        }
-
-        private string OuterSelectAndGroupByStatment(bool PriceByBranch, bool PriceByProject, bool PriceByCostCenter
-            , bool PriceByStore, bool PriceByCategory01, bool PriceByCategory02, bool PriceByCategory03, bool PriceByCategory04, bool PriceByCategory05, bool PriceByPatchCode, bool PriceByVariableUnite)
-        {
-            const string a = ", Store_ServerDate_Balance_ByDate_OneItem.";
-            string s = null;
-            if (PriceByBranch) s += a + "BranchName";
-            if (PriceByProject) s += a + "ProjectName";
-            if (PriceByCostCenter) s += a + "CompanyName";
-            if (PriceByStore) s += a + "StoreCode" + a + "StoreId" + a + "StoreCategoryName";
-            if (PriceByCategory01) s += a + "MasterCarCode" + a + "MasterCarName";
-            if (PriceByCategory02) s += a + "MasterCategory02Code" + a + "MasterCategory02Name";
-            if (PriceByCategory03) s += a + "MasterCategory03Code" + a + "MasterCategory03Name";
-            if (PriceByCategory04) s += a + "MasterCategory04Code" + a + "MasterCategory04Name";
-            if (PriceByCategory05) s += a + "MasterCategory05Code" + a + "MasterCategory05Name";
-            if (PriceByPatchCode) s += a + "PatchCodeCode" + a + "PatchCodeName";
-            if (PriceByVariableUnite) s += a + "VariableUniteCode" + a + "VariableUniteName";
-            return s;
         }
 
     }
