@@ -29,9 +29,11 @@ namespace Dalratra.Classes
                 if (BNfFrm[Constants.RBPackage]) CalculateCustomsType = Dalratra.Classes.SystemConstants.CalculateBasedOnQuantityOrPackage_PackageType_ItemsCustomType;
                 else CalculateCustomsType = Dalratra.Classes.SystemConstants.CalculateBasedOnQuantityOrPackage_QuantityType_ItemsQuantity;
             }
-            // These are the items that get an opening voucher, one voucher per row. The filter's
-            // table placeholder is replaced with the core table symbol before the query runs.
-            DataTable tbl = SpFun.GetTable(Query.InventoryItemsPropertiesOneTable + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol) + Query.WhereItemHasQtyProperty, DataAccessingType.TextOnly);
+            // The filter's table placeholder is replaced with the core table symbol before the
+            // queries below run (the expired-items query swaps aliases in the filter itself).
+            string CustomsFilter = CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol);
+            // These are the items that get an opening voucher, one voucher per row.
+            DataTable tbl = SpFun.GetTable(Query.InventoryItemsPropertiesOneTable + CustomsFilter + Query.WhereItemHasQtyProperty, DataAccessingType.TextOnly);
 
             string CurrencyCode = DatabaseProperties.DefaultCurrency;
             double CurrencyRateDefault = DatabaseValues.CurrencyRate(CurrencyCode);
@@ -103,27 +105,27 @@ namespace Dalratra.Classes
                     switch (SpFun.CString(BNfFrm.CmbPrice.SelectedValue))
                     {
                         case Keys.Price1:
-                            StrQry = Query.BeginInvPrice1 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvPrice1 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPrice1Union + DBS_Remarks;
                             break;
                         case Keys.Price2:
-                            StrQry = Query.BeginInvPrice2 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvPrice2 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPrice2Union + DBS_Remarks;
                             break;
                         case Keys.Price3:
-                            StrQry = Query.BeginInvPrice3 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvPrice3 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPrice3Union + DBS_Remarks;
                             break;
                         case Keys.Price4:
-                            StrQry = Query.BeginInvPrice4 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvPrice4 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPrice4Union + DBS_Remarks;
                             break;
                         case Keys.Price5:
-                            StrQry = Query.BeginInvPrice5 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvPrice5 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPrice5Union + DBS_Remarks;
                             break;
                         case Keys.Price6:
-                            StrQry = Query.BeginInvPrice6 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvPrice6 + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPrice6Union + DBS_Remarks;
                             break;
                         // With expiry dates calculated by warehouse, the cost methods use the
@@ -131,14 +133,14 @@ namespace Dalratra.Classes
                         // builds the whole query and no remark strings are added.
                         case "CostAverage":
                             if (CalculateExpiredDatesByWH)
-                                StrQry = Query.CostsAverages + DBRemarks + Query.CostsAveragesWhere + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                                StrQry = Query.CostsAverages + DBRemarks + Query.CostsAveragesWhere + FormDateValue.ToString() + CustomsFilter
                                     + Query.CostsAveragesUnion + DBS_Remarks;
                             else
                                 StrQry = StartingInventory(PriceType.CostAverage);
                             break;
                         case "LastPurchasePrice":
                             if (CalculateExpiredDatesByWH)
-                                StrQry = Query.LastPurchasePrice + DBRemarks + Query.LastPurchasePriceWhere + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                                StrQry = Query.LastPurchasePrice + DBRemarks + Query.LastPurchasePriceWhere + FormDateValue.ToString() + CustomsFilter
                                     + Query.LastPurchasePriceUnion + DBS_Remarks;
                             else
                                 StrQry = StartingInventory(PriceType.LastPurchasePrice);
@@ -147,27 +149,27 @@ namespace Dalratra.Classes
                         // column to read per item. isOk makes the lines below take list prices
                         // instead of cost prices.
                         case Keys.PriceList1:
-                            StrQry = Query.BeginInvPriceList + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvPriceList + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPriceListUnion + DBS_Remarks;
                             id7 = Keys.PriceList1Column;
                             isOk = true;
                             break;
                         case Keys.PriceList2:
-                            StrQry = Query.BeginInvPriceList + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvPriceList + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPriceListUnion + DBS_Remarks;
                             id7 = Keys.PriceList2Column;
                             isOk = true;
                             break;
                         case "CostByDate":
                             if (CalculateExpiredDatesByWH)
-                                StrQry = Query.CostByDate + DBRemarks + Query.CostByDateWhere + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                                StrQry = Query.CostByDate + DBRemarks + Query.CostByDateWhere + FormDateValue.ToString() + CustomsFilter
                                     + Query.CostByDateUnion + DBS_Remarks;
                             else
                                 StrQry = StartingInventory(PriceType.CostByDate);
                             break;
                         case "FIFO":
                             if (CalculateExpiredDatesByWH)
-                                StrQry = Query.FIFO + DBRemarks + Query.FIFOWhere + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                                StrQry = Query.FIFO + DBRemarks + Query.FIFOWhere + FormDateValue.ToString() + CustomsFilter
                                     + Query.FIFOUnion + DBS_Remarks;
                             else
                                 StrQry = StartingInventory(PriceType.FIFO);
@@ -175,7 +177,7 @@ namespace Dalratra.Classes
                         // An unmatched price choice uses the default query joined with the Price1
                         // union part.
                         default:
-                            StrQry = Query.BeginInvDefault + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CalculateCustomsType.Replace("{0}", VelviVan.Languages.CoreTableSymbol)
+                            StrQry = Query.BeginInvDefault + DBRemarks + Query.WhereMasterDateBefore + FormDateValue.ToString() + CustomsFilter
                                     + Query.BeginInvPrice1Union + DBS_Remarks;
                             break;
                     }
