@@ -27,24 +27,16 @@ namespace Dalratra.Classes
             TBReader Rd = SpFun.GetTBReader(Cnd, DataAccessingType.GetValue);
             while (Rd.Read())
             {
-                if (!SpFun.NoText(Rd[MatchField]) && !HasImageID(Rd.GetInt("ID")))
+                int ID = Rd.GetInt("ID");
+                if (!SpFun.NoText(Rd[MatchField]) && !Items.Exists(Img => Img.ImageID == ID))
                 {
                     StringsAndImage Asx = new StringsAndImage(FrmKy, Rd.GetString(Frm.SaveInTable), CrKy, (byte[])Rd[MatchField], Rd.GetInt(TemplateSizeField));
-                    Asx.ImageID = Rd.GetInt("ID");
+                    Asx.ImageID = ID;
                     Items.Add(Asx);
-                    Zkt.AddRegTemplateToFPCacheDB(fpCache, Rd.GetInt("ID"), Rd[MatchField]);
+                    Zkt.AddRegTemplateToFPCacheDB(fpCache, ID, Rd[MatchField]);
                 }
             }
             if (!Loaded) LoadedForms.Add(new TowStringsValue(FrmKy, CrKy));   
-        }
-
-        private static bool HasImageID(int ID)
-        {
-            foreach (StringsAndImage FR in Items)
-            {
-                if (FR.ImageID == ID) return true;
-            }
-            return false;
         }
 
         static void CheckIfReady()
