@@ -218,7 +218,7 @@ namespace Dalratra.Controls.EnterData
       }
       catch (Exception ex)
       {
-        MessageBox.Show(ex.Message);
+        SpFun.MsgBox(ex.Message);
         return;
       }
 
