@@ -278,6 +278,8 @@ namespace Tests.TransactionsController
             }
             finally
             {
+                // Break ends the command, so its poll stops and no later test meets its timer.
+                Ui.Call(Box, "btBreak_Click", null, EventArgs.Empty);
                 Db.Exec("DELETE FROM ControlTowerDocs");
             }
         }
