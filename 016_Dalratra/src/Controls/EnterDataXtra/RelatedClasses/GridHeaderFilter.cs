@@ -42,6 +42,19 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             }
         }
 
+        /// <summary>The comparison commands that the Number and Date types share.</summary>
+        void AddCompareItems()
+        {
+            Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsEqualTo"));
+            Cmb.AddItem(cIsGreaterThan, ProgramLanguage.Term("IsGreaterThan"));
+            Cmb.AddItem(cIsLessThan, ProgramLanguage.Term("IsLessThan"));
+            Cmb.AddItem(cIsGreaterOrEqual, ProgramLanguage.Term("IsGreaterOrEqual"));
+            Cmb.AddItem(cIsNotEqualTo, ProgramLanguage.Term("IsNotEqual"));
+            Cmb.AddItem(cBetween, ProgramLanguage.Term("From"));
+            Cmb.AddItem(cIsNotGreaterThan, ProgramLanguage.Term("IsNotGreater"));
+            Cmb.AddItem(cNotBetween, ProgramLanguage.Term("IsNotLess"));
+        }
+
         void SetType(ValueType Tp)
         {
             // The old value boxes are replaced with editors of the new type. Size and location are
@@ -61,14 +74,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 case ValueType.Number:
                     Mc = new XtrDataNumber();
                     Mt = new XtrDataNumber();
-                    Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsEqualTo"));
-                    Cmb.AddItem(cIsGreaterThan, ProgramLanguage.Term("IsGreaterThan"));
-                    Cmb.AddItem(cIsLessThan, ProgramLanguage.Term("IsLessThan"));
-                    Cmb.AddItem(cIsGreaterOrEqual, ProgramLanguage.Term("IsGreaterOrEqual"));
-                    Cmb.AddItem(cIsNotEqualTo, ProgramLanguage.Term("IsNotEqual"));
-                    Cmb.AddItem(cBetween, ProgramLanguage.Term("From"));
-                    Cmb.AddItem(cIsNotGreaterThan, ProgramLanguage.Term("IsNotGreater"));
-                    Cmb.AddItem(cNotBetween, ProgramLanguage.Term("IsNotLess"));
+                    AddCompareItems();
 
                     SetControl((XtrDataNumber)(object)Mc);
                     SetControl((XtrDataNumber)(object)Mt);
@@ -76,14 +82,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 case ValueType.Date:
                     Mc = new XtrDataDate();
                     Mt = new XtrDataDate();
-                    Cmb.AddItem(cIsEqualTo, ProgramLanguage.Term("IsEqualTo"));
-                    Cmb.AddItem(cIsGreaterThan, ProgramLanguage.Term("IsGreaterThan"));
-                    Cmb.AddItem(cIsLessThan, ProgramLanguage.Term("IsLessThan"));
-                    Cmb.AddItem(cIsGreaterOrEqual, ProgramLanguage.Term("IsGreaterOrEqual"));
-                    Cmb.AddItem(cIsNotEqualTo, ProgramLanguage.Term("IsNotEqual"));
-                    Cmb.AddItem(cBetween, ProgramLanguage.Term("From"));
-                    Cmb.AddItem(cIsNotGreaterThan, ProgramLanguage.Term("IsNotGreater"));
-                    Cmb.AddItem(cNotBetween, ProgramLanguage.Term("IsNotLess"));
+                    AddCompareItems();
 
                     SetControl((XtrDataDate)(object)Mc);
                     SetControl((XtrDataDate)(object)Mt);
