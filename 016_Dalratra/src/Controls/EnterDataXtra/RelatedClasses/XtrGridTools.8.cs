@@ -4,6 +4,7 @@ using EvteRio.Windows.iGridLib;
 using Dalratra.Controls.XtraControls.XtrGrid;
 using Dalratra.Classes;
 using System.Data;
+using System.Text.RegularExpressions;
 
 namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 {
@@ -50,7 +51,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                     if (
                  !(Dalratra.Classes.SpFun.NoText(c.Key))
                  && c.Key.ToLowerInvariant() != "xtrprgviewinrows"
-               ) SQLStr = SQLStr.Replace(c.Key.ToLowerInvariant(), "'" + Cr.GetValue(Rw, c.Key));
+               ) SQLStr = Regex.Replace(SQLStr, @"(?<![\w])" + Regex.Escape(c.Key.ToLowerInvariant()) + @"(?![\w])", m => "'" + Cr.GetValue(Rw, c.Key));
                                 }
                                 Val = Dalratra.Classes.SpFun.GetNumber(SQLStr);
                             }
@@ -71,6 +72,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                         string Xu = Dalratra.Classes.SpFun.CString(Cr[ColInf.Parametrs, Rw]);
                         if (!Dalratra.Classes.SpFun.NoText(Xu))
                         {
+                            Xu = "'" + Xu.Replace("'", "''") + "'";
                             byte BVal = (byte)ColInf.NumberParametr1;
                             if (BVal == 0) BVal = (byte)Dalratra.Classes.SpFun.GetNumber("select saleppo from items where fullname=" + Xu + " order by VatIncludedInPrice desc,saleppo");
 
@@ -199,7 +201,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 foreach (string s in ClcStatement.Split('/'))
                 {
                     if (Rs.Length > 0 && !Rs.EndsWith("(")) Rs += "-"; else Rs = "(";
-                    Rs += CalcInShowStatement(Cr, s);
+                    Rs += CalcInShowStatement(Cr, s, Tbl);
                 }
                 Rs += ")";
             }
@@ -208,7 +210,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 foreach (string s in ClcStatement.Split('-'))
                 {
                     if (Rs.Length > 0) Rs += "-";
-                    Rs += CalcInShowStatement(Cr, s);
+                    Rs += CalcInShowStatement(Cr, s, Tbl);
                 }
             }
             else if (ClcStatement.IndexOf("+") > -1)
@@ -216,7 +218,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 foreach (string s in ClcStatement.Split('+'))
                 {
                     if (Rs.Length > 0) Rs += "+";
-                    Rs += CalcInShowStatement(Cr, s);
+                    Rs += CalcInShowStatement(Cr, s, Tbl);
                 }
             }
             else if (ClcStatement.IndexOf("!") > -1)
@@ -224,7 +226,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 foreach (string s in ClcStatement.Split('!'))
                 {
                     if (Rs.Length > 0) Rs += "*";
-                    Rs += CalcInShowStatement(Cr, s);
+                    Rs += CalcInShowStatement(Cr, s, Tbl);
                 }
             }
             else if (ClcStatement.IndexOf("*") > -1)
@@ -232,7 +234,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 foreach (string s in ClcStatement.Split('*'))
                 {
                     if (Rs.Length > 0) Rs += "*";
-                    Rs += CalcInShowStatement(Cr, s);
+                    Rs += CalcInShowStatement(Cr, s, Tbl);
                 }
             }
             else if (ClcStatement.Trim().Length > 0)
@@ -369,7 +371,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                         {
                             foreach (ValueCol ea in (Cr as xGrid).ExstraCols)
                             {
-                                if (ea.ColName.ToLowerInvariant() == Clf)
+                                if (ea.ColName.ToLowerInvariant() == Clf && Cr.Cells[Cr.CurCell.RowIndex, ea.MainColParameter].AuxValue != null)
                                     return Dalratra.Classes.SpFun.GetString("SELECT " + ea.ColFunction + "(" + Cr.Cells[Cr.CurCell.RowIndex, ea.MainColParameter].AuxValue.ToString() + ")");
                             }
                         }
