@@ -127,10 +127,10 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
 
                                     foreach (iGDropDownListItem DDLI in DDC.Items)
                                     {
-                                        if (ShowStatement.Length > 1) ShowStatement += ", ";
+                                        if (ShowStatement.Length > 1) ShowStatement += " UNION ALL ";
                                         // Single quotes are doubled so values and captions can be
                                         // embedded as SQL literals.
-                                        ShowStatement = ShowStatement + "SELECT " + SpFun.CString(DDLI.Value).Replace("'", "''") + " AS [FNAME], " + DDLI.Text.Replace("'", "''") + " AS ShowStatement";
+                                        ShowStatement = ShowStatement + "SELECT N'" + SpFun.CString(DDLI.Value).Replace("'", "''") + "' AS [FNAME], N'" + DDLI.Text.Replace("'", "''") + "' AS ShowStatement";
                                     }
                                 }
                             }
@@ -170,7 +170,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 }
                                 // StringParametr7 is appended to the combined display parts before
                                 // they form the _SH column.
-                                if (!SpFun.NoText(ColInf.StringParametr7)) ShowStatement = "(" + ShowStatement + ") + " + ColInf.StringParametr7 + " AS ShowStatement";
+                                if (!SpFun.NoText(ColInf.StringParametr7)) ShowStatement = "(" + ShowStatement + ") + " + ColInf.StringParametr7;
                                 ExtraField = ExtraField + ", " + ShowStatement + " AS [" + SpFun.CString(c.Key) + "_SH]";
                                 SecurityFilter = DatabaseValues.DefaultSearchSecurityCondition(ColInf.CardType, CustomSecurityFilter.CardUsing);
                                 if (SecurityFilter.Length > 0) ExtraField = ExtraField + ", " + SourceName + ".CardUsing AS " + SourceName + "_SC"; else ExtraField = ExtraField + ", 0 AS " + SourceName + "_SC";
@@ -178,7 +178,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 // Without an explicit source in StringParametr6, the default
                                 // search source for the card type is used.
                                 if (SpFun.NoText(ExtraFieldWhere)) ExtraFieldWhere = SpFun.GetSearchInformation(ColInf.CardType).Value3;
-                                FromTables = FromTables + " LEFT JOIN " + ExtraFieldWhere + " " + SourceName + (ExtraFieldWhere.IndexOf(".") < 1 ? ".CardNo" : " ON ") + ParentTableNAme + "." + SpFun.CString(c.Key) + " = " + SourceName + "." + ColInf.StringParametr2;
+                                FromTables = FromTables + " LEFT JOIN " + ExtraFieldWhere + " " + SourceName + " ON " + ParentTableNAme + "." + SpFun.CString(c.Key) + " = " + SourceName + "." + ColInf.StringParametr2;
                                 ColInf.SourceNameInShowStatement = SourceName;
                                 c.Tag = ColInf;
                             }
@@ -189,7 +189,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                             // info exists, the column is visible, and a balance column is visible.
                             if (SpFun.NoText(ColInf.StringParametr3))
                             {
-                                if (Cr.BalanceInfo.HasValue && c.Visible && (Cr.Cols[Cr.BalanceInfo.Value.Value2].Visible || Cr.Cols[Cr.BalanceInfo.Value.Value3].Visible))
+                                if (Cr.BalanceInfo.HasValue && c.Visible && Cr.Cols.KeyExists(Cr.BalanceInfo.Value.Value2) && Cr.Cols.KeyExists(Cr.BalanceInfo.Value.Value3) && (Cr.Cols[Cr.BalanceInfo.Value.Value2].Visible || Cr.Cols[Cr.BalanceInfo.Value.Value3].Visible))
                                 {
                                     if (ExtraField.Length > 0) ExtraField += ", ";
                                     ExtraField = ExtraField + "dbo." + ColInf.StringParametr1 + "(" + ColInf.Parametrs + ") AS " + SpFun.CString(c.Key);
