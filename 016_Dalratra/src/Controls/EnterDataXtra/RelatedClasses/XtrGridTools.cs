@@ -96,7 +96,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                         case XtrColType.ItemUnit:
                                             ICol.Cells[dr.CurrentRowIndex].Value =
                                                 Dalratra.Classes.SpFun.GetString("Select UnitRadif+'/'+CountInUnite+UnitType as UnitRadif From ItemUnit Where UnitRadif=" +
-                                                SqlText(dr.GetString("UnitRadif")) + " and ItemRef.Radif="
+                                                SqlText(dr.GetString("UnitRadif")) + " and ItemRef="
                                                 + SqlText(dr.GetString("ItemRadif")) + "--"
                                                 , DataAccessingType.WithText);
                                             ICol.Cells[dr.CurrentRowIndex].AuxValue = dr[ICol.Key];
