@@ -188,7 +188,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         public string Text
         {
             // Empty when no value is held; otherwise DateTime.ToString() in the current culture.
-            get { if (!mYCr.Value.HasValue) return ""; return mYCr.Value.Value.ToString(); }
+            get { if (!MyControl.Value.HasValue) return ""; return MyControl.Value.Value.ToString(); }
         }
 
     }
