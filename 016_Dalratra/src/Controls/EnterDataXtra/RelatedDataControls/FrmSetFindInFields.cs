@@ -103,7 +103,6 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedDataControls
         foreach (ListViewItem item in ChkOptions.CheckedItems)
         {
           OutVals.ExtraOptions.Add(item.Name);
-          break;
         }
       }
 
