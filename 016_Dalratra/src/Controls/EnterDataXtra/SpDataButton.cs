@@ -96,12 +96,12 @@ namespace Dalratra.Controls.EnterDataXtra
         }
 
         /// <summary>
-        /// Does nothing until at least one function has been registered. Handlers receive copies,
+        /// Runs with an empty function list when no function has been registered. Handlers receive copies,
         /// so they cannot alter the stored list.
         /// </summary>
         private void SpDataButton_Click(object sender, EventArgs e)
         {
-            if (FnctList == null) return;
+            if (FnctList == null) FnctList = new List<CustomFieldFunction>();
             List<CustomFieldFunction> FncRun=new List<CustomFieldFunction>();
             foreach (CustomFieldFunction C in FnctList)
                 FncRun.Add(new CustomFieldFunction(C.FieldName, C.BuildEvent, C.FieldText, C.MessageQuery, C.MessageType));
