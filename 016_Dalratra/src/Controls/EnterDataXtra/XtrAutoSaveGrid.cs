@@ -86,7 +86,7 @@ namespace Dalratra.Controls.EnterDataXtra
                 if (!Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.OfflineTools.ReadyForWork) break;
                 if (!Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.OfflineTools.DataRecordSave(this, e.RowIndex, OfflineEventType.RecordDelete, "", true)) return;
                 EnterData.CancelRowEventArgs cancel = new EnterData.CancelRowEventArgs(e.RowIndex, Rows[e.RowIndex].Key.CString());
-                RowReadyToSave(null, cancel);
+                if (RowReadyToSave != null) RowReadyToSave(null, cancel);
                 if (!cancel.CancelMessage.NoText())
                 {
                     ShowError(cancel.CancelMessage, e.RowIndex);
@@ -286,7 +286,7 @@ namespace Dalratra.Controls.EnterDataXtra
                                 {
                                     EnterData.CancelRowEventArgs cancel =
                                         new EnterData.CancelRowEventArgs(Rw, Rows[Rw].Key.CString());
-                                    RowReadyToSave(null, cancel);
+                                    if (RowReadyToSave != null) RowReadyToSave(null, cancel);
                                     if (!cancel.CancelMessage.NoText())
                                     {
                                         ShowError(cancel.CancelMessage, Rw);
