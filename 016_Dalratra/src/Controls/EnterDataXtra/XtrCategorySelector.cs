@@ -18,12 +18,12 @@ namespace Dalratra.Controls.EnterDataXtra
 
         /// <summary>
         /// Unchecks everything, then checks the saved categories. Each CtgGd must match the key of
-        /// an item added by PrepareMe. Category is inserted into the query unquoted.
+        /// an item added by PrepareMe. Category is inserted into the query quoted.
         /// </summary>
         public void SetValue(string CGd)
         {
             this.SetNew();
-            foreach (System.Data.DataRow _dr in Classes.SpFun.GetTable(" SELECT CtgGd FROM " + _tbl + " WHERE CtgTp = " + _ctgr + " AND " +
+            foreach (System.Data.DataRow _dr in Classes.SpFun.GetTable(" SELECT CtgGd FROM " + _tbl + " WHERE CtgTp = '" + SqlQuote(_ctgr) + "' AND " +
                                                            "IGuide='" + SqlQuote(CGd) + "'").Rows)
             {
                 Items[Classes.SpFun.CString(_dr["CtgGd"])].Checked = true;
