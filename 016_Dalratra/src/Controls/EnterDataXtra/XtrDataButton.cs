@@ -124,7 +124,7 @@ namespace Dalratra.Controls.EnterDataXtra
                 else
                 {
                     // Single quotes in the value are doubled so it stays one SQL string literal.
-                    TBReader rd = SpFun.GetTBReader("SELECT * FROM " + DisplayOptions.Value1 + " WHERE " + DisplayOptions.Value3 + "=" + DisplayOptions.Value2 + "='" + _Vlu.Replace("'", "''") + "'" + ";", DataAccessingType.OLD);
+                    TBReader rd = SpFun.GetTBReader("SELECT " + DisplayOptions.Value1 + " FROM " + DisplayOptions.Value3 + " WHERE " + DisplayOptions.Value2 + "='" + _Vlu.Replace("'", "''") + "'" + ";", DataAccessingType.OLD);
                     if (rd.Read())
                     {
                         string t = "";
