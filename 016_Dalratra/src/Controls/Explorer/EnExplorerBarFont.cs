@@ -109,7 +109,7 @@ namespace Dalratra.Controls.Explorer
         /// </summary>
         public void SaveData(string FormName)
         {
-            Classes.DataFunctions.ExcuteThis("DELETE FROM DsSt WHERE DSFl='" + SqlText(FormName) + "' AND VrNm ='" + SqlText(_saveValue) + "'");
+            Classes.DataFunctions.ExcuteThis("DELETE FROM DsSt WHERE DSFl='" + SqlText(FormName) + "' AND VrNm IN ('" + SqlText(_saveValue) + " Wdth_Hgth','" + SqlText(_saveValue) + " Font')");
             //Save width and height for the whole formulae buttons
             Classes.SpFun.InsertValues(52, "DSFl,VrNm,VrdTp,VlVr", "'" + SqlText(FormName) + "','" + SqlText(_saveValue) + " Wdth_Hgth" + "','" + Classes.Statics.CurrentUser + "','" + BtWidth.Value.ToString() + ";" + BtHight.Value.ToString() + "'", true);
             //Save font name, size,  bold and italic................
@@ -273,7 +273,7 @@ namespace Dalratra.Controls.Explorer
         }
         public void SaveData(string FormName)
         {
-            Classes.DataFunctions.ExcuteThis("DELETE FROM DsSt WHERE DSFl='" + SqlText(FormName) + "' AND VrNm ='" + SqlText(_saveValue) + "'");
+            Classes.DataFunctions.ExcuteThis("DELETE FROM DsSt WHERE DSFl='" + SqlText(FormName) + "' AND VrNm IN ('" + SqlText(_saveValue) + " Wdth_Hgth','" + SqlText(_saveValue) + " Font')");
             //Save width and height for the whole formulae buttons
             Classes.SpFun.InsertValues(52, "DSFl,VrNm,VrdTp,VlVr", "'" + SqlText(FormName) + "','" + SqlText(_saveValue) + " Wdth_Hgth" + "','" + Classes.Statics.CurrentUser + "','" + BtWidth.Number.ToString() + ";" + BtHight.Number.ToString() + "'", true);
             //Save font name, size,  bold and italic................
