@@ -254,7 +254,7 @@ namespace Dalratra.Controls.Explorer
                 TwoConditions = true;
             }
 
-            string st = "Select * from " + TbName + " where " + GuideField + "='" + SqlText(MainGuide) + "'";
+            string st = "Delete from " + TbName + " where " + GuideField + "='" + SqlText(MainGuide) + "'";
             if (TwoConditions)
                 st += " and " + Tw.Value1 + "='" + SqlText(Tw.Value2) + "'";
             DataFunctions.ExcuteThis(st); 
