@@ -368,7 +368,7 @@ namespace Dalratra.Controls.ForProgram
           /// <summary>
           /// Each column gets the grid width minus 25, split by the number of columns that were
           /// visible before the loop. Example: width 625 with 4 visible columns gives 150 each.
-          /// Every column is set visible here.
+          /// Hidden columns are left as they are.
           /// </summary>
           public void SetColsWidth()
         {
@@ -383,6 +383,7 @@ namespace Dalratra.Controls.ForProgram
                 {
                     foreach (iGCol icl in Cols)
                     {
+                        if (!icl.Visible) continue;
                         int iwth = (this.Width - 25) / ShColumn;
                         icl.Width = iwth;
                         icl.Visible = true;
@@ -523,7 +524,7 @@ namespace Dalratra.Controls.ForProgram
                     ColVisibilityChanged(icl.Index);
             }
 
-            DtV.RowFilter = "ParentIndex>0";
+            DtV.RowFilter = "ParentIndex>0 and ColumnName<>'widthXXX' and ColumnName<>'VisibleXXXX'";
             DtV.Sort = "ColumnName";
             DataTable Dt = DtV.ToTable();
             int dd = 0;
@@ -560,13 +561,13 @@ namespace Dalratra.Controls.ForProgram
             SpFun.InsertValues(52, "GridStyle", "'" + SqlText(ModulName) + "','" + SqlText(this.Name) + "','" + SqlText(ForUser) + "','" + this.Font.Size + "'", true);
             foreach (iGCol icl in Cols)
             {
-                SpFun.InsertValues(52, "GridStyles", "'" + SqlText(ModulName) + "','" + SqlText(this.Name) + "','" + SqlText(ForUser) + "','" + SqlText(icl.Key) + "','" + icl.Width.ToString() + "'", true);
+                SpFun.InsertValues(52, "GridStyle", "'" + SqlText(ModulName) + "','" + SqlText(this.Name) + "','" + SqlText(ForUser) + "','" + SqlText(icl.Key) + "',1,'widthXXX','" + icl.Width.ToString() + "'", true);
 
 
-                SpFun.InsertValues(52, "GridStyles", "'" + SqlText(ModulName) + "','" + SqlText(this.Name) + "','" + SqlText(ForUser) + "','" + SqlText(icl.Key) + "','" + Convert.ToByte( icl.Visible).ToString() + "'", true);
+                SpFun.InsertValues(52, "GridStyle", "'" + SqlText(ModulName) + "','" + SqlText(this.Name) + "','" + SqlText(ForUser) + "','" + SqlText(icl.Key) + "',1,'VisibleXXXX','" + Convert.ToByte( icl.Visible).ToString() + "'", true);
                 if (icl.Index != icl.Order)
                 {
-                    SpFun.InsertValues(52, "GridStyles", "'" + SqlText(ModulName) + "','" + SqlText(this.Name) + "','" + SqlText(ForUser) + "','" + SqlText(icl.Key) + "','" + icl.Order.ToString() + "'", true);
+                    SpFun.InsertValues(52, "GridStyle", "'" + SqlText(ModulName) + "','" + SqlText(this.Name) + "','" + SqlText(ForUser) + "','" + SqlText(icl.Key) + "',1,'OrderXXX','" + icl.Order.ToString() + "'", true);
                 }
             }
 
