@@ -72,7 +72,7 @@ namespace Dalratra.Controls.ForProgram
                 CancelRowEventArgs e =                           
                     new CancelRowEventArgs(Rwx, this.Rows[Rwx].Key.CString());
                 // Handlers may set Cancel to keep the row.
-                BeforeDeleteRow(this,e);
+                if (BeforeDeleteRow != null) BeforeDeleteRow(this,e);
                 if (e.Cancel)
                     return;
 
@@ -81,7 +81,7 @@ namespace Dalratra.Controls.ForProgram
                 this.Rows.RemoveAt(Rwx);
                 RowEventArgs f = new RowEventArgs(Rwx, deletedKey);
                 f.RowIndex = Rwx;
-                RowDeleted(this,f);
+                if (RowDeleted != null) RowDeleted(this,f);
                 // Moves to column 1 of the row that took the deleted row's place, skipping the
                 // number column. Nothing moves when the last row was deleted.
                 if (Rwx < Rows.Count) this.CurCell = this.Cells[Rwx, 1];
