@@ -181,7 +181,7 @@ namespace Dalratra.Controls.ForProgram.RelatedForms
                 // Resumes one position past the current column's place in the list. For example, a
                 // current cell in the third listed column starts the scan at index 3.
                 if (MyGrid.CurCell != null)
-                    FindNext(Txt.Text, TvCols.Items[Classes.SpFun.CString(MyGrid.Cols[MyGrid.CurCell.ColIndex].Key)].Index + 1, MyGrid.CurCell.RowIndex);
+                    FindNext(Txt.Text, StartCol(), MyGrid.CurCell.RowIndex);
                 else
                     FindNext(Txt.Text, 0, 0);
             }
@@ -191,6 +191,12 @@ namespace Dalratra.Controls.ForProgram.RelatedForms
         {
             // Read on every click, so a change of search type applies to the next search.
             SearchTp = (byte)CmbTp.SelectedIndex;
+        }
+
+        private int StartCol()
+        {
+            var Item = TvCols.Items[Classes.SpFun.CString(MyGrid.Cols[MyGrid.CurCell.ColIndex].Key)];
+            return Item == null ? 0 : Item.Index + 1;
         }
 
         private void BtPrv_Click(object sender, EventArgs e)
@@ -205,7 +211,7 @@ namespace Dalratra.Controls.ForProgram.RelatedForms
             else
             {
                 if (MyGrid.CurCell != null)
-                    FindPrev(Txt.Text, TvCols.Items[Classes.SpFun.CString(MyGrid.Cols[MyGrid.CurCell.ColIndex].Key)].Index + 1, MyGrid.CurCell.RowIndex);
+                    FindPrev(Txt.Text, StartCol(), MyGrid.CurCell.RowIndex);
                 else
                     FindPrev(Txt.Text, 0, MyGrid.Rows.Count - 1);
             }
