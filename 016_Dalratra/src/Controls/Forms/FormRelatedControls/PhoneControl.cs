@@ -103,10 +103,13 @@ namespace Dalratra.Controls.Forms.FormRelatedControls
                 // Runs on the serial worker thread. ReadLine blocks until a NewLine arrives, or
                 // until ReadTimeout, which is infinite by default.
                 System.Threading.Thread.Sleep(50);
-                string T = sp.ReadLine();
-                // Marshals to the UI thread. If the control is not on a form, FindForm() is null
-                // and the line is dropped by the catch.
-                FindForm().BeginInvoke(new SetTextDeleg(si_DataReceived), new object[] { T });
+                do
+                {
+                    string T = sp.ReadLine();
+                    // Marshals to the UI thread. If the control is not on a form, FindForm() is null
+                    // and the line is dropped by the catch.
+                    FindForm().BeginInvoke(new SetTextDeleg(si_DataReceived), new object[] { T });
+                } while (sp.BytesToRead > 0);
             }
             catch { /* ignore */ }
         }
