@@ -158,8 +158,8 @@ namespace Dalratra.Controls.Forms
 			if (WindowState != FormWindowState.Normal) WindowState = FormWindowState.Normal;
 			// Проверить номер
 			string Ph = CallInfo.PhoneNumber.Replace("'", "''");
-			Classes.TBReader Tb = Classes.SpFun.GetTBReader("Select ID,FirstName from Agents where EffectiveStatus = 1 and TelFirst = '" + Ph +
-											 "' or TelMobile = '" + Ph + "' or TelMobileOther = '" + Ph + "'", DataAccessingType.Reader);
+			Classes.TBReader Tb = Classes.SpFun.GetTBReader("Select ID,FirstName as Name from Agents where EffectiveStatus = 1 and (TelFirst = '" + Ph +
+											 "' or TelMobile = '" + Ph + "' or TelMobileOther = '" + Ph + "')", DataAccessingType.Reader);
 			if (Tb.Read())
 			{
 				CurAg.Value1 = CallInfo.PhoneNumber;
