@@ -58,8 +58,9 @@ namespace Dalratra.Controls.Forms
             TFrmt.Alignment = StringAlignment.Center;
             TFrmt.LineAlignment = StringAlignment.Center;
             // NotifyIcon.Text on .NET Framework rejects more than 63 characters with
-            // ArgumentException, so a long window title plus user name throws here.
-            Ntf.Text = Program.MainForm.Text + " - " + Usr + " : ";
+            // ArgumentException, so a long window title plus user name is cut to that length.
+            string NtfText = Program.MainForm.Text + " - " + Usr + " : ";
+            Ntf.Text = NtfText.Length > 63 ? NtfText.Substring(0, 63) : NtfText;
             switch (Statics.ProgramType)
             {
                 case TypeProgram.Xtra:
