@@ -384,8 +384,8 @@ namespace Dalratra.Controls.Forms
                 string[] SizeAray = SpFun.CString(Dv.ToTable().Rows[0]["KeyValue2"]).Split(',');
                 if (SizeAray.Length > 1)
                 {
-                    Width = SpFun.CInt(SizeAray[0]);
-                    Height = SpFun.CInt(SizeAray[1]);
+                    Cr.Width = SpFun.CInt(SizeAray[0]);
+                    Cr.Height = SpFun.CInt(SizeAray[1]);
                 }
             }
             // A DesignType 2 row holds "left,top". For the form itself it is read only when
@@ -398,8 +398,8 @@ namespace Dalratra.Controls.Forms
                     string[] LocationAray = SpFun.CString(Dv.ToTable().Rows[0]["KeyValue2"]).Split(',');
                     if (LocationAray.Length > 1)
                     {
-                        Left = SpFun.CInt(LocationAray[0]);
-                        Top = SpFun.CInt(LocationAray[1]);
+                        Cr.Left = SpFun.CInt(LocationAray[0]);
+                        Cr.Top = SpFun.CInt(LocationAray[1]);
                     }
                 }
             }
@@ -409,6 +409,7 @@ namespace Dalratra.Controls.Forms
              switch (Cr.GetType().Name)
              {
                  case "XtrNumeric": ControlsLibraries.LoadStyle((XtrNumeric)Cr, this.Name, CustomsAreSame); return;
+                 case "ObdavoSplitContainer":
                  case "obdavoContainerSplit": ((ObdavoSplitContainer)Cr).LoadStyle(this.Name, CustomsAreSame); return;
                  case "XtrToggleButton": ControlsLibraries.LoadStyle((XtraControls.XtrRibbon.XtrToggleButton)Cr, this.Name, CustomsAreSame); return;
                  case "XtrCheckBox": ControlsLibraries.LoadStyle((Dalratra.Controls.Ribbon.XtrCheckBox)Cr, this.Name, CustomsAreSame); return;
