@@ -44,6 +44,7 @@ namespace Dalratra.Controls
                         Control cOjt = SpFun.FindControl(ObjectStructure[0],Frm);
                         if (cOjt is XtrEnterDataGrid)
                         {
+                            ((XtrEnterDataGrid)cOjt).CurCellChanged -= new EventHandler(GridAutoValueFromSelection_CurCellChanged);
                             ((XtrEnterDataGrid)cOjt).CurCellChanged += new EventHandler(GridAutoValueFromSelection_CurCellChanged);
                         }
                     }
