@@ -123,6 +123,7 @@ namespace Dalratra.Controls
             {
                 case 1:
                     UpdateSucceded = false;
+                    CurCommand = 0;
                     break;
             }
         }
