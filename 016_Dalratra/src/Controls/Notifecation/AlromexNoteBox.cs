@@ -15,9 +15,16 @@ namespace Dalratra.Controls.Notifecation
             {
                 // A new pen is built on each read so the gradient matches the control's current
                 // size.
-                _pn = new System.Drawing.Pen(new System.Drawing.Drawing2D.LinearGradientBrush(
+                if (_pn != null)
+                {
+                    _pn.Dispose();
+                }
+                using (var br = new System.Drawing.Drawing2D.LinearGradientBrush(
                               new System.Drawing.Rectangle(0, 0, this.Width, this.Height), System.Drawing.Color.Yellow,
-                              System.Drawing.Color.Blue, 90), 5);
+                              System.Drawing.Color.Blue, 90))
+                {
+                    _pn = new System.Drawing.Pen(br, 5);
+                }
                 return _pn;
             }
         }
