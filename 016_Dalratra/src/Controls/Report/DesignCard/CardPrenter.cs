@@ -279,7 +279,7 @@ namespace Dalratra.Controls.Report.DesignCard
          this.ControlsForPrint = Dv.ToTable();
          this._currentRw = 0;
          int FmH = (int)SpFun.GetNumber(
-            @"SELECT * FROM FormReports WHERE ReportID=" + this.CardID.ToString() + @"  AND Property='PageFormat'",
+            @"SELECT PrpVl_Num FROM FormReports WHERE ReportID=" + this.CardID.ToString() + @"  AND Property='PageFormat'",
             DataAccessingType.Statement);
          Margins M = Margins.NewMargins(SpFun.GetString(
             @"SELECT PrpVl_Stc FROM FormReports WHERE ReportID=" + this.CardID.ToString() +
@@ -416,13 +416,13 @@ namespace Dalratra.Controls.Report.DesignCard
                Nm = SpFun.GetString(
                   @"SELECT PrpVl_Stc FROM FormReports WHERE PrpValue=" + Dr[0].ToString(), DataAccessingType.Command);
                GHt = (int)SpFun.GetNumber(
-                  @"SELECT PrpVl_Num FROM FormReports WHERE PrpValue=" + Dr[0].ToString(), DataAccessingType.Statement);
+                  @"SELECT PrpVl_Num FROM FormReports WHERE PrpValue=" + Dr[0].ToString() + @" AND Property='Height'", DataAccessingType.Statement);
                GWdt = (int)SpFun.GetNumber(
-                  @"SELECT PrpVl_Num FROM FormReports WHERE PrpValue=" + Dr[0].ToString(), DataAccessingType.Statement);
+                  @"SELECT PrpVl_Num FROM FormReports WHERE PrpValue=" + Dr[0].ToString() + @" AND Property='Width'", DataAccessingType.Statement);
                GLt = (int)SpFun.GetNumber(
-                  @"SELECT PrpVl_Num FROM FormReports WHERE PrpValue=" + Dr[0].ToString(), DataAccessingType.Statement);
+                  @"SELECT PrpVl_Num FROM FormReports WHERE PrpValue=" + Dr[0].ToString() + @" AND Property='Left'", DataAccessingType.Statement);
                GTp = (int)SpFun.GetNumber(
-                  @"SELECT PrpVl_Num FROM FormReports WHERE PrpValue=" + Dr[0].ToString(), DataAccessingType.Statement);
+                  @"SELECT PrpVl_Num FROM FormReports WHERE PrpValue=" + Dr[0].ToString() + @" AND Property='Top'", DataAccessingType.Statement);
                List<eColInfo> Cls = new List<eColInfo>();
                if (this.IsOldForm)
                {
@@ -805,7 +805,9 @@ namespace Dalratra.Controls.Report.DesignCard
          if (!this.CurGridCondition.NoText())
          {
             this.CurGridFields = this.CurGridCondition.GetFieldsFromScript();
-            return this.AllowPrintGrid((XtrEnterDataGrid)Grd);
+            if (Grd is XtrEnterDataGrid)
+               return this.AllowPrintGrid((XtrEnterDataGrid)Grd);
+            return true;
          }
          else
             return true;
@@ -827,7 +829,7 @@ namespace Dalratra.Controls.Report.DesignCard
             if (ControlsLibraries.AllowPrintFilteredRow(Tv, i, this.CurGridCondition, this.CurGridFields))
                return true;
          }
-         return true;
+         return false;
       }
 
       private void LoadTmpGrd(XtrEnterDataGrid nCr, string Src)
@@ -856,10 +858,10 @@ namespace Dalratra.Controls.Report.DesignCard
             Gd = (iGrid)SpFun.FindControl(GridID, this.MyForm);
          }
          catch { return 0; }
-         if (!AllowPrintGrid(Gd, CrID))
-            return 1;
          if (Gd == null)
             return 0;
+         if (!AllowPrintGrid(Gd, CrID))
+            return 1;
          switch (Gd.GetType().Name)
          {
             case "xGrid":
@@ -1865,7 +1867,7 @@ namespace Dalratra.Controls.Report.DesignCard
          {
             return true;
          }
-         return this.TopStart + RowHt < this.PrinterSettings.PaperSizes[0].Height;
+         return this.TopStart + RowHt < this.LastAllowPoint;
       }
 
       /// <summary>
@@ -2646,7 +2648,12 @@ namespace Dalratra.Controls.Report.DesignCard
          string Rslt = "";
          Dv.RowFilter = @"PropertyValue='" + Prop + "'";
          if (Dv.ToTable().Rows.Count > 0)
-            Rslt = Dv.ToTable().Rows[0]["PropertyValue"].ToString();
+         {
+            DataRow Dr = Dv.ToTable().Rows[0];
+            Rslt = Dr["PrpVl_Stc"].ToString();
+            if (Rslt.Length == 0)
+               Rslt = Dr["PrpVl_Num"].ToString();
+         }
          return Rslt;
       }
 
