@@ -65,7 +65,7 @@ namespace Dalratra.Controls.Report.DesignCard
                     // Clearing the text keeps the field placeholder from drawing over the barcode.
                     Text = "";
                 }
-                else { Text = "[@" + _fldsource.Substring(1, _fldsource.Length-1) + "@]"; }
+                else { Text = "[@" + (_fldsource.StartsWith("@") ? _fldsource.Substring(1) : _fldsource) + "@]"; }
             }
         }
         public DataControl(Control MnCr)
@@ -78,9 +78,8 @@ namespace Dalratra.Controls.Report.DesignCard
 
         void DataControl_Paint(object sender, PaintEventArgs e)
         {
-            // Only barcodes are redrawn on Paint; other images are drawn once when Image or
-            // ImageType is assigned.
-            if (_img != ImageType.None && _brcTp > 0) DrawMyImage(e.Graphics);
+            // Images, including barcodes, are redrawn on every Paint.
+            if (_img != ImageType.None) DrawMyImage(e.Graphics);
         }
         public String FieldSource
         {
