@@ -105,7 +105,7 @@ namespace Dalratra.Controls.Report.DesignCard
                 // A failure on one layout is swallowed and the loop goes on to the next.
                 try
                 {
-                    DataFunctions.ExcuteThis("insert into TempReportData(rs_id,ControlIndex) values(" + SpFun.CInt(Tv[2, i]).ToString() + "," + SpFun.CString(Tv.Rows[i].Key) + ")");
+                    DataFunctions.ExcuteThis("insert into TempReportData(rs_id,ControlIndex) values(" + SpFun.CString(Tv.Rows[i].Key) + "," + SpFun.CInt(Tv[2, i]).ToString() + ")");
                     // Copies are numbered from 1, and a count of zero or less prints none.
                     for (int x = 0; x < SpFun.CInt(Tv[2, i]); x++) Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.QuickPrint(Frm, SpFun.CString(Tv.Rows[i].Key), "", x + 1);
                 } catch { }
