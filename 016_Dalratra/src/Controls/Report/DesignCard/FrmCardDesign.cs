@@ -515,21 +515,21 @@ namespace Dalratra.Controls.Report.DesignCard
                     {
                         case -1:
                             AdjustControl(Tv, CrID, ColTp, MyDr);
-                            if (Sucssess) Tv.PrintAllItems = SpFun.GetNumber("SELECT PrintAllItems FROM Setting_Cards WHERE CardGuide=" + CrID, DataAccessingType.User) > 0;
-                            PgSetup.PageName = SpFun.GetString("SELECT PageName FROM Setting_Cards WHERE CardGuide=" + CrID, DataAccessingType.User);
+                            if (Sucssess) Tv.PrintAllItems = SpFun.GetNumber("SELECT PropertyValue FROM Setting_CardsProperty WHERE RowID=" + CrID + " AND PropertyName='PrintAllItems'", DataAccessingType.User) > 0;
+                            PgSetup.PageName = SpFun.GetString("SELECT PropertyValue FROM Setting_CardsProperty WHERE RowID=" + CrID + " AND PropertyName='PageName'", DataAccessingType.User);
                             PgSetup.Printer = DatabaseProperties.GetPrinterNameForType(MyCardGuide);
                             ObdavoPaperSize PType = new ObdavoPaperSize(PgSetup.PageName, Tv.Width, Tv.Height);
-                            PType.RawKind = (int)EnCoding.Val(SpFun.GetString("SELECT ValueByName FROM Setting_Cards WHERE CardGuide=" + CrID, DataAccessingType.User));
+                            PType.RawKind = (int)EnCoding.Val(SpFun.GetString("SELECT PropertyValue FROM Setting_CardsProperty WHERE RowID=" + CrID + " AND PropertyName='PageType'", DataAccessingType.User));
                             MyDoc.DefaultPageSettings.PaperSize = PType;
                             PgSetup.PageType = PType.RawKind;
-                            Tv.Margins.SetValues(SpFun.GetString("SELECT PrintMargins FROM Setting_Cards WHERE CardGuide=" + CrID, DataAccessingType.User));
-                            int MrgT = (int)EnCoding.Val(SpFun.GetString("SELECT MarginTop FROM Setting_Cards WHERE CardGuide=" + CrID, DataAccessingType.User));
+                            Tv.Margins.SetValues(SpFun.GetString("SELECT PropertyValue FROM Setting_CardsProperty WHERE RowID=" + CrID + " AND PropertyName='Margins'", DataAccessingType.User));
+                            int MrgT = (int)EnCoding.Val(SpFun.GetString("SELECT PropertyValue FROM Setting_CardsProperty WHERE RowID=" + CrID + " AND PropertyName='MarginTop'", DataAccessingType.User));
                             if (MrgT > 0)
                             {
                                 MrgTop.Top = MrgT;
                                 ChkHeader.Checked = true;
                             }
-                            MrgT = (int)EnCoding.Val(SpFun.GetString("SELECT MarginButtom FROM Setting_Cards WHERE CardGuide=" + CrID, DataAccessingType.User));
+                            MrgT = (int)EnCoding.Val(SpFun.GetString("SELECT PropertyValue FROM Setting_CardsProperty WHERE RowID=" + CrID + " AND PropertyName='MarginButtom'", DataAccessingType.User));
                             if (MrgT > 0)
                             {
                                 MrgButtom.Top = MrgT;
@@ -632,7 +632,7 @@ namespace Dalratra.Controls.Report.DesignCard
                             Tv.AddBox(Dt2);
                             break;
                         case 10:
-                            string ImName = (SpFun.GetString("SELECT PropertyValue FROM Setting_CardsProperty WHERE RowID=" + CrID, DataAccessingType.User));
+                            string ImName = (SpFun.GetString("SELECT PropertyValue FROM Setting_CardsProperty WHERE RowID=" + CrID + " AND PropertyName='GridObjectName'", DataAccessingType.User));
                             if (ImName.Length == 0) return;
                             EvteRio.Windows.iGridLib.iGrid Grid = (EvteRio.Windows.iGridLib.iGrid)SpFun.FindControl(ImName, myFrm);
                             GridBox Grb = new GridBox(Tv);
@@ -705,6 +705,7 @@ namespace Dalratra.Controls.Report.DesignCard
                                 switch (PName)
                                 {
                                     case "selectcase":
+                                    case "gridobjectname":
                                         Control Ct = SpFun.FindControl(Tb.GetString("PropertyValue").ToLowerInvariant(), myFrm);
                                         if (Ct is Dalratra.Controls.ElnoRa.DataListDetailsView)
                                         {
