@@ -219,7 +219,7 @@ namespace Dalratra.Controls.Report.DesignCard
                 TotWdt += g.ClWidth;
             }
             // All weights zero would mean dividing by zero when scaling widths.
-            if (TotWdt == 0) return;
+            if (TotWdt == 0) { this.Show(); return; }
             EvteRio.Windows.iGridLib.iGDropDownList DrpP = new EvteRio.Windows.iGridLib.iGDropDownList();
             DrpP.Items.Add(0, Dalratra.Classes.ProgramLanguage.Term("Right"));
             DrpP.Items.Add(1, Dalratra.Classes.ProgramLanguage.Term("Middle"));
@@ -439,7 +439,7 @@ namespace Dalratra.Controls.Report.DesignCard
             {
                 TotWdt += g.ClWidth;
             }
-            if (TotWdt == 0) return;
+            if (TotWdt == 0) { this.Show(); return; }
             foreach (eColInfo Cu in MyCols)
             {
                 EvteRio.Windows.iGridLib.iGCol Nw = Gw.Cols.Add();
@@ -463,7 +463,10 @@ namespace Dalratra.Controls.Report.DesignCard
                 w /= TotWdt;
                 w *= this.Width;
                 Nw.Width = (int)w;
-                SetColType(Cu, Nw, 0);
+                if (Cu.ValueType == ValueColType.Number)
+                    SetColAlgn(Nw, 0);
+                else
+                    SetColType(Cu, Nw, 0);
             }
             Gw.PrepareMe();
             Gw.CellEllipsisButtonClick += new EvteRio.Windows.iGridLib.iGEllipsisButtonClickEventHandler(this.Gw_EllipsisButtonClick);
