@@ -74,6 +74,12 @@ namespace Dalratra.Controls.Report.DesignCard.GridProperties
             // Store the grid before touching Border, because the Border getter reads fGrid.CurCell
             // when it creates the editor.
             fGrid = (EGrid)grid;
+            if (myBorder != null)
+            {
+                myBorder.ValueChanged -= new EventHandler(myBorder_ValueChanged);
+                myBorder.ObdavoValue = (int)fGrid.CurCell.AuxValue;
+                myBorder.ValueChanged += new EventHandler(myBorder_ValueChanged);
+            }
             this.Border.Font = font;
             this.Border.RightToLeft = RightToLeft.No;
             return this.Border;
