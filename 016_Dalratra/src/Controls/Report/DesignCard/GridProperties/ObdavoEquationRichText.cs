@@ -179,6 +179,7 @@ namespace Dalratra.Controls.Report.DesignCard.GridProperties
                 Cs.CalcText = "";
                 Cs.CalcTerm = "";
                 this.CalcLst.Insert(Idx, Cs);
+                this.CurrItm = Idx + 2;
                 return Idx + 4;
             }
             else
@@ -342,7 +343,10 @@ namespace Dalratra.Controls.Report.DesignCard.GridProperties
             if (I > -1)
             {
                 this.CalcLst.RemoveAt(I);
-                this.CalcLst.RemoveAt(I);
+                if (I < this.CalcLst.Count)
+                    this.CalcLst.RemoveAt(I);
+                if (this.CurrItm >= this.CalcLst.Count)
+                    this.CurrItm = this.CalcLst.Count - 1;
             }
             else
                 I = 0;
