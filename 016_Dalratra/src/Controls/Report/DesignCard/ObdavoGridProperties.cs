@@ -387,12 +387,12 @@ namespace Dalratra.Controls.Report.DesignCard
         }
 
         /// <summary>
-        /// Reads the row through the indexer, which for dropdown rows gives the selected item's
-        /// ImageIndex.
+        /// Reads the selected item's ImageIndex from the row's Value cell, as the other boolean
+        /// rows do.
         /// </summary>
         void SetPrintAllItems(int Rw)
         {
-            (MyCr as ReportControles.nUnderControl).PrintAllItems = SpFun.CBoolean(this[Rw]);
+            (MyCr as ReportControles.nUnderControl).PrintAllItems = Convert.ToBoolean(this.Cells[Rw, "Value"].ImageIndex);
         }
 
         /// <summary>
@@ -781,7 +781,7 @@ namespace Dalratra.Controls.Report.DesignCard
                     Lst.Add(new ChoiceValue(Translator.Term("Right"), 2));
                     Lst.Add(new ChoiceValue(Translator.Term("Both Side"), 3));
                     Lst.Add(new ChoiceValue(Translator.Term("Don't Care"), 4));
-                    AddMultiChoices("security", Translator.Term("security"), Lst, (MyCr as ReportControles.nUnderControl).ReportLang);
+                    AddMultiChoices("security", Translator.Term("security"), Lst, (MyCr as ReportControles.nUnderControl).Security);
                     AddRelatedObjects();
                     break;
                 case ("BarCode"):
