@@ -275,6 +275,7 @@ namespace Dalratra.Controls.Report.DesignCard
         void InputSpy_KeyDown(object sender, Elegant.Ui.InputSpyKeyEventArgs e)
         {
             if (!_allowResize) return;
+            if (TextInputHasFocus()) return;
             switch (e.KeyCode)
             {
                 case (Keys.Left):
@@ -319,6 +320,20 @@ namespace Dalratra.Controls.Report.DesignCard
             // This runs for every key, not only arrows. Each press restarts the one-second timer,
             // so the repaint happens once, after keys stop.
             DorwAfterWork();
+        }
+
+        private static bool TextInputHasFocus()
+        {
+            Control Cr = Form.ActiveForm;
+            while (Cr != null)
+            {
+                var Frm = Cr as Form;
+                if (Frm != null && Frm.ActiveMdiChild != null) { Cr = Frm.ActiveMdiChild; continue; }
+                var Cc = Cr as IContainerControl;
+                if (Cc == null || Cc.ActiveControl == null) break;
+                Cr = Cc.ActiveControl;
+            }
+            return Cr is TextBoxBase || Cr is ComboBox;
         }
 
         private void DorwAfterWork()
@@ -772,6 +787,9 @@ namespace Dalratra.Controls.Report.DesignCard
                 {
                     ResitResize();
                 }
+
+                if (ResizeType != IResizeType.None)
+                    break;
             }
         }
 
