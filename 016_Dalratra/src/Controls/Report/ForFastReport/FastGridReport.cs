@@ -46,7 +46,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                     HD.SpinCols = Tv.Header.Cells[GcHead, iG.Index].SpanCols;
                     HD.SpinRows = Tv.Header.Cells[GcHead, iG.Index].SpanRows;
                     HD[FastPreview.SourceDesc] = Tv.Header.Cells[GcHead, iG.Index].Value;
-                    FC.AddControl(HD);
+                    FC.Headers.AddControl(HD);
                     GcHead = GcHead + HD.SpinRows;
                 }
                 AddControl(FC);
