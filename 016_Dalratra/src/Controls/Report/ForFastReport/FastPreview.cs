@@ -147,6 +147,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                     // A TempToLoad that is not a FileStream must be a MemoryStream, or the cast
                     // throws.
                     MemoryStream rr = new MemoryStream();
+                    TempToLoad.Position = 0;
                     if (TempToLoad is FileStream)
                         ((FileStream)TempToLoad).CopyTo(rr);
                     else { rr = FastStaticTools.CloneMemoryStream((MemoryStream)TempToLoad); }
@@ -159,6 +160,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                         filComplete = MyTools.UpdateFastTemplate(filComplete, Ds);
                         TempToLoad = SpFun.GetStreamFromString(filComplete);
                     }
+                    TempToLoad.Position = 0;
                     FReport.Load(TempToLoad);
                 }
                 else
@@ -307,7 +309,10 @@ namespace Dalratra.Controls.Report.ForFastReport
         {
             if (_readyForLoad) return;
             _readyForLoad = true;
-            Tmr.Start();
+            if (Tmr != null)
+                Tmr.Start();
+            if (FTmr != null)
+                FTmr.Start();
         }
         /// <summary>
         /// Indexes 0 to 7 of the main form's style list map to preview styles. Any other index,
