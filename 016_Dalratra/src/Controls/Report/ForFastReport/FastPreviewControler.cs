@@ -143,7 +143,7 @@ namespace Dalratra.Controls.Report.ForFastReport
             {
                 // Doubling quotes keeps an apostrophe in a code inside the SQL literal. A null
                 // value becomes an empty code.
-                DataFunctions.ExcuteThis("Delete from Design where Code='" + (Convert.ToString(Cmb.Value) ?? "").Replace("'", "''") + "';");
+                DataFunctions.ExcuteThis("Delete from [" + Fv.FormType + "Design] where Code='" + (Convert.ToString(Cmb.Value) ?? "").Replace("'", "''") + "';");
                 Refresh();
             }
         }
