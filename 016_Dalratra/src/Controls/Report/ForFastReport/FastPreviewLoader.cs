@@ -157,7 +157,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                 // Replacement stops once no '@' is left or every grid column has been tried.
                 while (Cm.IndexOf("@") > -1 && i < inGrid.Cols.Count)
                 {
-                    Cm = Cm.Replace("@" + SpFun.CString(inGrid.Cols[i].Key) + "@", "'" + SpFun.CString(inGrid.Cells[inGridRow, i].Value).Replace("'", "''") + "'");
+                    Cm = Cm.Replace("@" + SpFun.CString(inGrid.Cols[i].Key).ToLowerInvariant() + "@", "'" + SpFun.CString(inGrid.Cells[inGridRow, i].Value).Replace("'", "''") + "'");
                     i++;
                 }
 
@@ -190,7 +190,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                         // from GridCrObValue.
                         if (inGrid.Cells[inGridRow, i].Value is byte[])
                             return SpFun.CImage(inGrid.Cells[inGridRow, i].Value);
-                        return " " + SpFun.CString(inGrid.Cols[i].Text) + "@";
+                        return SpFun.CString(inGrid.Cells[inGridRow, i].Value);
                     }                   
                 }
                 return nul;
