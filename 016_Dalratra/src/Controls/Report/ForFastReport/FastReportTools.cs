@@ -462,9 +462,12 @@ namespace Dalratra.Controls.Report.ForFastReport
                     {
                         foreach (DataColumn dcc in Rco.Columns)
                         {
-                            Dt.Columns.Add(dcc.ColumnName).Caption = dcc.Caption;
-                            if (Dt.Rows.Count < 1) Dt.Rows.Add();
-                            Dt.Rows[0][Dt.Columns.Count - 1] = Rco.Rows[0][dcc];
+                            if (Dt.Columns.IndexOf(dcc.ColumnName) < 0)
+                            {
+                                Dt.Columns.Add(dcc.ColumnName).Caption = dcc.Caption;
+                                if (Dt.Rows.Count < 1) Dt.Rows.Add();
+                                Dt.Rows[0][Dt.Columns.Count - 1] = Rco.Rows[0][dcc];
+                            }
                         }
                     }
                 }
@@ -667,6 +670,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                 while (true)
                 {
                     T = Tv.Cols[i].Key;
+                    T += kk > 1 ? "_" + kk.ToString() + "_" : "";
                     if (!(Dt.Columns.IndexOf(T) > -1)) break;
                     kk++;
                 }
@@ -944,22 +948,22 @@ namespace Dalratra.Controls.Report.ForFastReport
             double L = 0;
             foreach (FastGridColInfo fx in FGi)
             {
-                Dh = Dh + "<column name=\"" + fx.Name + "\" datatype=\"System.String\" enabled=\"true\" calculated=\"false\" expression=\"\" initialValue=\"" + fx.Text + "\" propname=\"Column" + "\" />\n";
+                Dh = Dh + "<column name=\"" + System.Security.SecurityElement.Escape(fx.Name) + "\" datatype=\"System.String\" enabled=\"true\" calculated=\"false\" expression=\"\" initialValue=\"" + System.Security.SecurityElement.Escape(fx.Text) + "\" propname=\"Column" + "\" />\n";
                 // Without FullLoad only dataset columns are written, with no header cells and no
                 // table columns.
                 if (FullLoad)
                 {
                     H = fx.HeaderTop;
                     // Headers are written from last to first, each one HeaderHieght further on.
-                    // The height attribute is left out while H is 0.
-                    for (int kk = fx.Headers.Count - 1; kk >= 0; kk--)
+                    // The top attribute is left out while H is 0.
+                    for (int kk = (fx.Headers?.Count ?? 0) - 1; kk >= 0; kk--)
                     {
                         W = fx.Width;
                         L = fx.Left;
-                        String Hd = fx.Headers[kk];
-                        Tz += "<columnheader name=\"CH" + CurIx.ToString() + "\" align=\"Left\" top=\"" + L.ToString() + "\" width=\"" + W.ToString() + "\""
-                            + (H > 0 ? " height=\"" + H.ToString() + "\"" : "")
-                            + "  text=\"" + fx.HeaderHieght.ToString() + "\" foreground=\"Color4\" border.lines=\"All\" fill.color=\"GradientStart=Gainsboro; GradientEnd=White; GradientStyle=Horizontal\" border.color=\"DimGray\" column=\"[MainData.Column]\" propname=\"datatablecolumnheader" + "\">" + Hd + "</columnheader>\n";
+                        String Hd = System.Security.SecurityElement.Escape(fx.Headers[kk]);
+                        Tz += "<columnheader name=\"CH" + CurIx.ToString() + "\" align=\"Left\" left=\"" + L.ToString() + "\" width=\"" + W.ToString() + "\""
+                            + (H > 0 ? " top=\"" + H.ToString() + "\"" : "")
+                            + "  height=\"" + fx.HeaderHieght.ToString() + "\" foreground=\"Color4\" border.lines=\"All\" fill.color=\"GradientStart=Gainsboro; GradientEnd=White; GradientStyle=Horizontal\" border.color=\"DimGray\" column=\"[MainData.Column]\" propname=\"datatablecolumnheader" + "\">" + Hd + "</columnheader>\n";
                         CurIx++;
                         H += fx.HeaderHieght;
                     }
@@ -967,7 +971,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                         + (FieldKeyIsText ? " datadisplayformat=\"UnitedStatesFormat General\"" : "")
                         + (ProgramLanguage.CurrentLanguage.IsRightToLeft ? " linesides=\"None\"" : "")
                         + "  height=\"" + BodyHieght.ToString() + "\" foreground=\"Color6\" border.lines=\"All\" fill.color=\"GradientStart=Gray; GradientEnd=White; GradientStyle=Horizontal\""
-                        + "border.color=\"Gray\" column=\"[MainData." + fx.Name + "]\" propname=\"datatablecolumn" + "\" />\n";
+                        + " border.color=\"Gray\" column=\"[MainData." + System.Security.SecurityElement.Escape(fx.Name) + "]\" propname=\"datatablecolumn" + "\" />\n";
                 }
                 CurIx++;
             }
@@ -977,7 +981,7 @@ namespace Dalratra.Controls.Report.ForFastReport
             String ReportTemplate = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<reporttemplate version = \"3.0\">\n<dataset name=\"MainData\">\n" + Dh + "</dataset>\n"
                 + "<datatable name=\"DataTable" + CurIx + "\" tablename=\"" + RpName + "\" columngap=\"0\" rowselected=\"All\" maxrows=\"1\">\n"
                 + Tz + "</datatable> \n"
-                + " <report code = \"\" engine=\"FastReport.Script.CSScriptEngine, FastReport.Script, Version=4.4.4.0, Culture=neutral, PublicKeyToken=null,processorArchitecture=Msil\" scriptcode=\"" + BodyHieght.ToString() + "\" productversion=\"2011.11.12\" \n"
+                + " <report code = \"\" engine=\"FastReport.Script.CSScriptEngine, FastReport.Script, Version=4.4.4.0, Culture=neutral, PublicKeyToken=null,processorArchitecture=Msil\" scriptcode=\"\" productversion=\"2011.11.12\">\n"
                 + Tc + "<tableobj name=\"Table" + CurIx + "\">\n" + "</tableobj>\n" + "</report>\n" + "</reporttemplate>\n";
             return ReportTemplate;
         }
