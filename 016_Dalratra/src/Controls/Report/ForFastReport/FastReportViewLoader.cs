@@ -578,7 +578,7 @@ namespace Dalratra.Controls.Report.ForFastReport
 
         /// <summary>
         /// Empty control text gives "". Otherwise the result is the label followed by the control
-        /// name in brackets, e.g. "Branch(srhBranch)". A search box without its own label falls
+        /// text, e.g. "Branch : Main". A search box without its own label falls
         /// back to its related label.
         /// </summary>
         string GetText(Control Cr)
@@ -607,7 +607,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                 ll = ((Elegant.Ui.NumericUpDown)Cr).LabelText;
             }
             if (!SpFun.NoText(ll))
-                ll = ll + "(" + Cr.Name + ")";
+                ll = ll + " : " + Cr.Text;
             return ll;
         }
 
