@@ -409,6 +409,8 @@ namespace Dalratra.Controls.Report.ForFastReport
                     try
                     {
                         System.Drawing.Color T1 = System.Drawing.Color.FromName(SpFun.CString(Ctxt));
+                        if (!T1.IsKnownColor)
+                            T1 = System.Drawing.Color.FromArgb(Convert.ToInt32(SpFun.CString(Ctxt), 16));
                         return T1;
                     }
                     catch { }
@@ -418,7 +420,7 @@ namespace Dalratra.Controls.Report.ForFastReport
             set
             {
                 // Empty clears the stored colour. Otherwise the colour's Name is kept and read
-                // back with Color.FromName.
+                // back with Color.FromName, or as an ARGB hex value when the name is not known.
                 if (value != System.Drawing.Color.Empty)
                 {
                     try
@@ -489,8 +491,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                     // For example, Arial 12 Bold Italic gives "Arial, 12px, style=Bold, Italic".
                     // The size is rounded to a whole number.
                     yFontStyle yfs = new yFontStyle(F.Style);
-                    // The string is kept only when yfs.ValueStyle is above zero; otherwise the
-                    // Font property is cleared below.
+                    // The style part is added only when yfs.ValueStyle is above zero.
                     if (yfs.ValueStyle > 0)
                     {
                         string Bold = "";
@@ -515,9 +516,9 @@ namespace Dalratra.Controls.Report.ForFastReport
                             Bold += "Strikeout";
                         }
                         B1 += ", style=" + Bold;
-                        this["Font"] = B1;
-                        return;
                     }
+                    this["Font"] = B1;
+                    return;
                 }
                 this["Font"] = null;
             }
@@ -821,10 +822,10 @@ namespace Dalratra.Controls.Report.ForFastReport
                 {
                     for (int i1 = 0; i1 < Fields.Count; i1++)
                     {
-                        // Each field takes the matching column's width scaled by
-                        // SpFun.Ratio(FullWidth, w), rounded to two decimals. The index walks LCls
-                        // in the same order the cells used.
-                        Fields[i1].Width = Math.Round((LCls[i1].Width) * SpFun.Ratio(FullWidth, w), 2);
+                        // Each visible field takes the matching column's width scaled by
+                        // SpFun.Ratio(FullWidth, w), rounded to two decimals; hidden ones get 0. The
+                        // index walks LCls in the same order the cells used.
+                        Fields[i1].Width = LCls[i1].Visible ? Math.Round((LCls[i1].Width) * SpFun.Ratio(FullWidth, w), 2) : 0;
                     }
                 }
             }
