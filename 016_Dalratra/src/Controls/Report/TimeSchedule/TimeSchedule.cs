@@ -102,8 +102,9 @@ namespace Dalratra.Controls.Report.TimeSchedule
         public void RePaint()
         {
             // Draws at once through CreateGraphics, rather than waiting for the next paint
-            // message, with Bounds as the clip.
-            PainAll(new System.Windows.Forms.PaintEventArgs(CreateGraphics(), Bounds));
+            // message, with the client area as the clip.
+            using (Graphics Gr = CreateGraphics())
+                PainAll(new System.Windows.Forms.PaintEventArgs(Gr, ClientRectangle));
         }
 
         private void SetBounds()
@@ -140,6 +141,8 @@ namespace Dalratra.Controls.Report.TimeSchedule
         {
             AreaTop = ArTop;
             Bounds = new Rectangle(Lft, MyTop, _wdth, Tall);
+            for (int I = 0; I < Cells.Count; I++)
+                Cells[I].SetBounds(new Rectangle(Bounds.Left, I * 2 * RowHt + Bounds.Top, _wdth, 2 * RowHt));
         }
         private int _wdth;
         public int Width
