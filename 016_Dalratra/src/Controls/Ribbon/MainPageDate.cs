@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Properties;
@@ -132,14 +133,18 @@ namespace Dalratra.Controls.Ribbon
             DateJusted = true;
         }
         /// <summary>
-        /// DateTime.Parse uses the current culture, not DatabaseProperties.DateFormat. Text that
-        /// does not parse resets the date to today.
+        /// Text is read in DatabaseProperties.DateFormat first, then by DateTime.Parse in the
+        /// current culture. Text that does not parse resets the date to today.
         /// </summary>
         void SetDate()
         {
             try
             {
-                Clndr.SelectionStart = DateTime.Parse(Txt.Text);
+                DateTime d;
+                if (DateTime.TryParseExact(Txt.Text, DatabaseProperties.DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d))
+                    Clndr.SelectionStart = d;
+                else
+                    Clndr.SelectionStart = DateTime.Parse(Txt.Text);
             }
             catch
             {
