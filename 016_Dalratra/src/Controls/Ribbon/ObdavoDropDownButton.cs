@@ -137,11 +137,10 @@ namespace Dalratra.Controls.Ribbon
             InPress = true;
             foreach (System.Windows.Forms.Control Ctrl in MyPopup.Items)
             {
-                // Every other toggle takes the opposite of the sender's state, so pressing one
-                // releases the rest.
+                // Every other toggle is released, so pressing one releases the rest.
                 if (Ctrl.GetType() == typeof(ObdavoToggleButton) && Ctrl.Name != VETG.Name)
                 {
-                    ((ObdavoToggleButton)Ctrl).Pressed = !VETG.Pressed;
+                    ((ObdavoToggleButton)Ctrl).Pressed = false;
                 }
             }
             // The caption changes only when a choice becomes pressed.
