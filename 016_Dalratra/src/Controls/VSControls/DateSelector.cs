@@ -305,7 +305,8 @@ namespace Dalratra.Controls.VSControls
                     }
                     break;
                 case Keys.Return:
-                    CheckDate();
+                    if (!AllowNullValues)
+                        CheckDate();
                    
                     if (NeedToReset)
                         SetDate(Tx.Text);
@@ -477,10 +478,12 @@ namespace Dalratra.Controls.VSControls
             if (!Prepared || InSet) return;
             InSet = true; 
 
-            // Null value: only ValueChanged is raised, with a null sender, and the calendar and
-            // text are left as they are.
+            // Null value: the text is cleared and ValueChanged is raised with a null sender; the
+            // calendar is left as it is.
             if (AllowNullValues && Dte.ToOADate() < 1)
             {
+                Tx.Text = "";
+                NeedToReset = false;
                 ValueChanged(null, null);
             }
             else
