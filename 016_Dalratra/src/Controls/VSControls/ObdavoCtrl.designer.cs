@@ -348,7 +348,7 @@ namespace Dalratra.Controls.VSControls
         {
             get
             {
-                if (Items.Count > 0)
+                if (Items.Count > 0 && SelectedIndex >= 0)
                     return DataSource.Rows[SelectedIndex][_valueMember];
                 else
                     return null;
@@ -431,6 +431,7 @@ namespace Dalratra.Controls.VSControls
                 case '7':
                 case '8':
                 case '9':
+                case '\b':
                     break;
                 default:
                     e.KeyChar = '\0';
