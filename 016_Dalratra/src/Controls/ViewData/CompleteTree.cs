@@ -140,7 +140,7 @@ namespace Dalratra.Controls.ViewData
                 {
                     LoadNodeData(Nd, Dv, SlvDv);
                     if (Nd.Index > 100)
-                        return;
+                        continue;
 
                 }
             }
