@@ -229,12 +229,13 @@ namespace Dalratra.Controls.ViewData
             int Idx = 0;
             int DpLt = 0;
             iGRow rw;
-            // A child goes right after its parent, one level deeper, so MainKey must already be a
-            // row key. An empty MainKey adds a level-0 row at the end.
+            // A child goes after its parent and its earlier children, one level deeper, so MainKey
+            // must already be a row key. An empty MainKey adds a level-0 row at the end.
             if (MainKey.Length > 0)
             {
                 Idx = Rows[MainKey].Index + 1;
                 DpLt = Rows[MainKey].Level + 1;
+                while (Idx < Rows.Count && Rows[Idx].Level >= DpLt) Idx++;
                 rw = Rows.Insert(Idx);
             }
             else
@@ -292,6 +293,7 @@ namespace Dalratra.Controls.ViewData
             {
                 Idx = Rows[MainKey].Index + 1;
                 DpLt = Rows[MainKey].Level + 1;
+                while (Idx < Rows.Count && Rows[Idx].Level >= DpLt) Idx++;
                 rw = Rows.Insert(Idx);
             }
             else
@@ -461,9 +463,14 @@ namespace Dalratra.Controls.ViewData
                 string Txt = Tv.PageFooter;
                 string Ky = "";
                 string Dt="";
-                while (Txt.IndexOf("#") > -1)
+                int St = 0;
+                while (Txt.IndexOf("#", St) > -1)
                 {
-                    Ky = Txt.Substring(Txt.IndexOf("#") + 1, Txt.IndexOf("@") - Txt.IndexOf("#") - 1);
+                    int Hs = Txt.IndexOf("#", St);
+                    int At = Txt.IndexOf("@", Hs);
+                    if (At < 0) break;
+                    Ky = Txt.Substring(Hs + 1, At - Hs - 1);
+                    Dt = "";
                     switch (Ky.ToLowerInvariant())
                     {
                         case "page":
@@ -480,8 +487,11 @@ namespace Dalratra.Controls.ViewData
                     }
                     if (Dt.Length > 0)
                     {
-                        Txt = Txt.Substring(0, Txt.IndexOf("#")) + Dt + Txt.Substring(Txt.IndexOf("@") + 1);
+                        Txt = Txt.Substring(0, Hs) + Dt + Txt.Substring(At + 1);
+                        St = Hs + Dt.Length;
                     }
+                    else
+                        St = Hs + 1;
                 }
                 return Txt;
             }
