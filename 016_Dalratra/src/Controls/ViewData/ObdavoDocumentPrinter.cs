@@ -284,7 +284,7 @@ namespace Dalratra.Controls.ViewData
         private bool PrintGroupRow(iGRow Rw, Graphics e, List<ColForPrint> Lst, Font DefFont, Color DefClr)
         {
 			
-			int MyTop = Rw.Height;
+			int MyTop = 0;
             var RowTx = OverCell(Rw) + SpFun.CString(Rw.RowTextCell.Value);
             var RwSz = (int)e.MeasureString((string)RowTx, ((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).Font.IfNullFont(DefFont), MySetup.ReportWidth).Height;
             if (RwSz < Rw.Height) MyTop = Rw.Height - RwSz;
@@ -513,7 +513,7 @@ namespace Dalratra.Controls.ViewData
                 CurentRow++;
             }
             DrawLines(GroupTop, e.Graphics, ReportCols);
-            if (!e.HasMorePages) CurrentGrid = iCurrentGrid.Footer;
+            if (!e.HasMorePages) PrepareForFooter();
         }
 
         private bool PrintOther(iGrid GTv, PrintPageEventArgs e, StringFormat WthFrmt, bool DrawLines)
@@ -909,6 +909,8 @@ namespace Dalratra.Controls.ViewData
         public bool ForPrint = false;
         private void ObdavoDocumentPrinter_PrintPage(object sender, PrintPageEventArgs e)
         {
+            var PageStartGrid = CurrentGrid;
+            var PageStartControl = CurControl;
             if (!DatabaseProperties.ReportHeaderOnFirstPageOnly)
                 CurControl = 0;
             if (MyReportGrid == null)
@@ -937,6 +939,11 @@ namespace Dalratra.Controls.ViewData
                     return;
                 }
                 ContinueHeader(MyReportGrid.Header.Rows, e);
+                if (PageStartGrid == iCurrentGrid.Footer)
+                {
+                    CurrentGrid = iCurrentGrid.Footer;
+                    CurControl = PageStartControl;
+                }
             }
             if (CurrentGrid == iCurrentGrid.Report)
             {
