@@ -53,7 +53,7 @@ namespace Dalratra.Controls.ViewData.ObdavoReportView
                     // Stops at the first row that is not deeper than the group row. The last grid
                     // row never stops the loop, so it is always visited.
                     if (Rows[ii].Level <= RtLevel && ii != Rows.Count - 1) break;
-                    if (Rows[ii].Type != iGRowType.Normal)
+                    if (Rows[ii].Type != iGRowType.Normal && Rows[ii].Level == RtLevel + 1)
                     {
                         // A nested group adds its own totals here, so its data rows are not
                         // counted again below.
@@ -238,7 +238,7 @@ namespace Dalratra.Controls.ViewData.ObdavoReportView
             DataTable dt = SpFun.GetTable("Select ClumnWidth,FontSize,oColor,evColor,fontName,ClmVisible,ClmOrder,colKey From RportSetting where tableName='" + SqlText(FrmName) + "' and grid = '" + Name + "'", DataAccessingType.HoleUser);
             if (dt.Rows.Count == 0) return;
             DataView SelectedView = new DataView(dt);
-            float Fntsz = (float)EnCoding.Val(SpFun.GetValueFromTable(dt, "ClumnWidth", "Colkey", SelectedView));
+            float Fntsz = (float)EnCoding.Val(SpFun.GetValueFromTable(dt, "FontSize", "Colkey", SelectedView));
 
             string fntName = SpFun.GetValueFromTable(dt, "fontName", "Colkey", SelectedView).CString();
             string oColor = SpFun.GetValueFromTable(dt, "oColor", "Colkey", SelectedView).CString();
@@ -321,7 +321,7 @@ namespace Dalratra.Controls.ViewData.ObdavoReportView
             if (ForUser.NoText()) DataFunctions.ExcuteThis("Delete from RportSetting where tableName='" + FrmName + "' and grid = '" + Name + "'");
             else DataFunctions.ExcuteThis("Delete from RportSetting where tableName='" + FrmName + "' and grid = '" + Name + "' and UserID = " + ForUser + "");
 
-            if (ForUser.NoText()) SpFun.InsertValues(52, "Grid", "'" + FrmName + "','" + Name + "'," + this.Font.Size + "'", true);
+            if (ForUser.NoText()) SpFun.InsertValues(52, "Grid", "'" + FrmName + "','" + Name + "','" + this.Font.Size + "'", true);
             else SpFun.InsertValues(52, "Grid", "'" + FrmName + "','" + Name + "'," + ForUser + "','" + this.Font.Size + "'", true);
             if (ForUser.NoText()) SpFun.InsertValues(52, "Grid", "'" + FrmName + "','" + Name + "','" + this.Font.Name + "'", true);
             else SpFun.InsertValues(52, "Grid", "'" + FrmName + "','" + Name + "','" + ForUser + "','" + this.Font.Name + "'", true);
