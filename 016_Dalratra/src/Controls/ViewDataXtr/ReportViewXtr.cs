@@ -201,7 +201,7 @@ namespace Dalratra.Controls.ViewDataXtr
 
         void Header_GotFocus(object sender, EventArgs e)
         {
-            _crntGrid = (XtrReportGrid)sender;
+            _crntGrid = sender as XtrReportGrid;
         }
 
         public XtrReportGrid CurrentGrid
@@ -352,16 +352,16 @@ namespace Dalratra.Controls.ViewDataXtr
                 ClearClr();
                 // InSet is set while this control walks its siblings, so the setter calls it
                 // triggers do not start a second walk from this control.
-                if (!InSet)
+                if (!InSet && value)
                 {
                     InSet = true;
                     if (Parent != null)
                     {
                         foreach (Control c in Parent.Controls)
                         {
-                            // Siblings are told apart by Name, so another control with the same
-                            // Name is left as it is.
-                            if (c.Name != Name)
+                            // Siblings are told apart by reference, so only this control itself
+                            // is left as it is.
+                            if (!ReferenceEquals(c, this))
                             {
                                 // The check is on the exact type, so controls derived from
                                 // XtrNoteControl are not deselected.
