@@ -62,6 +62,7 @@ namespace Dalratra.Controls.Winform
             if (Loaded)
             {
                 Yb.Controls.Add(e.Control);
+                CheckSizes();
             }
             else
                 base.OnControlAdded(e);
