@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Globalization;
 using System.Text;
 using Dalratra.Forms.InheritsXtra;
 using Dalratra.Classes;
@@ -114,7 +115,7 @@ namespace Dalratra.Controls
                 case CommandState.Case1:
                     if (WantedRecord > 1) 
                     {
-                        DataTable t = SpFun.GetTable("select " + WantedRecord + " from DataGuide where " + MainFld + " = '" + SqlText(CurrentGuide) + "' order by DataID;");
+                        DataTable t = SpFun.GetTable("select DataIdentifier from DataGuide where " + MainFld + " = '" + SqlText(CurrentGuide) + "' order by DataID;");
                         if (t.Rows.Count >= WantedRecord)
                             stbl = t.Rows[WantedRecord - 1][0].ToString();
                         if (stbl.Length > 0)
@@ -171,7 +172,7 @@ namespace Dalratra.Controls
         {
             if (WantedRecord > 1)
             {
-                DataTable t = SpFun.GetTable("select " + WantedRecord.ToString() + " from DataGuide where " + MainFld + " = '" + SqlText(CurrentGuide) + "' order by DataID;");
+                DataTable t = SpFun.GetTable("select DataIdentifier from DataGuide where " + MainFld + " = '" + SqlText(CurrentGuide) + "' order by DataID;");
                 MyBtn.Visible = false;
                 if (t.Rows.Count >= WantedRecord)
                 {
@@ -326,7 +327,7 @@ namespace Dalratra.Controls
                 string stmnt = "ParentGuide,Amount,Date";
                 for (int i = 0; i < MyTbl.Rows.Count; i++)
                 {
-                    string Rest = "'" + GI + "'," + MyTbl.Rows[i]["Amount"].ToString() + "," + SpFun.GetDateValue((DateTime)MyTbl.Rows[i]["Date"]).ToString();
+                    string Rest = "'" + GI + "'," + Convert.ToString(MyTbl.Rows[i]["Amount"], CultureInfo.InvariantCulture) + "," + SpFun.GetDateValue((DateTime)MyTbl.Rows[i]["Date"]).ToString();
                     if (SpFun.NoText(MyTbl.Rows[i]["Notes"]))
                         DataFunctions.ExcuteThis("insert into PaymentsDetails (" + stmnt + ") values (" + Rest + ");");
                     else
