@@ -71,7 +71,7 @@ namespace Dalratra.Controls.XtraControls
                         break;
                     case SelectedType.AmPm:
                         this.SelectionStart = 6;
-                        this.SelectionLength = this.Text.Length - 6;
+                        this.SelectionLength = Math.Max(0, this.Text.Length - 6);
                         break;
                 }
 
@@ -170,10 +170,10 @@ namespace Dalratra.Controls.XtraControls
                 String[] vls = this.Text.Split(' ');
                 if (vls.Length > 1)
                 {
-                    // Only the last space-separated word is checked; "p", "pm" or "p.m" add 12
-                    // hours, and any other word leaves the hour as typed.
+                    // Only the last space-separated word is checked; "p", "pm", "p.m" or the
+                    // translated PM term add 12 hours, and any other word leaves the hour as typed.
                     String w = vls[vls.Length-1].Trim().ToLowerInvariant(); 
-                    if (w == "p" || w == "pm" || w == "p.m") IsPM = 12;
+                    if (w == "p" || w == "pm" || w == "p.m" || w == Translator.Term("PM").Trim().ToLowerInvariant()) IsPM = 12;
                 }
                 vls = vls[0].Split(':');
                 Hours = (int)Dalratra.Classes.EnCoding.Val(vls[0]);
@@ -283,7 +283,7 @@ namespace Dalratra.Controls.XtraControls
                     {
                         case SelectedType.AmPm:
                             // The AM/PM field moves the value by 12 hours in either direction.
-                            if (vlu.Value.TimeOfDay.Hours > 12) Value = vlu.Value.AddHours(-12);
+                            if (vlu.Value.TimeOfDay.Hours > 11) Value = vlu.Value.AddHours(-12);
                             else Value = vlu.Value.AddHours(12);
                             break;
                         case SelectedType.Hours:
@@ -305,7 +305,7 @@ namespace Dalratra.Controls.XtraControls
                     switch (_lstTp)
                     {
                         case SelectedType.AmPm:
-                            if (vlu.Value.TimeOfDay.Hours > 12) Value = vlu.Value.AddHours(-12);
+                            if (vlu.Value.TimeOfDay.Hours > 11) Value = vlu.Value.AddHours(-12);
                             else Value = vlu.Value.AddHours(12);
                             break;
                         case SelectedType.Hours:
