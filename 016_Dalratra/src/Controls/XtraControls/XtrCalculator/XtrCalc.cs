@@ -490,8 +490,7 @@ namespace Dalratra.Controls.XtraControls.XtrCalculator
                     // replace the shown result with 0.
                     DoEt = LastCmnd != Cmnds.BClear;
                     LastCmnd = Cmnd;
-                    if (!SetClr)
-                        Calced = true;
+                    Calced = true;
                     SetNum = true;
                     // This runs after LastCmnd is updated but before SetText, so the tape shows
                     // the operand as typed followed by the new operator, e.g. "3 + ", not the
@@ -535,9 +534,10 @@ namespace Dalratra.Controls.XtraControls.XtrCalculator
 
         private void CalcAndReturn(Cmnds NCmd)
         {
-            // The arithmetic is skipped only when Calced is set and the same operator is pressed
-            // again. Calced is set only by an operator pressed straight after equals.
-            if (LastCmnd != NCmd || !Calced)
+            // The arithmetic is skipped when an operator follows another operator with no digit
+            // between them, and the running total is shown again. Calced is set by every operator
+            // and cleared by every digit or point.
+            if (!Calced || NCmd == Cmnds.BEqual)
             {
                 switch (LastCmnd)
                 {
@@ -567,6 +567,10 @@ namespace Dalratra.Controls.XtraControls.XtrCalculator
                             Num2 = MyNum;
                         break;
                 }
+            }
+            else
+            {
+                MyNum = Num2;
             }
 
             ClearDcml();
