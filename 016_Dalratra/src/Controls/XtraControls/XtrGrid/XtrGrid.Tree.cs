@@ -279,7 +279,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
             RDt = SpFun.GetTBReader(GetLoadStatement(true));
             
 
-            TBReader TB = _fullLoad ?RDt.GetTBReader("CNT=0"):RDt; 
+            TBReader TB = _fullLoad ?RDt.GetTBReader(MnField + @" is null"):RDt; 
 
             while (TB != null && TB.Read())
                 {
@@ -305,7 +305,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
                 {
                 List<string> PrtLd = new List<string>();
                 DataTable Dt =
-                    SpFun.GetTable(@"SELECT " + this.MnField + @" FROM " + this.TBL);
+                    SpFun.GetTable(@"SELECT Code, " + this.MnField + @" FROM " + this.TBL);
                 DataView Dv = new DataView(Dt);Dv.RowFilter = "Code='"+Nd+"'";
                 while (PrtLd.Count<255 && Dv.ToTable().Rows.Count > 0 && !SpFun.NoText(Dv.ToTable().Rows[0][this.MnField]))
                     {
@@ -318,7 +318,9 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
                         {
                         // Cnt 1 forces the child load whatever the stored count, and the ancestor
                         // stays expanded.
-                        LoadThisRow(Rows[PrtLd[i]], 1, true);
+                        iGRow PR = Rows[PrtLd[i]];
+                        if (PR.Index + 1 < Rows.Count && Rows[PR.Index + 1].Level > PR.Level) PR.Expanded = true;
+                        else LoadThisRow(PR, 1, true);
                         }
                     }
                 }
@@ -361,7 +363,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
                     SCND = SCND + " AND " + PRf + "SecLev=" + DatabaseValues.CardSecurityLevel(_Tp).ToString();
                     }
 
-                TBReader RD = _fullLoad ? RDt.GetTBReader(SCND) : SpFun.GetTBReader(this.ShowStatament + " WHERE "+SCND+" ORDER BY " + OrderStatement);
+                TBReader RD = _fullLoad ? RDt.GetTBReader(SCND) : SpFun.GetTBReader("SELECT " + this.ShowStatament + " WHERE "+SCND+" GROUP BY "+this.GroupStatement+" ORDER BY " + OrderStatement);
                 int Lc = 0;
                 while (RD != null&&RD.Read())
                     {
@@ -413,7 +415,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
                 int rLvl = Rows[e.RowIndex].Level;
                 int Idx = e.RowIndex + 1;
                 while (Idx < this.Rows.Count - 1 && this.Rows[Idx].Level == rLvl + 1) Idx++;
-                int i = Idx;
+                int i = Math.Min(Idx, this.Rows.Count - 1);
                 while (i > e.RowIndex)
                     {
                     if (Rows[i].Level > rLvl)
