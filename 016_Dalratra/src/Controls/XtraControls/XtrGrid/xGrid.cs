@@ -80,7 +80,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
             if (!DeleteReadOnlyData && Rows[Rw].CellStyle.ReadOnly == iGBool.True) return;
             string TableKey = (Rows[Rw].Key ?? "").ToString();
             CancelRowEventArgs mA = new CancelRowEventArgs(Rw, TableKey);
-            BeforeRowDeleted(this, mA);
+            if (BeforeRowDeleted != null) BeforeRowDeleted(this, mA);
             if (mA.Cancel) return;
             Rows.RemoveAt(Rw);
             RowDeleted(null, new RowEventArgs(Rw, TableKey));
@@ -944,7 +944,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
                                                             
                                                             while(tmpFns.Read())
                                                                 {
-                                                                XtrPopupItem nxtm = AddMenuItem(tmpFns.GetString("caption"), tmpFns.GetString("formcommand"));
+                                                                XtrPopupItem nxtm = AddMenuItem(tmpFns.GetString("formcommand"), tmpFns.GetString("caption"));
                                                                 nxtm.Tag = 1;
                                                                 nxtm.Click += new EventHandler(xGrid_Click);
                                                                 }
