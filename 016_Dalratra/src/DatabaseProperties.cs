@@ -265,7 +265,7 @@ namespace Dalratra
                     {
                         int i = Statics.DataConnection.ConnectionString.ToLowerInvariant().LastIndexOf("initial catalog");
                         if (i > 0)
-                            _databaseConnection = Statics.DataConnection.ConnectionString.PadLeft(i - 1);
+                            _databaseConnection = Statics.DataConnection.ConnectionString.Substring(0, i - 1);
                         else
                             _databaseConnection = Statics.DataConnection.ConnectionString;
                     }
@@ -1344,7 +1344,7 @@ namespace Dalratra
 
         public static string GetPrinterNameForType(string ForTypeID)
         {
-            return SpFun.GetString("SELECT [Value] FROM [" + ProgramDetails._OptionsCard + "] WHERE [Option]='PrinterName " + SqlText(SystemInformation.ComputerName + "-" + ForTypeID) + "'", DataAccessingType.GoOn);
+            return GetOptionValue(SystemInformation.ComputerName + "-" + ForTypeID + "PrinterName");
         }
 
         public static void SetPrinterNameForType(string ForTypeID, string PrinterName)
@@ -1480,7 +1480,7 @@ namespace Dalratra
             {
                 if (value.Length > 5)
                     DataFunctions.ExcuteThis("UPDATE " + ProgramDetails._DBAccData + " Set " + ProgramDetails.FldPayAccount +
-                    @"='" + Statics.EmptyGuide + @"' WHERE " + ProgramDetails.FldGuide + "<>'" + value + "' AND " + ProgramDetails.FldPayAccount + "='" + Statics.EmptyGuide + "'");
+                    @"='" + Statics.EmptyGuide + @"' WHERE " + ProgramDetails.FldGuide + "='" + value + "'");
                 else
                     DataFunctions.ExcuteThis("UPDATE " + ProgramDetails._DBAccData + " SET " + ProgramDetails.FldPayAccount + "='" + Statics.EmptyGuide + "' WHERE " + ProgramDetails.FldPayAccount + "<>'" + Statics.EmptyGuide + "'");
             }
