@@ -43,9 +43,9 @@ namespace Dalratra
                     {
                         wb.Save();
                     }
-                    catch
+                    catch (Exception e)
                     {
-
+                        DatabaseVoids.ShowError(e, LoadedFileLocation);
                     }
                 }
             }
@@ -115,6 +115,8 @@ namespace Dalratra
             catch (Exception)
             {
                 CloseBook();
+                FileLoaded = false;
+                return;
             }
         }
 
