@@ -161,7 +161,7 @@ namespace Dalratra.Forms.Chating
             this.TxLatinName.ClearOnNew = true;
             this.TxLatinName.Id = "7f4833ec94d441f989ea2452a960d4bd";
             this.TxLatinName.IsNeeded = false;
-            this.TxLatinName.IsUnique = true;
+            this.TxLatinName.IsUnique = false;
             this.TxLatinName.LabelAreaWidthTemplate = "121212122121";
             this.TxLatinName.LabelText = "Sender";
             this.TxLatinName.Location = new System.Drawing.Point(10, 34);
