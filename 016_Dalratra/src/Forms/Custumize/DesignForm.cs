@@ -258,16 +258,16 @@ namespace Dalratra.Forms.Custumize
             // matching none of them falls back to AgentsCards.
             switch (Tv.Nodes[Ind].Name.ToLowerInvariant())
             {
-                case "customizeforms/accounts/cardaccount.category"  : return ICardType.EntryBonds;
-                case "customizeforms/accounts/cardaccount.normalaccounts": return ICardType.NormalAccounts;
-                case "customizeforms/accounts/cardaccount.generalledger": return ICardType.Category;
-                case "customizeforms/accounts/cardaccount.stores" : return ICardType.Stores;
-                case "customizeforms/accounts/cardaccount.items" : return ICardType.Items;
-                case "customizeforms/accounts/cardaccount.itemstree" : return ICardType.ItemsGroups;
-                case "customizeforms/accounts/cardaccount.projects" : return ICardType.Projects;
-                case "customizeforms/accounts/cardaccount.branches" : return ICardType.Branches;
-                case "customizeforms/accounts/cardaccount.costcenters" : return ICardType.CostCenters;
-                case "customizeforms/cardsviewforms/customizecalendarview.calendarview": return ICardType.ArchiveCards;
+                case "custumizeforms/accounts/cardaccount.category"  : return ICardType.AgentsCards;
+                case "custumizeforms/accounts/cardaccount.normalaccounts": return ICardType.NormalAccounts;
+                case "custumizeforms/accounts/cardaccount.generalledger": return ICardType.Category;
+                case "custumizeforms/accounts/cardaccount.stores" : return ICardType.Stores;
+                case "custumizeforms/accounts/cardaccount.items" : return ICardType.Items;
+                case "custumizeforms/accounts/cardaccount.itemstree" : return ICardType.ItemsGroups;
+                case "custumizeforms/accounts/cardaccount.projects" : return ICardType.Projects;
+                case "custumizeforms/accounts/cardaccount.branches" : return ICardType.Branches;
+                case "custumizeforms/accounts/cardaccount.costcenters" : return ICardType.CostCenters;
+                case "custumizeforms/cardsviewforms/custumizecalendarview.calendarview": return ICardType.ArchiveCards;
                 case "dataentry/windowview.entrybills" : return ICardType.EntryBills;
                 case "dataentry/windowview.stocktransfer" : return ICardType.StockTransfer;
                 case "dataentry/windowview.users" : return ICardType.Users;
