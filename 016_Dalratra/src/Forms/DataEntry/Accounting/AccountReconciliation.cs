@@ -290,9 +290,9 @@ private void ReloadStatement()
 TvStmnt.NewRecord();
 		string Statment1 = GetStatement();
 		TBReader Ord = SpFun.GetTBReader(Statment1,DataAccessingType.SqlDataAdapter);
-		// The grid grows only when it is more than 5 rows short, and then gains 25 rows of slack.
+		// The grid grows only when it has fewer rows than results, and then gains 25 rows of slack.
 		// For example, with 100 rows and 120 results it grows to 145.
-		if(TvStmnt.Rows.Count < Ord.Count - 5)
+		if(TvStmnt.Rows.Count < Ord.Count)
 			XtrGridTools.SetRowsCount(Ord.Count + 25 , TvStmnt);
 
 		while( Ord.Read())
@@ -347,9 +347,9 @@ private static string SqlValue(string Value)
 private string GetStatement()
  {
 
-string FinalBalance = "FinalBalance";
+string FinalBalance = Convert.ToString(KeysToSave["FinalBalance"]);
 
-		String _MyState = "Exec dbo.DalratraSp_GetAccountStatment " + FinalBalance + "  '" + SqlValue(SrhAccount.Value) + "'";
+		String _MyState = "Exec dbo.DalratraSp_GetAccountStatment '" + SqlValue(FinalBalance) + "' , '" + SqlValue(SrhAccount.Value) + "'";
 
 
 
@@ -374,8 +374,8 @@ string FinalBalance = "FinalBalance";
 
  SELECT 
  [BondGuide] ,
-[Date] ,
-[EntryNotes],
+[Date] AS BondDate ,
+[EntryNotes] AS BondNotes,
 [DebitString] AS Debit  ,
 [CreditString] AS Credit ,		
 	TypeName_904
