@@ -168,7 +168,7 @@ namespace Dalratra.Forms.DataEntry.Accounting.AccountingRelatedClasses
             // With no guide there is nothing to load, and the dialog opens with null.
             if (SpFun.NoText(Frm.CurrentGuide)) return null;
 
-            return new yDataTable(SpFun.GetTable("SELECT BalanceView.* FROM Balance WHERE " + MainField + "='" + SqlText(Frm.CurrentGuide) + "'",
+            return new yDataTable(SpFun.GetTable("SELECT Balance.* FROM Balance WHERE " + MainField + "='" + SqlText(Frm.CurrentGuide) + "'",
                 DataAccessingType.Guid));
         }
 
