@@ -535,8 +535,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
                     sender.CalcedFields.Clear();
                     XtrGridTools.RecalcRow(e.RowIndex, GetRateColInfo, EGrd);
 
-                    EGrd[VF, e.RowIndex] = SpFun.CNumber(EGrd[VFR, e.RowIndex]) * SpFun.CNumber(this.EGrd["ExchRate", e.RowIndex]);
-                    EGrd[VF2, e.RowIndex] = SpFun.CNumber(EGrd[VFR2, e.RowIndex]) * SpFun.CNumber(this.EGrd["ExchRate", e.RowIndex]);
+                    if (!SpFun.NoText(VF)) EGrd[VF, e.RowIndex] = SpFun.CNumber(EGrd[VFR, e.RowIndex]) * SpFun.CNumber(this.EGrd["ExchRate", e.RowIndex]);
+                    if (!SpFun.NoText(VF2)) EGrd[VF2, e.RowIndex] = SpFun.CNumber(EGrd[VFR2, e.RowIndex]) * SpFun.CNumber(this.EGrd["ExchRate", e.RowIndex]);
                     break;
                 case "Agent":
                     searchardCode = SpFun.CString(EGrd["Agent", e.RowIndex]);
