@@ -190,7 +190,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
                     // A row without a currency takes the header currency and the header rate.
                     if (SpFun.NoText(this.EGrd["a_CurrencyAUX", this.EGrd.CurCell.RowIndex]))
                     {
-                        if (this.SrhCurrency.Value.Length > 0)
+                        if (this.SrhCurrency.Value.Length <= 0)
                         {
                             this.SrhCurrency.Value = DatabaseValues.BillDefaultCurrency(base.Name);
                         }
@@ -202,7 +202,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
                     if (num2 == 0.0)
                     {
                         num2 = DatabaseValues.CurrencyRate(SpFun.CString(this.EGrd["a_CurrencyAUX", this.EGrd.CurCell.RowIndex]));
-                        this.EGrd["a_CurrencyRate", this.EGrd.CurCell.RowIndex] = num2.ToString(DatabaseProperties.ValuesFormat);
+                        this.EGrd["a_CurrencyRate", this.EGrd.CurCell.RowIndex] = num2.ToString(DatabaseProperties.RateFormat);
                     }
                     // This is the amount that balances all other rows: (debit total − this row's
                     // debit) − (credit total − this row's credit). With totals 500/300 and this
@@ -534,6 +534,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
                     }
                     catch
                     {
+                        this.EGrd.ShowError(Translator.Term("Cf_ErrorSave"), Rw, 2);
                     }
                 }
                 else
@@ -553,6 +554,8 @@ namespace Dalratra.Forms.DataEntry.Accounting
                     }
                     catch
                     {
+                        this.EGrd.ShowError(Translator.Term("Cf_ErrorSave"), Rw, 2);
+                        return;
                     }
                 }
                 string str = SpFun.CString(this.EGrd.Rows[Rw].Key);
@@ -568,7 +571,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
                     // lines; with Option1 it appears only in this line.
                     SpFun.InsertValues(12, "IdJr,a_Acc,a_CurrencyAUX,a_debit,a_credit,a_debitaux,a_creditaux,a_aux1,a_aux3,a_aux2,a_aux,a_cat1,a_cat2,a_cat3,a_cat4,a_cat5,a_DesA",
                         "'" + SqlText(str) + "','" + SqlText(this.SrhAccount.Value) + "','" + SqlText(this.EGrd.Cells[Rw, "a_CurrencyAUX"].AuxValue) + "',"
-                        + this.EGrd.GetNumber(Rw, "a_debit") + "," + this.EGrd.GetNumber(Rw, "a_credit") + "," + this.EGrd.GetNumber(Rw, "a_debitaux") + "," + this.EGrd.GetNumber(Rw, "a_creditaux")
+                        + this.EGrd.GetNumber(Rw, "a_debit").ToString(CultureInfo.InvariantCulture) + "," + this.EGrd.GetNumber(Rw, "a_credit").ToString(CultureInfo.InvariantCulture) + "," + this.EGrd.GetNumber(Rw, "a_debitaux").ToString(CultureInfo.InvariantCulture) + "," + this.EGrd.GetNumber(Rw, "a_creditaux").ToString(CultureInfo.InvariantCulture)
                         + ",'" + SqlText(this.EGrd.Cells[Rw, "a_Acc"].AuxValue) + "',"
                         + (!(this.OptionChecked(1, SpOptionType.Option1) && !SpFun.NoText(this.EGrd.Cells[Rw, "Prin_Branch"].AuxValue)) ? "''" : ("'" + SqlText(this.EGrd.Cells[Rw, "Prin_Branch"].AuxValue) + "'"))
                         + "," + (!(this.OptionChecked(2, SpOptionType.Option1) && !SpFun.NoText(this.EGrd.Cells[Rw, "a_aux2"].AuxValue)) ? "''" : ("'" + SqlText(this.EGrd.Cells[Rw, "a_aux2"].AuxValue) + "'"))
@@ -581,7 +584,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
                         + "," + (SpFun.NoText(this.EGrd.Cells[Rw, "a_DesA"].Value) ? "''" : ("'" + SqlText(this.EGrd.Cells[Rw, "a_DesA"].Value) + "'")), true);
                     SpFun.InsertValues(12, "IdJr,a_Acc,a_CurrencyAUX,a_debit,a_credit,a_debitaux,a_creditaux,a_aux1,a_aux3,a_aux2,a_aux,a_cat1,a_cat2,a_cat3,a_cat4,a_cat5,a_DesA",
                         "'" + SqlText(str) + "','" + SqlText(this.SrhAccount.Value) + "','" + SqlText(this.EGrd.Cells[Rw, "a_CurrencyAUX"].AuxValue) + "',"
-                        + this.EGrd.GetNumber(Rw, "a_debit") + "," + this.EGrd.GetNumber(Rw, "a_credit") + "," + this.EGrd.GetNumber(Rw, "a_debitaux") + "," + this.EGrd.GetNumber(Rw, "a_creditaux")
+                        + this.EGrd.GetNumber(Rw, "a_debit").ToString(CultureInfo.InvariantCulture) + "," + this.EGrd.GetNumber(Rw, "a_credit").ToString(CultureInfo.InvariantCulture) + "," + this.EGrd.GetNumber(Rw, "a_debitaux").ToString(CultureInfo.InvariantCulture) + "," + this.EGrd.GetNumber(Rw, "a_creditaux").ToString(CultureInfo.InvariantCulture)
                         + ",'" + SqlText(this.EGrd.Cells[Rw, "a_Acc"].AuxValue) + "',"
                         + (!(this.OptionChecked(1, SpOptionType.Option2) && !SpFun.NoText(this.EGrd.Cells[Rw, "Prin_Branch"].AuxValue)) ? "''" : ("'" + SqlText(this.EGrd.Cells[Rw, "Prin_Branch"].AuxValue) + "'"))
                         + "," + (!(this.OptionChecked(2, SpOptionType.Option2) && !SpFun.NoText(this.EGrd.Cells[Rw, "a_aux2"].AuxValue)) ? "''" : ("'" + SqlText(this.EGrd.Cells[Rw, "a_aux2"].AuxValue) + "'"))
@@ -726,7 +729,15 @@ namespace Dalratra.Forms.DataEntry.Accounting
         {
             if (this.SrhAccount.Value.Length >= 5)
             {
-                return SpFun.GetTable(this.EGrd.ShowStatement + " and (Id IN (Select IdJr From Jr WITH (NOLOCK) Where a_Acc = '" + SqlText(this.SrhAccount.Value) + "' )  OR Id IN (Select IdJr From Jr WITH (NOLOCK) Where a_aux1 = '" + SqlText(this.SrhAccount.Value) + "'" + ((this.eDate.DateValue > 0.0) ? (" ) and (I.a_DataDate >= " + this.eDate.DateValue.ToString() + " And I.a_DataDate < " + (this.eDate.DateValue + 1.0).ToString()) : "") + ")) Order By I.a_DataDate", DataAccessingType.Viewer);
+                // The show statement's own order-by is cut so the conditions below follow its
+                // where part.
+                string showStatement = this.EGrd.ShowStatement;
+                int orderAt = showStatement.ToLowerInvariant().LastIndexOf("order by");
+                if (orderAt >= 0)
+                {
+                    showStatement = showStatement.Substring(0, orderAt);
+                }
+                return SpFun.GetTable(showStatement + " and (Id IN (Select IdJr From Jr WITH (NOLOCK) Where a_Acc = '" + SqlText(this.SrhAccount.Value) + "' )  OR Id IN (Select IdJr From Jr WITH (NOLOCK) Where a_aux1 = '" + SqlText(this.SrhAccount.Value) + "'" + ((this.eDate.DateValue > 0.0) ? (" ) and (I.a_DataDate >= " + this.eDate.DateValue.ToString() + " And I.a_DataDate < " + (this.eDate.DateValue + 1.0).ToString()) : "") + ")) Order By I.a_DataDate", DataAccessingType.Viewer);
             }
             else
                 return null;
