@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Dalratra.Classes;
@@ -573,7 +574,7 @@ public class FrmDaylyDocumentary : DataForm
         }
         
         if (EGrd["VchKey", e.RowIndex].NoNumber())
-            EGrd["VchKey", e.RowIndex] = ("SELECT Cast(Case When MAX(VchSanad) is Null Then 1 else MAX(VchSanad)+1 End AS BIGINT) AS BitVal FROM time_vouchers WHERE TypeName='" + Name + "'").GetNumber(DataAccessingType.Read) + 1d;
+            EGrd["VchKey", e.RowIndex] = ("SELECT Cast(Case When MAX(VchKey) is Null Then 1 else MAX(VchKey)+1 End AS BIGINT) AS BitVal FROM time_vouchers WHERE TypeName='" + Name + "'").GetNumber(DataAccessingType.Read);
         
         if (EGrd.Cells[e.RowIndex, "VchCurrFrm"].AuxValue.NoText())
             EGrd.Cells[e.RowIndex, "VchCurrFrm"].AuxValue = SrhCurrency.Value;
@@ -701,7 +702,7 @@ public class FrmDaylyDocumentary : DataForm
                     
                     // The column list and the value list are built in parallel and must stay in
                     // the same order.
-                    var RdVal = new TowStringsValue("VchCode,VchAccFrm,BedCur,BesCur,BedCurV,BesCurV,VchCurr", "'" + BsKey.Replace("'", "''") + "','" + Ax.Replace("'", "''") + "'," + EGrd.GetNumber(e.RowIndex, "BedCurBase") + "," + EGrd.GetNumber(e.RowIndex, "BesCurBase") + "," + EGrd.GetNumber(e.RowIndex, "FloatDepor") + "," + EGrd.GetNumber(e.RowIndex, "FloatCredit") + ",N'" + EGrd.GetString(e.RowIndex, "VchCurrFrm").Replace("'", "''") + "'");
+                    var RdVal = new TowStringsValue("VchCode,VchAccFrm,BedCur,BesCur,BedCurV,BesCurV,VchCurr", "'" + BsKey.Replace("'", "''") + "','" + Ax.Replace("'", "''") + "'," + EGrd.GetNumber(e.RowIndex, "BedCurBase").ToString(CultureInfo.InvariantCulture) + "," + EGrd.GetNumber(e.RowIndex, "BesCurBase").ToString(CultureInfo.InvariantCulture) + "," + EGrd.GetNumber(e.RowIndex, "FloatDepor").ToString(CultureInfo.InvariantCulture) + "," + EGrd.GetNumber(e.RowIndex, "FloatCredit").ToString(CultureInfo.InvariantCulture) + ",N'" + EGrd.GetString(e.RowIndex, "VchCurrFrm").Replace("'", "''") + "'");
                     var TwVal = new TowStringsValue("", "");
                     TwVal = AddValueToSava("VchCat1", EGrd.GetString(e.RowIndex, "VchCat1"));
                     RdVal.Value1 += TwVal.Value1;
