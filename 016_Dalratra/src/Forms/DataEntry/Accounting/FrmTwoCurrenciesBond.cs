@@ -325,23 +325,23 @@ namespace Dalratra.Forms.DataEntry.Accounting
 
         /// <summary>
         /// A value typed with a percent sign in 1070518 or 1070600 is replaced by that percentage
-        /// of the summed amounts on that row of EGrdDbt. Example: "5%" against 200 gives 10.
+        /// of the summed amounts on that row of the grid being edited. Example: "5%" against 200 gives 10.
         /// </summary>
         private void EGrd_BeforeCellValueChange(XtrEnterDataGrid sender, CellEventArgs e)
         {
-            switch (EGrdDbt.Cols[e.ColIndex].Key)
+            switch (sender.Cols[e.ColIndex].Key)
             {
                 case "1070518":
-                    if (SpFun.CString(EGrdDbt.Cells[e.RowIndex, e.ColIndex].Value).IndexOf("%") > -1)
-                        EGrdDbt.Cells[e.RowIndex, e.ColIndex].Value =
-                                    (SpFun.CNumber(EGrdDbt["102662", e.RowIndex]) + SpFun.CNumber(EGrdDbt["102714", e.RowIndex])) *
-                                    Classes.EnCoding.Val(EGrdDbt.Cells[e.RowIndex, e.ColIndex].Value) / 100;
+                    if (SpFun.CString(sender.Cells[e.RowIndex, e.ColIndex].Value).IndexOf("%") > -1)
+                        sender.Cells[e.RowIndex, e.ColIndex].Value =
+                                    SpFun.CNumber(sender[sender.Cols.KeyExists("102662") ? "102662" : "102714", e.RowIndex]) *
+                                    Classes.EnCoding.Val(sender.Cells[e.RowIndex, e.ColIndex].Value) / 100;
                     break;
                 case "1070600":
-                    if (SpFun.CString(EGrdDbt.Cells[e.RowIndex, e.ColIndex].Value).IndexOf("%") > -1)
-                        EGrdDbt.Cells[e.RowIndex, e.ColIndex].Value =
-                                    (SpFun.CNumber(EGrdDbt["101622", e.RowIndex]) + SpFun.CNumber(EGrdDbt["101648", e.RowIndex])) *
-                                    Classes.EnCoding.Val(EGrdDbt.Cells[e.RowIndex, e.ColIndex].Value) / 100;
+                    if (SpFun.CString(sender.Cells[e.RowIndex, e.ColIndex].Value).IndexOf("%") > -1)
+                        sender.Cells[e.RowIndex, e.ColIndex].Value =
+                                    SpFun.CNumber(sender[sender.Cols.KeyExists("101622") ? "101622" : "101648", e.RowIndex]) *
+                                    Classes.EnCoding.Val(sender.Cells[e.RowIndex, e.ColIndex].Value) / 100;
                     break;
             }
         }
