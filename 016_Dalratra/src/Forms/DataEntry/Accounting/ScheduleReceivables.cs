@@ -180,7 +180,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
             // A missing due date is filled only when the row has a positive amount.
             if (EGrd["DueToDate", e.RowIndex] == null)
             {
-                if (EGrd.GetNumber(e.RowIndex, "PmntCpyVal") > 0)
+                if (EGrd.GetNumber(e.RowIndex, VFR) > 0)
                 {
                     EGrd["DueToDate", e.RowIndex] = EDStartDate.DateValue > 0 ? EDStartDate.Value : EDEditDate.Value;
                 }
