@@ -115,7 +115,7 @@ namespace Dalratra.Forms.DataEntry.Assets
         {
             // Runs on every load, before the search filters are set. Asset rows whose Group is 0
             // are moved to group 1, so every asset carries a non-zero group.
-            Classes.DataFunctions.ExcuteThis("Update Items Set Group=1 Where Group=0 And ItemType=" + AssetsTools.AssetsGroup);
+            Classes.DataFunctions.ExcuteThis("Update Items Set [Group]=1 Where [Group]=0 And ItemType=" + AssetsTools.AssetsGroup);
             // التحكم بالمجموعات للبحث
             string cGuid = DatabaseProperties.GetGuidOption("AssetsFirstLevelGrope");
             // An option value of five characters or fewer, including an empty one, is ignored.
