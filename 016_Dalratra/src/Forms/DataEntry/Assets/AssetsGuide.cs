@@ -63,11 +63,11 @@ namespace Dalratra.Forms.DataEntry.Assets
             Tv.AddTextColumn("Code", "Code", 100, true, DatabaseProperties.AllowItemsNameRepetition);
             Tv.AddTextColumn("Barcode", "Barcode", 100, false, DatabaseProperties.AllowItemsNameRepetition);
             Tv.AddTextColumn("Name", "Name", 100, false, true);
-            // The Name search column looks up asset groups and pairs with the Sub_Type column
+            // The Group search column looks up asset groups and pairs with the Sub_Type column
             // below it.
-            Tv.AddSearchColumn("Name", "Sub_Type", true, ICardType.AssetsGroups);
+            Tv.AddSearchColumn("Group", "Sub_Type", true, ICardType.AssetsGroups);
             Tv.AddTextColumn("Sub_Type", "Sub_Type", 100, false);
-            // The Name-to-Sub_Type search pattern repeats here for Account1 against Account_1, but
+            // The Group-to-Sub_Type search pattern repeats here for Account1 against Account_1, but
             // over normal accounts.
             Tv.AddSearchColumn("Account1", "Account_1", false, ICardType.NormalAccounts);
             Tv.AddTextColumn("Account1ID", "Account_1", 100, false);
