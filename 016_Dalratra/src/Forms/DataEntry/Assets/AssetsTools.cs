@@ -61,7 +61,6 @@ namespace Dalratra.Forms.DataEntry.Assets
         {
             if (AssetsGroup.Length > 5)
             {
-                DataFunctions.ExcuteThis("UPDATE Cards SET Deleted = '-1' WHERE Type = ");
                 return true;
             }
             else
