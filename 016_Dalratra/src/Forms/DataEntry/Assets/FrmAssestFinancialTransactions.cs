@@ -75,7 +75,6 @@ namespace Dalratra.Forms.DataEntry.Assets
             this.Tv.AddTextColumn("Notes");
             this.Tv.AddSearchColumn("CurrenciesCodeID", "Currency", true, ICardType.Currency, 150, "", this.SrhCurrency);
             this.Tv.AddNumberView("Rate", "Rate", 0x7d, "=[R]", "Rate", DatabaseProperties.RateFormat, "", this.NmbRate, true);
-            this.Tv.AddNumber("AmountSDR", "SDR", false, "", "", DatabaseProperties.ValuesFormat);
             this.Tv.AddNumber("Dr", "OriginalCredit", false, 0x7d, "", "Rate", (System.Windows.Forms.Control) null, DatabaseProperties.ValuesFormat, 0.0, "Cr");
             this.Tv.AddNumber("Cr", "OriginalDebit", false, 0x7d, "", "Rate", (System.Windows.Forms.Control) null, DatabaseProperties.ValuesFormat, 0.0, "Dr");
             this.Tv.AddSearchColumn("CostCenter", "CostCenter", false, ICardType.CostCenters);
