@@ -100,7 +100,10 @@ namespace Dalratra.Forms.DataEntry.Assets
 ,ifnull(Fv.EasyCode,'') as `Fv.EasyCode`,ifnull(Fv.Name,'') as `Fv.Name`,ifnull(F49.Value,'') as F49
 ,Fs.Name as F1,t.F2n as F2,ifnull(F2.Value,'') AS F5
 , ifnull(x1.Value,s.F23) AS F16,ifnull(x2.Value,s.F24) AS F15
-, s.F22 as F17,ifnull(x3.Value,s.F43) as F21
+, s.F22 as F17,ifnull(x3.Value,s.F43) as F21"
+                + (!SpFun.NoText(codeF) ? ",d.\"" + codeF + "\"" : "")
+                + (!SpFun.NoText(nameF) ? ",d.\"" + nameF + "\"" : "")
+                + @"
 from Setting s
 left join codes x1 on x1.KeyId=s.F23 AND x1.idx=0
 left join codes x2 on x2.KeyId=s.F24 AND x2.idx=0
@@ -136,6 +139,7 @@ inner JOIN Codes AS F49 ON F49.KeyId=s.F49 AND F49.idx=0
 inner JOIN Fss AS Fs ON Fs.StructID=s.F1 and Fs.typ=17
 inner JOIN FV AS Fv ON Fv.UniID=s.F2n AND Fv.type=1
 left join Fv AS F2 ON F2.UniID=s.F2n AND F2.type=3
+LEFT join FAssets as d on d.UniID=t.FAssetID
 group by t.AutoIndexx ORDER BY OrdF, IFNULL(s.F43n,0),s.F1n,Fv.LevelNo DESC,ifnull(Fv.EasyCode,''),Fv.Name,ifnull(s.F49n,0),Norder"
                 + addF
                 + @" ;
