@@ -165,7 +165,7 @@ namespace Dalratra.Forms.DataEntry.Assets
         {
             // The base condition means every AddCnd call extends an expression that already
             // exists, and rows with an empty ItemNo are always left out.
-            string ConditionString = " ItemNo <> '' ";
+            string ConditionString = " a.ItemNo <> '' ";
             AddCnd(GetSourceCondition("a."), ref ConditionString);
             AddCnd(GetDateCondition("a.PostingDate"), ref ConditionString);
             AddCnd(GetPostedRole("a."), ref ConditionString);
@@ -182,7 +182,7 @@ namespace Dalratra.Forms.DataEntry.Assets
             // if only Voided is ticked.
             if (this["Cancelled"] != this["Voided"]) AddCnd(@"Canceled = " + Convert.ToByte(this["Cancelled"]).ToString(), ref ConditionString);
             // Canceled <> 7 and VoucherNo = 0 are applied whatever filters the user picks.
-            string St = @"Select a.BillNo, a.Description, a.Canceled, b.Descr, DocDate As PostingDate, a.CardCode, CardName, Qty As Value, a.Qty, a.Volume, b.ItemSN, OdDepLst As DepValue, b.LogRef, DepValueF 
+            string St = @"Select a.BillNo, a.ItemNo, a.Description, a.Canceled, b.Descr, DocDate As PostingDate, a.CardCode, CardName, Qty As Value, a.Qty, a.Volume, b.ItemSN, OdDepLst As DepValue, b.LogRef, DepValueF, DepOdr 
 From Asset_Departments a Inner Join Itm b On a.SrcCurr = b.SrcCurr Where" + ConditionString
 + " And Canceled <> 7 And VoucherNo = 0 Order By DocDate Desc , BillNo Desc";
             return St;
