@@ -43,8 +43,8 @@ namespace Dalratra.Forms.DataEntry
             BalancesButtonClass ButtonOtherBalances = new BalancesButtonClass(this, 
                 BtBalances, AccountsShowedType.ShopBalances);
             // Runs after InitializeComponent, so it overrides the designer's IsUnique = true with
-            // the negated setting.
-            TxName.IsUnique = !DatabaseProperties.GeneralProperties.GetBoolean("DontAllowSameName");
+            // the setting.
+            TxName.IsUnique = DatabaseProperties.GeneralProperties.GetBoolean("DontAllowSameName");
         }
         #endregion
         #region Main Functions
@@ -78,6 +78,7 @@ namespace Dalratra.Forms.DataEntry
             {
                 ShowTip(SrhMainCost, 
                     "يجب أن تكون هذه \nالمؤسسة مرتبطة بمؤسسة أم");
+                e.Cancel = true;
             }
         }
         #endregion
