@@ -187,6 +187,8 @@ namespace Dalratra.Forms.DataEntry.Chating
     {
       BtStop.DefaultLargeImage = BtStop.DefaultSmallImage = BtStop2.DefaultLargeImage = BtStop2.DefaultSmallImage = BtStop3.DefaultLargeImage = BtStop3.DefaultSmallImage = Resources.Pic035;
       //------------------
+      if (RTmr != null) RTmr.Stop();
+      InPostingRow = false;
       if (Tmr == null) return;
       Tmr.Stop();
       BtStop.Text = BtStop2.Text = BtStop3.Text = ProgramLanguage.Term("193280");//ادامه
