@@ -370,11 +370,11 @@ namespace Dalratra.Forms.DataEntry.Chating
         private string GetValueFromEmelent(string nv)
         {
             if (nv.ToLowerInvariant().IndexOf("value") > -1)
-                nv = nv.ToLowerInvariant().Substring(nv.IndexOf("value") + "value".Length);
+                nv = nv.ToLowerInvariant().Substring(nv.IndexOf("value") + "value".Length).TrimStart('=');
             if (nv.IndexOf('"') > -1)
                 nv = nv.Substring(nv.IndexOf('"') + 1);
             if (nv.ToLowerInvariant().IndexOf(">") > -1)
-                nv = nv.Remove(nv.ToLowerInvariant().IndexOf(">") - 1);
+                nv = nv.Remove(nv.ToLowerInvariant().IndexOf(">"));
             if (nv.IndexOf("<") > -1)
                 nv = nv.Remove(nv.IndexOf("<") - 1);
             if (nv.IndexOf(" ") > -1)
@@ -410,16 +410,16 @@ namespace Dalratra.Forms.DataEntry.Chating
                                     // is one.
                                     if (Nd.InnerText == Vlu)
                                     {
-                                        ExcuteScript("InsSlc('" + Emnt + "'," + GetObtionValue(Nd).ToString().ToLowerInvariant());
+                                        ExcuteScript("InsSlc('" + Emnt + "'," + GetObtionValue(Nd).ToString().ToLowerInvariant() + ")");
                                         return true;
                                     }
                                 }
-                                if (el2.Children.Count > 1) ExcuteScript("InsSlc('" + Emnt + "'," + GetObtionValue(el2.Children[1]).ToString().ToLowerInvariant());
+                                if (el2.Children.Count > 1) ExcuteScript("InsSlc('" + Emnt + "'," + GetObtionValue(el2.Children[1]).ToString().ToLowerInvariant() + ")");
                             }
                             break;
                         case ElementType.Checkbox:
                             // The value is lowercased, so "True" is sent as true.
-                            ExcuteScript("Cbxvl('" + Emnt + "'," + Vlu.ToLowerInvariant());
+                            ExcuteScript("Cbxvl('" + Emnt + "'," + Vlu.ToLowerInvariant() + ")");
                             break;
                         default:
                             CommandExcuted("SetVal('" + Emnt + "','" + Prp + "'," + Vlu + "'");
@@ -446,7 +446,7 @@ namespace Dalratra.Forms.DataEntry.Chating
                 {
                     string El = el2.OuterHtml;
                     int indx = El.IndexOf("class=") + 7;
-                    int len = El.IndexOf('"', indx + 8);
+                    int len = El.IndexOf('"', indx);
                     El = El.Substring(indx, len - indx);
                     return El;
                 }
@@ -487,14 +487,13 @@ namespace Dalratra.Forms.DataEntry.Chating
             ExcuteScript(Scrpt);
         }
         /// <summary>
-        /// Runs script by writing a script tag into the current document.
+        /// Runs script in the current document.
         /// </summary>
         public void ExcuteScript(string JsC)
         {
             if (!Dalratra.Classes.SpFun.NoText(JsC))
             {
-                string Txt = "<script language=\"javascript\">" + JsC + "</script>";
-                this.Document.Write(Txt);
+                this.Document.InvokeScript("eval", new object[] { JsC });
             }
         }
         /// <summary>
@@ -526,8 +525,8 @@ namespace Dalratra.Forms.DataEntry.Chating
             return RunEvent(Emnt, "onclick", 2);
         }
         /// <summary>
-        /// SrhBy: 1 finds the element by name, 2 loops over its inner HTML, and 0 or any other
-        /// value finds it by id. A true result means the script was written, not that the event
+        /// SrhBy: 1 finds the element by name, 2 loops over its child elements, and 0 or any other
+        /// value finds it by id. A true result means the script was issued, not that the event
         /// ran.
         /// </summary>
         public bool RunEvent(string Emnt, string Evnt, int SrhBy)
@@ -537,9 +536,9 @@ namespace Dalratra.Forms.DataEntry.Chating
                 switch (SrhBy)
                 {
                     case 2:
-                        ExcuteScript("for (var i = 0;  i < String(document.getElementById('" + Emnt + "').innerHTML).length; i++) {document.getElementById('" + Emnt + "').innerHTML[i]" + Evnt + "()}");
+                        ExcuteScript("for (var i = 0;  i < document.getElementById('" + Emnt + "').children.length; i++) {document.getElementById('" + Emnt + "').children[i]." + Evnt + "()}");
                         break;
-                    case 1: ExcuteScript("document.getElementByName('" + Emnt + "')." + Evnt + "()");
+                    case 1: ExcuteScript("document.getElementsByName('" + Emnt + "')[0]." + Evnt + "()");
                         break;
                     case 0:
                     default:
