@@ -123,7 +123,7 @@ namespace Dalratra.Forms.DataEntry.Cheques
         private void eGXtras_AfterCommitEdit(object sender, EvteRio.Windows.iGridLib.iGAfterCommitEditEventArgs e)
         {
             // A grid row committed without a due date takes the date in EdInDate.
-            if (SpFun.NoText(eGXtras["JsbDate", e.RowIndex])) eGXtras["JsbDate", e.RowIndex] = EdInDate.Value.Value;
+            if (SpFun.NoText(eGXtras["JsbDate", e.RowIndex]) && EdInDate.Value.HasValue) eGXtras["JsbDate", e.RowIndex] = EdInDate.Value.Value;
         }
 
         /// <summary>
@@ -155,8 +155,10 @@ namespace Dalratra.Forms.DataEntry.Cheques
                NmbCheque.Number = SpFun.GetNumber("SELECT EXchequeNum FROM __JournalPost WHERE (JsbIDNum = N'" + ChqID + "')");
                // Fld is a column name in __JournalPost, and the next line reads the column with
                // "_Currency" appended.
+               InChange = true;
                NmbValue.Number = SpFun.GetNumber("SELECT " + Fld + " FROM __JournalPost WHERE (JsbIDNum = N'" + ChqID + "')");
                NmbValueRatio.Number = SpFun.GetNumber("SELECT " + Fld + "_Currency FROM __JournalPost WHERE (JsbIDNum = N'" + ChqID + "')");
+               InChange = false;
                // The rate is worked out from the two stored amounts rather than read directly. For
                // example, 375 / 100 gives 3.75. NmbValue must already be set when this line runs.
                NmbRate.Number = SpFun.Ratio(NmbValueRatio.Number, NmbValue.Number);
