@@ -91,8 +91,8 @@ namespace Dalratra.Forms.DataEntry.Custumize
             {
                 Tv[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(164142), Tbr.CurrentRowIndex] = Tbr[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(25484)];
                 Tv[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(680), Tbr.CurrentRowIndex] = Tbr[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1579176)];
-                Tv.Cells[Tbr.CurrentRowIndex, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(420286)].Value = Tbr[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(99746)];
-                Tv.Cells[Tbr.CurrentRowIndex, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(420286)].AuxValue = SpFun.NoText(Tbr[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(99746)]) ? Empty : Edt;
+                Tv.Cells[Tbr.CurrentRowIndex, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(420286)].Value = SpFun.NoText(Tbr[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(99746)]) ? Empty : Edt;
+                Tv.Cells[Tbr.CurrentRowIndex, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(420286)].AuxValue = Tbr[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(99746)];
             }
         }
 
