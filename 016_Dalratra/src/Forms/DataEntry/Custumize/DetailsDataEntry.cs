@@ -181,7 +181,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
 			{
 				foreach(iGRow R in Tv.Rows)
 				{
-					if (!R.Sortable) R.CellStyle.ReadOnly = iGBool.False;
+					if (!R.Sortable) R.CellStyle.ReadOnly = iGBool.True;
 				}
 			}
 		}
