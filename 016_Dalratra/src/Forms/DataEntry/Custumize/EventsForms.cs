@@ -88,7 +88,11 @@ namespace Dalratra.Forms.DataEntry.Custumize
             if (Tv.CurCell == null) return;
             // Cr is still null until a selection change occurs, so it is taken from the current
             // selection here.
-            if (Cr == null && Dsnr.SelectedControls.Count > 0) Cr = Dsnr.SelectedControls[0];
+            if (Cr == null && Dsnr.SelectedControls.Count > 0)
+            {
+                Cr = Dsnr.SelectedControls[0];
+                LoadCurrentControl();
+            }
             LpCap.Text = CustomizeTools.OptionCaption(Tv.CurCell.RowKey, Classes.SpFun.CString(Tv.Cells[Tv.CurCell.RowIndex, 0].Value));
             if (Tv.CurCell != null)
             {
@@ -119,7 +123,11 @@ namespace Dalratra.Forms.DataEntry.Custumize
         }
         private void Tv_EllipsisButtonClick(object sender, EvteRio.Windows.iGridLib.iGEllipsisButtonClickEventArgs e)
         {
-            if (Cr == null && Dsnr.SelectedControls.Count > 0) Cr = Dsnr.SelectedControls[0];
+            if (Cr == null && Dsnr.SelectedControls.Count > 0)
+            {
+                Cr = Dsnr.SelectedControls[0];
+                LoadCurrentControl();
+            }
             if (Classes.SpFun.CString(Tv.Cols[e.ColIndex].Key).ToLowerInvariant() == "cmd")
                 SetValue(e.RowIndex);
             SaveToControl();
