@@ -115,9 +115,9 @@ namespace Dalratra.Forms.DataEntry.Custumize
                 // exported record refer to one row.
                 string NewObjID=Guid.NewGuid().ToString();
                 if (xGMain.SelectedCells.Count > 0)
-                    SpFun.InsertValues(67, "UniqNo,refN,ArgN,Capt,Num72,Code", "'" + NewObjID + "','" + NStr.StringValue.Replace("'", "''") + "','" + NStr.StringValue.Replace("'", "''") + "','2','" + SelectedNode.Replace("'", "''") + "'", true);
+                    SpFun.InsertValues(67, "UniqNo,ArgN,Capt,Num72,refN", "'" + NewObjID + "','" + NStr.StringValue.Replace("'", "''") + "','" + NStr.StringValue.Replace("'", "''") + "','2','" + SelectedNode.Replace("'", "''") + "'", true);
                 else
-                    SpFun.InsertValues(67, "UniqNo,refN,ArgN,Capt,Num72,Code", "'" + NewObjID + "','" + NStr.StringValue.Replace("'", "''") + "','" + NStr.StringValue.Replace("'", "''") + "'", true);
+                    SpFun.InsertValues(67, "UniqNo,ArgN,Capt", "'" + NewObjID + "','" + NStr.StringValue.Replace("'", "''") + "','" + NStr.StringValue.Replace("'", "''") + "'", true);
                 ExtraSaving(NewObjID, NStr.StringValue, NStr.StringValue, OfflineEventType.RecordInsert);
                 xGMain.ReLoad(NewObjID);
             }
