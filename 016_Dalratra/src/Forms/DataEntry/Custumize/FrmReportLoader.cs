@@ -197,7 +197,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
 					if (RYt.Count > 0)
 					{
 						while (RYt.Read())
-							Rpp.ExtraFields.Add(new ThreeStringsValues(RYt.GetString("CrName"), RYt.GetString("Calculate"), ""));
+							Rpp.ExtraFields.Add(new ThreeStringsValues(RYt.GetString("ExFildName"), RYt.GetString("Calculate"), ""));
 					}
 					LoadCostomControls();
 					break;
@@ -502,7 +502,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
 			}
 			if (!xzz.NoText())
 			{
-				xzz = " WHERE (" + xzz + ")";
+				xzz = "(" + xzz + ")";
 				if (Rpp.RpStatement.ToLowerInvariant().IndexOf("[watan.[swhlpytcominwn]]") > -1)
 					xzz = " WHERE " + xzz;
 				else
