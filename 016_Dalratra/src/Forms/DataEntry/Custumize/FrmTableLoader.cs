@@ -44,7 +44,9 @@ namespace Dalratra.Forms.DataEntry.Custumize
 
         void FrmTableLoader_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancelling the close and hiding keeps the form alive for the next ShowMe.
+            // Cancelling a user close and hiding keeps the form alive for the next ShowMe.
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             Hide();
         }
