@@ -18,7 +18,7 @@ namespace Dalratra.Forms.DataEntry.Custumize
 { 
     /// <summary>
     /// Lists the controls of a designed form in a combo and shows the chosen control's properties
-    /// in the grid. Closing only hides the window.
+    /// in the grid. Closing by the user only hides the window.
     /// </summary>
     public class PropertiesForm : Dalratra.Controls.Forms.XtrForm
     {
@@ -267,7 +267,8 @@ namespace Dalratra.Forms.DataEntry.Custumize
 
         private void PropertiesForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancelling the close and hiding keeps the form and its loaded list for reuse.
+            // Cancelling a user close and hiding keeps the form and its loaded list for reuse.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
         }
