@@ -44,6 +44,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 return ( ( XtrSearchData )Cr ).SaveInField;
             else if (Cr is EnterCheckBoxData)
                 return ( ( EnterCheckBoxData )Cr ).SaveInField;
+            else if ( Cr is XtrDataCombo )
+                return ( ( XtrDataCombo )Cr ).SaveInField;
             else
                 return "";
         }
