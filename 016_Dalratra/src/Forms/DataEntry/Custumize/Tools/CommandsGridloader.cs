@@ -93,9 +93,10 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             // NewRecord clears the grid first so rows of the previous record do not remain.
             Ev.NewRecord();
-            string DEL = "WHERE " + CaptionFld + "<>'' OR " + OperationFld + "<>'' OR " + Details1 + "<>'' OR "
-                + Details2 + "<>'' OR " + Details3 + "<>'' OR " + SpFun.IsEmpty(Details4,"") + "<>''"
-                + " DELETE FROM " + Ev.SaveinTable + " WHERE " + Ev.MainField + "='" + SqlText(Frm.CurrentGuide) + "'";
+            string DEL = "SELECT *, " + CaptionFld + " AS CaptionFld, " + OperationFld + " AS Operations, " + Details1 + " AS Details1, "
+                + Details2 + " AS Details2, " + Details3 + " AS Details3, " + Details4 + " AS FormArg FROM " + Ev.SaveinTable + " WHERE " + Ev.MainField + "='" + SqlText(Frm.CurrentGuide) + "'"
+                + " AND (" + CaptionFld + "<>'' OR " + OperationFld + "<>'' OR " + Details1 + "<>'' OR "
+                + Details2 + "<>'' OR " + Details3 + "<>'' OR " + SpFun.IsEmpty(Details4,"") + "<>'')";
             // Each key pair narrows the rows to this grid and mirrors the filter in SaveData.
             foreach (TowStringsValue ts in Ev.KeysToSave) DEL += " AND " + ts.Value1 + "='" + SqlText(ts.Value2) + "'";
 
@@ -175,7 +176,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     SpFun.InsertValues(Ev.SaveinTable, SQL1, SQL2);
                     // The index passed on is the grid row Rw. Skipped empty rows leave gaps, so it
                     // is not a count of inserted rows.
-                    SetRowSaved(Rw, SpFun.GetString("SELECT IDENT_CURRENT('" + Ev.SaveinTable, DataAccessingType.ViaQueryString));
+                    SetRowSaved(Rw, SpFun.GetString("SELECT IDENT_CURRENT('" + Ev.SaveinTable + "')", DataAccessingType.ViaQueryString));
                 }
             }
         }
@@ -495,7 +496,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 case 103: 
                     if (!SpFun.NoText(Tmp)) 
                     {
-                        TB = SpFun.GetTBReader("SELECT ValueMemebers+'.WhatCols.Count' AS FIELDS_ FROM CardsTable WHERE CardType='" + SqlText(Tmp) + "'", DataAccessingType.ViaCachedQuery);
+                        TB = SpFun.GetTBReader("SELECT Title, OBID, ValueMemebers+'.WhatCols.Count' AS FIELDS_ FROM CardsTable WHERE CardType='" + SqlText(Tmp) + "'", DataAccessingType.ViaCachedQuery);
                         while (TB.Read())RL.Add(new StringAndObject(TB.GetString("Title"), TB["OBID"]));
                     } 
                     break; 
