@@ -44,7 +44,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             
         }
 
-        public CommandsGroupLoader(Control Grp)
+        public CommandsGroupLoader(Control Grp) : this()
         {
             
             myGroup = Grp;
