@@ -91,6 +91,10 @@ using Dalratra.Controls.Report.DesignCard;
       DrawComplated += new DrawComplatedEventHandler(XtrDataEntryDesigner_DrawComplated);
       CustomizeChanged += new EventHandler(ControlDesignTools_CustomizeChanged);
       Elegant.Ui.InputSpy.KeyDown += new EventHandler<Elegant.Ui.InputSpyKeyEventArgs>(InputSpy_KeyDown);
+      Cr.Disposed += new EventHandler(delegate(object sender, EventArgs e)
+      {
+        Elegant.Ui.InputSpy.KeyDown -= new EventHandler<Elegant.Ui.InputSpyKeyEventArgs>(InputSpy_KeyDown);
+      });
       SelectionChanged += new EventHandler(ConrtrolDesignTools_SelectionChanged);
       Form Frm = Cr.FindForm();
       if (Frm != null)
@@ -230,9 +234,9 @@ using Dalratra.Controls.Report.DesignCard;
       for (int i = 0; i < SelectedControls.Count;i++ )
       {
         Control Fcr = SelectedControls[i];
-        if (!IsMainCr(Fcr))
+        if (!IsMainCr(Fcr) && Fcr != Cr)
         {
-          if (Fcr.Parent.Controls.Count > i)
+          if (Fcr.Parent != null)
             Fcr.Parent.Controls.Remove(Fcr);
         }
       }
