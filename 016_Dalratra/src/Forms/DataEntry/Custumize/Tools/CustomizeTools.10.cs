@@ -51,7 +51,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 
                             default:
                                 Col += ",txtText";
-                                Val += ",'" + l.Value.CString() + "'";
+                                Val += ",'" + l.Value.CString().Replace("'", "''") + "'";
                                 break;
                         }
                     }
@@ -67,8 +67,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             bool IsDsn = Gr is DsnObdavoGroupBox;
             if (IsDsn)
             {
-                SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + Gr.Text + "'", true);
-                if (!((DsnObdavoGroupBox)Gr).LatinText.NoText()) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + ((DsnObdavoGroupBox)Gr).LatinText + "'", true);
+                SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + Gr.Text.Replace("'", "''") + "'", true);
+                if (!((DsnObdavoGroupBox)Gr).LatinText.NoText()) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + ((DsnObdavoGroupBox)Gr).LatinText.CString().Replace("'", "''") + "'", true);
 
             }
             foreach (Control c in Gr.Controls) SaveControl(c, DesignID, CrId, false,IsDsn);
@@ -92,22 +92,22 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 
         private static void SaveControl(string CrId, DesignImageBox Cr)
         {
-            SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'SaveInField','" + Cr.SaveInField + "'", true);
-            SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'AttPic','" + Cr.AttPic + "'", true);
+            SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'SaveInField','" + Cr.SaveInField.CString().Replace("'", "''") + "'", true);
+            SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'AttPic','" + Cr.AttPic.CString().Replace("'", "''") + "'", true);
             if (Cr.GetFromScanner) SpFun.InsertValues(35, "DesignPropertyIntegers", CrId.ToString() + ",'GetFromScanner'," + Convert.ToByte(Cr.GetFromScanner).CString(), true);
             if (!Cr.AllowDuplicate) SpFun.InsertValues(35, "DesignPropertyIntegers", CrId.ToString() + ",'AllowDuplicate'," + Convert.ToByte(Cr.AllowDuplicate).CString(), true);
             if (Cr.SaveMethod > 0) SpFun.InsertValues(35, "DesignPropertyIntegers", CrId.ToString() + ",'SaveMethod'," + Cr.SaveMethod.CString(), true);
-            if (!Cr.Text.NoText()) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'Text','" + Cr.Text + "'", true);
+            if (!Cr.Text.NoText()) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'Text','" + Cr.Text.Replace("'", "''") + "'", true);
             if (Cr.Needed) SpFun.InsertValues(35, "DesignPropertyIntegers", CrId.ToString() + ",'decNeeded'," + Cr.Needed.CInt().CString(), true);
-            if (!Cr.MyFunction.NoText()) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'MyFunction','" + Cr.MyFunction + "'", true);
-            if (!Cr.DefaultLocation.NoText()) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'DefaultLocation','" + Cr.DefaultLocation + "'", true);
+            if (!Cr.MyFunction.NoText()) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'MyFunction','" + Cr.MyFunction.CString().Replace("'", "''") + "'", true);
+            if (!Cr.DefaultLocation.NoText()) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'DefaultLocation','" + Cr.DefaultLocation.CString().Replace("'", "''") + "'", true);
             if (Cr.FileType  > 0) SpFun.InsertValues(35, "DesignPropertyIntegers", CrId.ToString() + ",'FileType'," + Cr.FileType.CString(), true);
         }
 
         private static void SaveControl(DesignTreeImages Cr, string CrId, string DesignID)
         {
             
-            if (Cr.Text.Length > 0) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + Cr.Text + "'", true);
+            if (Cr.Text.Length > 0) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + Cr.Text.Replace("'", "''") + "'", true);
             if (Cr.Tag is ControlInfo)
             {
                 ControlInfo c = (ControlInfo)Cr.Tag;
@@ -119,7 +119,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         if (!s.Value.NoText())
                         {
                             if (s.Value.IsNumber() && !s.Value.NoNumber()) SpFun.InsertValues(35, "DesignPropertyIntegers", CrId.ToString() + ",'" + s.Name + "'," + s.Value.CString(), true);
-                            else SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + s.Name + "','" + s.Value.CString() + "'", true);
+                            else SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + s.Name + "','" + s.Value.CString().Replace("'", "''") + "'", true);
                         }
                     }
                 }
@@ -152,7 +152,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                                 break;
 
                             default:
-                                SpFun.InsertValues(35, "DesignPropertyStrings", CrId.ToString() + ",'Extra" + ll.Int + "','" + ll.Object.CString() + "'", true);
+                                SpFun.InsertValues(35, "DesignPropertyStrings", CrId.ToString() + ",'Extra" + ll.Int + "','" + ll.Object.CString().Replace("'", "''") + "'", true);
                                 break;
                         }
                     }
@@ -167,8 +167,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 
         private static void SaveControl(string CrId, DesignButton Cr)
         {
-            SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'Text','" + Cr.TextF + "'", true);
-            SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + Cr.TextS + "'", true);
+            SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'Text','" + Cr.TextF.CString().Replace("'", "''") + "'", true);
+            SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'" + Cr.TextS.CString().Replace("'", "''") + "'", true);
             if (Cr.CommandsList != null) SpFun.InsertValues(35, "DesignGroupBoxs", CrId.ToString() + ",'CommandsList','" + SpFun.ObjectsTreeToXMLString("Settings", Cr.CommandsList.ToObjectsTree()) + "'", true);
             if (Cr.AskEveryTime) SpFun.InsertValues(35, "DesignPropertyIntegers", CrId.ToString() + ",'blnAskEveryTime'," + Convert.ToByte(Cr.AskEveryTime).CString(), true);
 
@@ -186,7 +186,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 
             foreach (TowStringsAndInt i in Cr.KeysToSave)
             {
-                if (!i.Value2.NoText()) SpFun.InsertValues(35, "DesignKeysTocaptions", CrId.ToString() + ",'" + i.Value1 + "','" + i.Value2 + "'," + i.Number, true);
+                if (!i.Value2.NoText()) SpFun.InsertValues(35, "DesignKeysTocaptions", CrId.ToString() + ",'" + i.Value1.Replace("'", "''") + "','" + i.Value2.Replace("'", "''") + "'," + i.Number, true);
 
             }
 
