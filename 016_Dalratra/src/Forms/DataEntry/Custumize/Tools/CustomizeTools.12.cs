@@ -57,7 +57,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 				if (Cr.MultiLine)
 					SpFun.InsertValues(35,l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391512),CrId.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1592844) + SpFun.CInt(Cr.MultiLine).ToString(), true);
 				if (!Cr.AllowUpdateData)
-					SpFun.InsertValues(35,l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391512),CrId.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1592874) + SpFun.CInt(Cr.MultiLine).ToString(), true);
+					SpFun.InsertValues(35,l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391512),CrId.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1592874) + SpFun.CInt(Cr.AllowUpdateData).ToString(), true);
 				if (!SpFun.NoText(Cr.AutoComplateStatement))
 					SpFun.InsertValues(35,l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(391412),CrId.ToString() + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1592912) + Cr.AutoComplateStatement.Replace(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12),l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(14214)) + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12), true);				
 				if (!SpFun.NoText(Cr.DialogScript))
