@@ -282,6 +282,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         break;
                     case "XtraNumericData":
                     case "XtraDataText":
+                    case "XtrDataText":
+                    case "XtrDataNumber":
                         ((XtrDataText)Cr).ValueEquation = Vl;
                         _tmpFrmToLoad.BeforeSaveControls.Add(new TowStringsValue(Cr.Name, Vl));
                         break;
