@@ -361,6 +361,9 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         case 7:
                             NVAl = ColVAl.ToString();
                              break;
+                        default:
+                            NVAl = "'" + ColVAl + "'";
+                            break;
                      }
                     // With datatable "CustId", type 2 and gridcol 5, this gives "Select * from
                     // <SaveinTable> where CustId = 5".
