@@ -220,6 +220,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 // Replaces any extra-option entry with the same name, compared trimmed and
                 // case-insensitively, so each name is held once in the ControlInfo stored in Tag.
                 ControlInfo aRai = !Dalratra.Classes.SpFun.NoText(Cr.Tag) ? (ControlInfo)Cr.Tag : default(ControlInfo);
+                if (aRai.RelatedExtraOptions == null)
+                    aRai.RelatedExtraOptions = new System.Collections.Generic.List<StringAndObject>();
                 // Runs backwards so that RemoveAt does not shift entries that have not been
                 // checked yet.
                 for (int i = aRai.RelatedExtraOptions.Count - 1; i > -1; i -= 1)
