@@ -69,7 +69,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools {
                     break;
                 case "unique":
                     // Set IsUnique
-                    Cr.IsUnique = !SpFun.CBoolean(Dr["PropertyValue"]);
+                    Cr.IsUnique = SpFun.CBoolean(Dr["PropertyValue"]);
                     break;
                 case "defaultvalue":
                     // Set DefaultValue
@@ -152,10 +152,10 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools {
                 cnnd2 += (" AND ");
             // An empty condition leaves the combo untouched.
             if (SpFun.NoText(Cnd) == false) {
-                cnnd2 = Cnd;
+                cnnd2 += Cnd;
                 // A ")" anywhere after the first character sends the condition to
-                // ComboFilterController and empties the combo. Otherwise the condition replaces
-                // SearchCondition and the list is reloaded.
+                // ComboFilterController and empties the combo. Otherwise the combined condition
+                // becomes SearchCondition and the list is reloaded.
                 if (cnnd2.IndexOf(")") > 0) {
                     var FilterController_ = new ComboFilterController(Cr, _tmpFrmToLoad, cnnd2);
                     if (Cr.DataSource != null) Cr.DataSource = null;
