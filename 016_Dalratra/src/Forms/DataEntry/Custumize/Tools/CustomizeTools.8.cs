@@ -90,7 +90,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                             break;
                         case "XtrSearchData":
                             Pc.Items.Add(new PropertyValue("IsVisible", "IsVisible", OptionType.Boolean, ((XtrSearchData)ForCr).IsVisible));
-                            Pc.Items.Add(new PropertyValue("IsNeeded", "IsNeeded", OptionType.Boolean, ((XtrSearchData)ForCr).IsVisible));
+                            Pc.Items.Add(new PropertyValue("IsNeeded", "IsNeeded", OptionType.Boolean, ((XtrSearchData)ForCr).IsNeeded));
                             Pc.Items.Add(new PropertyValue("Visible", "Visible", OptionType.Boolean, ((Elegant.Ui.TextBox)ForCr).ReadOnly));
                             break;
                         case "XtrDataDate":
