@@ -365,7 +365,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             // the queries below.
             string FormName = Frm.Name.Replace("\'", "");
             bool IsRTL = ProgramLanguage.IsRightToLeft;
-            bool IsEng = ProgramLanguage.IsRightToLeft;
+            bool IsEng = !ProgramLanguage.IsRightToLeft;
             // Rows[0] throws when tblDataForms has no row for this form name, so every form loaded
             // here must be registered there. Only the first matching row is read.
             DataRow FrTbl = SpFun.GetTable("SELECT * FROM tblDataForms WITH(NOLOCK) WHERE FormName = \'" + FormName + "\'", DataAccessingType.Serial).Rows[0];
