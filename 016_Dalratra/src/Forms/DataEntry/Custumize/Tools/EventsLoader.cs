@@ -41,10 +41,11 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             if (Crs.Count > 0)
             {
-                // The same control selected again leaves the grid as it is. With an empty list the
-                // check is skipped and Crs[0] below throws.
+                // The same control selected again leaves the grid as it is. An empty selection
+                // leaves it as it is too.
                 if (Crs[0] == CurControl) return;
             }
+            else return;
             Es = LoadEvents(Crs[0]);
             LoadTmr();
         }
