@@ -78,7 +78,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 			// Date and time lists share datetime table columns plus every stored property key of
 			// the type.
 			TBReader Tb = SpFun.GetTBReader("Select COLUMN_NAME from INFORMATION_SCHEMA.COLUMNS where TABLE_NAME LIKE 'pers%" +
-				C + "%' AND DATA_TYPE IN('datetime') union " +
+				C + "%' AND ('x' + TABLE_NAME + 'x') LIKE 'x%[^0-9]" + C + "[^0-9]%' AND DATA_TYPE IN('datetime') union " +
 				" Select DISTINCT PropertyKey from DynamicPropertyType where ReferenceID=" + C + " and ReferenceType=2", DataAccessingType.dtbNone);
 
 			while (Tb.Read())
@@ -96,7 +96,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 			// Duration candidates are integer columns plus property keys whose stored value
 			// contains "int".
 			Tb = SpFun.GetTBReader("Select COLUMN_NAME from INFORMATION_SCHEMA.COLUMNS where TABLE_NAME LIKE 'pers%" +
-				C + "%' AND DATA_TYPE IN('int','smallint') union " +
+				C + "%' AND ('x' + TABLE_NAME + 'x') LIKE 'x%[^0-9]" + C + "[^0-9]%' AND DATA_TYPE IN('int','smallint') union " +
 				" Select DISTINCT PropertyKey from DynamicPropertyType where ReferenceID=" + C + " and ReferenceType=2 and PropertyValue like '%int%'", DataAccessingType.dtbNone);
 
 			while (Tb.Read())
