@@ -632,7 +632,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 			// Every unit column gets this fallback expression as its default value. It is built
 			// from the name and value settings before the duplicate check, so a duplicate name is
 			// still added to RecalcCols.
-			TmpEq = (empty5 = " case when " + empty3 + "is null then(select " + empty3 + " from " + empty4 + ") end ");
+			TmpEq = (empty5 = " case when " + empty3 + " is null then(select " + empty3 + " from " + empty4 + ") end ");
 			if (empty5.Length > 1)
 			{
 				empty5 = TmpEq;
@@ -722,7 +722,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 					{
 						ExtCondColName += ",";
 					}
-					ExtCondColName = ExtCondColName + "'" + SpFun.CString(row["PropertyValue"]) + ",";
+					ExtCondColName = ExtCondColName + "'" + SpFun.CString(row["PropertyValue"]) + "'";
 					break;
 				case "col_readonly":
 					cardReadOnly = SpFun.CInt(row["PropertyIntValue"]) > 0;
