@@ -182,11 +182,14 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             var Jsn = "{";
             foreach (DataRow R in Tb.Rows)
             {
+                if (Jsn.Length > 1) Jsn += ',';
                 Jsn = Jsn + "\"" + SpFun.CString(R[IDFld]) + "\":{";
+                var FirstI = false;
                 foreach (DataColumn Col in Tb.Columns)
                 {
-                    if (!SpFun.NoText(R[Col]))
-                        Jsn = Jsn + "\"" + Col.ColumnName + "\":{" + SpFun.ValueToSQLText(R[Col]) + "}";
+                    if (SpFun.NoText(R[Col])) continue;
+                    if (!FirstI) FirstI = true; else Jsn += ',';
+                    Jsn = Jsn + "\"" + Col.ColumnName + "\":\"" + SpFun.CString(R[Col]) + "\"";
                 }
                 Jsn += "}";
             }
@@ -205,6 +208,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             {
                 if (SpFun.NoText(R[IDFld])) continue;
                 FirstI = false;
+                if (Jsn.Length > 1) Jsn += ',';
                 Jsn = Jsn + '"' + SpFun.CString(R[IDFld]) + "\":{";
                 foreach (var Col in Tb.Cols)
                 {
@@ -222,11 +226,12 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             if (Tb == null || Tb.Rows.Count == 0)
                 return "";
-            var Jsn = "{";
+            var Jsn = "[";
             var FirstI = false;
             foreach (var R in Tb.Rows)
             {
                 FirstI = false;
+                if (Jsn.Length > 1) Jsn += ',';
                 Jsn = Jsn + "{";
                 foreach (var Col in Tb.Cols)
                 {
@@ -236,7 +241,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 }
                 Jsn += '}' ;
             }
-            Jsn += '}';
+            Jsn += ']';
             return Jsn;
         #endregion
         }
