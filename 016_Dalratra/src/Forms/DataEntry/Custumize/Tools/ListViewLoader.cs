@@ -68,7 +68,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 {
                     if (CurRw < ExecRows.Count && ExecRows[CurRw] < Tv.Rows.Count)
                     {
-                        Tv.CurCell = Tv.Cells[ExecRows[CurRw], 1];
+                        if (ExecRows[CurRw] >= 0)
+                            Tv.CurCell = Tv.Cells[ExecRows[CurRw], 1];
                         foreach (Strings6Int3 st in AutoExecuteAfterRefresh)
                         {
                             ExecuteAutoMission(st);
@@ -318,7 +319,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 DataWord += @" Exists(Select * From " + DataCndt + ")";
             }                
             if (DataWord.Length > 0)
-                ShowStm += @" Where " + DataWord;
+                ShowStm += @" Where " + (DataWord.StartsWith(@" And ") ? DataWord.Substring(5) : DataWord);
             if (OrderField.Length > 0)
                 ShowStm += @" Order By " + Tv.SaveinTable + @"." + OrderField;
             if (OrderISDesc)
