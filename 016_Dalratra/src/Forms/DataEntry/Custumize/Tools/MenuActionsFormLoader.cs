@@ -206,7 +206,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             // Value4 holds the button name, so an automatic run passes the same guard as a click.
             if (!AllowCommand(Im.Value4)) return;
 
-            MyCmd.ExecuteThis(new String5IntBool(Im.Value1, Im.Value2, Im.Value3, Im.Value4, Im.Value5, Im.Number1, false), null);
+            MyCmd.ExecuteThis(new String5IntBool(Im.Value1, Im.Value2, Im.Value3, Im.Value6, "", Im.Number1, false), null);
         }
 
         internal bool DataNotReady = true;
@@ -593,6 +593,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             NeedToClearCustomize(null, null);
             if (DataNotReady) return;
+            DataCndt = MainCondition;
             SetCondition();
         }
 
@@ -674,7 +675,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         /// </summary>
         void ReCallData()
         {
-            if (AutoUpdate)
+            if (AutoUpdate && Tmr != null)
             {
                 Tmr.Stop();
                 Tmr_Tick(null, null);
@@ -697,7 +698,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             CustomDataCondition = "";
             NeedToClearCustomize(null, null);
             TvCndt.Enabled = ChkConditions.Checked;
-            if (TvCndt.CheckedItems.Count > 0) SetCondition();
+            if (TvCndt.CheckedItems.Count > 0) { DataCndt = MainCondition; SetCondition(); }
         }
 
         /// <summary>
