@@ -53,7 +53,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             if (CurrentGuide.Length > 5)
             {
-                TBReader R = SpFun.GetTBReader("Select PropertyKey,PropertyValue From Properties   where PropertyOh='" + CurrentGuide + "'", DataAccessingType.CurrOrder);
+                TBReader R = SpFun.GetTBReader("Select PropertyKey,PropertyValue,PropertyIntValue From Properties   where PropertyOh='" + CurrentGuide + "'", DataAccessingType.CurrOrder);
                 while (R.Read())
                 {
                     switch (R.GetString("PropertyKey").ToLowerInvariant())
@@ -80,7 +80,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                             RtlField2 = R.GetString("PropertyValue");
                             break;
                         case "typews" :
-                            TwsType = R.GetInt("TwsType");
+                            if (R["PropertyIntValue"].NoText() == false) TwsType = R.GetInt("PropertyIntValue");
                             break;
                     }                    
                 }
@@ -124,8 +124,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     {
                         switch (K.IntValue)
                         {
-                            case 1: SpFun.InsertValues(35, "PropertyOh,PropertyKey,PropertyIntValue", o.ToString() + ",'" + Tv.Rows[i].Key.CString() + "'," + K.StringValue, true); break;
-                            default : SpFun.InsertValues(35, "PropertyOh,PropertyKey,PropertyValue", o.ToString() + ",'" + Tv.Rows[i].Key.CString() + "'," + K.StringValue, true); break;
+                            case 1: SpFun.InsertValues(35, "PropertyOh,PropertyKey,PropertyIntValue", "'" + CurrentGuide + "','" + Tv.Rows[i].Key.CString() + "'," + K.StringValue, true); break;
+                            default : SpFun.InsertValues(35, "PropertyOh,PropertyKey,PropertyValue", "'" + CurrentGuide + "','" + Tv.Rows[i].Key.CString() + "'," + K.StringValue, true); break;
                         }
                     }
                 }
