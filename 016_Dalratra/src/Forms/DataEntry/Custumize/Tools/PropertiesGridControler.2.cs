@@ -164,10 +164,10 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         this.ReLoad();
                         break;
                     case "font.size":
-                        // Only the size changes. The family name is kept, and the new Font is
-                        // built without the old style.
+                        // Only the size changes. The family name and the style are kept in the
+                        // new Font.
                         foreach (Control Item in this.SelectedControls) Item.Font = new Font(Item.Font.Name,
-                            (float)SpFun.CNumber(Tv[Rw]));
+                            (float)SpFun.CNumber(Tv[Rw]), Item.Font.Style);
                         this.ReLoad();
                         break;
 
@@ -488,7 +488,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     // The button text is kept in step with the group box caption.
                     Cr.MyButtom.Text = Cr.Text;
                     break;
-                case ("#Text"):
+                case ("#text"):
                     Cr.LatinText = SpFun.CString(Vlu);
                     break;
             }
