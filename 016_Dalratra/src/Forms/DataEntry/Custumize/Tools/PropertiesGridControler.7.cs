@@ -228,14 +228,14 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             if (_tbList == null)
             {
-                var strQuery = @"TableSelect00 = SELECT '" ;
+                var strQuery = @"''" ;
                 // Joins the names for table numbers 2 through 200 into a single string column,
                 // each name two-digit padded and separated by the <TB> marker.
                 for (var tt = 2; tt <= 200; tt++)
                 {
                     strQuery = strQuery + @" + '<TB>'  +  '" + XtraDesColumn.Table + tt.ToString("00") + "'";
                 }
-                strQuery = @"SELECT TableSelect00 + '<TB>'  " + strQuery + @" FROM CoTabl00";
+                strQuery = @"SELECT " + strQuery + @" AS TableSelect00 FROM CoTabl00";
                 _tbList = new List<string>();
                 // The extra item always sits first, ahead of every row the reader returns.
                 _tbList.Add(ExItem);
