@@ -119,15 +119,15 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         /// </summary>
         public void SetPropertyChanged(Control Cr, string Prp, object Vlu)
         {
-            PropertyChanged(Cr, Prp, Vlu);
+            if (PropertyChanged != null) PropertyChanged(Cr, Prp, Vlu);
         }
         public void SetPropertiesLoaded(object sndr)
         {
-            PropertiesLoaded(sndr, null);
+            if (PropertiesLoaded != null) PropertiesLoaded(sndr, null);
         }
         public void SetPropertiesWillBeLoad(object sndr)
         {
-            PropertiesWillBeLoad(sndr, null);
+            if (PropertiesWillBeLoad != null) PropertiesWillBeLoad(sndr, null);
         }
         /// <summary>
         /// Without a designer, no selection or key events are wired, so properties load only
