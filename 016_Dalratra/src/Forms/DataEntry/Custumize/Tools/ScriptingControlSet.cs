@@ -110,6 +110,12 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
     private void Rc_TextChanged(object sender, EventArgs e)
     {
       if (InSetText == true) return;
+      // A later load on the same box replaces the menu list in Tag; this instance then stops listening.
+      if (Rc.Tag is List<AutocompleteMenu> && !((List<AutocompleteMenu>)Rc.Tag).Contains(this.Mn))
+      {
+        Rc.TextChanged -= Rc_TextChanged;
+        return;
+      }
       this.ReadLine( Rc.GetLineFromCharIndex(Rc.GetFirstCharIndexOfCurrentLine()));
     }
     /// <summary>
