@@ -96,9 +96,12 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools {
                     if (Nt.Value1.ToLowerInvariant().IndexOf(@"{*^}") > -1)
                     {
                         ValueCalled(ref p);
+                        ts1 = p.StringValue;
 					}
                     p = new StringAndBool(Nt.Value1, true);
                     ParamsCalled(ref p);
+                    if (!ts1.NoText())
+                        p = new StringAndBool(StatementsTools.Replace(p.StringValue, @"{*^}", p.StringValue.ToLowerInvariant().IndexOf(@"select") > -1 ? "'" + ts1.Replace("'", "''") + "'" : ts1), true);
                     
 					DataFunctions.ExcuteThis(StatementsTools.GetCommand(p.StringValue, _frm),120);
 					if(!BreakRecallData)
