@@ -22,8 +22,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         public static string AddToWhere(string Cnd)
         {
             Cnd = Cnd.Trim();
-            if (Cnd.ToLowerInvariant().StartsWith("and")) Cnd = Cnd.Substring(3);
-            if (Cnd.ToLowerInvariant().StartsWith("or")) Cnd = Cnd.Substring(2);
+            if (StartsWithWord(Cnd.ToLowerInvariant(), "and")) Cnd = Cnd.Substring(3);
+            if (StartsWithWord(Cnd.ToLowerInvariant(), "or")) Cnd = Cnd.Substring(2);
             return Cnd;
         }
         public static JsonStatementTools JSonClass
@@ -39,6 +39,14 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             return Vl == null ? "" : Vl.Replace("'", "''");
         }
+        private static bool IsNameChar(char Ch)
+        {
+            return char.IsLetterOrDigit(Ch) || Ch == '_';
+        }
+        private static bool StartsWithWord(string Txt, string Word)
+        {
+            return Txt.StartsWith(Word) && (Txt.Length == Word.Length || !IsNameChar(Txt[Word.Length]));
+        }
         public static string GetShowStatement(XtrEnterDataGrid Tv, TBReader HRd)
         {
             return GetShowStatement(Tv, HRd, false);
@@ -47,9 +55,9 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         public static string GetShowStatement(XtrEnterDataGrid Tv, TBReader HRd,bool ForceCalc )
         {
             bool CrdsEmpty = false;
-            string Qry = ForceCalc ? "" : Tv.ShowStatement;
+            string Qry = Tv.ShowStatement;
             string Fld = "";
-            if (Qry.IndexOf("%") < 1) return Qry;
+            if (!ForceCalc && Qry.IndexOf("%") < 1) return Qry;
             foreach (TowStringsValue Tmp in GetParams(Qry))
             {
                 if (Tv.Cols.KeyExists(Tmp.Value2))
@@ -275,6 +283,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 }
                 else 
                 {
+                    Str = "";
                     Control ThisC = SpFun.FindControlBySaveInField(Tf.Value2, MyFrm);
                     if( ThisC== null )  ThisC = SpFun.FindControl(Tf.Value2, MyFrm);
                     if (ThisC != null)
@@ -349,6 +358,11 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 int i = Qry.ToLowerInvariant().IndexOf(ParamWord);
                 while (i > -1)
                 {
+                    if (string.IsNullOrEmpty(EndWith) && i + ParamWord.Length < Qry.Length && IsNameChar(Qry[i + ParamWord.Length]))
+                    {
+                        i = Qry.ToLowerInvariant().IndexOf(ParamWord, i + ParamWord.Length);
+                        continue;
+                    }
                     Str = WithSQLTerms ? "" : "";
                     if ((Rd[ThisC] is int || Rd[ThisC] is double || Rd[ThisC] is byte || Rd[ThisC] is bool) || (Rd[ThisC] is float))
                         Str = System.Convert.ToDouble(Rd[ThisC]).ToString();
@@ -357,7 +371,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     else if (!SpFun.NoText(Rd[ThisC]))
                         Str = WithSQLTerms ? "N'" + EscapeQuotes(SpFun.CString(Rd[ThisC])) + "'" : SpFun.CString(Rd[ThisC]);
                     Qry = Qry.Substring(0, i) + Str + Qry.Substring(i + ParamWord.Length);
-                    i = Qry.ToLowerInvariant().IndexOf(ParamWord);
+                    i = Qry.ToLowerInvariant().IndexOf(ParamWord, i + Str.Length);
                 }
             }
             return Qry;
@@ -378,17 +392,17 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     TShStmnt += Tbl + "." + Str.Value2 + "='" + EscapeQuotes(SpFun.CString(Tbl1.Rows[0]["PropertyValue"])) + "'";
                 }
             }
-            Tbl1 = ThisRd.GetTable("Select MainType from CardsTree where GuideCode='");
+            Tbl1 = ThisRd.GetTable("Select MainType from CardsTree where GuideCode='" + EscapeQuotes(GD) + "'");
             if (Tbl1.Rows.Count > 0)
             {
                 if (TShStmnt.Length > 0) TShStmnt += " and ";
-                TShStmnt += SpFun.CString(Tbl1.Rows[0]["PropertyValue"]);
+                TShStmnt += SpFun.CString(Tbl1.Rows[0]["MainType"]);
             }
             Tbl1 = ThisRd.GetTable("Select PropertyValue from Cardsproperties where PropertyName='GroupConditions'");
             if (Tbl1.Rows.Count > 0)
             {
                 if (TShStmnt.Length > 0) TShStmnt += " and ";
-                TShStmnt += " ( " + SpFun.CString(Tbl1.Rows[0]["PropertyValue"]) + "'";
+                TShStmnt += " ( " + SpFun.CString(Tbl1.Rows[0]["PropertyValue"]) + " ) ";
             }
             return TShStmnt;
         }
@@ -451,7 +465,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             }
             if (!SpFun.NoText(Tv.ExtraOnShowStatement))
             {
-               if (TShStmnt.Length > 0 && !Tv.ExtraOnShowStatement.Trim().ToLowerInvariant().StartsWith("or"))
+               if (TShStmnt.Length > 0 && !StartsWithWord(Tv.ExtraOnShowStatement.Trim().ToLowerInvariant(), "or"))
                         TShStmnt += " and ";
                string NewStatem = Tv.ExtraOnShowStatement;
                 
