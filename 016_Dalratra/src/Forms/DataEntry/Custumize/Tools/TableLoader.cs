@@ -36,6 +36,12 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 if (!f.Cancel)
                 {
                     string CName = Frm.TName.Text;
+                    if (LocalTable.Columns.Contains(CName))
+                    {
+                        SpFun.MsgBox("لا يمكن ادخال اسم مكرر");
+                        f.Cancel = true;
+                        return;
+                    }
                     if (CName.Length > 0)
                     {
                         // The combo value goes through EnCoding.Val, then byte, then XtrColType,
@@ -124,13 +130,13 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                                 else SpFun.CheckAndAddColumn(CName, FromTable, "nvarchar(4000) Null");
                                 break;
                             case XtrColType.NumberView:
-                                SpFun.CheckAndAddColumn(CName, FromTable, "ALTER Table " + BracketName(FromTable) + " ADD " + BracketName(CName) + " int Null");
+                                SpFun.CheckAndAddColumn(CName, FromTable, "int Null");
                                 break;
                             case XtrColType.Number:
-                                SpFun.CheckAndAddColumn(CName, FromTable, "ALTER Table " + BracketName(FromTable) + " ADD " + BracketName(CName) + " float Null");
+                                SpFun.CheckAndAddColumn(CName, FromTable, "float Null");
                                 break;
                             case XtrColType.CheckBox:
-                                SpFun.CheckAndAddColumn(CName, FromTable, "ALTER Table " + BracketName(FromTable) + " ADD " + BracketName(CName) + " bit Null");
+                                SpFun.CheckAndAddColumn(CName, FromTable, "bit Null");
                                 break;
                             case XtrColType.Image:
                                 SpFun.CheckAndAddColumn(CName, FromTable, "varbinary(max) Null");
@@ -266,7 +272,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                             { }
                             else
                             {
-                                TBReader G = SpFun.GetTBReader("select Col,GridPosition from LobbyObjectChanges where GuideName = '" + Gude.Replace("'", "''") + "'", DataAccessingType.Both);
+                                TBReader G = SpFun.GetTBReader("select Col,GridPosition from LobbyObjectChanges where GuideID = '" + Gude.Replace("'", "''") + "'", DataAccessingType.Both);
                                 while (G.Read())
                                 {
                                     // Column names are lowercased so they match the lowercased
