@@ -63,7 +63,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
             // second placeholder for a control that is already supplied.
             InLoad = true;
             int i = Tv.Items.IndexOfKey(LvName);
-            if (i > -1 | LcSource)
+            if (i > -1)
             {
                 Tv.Items[i].Checked = true;
                 EndPrepareControl(Cr, Tv.Items[i]);
