@@ -80,7 +80,7 @@ namespace Dalratra.Forms.DataEntry.DataEntryTools
                 // The header row is written first. The value rows saved below refer to its ID
                 // through MainID.
                 SpFun.InsertValues(DataTablesEnum.SubCardViewMainData,
-                    "ID,RecordGuide,TableName,XInputBox", 
+                    "ID,TableName,XInputBox", 
                     "'" + ci+ "','"+Frm.Name+"','" + SqlText(si.StringValue) + "'",
                     true);
                 // Each top-level control is walked recursively, so fields nested in containers are
