@@ -267,7 +267,7 @@ namespace Dalratra.Forms.DataEntry.DataEntryTools
                 if (Cr is XtrRelatedWindow)
                 {
                     ((XtrRelatedWindow)Cr).SaveInTable = FormCustomValues.GetSource(((XtrRelatedWindow)Cr).SaveInTable);
-                    ((XtrRelatedWindow)Cr).DataMainGuideField = ((XtrRelatedWindow)Cr).DataMainGuideField;
+                    ((XtrRelatedWindow)Cr).DataMainGuideField = FormCustomValues.GetMainField(((XtrRelatedWindow)Cr).DataMainGuideField);
                 }
                 else
                     if (Cr is XtrButton)
