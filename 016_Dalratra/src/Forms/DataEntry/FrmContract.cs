@@ -223,7 +223,7 @@ namespace Dalratra.Forms.DataEntry
         {
             // Settings come from the Bonds row whose CardID is the form name followed by "Rec".
             // Its Flag is inverted before it is passed to the posted toggle.
-            MyOrd = SpFun.GetTBReader("SELECT * FROM Bonds WHERE CardID = " + this.Name + "Rec", DataAccessingType.SingleValue);
+            MyOrd = SpFun.GetTBReader("SELECT * FROM Bonds WHERE CardID = '" + this.Name + "Rec'", DataAccessingType.SingleValue);
             MyOrd.Read();
             ControlsLibraries.PrepareXtrPostedToggleButton(this.xtrToggleButton1, !Convert.ToBoolean(MyOrd["Flag"]), this, securityComboBox1);
             if (ProgramLanguage.IsSecondLang)
@@ -284,7 +284,7 @@ namespace Dalratra.Forms.DataEntry
             eGOprations.NewRecord();
             xtrSearchData1.DefaultValue = MyOrd.GetString("CostCenter");
             DatabaseVoids.AddAgentAccountLoc(SrhAgAccount, SrhAgent, this, SrhCurrency, xtrSearchData1);
-            NmbValue.DefaultValue = SpFun.GetNumber("SELECT * FROM Bonds WHERE CardID = " + this.Name + "Rec", DataAccessingType.SingleValue);
+            NmbValue.DefaultValue = SpFun.GetNumber("SELECT * FROM Bonds WHERE CardID = '" + this.Name + "Rec'", DataAccessingType.SingleValue);
             SrhContractAcc.DefaultValue = DatabaseValues.BondDefaultAccount(this.Name);
             SrhCurrency.DefaultValue = DatabaseValues.BondDefaultCurrency(this.Name);
             // Hooked last so that load-time setup does not recompute the end date.
