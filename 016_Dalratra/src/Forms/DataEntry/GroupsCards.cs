@@ -18,7 +18,7 @@ namespace Dalratra.Forms.DataEntry
             // by default.
             CmbBarcodeType.AddItem(null, ProgramLanguage.Term("None"));
             TBReader Eitemcode = SpFun.GetTBReader("SELECT ObdavoCode_,Name,NameOffLang FROM BarCodeType ORDER BY Name" , DataAccessingType.DictionaryDatabase);
-            while (Eitemcode.Read()) CmbBarcodeType.AddItem(Eitemcode["ObdavoCode_"], Eitemcode.GetString("NameOffLang"), null);
+            while (Eitemcode.Read()) CmbBarcodeType.AddItem(Eitemcode["ObdavoCode_"], ProgramLanguage.IsSecondLang && !SpFun.NoText(Eitemcode["NameOffLang"]) ? Eitemcode.GetString("NameOffLang") : Eitemcode.GetString("Name"), null);
             CmbBarcodeType.SelectedIndex = 0;
         }
 
