@@ -21,7 +21,7 @@ namespace Dalratra.Forms.DataEntry.Gym
 
 		private void Frm_DataWillBeInserted(object sender, BooleanEventArgs e)
 		{
-			ExtraToSave["AccountCode"] = Dalratra.Classes.DatabaseValues.BuidAccount(AgentName.Text, Dalratra.Classes.SpFun.GetString("Select AccountText from NormalAccounts where Accountcode =" + KeysToSave["type"] + " and guide = 9 and cardnmbr ='", DataAccessingType.ByLastActive));
+			ExtraToSave["AccountCode"] = Dalratra.Classes.DatabaseValues.BuidAccount(AgentName.Text, Dalratra.Classes.SpFun.GetString("Select AccountText from NormalAccounts where Accountcode =" + KeysToSave["type"] + " and guide = 9 and cardnmbr ='" + CardNumber.Value + "'", DataAccessingType.ByLastActive));
 		}
 
 		private void FrmTeachers_FormWillBeLoad(object sender, System.EventArgs e)
