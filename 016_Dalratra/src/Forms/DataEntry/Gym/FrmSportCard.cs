@@ -134,7 +134,7 @@ namespace Dalratra.Forms.DataEntry.Gym
 
                     Tv.ShowStatement = XtrGridTools.GetShowStatement(Tv);
 
-                    TBReader R = SpFun.GetTBReader("SELECT Periods.Guide, Periods.Nm, CardsValues.LAmount FROM Periods LEFT OUTER JOIN CardsValues ON Periods.Guide = CardsValues.VGuide", DataAccessingType.OptionalBase);
+                    TBReader R = SpFun.GetTBReader("SELECT Periods.Guide, Periods.Nm, CardsValues.LAmount FROM Periods LEFT OUTER JOIN CardsValues ON Periods.Guide = CardsValues.VGuide AND CardsValues.CardGuide='" + (CurrentGuide ?? "").Replace("'", "''") + "'", DataAccessingType.OptionalBase);
                     // Rows are sized before reading because each period key is written by the
                     // reader's row index.
                     Tv.Rows.Count = R.Count;
