@@ -93,8 +93,8 @@ namespace Dalratra.Forms.DataEntry.Gym
 
         /// <summary>
         /// If there is no '@', one is appended and the caret goes back to the end of the box. Text
-        /// ending in '@' gets a domain added. Otherwise ".com" is appended unless the third
-        /// character from the end is a dot.
+        /// ending in '@' gets a domain added. Otherwise ".com" is appended unless the text
+        /// after the '@' already holds a dot.
         /// </summary>
         void TxMail_LostFocus(object sender, EventArgs e)
         {
@@ -111,7 +111,7 @@ namespace Dalratra.Forms.DataEntry.Gym
                 {
                     TxMail.Text += "gmail.com";
                 }
-                else if (TxMail.Text.Substring(TxMail.Text.Length - 3, 1) != ".")
+                else if (TxMail.Text.IndexOf(".", TxMail.Text.IndexOf("@")) == -1)
                 {
                     TxMail.Text += ".com";
                 }
@@ -183,33 +183,36 @@ namespace Dalratra.Forms.DataEntry.Gym
         }
 
         /// <summary>
-        /// Only shows the account-creation controls. The checkbox keeps whatever state it last had.
+        /// Shows the account-creation controls, checks the checkbox and restores the default main account.
         /// </summary>
         void GymEmployeesCards_DataRecordNew(object sender, EventArgs e)
         {
             TxMainAcc.Visible = true;
             ChkBIAcc.Visible = true;            
+            ChkBIAcc.Checked = true;
+            TxMainAcc.Value = TxMainAcc.DefaultValue;
         }
 
         void GymEmployeesCards_FormLoaded(object sender, EventArgs e)
         {
+            TxMail.LostFocus -= new EventHandler(TxMail_LostFocus);
             TxMail.LostFocus += new EventHandler(TxMail_LostFocus);
         }
 
         /// <summary>
         /// The duplicate-account check runs only when TxAcc is non-empty and the
-        /// AccountInEmployeesUnique setting is false.
+        /// AccountInEmployeesUnique setting is true.
         /// </summary>
         bool AllowToSave()
         {
             bool AllowToSaveRetVal = true;
-            if (TxAcc.Value.Length > 0 && !DatabaseProperties.GeneralProperties.GetBoolean(GymPropertiesField.AccountInEmployeesUnique))
+            if (TxAcc.Value.Length > 0 && DatabaseProperties.GeneralProperties.GetBoolean(GymPropertiesField.AccountInEmployeesUnique))
             {
                 // A non-empty CurrentGuide means an existing record. Its own row is excluded so it
                 // does not clash with itself.
                 if (CurrentGuide.Length > 0)
                 {
-                    if (SpFun.GetNumber("SELECT Count(1) FROM Employees WHERE CardGuide<>" + CurrentGuide + " AND Acc='" + SqlQuote(TxAcc.Value) + "'", DataAccessingType.ExecuteScalar) > 0)
+                    if (SpFun.GetNumber("SELECT Count(1) FROM Employees WHERE CardGuide<>" + CurrentGuide + " AND EMPACC='" + SqlQuote(TxAcc.Value) + "'", DataAccessingType.ExecuteScalar) > 0)
                     {
                         SpFun.MsgBox("رقم الحساب غير حر");
                         AllowToSaveRetVal = false;
@@ -217,7 +220,7 @@ namespace Dalratra.Forms.DataEntry.Gym
                 }
                 else
                 {
-                    if (SpFun.GetNumber("SELECT Count(1) FROM Employees WHERE Acc='" + SqlQuote(TxAcc.Value) + "'", DataAccessingType.ExecuteScalar) > 0)
+                    if (SpFun.GetNumber("SELECT Count(1) FROM Employees WHERE EMPACC='" + SqlQuote(TxAcc.Value) + "'", DataAccessingType.ExecuteScalar) > 0)
                     {
                         SpFun.MsgBox("رقم الحساب غير حر");
                         AllowToSaveRetVal = false;
