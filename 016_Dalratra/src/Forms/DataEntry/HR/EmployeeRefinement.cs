@@ -127,7 +127,7 @@ namespace Dalratra.Forms.DataEntry.HR
                 if (!SFD.NoText())
                 {
                     if (SFD.NoValue() || SFD is DateTime && STD is DateTime) { if (SFD.NoValue() || (DateTime)SFD < (DateTime)STD) SFD = STD; }
-                    TD = SpFun.GetDateValue(SFD.CDate());
+                    if (!STD.NoValue()) TD = SpFun.GetDateValue(SFD.CDate());
 
                 }
                 else
