@@ -246,7 +246,7 @@ namespace Dalratra.Forms.DataEntry.HR
                 {
                     TxMail.Text += "hotmail.com";
                 }
-                else if (TxMail.Text.IndexOf("@") < 8)
+                else if (TxMail.Text.IndexOf(".", TxMail.Text.IndexOf("@")) == -1)
                 {
                     TxMail.Text += ".com";
                 }
