@@ -181,7 +181,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // The grid can have no current cell, for example when it has no rows. Returning here
             // keeps RowIndex from being read through a null cell.
             if (TvAttByWeekday.CurCell == null)return;
-            TvAttByWeekday.Cells[TvAttByWeekday.CurCell.RowIndex, "ToTime"].ReadOnly = SpFun.NoText(TvAttByWeekday["FrTime", TvAttByWeekday.CurCell.RowIndex]) ? iGBool.False : iGBool.True;
+            TvAttByWeekday.Cells[TvAttByWeekday.CurCell.RowIndex, "ToTime"].ReadOnly = SpFun.NoText(TvAttByWeekday["FrTime", TvAttByWeekday.CurCell.RowIndex]) ? iGBool.True : iGBool.False;
         }
 
         void EmployeesCards_Click(object sender, System.EventArgs e)
