@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Dalratra.Classes;
 using Dalratra.Controls;
@@ -42,7 +43,7 @@ namespace Dalratra.Forms.DataEntry.HR
             TBReader ZDataTBReader = SpFun.GetTBReader("select * from Employees where CGUID='" + CagID.Replace("'", "''") + "'", DataAccessingType.ODBC);
             if (!ZDataTBReader.Read()) return;
             if (SpFun.NoText(ZDataTBReader["HireDate"]) || SpFun.CDate(ZDataTBReader["HireDate"]) < eDDate.Value)
-                DataFunctions.ExcuteThis("Update Employees Set HireDate='" + CagID.Replace("'", "''") + "'");
+                DataFunctions.ExcuteThis("Update Employees Set HireDate='" + eDDate.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' where CGUID='" + CagID.Replace("'", "''") + "'");
         }
         private void SrhAgent_ValueChanged(object sender, EventArgs e)
         {
@@ -73,14 +74,14 @@ namespace Dalratra.Forms.DataEntry.HR
         }
         private string GetLastClosingCard()
         {
-            const string Comm = "Select top 1 LastRefinements.cguid from [LastRefinements]  " +
+            string Comm = "Select top 1 LastRefinements.cguid from [LastRefinements]  " +
                                 "where nsnBlocked=0 and ntbcontrolstatus=0 " +
                                 "and  [sParentGUID]   IN " +
                                 "(SELECT    sCardGUID " +
                                 "FROM            dbo.HrLastRefinementActions  " +
                                 "WHERE        (nIsActive <> 0)) " +
                                 "and tMmtClosureDate < GETDATE() +1 " +
-                                "and cemployeeguid=(select cguid from Employees where sAlterCode='')" +
+                                "and cemployeeguid='" + SrhAgent.Value.Replace("'", "''") + "' " +
                                 "Order By tMmtClosureDate Desc";
             // TOP 1 with the descending closure-date order picks the most recent matching card.
             return SpFun.GetString(Comm, DataAccessingType.ODBC);
