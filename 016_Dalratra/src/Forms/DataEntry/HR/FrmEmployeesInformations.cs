@@ -281,7 +281,7 @@ namespace Dalratra.Forms.DataEntry.HR
                 // RplsPrmts supplies the parameter, from-date and to-date values that are
                 // substituted into the extra-field expressions.
                 string ExtR = GetExtraFielsStatement(RplsPrmts);
-                string qr = "select " + ExtR + @" e.*, Format( e.BirthDate, 'yyyy/mm/dd') as BirthDate, [p].[number] as [panelCode],[r].[BaseForHoursBonus] as [ReligionTitle],[s].[Title] as [NationalityTitle],[c].[Title] as [MilitaryServiceStateText],
+                string qr = "select " + ExtR + @" e.*, Format( e.BirthDate, 'yyyy/MM/dd') as BirthDate, [p].[number] as [panelCode],[r].[BaseForHoursBonus] as [ReligionTitle],[s].[Title] as [NationalityTitle],[c].[Title] as [MilitaryServiceStateText],
                 [t].[Title] as [TradeTitle],	[u].[Description] as [MaritalStateTitle],[b].[Description] as [BirthPlaceText],[v].[Description] as [idIssPlaceText]
                 ,'' as Machines
                 ,'' as outService,'' as absence,'' as faults,'' as leave,'' as befInTime,'' as MissedMission,'' as days_maxot3
