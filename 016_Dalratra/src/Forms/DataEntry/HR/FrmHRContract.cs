@@ -160,15 +160,15 @@ namespace Dalratra.Forms.DataEntry.HR
         }
         private void FrmHRContract_DataInsertedSuccessfully(object sender, EventArgs e)
         {
-            // Marks the employee card whose CardAutoName equals the saved contract's guide as
+            // Marks the card of the employee chosen in SrhAgent as
             // having a contract.
-            DataFunctions.ExcuteThis("Update HRCards Set ImplicitlyContract = 1 Where CardAutoName = '" + SqlText(CurrentGuide) + "'");
+            DataFunctions.ExcuteThis("Update HRCards Set ImplicitlyContract = 1 Where CardAutoName = '" + SqlText(SrhAgent.Value) + "'");
         }
 
         private void FrmHRContract_DataUpdateSuccessfully(object sender, EventArgs e)
         {
             // Same flag as after an insert, so an update also sets it.
-            DataFunctions.ExcuteThis("Update HRCards Set ImplicitlyContract = 1 Where CardAutoName = '" + SqlText(CurrentGuide) + "'");
+            DataFunctions.ExcuteThis("Update HRCards Set ImplicitlyContract = 1 Where CardAutoName = '" + SqlText(SrhAgent.Value) + "'");
         }
         private void BtRatioFromOLD_TextChanged(object sender, EventArgs e)
         {
@@ -210,7 +210,7 @@ namespace Dalratra.Forms.DataEntry.HR
                 // code becomes the previous contract.
                 if (SpFun.NoText(S) || S.ToLowerInvariant() == SrhOLDContract.Value.ToLowerInvariant() || S.ToLowerInvariant() == CurrentGuide.ToLowerInvariant())
                 {
-                    TBReader Rd = SpFun.GetTBReader("Select [BasicSalary], [PermanenceF2Number] From [HRCards] Where [CardType] = 0 And [AgentsCode] = '" + SqlText(SrhAgent.Value) + "'", DataAccessingType.Text);
+                    TBReader Rd = SpFun.GetTBReader("Select [BasicSalary], [PermanenceF2Number] From [HRCards] Where [CardType] = 0 And [CardAutoName] = '" + SqlText(SrhAgent.Value) + "'", DataAccessingType.Text);
                     if (Rd.Read())
                     {
                         NmbBasicSalary.Value = Rd.GetDouble("BasicSalary");
@@ -240,12 +240,12 @@ namespace Dalratra.Forms.DataEntry.HR
         /// <summary>
         /// Fills the old-contract panel by walking the control tree. A control whose name starts
         /// with "old" (any case) is filled from the column named by the rest of its name, so
-        /// OLDNumberValue01 reads column "NumberValue01". Any other control is not filled itself,
-        /// only searched for children.
+        /// OLDNumberValue01 reads column "NumberValue01". TvOLDExtras is also filled. Any other
+        /// control is not filled itself, only searched for children.
         /// </summary>
         private void LoadOLDContract(Control Cr, TBReader Rd)
         {
-            if (Cr.Name.ToLowerInvariant().StartsWith("old"))
+            if (Cr.Name.ToLowerInvariant().StartsWith("old") || Cr == TvOLDExtras)
             {
                 string _cr = Cr.Name.Substring(3);
                 if (Cr is Controls.EnterDataXtra.XtrDataNumber)
