@@ -82,8 +82,8 @@ namespace Dalratra.Forms.DataEntry.HR
         {
 
             StringAndBool Frm = SpFun.InpuBox("For_From", "", "", Messages.ValueType.Date);
-            // Cancelling the start date aborts the calculation. Cancelling the end date only drops
-            // the second argument.
+            // Cancelling the start date aborts the calculation. Cancelling the end date passes
+            // the default for the second argument.
             if (!Frm.BoolValue)
                 return;
 
@@ -93,6 +93,8 @@ namespace Dalratra.Forms.DataEntry.HR
             string Sp = "HR_Employees_Rests " + SpFun.CInt(Frm.StringValue);
             if (To.BoolValue)
                 Sp += " , " + (SpFun.CInt(To.StringValue) + 1);
+            else
+                Sp += " , DEFAULT";
 
             nRd = SpFun.GetTBReader(Sp + " ,''", DataAccessingType.StoreProcedure);
             // With no rows there is nothing to step through, so no progress window opens.
