@@ -324,7 +324,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.NmbSalary.AllowNegative = true;
             this.NmbSalary.AllowPart = true;
             this.NmbSalary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.NmbSalary.AutoNumber = true;
+            this.NmbSalary.AutoNumber = false;
             this.NmbSalary.CharsList = "";
             this.NmbSalary.ClearOnNew = true;
             this.NmbSalary.DefaultValue = 0D;
