@@ -231,7 +231,7 @@ namespace Dalratra.Forms.DataEntry.HR {
 			this.SrhCurrency.MaxLength = 256;
 			this.SrhCurrency.Name = "SrhCurrency";
 			this.SrhCurrency.RelatedLabel = null;
-			this.SrhCurrency.SaveInField = "EmpCode";
+			this.SrhCurrency.SaveInField = "";
 			this.SrhCurrency.SearchAutoType = Dalratra.Classes.ICardType.Currency;
 			this.SrhCurrency.SearchCondition = "";
 			this.SrhCurrency.Size = new System.Drawing.Size(239, 21);
