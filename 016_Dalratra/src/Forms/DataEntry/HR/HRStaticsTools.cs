@@ -52,7 +52,7 @@ namespace Dalratra.Forms.DataEntry.HR
                 }
                 else if (!SpFun.NoText(AgtID))
                 {
-                    SQl = "Select ID from Agents WHERE " + (SpFun.NoText(EmpCond) ? "" : "(" + EmpCond + ") AND") + " DateInWork <= " + SpFun.GetDateValue(FDt.Value) + " AND IsNull(NullIf(DateOutWork, 0), 2958465) >= " + SpFun.GetDateValue(TDt.Value);
+                    SQl = "Select ID from Agents WHERE (ID = " + AgtID + ") AND " + (SpFun.NoText(EmpCond) ? "" : "(" + EmpCond + ") AND") + " DateInWork <= " + SpFun.GetDateValue(FDt.Value) + " AND IsNull(NullIf(DateOutWork, 0), 2958465) >= " + SpFun.GetDateValue(TDt.Value);
                 }
             }
             else
@@ -80,7 +80,8 @@ namespace Dalratra.Forms.DataEntry.HR
                         {
                             if (Rd.Read())
                             {
-                                CheckAfterSaveAttendance(Rd.GetString(0));
+                                TBReader RdA = SpFun.GetTBReader("Select ID From Attendance Where at_Owner = " + Rd.GetString(0) + " AND AttDate >= " + SpFun.GetDateValue(FDt.Value) + " AND AttDate <= " + SpFun.GetDateValue(TDt.Value), DataAccessingType.AgentAccessing);
+                                while (RdA != null && RdA.Read()) CheckAfterSaveAttendance(RdA.GetString(0));
                             }
                         };
                         Frm.StartProgress(Messages.UpdateSalariesMessage, Rd.Count);
@@ -205,7 +206,7 @@ namespace Dalratra.Forms.DataEntry.HR
             string Sql = "";
             while (Rd.Read())
             {
-                Sql = GetDayaddVacations(Rd.GetString(0), AttDate);
+                Sql = GetDayaddVacations(Att, AttDate);
                 if (!SpFun.NoText(Sql)) SpFun.InsertValues(99, "DayAdditionalVacations", "'" + Att + "','" + Rd.GetString(0) + "','" + Sql + "'");
             }
         }
@@ -392,7 +393,7 @@ namespace Dalratra.Forms.DataEntry.HR
         public static int AllowedVacationDays(string Emp, string Vct)
         {
             if (SpFun.NoText(Emp) || SpFun.NoText(Vct)) return 0;
-            return (int)SpFun.GetNumber("Select Sum(IsNull(VcDays,0)) From VacationsRules Where st_Owner = (Select IsNUll((Select SalaryType From Agents WHERE ID = " + Vct + "),0))  AND "+
+            return (int)SpFun.GetNumber("Select Sum(IsNull(VcDays,0)) From VacationsRules Where st_Owner = (Select IsNUll((Select SalaryType From Agents WHERE ID = " + Emp + "),0))  AND "+
                                         "(VcTpID = " + Vct + ") AND" +
                                         " (VcStartDate <= (Select IsNull((Select DateInWork From Agents WHERE ID = " + Emp + "),0))) AND (VcEndDate >= IsNull((Select DateOutWork from Agents WHERE ID = " + Emp  + "),0))",DataAccessingType.AgentAccessing);
         }
@@ -461,7 +462,7 @@ namespace Dalratra.Forms.DataEntry.HR
             DataFunctions.ExcuteThis("Update TimeCard Set tcRefinement = 0 Where tcRefinement not IN (SELECT ID from Refinements)");
             if (SpFun.NoText(gd))
             {
-                DataFunctions.ExcuteThis("Update Agents SET agSalaryTypeRule = (Select TOP 1 RecordNo From Marketing_Field_Groups ORDER BY RecordNo) Where IsNull(agSalaryTypeRule,0) = 0 AND agGroupID IS NULL");
+                DataFunctions.ExcuteThis("Update Agents SET agSalaryTypeRule = (Select TOP 1 ID From Marketing_Field_Groups ORDER BY RecordNo) Where IsNull(agSalaryTypeRule,0) = 0 AND agGroupID IS NULL");
             }
             else
             {
@@ -473,7 +474,7 @@ namespace Dalratra.Forms.DataEntry.HR
         {
             TD++;
 
-            TBReader Rd = SpFun.GetTBReader("Select ID,rfName,SUM(tcRefinement) as tcVl From TimeCard INNER JOIN Refinements ON TimeCard.tcRefinement = Refinements.ID WHERE tcAgent = " + Emp + "  And tcStatus = 1 And tcDate >= " + FD.ToString() + " And tcDate <= " + TD.ToString(), DataAccessingType.AgentAccessing);
+            TBReader Rd = SpFun.GetTBReader("Select Refinements.ID as ID,rfName,SUM(tcRefinement) as tcVl From TimeCard INNER JOIN Refinements ON TimeCard.tcRefinement = Refinements.ID WHERE tcAgent = " + Emp + "  And tcStatus = 1 And tcDate >= " + FD.ToString() + " And tcDate < " + TD.ToString() + " Group By Refinements.ID,rfName", DataAccessingType.AgentAccessing);
             List<TowStringsAndDouble> DbList = new List<TowStringsAndDouble>();
             while (Rd.Read())
                 DbList.Add(new TowStringsAndDouble(Rd.GetString("ID"), Rd.GetString("rfName"), Rd.GetDouble("tcVl")));
@@ -570,13 +571,13 @@ namespace Dalratra.Forms.DataEntry.HR
             }
             else
             {
-                double TrgDays = SpFun.Ratio((TD - FD + 1), 365);
-                if (TrgDays < 0) TrgDays = 1;
                 if (FD < 10)
                 {
                     DateTime Txx = new DateTime(DateTime.FromOADate(TD).Year, 1, 1);
                     FD = (int)Txx.ToOADate();
                 }
+                double TrgDays = SpFun.Ratio((TD - FD + 1), 365);
+                if (TrgDays < 0) TrgDays = 1;
                 string extraWord = SpFun.GetString("Select EX_ITM from EX_SOR Where AgentID = '" + EmpID + "'", DataAccessingType.AgentAccessing);
                 if (!SpFun.NoText(extraWord))
                 {
@@ -1137,8 +1138,8 @@ namespace Dalratra.Forms.DataEntry.HR
                         break;
                     case "logtime":
                         CBnmb = SplitToIntValues(Dt[Rw][Rs.IntValue],6);
-                        HrsDates = ReadDateFromLogValue(DtFrmt, CBnmb[0], CBnmb[1], CBnmb[2]);
-                        FullDates = new ThreeIntsAndString(CBnmb[CBnmb.Count - 3], CBnmb[CBnmb.Count - 2], CBnmb[CBnmb.Count - 1],"");
+                        HrsDates = new ThreeIntsAndString(CBnmb[0], CBnmb[1], CBnmb[2], "");
+                        FullDates = ReadDateFromLogValue(DtFrmt, CBnmb[CBnmb.Count - 3], CBnmb[CBnmb.Count - 2], CBnmb[CBnmb.Count - 1]);
                         break;
                     case "logdate":
                         CBnmb = SplitToIntValues(Dt[Rw][Rs.IntValue],3);
@@ -1155,8 +1156,8 @@ namespace Dalratra.Forms.DataEntry.HR
                 {
                     try
                     {
-                        RD.Date = new DateTime(FullDates.Value.Int1, FullDates.Value.Int2,
-                            FullDates.Value.Int3, HrsDates.Value.Int1, HrsDates.Value.Int2, HrsDates.Value.Int3);
+                        RD.Date = new DateTime(FullDates.Value.Int3, FullDates.Value.Int2,
+                            FullDates.Value.Int1, HrsDates.Value.Int1, HrsDates.Value.Int2, HrsDates.Value.Int3);
                         
                     }
                     catch
@@ -1232,7 +1233,7 @@ namespace Dalratra.Forms.DataEntry.HR
                     case "am":
                         break;
                     case "pm":
-                        if(Nm.Count == 3 || Nm.Count == 6) Nm[Nm.Count  -3] += 12;
+                        if((Nm.Count == 3 || Nm.Count == 6) && Nm[Nm.Count  -3] < 12) Nm[Nm.Count  -3] += 12;
                         break;
                     default :
                         Nm.Add((int)EnCoding.Val(Rt));
