@@ -91,7 +91,7 @@ namespace Dalratra.Forms.DataEntry.HR
             var con = "Select * from "+DBTables.Table_INFS_EMPLOYEES_Guides+" where [Guid] in (";
             foreach (var v in EMps)
                 con += "'" + (v + "").Replace("'", "''") + "',";
-            con += ")";
+            con = con.TrimEnd(',') + ")";
             // The grid's own show statement is reused as an extra filter, with its table prefix
             // swapped for the employees alias so its columns resolve against the guides table in
             // this query.
