@@ -368,7 +368,8 @@ namespace Dalratra.Forms.DataEntry.HR
                 {
                     case 0:
                         ChkCnt.Enabled = true;
-                        ChkCnt.Checked = false;
+                        if (!InShowData)
+                            ChkCnt.Checked = false;
                         ChkCnt.Text = ProgramLanguage.Term("ADDITION MINUTE");
 
                         NmbQty.Maximum = 31;
