@@ -68,6 +68,7 @@ namespace Dalratra.Forms.DataEntry.HR
 
         private void ImportAttendanceLogs_Click(object sender, EventArgs e)
         {
+            var WasFirstImport = FirstImport;
             if (FirstImport) FirstImport = false;
 
             var C = (Control)sender;
@@ -80,7 +81,7 @@ namespace Dalratra.Forms.DataEntry.HR
                         LcDvs[C.Name].Tools.FingerGetAttLog(false);
                         break;
                     case 1:
-                        if (!HRStaticsTools.ImportLogFromType(((Control)sender).Name, FirstImport, ((Control)sender).Text)) return;
+                        if (!HRStaticsTools.ImportLogFromType(((Control)sender).Name, WasFirstImport, ((Control)sender).Text)) return;
                         break;
                 }
 
@@ -195,7 +196,7 @@ namespace Dalratra.Forms.DataEntry.HR
 
         private int CountInDay()
         {
-            return ("select count(*) from ATTENDANCE.V_LOG_M1 where DTDATE=" + Rd.GetString("EMCD")).GetNumber(DataAccessingType.ExecuteReader).Int();
+            return ("select count(*) from ATTENDANCE.V_LOG_M1 where DTDATE=" + Rd.GetString("DTDATE") + " and EMCD=" + Rd.GetString("EMCD")).GetNumber(DataAccessingType.ExecuteReader).Int();
         }
 
         private void Tmr_Tick(object sender, EventArgs e)
@@ -339,7 +340,7 @@ namespace Dalratra.Forms.DataEntry.HR
                                             {
                                                 bool InserData = false;
                                                 InLexValue = "NewAgentGD,AttendanceGD,EmployeeNumber";
-                                                InValue = "" + NewAgentGD + "";
+                                                InValue = "" + NewAgentGD + ",'" + AttendanceGD + ",'" + EmTb.GetString("EmployeeNumber") + "";
                                                 if (C["InD0001"] is DateTime)
                                                 {
                                                     InserData = true;
