@@ -95,7 +95,7 @@ namespace Dalratra.Forms.DataEntry.HR
             // Tp is saved as RecordType on each row and also filters the rows shown, so each grid
             // needs a distinct value.
             Tv.KeysToSave.Add(new TowStringsValue("RecordType", Tp.ToString()));
-            Tv.ExtraOnShowStatement = "Where PropertyName = " + Tp.ToString();
+            Tv.ExtraOnShowStatement = "Where RecordType = " + Tp.ToString();
         }
         private void RefinementCards_FormWillBeLoad(object sender, EventArgs e)
         {
