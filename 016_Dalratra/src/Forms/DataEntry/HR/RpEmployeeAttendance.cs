@@ -503,14 +503,14 @@ namespace Dalratra.Forms.DataEntry.HR
                 }
                 foreach (string j2 in new string[] { "911232", "911262", "911296", "911322", "911346" })
                 {
-                    for (int i = 1; i < 4; i++)
+                    for (int i = 1; i <= 5; i++)
                     {
                         string f1 = j2;
                         string f2 = j2+"_";
                         if (i > 1)
                         {
-                            f1 += i.ToString("yyyyMMdd");
-                            f2 += i.ToString("yyyyMMdd");
+                            f1 += i.ToString();
+                            f2 += i.ToString();
                         }
                         eTv.Details.Cells[O, f1].Value = Tb[f1];
                         eTv.Details.Cells[O, f2].Value = Tb[f2];
