@@ -79,7 +79,8 @@ namespace Dalratra.Forms.DataEntry.HR
             // Single quotes are doubled so the agent number stays inside the SQL string literal.
             object LastTransationDate =
                SpFun.GetObject(
-                    "SELECT MAX(Date)  FROM StoppingCards Where AgentNo='" + agentNo.Replace("'", "''") + "'", DataAccessingType.Instance);
+                    "SELECT MAX(Date)  FROM StoppingCards Where AgentNo='" + agentNo.Replace("'", "''") + "' AND StopNo<>" +
+                    Convert.ToString(xtrDataNumber1.Value, System.Globalization.CultureInfo.InvariantCulture), DataAccessingType.Instance);
             // When the employee has no stop rows, MAX returns NULL, which is not a DateTime, so
             // the status check still runs.
             if (LastTransationDate is DateTime)
