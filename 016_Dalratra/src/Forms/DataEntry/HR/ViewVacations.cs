@@ -177,7 +177,7 @@ namespace Dalratra.Forms.DataEntry.HR
                 S += Te(122704) + DatabaseValues.AgentsGroupCondition(SrhSection.Value, Te(1533696));
             //----
             bool SameOptions = this[Te(1529940)] == this[Te(1529956)];
-            SameOptions = SameOptions && this[Te(1529978)] == this[Te(1530000)];
+            SameOptions = SameOptions && this[Te(1529956)] == this[Te(1529978)] && this[Te(1529978)] == this[Te(1530000)];
             if (!SameOptions)
             {
                 string C = "";
