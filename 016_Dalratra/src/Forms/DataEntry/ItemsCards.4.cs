@@ -30,7 +30,7 @@ namespace Dalratra.Forms.DataEntry
                 + Convert.ToByte(xtrCheckBox1.Checked).ToString() +
                 (DatabaseProperties.UnitUsage == yUnitUsage.VariableUnits
                 ? ", VU = '" + CurrentGuide + "', VUItem = '" + CurrentGuide + "'"
-                : ""));
+                : "") + " Where Guide = '" + CurrentGuide + "'");
         }
 
         private void ItemsCards_DataUpdateSuccessfully(object sender, EventArgs e)
