@@ -299,7 +299,7 @@ namespace Dalratra.Forms.DataEntry
             TvGr.LoadStyle();
             // The group search defaults to a new temporary GUID from SpFun.
             SrhGroup.DefaultValue = SpFun.GetTempGuid();
-            if (DatabaseProperties.GeneralProperties.GetBoolean("RepeatedBarcodeProhibited"))
+            if (!DatabaseProperties.GeneralProperties.GetBoolean("RepeatedBarcodeProhibited"))
                 TxBarcode.IsUnique = TxBarcode2.IsUnique = TxBarcode3.IsUnique = false;
             // UnitUsage decides which unit editor is shown. In variable-units mode the auto-save
             // grid replaces the fixed-unit grid. The unit tab button is hidden and collapsed to
@@ -380,10 +380,10 @@ namespace Dalratra.Forms.DataEntry
         {
             if (TvAutoSaveVariableUnits.CurCell == null)
                 return;
-            // Rows after row 0 stay editable while row 0 has no unit id. Once row 0 has one, they
-            // become read-only.
+            // Rows after row 0 stay read-only while row 0 has no unit id. Once row 0 has one, they
+            // become editable.
             if (TvAutoSaveVariableUnits.CurCell.RowIndex > 0)
-                TvAutoSaveVariableUnits.Rows[TvAutoSaveVariableUnits.CurCell.RowIndex].CellStyle.ReadOnly = SpFun.NoText(TvAutoSaveVariableUnits[Items.IDUnit, 0]) ? iGBool.False : iGBool.True;
+                TvAutoSaveVariableUnits.Rows[TvAutoSaveVariableUnits.CurCell.RowIndex].CellStyle.ReadOnly = SpFun.NoText(TvAutoSaveVariableUnits[Items.IDUnit, 0]) ? iGBool.True : iGBool.False;
             // The unit cell of row 0 is always made editable again, whatever style the row change
             // above applied.
             if (TvAutoSaveVariableUnits.Cells[0, Items.IDUnit].ReadOnly != iGBool.False)
