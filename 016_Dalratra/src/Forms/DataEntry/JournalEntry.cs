@@ -389,7 +389,7 @@ namespace Dalratra.Forms.DataEntry
                 return false;
             }
                 // Each row adds its signed amount, debit minus credit, to the bucket for its date.
-                // Rows with no IndexDate go into bucket 0, which stands for the header date. For
+                // Rows with no IndexDate go into the bucket for the header date. For
                 // example, a debit of 100 dated A and a credit of 100 dated B give +100 and -100.
                 // That entry is refused even though the grand total balances.
                 Dalratra.Classes.IntAndDoubleCollection DtArray= new Dalratra.Classes.IntAndDoubleCollection();
@@ -400,7 +400,7 @@ namespace Dalratra.Forms.DataEntry
                     // When the local debit or credit cell is empty, the foreign amount times the
                     // row rate is used instead. If the row rate is also missing, the header rate
                     // is used. For example, redebit 50 at rate 3.75 counts as 187.5.
-                    DtArray[0] += Math.Round(SpFun.IsNoNumber(EGrd.Cells[i, "debit"].AuxValue,SpFun.CNumber(EGrd.Cells[i, "Redebit"].AuxValue) *SpFun.IsNoNumber(  EGrd.Cells[i, "currencvalue"].AuxValue,NmbRate.Value)), 3)
+                    DtArray[(int)SpFun.GetDateValue(InDate.Value)] += Math.Round(SpFun.IsNoNumber(EGrd.Cells[i, "debit"].AuxValue,SpFun.CNumber(EGrd.Cells[i, "Redebit"].AuxValue) *SpFun.IsNoNumber(  EGrd.Cells[i, "currencvalue"].AuxValue,NmbRate.Value)), 3)
                         -Math.Round(SpFun.IsNoNumber(EGrd.Cells[i, "Credit"].AuxValue,SpFun.CNumber(EGrd.Cells[i, "recredit"].AuxValue)*SpFun.IsNoNumber( EGrd.Cells[i, "currencvalue"].AuxValue,NmbRate.Value )), 3) ;
                 }
                 else
