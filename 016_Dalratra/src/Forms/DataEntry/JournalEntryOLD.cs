@@ -95,9 +95,15 @@ namespace Dalratra.Forms.DataEntry
             int qty = 0;
             try
             {
-                // When no bill has this guide, Rows[0] throws and the catch below shows the
-                // message instead.
-                DataRow rw = SpFun.GetTable("select Bill_MainGuide,Bill_AssignedEntryGuide,Bill_NeedEntryGuide from Bills where GuideFileNo=" + this.CurrentGuide + " ").Rows[0];
+                // When no bill has this guide, there is no linked entry and the button stays
+                // hidden.
+                DataTable tbBill = SpFun.GetTable("select Bill_MainGuide,Bill_AssignedEntryGuide,Bill_NeedEntryGuide from Bills where GuideFileNo=" + this.CurrentGuide + " ");
+                if (tbBill.Rows.Count == 0)
+                {
+                    this.DataChanged = false;
+                    return;
+                }
+                DataRow rw = tbBill.Rows[0];
                 string entryGuide = SpFun.CString(rw["Bill_MainGuide"]);
                 // Bill_MainGuide takes precedence over Bill_AssignedEntryGuide, in the same order
                 // as BtEntry_Click.
@@ -115,7 +121,7 @@ namespace Dalratra.Forms.DataEntry
                     entryGuide = SpFun.CString(rw["Bill_AssignedEntryGuide"]);
                     if (entryGuide.Length > 0)
                     {
-                        DataRow rwEntry = SpFun.GetTable("select Entry_AssignedPrint,Entry_NumPrint,EntryName from Entries where GuideFileNo=" + entryGuide + " ").Rows[0];
+                        DataRow rwEntry = SpFun.GetTable("select Entry_AssignedPrint,Entry_MainGuide,Entry_NumPrint,EntryName from Entries where GuideFileNo=" + entryGuide + " ").Rows[0];
                         qty = (int)SpFun.CNumber(rwEntry["Entry_AssignedPrint"]);
                         this.BtEntry.Visible = qty > 0;
                         BtEntry.Text = Translator.Term(13444) + "  " + DatabaseValues.EntryName(SpFun.CString(rwEntry["Entry_MainGuide"])) + "  " + qty.ToString();
@@ -175,7 +181,7 @@ namespace Dalratra.Forms.DataEntry
                     double Rate = Convert.ToDouble(EGrd[Ln.CRate, EGrd.CurCell.RowIndex]);
                     if (SpFun.NoText(EGrd[Ln.Currency, EGrd.CurCell.RowIndex]))
                     {
-                        if (SrhCurrency.Value.Length > 0)
+                        if (SrhCurrency.Value.Length == 0)
                         {
                             SrhCurrency.Value = DatabaseValues.BillDefaultCurrency(this.Name);
                         }
@@ -230,10 +236,10 @@ namespace Dalratra.Forms.DataEntry
                 if (currency.Length > 0)
                     EGrd[Ln.CRate, Rw] = DatabaseValues.CurrencyRate(currency).ToString(DatabaseProperties.RateFormat);
             }
-            double R = Convert.ToDouble(EGrd[Ln.CRate, EGrd.CurCell.RowIndex]);
+            double R = Convert.ToDouble(EGrd[Ln.CRate, Rw]);
             // This is the inverse of the Ctrl+= conversion: local 200 at rate 1.5 gives 300.
-            EGrd[Ln.Debit, EGrd.CurCell.RowIndex] = (EnCoding.Val(EGrd[Ln.Local_Debit, EGrd.CurCell.RowIndex])*R).ToString(DatabaseProperties.ValuesFormat);
-            EGrd[Ln.Credit, EGrd.CurCell.RowIndex] = (EnCoding.Val(EGrd[Ln.Local_Credit, EGrd.CurCell.RowIndex])*R).ToString(DatabaseProperties.ValuesFormat);
+            EGrd[Ln.Debit, Rw] = (EnCoding.Val(EGrd[Ln.Local_Debit, Rw])*R).ToString(DatabaseProperties.ValuesFormat);
+            EGrd[Ln.Credit, Rw] = (EnCoding.Val(EGrd[Ln.Local_Credit, Rw])*R).ToString(DatabaseProperties.ValuesFormat);
             LocalRecalc();
         }
 
