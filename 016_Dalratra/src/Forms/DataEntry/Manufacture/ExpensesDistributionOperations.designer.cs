@@ -124,7 +124,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.xtrDataText2.ClearOnNew = true;
             this.xtrDataText2.Id = "a2200BeZ8TqEZRYcJ7Ukyx";
             this.xtrDataText2.IsNeeded = false;
-            this.xtrDataText2.IsUnique = true;
+            this.xtrDataText2.IsUnique = false;
             this.xtrDataText2.LabelAreaWidthTemplate = "ZuWFMdBl8y";
             this.xtrDataText2.LabelText = "ملاحظات";
             this.xtrDataText2.Location = new System.Drawing.Point(10, 71);
