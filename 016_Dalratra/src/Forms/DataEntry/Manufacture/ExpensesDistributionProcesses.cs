@@ -185,7 +185,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                                             FilterExpression += " (STATE = 0 OR CODE = ( SELECT MAX(CODE) FROM OPERATIONSTABLE R WHERE R.TYPEID = S.TYPEID AND R.OPERATIONNUMIN = S.OPERATIONNUMIN ) ) ";
                                         }
 
-                                    TvBills.AddSearchColumn(BillField, "سند مصرف", true, ICardType.AllOperationsBills, 200, "", null, "", "", "TYPEUSER = 3"+FilterExpression);
+                                    TvBills.AddSearchColumn(BillField, "سند مصرف", true, ICardType.AllOperationsBills, 200, "", null, "", "", "TYPEUSER = 3" + (FilterExpression.NoText() ? "" : " AND " + FilterExpression));
                                     break;
                             }
 
