@@ -23,6 +23,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 		string OrderID = "";
 		bool ShowPurchases = false;
 		bool ShowTransfer = false;
+		bool BillSaved = false;
 
 		private System.ComponentModel.IContainer components = null;
 		private XtrEnterDataGrid Tv;
@@ -177,9 +178,16 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 		/// </summary>
 		private void FrmBalancesCorrection_Accepted(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			if (!SaveBill())
-				e.Cancel = true;
-			else if (!SaveTransfer())
+			if (!BillSaved)
+			{
+				if (!SaveBill())
+				{
+					e.Cancel = true;
+					return;
+				}
+				BillSaved = true;
+			}
+			if (!SaveTransfer())
 				e.Cancel = true;
 		}
 
@@ -205,7 +213,8 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 					sql = sql + " INSERT INTO @T VALUES ('" + SqlText(Tv.Rows[i].Key) + "'," + SpFun.CNumber(Tv["NetValue", i]).ToString(G.dec1) + ")";
 				}
 
-			// Strs is used without a null check here, unlike in LoadData.
+			// Strs may be null here, as in LoadData.
+			if (Strs != null)
 			foreach (string ss in Strs)
 			{
 				sql = sql + " INSERT INTO @S VALUES ('" + SqlText(ss) + "')";
