@@ -42,7 +42,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             }
             myPriceType = DatabaseValues.GetPriceType(MyOrd["PriceType"]);
             SrhAgent1.IsNeeded = !MyOrd["IsAgentOptional"].CBoolean();
-            SrhAgent2.IsNeeded = MyOrd["IsAgent2Optional"].CBoolean();
+            SrhAgent2.IsNeeded = !MyOrd["IsAgent2Optional"].CBoolean();
             // The second date may be left empty only when the second store is optional.
             InDate2.AllowNullValues = !SrhStore2.IsNeeded;
             SizeChanged += ManufacturingForm_SizeChanged;
@@ -265,7 +265,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
         private void SetOutputPrice()
         {
             // Input cost is spread over outputs. With a tag share of 25 and an input total of 800,
-            // Ratio(25/100) gives the row Total.
+            // 25/100 of it gives the row Total.
             double fd = PriceForBill2;
             double vl = ActiveBill2Rows.Count;
             for (int i = 0; i < EGBill2Items.Rows.Count; i++)
@@ -274,7 +274,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                 // and a tag before they are priced.
                 if (ActiveBill2Rows.Count == 1 && ActiveBill2Rows[0] == i || !EGBill2Items["Code", i].NoText() && !EGBill2Items["Total", i].NoNumber() && !EGBill2Items.Rows[i].Tag.NoText())
                 {
-                    if (EGBill2Items.Rows[i].Tag is NumberAndBoolean) EGBill2Items["Total", i] = fd.Ratio(((NumberAndBoolean)EGBill2Items.Rows[i].Tag).Number1 / 100);
+                    if (EGBill2Items.Rows[i].Tag is NumberAndBoolean) EGBill2Items["Total", i] = fd * (((NumberAndBoolean)EGBill2Items.Rows[i].Tag).Number1 / 100);
                     else
                     {
                         // An untagged row falls back to an even split by the number of active
@@ -375,7 +375,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
         {
             get
             {
-                return NmbIn.Value;
+                return NmbOut.Value;
             }
         }
 
@@ -396,21 +396,20 @@ namespace Dalratra.Forms.DataEntry.Manufacture
         }
 
         /// <summary>
-        /// Returns the first row whose key column is empty, searching all but the last row. When
-        /// none is found, it returns an index past the end and the grid is grown so that row
-        /// exists.
+        /// Returns the first row whose key column is empty, searching every row. When
+        /// none is found, it returns an index past the end. When the row is the last one or past
+        /// the end, the grid is grown, keeping its rows, so that one empty row follows it.
         /// </summary>
         private int GetNewItemRow(XtrEnterDataGrid Tv, string Fd)
         {
             int rw;
             rw = 0;
-            while (rw < Tv.Rows.Count - 1)
+            while (rw < Tv.Rows.Count)
             {
                 if (Tv[Fd, rw].NoText()) break;
                 else rw = rw + 1;
             }
-            if (rw >= Tv.Rows.Count - 1) rw = rw + 1;
-            if (XtrGridTools.IsNewRow(Tv, rw)) XtrGridTools.SetRowsCount((Tv.Rows.Count) + 1, Tv);
+            if (rw >= Tv.Rows.Count - 1) Tv.Rows.Count = rw + 2;
             return rw;
         }
     }
