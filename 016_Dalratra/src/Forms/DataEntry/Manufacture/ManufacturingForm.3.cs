@@ -67,7 +67,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             string MySrc = TableName + MyOrd.GetInt("NewMax").ToString(TDPN);
             if (SpFun.GetNumber("Select CT_no from sys7CTables where ([CT_TYPE]=1 Or [CT_TYPE]=3) and [CT_no]='" + MySrc + "'", DataAccessingType.SystemData) > 0)
             {
-                if (SpFun.GetNumber("Select SysNo from iFaQManfacturinglst where SysNo='" + MySrc, DataAccessingType.ManufactureData) > 0)
+                if (SpFun.GetNumber("Select SysNo from iFaQManfacturinglst where SysNo='" + MySrc + "'", DataAccessingType.ManufactureData) > 0)
                     SrhManufacture.CustomSearchSource = MySrc;
             }
         }
@@ -249,7 +249,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                     }
                     else
                     {
-                        EGBill2Items[xNmbExtra, AcI.IntKey] = Rack * Dis;
+                        EGBill2Items[xNmbExtra, AcI.IntKey] = Rack * -Dis;
                         XtrGridTools.RecalcRow(AcI.IntKey, (XtrColInformations)EGBill2Items.Cols[xNmbExtra].Tag, EGBill2Items);
                     }
                 }
