@@ -204,7 +204,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 			StringAndBool sB = SpFun.InpuBox("MethodName", "", MethodName);
 			if (!sB.BoolValue) return;
 			string MyGuid = System.Guid.NewGuid().ToString();
-			int Serial = (int)"SELECT MAX(ProductionSerial) FROM ItemsReport".GetNumber();
+			int Serial = (int)"SELECT MAX(ProductionSerial) FROM ItemsReport".GetNumber() + 1;
 
 			string Fld, Vl;
 			Fld = "ItemsReport";
@@ -220,13 +220,13 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 					Fld += ", CODE";
 					Vl += ", '" + Tv["ItemID", i].CString().Replace("'", "''") + "'";
 				}
-				else break;
+				else continue;
 				if (!Tv["Number", i].NoNumber())
 				{
 					Fld += ", ItemCount";
 					Vl += ", " + Tv["Number", i].CNumber().ToString();
 				}
-				else break;
+				else continue;
 				if (!Tv["PackCount", i].NoNumber())
 				{
 					Fld += ", ItemPack";
@@ -278,7 +278,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 			if (!PrID.NoText()) Lst.Add(new String2Double6(PrID, "", NmbQty.Value, 1));
 			if (!Mnfctr.NoText())
 			{
-				TBReader tb = ("SELECT * FROM MethodChilds WHERE ParentID = " + Mnfctr + " AND NormalConverter >= 0.0000000000000000000000000000000001").GetTBReader();
+				TBReader tb = ("SELECT * FROM MethodChilds WHERE ParentID = '" + Mnfctr.Replace("'", "''") + "' AND NormalConverter >= 0.0000000000000000000000000000000001").GetTBReader();
 				while (tb.Read())
 				{
 					Lst.Add(new String2Double6(tb.GetString("ItemID"), "", tb.Count > 1 ? tb.GetDouble("Number") : NmbQty.Value, tb.Count > 1 ? tb.GetDouble("PackCount") : 1));
