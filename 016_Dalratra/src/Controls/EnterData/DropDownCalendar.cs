@@ -31,8 +31,9 @@ namespace Dalratra.Controls.EnterData
 
         object IiGDropDownControl.GetItemByText(string text)
         {
-            // Parses with the current culture. Unparsable text yields null instead of throwing.
-            try { return DateTime.Parse(text); }
+            // Reads the cell's ShortDateFormat first, then the current culture. Unparsable text
+            // yields null instead of throwing.
+            try { return Dalratra.Classes.SpFun.GetDateFromFormatText(text, DatabaseProperties.ShortDateFormat); }
             catch { return null; }
         }
 
