@@ -30,8 +30,10 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         {
             try
             {
-                // Text that cannot be read as a date gives null instead of an exception.
-                return SpFun.GetDateFromText(text);
+                // Text is read in ShortDateFormat, the format the cell is written in, then in the
+                // current culture. Text that cannot be read as a date gives null instead of an
+                // exception.
+                return SpFun.GetDateFromFormatText(text, DatabaseProperties.ShortDateFormat);
             }
             catch
             {
