@@ -5,6 +5,7 @@ using Xunit;
 using ConnectionDetails = Dalratra::Dalratra.Classes.ConnectionDetails;
 using DataFunctions = Dalratra::Dalratra.Classes.DataFunctions;
 using DataPropertiesCollection = Dalratra::Dalratra.Classes.DataPropertiesCollection;
+using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
 using NumberToString = Dalratra::Dalratra.Classes.NumberToString;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
@@ -69,6 +70,18 @@ namespace Tests.Dalratra
             // turning an option off removes it
             Loaded.SetBoolean("UseFR", false);
             Assert.False(new DataPropertiesCollection().GetBoolean("UseFR"));
+        }
+
+        // The printer chosen for a print type (the card designer's page setup saves it, the print reads it back),
+        // in the options table as the new database makes it (DatabaseFactory.Tables.cs, _OptionsCard).
+        [Fact]
+        public void APrinterSavedForAPrintTypeIsReadBackForIt()
+        {
+            Exec("CREATE TABLE _OptionsCard ([Option_FldOption] nvarchar(255) NULL, [Option] nvarchar(255) NULL, [Value] nvarchar(MAX) NULL, [FldCode] nvarchar(MAX) NULL, " +
+                 "[FldGuid] nvarchar(50) NULL, [FldInt] int NULL, [Option_FldDate] float NULL, [Option_BackupPath] nvarchar(MAX) NULL, [Option_OpenedDataFile] nvarchar(MAX) NULL, " +
+                 "[AgentGroup] nvarchar(255) NULL, [AgentLetter] nvarchar(255) NULL)");
+            DatabaseProperties.SetPrinterNameForType("card-1", "Office Laser");
+            Assert.Equal("Office Laser", DatabaseProperties.GetPrinterNameForType("card-1"));
         }
 
         [Fact]
