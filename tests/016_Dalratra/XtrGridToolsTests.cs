@@ -6,6 +6,7 @@ using System.Linq;
 using Xunit;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
+using xGrid = Dalratra::Dalratra.Controls.XtraControls.XtrGrid.xGrid;
 using XtrGridTools = Dalratra::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools;
 
 namespace Tests.Dalratra
@@ -62,6 +63,26 @@ namespace Tests.Dalratra
                     Assert.Equal("", XtrGridTools.GetUpdateStatment(Tv, 0, false));
                     Tv.Cells[0, "Name"].Value = "Bob";
                     Assert.StartsWith("UPDATE CardNames set [Name]='Bob'", XtrGridTools.GetUpdateStatment(Tv, 0, false));
+                }
+            });
+        }
+
+        // Deleting a row (the grid tool box's delete, xGridToolBox) from a plain list grid (xGrid, as FrmCustomValues
+        // and FrmShortCuts show) that nothing watches for deletes (BeforeRowDeleted): the row goes.
+        [Fact]
+        public void ARowIsRemovedFromAGridNothingWatchesForDeletes()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                using (var Tv = new xGrid())
+                {
+                    Tv.Cols.Add("Sr");
+                    Tv.Rows.Count = 2;
+                    Tv.Rows[0].Key = "g1";
+                    Tv.Rows[1].Key = "g2";
+                    Tv.RemoveRow(0);
+                    Assert.Equal(1, Tv.Rows.Count);
+                    Assert.Equal("g2", Tv.Rows[0].Key);
                 }
             });
         }
