@@ -185,7 +185,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                         // A row with no currency takes the header currency and the header rate.
                         if (SpFun.NoText(EGrd[Occutrens.CurrencyID, EGrd.CurCell.RowIndex]))
                         {
-                            if (SrhCurrency.Value.Length > 0)
+                            if (SrhCurrency.Value.Length <= 0)
                                 SrhCurrency.Value = DatabaseValues.BillDefaultCurrency(this.Name);
 
                             EGrd[Occutrens.CurrencyID, EGrd.CurCell.RowIndex] = SrhCurrency.Value; Taawol = NmbRate.Number;
@@ -195,7 +195,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                         if (Taawol == 0)
                         {
                             Taawol = DatabaseValues.CurrencyRate(SpFun.CString(EGrd[Occutrens.CurrencyID, EGrd.CurCell.RowIndex]));
-                            EGrd[Occutrens.CurrencyRate, EGrd.CurCell.RowIndex] = Taawol.ToString(DatabaseProperties.ValuesFormat);
+                            EGrd[Occutrens.CurrencyRate, EGrd.CurCell.RowIndex] = Taawol.ToString(DatabaseProperties.RateFormat);
                         }
 
 
