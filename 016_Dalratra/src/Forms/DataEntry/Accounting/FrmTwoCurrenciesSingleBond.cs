@@ -82,10 +82,10 @@ namespace Dalratra.Forms.DataEntry.Accounting
             FxdVal = MyOrd.GetBoolean("PGEditDate");
 
             if (!SpFun.NoText(MyOrd[SaveFieldName.Category01]))
-                SrhDCategory01.SearchCondition = SrhCCategory01.SearchCondition = "Kind=" + MyOrd.GetString(SaveFieldName.Category01) + " AND Group IN('ACCBUL','ACCBU2') ";
+                SrhDCategory01.SearchCondition = SrhCCategory01.SearchCondition = "Kind=" + MyOrd.GetString(SaveFieldName.Category01) + " AND [Group] IN('ACCBUL','ACCBU2') ";
 
             if (!SpFun.NoText(MyOrd[SaveFieldName.Category02]))
-                SrhDCategory02.SearchCondition = SrhCCategory02.SearchCondition = "Kind=" + MyOrd.GetString(SaveFieldName.Category02) + " AND Group IN('ACCBU2') ";
+                SrhDCategory02.SearchCondition = SrhCCategory02.SearchCondition = "Kind=" + MyOrd.GetString(SaveFieldName.Category02) + " AND [Group] IN('ACCBU2') ";
         }
 
         private void SingleNotePaper_FormWillBeLoad(object sender, EventArgs e)
