@@ -367,7 +367,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
         {
            if( !(InSetNewRecord || InShowData) && !SrhAgent.IsEmpty)
             {
-                string Acc = SpFun.GetString("SELECT AccSeq FROM AgentsCards WHERE AgentGuide=" + SrhAgent.Value + " AND AccSeq!=0;");
+                string Acc = SpFun.GetString("SELECT AccSeq FROM AgentsCards WHERE AgentGuide='" + SrhAgent.Value.Replace("'", "''") + "' AND AccSeq!=0;");
                 // The account is replaced only when the customer has a non-zero account sequence;
                 // otherwise the current account stays.
                 if (!SpFun.NoText(Acc)) SrhAccount.Value = Acc;
