@@ -5,6 +5,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using AssetsTools = Dalratra::Dalratra.Forms.DataEntry.Assets.AssetsTools;
+using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmOptions = Dalratra::Dalratra.Forms.Tools.FrmOptions;
 
@@ -59,6 +61,21 @@ namespace Tests.Dalratra
                 else { ShownAgain = Chk.Checked; ShownText = Tx.Text; O.Close(); }
                 return true;
             });
+        }
+
+        // The asset groups' readiness check (AssetsTools.ReadyForGroups, which the asset and asset-group commands
+        // run first) only reads the AssetsGroups option: with the option set it passes, with no error box.
+        [Fact]
+        public void TheAssetGroupsReadinessCheckPassesOnItsSetOption()
+        {
+            var Errors = new List<string>();
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseProperties.SetGuidOption("AssetsGroups", "AssetsGroup1");
+                Errors.Clear();
+                Assert.True(AssetsTools.ReadyForGroups());
+                Assert.Empty(Errors);
+            }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
         }
     }
 }
