@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using AssetsGuide = Dalratra::Dalratra.Forms.DataEntry.Assets.AssetsGuide;
 using ControlsLibraries = Dalratra::Dalratra.Controls.ControlsLibraries;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmBeginningCard = Dalratra::Dalratra.Forms.DataEntry.HR.FrmBeginningCard;
@@ -65,6 +66,23 @@ namespace Tests.Dalratra
                 Screen.Close();
                 Item.FindForm().Close();
             }, OnBox: KeepErrors(Errors), OnTick: () => { Form Search = Application.OpenForms.OfType<XtrSearchClass>().FirstOrDefault(); Search?.Close(); return Search != null; });
+        }
+
+        // The assets guide (Command/AssetsHelp) opens with one grid column under each key: the asset group's search
+        // column sits beside the card's Name column instead of adding a second Name column.
+        [Fact]
+        public void TheAssetsGuideOpensWithOneColumnPerKey()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Command/AssetsHelp", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                AssetsGuide Guide = Application.OpenForms.OfType<AssetsGuide>().Single();
+                var Keys = Enumerable.Range(0, Guide.Tv.Cols.Count).Select(i => Guide.Tv.Cols[i].Key).ToList();
+                Assert.Single(Keys, k => k == "Name");
+                Assert.Equal(Keys.Count, Keys.Distinct().Count());
+                Guide.Close();
+            });
         }
 
         // The quick backup the exit offers (FrmMain → SpFun.QuiqeBackUP(true)) writes the open database into the program's
