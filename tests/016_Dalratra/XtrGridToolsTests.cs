@@ -1,10 +1,12 @@
 extern alias Dalratra;
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using Xunit;
 using Statics = Dalratra::Dalratra.Classes.Statics;
+using TowStringsValue = Dalratra::TowStringsValue;
 using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
 using xGrid = Dalratra::Dalratra.Controls.XtraControls.XtrGrid.xGrid;
 using XtrGridTools = Dalratra::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools;
@@ -38,6 +40,28 @@ namespace Tests.Dalratra
                     XtrGridTools.ShowGridData(Tv, null, "card-a", "", "", false);
                     Assert.Equal(new[] { 1 }, XtrGridTools.CurrentLoadData.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ID"])));
                     Assert.Equal(2d, Convert.ToDouble(Tv["Qty", 0]));
+                }
+            });
+        }
+
+        // A drop-down column (AddComo) with two items: the statement GetShowStatement builds joins the items'
+        // values and captions, so a row's caption comes with it ([Kind]_SH).
+        [Fact]
+        public void AGridLoadsTheCaptionOfItsDropDownValue()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("CREATE TABLE CardKinds (ID int, Sr int, CardGuide nvarchar(50), Kind nvarchar(50))", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO CardKinds VALUES (1, 1, 'card-a', 'b')", Statics.DataConnection).ExecuteNonQuery();
+                using (var Tv = new XtrEnterDataGrid())
+                {
+                    Tv.SaveinTable = "CardKinds";
+                    Tv.MainField = "CardGuide";
+                    Tv.Cols.Add("Sr");
+                    XtrGridTools.AddComo(Tv, "Kind", "Kind", 100, new List<TowStringsValue> { new TowStringsValue("a", "Alpha"), new TowStringsValue("b", "Beta") }, false, false);
+                    Tv.ShowStatement = XtrGridTools.GetShowStatement(Tv);
+                    XtrGridTools.ShowGridData(Tv, null, "card-a", "", "", false);
+                    Assert.Equal(new[] { "Beta" }, XtrGridTools.CurrentLoadData.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Kind_SH"])));
                 }
             });
         }
