@@ -1,0 +1,45 @@
+extern alias Dalratra;
+using System.Data.SqlClient;
+using Xunit;
+using ICardType = Dalratra::Dalratra.Classes.ICardType;
+using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
+using Statics = Dalratra::Dalratra.Classes.Statics;
+using XtrDataButton = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataButton;
+
+namespace Tests.Dalratra
+{
+    // A button that holds a card (XtrDataButton): the text it shows for its value, read through the card type's
+    // search settings (the Types row: SearchTable, SearchKey, SearchName), on a database the wizard built on the
+    // SQL Server stand-in.
+    [Collection("Dalratra program")]
+    public class XtrDataButtonTests : IClassFixture<Tests.SqlServer.StandIn>
+    {
+        readonly Tests.SqlServer.StandIn Server;
+        public XtrDataButtonTests(Tests.SqlServer.StandIn server) { Server = server; }
+
+        // The card's shown fields (SearchName) of the row whose key (SearchKey) is the value, in the search table.
+        [Fact]
+        public void AButtonShowsTheNameOfTheCardItHolds()
+        {
+            bool KeptLoaded = ProgramProperties.ProgramLoaded;
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("CREATE TABLE KindCards (Guide nvarchar(50), Name nvarchar(50))", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO KindCards VALUES ('g1', 'Ann'), ('g2', 'Bob')", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("DELETE FROM Types", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO Types (SearchTable, SearchKey, SearchName, SearchCode) VALUES ('KindCards', 'Guide', 'Name', 'Guide')", Statics.DataConnection).ExecuteNonQuery();
+                int Tp = (int)new SqlCommand("SELECT MAX(TypesID) FROM Types", Statics.DataConnection).ExecuteScalar();
+                ProgramProperties.ProgramLoaded = true;
+                try
+                {
+                    using (var Bt = new XtrDataButton { SearshAutoType = (ICardType)Tp })
+                    {
+                        Bt.Value = "g2";
+                        Assert.Equal("Bob", Bt.Text);
+                    }
+                }
+                finally { ProgramProperties.ProgramLoaded = KeptLoaded; }
+            });
+        }
+    }
+}
