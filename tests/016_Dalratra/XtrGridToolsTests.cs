@@ -10,6 +10,8 @@ using TowStringsValue = Dalratra::TowStringsValue;
 using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
 using xGrid = Dalratra::Dalratra.Controls.XtraControls.XtrGrid.xGrid;
 using XtrGridTools = Dalratra::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools;
+using CommandsGridloader = Dalratra::Dalratra.Forms.DataEntry.Custumize.Tools.CommandsGridloader;
+using FormDataEntryXtra = Dalratra::Dalratra.Forms.InheritsXtra.FormDataEntryXtra;
 
 namespace Tests.Dalratra
 {
@@ -62,6 +64,29 @@ namespace Tests.Dalratra
                     Tv.ShowStatement = XtrGridTools.GetShowStatement(Tv);
                     XtrGridTools.ShowGridData(Tv, null, "card-a", "", "", false);
                     Assert.Equal(new[] { "Beta" }, XtrGridTools.CurrentLoadData.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Kind_SH"])));
+                }
+            });
+        }
+
+        // A commands grid (CommandsGridloader) on a data-entry card: loading a record (DataRecordLoaded) fills the
+        // grid with that card's stored command rows, read under the grid's own column names.
+        [Fact]
+        public void ACommandsGridLoadsTheStoredCommandsOfTheLoadedCard()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("CREATE TABLE CardCommands (ID int IDENTITY(1,1), CardGuide nvarchar(50), Title nvarchar(50), Operation nvarchar(10), Det1 nvarchar(50), Det2 nvarchar(50), Det3 nvarchar(50), FormArg nvarchar(50))", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO CardCommands (CardGuide, Title) VALUES ('card-a', 'Print'), ('card-b', 'Copy')", Statics.DataConnection).ExecuteNonQuery();
+                using (var Frm = new FormDataEntryXtra())
+                using (var Tv = new XtrEnterDataGrid())
+                {
+                    Tv.SaveinTable = "CardCommands";
+                    Tv.MainField = "CardGuide";
+                    var Loader = new CommandsGridloader(Frm, Tv, "Title", "Operation", "Det1", "Det2", "Det3", "");
+                    typeof(CommandsGridloader).GetMethod("PrepareClass", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Loader, null);
+                    Frm.CurrentGuide = "card-a";
+                    typeof(CommandsGridloader).GetMethod("dFrm_DataRecordLoaded", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Loader, new object[] { Frm, EventArgs.Empty });
+                    Assert.Equal("Print", XtrGridTools.GetCustomCellText(Tv.Cells[0, "Title"]));
                 }
             });
         }
