@@ -22,6 +22,7 @@ using Statics = Dalratra::Dalratra.Classes.Statics;
 using StringAndDouble = Dalratra::Dalratra.StringAndDouble;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
 using SpMergeTowItems = Dalratra::Dalratra.Forms.Tools.RelatedForms.SpMergeTowItems;
+using XtrDataDate = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataDate;
 using XtrSearchClass = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchClass;
 using XtrSearchData = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchData;
 
@@ -196,6 +197,29 @@ namespace Tests.Dalratra
                 Card.BtnNew.PerformClick();
                 Assert.Equal(new[] { SpFun.Today().ToString("dd-MM-yyyy"), "", "", "10" },
                     new[] { Date.Text, Box("eDExpDate").Text, ((XtrSearchData)Box("SrhAgent")).Value, Box("xtrDataNumber1").Text });
+                Card.Close();
+            });
+        }
+
+        // Saving a beginning card (FrmBeginningCard.AfterSave) gives its employee, whose hire date is empty, the card's
+        // date as hire date; the other employees' hire dates stay as they were.
+        [Fact]
+        public void SavingABeginningCardSetsOnlyItsEmployeesHireDate()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Hr/HrEmployeesInformations/Starting", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                FrmBeginningCard Card = Application.OpenForms.OfType<FrmBeginningCard>().Single();
+                new SqlCommand("INSERT INTO Employees (CGUID, HireDate) VALUES ('E1', NULL), ('E2', '20200101')", Statics.DataConnection).ExecuteNonQuery();
+                Func<string, Control> Box = n => NewCompanyDatabase.All(Card).Single(c => c.Name == n);
+                ((XtrDataDate)Box("eDDate")).Value = new DateTime(2023, 3, 16);
+                ((XtrSearchData)Box("SrhAgent")).Value = "E1";
+                Card.SetDataInserted();
+                var HireDates = new List<string>();
+                using (var R = new SqlCommand("SELECT CGUID, HireDate FROM Employees ORDER BY CGUID", Statics.DataConnection).ExecuteReader())
+                    while (R.Read()) HireDates.Add(R.GetString(0) + " " + (R.IsDBNull(1) ? "" : R.GetDateTime(1).ToString("yyyy-MM-dd")));
+                Assert.Equal(new[] { "E1 2023-03-16", "E2 2020-01-01" }, HireDates);
                 Card.Close();
             });
         }
