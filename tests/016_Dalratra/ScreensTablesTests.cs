@@ -12,7 +12,9 @@ using FrmBeginningCard = Dalratra::Dalratra.Forms.DataEntry.HR.FrmBeginningCard;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmLpQuickFind = Dalratra::Dalratra.Forms.Tools.Messages.FrmLpQuickFind;
 using FrmHalls = Dalratra::Dalratra.Forms.DataEntry.SP.Education.FrmHalls;
+using FrmInputBox = Dalratra::Dalratra.Forms.Tools.Messages.FrmInputBox;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
+using HRStaticsTools = Dalratra::Dalratra.Forms.DataEntry.HR.HRStaticsTools;
 using Program = Dalratra::Dalratra.Program;
 using FrmUsersAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersAdministration;
 using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
@@ -222,6 +224,37 @@ namespace Tests.Dalratra
                 Assert.Equal(new[] { "E1 2023-03-16", "E2 2020-01-01" }, HireDates);
                 Card.Close();
             });
+        }
+
+        // A device's attendance log file, imported by the attendance-logs screen's device button
+        // (HRStaticsTools.ImportLogFromType, its file box answered with the device's path), stores each line's agent and
+        // day in AttendanceLog: a day-first line at 12:30 PM gives that day.
+        [Fact]
+        public void ALogFileImportStoresTheDayOfALineAtNoon()
+        {
+            string Log = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "log" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllText(Log, "5,16/03/2023 12:30:00 PM");
+            try
+            {
+                NewCompanyDatabase.Run(Server, Db =>
+                {
+                    new SqlCommand("INSERT INTO HRJobDevices (HRDvPath, HRSparator, HRDateFrmtn) VALUES (N'" + Log + "', ',', 'dy/mm/yr')", Statics.DataConnection).ExecuteNonQuery();
+                    string Device = Convert.ToString(new SqlCommand("SELECT MAX(ID) FROM HRJobDevices", Statics.DataConnection).ExecuteScalar());
+                    new SqlCommand("INSERT INTO HRDevLogFields (ID, hjf_Owner, hjf_Field) VALUES (0, " + Device + ", 'agent'), (1, " + Device + ", 'logval')", Statics.DataConnection).ExecuteNonQuery();
+                    Assert.True(HRStaticsTools.ImportLogFromType(Device, false, "Device 1"));
+                    var Rows = new List<string>();
+                    using (var R = new SqlCommand("SELECT LgAgent, LgTime FROM AttendanceLog", Statics.DataConnection).ExecuteReader())
+                        while (R.Read()) Rows.Add(Convert.ToString(R[0]) + " " + Convert.ToString(R[1]));
+                    Assert.Equal(new[] { "5 " + new DateTime(2023, 3, 16).ToOADate() }, Rows);
+                }, OnTick: () =>
+                {
+                    Form Box = Application.OpenForms.OfType<FrmInputBox>().FirstOrDefault(f => f.Visible);
+                    if (Box == null) return false;
+                    ((Elegant.Ui.Button)NewCompanyDatabase.All(Box).First(c => c.Name == "BTOK")).PerformClick();
+                    return true;
+                });
+            }
+            finally { System.IO.File.Delete(Log); }
         }
 
         // The users screen lists the users' groups (GroupCard), the wizard's administrators' group among them, and
