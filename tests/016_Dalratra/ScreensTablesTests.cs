@@ -18,6 +18,7 @@ using HRStaticsTools = Dalratra::Dalratra.Forms.DataEntry.HR.HRStaticsTools;
 using Program = Dalratra::Dalratra.Program;
 using FrmUsersAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersAdministration;
 using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
+using ItemsCards = Dalratra::Dalratra.Forms.DataEntry.ItemsCards;
 using POS = Dalratra::Dalratra.Forms.DataEntry.Warehouses.POS;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
 using Statics = Dalratra::Dalratra.Classes.Statics;
@@ -173,6 +174,25 @@ namespace Tests.Dalratra
                 Assert.All(Errors, t => Assert.Contains("AddTimeLogsV2", t));
                 Card.Close();
             }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
+        }
+
+        // The items card's step after each save of the item it shows (SetItemAlternative, run on insert and update) marks
+        // that item, by the card's guide, its own alternative (Items.Alt) and leaves every other item's as it was. The
+        // card's load needs file-dialog filters the hidden text leaves empty, so the step is run on a card not shown.
+        [Fact]
+        public void AnItemCardsSaveSetsTheAlternativeOfItsOwnItemOnly()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("INSERT INTO Items (Guide, Alt) VALUES ('item-a', 'item-c'), ('item-b', '')", Statics.DataConnection).ExecuteNonQuery();
+                using (var Card = new ItemsCards())
+                {
+                    Card.CurrentGuide = "item-b";
+                    typeof(ItemsCards).GetMethod("SetItemAlternative", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Card, null);
+                }
+                Func<string, object> Alt = g => new SqlCommand("SELECT Alt FROM Items WHERE Guide = '" + g + "'", Statics.DataConnection).ExecuteScalar();
+                Assert.Equal(new[] { "item-c", "item-b" }, new[] { Alt("item-a"), Alt("item-b") });
+            });
         }
 
         // A card's date box (an XtrDataDate, which the card's language pass prepares) and search box show the stored
