@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using Xunit;
+using ManufacturingForm = Dalratra::Dalratra.Forms.DataEntry.Manufacture.ManufacturingForm;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 using TowStringsValue = Dalratra::TowStringsValue;
 using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
@@ -87,6 +88,27 @@ namespace Tests.Dalratra
                     Frm.CurrentGuide = "card-a";
                     typeof(CommandsGridloader).GetMethod("dFrm_DataRecordLoaded", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Loader, new object[] { Frm, EventArgs.Empty });
                     Assert.Equal("Print", XtrGridTools.GetCustomCellText(Tv.Cells[0, "Title"]));
+                }
+            });
+        }
+
+        // A production line's reload puts each of its items into the first grid row with no item code (the manufacturing
+        // form's GetNewItemRow): the grid's trailing empty row, which then gets an empty row after it; the rows above keep
+        // their items.
+        [Fact]
+        public void AProductionLinesItemGoesIntoTheTrailingEmptyRow()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                using (var Frm = new ManufacturingForm(""))
+                using (var Tv = new XtrEnterDataGrid())
+                {
+                    Tv.AddTextColumn("Code", "Code", 100, false, false);
+                    Tv.Rows.Count = 2;
+                    Tv["Code", 0] = "item-a";
+                    object Rw = typeof(ManufacturingForm).GetMethod("GetNewItemRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(Frm, new object[] { Tv, "Code" });
+                    Assert.Equal(new object[] { 1, 3, "item-a" }, new[] { Rw, Tv.Rows.Count, Tv["Code", 0] });
                 }
             });
         }
