@@ -193,7 +193,7 @@ namespace Dalratra.Forms.DataEntry
                     if (Rate == 0.0f)
                     {
                         Rate = DatabaseValues.CurrencyRate(SpFun.CString(EGrd[Ln.Currency, EGrd.CurCell.RowIndex]));
-                        EGrd[Ln.CRate, EGrd.CurCell.RowIndex] = Rate.ToString(DatabaseProperties.ValuesFormat);
+                        EGrd[Ln.CRate, EGrd.CurCell.RowIndex] = Rate.ToString(DatabaseProperties.RateFormat);
                     }
                     // C is the debit total of the other rows minus their credit total. With totals
                     // 500 debit and 300 credit, and this row at 0 debit and 100 credit, C = 500 -
