@@ -68,8 +68,11 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                             ValueCalled(ref v);
                             if (SpFun.NoText(v.StringValue)) return;
                         }
+                        string Vl = v.StringValue;
                         v = new StringAndBool(s.Value1, true);
                         ParamsCalled(ref v);
+                        if (!SpFun.NoText(Vl))
+                            v = new StringAndBool(StatementsTools.Replace(v.StringValue, LangTxVal.Value, v.StringValue.ToLowerInvariant().IndexOf("select") > -1 ? "'" + Vl.Replace("'", "''") + "'" : Vl), true);
                         DataFunctions.ExcuteThis(v.StringValue);
                         AffectReloadData();
                         break;
