@@ -34,6 +34,8 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 
         private void PropertiesForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             this.Hide();
         }
