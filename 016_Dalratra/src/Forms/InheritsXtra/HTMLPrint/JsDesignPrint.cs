@@ -958,7 +958,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                 int Irt = 0;
                 while (Cdd.IndexOf("@") > -1 && Irt < inGrid.Cols.Count)
                 {
-                    Cdd = Cdd.Replace("@" + SpFun.CString(inGrid.Cols[Irt].Key) + " ",
+                    Cdd = Cdd.Replace("@" + SpFun.CString(inGrid.Cols[Irt].Key).ToLowerInvariant() + " ",
                         "'" + SqlText(inGrid.Cells[inGridRow, Irt].Value) + "' ");
                     Irt++;
                 }
