@@ -60,7 +60,7 @@ namespace Dalratra.Forms.DataEntry.HR
                             WHERE	ParentType = 18 AND Withdrawn = 1
                             ) FnAllEntryHead ON EntryDetail.TransactionNumber = FnAllEntryHead.ParentSer
                 WHERE 1 = 1" +
-                       GetEntryCondition() + @" AND CurrAbbrev = " + SrhCurrency.Value + " AND UnhanceCancelValueRate = " + NmbRate.Value.ToString(StaticValues.ExchangeFormat) + " " +
+                       GetEntryCondition() + @" AND CurrAbbrev = '" + SrhCurrency.Value.Replace("'", "''") + "' AND UnhanceCancelValueRate = " + NmbRate.Value.ToString(StaticValues.ExchangeFormat) + " " +
                        GetAgentsCondition();
             }
         }
@@ -77,7 +77,7 @@ namespace Dalratra.Forms.DataEntry.HR
         private string GetAgentsCondition()
         {
             String Condition = "";
-            if (!SrhEmployee.IsEmpty) Condition = "SuSuppliersGroups.Ser = " + SrhEmployee.Value + " ";
+            if (!SrhEmployee.IsEmpty) Condition = "SuSuppliersGroups.Ser = '" + SrhEmployee.Value.Replace("'", "''") + "' ";
             else if (!SrhSection.IsEmpty) Condition = DatabaseValues.AgentsGroupCondition(SrhSection.Value, "It_HrEmployeesDetails");
 
             if (!SpFun.NoText(Condition)) Condition = " AND " + Condition;
