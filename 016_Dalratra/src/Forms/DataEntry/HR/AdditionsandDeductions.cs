@@ -102,7 +102,7 @@ namespace Dalratra.Forms.DataEntry.HR
             if (Tv["Referrence ToDate", e.RowIndex] is DateTime) endTimeDate = ((DateTime)Tv["Referrence ToDate",e.RowIndex]).GetDateValue();
 
             if (endTimeDate == 0) endTimeDate = startTimeDate;
-            TBReader reader = SpFun.GetTBReader("Select * From [Process] Where [GUIdProcess]=" + SrhProcessType.Value + " order by [Description]", DataAccessingType.SqlServer);
+            TBReader reader = SpFun.GetTBReader("Select * From [Process] Where [GUIdProcess]=" + SqlTextLiteral(SrhProcessType.Value) + " order by [Description]", DataAccessingType.SqlServer);
             if (!reader.Read()) return;
             double salary = 0;
             string q = reader.GetString("Query");
