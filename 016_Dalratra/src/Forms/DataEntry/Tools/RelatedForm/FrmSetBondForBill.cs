@@ -413,9 +413,9 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             if (CmbType.SelectedIndex > 0 || CmbType.Items.Count == 1)
                 AddCndt(ref MyCondition, "Static.OperationsTypeID=" + SpFun.CString(CmbType.Value) + "");
             if (SrhAgent.Value.Length > 5)
-                AddCndt(ref MyCondition, "Static.AgentID=" + SrhAgent.Value + "");
+                AddCndt(ref MyCondition, "Static.AgentID='" + SrhAgent.Value.Replace("'", "''") + "'");
             if (SrhAccount.Value.Length > 5)
-                AddCndt(ref MyCondition, "Static.AccountID=" + SrhAccount.Value + "");
+                AddCndt(ref MyCondition, "Static.AccountID='" + SrhAccount.Value.Replace("'", "''") + "'");
             if (eDFDate.DateValue > 0) AddCndt(ref MyCondition, "Static.Date>=" + eDFDate.DateValue.ToString());
             if (eDToDate.DateValue > 0) AddCndt(ref MyCondition, "Static.Date<=" + eDToDate.DateValue.ToString());
 
@@ -492,9 +492,9 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
                 AddCndt(ref MyCondition, mxll);
             }
             if (!SpFun.NoText(CmbType.Value)) AddCndt(ref MyCondition, "BillType=" + SpFun.CString(CmbType.Value) + "");
-            if (SrhAgent.Value.Length > 5) AddCndt(ref MyCondition, "Bills.AgentID=" + SrhAgent.Value + "");
+            if (SrhAgent.Value.Length > 5) AddCndt(ref MyCondition, "Bills.AgentID='" + SrhAgent.Value.Replace("'", "''") + "'");
             if (SrhAccount.Value.Length > 5)
-                AddCndt(ref MyCondition, "(Bills.AccountID=" + SrhAccount.Value + " Or Bills.AccountID2=" + SrhAccount.Value + ")");
+                AddCndt(ref MyCondition, "(Bills.AccountID='" + SrhAccount.Value.Replace("'", "''") + "' Or Bills.AccountID2='" + SrhAccount.Value.Replace("'", "''") + "')");
             if (eDFDate.DateValue > 0) AddCndt(ref MyCondition, "Bills.Date>=" + eDFDate.DateValue.ToString());
             if (eDToDate.DateValue > 0) AddCndt(ref MyCondition, "Bills.Date<=" + eDToDate.DateValue.ToString());
             if (!ChkPCash.Checked) AddCndt(ref MyCondition, "(Bills.Pr_BondID is null OR Bills.Pr_BondID ='')");
