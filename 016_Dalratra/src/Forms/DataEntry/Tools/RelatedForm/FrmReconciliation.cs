@@ -99,7 +99,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             Tv.GroupObject.Clear();
             Tv.Rows.Clear() ;
             if (SrhCrd.Value.Length < 5) return;
-            var sql = "SELECT * FROM Doc_RecTable WHERE " + SrhCrd.SaveInField + "== " + SrhCrd.Value + " ORDER BY ID DESC";
+            var sql = "SELECT * FROM Doc_RecTable WHERE " + SrhCrd.SaveInField + "== '" + SrhCrd.Value.Replace("'", "''") + "' ORDER BY ID DESC";
             TBReader Rdr = SpFun.GetTBReader(sql) ;
             Tv.Rows.Count = Rdr.Rows.Count;
             while (Rdr.Read())
@@ -188,7 +188,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
                     {
 
                         SpFun.InsertValues(87, "cur," + SrhCrd.SaveInField + ",Cap,dt,dt1,dt2,not", "'" + SpFun.CString(item.Key) + "'" + ","
-                                                               + SrhCrd.Value + ",'"
+                                                               + "'" + SrhCrd.Value.Replace("'", "''") + "','"
                                                                + TxCap.Text.Replace("'", "''") + "',"
                                                                + eDt.DateValue + ","
                                                                + SpFun.CString(item.Cells["dt1"].AuxValue) + ","
