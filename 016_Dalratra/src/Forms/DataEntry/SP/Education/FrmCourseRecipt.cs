@@ -33,7 +33,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         {
             if (Fv < 0)
             {
-                var MyReader = SpFun.GetTBReader("Select agent_Value FROM agents WHERE card_number = " + SrhAgent.Value + ";");
+                var MyReader = SpFun.GetTBReader("Select agent_Value FROM agents WHERE card_number = '" + SrhAgent.Value.Replace("'", "''") + "';");
                 if (MyReader.Read())
                     Fv = MyReader.GetInt("agent_Value");
             }
@@ -54,8 +54,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             if (SrhAgent.Value.Length > 0)
             {
                 NmbValue.IsNeeded = NmbRateValue.IsNeeded = SrhAccount.IsNeeded = true;
-                var MyReader = SpFun.GetTBReader("Select agent_Value FROM agents WHERE card_number = " + SrhAgent.Value +
-                                ";");
+                var MyReader = SpFun.GetTBReader("Select agent_Value FROM agents WHERE card_number = '" + SrhAgent.Value.Replace("'", "''") +
+                                "';");
                 if (MyReader.Read())
                 {
                     if (MyReader.GetInt("agent_Value") < 1)
@@ -80,11 +80,11 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                                     NmbValue.Value = SpFun.Ratio(MyReader.GetDouble("agent_Ratio") *
                                                          SpFun.GetNumber(
                                                              "SELECT SUM(bondo.Debt) FROM bondo INNER JOIN bondh ON bondo.Number = bondh.Number WHERE bondo.Account IN (SELECT Accounts.Account FROM Accounts INNER JOIN" +
-                                                             " actypes ON Accounts.Finally = actypes.Finally WHERE Accounts.Kind = 1 AND actypes.Attribute =" + (int) AccountType.StudentAccounts + ") AND bondh.CostCenter = " + SrhCostCenter.Value + ";") *
+                                                             " actypes ON Accounts.Finally = actypes.Finally WHERE Accounts.Kind = 1 AND actypes.Attribute =" + (int) AccountType.StudentAccounts + ") AND bondh.CostCenter = '" + SrhCostCenter.Value.Replace("'", "''") + "';") *
                                                          SpFun.GetNumber("SELECT SUM(bondo.Debt) FROM bondo INNER JOIN bondh" +
                                                                           " ON bondo.Number = bondh.Number INNER JOIN salary ON bondh.Number = salary.SalaryNumber" +
-                                                                          " WHERE salary.Agent = " + SrhAgent.Value +
-                                                                          " AND bondh.SubCosting = " + SrhCource.Value + ";"), 100);
+                                                                          " WHERE salary.Agent = '" + SrhAgent.Value.Replace("'", "''") +
+                                                                          "' AND bondh.SubCosting = '" + SrhCource.Value.Replace("'", "''") + "';"), 100);
                                 break;
                         }
                 }
@@ -94,8 +94,8 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         {
             if (SrhCostCenter.Value.Length > 0)
                 SrhAccount.Value =
-                    SpFun.GetString("SELECT Account" + " FROM projectsss WHERE number = " +
-                                    SrhCostCenter.Value + ";");
+                    SpFun.GetString("SELECT Account" + " FROM projectsss WHERE number = '" +
+                                    SrhCostCenter.Value.Replace("'", "''") + "';");
             RecalcValue();
             if(InSet || InShowData)return;
             InSet = true;
@@ -113,7 +113,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             if(RtlAc.Enabled)
                 SrhCostCenter.Value = SrhContraCost.Value = SrhCource.Value.Length > 5
                     ? SpFun.GetString(
-                        "SELECT CardCosting FROM dbstudent.dbstudent WHERE number = " + SrhCource.Value + ";")
+                        "SELECT CardCosting FROM dbstudent.dbstudent WHERE number = '" + SrhCource.Value.Replace("'", "''") + "';")
                     : "";
         }
 
@@ -184,7 +184,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         {
             if (SrhAgent.IsEmpty || SrhContraCost.IsEmpty)return;
             var Condition = DatabaseValues.CostCenterCondition(SrhContraCost.Value, "");
-            SrhCostCenter.Value = SpFun.GetString("SELECT projecttrees.ParentValue FROM projecttrees WHERE ID = (SELECT agents.AssociatedCostID FROM agents WHERE card_number = " + SrhAgent.Value + ") AND projecttrees.ParentValue IN (" + Condition + ") AND projecttrees.ValueType = " + (int)TreeType.Spises + ";");
+            SrhCostCenter.Value = SpFun.GetString("SELECT projecttrees.ParentValue FROM projecttrees WHERE ID = (SELECT agents.AssociatedCostID FROM agents WHERE card_number = '" + SrhAgent.Value.Replace("'", "''") + "') AND projecttrees.ParentValue IN (" + Condition + ") AND projecttrees.ValueType = " + (int)TreeType.Spises + ";");
         }
     }
 }
