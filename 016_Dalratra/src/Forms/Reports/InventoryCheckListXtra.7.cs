@@ -238,8 +238,8 @@ namespace Dalratra.Forms.Reports
             {
                 // The entered rate replaces InvoiceDraftRate only when the chosen currency exists
                 // in [FC.Currency]. Otherwise the stored rate is returned.
-                STa = "\r\n" + "If Exists (Select [Currency] From [FC.Currency] Where [Currency] = " + SrhCurrency.Value +
-                      ") \r\n" +
+                STa = "\r\n" + "If Exists (Select [Currency] From [FC.Currency] Where [Currency] = '" + SrhCurrency.Value.Replace("'", "''") +
+                      "') \r\n" +
                       "Select *, " + NmbRate.Value.ToString(DatabaseProperties.RateFormat.Replace("(15,", "").Replace(",FD0)", "")) + " as InvoiceDraftRate from #Temp Where [Category] >= [dbo].[FC.BalanceCategory] (@balance,0,0) Order By Category, RecordName, RecordCode" +
                       " \r\n " + "Else \r\n" + "Select * From #Temp Where [Category] >= [dbo].[FC.BalanceCategory] (@balance,0,0) Order By Category, RecordName, RecordCode";
             }
