@@ -120,10 +120,10 @@ namespace Dalratra.Forms.Reports
                 // chosen one, it has a currency set and its latest rate up to the begin date
                 // differs from the report rate.
                 if (IsMainCr)
-                    CndtSch = " AND (" + ChkAccCur + " OR (" + " Select Top 1 CurID From JQFacts " + " WHERE AccountID = A.AccountID " + " Order By CurID" + ") = " + SrhCurrency.Value + " AND " + " A.CurID > 0 " + " AND (Select Top 1 Rate From CurRates WHERE CurID  = A.CurRate and StatDate <= @BDate Order By ID Desc) <> " + RpRate + ")";
+                    CndtSch = " AND (" + ChkAccCur + " OR (" + " Select Top 1 CurID From JQFacts " + " WHERE AccountID = A.AccountID " + " Order By CurID" + ") = " + NumericLiteral(SrhCurrency.Value) + " AND " + " A.CurID > 0 " + " AND (Select Top 1 Rate From CurRates WHERE CurID  = A.CurRate and StatDate <= @BDate Order By ID Desc) <> " + RpRate + ")";
                 else
                 {
-                    CndtSch = " AND (" + ChkAccCur + " OR (" + " Select Top 1 CurID From JQFacts " + " WHERE AccountID = A.AccountID " + " Order By CurID" + ") = " + SrhCurrency.Value + " AND " + " @CUR = " + SrhCurrency.Value + ")";
+                    CndtSch = " AND (" + ChkAccCur + " OR (" + " Select Top 1 CurID From JQFacts " + " WHERE AccountID = A.AccountID " + " Order By CurID" + ") = " + NumericLiteral(SrhCurrency.Value) + " AND " + " @CUR = " + NumericLiteral(SrhCurrency.Value) + ")";
                 }
 
                 // A null or zero @AgentCancel turns the agent cancel filter off; the same rule
