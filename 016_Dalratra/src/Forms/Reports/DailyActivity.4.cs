@@ -98,22 +98,22 @@ namespace Dalratra.Forms.Reports
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + SrcQry + "FReceiveInventory.AgentID" + Szlgt + SrhAgent.Value + ")";
+                        S = S + OpAnd + SrcQry + "FReceiveInventory.AgentID" + Szlgt + NumericLiteral(SrhAgent.Value) + ")";
                     }
                     else
                     {
-                        S = kWord + SrcQry + "FReceiveInventory.AgentID" + Szlgt + SrhAgent.Value + ")";
+                        S = kWord + SrcQry + "FReceiveInventory.AgentID" + Szlgt + NumericLiteral(SrhAgent.Value) + ")";
                     }
                 }
                 if (SrhAgentsGroup.Value.Length > 0)
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + SrcQry + "gnrlAgents.GRPOPTION" + Szlgt + SrhAgentsGroup.Value + ")";
+                        S = S + OpAnd + SrcQry + "gnrlAgents.GRPOPTION" + Szlgt + NumericLiteral(SrhAgentsGroup.Value) + ")";
                     }
                     else
                     {
-                        S = kWord + SrcQry + "gnrlAgents.GRPOPTION" + Szlgt + SrhAgentsGroup.Value + ")";
+                        S = kWord + SrcQry + "gnrlAgents.GRPOPTION" + Szlgt + NumericLiteral(SrhAgentsGroup.Value) + ")";
                     }
                 }
                 if (SrhGroup.Value.Length > 0)
@@ -135,7 +135,7 @@ namespace Dalratra.Forms.Reports
                     if (!C.IsEmpty)
                     {
                         if (!SpFun.NoText(Iss)) Iss += " and (";
-                        Iss += SrcQry + "FInvoice.Cat" + C.Name.Substring(C.Name.Length - 1, 1) + ".CATID" + " = " + C.Value + ") ";
+                        Iss += SrcQry + "FInvoice.Cat" + C.Name.Substring(C.Name.Length - 1, 1) + ".CATID" + " = '" + C.Value.Replace("'", "''") + "') ";
                     }
                 }
                 if (Iss.Length > 10)
@@ -153,22 +153,22 @@ namespace Dalratra.Forms.Reports
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + SrcQry + "FInvoice.StoreID = " + SrhStore.Value + ")";
+                        S = S + OpAnd + SrcQry + "FInvoice.StoreID = " + NumericLiteral(SrhStore.Value) + ")";
                     }
                     else
                     {
-                        S = kWord + SrcQry + "FInvoice.StoreID = " + SrhStore.Value + ")";
+                        S = kWord + SrcQry + "FInvoice.StoreID = " + NumericLiteral(SrhStore.Value) + ")";
                     }
                 }
                 if (SrhItem.Value.Length > 0)
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + SrcQry + "FInvoice.ItemID = " + SrhItem.Value + ")";
+                        S = S + OpAnd + SrcQry + "FInvoice.ItemID = " + NumericLiteral(SrhItem.Value) + ")";
                     }
                     else
                     {
-                        S = kWord + SrcQry + "FInvoice.ItemID = " + SrhItem.Value + ")";
+                        S = kWord + SrcQry + "FInvoice.ItemID = " + NumericLiteral(SrhItem.Value) + ")";
                     }
                 }
                 Q = GetExtraCondition(1);
@@ -265,22 +265,22 @@ namespace Dalratra.Forms.Reports
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + "FReceiveInventory.AgentID" + Szlgt + SrhAgent.Value + ")";
+                        S = S + OpAnd + "FReceiveInventory.AgentID" + Szlgt + NumericLiteral(SrhAgent.Value) + ")";
                     }
                     else
                     {
-                        S = kWord + "FReceiveInventory.AgentID" + Szlgt + SrhAgent.Value + ")";
+                        S = kWord + "FReceiveInventory.AgentID" + Szlgt + NumericLiteral(SrhAgent.Value) + ")";
                     }
                 }
                 if (SrhAgentsGroup.Value.Length > 0)
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + "gnrlAgents.GRPOPTION" + Szlgt + SrhAgentsGroup.Value + ")";
+                        S = S + OpAnd + "gnrlAgents.GRPOPTION" + Szlgt + NumericLiteral(SrhAgentsGroup.Value) + ")";
                     }
                     else
                     {
-                        S = kWord + "gnrlAgents.GRPOPTION" + Szlgt + SrhAgentsGroup.Value + ")";
+                        S = kWord + "gnrlAgents.GRPOPTION" + Szlgt + NumericLiteral(SrhAgentsGroup.Value) + ")";
                     }
                 }
                
@@ -298,11 +298,11 @@ namespace Dalratra.Forms.Reports
                 if (SrhMainCost.Value.Length > 0) S += AddToCondition(S.Length > 0, DatabaseValues.CostCenterCondition(SrhMainCost.Value, "FReceiveInventory.ProjectRefID"));
                 if (SrhProject.Value.Length > 0) S += AddToCondition(S.Length > 0, DatabaseValues.ProjectsCondition(SrhProject.Value, "FReceiveInventory.ProjectRefID"));
                 if (SrhBranch.Value.Length > 0) S += AddToCondition(S.Length > 0, DatabaseValues.BranchsCondition(SrhBranch.Value, "FReceiveInventory.BranchRefID"));
-                if (SrhCategory1.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.CSTINGENTYPE = " + SrhCategory1.Value + ")");
-                if (SrhCategory2.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.CTRLOPENINGENTYPE = " + SrhCategory2.Value + ")");
-                if (SrhCategory3.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.POSTEDSTATE = " + SrhCategory3.Value + ")");
-                if (SrhCategory4.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.STATENUM = " + SrhCategory4.Value + ")");
-                if (SrhCategory5.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.REASON = " + SrhCategory5.Value + ")");
+                if (SrhCategory1.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.CSTINGENTYPE = '" + SrhCategory1.Value.Replace("'", "''") + "')");
+                if (SrhCategory2.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.CTRLOPENINGENTYPE = '" + SrhCategory2.Value.Replace("'", "''") + "')");
+                if (SrhCategory3.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.POSTEDSTATE = '" + SrhCategory3.Value.Replace("'", "''") + "')");
+                if (SrhCategory4.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.STATENUM = '" + SrhCategory4.Value.Replace("'", "''") + "')");
+                if (SrhCategory5.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.REASON = '" + SrhCategory5.Value.Replace("'", "''") + "')");
                 Q = GetExtraCondition(1);
                 if (Q.Length > 0) S += AddToCondition(S.Length > 0, Q);
                 if (NmbENF.Value > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.EntryNumber > " + NmbENF.Value.ToString());
@@ -312,11 +312,11 @@ namespace Dalratra.Forms.Reports
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + SrhStore.Value + kOrEq + "(select STOREID from gnrlStores where StoreID =" + SrhStore.Value + "))";
+                        S = S + OpAnd + NumericLiteral(SrhStore.Value) + kOrEq + "(select STOREID from gnrlStores where StoreID =" + NumericLiteral(SrhStore.Value) + "))";
                     }
                     else
                     {
-                        S = kWord + SrhStore.Value + kOrEq + "(select STOREID from gnrlStores where StoreID =" + SrhStore.Value + "))";
+                        S = kWord + NumericLiteral(SrhStore.Value) + kOrEq + "(select STOREID from gnrlStores where StoreID =" + NumericLiteral(SrhStore.Value) + "))";
                     }
 
                 }
@@ -325,11 +325,11 @@ namespace Dalratra.Forms.Reports
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + SrhItem.Value + kOrEq + ")";
+                        S = S + OpAnd + NumericLiteral(SrhItem.Value) + kOrEq + ")";
                     }
                     else
                     {
-                        S = kWord + SrhItem.Value + kOrEq + ")";
+                        S = kWord + NumericLiteral(SrhItem.Value) + kOrEq + ")";
                     }
                 }
                 if (S.Length > 0) S = " Where" + S;
