@@ -246,19 +246,19 @@ namespace Dalratra.Forms.Reports
             if (SrhVariableUnit.Value.Length > 0)
             {
                 if (condition.Length > 0)
-                    condition += (" AND (VariableUnit=" + SrhVariableUnit.Value + ")");
-                else condition = ("(VariableUnit=" + SrhVariableUnit.Value) + ")";
+                    condition += (" AND (VariableUnit='" + SrhVariableUnit.Value.Replace("'", "''") + "')");
+                else condition = ("(VariableUnit='" + SrhVariableUnit.Value.Replace("'", "''") + "'") + ")";
             }
 
             if (!SrhImC1.IsEmpty)
             {
                 if (condition.Length > 0) condition += " AND ";
-                condition += ("(ItemManufacturingCategory1=" + SrhImC1.Value + ")");
+                condition += ("(ItemManufacturingCategory1='" + SrhImC1.Value.Replace("'", "''") + "')");
             }
             if (!SrhImC2.IsEmpty)
             {
                 if (condition.Length > 0) condition += " AND ";
-                condition += ("(ItemManufacturingCategory2=" + SrhImC2.Value + ")");
+                condition += ("(ItemManufacturingCategory2='" + SrhImC2.Value.Replace("'", "''") + "')");
             }
 
             if (SrhBranch.Value.Length > 0)
@@ -270,14 +270,14 @@ namespace Dalratra.Forms.Reports
 
             if (SrhAgent.Value.Length > 5)
             {
-                if (condition.Length > 0) condition += " AND (" + RPSource + ".AgentID=" + SrhAgent.Value + ")";
-                else condition = "(" + RPSource + ".AgentID=" + SrhAgent.Value + ")";
+                if (condition.Length > 0) condition += " AND (" + RPSource + ".AgentID='" + SrhAgent.Value.Replace("'", "''") + "')";
+                else condition = "(" + RPSource + ".AgentID='" + SrhAgent.Value.Replace("'", "''") + "')";
             }
 
             if (SrhAgentsGroup.Value.Length > 5)
             {
-                if (condition.Length > 0) condition += " AND (" + RPSource + ".GnAgentGroup=" + SrhAgentsGroup.Value + ")";
-                else condition = "(" + RPSource + ".GnAgentGroup=" + SrhAgentsGroup.Value + ")";
+                if (condition.Length > 0) condition += " AND (" + RPSource + ".GnAgentGroup='" + SrhAgentsGroup.Value.Replace("'", "''") + "')";
+                else condition = "(" + RPSource + ".GnAgentGroup='" + SrhAgentsGroup.Value.Replace("'", "''") + "')";
             }
 
             if (SrhAccount.Value.Length > 5) //If Account 
