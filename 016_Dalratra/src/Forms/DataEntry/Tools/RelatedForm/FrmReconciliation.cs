@@ -99,7 +99,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             Tv.GroupObject.Clear();
             Tv.Rows.Clear() ;
             if (SrhCrd.Value.Length < 5) return;
-            var sql = "SELECT * FROM Doc_RecTable WHERE " + SrhCrd.SaveInField + "== '" + SrhCrd.Value.Replace("'", "''") + "' ORDER BY ID DESC";
+            var sql = "SELECT * FROM Doc_RecTable WHERE " + SrhCrd.SaveInField + "= '" + SrhCrd.Value.Replace("'", "''") + "' ORDER BY ID DESC";
             TBReader Rdr = SpFun.GetTBReader(sql) ;
             Tv.Rows.Count = Rdr.Rows.Count;
             while (Rdr.Read())
