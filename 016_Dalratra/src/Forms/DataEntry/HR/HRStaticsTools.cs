@@ -4,7 +4,6 @@ using System.Data;
 using System;
 
 using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using Dalratra.Classes;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Tools.Messages;
@@ -1004,7 +1003,7 @@ namespace Dalratra.Forms.DataEntry.HR
                 {
                     Cnd = " LgTime >= " + Dv.ToString() + " AND LgTime < " + (Dv + 1).ToString();
                     if (SpFun.NoText(Sft)) Sft = "NULL"; else Sft = "'" + Sft + "'";
-                    if (AgCnd.Trim().Length > 0 && !Regex.IsMatch(AgCnd, @"^\s*and\b", RegexOptions.IgnoreCase)) AgCnd = " AND (" + AgCnd + ")";
+                    if (AgCnd.Trim().Length > 0 && !StatementsTools.StartsWithWord(AgCnd.Trim().ToLowerInvariant(), "and")) AgCnd = " AND (" + AgCnd + ")";
                     Sql = "Select A.*, I.InTime, O.OutTime, S.Signs From (Select ID as Agent, " + Sft + " as Shift, [" + FingerFld + "] as Finger From Agents Where DateOutWork = 0 " + AgCnd +
                           ") as A CROSS APPLY (Select MIN(LgTime) as InTime From AttendanceLog Where LgAgent = A.Finger AND" + Cnd +
                           ") as I CROSS APPLY (Select MAX(LgTime) as OutTime From AttendanceLog Where LgAgent = A.Finger AND" + Cnd +

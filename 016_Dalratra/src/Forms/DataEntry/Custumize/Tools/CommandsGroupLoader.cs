@@ -72,7 +72,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         v = new StringAndBool(s.Value1, true);
                         ParamsCalled(ref v);
                         if (!SpFun.NoText(Vl))
-                            v = new StringAndBool(StatementsTools.Replace(v.StringValue, LangTxVal.Value, v.StringValue.ToLowerInvariant().IndexOf("select") > -1 ? "'" + Vl.Replace("'", "''") + "'" : Vl), true);
+                            v = new StringAndBool(StatementsTools.ReplaceWithValue(v.StringValue, LangTxVal.Value, Vl), true);
                         DataFunctions.ExcuteThis(v.StringValue);
                         AffectReloadData();
                         break;

@@ -101,7 +101,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools {
                     p = new StringAndBool(Nt.Value1, true);
                     ParamsCalled(ref p);
                     if (!ts1.NoText())
-                        p = new StringAndBool(StatementsTools.Replace(p.StringValue, @"{*^}", p.StringValue.ToLowerInvariant().IndexOf(@"select") > -1 ? "'" + ts1.Replace("'", "''") + "'" : ts1), true);
+                        p = new StringAndBool(StatementsTools.ReplaceWithValue(p.StringValue, @"{*^}", ts1), true);
                     
 					DataFunctions.ExcuteThis(StatementsTools.GetCommand(p.StringValue, _frm),120);
 					if(!BreakRecallData)

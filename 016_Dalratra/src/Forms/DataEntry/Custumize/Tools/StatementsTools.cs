@@ -43,7 +43,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         {
             return char.IsLetterOrDigit(Ch) || Ch == '_';
         }
-        private static bool StartsWithWord(string Txt, string Word)
+        internal static bool StartsWithWord(string Txt, string Word)
         {
             return Txt.StartsWith(Word) && (Txt.Length == Word.Length || !IsNameChar(Txt[Word.Length]));
         }
@@ -252,6 +252,11 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     i = -1;
             }
             return Stmnt;
+        }
+        /// <summary>Puts a command's value in place of its Mark: as quoted SQL text when the command holds a select.</summary>
+        internal static string ReplaceWithValue(string Stmnt, string Mark, string Vlu)
+        {
+            return Replace(Stmnt, Mark, Stmnt.ToLowerInvariant().IndexOf("select") > -1 ? "'" + Vlu.Replace("'", "''") + "'" : Vlu);
         }
         
         public static string ReplaceParams(XtrEnterDataGrid Tv, string Qr, int Rw)
