@@ -145,7 +145,7 @@ namespace Dalratra.Forms.Inherits {
         /// Doubles single quotes so the value can be placed between '...' in SQL. A null value
         /// becomes "".
         /// </summary>
-        static string SqlText(object Vlue) {
+        protected static string SqlText(object Vlue) {
             return Convert.ToString(Vlue).Replace("'", "''");
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Globalization;
 using Dalratra.Controls.EnterDataXtra;
 using Dalratra.Forms.Inherits;
 using Dalratra.Classes;
@@ -80,18 +79,12 @@ namespace Dalratra.Forms.DataEntry.Assets
                                " AND CustStmtCrdA.Stmt_ID = " +
                                (SrhItem.IsEmpty
                                    ? "CustStmtCrdA.Stmt_ID"
-                                   : " " + SqlText(SrhItem.Value) + " ") +
-                               " AND    CustStmtCrdA.CurrencyCode = " + SqlText(SrhCurrency.Value) + " " +
+                                   : " '" + SqlText(SrhItem.Value) + "' ") +
+                               " AND    CustStmtCrdA.CurrencyCode = '" + SqlText(SrhCurrency.Value) + "' " +
                                " AND    CustStmtCrdA.CurrencyRate = " + NmbRate.Value.ToString("#########0.############") +
                                " ORDER BY CustStmtCrdA.PostingDate, CustStmtCrdA.Stmt_ID " +
                                (SrhItem.IsEmpty ? "" : " -- Stmt_ID = " + SrhItem.Value + " ");
             return resString;
-        }
-
-        private static string SqlText(object value)
-        {
-            string text = Convert.ToString(value, CultureInfo.InvariantCulture) ?? "";
-            return "'" + text.Replace("'", "''") + "'";
         }
 
         protected override void Dispose(bool disposing)
