@@ -170,10 +170,10 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                     SpM.Panel2Collapsed = false;
                     if (!TvR.Cols.KeyExists("Quantity1")) TvR.AddNumber("Quantity1", "الكمية 1", false, "", "", DatabaseProperties.QuantityFormat);
                     if (!TvR.Cols.KeyExists("Ratio1")) TvR.AddNumber("Ratio1", "Ratio1", false, 100, "", "", null, DatabaseProperties.QuantityFormat, 0d, "", true);
-                    // The header is set on the returned column after it is added, as the formula
+                    // The Ratio2 header is set on the returned column after it is added, as the formula
                     // "Quantity 2 / Total x 100".
-                    if (!TvR.Cols.KeyExists("Quantity2")) TvR.AddNumber("Quantity2", "", true, 100, "", "", null, DatabaseProperties.ValuesFormat, 1d, "").Text = Term("Quantity") + " 2 / " + Term("Total") + " x 100";
-                    if (!TvR.Cols.KeyExists("Ratio2")) TvR.AddNumber("Ratio2", "الكمية 2", true, 100, "", "", null, DatabaseProperties.ValuesFormat, 1d, "");
+                    if (!TvR.Cols.KeyExists("Quantity2")) TvR.AddNumber("Quantity2", "الكمية 2", true, 100, "", "", null, DatabaseProperties.ValuesFormat, 1d, "");
+                    if (!TvR.Cols.KeyExists("Ratio2")) TvR.AddNumber("Ratio2", "", true, 100, "", "", null, DatabaseProperties.ValuesFormat, 1d, "").Text = Term("Quantity") + " 2 / " + Term("Total") + " x 100";
                     if (!TvR.Cols.KeyExists("TotalRatio2")) TvR.AddNumber("TotalRatio2", "", true, 100, "", "", null, DatabaseProperties.ValuesFormat, 1d, "").Text = Term("alf_icon_UnitPrice") + " 2 / " + Term("Total") + " x 100";
                     break;
             }
