@@ -258,7 +258,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 
             // Rows are grouped by ItemCode, so each item appears once per store. The store is the
             // one chosen on the form, or its default when left empty.
-            TBReader ItemsMunf = SpFun.GetTBReader("Select " + Fields.ItemCode +
+            TBReader ItemsMunf = SpFun.GetTBReader("Select " + Fields.ItemCode + MunfTotalColumns() +
                             " From " + Tables.ManufacutreBillsSond + " Where " + Fields.StoreCode + "='" +
                             SqlText(SpFun.IsEmpty(SrhStore1.Value, SrhStore1.DefaultValue)) +
                             "' And " + Fields.Category + "='" + Fields.ResultTotalType +
@@ -284,7 +284,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
 
             // The same query runs a second time because the first reader has already been read to
             // its end.
-            ItemsMunf = SpFun.GetTBReader("Select " + Fields.ItemCode +
+            ItemsMunf = SpFun.GetTBReader("Select " + Fields.ItemCode + MunfTotalColumns() +
                 " From " + Tables.ManufacutreBillsSond + " Where " + Fields.StoreCode + "='" +
                 SqlText(SpFun.IsEmpty(SrhStore1.Value, SrhStore1.DefaultValue)) +
                 "' And " + Fields.Category + "='" + Fields.ResultTotalType +
@@ -313,6 +313,15 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                     ItemsMunf.GetDouble(Fields.Amount) - ItemsMunf.GetDouble(Fields.RealAmount); 
             
             }
+        }
+        private static string MunfTotalColumns()
+        {
+            // Columns read back per grouped item: codes and units take one value, amounts are summed.
+            return ", Max(" + Fields.VariableUnit + ") As " + Fields.VariableUnit +
+                ", Max(" + Fields.MunefactureMethodCode + ") As " + Fields.MunefactureMethodCode +
+                ", Max(" + Fields.ItemUnit + ") As " + Fields.ItemUnit +
+                ", Sum(" + Fields.Amount + ") As " + Fields.Amount +
+                ", Sum(" + Fields.RealAmount + ") As " + Fields.RealAmount;
         }
         #endregion
         #region BeforeSave
