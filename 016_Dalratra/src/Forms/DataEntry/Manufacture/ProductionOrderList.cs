@@ -111,7 +111,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             // Values of 10 or less count as an unset date and add no filter.
             if (EDFDate.DateValue > (double)10) MyStatement += " And [OrDt] >= " + EDFDate.DateValue.ToString("DateFormat");
             // Adds one day to the end date so orders on that day are kept.
-            if (EDToDate.DateValue > (double)10) MyStatement += " And [OrDt] <= " + (EDToDate.DateValue + 1).ToString("DateFormat");
+            if (EDToDate.DateValue > (double)10) MyStatement += " And [OrDt] < " + (EDToDate.DateValue + 1).ToString("DateFormat");
             return MyStatement + ";";
         }
 
