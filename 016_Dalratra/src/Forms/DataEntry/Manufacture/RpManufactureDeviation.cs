@@ -169,10 +169,10 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                         groupfld += CTexts.Get(10616);
 
                     // Tp 1 builds the select list, so a grouped field is emitted with Value1 as
-                    // its own alias, keeping the result column name equal to the grid column name.
+                    // its grid column name (Value3) as alias, keeping the result column name equal to the grid column name.
                     if (Tp == 1)
                     {
-                        groupfld = groupfld + CTexts.Get(695266) + VV.Value1 + CTexts.Get(132248) + VV.Value1;
+                        groupfld = groupfld + CTexts.Get(695266) + VV.Value1 + CTexts.Get(132248) + VV.Value3;
                     }
                     else
                     {
