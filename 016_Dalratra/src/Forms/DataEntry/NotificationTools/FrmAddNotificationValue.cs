@@ -83,10 +83,10 @@ namespace Dalratra.Forms.DataEntry.NotificationTools
                                   
                                     switch(c.Name.ToLowerInvariant())
                                     {
-                                        case "fieldword":
+                                        case "fldname":
                                             TvFlds["FldWord", i] = r[c.Name];
                                             break;
-                                        case "fieldname":
+                                        case "title":
                                             TvFlds["FldName", i] = r[c.Name];
                                             break;
                                         case "isdatefield":
@@ -300,7 +300,7 @@ namespace Dalratra.Forms.DataEntry.NotificationTools
                 if (X.Length > 0) X += ",'-',";
                     X += sss;
             }
-            X = "select " + X + " from " + (DataS.Value4.Length > 0 ? " where " + DatabaseProperties.ValuesFormat + "" : "") + " order by " + DataS.Value3 + " from " + DataS.Value2 + "";
+            X = "select " + X + " from " + DataS.Value2 + (DataS.Value4.Length > 0 ? " where " + DatabaseProperties.ValuesFormat + "" : "") + " order by " + DataS.Value3 + "";
 
             TBReader RED = SpFun.GetTBReader("select " + DataS.Value3 + " as VALUEMEMBER", DataAccessingType.Count_Base );
             while (RED.Read()) {
