@@ -72,7 +72,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs
 
         private void FrmSelectCredit_FormLoaded(object sender, EventArgs e)
         {
-            TBReader Rd = SpFun.GetTBReader("Select * From Cards Where сState=32 and cType=2", DataAccessingType.UserConnection);
+            TBReader Rd = SpFun.GetTBReader("Select * From Cards Where cState=32 and cType=2", DataAccessingType.UserConnection);
             while (Rd.Read()) 
             GrCards.AddButton(Rd.GetString("cCaption"), Rd.GetString("cID"), Color.Empty).Click += FrmSelectCredit_Click;
         }
