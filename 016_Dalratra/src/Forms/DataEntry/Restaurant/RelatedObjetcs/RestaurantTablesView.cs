@@ -151,7 +151,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs
                             // The presence of this property is what enables the item lookup after
                             // the loop.
                             flag = true;
-                            num = SpFun.CInt(reader["ID"]);
+                            num = SpFun.CInt(row["PropertyValue"]);
                             break;
 
                         default:
