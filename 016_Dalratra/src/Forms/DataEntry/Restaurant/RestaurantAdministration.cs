@@ -108,7 +108,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
                     SpFun.InsertValues(53, "Type, Code, Word, WordToFind", "73, " + (!DTR["Currency"].NoText() ? "'" + DTR["Currency"].CString().Replace("'", "''") + "'" : "NULL") + ", N'" + DTR["CurrencyValue"].CString().Replace("'", "''") + "', " + DTR["CurrencyRate"].CNumber().ToString());
             }
         }
-        private System.Data.DataTable CurrencyCategories() { return SpFun.GetTable("SELECT * FROM Categories WHERE 0=0 AND Type=71  sorthere    00AND Code=@@iEnterOnQuery  ORDER BY Word", DataAccessingType.Select); }
+        private System.Data.DataTable CurrencyCategories() { return SpFun.GetTable("SELECT * FROM Categories WHERE 0=0 AND Type=73  sorthere    00AND Code=@@iEnterOnQuery  ORDER BY Word", DataAccessingType.Select); }
 
         /// <summary>
         /// Clean up any resources being used.
