@@ -89,7 +89,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             ATv["cbTotalJustDisc"]["Value"] = T1JDiscount;
             ATv["cbTotalJustDisc"].Visible = T1JDiscount > 0;
             ATv["TotalTax"]["Value"] = T2;
-            ATv["TotalTax"].Visible = T3 > 0;
+            ATv["TotalTax"].Visible = T2 > 0;
             ATv["cbServiceValue"]["Value"] = T3;
             ATv["cbServiceValue"].Visible = T3 > 0;
             ATv["TotalReturn"]["Value"] = T4;
