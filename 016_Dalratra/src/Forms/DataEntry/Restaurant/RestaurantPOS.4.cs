@@ -138,6 +138,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
                     Rw["Value"] = NmbDownPayment.Value;
                     Rw["PayedValue"] = NmbRest.Value;
                     Rd.Rows.Add(Rw);
+                    DatabaseValues.SaveBillPayments(Rd, NBill);
                 }
                 else
                 {
@@ -152,7 +153,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
                         Rw = Rd.NewRow();
                         Rw["ValueType"] = 1;
                         Rw["Value"] = GetCellValue(Sv["Value"]);
-                        Rw["Account"] = GetCellValue(Sv["Extrafield"]);
+                        Rw["Account"] = GetCellValue(Sv["AccountID"]);
                         Rw["Payer"] = GetCellValue(Sv["AccountName"]);
                         Rw["Description"] = GetCellValue(Sv["ExtraField"]);
                         Rw["ExtraString"] = GetCellValue(Sv["ExtraString"]);
@@ -322,7 +323,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
                     // The target row is found by the source row's name, so repeated clicks stack
                     // on the same row.
                     SpDetailsView Dv = Cr.FindOrAddRow(Bv.Name);
-                    Dv["Quantity"] = Dv.GetDouble("Quantity") + 1;
+                    Dv["Quantity"] = Dv.GetDouble("Quantity") + Qt;
                     CopyRow(Bv, Dv);
                     Dv.Name = Bv.Name;
                     Dv.ResitView();
@@ -468,7 +469,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
 
             private void BtBack_Click(object sender, System.EventArgs e)
             {
-                Close();
+                ToSplit = 1;
             }
             
             /// <summary>
@@ -545,9 +546,9 @@ namespace Dalratra.Forms.DataEntry.Restaurant
                 DatabaseValues.CheckPOSEntries();
                 // Reports are not opened in the designer.
                 if (Statics.InDesignMode) return;
-                if (!DatabaseVoids.AllowOpenReport("MyID")) return;
+                if (!DatabaseVoids.AllowOpenReport(MyID)) return;
                 POSReports Rp = new POSReports(POSRd.GetString("ListField1"));
-                Rp.ShowMe(this, "MyID");
+                Rp.ShowMe(this, MyID);
             }
             #endregion
         }
