@@ -79,7 +79,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
                     string NewOprID = Guid.NewGuid().ToString();
                     string Description = Translator.Term("نقاط البيع");
                     SpFun.InsertValues(10, "Bond_Entry", "'" + NewOprID + "','" + BndNo + "',N'" + SqlText(BndTp) + "','" + SpFun.TodayValue().ToString()
-                        + "',N'" + SqlText(OpCurrnecy) + "',N'" + SqlText(CshAc) + "','" + OpRate.ToString()
+                        + "',N'" + SqlText(OpCurrnecy) + "',N'" + SqlText(CshAc) + "','" + OpRate.ToString() + "','" + SpFun.TodayValue().ToString()
                         + "',N'" + SqlText(Description) + "',N'" + SqlText(POSGD) + "',N'" + SqlText(DatabaseProperties.GeneralProperties.GetText("LoginName")) + "'", false);
                     SpFun.InsertValues(38, "Bond_Details", "'" + NewOprID + "',N'" + SqlText(PayedToAc) + "',N'" + SqlText(OpCurrnecy) + "','" + amt * OpRate + "','" + amt
                         + "',N'" + SqlText(Description) + "',N'" + SqlText(DatabaseProperties.GeneralProperties.GetText("LoginName")) + "'", true);
