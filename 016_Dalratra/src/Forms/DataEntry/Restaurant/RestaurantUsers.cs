@@ -68,8 +68,8 @@ namespace Dalratra.Forms.DataEntry.Restaurant
                     {//InsertNew
                         JbUser = System.Guid.NewGuid().ToString();
                         string CostCenterid = DatabaseValues.NewCostCenter(mJb, 1);
-                        string Cols = "Jb,JbUser,Name,PosGd";
-                        string Vals = "'" + JbUser + "','" + mJb + "','" + CostCenterid + "','" + SpFun.CString(Tv["Name", i]).Replace("'", "''") + "'";
+                        string Cols = "Jb,JbUser,Name";
+                        string Vals = "'" + mJb + "','" + JbUser + "','" + SpFun.CString(Tv["Name", i]).Replace("'", "''") + "'";
                         if (!SpFun.NoText(Tv["PosGd", i]))
                         {
                             Cols += ",PosGd";
