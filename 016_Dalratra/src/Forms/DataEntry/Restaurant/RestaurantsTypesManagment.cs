@@ -98,7 +98,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             if (Cr.Pic1.Image!=null) // چک کردن تصاویر به این علت است در صورت نداشتن تصویر نیازی به تغییر نیست
                 PicSt = Classes.SpFun.ConvertImageToString(Cr.Pic1.Image,true);
             Classes.SpFun.InsertValues("REGroup", "GidPrint,GuidBill,Nm,Pict",
-				"'"+nKy+"','"+CurrentGuide+"','"+(Txt ?? "").Replace("'", "''")+"','"+PicSt);
+				"'"+nKy+"','"+CurrentGuide+"','"+(Txt ?? "").Replace("'", "''")+"','"+PicSt+"'");
             // Only a group whose layout was edited is saved again, keyed by its GidPrint.
             if (Cr.DataChanged)
                 CustomizeTools.QuickSave(
@@ -126,7 +126,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant
             // quoted with its single quotes doubled, so ab'cde becomes 'ab''cde'.
             if (CCD.Length < 5) CCD = "";
             else CCD = "'" + CCD.Replace("'", "''") + "'";
-            SrhProject.SearchCondition = "ProjectClassGid=" + CCD;
+            SrhProject.SearchCondition = CCD == "" ? "" : "ProjectClassGid=" + CCD;
         }
 
         #region Events
