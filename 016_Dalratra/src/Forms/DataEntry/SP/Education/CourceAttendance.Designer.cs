@@ -72,9 +72,9 @@ namespace Dalratra.Forms.DataEntry.SP.Education
         private void ShowAgents()
         {
             Tv.Rows.Clear();
-            if (this.SrhCource.Value.Length > 1)
+            if (this.SrhCource.Value.Length > 0)
             {
-                if (this.SrhMethod.Value.Length > 1)
+                if (this.SrhMethod.Value.Length > 0)
                 {
                     if (Dalratra.Classes.SpFun.NoText(BndTp))
                         BndTp = Dalratra.DatabaseProperties.GeneralProperties.GetKey("COURSETP1");
