@@ -1726,7 +1726,7 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.EducationSetCourceLedgers: // FmCources
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [BranchGuide] [nvarchar](50) NULL, [CatCenterGuide] [nvarchar](50) NULL, [ColEight] [bit] NULL, "
-                        + "[ColFive] [bit] NULL, [ColFour] [bit] NULL, [ColOne] [bit] NULL, [ColSeven] [bit] NULL, [ColSix] [bit] NULL, "
+                        + "[ColFive] [bit] NULL, [ColFour] [bit] NULL, [ColOne] [bit] NULL, [ColSeven] [bit] NULL, [ColSix] [bit] NULL, [ColThree] [bit] NULL, [ColTwo] {0}(255) NULL, "
                         + "[Completion] {0}(255) NULL, [CostCenterGuide] [nvarchar](50) NULL, [InPrepare] [bit] NULL, [Objects] {0}(255) NULL, [ProjectGuide] [nvarchar](50) NULL, "
                         + "[RegNum] [float] NULL, [Value] [float] NULL";
                     break;

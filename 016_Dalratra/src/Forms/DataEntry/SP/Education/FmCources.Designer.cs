@@ -255,7 +255,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.Chk6.Id = "#شنبه#Saturday";
             this.Chk6.Location = new System.Drawing.Point(24, 16);
             this.Chk6.Name = "Chk6";
-            this.Chk6.SaveInField = "ColEight";
+            this.Chk6.SaveInField = "ColThree";
             this.Chk6.Size = new System.Drawing.Size(61, 26);
             this.Chk6.TabIndex = 0;
             this.Chk6.Text = "یک شنبه";
@@ -511,7 +511,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             this.TmFTime.MyLabel = this.obdavoLabel2;
             this.TmFTime.Name = "TmFTime";
             this.TmFTime.RelatedDateValue = this.EDFDate;
-            this.TmFTime.SaveInField = "ColOne";
+            this.TmFTime.SaveInField = "ColTwo";
             this.TmFTime.Size = new System.Drawing.Size(107, 21);
             this.TmFTime.TabIndex = 10;
             this.TmFTime.TextEditorWidth = 101;
