@@ -259,6 +259,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                 {
                     WithdrawalBond MyWithD = (WithdrawalBond)DatabaseVoids.RunCommand(
                         "Exec" + " [" + DataBaseCommand.EducationAttendances + "]");
+                    if (MyWithD == null) return;
 
                     LoadedForm = MyWithD;
                     MyWithD.SrhCostCenter.DefaultValue = SrhMethod.Value;
@@ -312,6 +313,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
             FrmCourseRecipt MyRcpt = (FrmCourseRecipt)DatabaseVoids.RunCommand(
                 "Exec" + " [" + DataBaseCommand.EducationSetCources + "]");
+            if (MyRcpt == null) return;
 
             MyRcpt.SrhCostCenter.DefaultValue = SrhMethod.Value;
 
@@ -769,7 +771,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // themselves. Insert passes an empty key, so nothing is excluded.
             if (ForGd.Length > 8) MyStat += @" And CostCenterGuide<>'" + SqlText(ForGd) + "' ";
 
-            if (SrhHall.Value.Length > 8) MyStat += @" And [HallGuide]<>'" + SqlText(SrhHall.Value) + "' ";
+            if (SrhHall.Value.Length > 8) MyStat += @" And [HallGuide]='" + SqlText(SrhHall.Value) + "' ";
 
             if (SpFun.GetNumber(MyStat, DataAccessingType.Static) > 0) return true;
 
