@@ -116,6 +116,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         void Srh_ValueChanged(object sender, EventArgs e)
         {
+            Tv.ReadOnly = SpFun.NoText(SrhCostCenter.Value) && SpFun.NoText(SrhCource.Value) && SpFun.NoText(SrhStudent.Value);
             LoadData();
         }
 
