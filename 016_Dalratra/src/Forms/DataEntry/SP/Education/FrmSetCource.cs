@@ -102,7 +102,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             TvS.Rows.Clear(); 
             TvC.Rows.Clear();
             TBReader Tr = SpFun.GetTBReader("SELECT StdID,StudentName,TitleCource," +
-                          "DateShamsi FROM viewStudentCource WHERE LevelID=1", DataAccessingType.Read);
+                          "DateMilady FROM viewStudentCource WHERE LevelID=1", DataAccessingType.Read);
             // Rows are sized up front and then filled by CurrentRowIndex, so the reader's row
             // count must equal the number of Read() calls.
             TvS.Rows.Count = Tr.Rows.Count;
@@ -110,12 +110,12 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             {
                 // BtAccept parses this key as a long for the WHERE StID clause; a row whose key
                 // doesn't parse is never saved.
-                TvS.Rows[Tr.CurrentRowIndex].Key = Tr.GetString("ID");
+                TvS.Rows[Tr.CurrentRowIndex].Key = Tr.GetString("StdID");
                 TvS.Cells[Tr.CurrentRowIndex, "Name"].Value = Tr["StudentName"];
                 TvS.Cells[Tr.CurrentRowIndex, "Cource"].Value = Tr["TitleCource"];
-                // BtAccept treats this cell's AuxValue as the course key, so any value loaded here
-                // is written back unless a course is picked for the row.
-                TvS.Cells[Tr.CurrentRowIndex, "Cource"].AuxValue = Tr["stdid"];
+                // BtAccept treats this cell's AuxValue as the course key, so it stays empty here
+                // and the row is written only when a course is picked for it.
+                TvS.Cells[Tr.CurrentRowIndex, "Cource"].AuxValue = null;
                 TvS.Cells[Tr.CurrentRowIndex, "AuxDate"].Value = Tr.GetDate("DateMilady")
                     .ToString(DatabaseProperties.DateFormat);
                 TvS.Cells[Tr.CurrentRowIndex, "AuxDate"].AuxValue = Tr["DateMilady"];
@@ -175,9 +175,9 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                 // A DateValue of 1 or less counts as unset and adds no bound. The cast drops the
                 // time of day, and each bound is widened by one day: for example, From 100.75
                 // gives 99 and To 100.75 gives 101.
-                if (DtF.DateValue > 1) St = " AND (StartDate >= #" + ((int)DtF.DateValue - 1);
+                if (DtF.DateValue > 1) St = " AND (StartDate >= " + ((int)DtF.DateValue - 1) + ")";
                 if (DtT.DateValue > 1)
-                    St = St + "# AND (StartDate <= #" + ((int)DtT.DateValue + 1);
+                    St = St + " AND (StartDate <= " + ((int)DtT.DateValue + 1) + ")";
             }
             return St;
     }
