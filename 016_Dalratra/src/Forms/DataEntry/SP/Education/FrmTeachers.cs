@@ -75,13 +75,13 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         /// <summary>
         /// Builds the new teacher's account from AgentName and a number under the parent stored at
-        /// load. The query adds one to Acc of a row with AccType 6 under that parent, so a row with
-        /// Acc 4 gives 5. This runs only before an insert.
+        /// load. The query adds one to the highest Acc among rows with AccType 6 under that parent,
+        /// so a highest Acc of 4 gives 5, and no rows give 1. This runs only before an insert.
         /// </summary>
         private void Frm_DataWillBeInserted(object sender, BooleanEventArgs e)
         {
             //So that we can determain the Account field
-            ExtraToSave["Acc"] = DatabaseValues.BuidAccount(AgentName.Text, SpFun.GetString("Select isnull(Acc,0)+1 as Acc from AccTree where AccTree.RecParent="
+            ExtraToSave["Acc"] = DatabaseValues.BuidAccount(AgentName.Text, SpFun.GetString("Select isnull(max(cast(Acc as int)),0)+1 as Acc from AccTree where AccTree.RecParent="
                 + KeysToSave["Acc"]
                 + " and AccTree.AccType=6", DataAccessingType.CodeTable));
         }
