@@ -154,11 +154,11 @@ namespace Dalratra.Forms.DataEntry.SP.Education
 
         private void SrhContraAccount_ValueChanged(object sender, EventArgs e)
         {
-            if (SrhAccount.Value.Length > 0)
+            if (SrhContraAccount.Value.Length > 0)
             {
                 // If the account has an agent, the agent is filled in and its search is limited to
                 // that one code. Otherwise the limit is removed.
-                string currency = DatabaseValues.AccountAgent(SrhAccount.Value);
+                string currency = DatabaseValues.AccountAgent(SrhContraAccount.Value);
                 if (!SpFun.NoText(currency))
                 {
                     SrhAgent.Value = currency;
