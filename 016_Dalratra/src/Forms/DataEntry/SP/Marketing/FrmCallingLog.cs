@@ -130,6 +130,7 @@ namespace Dalratra.Forms.DataEntry.SP.Marketing
             // call is selected for the new day.
             Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools.ShowGridData(TvM, SpFun.GetTable( TvM.ShowStatement + " AND DateValue >=" + d.ToString() + " AND DateValue <" + (d+1).ToString() + " ORDER BY ModifyDateTime DESC"));
             TvS.Rows.Clear();
+            TvS.ExtraValuesToSave.Clear();
         }
 
         private void TvM_NewRowAdded(Controls.EnterDataXtra.XtrEnterDataGrid sender, Controls.EnterDataXtra.RelatedClasses.RowEventArgs e)
