@@ -10,8 +10,8 @@ namespace Dalratra.Forms.DataEntry.Service.Components
 
     public class GlassPanel : Panel
     {
-        private Pen RPen;
-        private Pen OPen;
+        private Pen RPen = new Pen(Color.FromArgb(255, 0, 0, 0), 0.5f) { DashStyle = DashStyle.Dot };
+        private Pen OPen = new Pen(Color.FromArgb(200, 255, 255, 255), 0.5f);
         private bool IsSelected = false;
         public bool Selected { get { return IsSelected; } }
         public StringAndObjectCollection Properties = new StringAndObjectCollection();
