@@ -477,13 +477,13 @@ namespace Dalratra.Forms.DataEntry.Service.Components
                         if (it.Tag is yDataRow)
                         {
                             yDataRow dr = (yDataRow)it.Tag;
-                            // A tile stays matched only if every value of the item agrees with the
-                            // row on each of MedId1..MedId5 and AnomName. Columns the row's table
-                            // lacks are not compared. An item with an empty Values list matches
-                            // every tile.
-                            bool Matched = true;
+                            // A tile is matched when any value of the item agrees with the row on
+                            // each of MedId1..MedId5 and AnomName. Columns the row's table lacks
+                            // are not compared. An item with an empty Values list matches no tile.
+                            bool Matched = false;
                             foreach (ServiceValue va in item.Values)
                             {
+                                bool ValueMatched = true;
                                 foreach (string pro in new[] {
                                     "MedId1",
                                     "MedId2",
@@ -497,13 +497,16 @@ namespace Dalratra.Forms.DataEntry.Service.Components
                                     {
                                         if (!SpFun.IsEqualString(va.Properties[pro], dr[pro]))
                                         {
-                                            Matched = false;
+                                            ValueMatched = false;
                                             break;
                                         }
                                     }
                                 }
-                                if (!Matched)
+                                if (ValueMatched)
+                                {
+                                    Matched = true;
                                     break;
+                                }
                             }
                             if (Matched && it is VelviVan.IxmetecControls.lListView.lTileViewCheckItem)
                             {
