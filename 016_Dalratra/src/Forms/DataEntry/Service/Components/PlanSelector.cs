@@ -178,7 +178,8 @@ namespace Dalratra.Forms.DataEntry.Service.Components
                                         foreach (yDataValue Pr in Rw.Values)
                                             Sv.Values[Sv.Values.Count - 1].Properties[Pr.Name] = Pr.Value;
                                         Gp.MyData = Sv;
-                                        ReturnValue.Items.Add(Sv);
+                                        if (!ReturnValue.Items.Contains(Sv))
+                                            ReturnValue.Items.Add(Sv);
                                         #endregion
                                     }
                                 }
