@@ -35,7 +35,7 @@ namespace Dalratra.Forms.DataEntry.Service.Components
             {
                 foreach (var data in Im.Items)
                 {
-                    ServiceItem Temp_SrvItm = new ServiceItem(Im.ServiceID);
+                    ServiceItem Temp_SrvItm = new ServiceItem(data.ServiceID);
                     
                     // Recursion fills the new node's own children before it is attached, so the
                     // tree depth follows the record nesting.
