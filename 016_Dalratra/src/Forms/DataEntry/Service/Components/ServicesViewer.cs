@@ -175,8 +175,9 @@ namespace Dalratra.Forms.DataEntry.Service.Components
             // later to another copy are not seen through it. MyForm_DataAccepted reads its
             // ServiceID, so this must run before data can be accepted.
             CurrentPlan = e;//save reference to current Plan
-            MyForm.FormClosing += MyForm_FormClosing;
-            MyForm.ShowMe(e, Btn);
+            PlanSelector Frm = MyForm;
+            Frm.FormClosing += MyForm_FormClosing;
+            Frm.ShowMe(e, Btn);
         }
 
         void MyForm_DataAccepted(ServiceItem e)
@@ -230,7 +231,7 @@ namespace Dalratra.Forms.DataEntry.Service.Components
 
         private void MyForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (MyForm.myPln.Accepted)
+            if (((PlanSelector)sender).myPln.Accepted)
             {
                 SavePlan();
             }
@@ -454,7 +455,7 @@ namespace Dalratra.Forms.DataEntry.Service.Components
             else Image = SpFun.GetImage("SELECT Image FROM btns WHERE ID = '" + ServicesStaticTools.SqlText(ServiceID) + "';");//plan image from btns
 
             TBReader Rd = IsNewPlan ? SpFun.GetTBReader("SELECT * FROM PlansProperties WHERE PlanID = '" + ServicesStaticTools.SqlText(ServiceID) + "';", DataAccessingType.Maintenance_Gurantee)
-                : SpFun.GetTBReader("SELECT ID FROM Plans WHERE ID = '" + ServicesStaticTools.SqlText(ServiceID) + "';", DataAccessingType.Maintenance_Gurantee);
+                : SpFun.GetTBReader("SELECT * FROM Plans WHERE ID = '" + ServicesStaticTools.SqlText(ServiceID) + "';", DataAccessingType.Maintenance_Gurantee);
             // This choice depends on ID length, not on IsNewPlan, so the two tests can take
             // different branches for one ID.
             TBView VwPlanProperties = ServiceID.Length < 36 ? new TBView("select Plans_Properties.*, kindplans.ID from Plans_Properties , Kindplans where Kindplans.TableNameWork = '"+ ServicesStaticTools.SqlText(ServiceID) + "'  AND newid = 0") :
