@@ -236,14 +236,14 @@ namespace Dalratra.Forms.DataEntry.Service
         {
 
             string I = l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(0);
-            if (Cr.Pic1.Image != null) I = Dalratra.Classes.SpFun.ConvertImageToString(Cr.Pic1.Image, true);
+            if (Cr != null && Cr.Pic1.Image != null) I = Dalratra.Classes.SpFun.ConvertImageToString(Cr.Pic1.Image, true);
             // Doubles single quotes so a caption like O'Neil is stored as O''Neil inside the SQL
             // literal. A null caption passes through as null.
             string SafeTxt = Txt == null ? Txt : Txt.Replace("'", "''");
             SpFun.InsertValues(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1131362), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1131378), l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(12) + nKy + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(10032) + CurrentGuide + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1339460) + SafeTxt + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(9982) + I);
 
             // The tab's field design is saved only when it changed, under the same GUID key.
-            if (Cr.DataChanged) Custumize.Tools.CustomizeTools.QuickSave(new Classes.DesignMainValue(Name, 301, Cr.TxName.Text, Cr.CurrentControls), nKy);
+            if (Cr != null && Cr.DataChanged) Custumize.Tools.CustomizeTools.QuickSave(new Classes.DesignMainValue(Name, 301, Cr.TxName.Text, Cr.CurrentControls), nKy);
         }
 
         void LoadTabs()
