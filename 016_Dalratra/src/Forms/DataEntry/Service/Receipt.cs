@@ -85,7 +85,7 @@ namespace Dalratra.Forms.DataEntry.Service
 
         /// <summary>
         /// Seeds the services grid from the damages grid before a save. Values are copied by column
-        /// position, so the column order of both grids must line up. A services grid with more than
+        /// key, so each damages column lands in the services column of the same name. A services grid with more than
         /// one row is left untouched, so user entries are never overwritten.
         /// </summary>
         private void PrepareDamages()
@@ -101,15 +101,16 @@ namespace Dalratra.Forms.DataEntry.Service
                 for (int i = 1; i < EGrdDamage.Cols.Count; i++)
                 {
                     EnterDataGrid.ColInfo tag = (EnterDataGrid.ColInfo) EGrdDamage.Cols[i].Tag;
+                    string key = EGrdDamage.Cols[i].Key;
                     switch (tag.ColType)
                     {
                         // Checkbox cells are stored as "0" or "1" text in the services grid.
                         case EnterDataGrid.ColType.CheckBoxes:
-                            EGrdMaintenance.Cells[num, i].Value = Convert.ToByte(EGrdDamage[i, num]).ToString();
+                            EGrdMaintenance.Cells[num, key].Value = Convert.ToByte(EGrdDamage[i, num]).ToString();
                             break;
 
                         default:
-                            EGrdMaintenance[i, num] = EGrdDamage[i, num];
+                            EGrdMaintenance[key, num] = EGrdDamage[i, num];
                             break;
                     }
                 }
@@ -333,7 +334,7 @@ namespace Dalratra.Forms.DataEntry.Service
                         "'" + id + "', '" +
                         SqlText(MaintenanceProperties.ProfitAccount) + "', '" +
                         SqlText(str2) + "', " +
-                        (TxPrice.Number*num2) + " , " + TxPrice.Number + " , '" +
+                        TxPrice.Number + " , " + (TxPrice.Number*num2) + " , '" +
                         SqlText(SrhAccount.Value) + "', '" +
                         Dss + "'"
                         , true);
@@ -342,7 +343,7 @@ namespace Dalratra.Forms.DataEntry.Service
                         "'" + id + "', '" +
                         SqlText(SrhAccount.Value) + "', '" +
                         SqlText(str2) + "', " +
-                        (TxPrice.Number*num2) + " , " + TxPrice.Number + " , '" +
+                        TxPrice.Number + " , " + (TxPrice.Number*num2) + " , '" +
                         SqlText(MaintenanceProperties.ProfitAccount) + "', '" +
                         Dss + "'"
                         , true);
