@@ -252,7 +252,7 @@ namespace Dalratra.Forms.DataEntry.Service
                 // method controls.
                 SrhStore.Location = SrhAgent.Location;
                 SrhCostCenter.Location = CmbPayMethod.Location;
-                SrhStore.DefaultValue = SpFun.GetString("SELECT DefaultValue FROM SalePartBills WHERE DoNotPrint = '1'", DataAccessingType.DefaultConnection);
+                SrhStore.DefaultValue = SpFun.CString(MyOrd["FWare"]);
                 #endregion
             }
             Tv.LoadServices(this.Name);
