@@ -53,6 +53,8 @@ namespace Dalratra.Forms.DataEntry.Service
                                     return;
                                 }
                             }
+                            else
+                                SetRation(e.RowIndex);
                             break;
                         }
                     case "Qty":
@@ -122,7 +124,7 @@ namespace Dalratra.Forms.DataEntry.Service
                 return true;
             else if (DatabaseValues.ItemIsStockItem(EGDetails["ItmCode", Rw].ToString()) && AccessLevel.ChangePricesStoreItems > 0)
                 return true;
-            else if (AccessLevel.ChangePricesServiceItems > 0)
+            else if (!DatabaseValues.ItemIsStockItem(EGDetails["ItmCode", Rw].ToString()) && AccessLevel.ChangePricesServiceItems > 0)
                 return true;
             else
                 return AllowPrice(Rw);
