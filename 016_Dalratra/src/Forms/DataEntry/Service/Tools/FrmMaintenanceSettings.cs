@@ -132,7 +132,8 @@ namespace Dalratra.Forms.DataEntry.Service.Tools
 
         private void FrmMaintenanceSettings_Accepted(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            SaveSettings();
+            if (!SaveSettings())
+                e.Cancel = true;
         }
 
         protected override void Dispose(bool disposing)
