@@ -140,9 +140,10 @@ namespace Dalratra.Forms.DataEntry
             }
             else
             {
-                // Checks only the change against the loaded amount. For example, loaded 500 and
-                // now 800 checks 300, and a new record (OldValue 0) checks the full 800.
-                if (!e.Cancel) e.Cancel = !DatabaseValues.CheckAccountBalance(this.SrhAccount.Value, -(OldValue - this.NmbRateValue.Value));
+                // Checks only the change against the loaded amount, with the opposite sign to the
+                // credit branch. For example, loaded 500 and now 800 checks -300, and a new record
+                // (OldValue 0) checks -800.
+                if (!e.Cancel) e.Cancel = !DatabaseValues.CheckAccountBalance(this.SrhAccount.Value, OldValue - this.NmbRateValue.Value);
             }
             if (!e.Cancel) e.Cancel = !PublicMessages.ChangesAllowedForAccount(this.SrhAccount.Value, this.NmbValue.Value, this.EDEditDate.Value);
             if (!e.Cancel) e.Cancel = !PublicMessages.ChangesAllowedForAccount(this.SrhContraAccount.Value, this.NmbValue.Value, this.EDEditDate.Value);
