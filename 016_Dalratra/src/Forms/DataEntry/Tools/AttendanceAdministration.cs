@@ -184,6 +184,7 @@ namespace Dalratra.Forms.DataEntry.Tools
                 treeNode.Checked = false;
             }
             this.Btn.Visible = false;
+            this.ColsValues = new BoolAnd5StringsInt();
         }
 
         /// <summary>
@@ -192,6 +193,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         private void AttendanceAdministration_DataRecordLoaded(object sender, EventArgs e)
         {
             this.Btn.Visible = true;
+            this.ColsValues = new BoolAnd5StringsInt();
             this.Ctv.LoadData(this.CurrentGuide);
         }
 
