@@ -137,7 +137,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             {
                 int Mx = MaxStart();
                 if (Mx > -1)
-                    Tv["Width", Rw] = Tv.GetNumber(Mx, "UsedNumbers");
+                    Tv["Start", Rw] = Tv.GetNumber(Mx, "UsedNumbers");
             }
         }
 
