@@ -298,7 +298,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         }
         private void FrmBillsTypes_DataUpdatedSuccessfuly(object sender, EventArgs e)
         {
-            DataFunctions.ExcuteThis("Update MyBills Set ReturnedParentBill=0 Where MyID=" + this.CurrentGuide + ";");
+            if (string.IsNullOrEmpty(Convert.ToString(this.SrhPrnt.Value))) DataFunctions.ExcuteThis("Update MyBills Set ReturnedParentBill=0 Where MyID=" + this.CurrentGuide + ";");
             // Runs after the bill row has been saved, so CurrentGuide names a stored bill.
             SaveBillGroup(); SaveColumndValues();
         }
