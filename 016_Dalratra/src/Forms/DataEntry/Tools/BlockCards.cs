@@ -384,7 +384,7 @@ where Gp='" + SqlText(GroupRow[@"GrName"]) + "'").Rows)
             // Rows are matched by position: the n-th reader row fills the n-th GvRFlds row. The
             // grid rows must therefore follow the same ord order. CurrentGuide is placed in the
             // text unquoted.
-            TBReader LocalReader = SpFun.GetTBReader(@"SELECT CityThingName,MenuTitle From BlockCardFilter where ThingClassID = " + CurrentGuide + @" order by ord ", DataAccessingType.Normal);
+            TBReader LocalReader = SpFun.GetTBReader(@"SELECT CityThingName,MenuTitle From BlockCardFilter where ThingClassID = " + CurrentGuide + @" and Type = '1040' order by ord ", DataAccessingType.Normal);
             while (LocalReader.Read())
             {
                 // Stored CityThingName is shown as the cell value and stored MenuTitle becomes its
