@@ -28,7 +28,7 @@ namespace Dalratra.Forms.DataEntry.Tools
     {
         /// <summary>
         /// This holds the column layout accepted from FrmEditCols and is written out after each
-        /// successful update.
+        /// successful update or insert.
         /// </summary>
         private BoolAnd5StringsInt ColsValues = new BoolAnd5StringsInt();
         private IContainer components = null;
@@ -236,13 +236,14 @@ namespace Dalratra.Forms.DataEntry.Tools
             if (ChkFields.Items.IndexOfKey(StringTable.Get(1192018)) > -1) ChkFields.Items.RemoveByKey(StringTable.Get(1192018));
             if (ChkFields.Items.IndexOfKey(StringTable.Get(483952)) > -1) ChkFields.Items.RemoveByKey(StringTable.Get(483952));
             if (ChkFields.Items.IndexOfKey(StringTable.Get(1179128)) > -1) ChkFields.Items.RemoveByKey(StringTable.Get(1179128));
+            if (ChkFields.Items.IndexOfKey(StringTable.Get(257218)) > -1) ChkFields.Items.RemoveByKey(StringTable.Get(257218));
             // Mode 3 adds its full field set plus one option. Mode 4 adds a single field, and the
             // other modes add nothing.
             if (CmbCardMode.SelectedIndex == 3)
             {
                 ChkFields.AddChoice(StringTable.Get(102560), StringTable.Get(24022), true);
                 ChkFields.AddChoice(StringTable.Get(257218), StringTable.Get(24082), true);
-                ChkFields.AddChoice(StringTable.Get(217712), StringTable.Get(93792), true);
+                if (ChkFields.Items.IndexOfKey(StringTable.Get(217712)) < 0) ChkFields.AddChoice(StringTable.Get(217712), StringTable.Get(93792), true);
                 ChkFields.AddChoice(StringTable.Get(4752), StringTable.Get(4752), true);
                 ChkFields.AddChoice(StringTable.Get(102584), StringTable.Get(492212), true);
                 ChkFields.AddChoice(StringTable.Get(1004058), StringTable.Get(1192044), false);
@@ -307,10 +308,13 @@ namespace Dalratra.Forms.DataEntry.Tools
             DataFunctions.ExcuteThis(StringTable.Get(1190964) + CurrentGuide + StringTable.Get(12));
         }
         /// <summary>
-        /// Only the follow-up statement runs after an insert, unlike the update path.
+        /// The tree links and column values are saved after an insert, as on the update path, then
+        /// the follow-up statement runs.
         /// </summary>
         private void FrmBondsTypesSP_DataInsertedSuccessfully(object sender, EventArgs e)
         {
+            Gps.SaveData(CurrentGuide);
+            DataEntryMethods.SaveColumndValues(ColsValues, CurrentGuide);
             DataFunctions.ExcuteThis(StringTable.Get(1190964) + CurrentGuide + StringTable.Get(12));
         }
         /// <summary>
