@@ -364,9 +364,10 @@ namespace Dalratra.Forms.DataEntry.Tools
     /// </summary>
     private void CheckTowCurrencies()
     {
-      if (CmbCardMode.SelectedIndex == 2 && PnlOptions["customerfield"].Checked && PnlOptions.MyView.Items.IndexOfKey("IncomeStates") < 0)
+      if (CmbCardMode.SelectedIndex == 2 && PnlOptions["customerfield"].Checked)
       {
-        PnlOptions.AddChoice("IncomeStates", "Income States", CurrentGuide.Length > 5 ? SpFun.GetBoolean("select hasstate from incomecds Where guid='" + SqlText(CurrentGuide) + "'", DataAccessingType.Definitions) : true);
+        if (PnlOptions.MyView.Items.IndexOfKey("IncomeStates") < 0)
+          PnlOptions.AddChoice("IncomeStates", "Income States", CurrentGuide.Length > 5 ? SpFun.GetBoolean("select hasstate from incomecds Where guid='" + SqlText(CurrentGuide) + "'", DataAccessingType.Definitions) : true);
       }
       else if (PnlOptions.MyView.Items.IndexOfKey("IncomeStates") > -1)
       {
