@@ -573,7 +573,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrDataText3.ClearOnNew = true;
             this.xtrDataText3.Id = StringTable.Get(27945752);
             this.xtrDataText3.IsNeeded = false;
-            this.xtrDataText3.IsUnique = true;
+            this.xtrDataText3.IsUnique = false;
             this.xtrDataText3.LabelAreaWidthTemplate = "الخصم على الاجماليات";
             this.xtrDataText3.LabelText = "نسبة الضريبة";
             this.xtrDataText3.LabelTip = "";
