@@ -37,7 +37,7 @@ namespace Dalratra.Forms.DataEntry.Tools {
                 result = new List<TreeObject>();
                 foreach(TreeObject item in LocalPlans) {
                     string s = item.Name.ToLowerInvariant();
-                    if(s == "Plans" && item.Childs != null && item.Childs.Count > 0) {
+                    if(s == "plans" && item.Childs != null && item.Childs.Count > 0) {
                         result.Add(item);
                     }
                 }
@@ -62,16 +62,16 @@ namespace Dalratra.Forms.DataEntry.Tools {
                 // The label comes from the first child's "Name0" or "Name1" field. Without
                 // children it falls back to Value, which LocalPlans sets to the file path.
                 if(t.Childs != null && t.Childs.Count > 0)
-                    l2.Add(new StringAndObject(Term(SpFun.CString(t.Childs[0]["Name" + langid])), t.KeyName));
+                    l2.Add(new StringAndObject(Term(SpFun.CString(t.Childs[0]["Name" + langid])), SpFun.CString(t.Value)));
                 else
-                    l2.Add(new StringAndObject(Term(SpFun.CString(t.Value)), t.KeyName));
+                    l2.Add(new StringAndObject(Term(SpFun.CString(t.Value)), SpFun.CString(t.Value)));
             }
             var res = SpFun.InpuBox("Wizard", "Wizard", "", Dalratra.Forms.Tools.Messages.ValueType.Combo, l2);
             if(res.BoolValue) {
                 foreach(TreeObject t in childs) {
-                    // The chosen item returns the KeyName paired with its label. When several
-                    // plans share a KeyName, only the first one is imported.
-                    if(t.KeyName == res.StringValue) {
+                    // The chosen item returns the file path paired with its label, which
+                    // identifies the plan the user picked.
+                    if(SpFun.CString(t.Value) == res.StringValue) {
                         new FrmImportPlan().ImportPlan(t);
                         break;
                     }
