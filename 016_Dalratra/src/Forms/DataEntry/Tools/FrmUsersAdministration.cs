@@ -42,7 +42,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 
             while (tb.Read())
             {
-                CmbGroup.AddItem(tb["GIndex"],!ProgramLanguage.IsSecondLang ? SpFun.NoText(tb["GName"]) ?tb.GetString("GIndex") : tb.GetString("GName"):  SpFun.NoText(tb["GIndex"]) ? tb.GetString("GName") : tb.GetString("GIndex"));
+                CmbGroup.AddItem(tb["GIndex"],!ProgramLanguage.IsSecondLang ? SpFun.NoText(tb["GName"]) ?tb.GetString("GIndex") : tb.GetString("GName"):  SpFun.NoText(tb["GName"]) ? tb.GetString("GIndex") : tb.GetString("GName"));
             }
             CmbGroup.SelectedIndex = CmbLanguage.SelectedIndex = 0;
             CmbGroup.Editable = CmbLanguage.Editable = false;
@@ -103,7 +103,7 @@ namespace Dalratra.Forms.DataEntry.Tools
                 // the current culture, followed by the GlobalId. For example, noon on 31 Dec 1899
                 // gives "1.5" + GlobalId.
                 string TimeKey = Convert.ToDateTime(UserTable.Rows[0]["TimeStp"]).ToOADate().ToString() + Gd;
-                DataFunctions.ExcuteThis("UPDATE Users SET PASSWORD =" + SpFun.GetPass(TxPass.Text, TimeKey) + "WHERE GlobalId='" + SqlValue(Gd) + "'");
+                DataFunctions.ExcuteThis("UPDATE Users SET PASSWORD ='" + SqlValue(SpFun.GetPass(TxPass.Text, TimeKey)) + "' WHERE GlobalId='" + SqlValue(Gd) + "'");
             }
             DatabaseVoids.UpdateGruop(Convert.ToDateTime(SpFun.GetObject("SELECT TimeStp FROM Users WHERE GlobalId='" + SqlValue(CurrentGuide) + "'", 
                     DataAccessingType.SqlClient)).ToOADate().ToString(), CmbGroup.Value, Gd);
