@@ -301,9 +301,9 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         void UpdateGruop(string UsID, string USBd)
         {
-            DataFunctions.ExcuteThis("UPDATE UsersGroup SET MoneyUsGuide='" + UsID + "'");
+            DataFunctions.ExcuteThis("UPDATE UsersGroup SET MoneyUsGuide='" + UsID + "' WHERE _Guid='" + CurrentGuide + "'");
             // Stored as group GUID, user GUID and the GroupCoding result, joined by hyphens.
-            DataFunctions.ExcuteThis("UPDATE UsersGroup SET MoneyUsNumber ='" + CurrentGuide + "-" + UsID + "-" + EnCoding.GroupCoding(CurrentGuide, UsID, USBd) + "'");
+            DataFunctions.ExcuteThis("UPDATE UsersGroup SET MoneyUsNumber ='" + CurrentGuide + "-" + UsID + "-" + EnCoding.GroupCoding(CurrentGuide, UsID, USBd) + "' WHERE _Guid='" + CurrentGuide + "'");
         }
 
         private void FrmUsersGroupsAdministrationSp_FormWillBeLoad(object sender, EventArgs e)
