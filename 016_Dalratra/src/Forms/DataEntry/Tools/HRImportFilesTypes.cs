@@ -42,6 +42,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             CmbSplitter.AddItem(",", ",");
             CmbSplitter.AddItem("|", "|");
             CmbSplitter.AddItem("-", "-");
+            CmbSplitter.AddItem("special", ProgramLanguage.Term("Special"));
             CmbSplitter.Editable = false;
             CmbSplitter.SelectedIndex = 0;
         }
