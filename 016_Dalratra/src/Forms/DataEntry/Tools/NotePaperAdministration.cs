@@ -112,7 +112,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         {
             if (
                 SpFun.GetNumber(
-                    "Select ChqGuide From ChequeBooks Where ChqBGuide In (Select ChqBookID From TempCheques Where Status <> 3) and ChqGuide In (Select ChqGuide From TempCheques where Status<>3) order By ChqCode" + CurrentGuide + "",
+                    "Select Status From ChequeTypes Where Guide='" + CurrentGuide.Replace("'", "''") + "'",
                     DataAccessingType.ByCommand) != Convert.ToDouble(CmbCardMode.SelectedIndex))
             {
                 // Counts this type's cheque books that appear in TempCheques with a Status other
