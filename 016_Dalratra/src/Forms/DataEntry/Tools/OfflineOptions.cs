@@ -248,7 +248,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             if (!OLDServiceIsOn.Equals(OfflineStaticTools.ExecutByService))
             {
                 int CmndId = (int)(SpFun.GetNumber("FormCommand", DataAccessingType.GeneralOprator));
-                DataFunctions.ExcuteThis("INSERT INTO tempdb.dbo.LabLine VALUES(" + CmndId.ToString());
+                DataFunctions.ExcuteThis("INSERT INTO tempdb.dbo.LabLine VALUES(" + CmndId.ToString() + ")");
             }
             // The save calls above read DatabaseProperties.DatabaseName to build their keys, so
             // keep this call after them.
@@ -581,7 +581,7 @@ namespace Dalratra.Forms.DataEntry.Tools
                         MissionObject.AddChild("ExecuteType", 3);
                         MissionObject.AddChild("AcceptButtons", 3);
                         MissionObject.AddChild("SourceTable", DatabaseProperties.DatabaseName);
-                        MissionObject.AddChild("Info1", "SpOffChk 3,'" + SpFun.CString(TvReading["Location", i]));
+                        MissionObject.AddChild("Info1", "SpOffChk 3,'" + SpFun.CString(TvReading["Location", i]) + "'");
                         MissionObject.AddChild("ConnectionString", EnCoding.PassCode(DatabaseProperties.DatabaseName, Statics.DataConnection.ConnectionString));
                         TreeObject MissionData = MissionObject.AddMainChild("Data");
                         TreeObject LastMission = MissionData.AddMainChild("Object"); //<Object>
