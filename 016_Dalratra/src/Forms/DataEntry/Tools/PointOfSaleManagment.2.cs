@@ -125,7 +125,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             BtGroups.SaveData(CurrentGuide);
             BtItems.SaveData(CurrentGuide);
             foreach (iGRow DrA in Grd.Rows)
-                DataFunctions.ExcuteThis("SuppVals.Update Value_2 = " + SpFun.CString(SpFun.CNumber(DrA.Cells["PL"].Value)) + " Where Guide = " + DrA.Key);
+                DataFunctions.ExcuteThis("Update SuppVals Set Value_2 = " + SpFun.CString(SpFun.CNumber(DrA.Cells["PL"].Value)) + " Where Guide = " + DrA.Key);
             SaveBillGroup();
             DatabaseValues.CheckBillType(CurrentGuide);
         }
@@ -185,9 +185,9 @@ namespace Dalratra.Forms.DataEntry.Tools
             if (Nd.Checked)
             {
                 if (SpFun.NoText(MID))
-                    DataFunctions.ExcuteThis("Insert Into MainView(Guide, Nd, MID) Values(" + Nd.Name + ", " + CurrentGuide + ", null)");
+                    DataFunctions.ExcuteThis("Insert Into MainView(Guide, Nd, MID) Values(" + CurrentGuide + ", " + Nd.Name + ", null)");
                 else
-                    DataFunctions.ExcuteThis("Insert Into MainView(Guide, Nd, MID) Values(" + MID + ", " + Nd.Name + ", " + CurrentGuide + ", null)");
+                    DataFunctions.ExcuteThis("Insert Into MainView(Guide, Nd, MID) Values(" + CurrentGuide + ", " + Nd.Name + ", " + MID + ")");
             }
             for (int i = 0; i < Nd.Nodes.Count; i++)
                 SaveBillGroup(Nd.Nodes[i], Nd.Checked ? Nd.Name : "");
