@@ -136,6 +136,9 @@ namespace Dalratra.Forms.DataEntry.Tools
 
       for (int c = 1; c < 6; c++)
       {
+        // Prnt1 and Prnt5 are already bound by the designer boxes SrhPrnt and enterBySearch5.
+        if (c == 1 || c == 5)
+          continue;
         EnterBySearch wSrh = new EnterBySearch();
         wSrh.AlwaysSearch = false;
         wSrh.AutoSave = true;
@@ -145,11 +148,10 @@ namespace Dalratra.Forms.DataEntry.Tools
         wSrh.IsNeeded = false;
         wSrh.LabelAreaWidthTemplate = "عرض العروض الجارية   ";
         // Odd c goes in the left column (x 225), even c in the right (x 532), and the row steps 25
-        // every two boxes: c=1 (225,290), c=2 (532,290), c=3 (225,315), c=4 (532,315), c=5
-        // (225,340).
+        // every two boxes: c=2 (532,290), c=3 (225,315), c=4 (532,315).
         wSrh.Location = new System.Drawing.Point(c % 2 > 0 ? 225 : 532, c > 4 ? 340 : c > 2 ? 315 : 290);
         wSrh.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left));
-        // Each box is named SrhPrnt1 to SrhPrnt5 and saves into Prnt1 to Prnt5 of the same number.
+        // Each box is named SrhPrnt2 to SrhPrnt4 and saves into Prnt2 to Prnt4 of the same number.
         wSrh.Name = "SrhPrnt" + c.ToString();
         wSrh.ReturnFields = "myName";
         wSrh.SaveInField = "Prnt" + c.ToString();
