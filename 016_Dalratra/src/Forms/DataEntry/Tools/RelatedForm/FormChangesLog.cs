@@ -60,7 +60,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
                 else GuideValue = "'" + GuideValue.Replace("'", "''") + "'";
                 FldG = " AND " + Frm.GuideField + "=" + GuideValue + "";
             }
-            string Str = SpFun.GetString("SELECT * FROM History WHERE DataTable='" + ("" + Frm.SaveInTable).Replace("'", "''") + "'");
+            string Str = "SELECT * FROM History WHERE DataTable='" + ("" + Frm.SaveInTable).Replace("'", "''") + "'";
             // "1=1" lets the guide filter be appended with AND whether it is empty or not.
             Str = "SELECT * FROM (" + Str + ") AS QW WHERE 1=1 " + FldG + "";
             TBReader DR = SpFun.GetTBReader(Str);
