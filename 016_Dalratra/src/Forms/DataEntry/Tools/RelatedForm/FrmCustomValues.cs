@@ -206,7 +206,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
         {
             if (this.CurrentData != null)
             {
-                this.LoadValues(SpFun.GetTBReader("SELECT ((Val_Category)),((Val_word)),((Val_Value)),Val_RowKey From Custom_Values Where (Val_Key is null OR Val_Key = '') and (Val_Restrict is null OR Val_Restrict = '') and (Val_Category = '" + this.CmbCategory.Text.Replace("'", "''") + "')", DataAccessingType.InDepth));
+                this.LoadValues(SpFun.GetTBReader("SELECT ((Val_Category)),((Val_word)),((Val_Value)),Val_RowKey From Custom_Values Where (Val_ScreenName)='" + this.MyForm.Name + "' and (Val_Key is null OR Val_Key = '') and (Val_Restrict is null OR Val_Restrict = '') and (Val_Category = '" + this.CmbCategory.Text.Replace("'", "''") + "')", DataAccessingType.InDepth));
             }
         }
 
