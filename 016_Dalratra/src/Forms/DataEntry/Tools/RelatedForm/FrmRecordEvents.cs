@@ -62,7 +62,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             // nvarchar(15) pieces instead of nvarchar(max). StCol then only names that column.
             if (IsOldVersion == SpBoolean.True)
             {
-                DataFunctions.ExcuteThis("DROP PROCEDURE #Proc_GetLogg");
+                DataFunctions.ExcuteThis("IF OBJECT_ID('tempdb..#Proc_GetLogg') IS NOT NULL DROP TABLE #Proc_GetLogg");
                 DataFunctions.ExcuteThis("SELECT *,CONVERT(nvarchar(15),[" + ProgramLanguage.Term("فاکتور") + "]) +N'_'+CONVERT(nvarchar(15)," +
                     ProgramLanguage.Term("شماره") + ")+N'_'+Convert(nvarchar(15) , " + ProgramLanguage.Term("تاریخ چاپ  ") + ")+N'_'+" +
                         ProgramLanguage.Term("ثبت کننده عملیات")+" [حقايق] INTO #Proc_GetLogg FROM [Log" + ProgramLanguage.Term("تاریخ چاپ  ") + "]");
