@@ -112,11 +112,11 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             if (OpBill) OptionTypeID = 2;
             else if (isBond) OptionTypeID = 1;
 
-            hLst = SpFun.IsGuid(Frm.Name) ? SpFun.GetList("Select F_Value from Cl_FrmCustomOption Where OptionTypeID=" + (OpBill ? "2" : "1") + " And OptionKey='NeverView_" + Frm.Name + "'") : null;
+            hLst = Frm != null && SpFun.IsGuid(Frm.Name) ? SpFun.GetList("Select F_Value from Cl_FrmCustomOption Where OptionTypeID=" + (OpBill ? "2" : "1") + " And OptionKey='NeverView_" + Frm.Name + "'") : null;
             if (mLst != null)
                 Lst = mLst;
             else
-                Lst = SpFun.IsGuid(Frm.Name) ? SpFun.GetList("Select F_Value from Cl_FrmCustomOption Where OptionTypeID=" + (OpBill ? "1" : "2") + " And OptionKey='Willing_" + Frm.Name + "'") : null;
+                Lst = Frm != null && SpFun.IsGuid(Frm.Name) ? SpFun.GetList("Select F_Value from Cl_FrmCustomOption Where OptionTypeID=" + (OpBill ? "1" : "2") + " And OptionKey='Willing_" + Frm.Name + "'") : null;
 
             if (Frm is DataForm)
             {
@@ -331,6 +331,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
         private void BtEmpty_Click(object sender, EventArgs e)
         {
             Value.Clear();
+            LocalCheckBill();
         }
         private void BtAccept_Click(object sender, EventArgs e)
         {
@@ -400,8 +401,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
                 + "Static.UserID,Static.CreateDate,Static.UpdateDate,Static.ValueDate ";
 
             MnRt += " from ";
-            if (!ChkRtlBills.Checked)
-                MnRt += "ACC_StaticOperations As Static";
+            MnRt += "ACC_StaticOperations As Static";
 
             string MyCondition = "";
             if (!ChkRtlBills.Checked)
@@ -419,7 +419,8 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             if (eDFDate.DateValue > 0) AddCndt(ref MyCondition, "Static.Date>=" + eDFDate.DateValue.ToString());
             if (eDToDate.DateValue > 0) AddCndt(ref MyCondition, "Static.Date<=" + eDToDate.DateValue.ToString());
 
-            MnRt += MyCondition;
+            if (MyCondition.Length > 0)
+                MnRt += " Where " + MyCondition;
             if (DatabaseProperties.GeneralProperties.GetBoolean("Order On Bill Date Base"))
                 MnRt += " Order By Static.ValueDate";
 
