@@ -119,7 +119,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             _curStatement += " UPDATE [" + Source + "] SET [Tax]=0,[AddedValue]=0 where [" + Source + "].[" + GetTypeField + "] in(18,34) and [" + Source + "].[ServiceInvoice]=0"+
             " UPDATE [" + Source + "] SET [AddedValue]=ISNULL([Price]*[Amount],0)*0.09 where [" + Source + "].[" + GetTypeField + "] in(18,34) and [" + Source + "].[ServiceInvoice]=0 and [" + Source + "].AddedValue=0";
              
-            _curStatement += " UPDATE [" + Source + "] SET [" + Source + "].[BondCode]=" + Source + "2.[BondCode] FROM [" + Source + "] as [" + Source + "] INNER JOIN [" + Source + "] [" + Source + "2] on " + Source + ".[Guide]=" + Source + "2.Guide where " + Source + "." + GetDateField + "=" + Source + "2." + GetDateField + " and " + Source + "." + GetTypeField + "=" + Source + "2." + GetTypeField + " and " + Source + ".[" + Source + "]=" + Source + "2.[#ID]";
+            _curStatement += " UPDATE [" + Source + "] SET [" + Source + "].[BondCode]=" + Source + "2.[BondCode] FROM [" + Source + "] as [" + Source + "] INNER JOIN [" + Source + "] [" + Source + "2] on " + Source + ".[Guide]=" + Source + "2.Guide where " + Source + "." + GetDateField + "=" + Source + "2." + GetDateField + " and " + Source + "." + GetTypeField + "=" + Source + "2." + GetTypeField + " and " + Source + ".[" + Source + "]=" + Source + "2.[" + Source + "]";
                         _curStatement +=
                            "  UPDATE [" + Source + "] SET [" + Source + "].[" + GetDateField + "]=" + Source + "2.[" + GetDateField + "] FROM [" + 
                            Source + "] as [" + Source + "] INNER JOIN [" + Source + "] [" + Source + "2] on " + Source +
@@ -191,7 +191,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
           DatabaseValues.CheckBondEntry(Gd, ForceEntryBuild);
           break;
         case ICardType.EntryBills:
-          object B=SpFun.GetDate("Select BillDate from DCEntryBill where Guide=" + Gd);
+          object B=SpFun.GetDate("Select BillDate from DCEntryBill where Guide=N'" + Gd.Replace("'", "''") + "'");
           // When the query returns anything other than a DateTime, the check gets a date value of
           // 0.
           double Bd = B is DateTime?SpFun.GetDateValue((DateTime)B):0;
