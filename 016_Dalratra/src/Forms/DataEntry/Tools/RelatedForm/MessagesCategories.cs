@@ -25,7 +25,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
                                                "SP_I_All_CategoriasMensajes");
             // Besides the form-level key, each grid row is saved with its own LOCALCOMPANY entry,
             // so the stored procedures get the company for every category row.
-            Tv.KeysToSave.Add(new TowStringsValue("LOCALCOMPANY", "2"));
+            Tv.KeysToSave.Add(new TowStringsValue("LOCALCOMPANY", Convert.ToString(KeysToSave["LOCALCOMPANY"])));
         }
    
         void MessagesCategories_DataRecordNew(object sender, EventArgs e)
