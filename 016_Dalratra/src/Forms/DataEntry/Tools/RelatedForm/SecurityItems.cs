@@ -18,7 +18,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             
            
             Name=_Name;LatinName=_LatinName;Level=_Level;Color=_Color;CardType=_Tp;
-            CardID = "";
+            CardID = _CardID;
         }
     }
     public static class PermissionsStaticTools
