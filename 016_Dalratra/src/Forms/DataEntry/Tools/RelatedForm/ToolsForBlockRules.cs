@@ -150,14 +150,14 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
                 if (SpFun.NoText(BaseConsts.Value6) == false)
                 {
                     TReader = SpFun.GetTBReader("SELECT " + BaseConsts.Value3 + " FROM Permissions " +
-                        " WHERE UserName = " + Statics.CurrentGroup + " IN (" + BaseConsts.Value5 + ") " +
-                        " AND (" + BaseConsts.Value3 + " = " + BaseConsts.Value6,
+                        " WHERE UserName = '" + Statics.CurrentGroup + "' AND " + BaseConsts.Value3 + " IN (" + BaseConsts.Value5 + ") " +
+                        " AND (" + BaseConsts.Value3 + " = " + BaseConsts.Value6 + ")",
                         DataAccessingType.UseParent);
                 }
                 else if (SpFun.NoText(BaseConsts.Value4) == false)
                 {
                     TReader = SpFun.GetTBReader("SELECT " + BaseConsts.Value3 + " FROM Permissions " +
-                        " WHERE UserName = " + Statics.CurrentGroup + " ", DataAccessingType.UseParent);
+                        " WHERE UserName = '" + Statics.CurrentGroup + "' ", DataAccessingType.UseParent);
 
                     // These rows are added before TReader is replaced by the second query, so
                     // Items collects the results of both.
@@ -165,8 +165,8 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
                         Items.Add(TReader.GetString(0).ToLowerInvariant());
 
                     TReader = SpFun.GetTBReader("SELECT " + BaseConsts.Value3 + " FROM Permissions " +
-                        " WHERE UserName = " + Statics.CurrentGroup + " IN (" + BaseConsts.Value5 + ") " +
-                        " AND (" + BaseConsts.Value3 + " = " + BaseConsts.Value4,
+                        " WHERE UserName = '" + Statics.CurrentGroup + "' AND " + BaseConsts.Value3 + " IN (" + BaseConsts.Value5 + ") " +
+                        " AND (" + BaseConsts.Value3 + " = " + BaseConsts.Value4 + ")",
                         DataAccessingType.UseParent);
                 }
 
