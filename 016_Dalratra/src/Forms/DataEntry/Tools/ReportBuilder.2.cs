@@ -125,8 +125,8 @@ namespace Dalratra.Forms.DataEntry.Tools
         {
             switch (TvControls.Cols[e.ColIndex].Key.ToLowerInvariant())
             {
-                // Plain text, number and date rows clear the three search columns. Search rows
-                // lock those columns instead.
+                // Plain text, number and date rows clear and lock the three search columns.
+                // Search rows unlock those columns instead.
                 case "iselftype":
                     switch ((ValueType)SpFun.CInt(TvControls[e.ColIndex, e.RowIndex]))
                     {
@@ -136,15 +136,15 @@ namespace Dalratra.Forms.DataEntry.Tools
                             TvControls["iSearshType", e.RowIndex] = null;
                             TvControls["iRequiredType", e.RowIndex] = null;
                             TvControls["dDetailsValue", e.RowIndex] = null;
-                            TvControls.Cells[e.RowIndex, "iSearshType"].ReadOnly = 0;
-                            TvControls.Cells[e.RowIndex, "iRequiredType"].ReadOnly = 0;
-                            TvControls.Cells[e.RowIndex, "dDetailsValue"].ReadOnly = 0;
-
-                            break;
-                        case ValueType.Search:
                             TvControls.Cells[e.RowIndex, "iSearshType"].ReadOnly = iGBool.True;
                             TvControls.Cells[e.RowIndex, "iRequiredType"].ReadOnly = iGBool.True;
                             TvControls.Cells[e.RowIndex, "dDetailsValue"].ReadOnly = iGBool.True;
+
+                            break;
+                        case ValueType.Search:
+                            TvControls.Cells[e.RowIndex, "iSearshType"].ReadOnly = 0;
+                            TvControls.Cells[e.RowIndex, "iRequiredType"].ReadOnly = 0;
+                            TvControls.Cells[e.RowIndex, "dDetailsValue"].ReadOnly = 0;
                             break;
 
                     }
@@ -308,10 +308,10 @@ namespace Dalratra.Forms.DataEntry.Tools
                 if (j < Tv.Rows.Count) Tv.Rows.Insert(j);
                 else Tv.Rows.Add();
                 Tv.Cells[j, 0].ReadOnly=0;
-                Tv.Cells[j, 0].Value=Td2[0];
+                Tv.Cells[j, 0].Value=Td2[2];
                 Tv.Rows[j].Level=Lval+1;
                 SetTextCell(Tv.Cells[j, 0]);
-                LoadColRelations(j,txt,Td.GetTable("SELECT sql FROM sqlite_master WHERE type='table' and tbl_name='" + QuoteLiteral(Td2.GetString(0)) +"' COLLATE NOCASE;UPDATE sqlite_master SET SQL = replace(SQL,'[','" + QuoteLiteral(txt) +".[') WHERE name ='" + QuoteLiteral(Td2.GetString(0)) +"'   COLLATE NOCASE" + QuoteIdentifier(txt) + ");"));
+                LoadColRelations(j,txt,SpFun.GetTable("PRAGMA foreign_key_list(" + QuoteIdentifier(Td2.GetString(2)) + ");", DataAccessingType.SQLite));
             }
 
         }
