@@ -21,7 +21,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             if (Db.Properties != null && Db.Properties.Count > 0)
             {
                 string qry = "UPDATE _BuilderGuide SET ";
-                string Fields = "'" + CurrentGuide + "," + MID.ToString();
+                string Fields = CurrentGuide + "," + MID.ToString();
                 foreach (lFastComponent r in Db.Properties.Items)
                 {
                     rValue = r.Value;
@@ -46,7 +46,7 @@ namespace Dalratra.Forms.DataEntry.Tools
                 }
                 if (Db.Properties.GetBoolean("isTable"))
                 {
-                    qry += ",Tipo";
+                    qry += ",Tipo,TbNum";
                     Fields += "," + Db.Properties.GetSaveValueForString("Tipo") + "," + Db.Properties.GetSaveValueForString("TbNum");
                 }
                 SpFun.InsertValues(114, qry, Fields);
@@ -63,7 +63,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         private void SetFields()
         {
             ReportBuilder_DataRecordNew(null, null);
-            CurrentRc = SpFun.GetTBReader("SELECT * FROM _BuilderGuide WHERE GuideID = " + CurrentGuide + " ORDER BY B.Nombre", DataAccessingType.dClosed);
+            CurrentRc = SpFun.GetTBReader("SELECT * FROM _BuilderGuide WHERE GuideID = " + CurrentGuide + " ORDER BY Nombre", DataAccessingType.dClosed);
             LoadData(GetRecordDetails(-1), 0);
             return;
         }
@@ -90,12 +90,12 @@ namespace Dalratra.Forms.DataEntry.Tools
                     {
                         string vMyTable = SpFun.CString(r["LinkTable"]);
                         int RFl = FindRow(Rw, vMyTable);
-                        if (RFl < rw) RFl = FindRow(Rw, SpFun.CString(r["FieldQry"]));
+                        if (RFl < 0) RFl = FindRow(Rw, SpFun.CString(r["FieldQry"]));
                         string tp = SpFun.CString(r["Tipo"]);
                         int nRw = FindTable(RFl, r["Nombre"], r["LinkTable"]);
                         if (nRw > 0)
                         {
-                            Tv.Rows[RFl].Expanded = true;
+                            if (RFl > -1) Tv.Rows[RFl].Expanded = true;
                             Tv.Rows[nRw].Expanded = true;
                             LoadDetails(nRw, Tv.Cols["Nombre"].Index);
                             LoadData(GetRecordDetails(SpFun.CInt(r["TbNum"])), nRw);
