@@ -79,6 +79,9 @@ namespace Dalratra.Forms.DataEntry.Tools
 			this.CmbGroup.Editable = (this.CmbLanguage.Editable = false);
 			base.AfterRecordLoad += new EventHandler(this.FrmUsersAdministrationSp_DataRecordLoaded);
 			base.DataRecordNew += new EventHandler(this.FrmUsersAdministrationSp_DataRecordNew);
+			base.BeforeDataSave += new CancelEventHandler(this.FrmUsersAdministrationSp_BeforeDataSave);
+			base.DataInsertedSuccessfully += new EventHandler(this.FrmUsersAdministrationSp_DataInsertedSuccessfully);
+			base.DataUpdateSuccessfully += new EventHandler(this.FrmUsersAdministrationSp_DataUpdateSuccessfully);
 		}
 		private void FrmUsersAdministrationSp_DataRecordNew(object sender, EventArgs e)
 		{
