@@ -114,9 +114,9 @@ namespace Dalratra.Forms.DataEntry.Tools
             {
                 TreeNode Tn = this.TvCmnds.AddNode(((ObdavoButton)Cr).MyCommand, Cr.Text, "2", MainND);
 
-                // A button starts checked when any of the user's rows has RecKind equal to its
+                // A button starts checked when any of the user's rows has ChildND equal to its
                 // command name.
-                Dv.RowFilter = "RecKind = '" + Tn.Name + "'";
+                Dv.RowFilter = "ChildND = '" + Tn.Name + "'";
                 Tn.Checked = Dv.ToTable().Rows.Count > 0;
             }
             else if (Cr is DropDown)
