@@ -451,6 +451,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                 // Cleared first so a previous group's account never survives. If the procedure
                 // returns no row, TxAcc stays empty.
                 if (!TxAcc.IsEmpty) TxAcc.Value = "";
+                TxMainAcc.Value = "";
+                ChkBIAcc.Checked = false;
 
                 TBReader xdr = SpFun.GetTBReader("Exec dbo.SP_GetNewAccountGa '" + SqlText(SrhMainGroup.Value) + "'", DataAccessingType.ExcuteDirect);
                 if (!xdr.Read()) return;
