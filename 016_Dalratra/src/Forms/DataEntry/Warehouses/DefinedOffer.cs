@@ -413,7 +413,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
                         if (DatabaseValues.CardRelatedToMainCard(ICardType.ItemsGroups, SGroup, Inf.CardID))
                         {
-                            Ix = i;
+                            Ix = BillItems.FindIndex(Inf.CardID, ICardType.ItemsGroups);
                             break;
                         }
                     }
