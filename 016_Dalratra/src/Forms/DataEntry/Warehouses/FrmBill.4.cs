@@ -86,7 +86,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                             EGOthers["Unt2", RowNum] = r["Unt2"];
                             // Unit price is total value over total quantity. For example, Vt 100
                             // plus Vt2 20 over Qt 10 plus Qt2 2 gives 10.
-                            EGOthers["Pr", RowNum] = (r.GetDouble("Vt") + r.GetDouble("Vt2")) / (r.GetDouble("Qt2") + r.GetDouble("Qt"));
+                            double TotalQt = r.GetDouble("Qt2") + r.GetDouble("Qt");
+                            if (TotalQt != 0)
+                                EGOthers["Pr", RowNum] = (r.GetDouble("Vt") + r.GetDouble("Vt2")) / TotalQt;
                             EGOthers["Vt", RowNum] = r.GetDouble("Vt");
                             EGOthers["Vt2", RowNum] = r.GetDouble("Vt2");
                         }
