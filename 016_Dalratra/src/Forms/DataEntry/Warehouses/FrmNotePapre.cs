@@ -292,9 +292,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                             myDebit += (EGrd.Cells[gRow, "DebitVal"].AuxValue.CNumber() / curRate);
                             myCredit += (EGrd.Cells[gRow, "CreditVal"].AuxValue.CNumber() / curRate);
 
-                            // The collected total adds the row's DebitVal plus CreditVal as they
-                            // stand, without dividing by the header rate.
-                            if(EGrd["Collected",gRow].CNumber() > 0) myReal += EGrd.Cells[gRow, "DebitVal"].AuxValue.CNumber() + EGrd.Cells[gRow, "CreditVal"].AuxValue.CNumber();
+                            // The collected total adds the row's DebitVal plus CreditVal, also
+                            // divided by the header rate.
+                            if(EGrd["Collected",gRow].CNumber() > 0) myReal += (EGrd.Cells[gRow, "DebitVal"].AuxValue.CNumber() + EGrd.Cells[gRow, "CreditVal"].AuxValue.CNumber()) / curRate;
                          }
                          else
                          {
@@ -385,10 +385,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                     // converted value is derived from the base amount first, then the base amount
                     // from the converted value.
                     if (eGXtras.Cells[erow, "DebitVal"].AuxValue.NoNumber() && !eGXtras.Cells[erow, "Debit"].AuxValue.NoNumber())
-                        eGXtras["DebitVal", erow] = eGXtras["Debit", erow].Ratio(eGXtras["CurrencyRate", erow]);
+                        eGXtras["DebitVal", erow] = eGXtras["Debit", erow].CNumber() * eGXtras["CurrencyRate", erow].CNumber();
 
                     if (eGXtras.Cells[erow, "CreditVal"].AuxValue.NoNumber() && !eGXtras.Cells[erow, "Credit"].AuxValue.NoNumber())
-                        eGXtras["CreditVal", erow] = eGXtras["Credit", erow].Ratio(eGXtras["CurrencyRate", erow]);
+                        eGXtras["CreditVal", erow] = eGXtras["Credit", erow].CNumber() * eGXtras["CurrencyRate", erow].CNumber();
 
                     if (eGXtras.Cells[erow, "Debit"].AuxValue.NoNumber() && !eGXtras.Cells[erow, "DebitVal"].AuxValue.NoNumber())
                         eGXtras["Debit", erow] = eGXtras["DebitVal", erow].Ratio(eGXtras["CurrencyRate", erow]);
@@ -403,6 +403,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                     rw["CreditVal"] = eGXtras["CreditVal", erow].CNumber();
                     rw["CurrencyCode"] = eGXtras["CurrencyCode", erow].CString();
                     rw["Description"] = eGXtras["Description", erow].CString();
+                    rw["InDate"] = InDate.Value;
                     tb.Rows.Add(rw);
                 }
             }
