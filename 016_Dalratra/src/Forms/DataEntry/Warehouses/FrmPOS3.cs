@@ -123,10 +123,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         }
         private void FrmPOS3_FormLoaded(object sender, EventArgs e)
         {
-            // Runs before loadCatgs, so the per-user sizes and fonts read there are applied after
-            // this first set of group buttons is built.
-            LoadGroup();
+            // Runs after loadCatgs, so the per-user sizes and fonts read there are applied to
+            // this first set of group buttons.
             loadCatgs();
+            LoadGroup();
         }
         private void loadCatgs()
         {
@@ -147,7 +147,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                 LoadCat();
                 BtCats.Click += new EventHandler(BtCats_Click);
             }
-            TBReader TB = SpFun.GetTBReader("SELECT TOP(1) * FROM RSettings WHERE Forms='" + this.Name + "' AND UserName=" + Statics.CurrentUser + ";", DataAccessingType.Settings);
+            TBReader TB = SpFun.GetTBReader("SELECT * FROM RSettings WHERE Forms='" + this.Name + "' AND UserName=" + Statics.CurrentUser + ";", DataAccessingType.Settings);
             string[] Sts = new string[0];
             while (TB.Read())
             {
