@@ -168,9 +168,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
 		private void CheckBeforeSave()
 		{
-			// IsPosted flips to true only when it was false, CmbTables index is below 1 and no
-			// project is chosen; a true value always becomes false here.
-			IsPosted = !IsPosted && CmbTables.SelectedIndex<1&& SpFun.NoText(SppTp.Value);
+			// IsPosted is true only when CmbTables index is below 1 and no project is chosen;
+			// otherwise it is false.
+			IsPosted = CmbTables.SelectedIndex<1&& SpFun.NoText(SppTp.Value);
 		}
 		#endregion
 
