@@ -422,6 +422,12 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             {
                 components.Dispose();
             }
+            if (disposing && Tmr != null)
+            {
+                Tmr.Stop();
+                Tmr.Dispose();
+                Tmr = null;
+            }
             base.Dispose(disposing);
         }
 
