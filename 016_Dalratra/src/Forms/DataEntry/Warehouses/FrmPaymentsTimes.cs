@@ -212,7 +212,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(451, 293);
-            this.GuideField = "WhmID";
+            this.GuideField = "WhirID";
             this.MyDataSource = "";
             this.Name = "FrmPaymentsTimes";
             this.Text = "FrmPaymentsTimes";
