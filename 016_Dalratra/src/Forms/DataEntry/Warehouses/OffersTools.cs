@@ -37,7 +37,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         }
 
         void Tv_BeforeRowDeleted(object sender, Dalratra.Controls.EnterData.CancelRowEventArgs e) {
-            if (InRange(e.RowIndex)) Tv.Rows.RemoveAt(e.RowIndex);
+            if (InRange(e.RowIndex)) Rows.RemoveAll(r => r.Index == e.RowIndex);
         }
 
         bool InRange(iGRow RwIx) {
@@ -168,6 +168,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                 Tv["product_id", j] = iInx.ItemID;
                 Tv["quantity", j] = iInx.Quantity;
                 Tv["totalvalue", j] = iInx.TotalValue;
+                InRw.IsOffer = true;
+                RwTrg.Tag = InRw;
                 iInx.MyRow = RwTrg;
                 // ItemInfo is a struct, so the copy holding the new row must be written back into
                 // OfferItems to persist.
@@ -178,6 +180,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
             for (int i = 0; i < nRt.Count;i++ ) {
                 RowSaveInfo InRw = null;
+                if (nRt[i].MyRow == null) continue;
                 if (nRt[i].MyRow.Tag is RowSaveInfo)
                     InRw = (RowSaveInfo)nRt[i].MyRow.Tag;
                 else
@@ -634,10 +637,11 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         public double TotalValueInOffer;
 
         public BillRowinfo Clone() {
-            BillRowinfo np = new BillRowinfo(RowIndex, ProductID, Quantity, Price, MainTotal, AgentID, AgentGroupID, CostCenterID, ProjectID,BranchID);
+            BillRowinfo np = new BillRowinfo(RowIndex, ProductID, MainQuantity, Price, MainTotal, AgentID, AgentGroupID, CostCenterID, ProjectID,BranchID);
             np.DiscountedValue = DiscountedValue;
-            if (np.RelatedOffers != null)
-                foreach (RelatedOffer iord in np.RelatedOffers) {
+            np.FixedTotalPrice = FixedTotalPrice;
+            if (RelatedOffers != null)
+                foreach (RelatedOffer iord in RelatedOffers) {
                     if (np.RelatedOffers == null) np.RelatedOffers = new List<RelatedOffer>();
                     np.RelatedOffers.Add(iord.Clone());
                 }
