@@ -92,7 +92,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                 BtTg2.Value = Type2Value = BillType2 = SpFun.CString(MyOrd["BillTypeSecond"]);
             // This matches the bill type and the same type followed by "0", so type 5 reads rows
             // for 5 and 50.
-            BillOrd = SpFun.GetTBReader(@"SELECT BalanceBarcodeStartWith,separateCashBills,TaxRound,TaxIncludedInValue,InvoiceNumberSyncAuthorization FROM GnBills WHERE BillType=" + BillType + @"0 OR BillType=" + BillType + ";", DataAccessingType.SlowMode);
+            BillOrd = SpFun.GetTBReader(@"SELECT * FROM GnBills WHERE BillType=" + BillType + @"0 OR BillType=" + BillType + ";", DataAccessingType.SlowMode);
             BalanceBrcodeStart = DatabaseProperties.BalanceBarcodeStartWith;
             CshAc = SpFun.CString(MyOrd["CashAc"]);
             // A cash account shorter than five characters counts as unset and falls back to the
@@ -254,7 +254,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
             if (!SpFun.NoText(CshAc))
                 TxBlnce.Visible = DatabaseValues.AllowAction(PermissionsCommand.ViewBalance, CshAc, ICardType.NormalAccounts);
-            TBReader restaurantret = SpFun.GetTBReader(@"SELECT * FROM DlPOS WHERE POSType=3 AND BillOrder<>" + KeysToSave["BillOrder"] + @";", DataAccessingType.SlowMode);
+            TBReader restaurantret = SpFun.GetTBReader(@"SELECT PrsnlCatsGrp FROM DlPOS WHERE POSType=3 AND BillOrder<>" + KeysToSave["BillOrder"] + @";", DataAccessingType.SlowMode);
             while (restaurantret.Read())
             {
                 if (!SpFun.NoText(Tmp)) Tmp += " , ";
@@ -262,7 +262,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             }
             if (restaurantret.Count > 0)
             {
-                SrhCreditCard.SearchCondition = " CardCode NOT IN (select DlPOS.PrsnlCatsGrp From DlPOS Where POSType=3) " + Tmp + ")";
+                SrhCreditCard.SearchCondition = " CardCode NOT IN (" + Tmp + ")";
             }
             xtrDataTime1.Visible = DatabaseProperties.GeneralProperties.GetBoolean("ShowQueueNumberInPOS");
         }
@@ -270,7 +270,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         private bool CheckReturnedItems()
         {
             // With no agent chosen, or OpenDrower off, returned items are not checked.
-            if (SpFun.NoText(SrhAgent.Value) || !BillOrd.GetBoolean("OpenDrower")) return true;
+            if (SpFun.NoText(SrhAgent.Value) || !OpenDrower) return true;
             double q = 0.0;
             for (int k = 0; k < EGDetails.Rows.Count; k++)
             {
