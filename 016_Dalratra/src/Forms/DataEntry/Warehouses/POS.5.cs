@@ -223,10 +223,11 @@ AgntLocker.Active = true;
                         return -1;
                     else
 
-                        return -1;
+                        PauseRecalc = true;
                 }
             }
 
+            bool RowRemoved = false;
             if (EGDetails.Cells[ItmDx, ColItem.SafeDbName].AuxValue.CString() == Itm && (nUnt == 0 || EGDetails.Cells[ItmDx, ColQUNT.SafeDbName].AuxValue.CInt() == nUnt) && !EGDetails.Cells[ItmDx, ColReturn.SafeDbName].AuxValue.CBoolean())
             {
                 // Return rows (Level 1) hold a negative quantity, so Ctn is subtracted to grow it.
@@ -237,8 +238,11 @@ AgntLocker.Active = true;
                     EGDetails[ColQty.SafeDbName, ItmDx] = EGDetails[ColQty.SafeDbName, ItmDx].CNumber() + Ctn;
                 // A row whose quantity reaches zero is removed, so pressing delete on a quantity
                 // of 1 drops the whole row.
-                if (EGDetails[ColQty.SafeDbName, ItmDx].CInt() == 0)
+                if (EGDetails[ColQty.SafeDbName, ItmDx].CNumber() == 0)
+                {
                     EGDetails.RemoveRow(ItmDx);
+                    RowRemoved = true;
+                }
             }
             else if (Ctn > 0)
             {
@@ -278,13 +282,17 @@ AgntLocker.Active = true;
             }
             // The sign flip and return mark must happen before the row is recalculated, or the row
             // and totals would be computed as a sale.
-            SetItemState(ItmDx);
+            if (!RowRemoved)
+                SetItemState(ItmDx);
             EGDetails.InRecalcRow = false;
             // The permission check is switched off only for the recalculation below and switched
             // back on right after it.
             MyBillsTools.BreackCheckForPermissions = true;
-            XtrGridTools.RecalcRow(ItmDx, (XtrColInformations)EGDetails.Cols[ColQty.SafeDbName].Tag, EGDetails);
-            EGDetails.AffectAfterValueChanged(ItmDx, EGDetails.Cols[ColWHOUSE.SafeDbName].Index);
+            if (!RowRemoved)
+            {
+                XtrGridTools.RecalcRow(ItmDx, (XtrColInformations)EGDetails.Cols[ColQty.SafeDbName].Tag, EGDetails);
+                EGDetails.AffectAfterValueChanged(ItmDx, EGDetails.Cols[ColWHOUSE.SafeDbName].Index);
+            }
             MyBillsTools.BreackCheckForPermissions = false;
             XtrGridTools.CheckNewRow(EGDetails);
             if (AndGotoNextCell)
@@ -297,7 +305,7 @@ AgntLocker.Active = true;
             Voids.PlaySound(1);
             AcceptChangePrice = true;
 
-            return ItmDx;
+            return RowRemoved ? -1 : ItmDx;
 
         }
 
@@ -463,7 +471,7 @@ AgntLocker.Active = true;
             catch { }
             if (Tabls.Length > 5)
             {
-                if (!CmbTables.Visible) return;
+                if (!CmbTables.Visible) CmbTables.Visible = true;
                 DataTable T1 = SpFun.GetTable("SELECT TBLCODE AS TBL FROM " + Tabls + " ORDER BY TBLCODE", DataAccessingType.System);
                 foreach (DataRow Rw in T1.Rows)
                 {
