@@ -54,9 +54,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                     iGRow NewRow;
                     while (DR.Read())
                     {
-                        // Rows are filled by position from the first row, so the grid needs a row
-                        // ready for each detail line of the bill.
-                        NewRow = EGDetails.Rows[Inc];
+                        // Rows are filled by position from the first row, and a row is added when
+                        // none is left for a detail line of the bill.
+                        NewRow = Inc < EGDetails.Rows.Count ? EGDetails.Rows[Inc] : EGDetails.Rows.Add();
                         Inc++;
                         //Обавление Данных
                         NewRow.Cells["ItID"].Value = DR["ItNm"];
@@ -118,6 +118,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                         NewRow.Cells["Field8"].AuxValue = DR["Field8ID"];
                     }
                     MyBillsTools.InSet = false;
+                    EGDetails.PauseEvents = EGDetails.InRecalcRow = false;
                     RecalcTotals();
                     EGDetails.SetRowsNumbers();
                     XtrGridTools.CheckNewRow(EGDetails);
