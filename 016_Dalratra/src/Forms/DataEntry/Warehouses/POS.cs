@@ -488,7 +488,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             // Up to ten decimals are kept, and negative values are written in parentheses.
             ExtraToSave["DcTax"] = TmpCost.ToString("#,0.##########;(#,0.##########)");
             NmbDs.Value = TmpOutPut;
-            NbDiscRatio.Value = SpFun.Ratio(NmbDisc.Value, NmbTotal.Value);
+            NbDiscRatio.Value = SpFun.Ratio(NmbDisc.Value, NmbTotal.Value) * 100;
 
             SetTitleTotal();
             SetRestValue();
