@@ -27,7 +27,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
             // The option is wrapped into a condition only when longer than 5 characters.
             if (exceptCondition.Length > 5)
             {
-                exceptCondition = " DiGUID Not in (" + exceptCondition + "'";
+                exceptCondition = " DiGUID Not in (" + exceptCondition + ")";
             }
 
             Tv.AddSearchColumn("acName", StringsTr.Account, true, Dalratra.Classes.ICardType.EntryBills, 200, "", null, "", "", exceptCondition);
@@ -78,7 +78,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                         // The GUID is made here so the same value can be inserted and then passed
                         // to CheckTransfareBill, which must run only after the insert.
                         string NewBillGuide = Guid.NewGuid().ToString();
-                        DataFunctions.ExcuteThis("Insert into bu000 (PoSTED,tYPEGUID,BuNotes,BUGUID,BuRECEIVED,BuVendor,BUFORMATEDNUMBER,BUCURRENCYGUID,BUDATE,ACGUID,BuNUMBER,BUTOTAL,BUTOTALDISC,BUTOTALEXTRA,BUPIECECOUNT,BuCurrencyVal) Select  1, dbo.FnGetTypeGuide('" + Quote(MainTransfare) + "') , (select 'رقم الحركة المؤثرة في رقم ' + buFORMATEDNUMBER from bu000 where GUid = '" + Quote(Tv.GetString(i, "acName")) + "'), '" + NewBillGuide + "', 0, 0, (select dbo.FnStringToMax((select max(cast(BuFORMATEDNUMBER as int)) from bu000 where TypeGUid =  dbo.FnGetTypeGuide('" + StringsTr.StockTransfare + "') ) + 1 , '0000')) ,'" + Quote(DatabaseProperties.DefaultCurrency) + "' ,cast(getdate() as date) , '" + Quote(Tv.GetString(i, "buFORMATEDNUMBER")) + "', (select  cast(cast(max(BuFORMATEDNUMBER ) as int) + 1 as varchar) from bu000 where TypeGuid = dbo.FnGetTypeGuide('" + StringsTr.StockTransfare + "')  ), 1 , 0, 0, 1 from bu000");
+                        DataFunctions.ExcuteThis("Insert into bu000 (PoSTED,tYPEGUID,BuNotes,BUGUID,BuRECEIVED,BuVendor,BUFORMATEDNUMBER,BUCURRENCYGUID,BUDATE,ACGUID,BuNUMBER,BUTOTAL,BUTOTALDISC,BUTOTALEXTRA,BUPIECECOUNT,BuCurrencyVal) Select  1, dbo.FnGetTypeGuide('" + Quote(MainTransfare) + "') , (select 'رقم الحركة المؤثرة في رقم ' + buFORMATEDNUMBER from bu000 where GUid = '" + Quote(Tv.GetString(i, "acName")) + "'), '" + NewBillGuide + "', 0, 0, (select dbo.FnStringToMax((select max(cast(BuFORMATEDNUMBER as int)) from bu000 where TypeGUid =  dbo.FnGetTypeGuide('" + StringsTr.StockTransfare + "') ) + 1 , '0000')) ,'" + Quote(DatabaseProperties.DefaultCurrency) + "' ,cast(getdate() as date) , '" + Quote(Tv.GetString(i, "buFORMATEDNUMBER")) + "', (select  cast(cast(max(BuFORMATEDNUMBER ) as int) + 1 as varchar) from bu000 where TypeGuid = dbo.FnGetTypeGuide('" + StringsTr.StockTransfare + "')  ), 1 , 0, 0, 1, 1");
                         DatabaseValues.CheckTransfareBill(NewBillGuide, transfareWord, true);
                     }
                 }
