@@ -157,7 +157,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                 {
                     // Convert.ToInt16 throws for values outside the Int16 range.
                     ControlType = Convert.ToInt16(Dr["ControlType"]);
-                    int ControlID = Convert.ToInt16(Dr["ControlID"]);
+                    int ControlID = Convert.ToInt32(Dr["ControlID"]);
                     switch (ControlType)
                     {
                         case -1:
@@ -279,7 +279,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                     if (Dv.ToTable().Rows.Count > 0) Cr.Top = (int)EnCoding.Val(Dv.ToTable().Rows[0]["PropertyValue"]);
                     break;
                 case PropertyType.Format:
-                    Dv.RowFilter = "Property='Format'";
+                    Dv.RowFilter = "Property='Format' OR Property='1038198'";
                     if (Dv.ToTable().Rows.Count > 0) ((DataControl)Cr).Format = Dv.ToTable().Rows[0]["PropertyValue"].ToString();
                     break;
                 case PropertyType.Left:
@@ -301,7 +301,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                     if (Dv.ToTable().Rows.Count > 0) Cr.Text = Dv.ToTable().Rows[0]["PropertyValue"].ToString();
                     break;
                 case PropertyType.FieldSource:
-                    Dv.RowFilter = "Property='FieldSource'";
+                    Dv.RowFilter = "Property='FieldSource' OR Property='1036002'";
                     if (Dv.ToTable().Rows.Count > 0) ((DataControl)Cr).FieldSource = Dv.ToTable().Rows[0]["PropertyValue"].ToString();
                     break;
                 case PropertyType.Font:
@@ -330,7 +330,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
             String SGuide = MyGuide;
             // The existing layout is deleted first so that saving replaces it and does not append
             // to it.
-            DataFunctions.ExcuteThis("DELETE FROM Cards WHERE CGuide='" + SqlText(SGuide) + "';");
+            DataFunctions.ExcuteThis("DELETE FROM CardControls WHERE CGuide='" + SqlText(SGuide) + "';");
             // The canvas is written as type -1 under "Table". LoadReport treats type -1 as Tv
             // itself.
             SaveControl("Table", Tv, -1, CGuide);
@@ -378,9 +378,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
 
         private void SaveControl(string CrName, Control Cr, Int32 CrType, String CGuide)
         {
-            DataFunctions.ExcuteThis("INSERT INTO Cards( CGuide, Param, ControlType ) VALUES('" + SqlText(CGuide) + "','" + SqlText(CrName) + "'," + CrType + ");");
+            DataFunctions.ExcuteThis("INSERT INTO CardControls( CGuide, Param, ControlType ) VALUES('" + SqlText(CGuide) + "','" + SqlText(CrName) + "'," + CrType + ");");
             // This must run right after the INSERT above, because @@IDENTITY returns the last
-            // identity value made in the session. The new Cards row id becomes the ControlID of
+            // identity value made in the session. The new CardControls row id becomes the ControlID of
             // every property row written for this control.
             AddProperties((int)SpFun.GetNumber("SELECT @@IDENTITY;", DataAccessingType.LocalData), Cr, CrType);
         }
@@ -444,7 +444,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
            {
                string TGuide = TypeGuide;
                if (TGuide.Length == 0) return;
-               DataFunctions.ExcuteThis("INSERT INTO Cards( CGuide, CardName ) VALUES('" + SqlText(TGuide) + "','" + SqlText(Text) + "');");
+               DataFunctions.ExcuteThis("INSERT INTO Cards( CGuide, CardName ) VALUES('" + SqlText(TGuide) + "','" + SqlText(TGuide) + "');");
                // MyGuide is read again after the insert so that the freshly created row's guide is
                // passed on.
                SaveControls(MyGuide);
