@@ -48,7 +48,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                 "SELECT " + DD.POSInvoiceIDField + " AS " + DD.POSInvoiceIDField +
                 ","+DD.CreationTimeField+ " AS "+DD.CreationTimeField+ ","+DD.CustomerAccIDField+ " AS "+DD.CustomerAccIDField+
                 "," + DD.AccNameField + " AS " + DD.AccNameField + ","+DD.OutPutInvTypeField+ " AS "+DD.OutPutInvTypeField+"," +
-                "  " + DD.OutPutInvTypeDescField + " AS " + DD.OutPutInvTypeDescField + ","+DD.TotalValueField+ " AS "+DD.TotalValueField+","+DD.PaidValueField+"+"+DD.RestValueField+ " AS RestValue  " +
+                "  " + DD.OutPutInvTypeDescField + " AS " + DD.OutPutInvTypeDescField + ","+DD.TotalValueField+ " AS "+DD.TotalValueField+","+DD.RestValueField+ " AS RestValue  " +
                 " FROM "+DD.POSInvoicesTNM+" WHERE "+DD.POSInvoiceIDField+" IN (SELECT "+DD.POSInvoiceIDField+" FROM CLIENTTABLE2 WHERE Balance=0)" +
                 " AND "+DD.POSInvoiceIDField+" IN (SELECT "+DD.POSInvoiceIDField+" FROM "+DD.POSInvoicesTNM+" WHERE "+GetCondition()+") ";
             return statement;
@@ -77,7 +77,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
             Tv.AddDateColumn(DD.CreationTimeField, SM.Date_Time, 200, false, DatabaseProperties.ShortDateFormat+" "+DatabaseProperties.TimeFormat);
             Tv.AddNumber("RestValue", SM.RestValue, false, "", "", DatabaseProperties.ValuesFormat);
             Tv.AddNumber(DD.TotalValueField, SM.On, false, "", "", DatabaseProperties.CurrenciesFormat);
-            Tv.AddNumber(DD.AccNameField, SM.Customer, false, "", "", DatabaseProperties.CurrenciesFormat);
+            Tv.AddTextColumn(DD.AccNameField, SM.Customer, 100, false);
             Tv.AddTextColumn(DD.OutPutInvTypeDescField,SM.Process_Type,100,false);
             Tv.AddTextColumn(DD.CustomerAccIDField,SM.Customer_No,100,false);
         }
