@@ -15,7 +15,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         }
 
         void Frm_DataUpdateSuccessfully(object sender, EventArgs e) {
-            DataFunctions.ExcuteThis("update agents set auxiliaryguide = " + Frm.CurrentGuide + " where " + SqlText(AgentName) + " = " + SqlText(Frm.MyReader.GetString(DataTables.Agents.AgCode)) + "");
+            DataFunctions.ExcuteThis("update agents set auxiliaryguide = " + Frm.CurrentGuide + " where " + DataTables.Agents.AgCode + " = " + SqlText(Frm.MyReader.GetString(DataTables.Agents.AgCode)) + "");
             DatabaseValues.CheckTaxForAgent(Frm.CurrentGuide);
         }
 
