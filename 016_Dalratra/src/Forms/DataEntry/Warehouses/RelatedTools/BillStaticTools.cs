@@ -123,7 +123,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
       public static List<StringAndObject> GetSerialInfo(string ItemID, string SerialNo)
       {
          string strLine = "EXEC dbo.GetSerialInfo " +
-                         "@Item=" + ItemID + ",@SN=" + SerialNo +
+                         "@Item=" + ItemID + ",@SN='" + SerialNo.Replace("'", "''") + "'" +
                          ",@St_WorkSource=NULL,@AccSourceIDOut=NULL, @SN_Left=NULL,@Avl_Qty=NULL";
 
          TBReader TBR = SpFun.GetTBReader(strLine, DataAccessingType.DataStatement);
@@ -351,9 +351,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
          string flt = "BO.Quantity>0";
          string RetLine =
          "SELECT BO.BillOid,BO.BillRowNumber,BO.DocDate,BO.DocVendNo,BO.Acc1,BO.ItemID,BO.ItemPrice,BO.Quantity Qty,BO.UnitType " +
-         "FROM dbo.BillOfAccount BO INNER JOIN dbo.BillTypes BL ON BL.DocNumber=BO.BillRowNumber AND BL.InvType IN (" + SrcDB + StTp + ")";
+         "FROM " + SrcDB + "dbo.BillOfAccount BO INNER JOIN " + SrcDB + "dbo.BillTypes BL ON BL.DocNumber=BO.BillRowNumber AND BL.InvType IN (" + StTp + ")";
 
-         if (!SpFun.NoText(ForBill)) flt = flt + " AND BO.BillRowNumber=" + ForBill + " OR " + flt;
+         if (!SpFun.NoText(ForBill)) flt = flt + " AND BO.BillRowNumber=" + ForBill;
          if (toDate > 0 && invSide < 0) flt = flt + " AND BO.DocDate <=" + toDate.ToString() + " ";
 
          RetLine = RetLine + " WHERE " + flt;
