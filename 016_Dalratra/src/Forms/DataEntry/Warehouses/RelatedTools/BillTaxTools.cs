@@ -304,7 +304,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                         // 1500 at a rate of 1500 gives a UnitPrice of 1.
                         EGDetails["UnitPrice", i] = Dalratra.Classes.DatabaseValues.ItemPrice(Dalratra.Classes.SpFun.CString(EGDetails["ItemName", i]),
                                                     SrhAgent.Value, Dalratra.Classes.SpFun.CInt(EGDetails["UnitID", i]),
-                                                    Prc, "", 0, EDate, CostID, ProjectID, BranchID, StoreID, true, PatchCode) / curRate;
+                                                    Prc, "", 0, EDate, CostID, ProjectID, BranchID, StoreID, true,
+                                                    DatabaseProperties.GeneralProperties.GetBoolean("EnableLotBatchConfiguration") ? Dalratra.Classes.SpFun.CString(EGDetails["LotBatch", i]) : "") / curRate;
                         // The row is recalculated, and the change is then raised so that dependent
                         // cells and totals follow.
                         XtrGridTools.RecalcRow(i, Cic, EGDetails);
