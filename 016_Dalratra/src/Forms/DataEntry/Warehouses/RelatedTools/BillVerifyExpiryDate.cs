@@ -170,7 +170,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                     "Items ON PriceUnit1.I = Items.AccountID) AS A " +
                     "WHERE      (Quantity <> 0) AND (EnterDate < " + (Frm.DataDateControl.DateValue + 1d).ToString() +
                     (SpFun.NoText(ForID) ? "" : (" AND BillGuid <> '" + SqlText(ForID) + "'")) +
-                    ")) AS Ab) AS A " +
+                    ")) AS Ab " +
                     " GROUP BY " + CField.EnterDataCols.ExpireyDate + ", UnitFactor" +
                     ") AS A GROUP BY " + CField.EnterDataCols.ExpireyDate, DataAccessingType.Remote);
             while(TBR.Read())
