@@ -300,7 +300,7 @@ public partial class BillsTools
         // With no empty row, the grid grows by ten rows.
         if (KeepIn < 0)
         {
-            KeepIn = gTv.Rows.Count - 1;
+            KeepIn = gTv.Rows.Count;
             gTv.Rows.Count += 10;
             gTv.RefreshGrid();
         }
