@@ -298,12 +298,12 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                 else
                 {
                     bl = Dalratra.Classes.DatabaseValues.ItemBalance(item, Dalratra.Classes.SpFun.IsEmpty(EGDetails[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(20594), rwi], SrhStore.Value), "", 0, GenBarrules);
-                    if (bl < Dalratra.Classes.SpFun.CNumber(EGDetails[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(94244), rwi]))
+                    if (bl > 0 && bl < Dalratra.Classes.SpFun.CNumber(EGDetails[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(94244), rwi]))
                     {
                         EGDetails[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102738), rwi] = Dalratra.Classes.ProgramLanguage.Term(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1519228)) + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(23904) + Dalratra.Classes.SpFun.CString(EGDetails.Cells[rwi, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(94244)].Value) + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(23956);
                         EGDetails[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(94244), rwi] = bl;
                     }
-                    else
+                    else if (bl <= 0)
                     {
                         EGDetails[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102738), rwi] = Dalratra.Classes.ProgramLanguage.Term(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1519228)) + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(23904) + Dalratra.Classes.SpFun.CString(EGDetails.Cells[rwi, l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(94244)].Value) + l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(23956);
                         EGDetails[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(94244), rwi] = null;
