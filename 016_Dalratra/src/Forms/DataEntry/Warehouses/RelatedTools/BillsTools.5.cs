@@ -136,13 +136,13 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
                 if (!DefId.NoText())
                 {
-                    IwQry += " or " + tcl.Value2 + "_id" + Statements.DEqual + DefId + Statements.OrderById;
+                    IwQry += " or " + tcl.Value2 + "_id" + Statements.DEqual + DefId;
 
                     OsId += "," + tcl.Value2;
                 }
                 else if (c.IndexOf(tcl.Value2.ToLowerInvariant()) >= 0)
                 {
-                    IwQry += " or " + tcl.Value2 + "_cl>0)";
+                    IwQry += " or " + tcl.Value2 + "_cl>0";
 
                     OsId += "," + tcl.Value2;
                 }
