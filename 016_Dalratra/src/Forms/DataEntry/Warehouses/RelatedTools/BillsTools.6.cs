@@ -53,7 +53,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
             // The form-specific item search is used only when asked for and when the Controls
             // table has rows for this query name. Otherwise a fixed filter is chosen below.
-            if (CheckForQryname && QryName.Length > 0 && SpFun.GetNumber("SELECT COUNT(*) FROM Controls WHERE Formname='" + QryName, DataAccessingType.CompanyData) > 0)
+            if (CheckForQryname && QryName.Length > 0 && SpFun.GetNumber("SELECT COUNT(*) FROM Controls WHERE Formname='" + QryName.Replace("'", "''") + "'", DataAccessingType.CompanyData) > 0)
             {
                 // Both branches bind the search to QryName. The second branch also limits items to
                 // FORB=1 when the bill is signed and is a normal bill of kind 0.
@@ -290,14 +290,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             EGDetails.AddSearchColumn("الحساب المقابل", "CostAccount", false, ICardType.NormalAccounts);
             
             // On normal bills, an order marked isOV locks the item and cost-account columns. POS
-            // reads the flag from OpOrd, which is not null-checked here. Other forms read the flag
+            // reads the flag from OpOrd and skips the lock when OpOrd is null. Other forms read the flag
             // from MyOrd.
             if (NormalBill) 
             {
                 if (BillFeatures == iBillFeatures.POS)
                 {
 
-                    if (OpOrd.GetBoolean("isOV"))
+                    if (OpOrd != null && OpOrd.GetBoolean("isOV"))
                     {
                         EGDetails.Cols["اسم الحساب"].CellStyle.ReadOnly = iGBool.True;
                         EGDetails.Cols["حسابات الكلف"].CellStyle.ReadOnly = iGBool.True;
