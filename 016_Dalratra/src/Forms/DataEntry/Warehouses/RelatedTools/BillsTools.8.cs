@@ -124,7 +124,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 							// Ratio is taken from the item, or else from the unit-conversion row
 							// valid for today for whichever of MainUnit, Unit2 or Unit3 matches
 							// Unit; if none is found it becomes 1.
-							TBReader MyOrdB = SpFun.GetTBReader("Select " + (PriceNumber > 2 ? "Nprice3" : PriceNumber > 1 ? "Nprice2" : "Nprice") + @",isnull(
+							TBReader MyOrdB = SpFun.GetTBReader("Select CalcByPrice, Price, " + (PriceNumber > 2 ? "Nprice3" : PriceNumber > 1 ? "Nprice2" : "Nprice") + @",isnull(
 Ratio,case when Unit = MainUnit
 						then     isnull((
 							select Xact from tD_UnitUnitInfo(NoLockInfo) where
@@ -159,7 +159,7 @@ Ratio,case when Unit = MainUnit
 						if (!SpFun.NoText(EGDetails["Propertie", Rw]))
 						{
 							int PriceNumber = SpFun.CInt(EGDetails["Units", Rw]);
-							TBReader MyOrdB = SpFun.GetTBReader("Select " + (PriceNumber > 2 ? "Nprice3" : PriceNumber > 1 ? "Nprice2" : "Nprice") + @",isnull(
+							TBReader MyOrdB = SpFun.GetTBReader("Select CalcByPrice, Price, " + (PriceNumber > 2 ? "Nprice3" : PriceNumber > 1 ? "Nprice2" : "Nprice") + @",isnull(
 Ratio,case when Unit = MainUnit
 						then     isnull((
 							select Xact from tD_UnitUnitInfo(NoLockInfo) where
