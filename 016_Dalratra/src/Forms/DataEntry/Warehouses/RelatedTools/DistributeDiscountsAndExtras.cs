@@ -114,7 +114,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
 		/// <summary>
 		/// Rows whose percentage and amount are both zero receive a share. Each share is rounded to
-		/// RDigit, and the row reached when Ct equals Rows.Count - Wc - 1 gets the remainder
+		/// RDigit, and the row reached when Ct equals Wc - 1 gets the remainder
 		/// instead. For example, 10 split three ways at 2 digits gives 3.33, 3.33 and 3.34.
 		/// </summary>
 		public void RecallValues()
@@ -128,14 +128,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                     if (SpFun.CNumber(Etv["LocalCurrDiscountPerc", i]) == 0 && SpFun.CNumber(Etv["LocalCurrDiscount", i]) == 0)
                         Wc += 1;
                 }
-                // Nothing is written when the grid is empty or when every row is counted in Wc.
-                if (Etv.Rows.Count > 0 && Wc < Etv.Rows.Count) {
+                // Nothing is written when the grid is empty or when no row is counted in Wc.
+                if (Etv.Rows.Count > 0 && Wc > 0) {
                     double Rm = Dis;
-                    double Fx = Math.Round(Dis / (Etv.Rows.Count - Wc), SjFun.RDigit);
+                    double Fx = Math.Round(Dis / Wc, SjFun.RDigit);
                     int Ct = 0;
                     for (int i = 0; i < Etv.Rows.Count; i++) {
                         if (SpFun.CNumber(Etv["LocalCurrDiscountPerc", i]) == 0 && SpFun.CNumber(Etv["LocalCurrDiscount", i]) == 0) {
-                            if (Ct == Etv.Rows.Count - Wc - 1)
+                            if (Ct == Wc - 1)
                                 Etv["LocalCurrDiscount", i] = Rm;
                             else
                                 Etv["LocalCurrDiscount", i] = Fx;
@@ -155,13 +155,13 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                     if (SpFun.CNumber(Etv["LocalCurrChargesPerc", i]) == 0 && SpFun.CNumber(Etv["LocalCurrCharges", i]) == 0)
                         Wc += 1;
                 }
-                if (Etv.Rows.Count > 0 && Wc < Etv.Rows.Count) {
+                if (Etv.Rows.Count > 0 && Wc > 0) {
                     double Rm = Cha;
-                    double Fx = Math.Round(Cha / (Etv.Rows.Count - Wc), SjFun.RDigit);
+                    double Fx = Math.Round(Cha / Wc, SjFun.RDigit);
                     int Ct = 0;
                     for (int i = 0; i < Etv.Rows.Count; i++) {
                         if (SpFun.CNumber(Etv["LocalCurrChargesPerc", i]) == 0 && SpFun.CNumber(Etv["LocalCurrCharges", i]) == 0) {
-                            if (Ct == Etv.Rows.Count - Wc - 1)
+                            if (Ct == Wc - 1)
                                 Etv["LocalCurrCharges", i] = Rm;
                             else
                                 Etv["LocalCurrCharges", i] = Fx;
