@@ -213,7 +213,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                 {
                     if (so.Length > 1)
                         so += " AND ";
-                    so += Ss.SaveInField + " = '" + Ss.Value.CString().Replace("'", "''") + "'";
+                    so += "[" + Ss.SaveInField + "] = '" + Ss.Value.CString().Replace("'", "''") + "'";
                 }
             }
             if (!so.NoText())
@@ -273,7 +273,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             {
                 // The unit number is the text after "barc", so "Barc3" gives 3.
                 int Mgkg = Fw.Substring("barc".Length).CInt();
-                List<StringAndInt> Lst = (List<StringAndInt>)KeysList[Rw].Value;
+                List<StringAndInt> Lst = this[Tv.Rows[Rw].Key.CString()];
                 BarcodeAllow(Rw, Mgkg, Lst, false);
             }
             if (SelectedPriceType != PriceType.None && SelectedFieldIndex == 1)
@@ -414,7 +414,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                     }
                 }
             }
-            TbRd = ("Select ItemStr From Items WHERE Item='" + TxtVal.Replace("'", "''")
+            TbRd = ("Select * From Items WHERE Item='" + TxtVal.Replace("'", "''")
                 + "'").GetTBReader(DataAccessingType.CurrentProgramIS);
             if (TbRd.Read())
             {
