@@ -87,10 +87,15 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools {
                 // so one pass over many unreachable terminals can last far longer than the 500 ms
                 // period; the _working flag makes overlapping callbacks return at once instead of
                 // piling up.
-                PingReply PR = PI.Send(IpLst[i].Value2);
+                bool ok = false;
+                try {
+                    PingReply PR = PI.Send(IpLst[i].Value1);
+                    ok = (PR.Status == IPStatus.Success);
+                } catch (Exception) {
+                }
                 // The entry is replaced with a new object carrying the ping result; Value1 is the
-                // address that also names the button, Value2 is the address actually pinged.
-                IpLst[i] = new TowStringsIntBoolean(IpLst[i].Value1, IpLst[i].Value2, (PR.Status == IPStatus.Success));
+                // address that also names the button and is pinged, Value2 is the POS ID.
+                IpLst[i] = new TowStringsIntBoolean(IpLst[i].Value1, IpLst[i].Value2, ok);
             }
             _working = false;
         }
@@ -151,6 +156,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools {
         #endregion Voids
 
         protected override void Dispose(bool disposing) {
+            if (disposing) {
+                if (nTmr != null) {
+                    nTmr.Stop();
+                    nTmr.Dispose();
+                }
+                if (Tmr != null)
+                    Tmr.Dispose();
+            }
             if (disposing && (components != null)) {
                 components.Dispose();
             }
