@@ -82,7 +82,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
         private string GetCurrentGuide() {
             string GetGuide = "";
-            TBReader CurrentRd = (TBReader)(SpFun.GetTBReader("Select ItemGuide from Items where ItemGuide = '" + Frm.CurrentGuide + "'", DataAccessingType.WorkWithDatabase));
+            TBReader CurrentRd = (TBReader)(SpFun.GetTBReader("Select ItemGuide, UnitPrice from Items where ItemGuide = '" + Frm.CurrentGuide + "'", DataAccessingType.WorkWithDatabase));
             if (!CurrentRd.Read()) return "";
             TBReader NRd = (TBReader)(SpFun.GetTBReader("Select ScreenCardGuid From " + DatabaseProperties.ScreenTbName + " WHere ScreenCardGuid = '" + Frm.CurrentGuide + "'", DataAccessingType.WorkWithDatabase));
             if (NRd.Read()) {
@@ -130,7 +130,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             }
             else {
                 DataFunctions.ExcuteThis("" + GetTheGuide + "'");
-                string stri = "Select ScreenCardGuid, Finishing"+
+                string stri = "Select *"+
             " from " + DatabaseProperties.ScreenTbName +
             " Left Join Items on Items.ItemGuide = " + DatabaseProperties.ScreenTbName + ".ScreenCardGuid" +
             " where Items.ItemGuide = '" + Frm.CurrentGuide + "' and " + DatabaseProperties.ScreenTbName + ".PayOrGet = 1";
