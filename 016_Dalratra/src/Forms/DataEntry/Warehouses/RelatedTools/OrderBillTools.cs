@@ -384,9 +384,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             G.MinRowsCount = 100;
             G.AfectRowSaveEvent = true;
             G.RecordGuideField = "VOUCH_CODE";
-            // The comparison ignores case. Only a source named "rcpt" gets the delivered column
+            // The comparison ignores case. Only a source named "rpt" gets the delivered column
             // and becomes the grid read by SaveData.
-            if (Src.ToLowerInvariant() == "rcpt")
+            if (Src.ToLowerInvariant() == "rpt")
             {
                 G.AddBoolean("IS_PAYED", "تم تسليم").Width = 150;
                 Bnds = G;
