@@ -75,6 +75,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // Stopping first makes each start of the timer give exactly one check.
             Tmr.Stop();
             CheckForOffers();
+            // Cell writes made by the check itself must not schedule another check.
+            Tmr.Stop();
         }
 
         private void Tv_AfterCellValueChanged(XtrEnterDataGrid sender, CellEventArgs e)
@@ -237,9 +239,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             SpFun.InsertValues(159, SpQst.TBL_OFFER_BILL,
                 "'" + SpFun.CString(Tv.Rows[Rw].Key).Replace("'", "''") + "'," +
                 "'" + SpFun.CString(Tv["Code", Rw]).Replace("'", "''") + "'," +
-                SpFun.CNumber(Tv["BillId", Rw]).ToString("0.##########") + "," +
+                SpFun.CNumber(Tv["BillId", Rw]).ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture) + "," +
                 SpFun.CNumber(Tv["Unit", Rw]).ToString("0") + "," +
-                SpFun.CNumber(Tv["Primarycost", Rw]).ToString("0.##########"), true);
+                SpFun.CNumber(Tv["Primarycost", Rw]).ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture), true);
         }
 
         private bool ReadyForOffer(int Rw)
