@@ -126,7 +126,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
             // The reader is reused here. Unit names already used in any row are offered as
             // autocomplete suggestions.
-            Rd = SpFun.GetTBReader("SELECT BuPrt FROM BillParts GROUP BY BuPrt", DataAccessingType.Persian);
+            Rd = SpFun.GetTBReader("SELECT BuUnit FROM BillParts GROUP BY BuUnit", DataAccessingType.Persian);
             xtrDataText1.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             while (Rd.Read()) xtrDataText1.AutoCompleteCustomSource.Add(Rd.GetString(0));
             xtrDataText1.AutoCompleteSource = AutoCompleteSource.CustomSource;
