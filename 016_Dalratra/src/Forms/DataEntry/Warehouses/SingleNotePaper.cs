@@ -243,7 +243,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         {
             // A set-off needs a real date. Any date value below 5 counts as unset and stops the
             // save before the other checks run.
-            if (RdSetoff.Checked && eDSetoff.DateValue < 5) { ShowError(eDSetoff); return; }
+            if (RdSetoff.Checked && eDSetoff.DateValue < 5) { ShowError(eDSetoff); e.Cancel = true; return; }
             // A hidden bank agent is cleared so that a leftover value is not saved.
             if (!SrhBankAgent.Visible) SrhBankAgent.Value = "";
             // The currency and the AmtGross_ID key are set again on every save, so the related
