@@ -87,7 +87,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         private void LocalPrepare()
         {
             
-            DataRow Div = SpFun.GetTable("Items Where Consumables = 1", DataAccessingType.XProfileTabels).Rows[0];
+            DataRow Div = SpFun.GetTable("Items Where Consumables = 1", DataAccessingType.XProfileTabels).Rows.Cast<DataRow>().FirstOrDefault();
 
             EGDetails.AddSearchColumn("Item", Translator.Term("Item"), "ItemName", "2Cols_Item_And_Stock_Quantity", "ItemName", true, "ID", null, "", "", "Item Name", "", "", "", 175, false, "Description", SearchControlType.Items);
             EGDetails.AddNumber("Quantity", true, DatabaseProperties.QuantityFormat,"","","");
