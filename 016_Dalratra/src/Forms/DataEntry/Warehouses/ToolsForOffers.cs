@@ -398,6 +398,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                 }
             }
         FindColumns:
+            foreach (DefinedOffer ClrOff in LocalOffers) ClrOff.Clear();
             BillRowsCollection RowsCollection = GetGridItemsRowsIndex(UseDiscountsCol, UseGiftsCol);
             int OfferTimes = 0;
             BillRowsCollection RetLst;
@@ -434,7 +435,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                             case OfferCondition.None:
                             case OfferCondition.AnyOfThem:
                                 RetLst = OfferExists(Off, RowsCollection, true);
-                                while (RetLst != null)
+                                while (RetLst != null && RetLst.RestQuantity < RowsCollection.RestQuantity)
                                 {
                                     OfferTimes++;
                                     RowsCollection = RetLst;
@@ -457,9 +458,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                             {
                                 // The quantity beyond the leftover is charged at the fixed price
                                 // in form currency, and the leftover at the row's own price.
-                                // Example: fixed 8, grid quantity 10, leftover 4, price 10, rate 1
+                                // Example: fixed 8, base quantity 10, leftover 4, price 10, rate 1
                                 // gives 8*6 + 10*4 = 88.
-                                double TotalOfferValue = Brw.FixedTotalPrice * (SpFun.CNumber(Tv["Quantity", Brw.RowIndex]) - Brw.Quantity) / Frm.CardRate.Value + (Brw.Price * Brw.Quantity);
+                                double TotalOfferValue = Brw.FixedTotalPrice * (Brw.MainQuantity - Brw.Quantity) / Frm.CardRate.Value + (Brw.Price * Brw.Quantity);
+                                if (Tv.GetNumber(Brw.RowIndex, "Quantity") < 0) TotalOfferValue *= -1;
                                 
                                 Tv["TotalValue", Brw.RowIndex] = TotalOfferValue;
                             }
@@ -512,13 +514,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                                                    SpFun.Ratio(OfferQty - RestQty, OfferQty), 0), Off.UseGiftsCol);
                                                 break;
                                             case ExtraQuantityRule.Add_To_Discounts:
-                                                BillRowinfo newBrw = RowsCollection[Inf.SourceRow.Value.RowIndex];
+                                                int SrcPos = RowsCollection.FindIndex(r => r.RowIndex == Inf.SourceRow.Value.RowIndex);
+                                                BillRowinfo newBrw = RowsCollection[SrcPos];
                                                 // Instead of a partial gift, the covered part's
                                                 // price goes to the row as a discount. Example:
                                                 // price 5, OfferQty 10, RestQty 4, rate 1 adds
                                                 // 5*6/10 = 3.
-                                                newBrw.DiscountedValue += SpFun.Ratio((RowsCollection[Inf.SourceRow.Value.RowIndex].Price * (OfferQty - RestQty)) / Frm.CardRate.Value, OfferQty);
-                                                RowsCollection[Inf.SourceRow.Value.RowIndex] = newBrw;
+                                                newBrw.DiscountedValue += SpFun.Ratio((RowsCollection[SrcPos].Price * (OfferQty - RestQty)) / Frm.CardRate.Value, OfferQty);
+                                                RowsCollection[SrcPos] = newBrw;
                                                 break;
                                         }
                                     }
@@ -589,6 +592,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                 int RetRowIndex = -1;
 
                 BillRowinfo? lgb = null;
+                int LgbPos = -1;
                 double booked = 0;
                 for (int I = 0; I < BillItemsInOffer.Count; I++)
                 {
@@ -605,6 +609,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                                 booked = Im.BookFromQuantity(BiItm.RowIndex, ret, BiItm.Quantity);
                                 Counter++;
                                 lgb = BiItm;
+                                LgbPos = J;
                                 BiItm.BookToOffer(Im, booked);
                                 // Only the first matching offer line sets the row's fixed price.
                                 if (BiItm.FixedTotalPrice == 0) BiItm.FixedTotalPrice = Im.BillItems[ret].PriceValue;
@@ -682,10 +687,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                         }
                         // The gift is recorded against the last matched row, in the unit and
                         // amount of the last matched offer line.
-                        if (lgb.HasValue && (lgb.Value.RowIndex < ScanBillItems.Count && 
+                        if (lgb.HasValue && (LgbPos >= 0 && 
                             (ScanBillItems.RestQuantity>0 || ((IsFirst && Im.BillItems[RetRowIndex].Quantity == 0)) ||
                             Im.OfferItemsCondition == OfferCondition.AnyOfThem && Counter > 0) && BillItemsInOffer[RetRowIndex].Gifts > 0))
-                            Im.AddGift(new OfferRelatedInfo(Im.BillItems[RetRowIndex].ExtraQuantityRule, ScanBillItems[lgb.Value.RowIndex], Im, lgb.Value.ProductID, ICardType.Items,
+                            Im.AddGift(new OfferRelatedInfo(Im.BillItems[RetRowIndex].ExtraQuantityRule, ScanBillItems[LgbPos], Im, lgb.Value.ProductID, ICardType.Items,
                                 BillItemsInOffer[RetRowIndex].Unit, BillItemsInOffer[RetRowIndex].Gifts, BillItemsInOffer[RetRowIndex].Gifts, 0));
                         return ScanBillItems;
                     }
