@@ -102,6 +102,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
                 _pmntsDt = SpFun.GetTBReader("Select PaymentMethod,PayedValue From BillPayments Where 1=0", DataAccessingType.ForTransaction);
                 _pmntsDt.Columns.Add("ValueType", typeof(int));
                 _pmntsDt.Columns.Add("TotalPayed", typeof(float));
+                _pmntsDt.Columns.Add("Description", typeof(string));
+                _pmntsDt.Columns.Add("PaymentGuide", typeof(string));
+                _pmntsDt.Columns.Add("TotalAdded", typeof(float));
             }
             return _pmntsDt.GetTBReader("");
         }
@@ -119,6 +122,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
                 Dr["PayedValue"] = NmbDownPayment.Value;
                 Dr["TotalPayed"] = NmbRest.Value;
                 Rd.Rows.Add(Dr);
+                DatabaseValues.SaveBillPayments(Rd,NBill);
             }
             else
             {
@@ -191,7 +195,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
                 double Ev = Rt.GetDouble("PayedValue");
                 PTv[RNm]["Currency"] = DefCurrency;
                 PTv[RNm]["PaymentMethod"] = Rt["PaymentMethod"];
-                PTv[RNm]["PayedValue"] = Ev;
+                PTv[RNm]["PayedValue"] = PTv[RNm].GetDouble("PayedValue") + Ev;
                 PTv[RNm]["Description"] = Rt["Description"];
                 PTv[RNm]["PaymentGuide"] = Rt["PaymentGuide"];
                 PayedValue += Ev;
@@ -214,6 +218,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
                     Nv[Col] = Dv[Col];
                 }
             }
+            Nv["SplitNumber"] = 0;
             Nv.BackColor = Color.OrangeRed;
             return Nv;
         }
@@ -294,6 +299,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             string RsGuide = "";
             if (VoidCategories.Count > 0) RsGuide = GetVoidCouse(VoidCategories[0]);
             SpDetailsView Ev = FindCanceled(Dv);
+            if (!SpFun.NoText(RsGuide)) Ev["VoidReasonGuide"] = RsGuide;
             double LeftValue = Ev.GetDouble("SplitNumber") * -1;
             if(LeftValue <Dv.GetDouble("SplitNumber"))
                 Ev["SplitNumber"] = Ev.GetDouble("SplitNumber") - 1;
