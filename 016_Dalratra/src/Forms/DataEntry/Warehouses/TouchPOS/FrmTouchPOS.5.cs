@@ -26,8 +26,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS {
 					"'," + CshAc + "," + OpRate + ",'" + SpFun.TodayValue() + "','" + s3 + "'," +
 					POSRd.GetString("UserID") + " ,'" + "'", false);
 				SpFun.InsertValues(38, "InvSecondry",
-					"'" + Guid + "'," + PayedToAc + "'," + OpCurrnecy + "'," + (SellAmnt * OpRate) +
-					"'," + SellAmnt + "'," + s3 + "'" + "'", true);
+					"'" + Guid + "'," + PayedToAc + ",'" + OpCurrnecy + "'," + (SellAmnt * OpRate) +
+					"," + SellAmnt + ",'" + s3 + "','" + "'", true);
 				DatabaseValues.CheckBondEntry(Guid);
 			}
 		}
@@ -50,8 +50,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS {
 						"'," + CshAc + "," + OpRate + ",'" + s3 + "'," +
 						POSRd.GetString("UserID") + " ,'" + "'", false);
 					SpFun.InsertValues(38, "InvSecondry",
-						"'" + Guid + "'," + PayedToAc + "'," + OpCurrnecy + "'," + (SellAmnt * OpRate) +
-						"'," + SellAmnt + "'," + s3 + "','" + "'", true);
+						"'" + Guid + "'," + PayedToAc + ",'" + OpCurrnecy + "'," + (SellAmnt * OpRate) +
+						"," + SellAmnt + ",'" + s3 + "','" + "'", true);
 					DatabaseValues.CheckBondEntry(Guid);
 				}
 			}
