@@ -670,6 +670,13 @@ namespace Dalratra.Forms
           case ProcessType.Entry:
           case ProcessType.Bond:
           case ProcessType.Note:
+            if (pDat.Type == ProcessType.Entry)
+            {
+              eGrd.Cells[Rw, "Debtor"].ReadOnly = iGBool.False;
+              eGrd.Cells[Rw, "Debtor"].Selectable = iGBool.True;
+              eGrd.Cells[Rw, "Creditor"].ReadOnly = iGBool.False;
+              eGrd.Cells[Rw, "Creditor"].Selectable = iGBool.True;
+            }
             switch (ColName)
             {
               case "Process":
