@@ -150,7 +150,7 @@ namespace Dalratra.Forms
                         // replacing any rate already read from the row.
                         if (Dalratra.Classes.SpFun.NoText(EGrd[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102764), EGrd.CurCell.RowIndex]))
                         {
-                            if (SrhCurrency.Value.Length > 0)
+                            if (SrhCurrency.Value.Length == 0)
                             {
                                 SrhCurrency.Value = Dalratra.Classes.DatabaseValues.BillDefaultCurrency(this.Name);
                             }
@@ -334,9 +334,11 @@ namespace Dalratra.Forms
             /// </summary>
             private void UpdateDetailsTBL()
             {
-                if (EGrd.CurCell == null) EGrd.CurCell = EGrd.Cells[0, 1];
                 DataTable Dt = UpdatedTbl();
+                bool Moved = EGrd.CurCell == null;
+                if (Moved) EGrd.CurCell = EGrd.Cells[0, 1];
                 EGrd.CurCell.Row.Tag = Dt;
+                if (Moved) ShowDetails(EGrd.CurCell.Row);
             }
 
             /// <summary>
@@ -356,8 +358,8 @@ namespace Dalratra.Forms
                         if (Dalratra.Classes.SpFun.NoText(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101622), i])) eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101622), i] = Dalratra.Classes.SpFun.Ratio(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102662), i], eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101636), i]);
                         if (Dalratra.Classes.SpFun.NoText(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101648), i])) eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101648), i] = Dalratra.Classes.SpFun.Ratio(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102714), i], eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101636), i]);
 
-                        if (Dalratra.Classes.SpFun.NoText(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102662), i])) eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102662), i] = Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102662), i]) * Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101636), i]);
-                        if (Dalratra.Classes.SpFun.NoText(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102714), i])) eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102714), i] = Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101648), i]) * Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101636), i]);
+                        if (Dalratra.Classes.SpFun.NoText(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102662), i])) eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102662), i] = Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101636), i]) > 0 ? Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101622), i]) / Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101636), i]) : 0;
+                        if (Dalratra.Classes.SpFun.NoText(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102714), i])) eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(102714), i] = Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101636), i]) > 0 ? Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101648), i]) / Dalratra.Classes.SpFun.CNumber(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(101636), i]) : 0;
 
                         // A detail row without a date takes the date from enterDateData1.
                         if (Dalratra.Classes.SpFun.NoText(eGXtras[l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(258486), i]))
