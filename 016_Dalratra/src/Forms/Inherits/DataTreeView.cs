@@ -116,7 +116,7 @@ namespace Dalratra.Forms.Inherits
                         EGMain.AddSearchColumn(StringTable.Get(103202), Translator.Term(StringTable.Get(109904)), StringTable.Get(103620), StringTable.Get(101786), StringTable.Get(101786), false, StringTable.Get(1246), null, 100, SearchControlType.Currencies);
                         EGMain.AddSearchColumn(StringTable.Get(103236), Translator.Term(StringTable.Get(109940)), StringTable.Get(398836), StringTable.Get(103750), StringTable.Get(103750), false, StringTable.Get(1246), null, 150, SearchControlType.CostCenters);
                         EGMain.AddSearchColumn(StringTable.Get(103274), Translator.Term(StringTable.Get(109980)), StringTable.Get(398852), StringTable.Get(103808), StringTable.Get(103808), false, StringTable.Get(1246), null, 150, SearchControlType.Projects);
-                        EGMain.AddSearchColumn(StringTable.Get(103306), Translator.Term(StringTable.Get(110014)), StringTable.Get(398868), StringTable.Get(103868), StringTable.Get(103868), false, StringTable.Get(1246), null, 150, SearchControlType.Projects);
+                        EGMain.AddSearchColumn(StringTable.Get(103306), Translator.Term(StringTable.Get(110014)), StringTable.Get(398868), StringTable.Get(103868), StringTable.Get(103868), false, StringTable.Get(1246), null, 150, SearchControlType.Branches);
                         EGMain.AddSearchColumn(StringTable.Get(110046), Translator.Term(StringTable.Get(93474)), StringTable.Get(304694), StringTable.Get(398884), StringTable.Get(398884), true, StringTable.Get(1246), null, 150, SearchControlType.ClosingAccounts);
                         EGMain.NewRowAdded += EGMain_Accounts_NewRowAdded;
                         MyTreeView.CurCellChanged += MyTreeView_Account_CurCellChanged;
@@ -731,7 +731,7 @@ namespace Dalratra.Forms.Inherits
         /// </summary>
         private void MyTreeView_Load_CurCellChanged(object sender, EventArgs e)
         {
-            if (!InReSelect)
+            if (!InReSelect && MyTreeView.CurCell != null)
             {
                 SetDBSource(); 
                 EGMain.Load(MyTreeView.CurCell.RowKey);
