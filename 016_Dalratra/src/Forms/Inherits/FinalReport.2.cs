@@ -394,6 +394,7 @@ namespace Dalratra.Forms.Inherits {
             }
         }
         void BtViewImg_Click(object sender, System.EventArgs e) {
+            LoadPreviewControl();
             FrmShowPic frm = new FrmShowPic();
             frm.Pic.Image = Tv.myView.ReportImage;
             frm.PrepareForLanguage();
@@ -456,7 +457,7 @@ namespace Dalratra.Forms.Inherits {
             return MainCnd + Environment.NewLine;
         }
         public bool LoadEnteries { get { return _loadEntries; } set { _loadEntries = value; } }
-        public bool ReadTime { get { return _rdTime; } set { EDFDate.DateFormat = EDToDate.DateFormat = DateFormats.MinusShort; } }
+        public bool ReadTime { get { return _rdTime; } set { _rdTime = value; if (value) EDFDate.DateFormat = EDToDate.DateFormat = DateFormats.MinusShort; } }
         /// <summary>
         /// Cnd must have more than one non-space character. A ToTx of two characters or fewer is
         /// replaced rather than extended, e.g. "" with "X=1" gives " AND (X=1)\n".
