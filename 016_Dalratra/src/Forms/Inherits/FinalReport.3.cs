@@ -406,12 +406,12 @@ namespace Dalratra.Forms.Inherits {
                 }
                 if (_securityLevelFieldForBonds.Length > 0 && SourceID != StaticValues.ActionsSourceCode) {
                     IntAndInt Cl = DatabaseValues.BrowseLevelForBonds(SourceID);
-                    if (Cnd.Length > 0) Cnd += " OR ";
+                    if (Cnd.Length > 1) Cnd += " OR ";
                     Cnd += _securityLevelFieldForBonds + " = '' OR (" + _securityLevelFieldForBonds + " <= " + Cl.IntKey.ToString() + " AND " + _postedFieldForBonds + " = 1) OR (" + _securityLevelFieldForBonds + " <= " + Cl.IntValue.ToString() + " AND " + _postedFieldForBonds + " = 0)";
                 }
                 if (_securityLevelFieldForEntries.Length > 0) {
                     IntAndInt Cl = DatabaseValues.BrowseLevelForBonds(SourceID);
-                    if (Cnd.Length > 0) Cnd += " OR ";
+                    if (Cnd.Length > 1) Cnd += " OR ";
                     Cnd += _securityLevelFieldForEntries + " = '' OR (" + _securityLevelFieldForEntries + " <= " + Cl.IntKey.ToString() + " AND " + _postedFieldForEntries + " = 1) OR (" + _securityLevelFieldForEntries + " <= " + Cl.IntValue.ToString() + " AND " + _postedFieldForEntries + " = 0)";
                 }
             }
