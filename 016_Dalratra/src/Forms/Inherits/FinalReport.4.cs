@@ -73,8 +73,8 @@ namespace Dalratra.Forms.Inherits
             string Ss = "";
             if (SecurityLevelFieldForEntries.Length > 0)
             {
-                Ss = " and ((" + PostedFieldForEntries + "=0 and " + SecurityLevelFieldForEntries + "<=" + DatabaseValues.SecurityLevel(SearchControlType.EntriesPosted) + "))";
-                Ss += " and ((" + PostedFieldForEntries + "=1 and " + SecurityLevelFieldForEntries + "<=" + DatabaseValues.SecurityLevel(SearchControlType.EntriesUnPosted) + "))";
+                Ss = " and (((" + PostedFieldForEntries + "=0 and " + SecurityLevelFieldForEntries + "<=" + DatabaseValues.SecurityLevel(SearchControlType.EntriesPosted) + "))";
+                Ss += " or ((" + PostedFieldForEntries + "=1 and " + SecurityLevelFieldForEntries + "<=" + DatabaseValues.SecurityLevel(SearchControlType.EntriesUnPosted) + ")))";
             }
             return Ss;
         } }
@@ -454,7 +454,7 @@ namespace Dalratra.Forms.Inherits
                     else
                         Dt1 = ("" + DatabaseValues.BillsSqlPart +
                         "  where (IsBaseBill=0) and (BillCat=0) and " + DbConstants.GetSql(Funcs.Val,"BillType")
-                     + " not in (1,4,7,10,12,15,17,20,21,34,36) or (IsBaseBill>0) or (BillCat<>0) or (BillReplacementType>0) order by RecID").GetTable(DataAccessingType.Sources);
+                     + " not in (1,4,7,10,12,15,17,20,21,13,34,36) or (IsBaseBill>0) or (BillCat<>0) or (BillReplacementType>0) order by RecID").GetTable(DataAccessingType.Sources);
                 }
             }
             else
