@@ -165,8 +165,8 @@ namespace Dalratra.Forms.Inherits {
                                     // استبدال مرجع الجدول بجدول الرصيد السابق لهذه السنة
                                     Qr = StatementsTools.Replace(Qr, Src, l.Name + Src);
                                     // The string replace is case-sensitive and hits every "FROM"
-                                    // in the statement, including subqueries.
-                                    Qr = Qr.Replace("FROM", "WITH (NOLOCK) FROM");
+                                    // followed by this year's table, including subqueries.
+                                    Qr = Qr.Replace("FROM " + l.Name + Src, "FROM " + l.Name + Src + " WITH (NOLOCK)");
                                     // Only the first year whose range holds EDFDate is used. Rows
                                     // whose dates are not DateTime, such as DBNull, are skipped.
                                     break; // نلتقط السنة الصحيحة فقط
