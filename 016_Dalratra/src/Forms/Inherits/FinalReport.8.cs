@@ -269,19 +269,20 @@ namespace Dalratra.Forms.Inherits
 
         private void BtSetAsDefault_Click(object sender, EventArgs e)
         {
-            DataFunctions.ExcuteThis("UPDATE NewPrintTemplates SET IsPossible=false WHERE " + ExCondition("and IsPossible = true"));
-            SpFun.InsertValues(53, "PrintDefaults", "DefName=" + MyTemplateName + ",CurrentVal='" + CmbFastTemplates.Value + "'");
+            DataFunctions.ExcuteThis("UPDATE NewPrintTemplates SET IsPossible=0 WHERE " + ExCondition("IsPossible = 1"));
+            DataFunctions.ExcuteThis("UPDATE NewPrintTemplates SET IsPossible=1 WHERE ID=" + CmbFastTemplates.Value);
+            SpFun.InsertValues(53, "PrintDefaults", "DefName='" + MyTemplateName + "',CurrentVal='" + CmbFastTemplates.Value + "'");
         }
         public string MyTemplateName { get { return Name; } }
         string ExCondition(string Ext)
         {
             if (!Ext.NoText()) Ext = " And " + Ext;
-            string st = "TemplateType=4 AND TemplateName like '%" + MyTemplateName + Ext + ";";
+            string st = "TemplateType=4 AND TemplateName like '" + MyTemplateName + "-%'" + Ext;
             return st;
         }
         private void Fv_Ready(object sender, EventArgs e)
         {
-            int id = (int)SpFun.GetNumber("Select ID from NewPrintTemplates where " + ExCondition("and IsPossible = true") + ";", DataAccessingType.Normal);
+            int id = (int)SpFun.GetNumber("Select ID from NewPrintTemplates where " + ExCondition("IsPossible = 1") + ";", DataAccessingType.Normal);
             if (id > 0)
             {
                 CmbFastTemplates.SetValue(id);
