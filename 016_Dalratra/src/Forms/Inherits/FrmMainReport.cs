@@ -293,7 +293,7 @@ namespace Dalratra.Forms.Inherits
             if(_securityLevelFieldForBills.Length > 0)
             {
                 IntAndInt bl=DatabaseValues.BrowseLevelForBill(SourceID);
-                LocalCondition += _securityLevelFieldForBills + " Is Null Or (" + _securityLevelFieldForBills + "<=" + bl.IntKey + " And " + _postedFieldForBills + "=0) Or (" + _securityLevelFieldForBills + "<=" + bl.IntValue + " And " + _postedFieldForBills + "<>0)";
+                LocalCondition += " Or " + _securityLevelFieldForBills + " Is Null Or (" + _securityLevelFieldForBills + "<=" + bl.IntKey + " And " + _postedFieldForBills + "=0) Or (" + _securityLevelFieldForBills + "<=" + bl.IntValue + " And " + _postedFieldForBills + "<>0)";
             }
             // Source id "27" gets no bond-level clause, even when a bond level field is set.
             if(_securityLevelFieldForBonds.Length > 0 && SourceID != "27")
@@ -309,7 +309,7 @@ namespace Dalratra.Forms.Inherits
                 LocalCondition += _securityLevelFieldForEntries + " Is Null Or (" + _securityLevelFieldForEntries + "<=" + bl.IntKey + " And " + _postedFieldForEntries + "=0) Or (" + _securityLevelFieldForEntries + "<=" + bl.IntValue + " And " + _postedFieldForEntries + "<>0)";
             }
             LocalCondition += ")";
-            return (LocalCondition.Length > 3) ? LocalCondition : "";
+            return (LocalCondition.Length > 5) ? LocalCondition : "";
         }
         /// <summary>
         /// Same Or-joined terms as the admin branch of LocalSourceCondition, with no browse-level
@@ -542,17 +542,17 @@ namespace Dalratra.Forms.Inherits
         {
             ReportWillBeView(sender, e);
             Tv.WootermarkText = TxWaterMark.Text.Trim();
-            // Index 0 is Solid, 1 is Dot and 2 is DashDot. Any other index, including -1 for no
-            // selection, leaves the current style as it is.
+            // Index 1 is Solid, 2 is Dot and 3 is DashDot. Any other index, including 0 for Normal
+            // and -1 for no selection, leaves the current style as it is.
             switch (CmbLineType.SelectedIndex)
             {
-                case 0:
+                case 1:
                     Tv.TableLines.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
                     break;
-                case 1:
+                case 2:
                     Tv.TableLines.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
                     break;
-                case 2:
+                case 3:
                     Tv.TableLines.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
                     break;
             }
@@ -560,11 +560,11 @@ namespace Dalratra.Forms.Inherits
         }
 
         /// <summary>
-        /// Printing always starts from StartPage 1, whatever page the preview shows.
+        /// Printing always starts from the first page (StartPage 0), whatever page the preview shows.
         /// </summary>
         private void BtPrint_Click(object sender, EventArgs e)
         {
-            Tv.StartPage = 1;
+            Tv.StartPage = 0;
             
             Tv.PrintReport(true);
         }
