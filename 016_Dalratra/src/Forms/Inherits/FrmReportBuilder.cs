@@ -83,9 +83,9 @@ namespace Dalratra.Forms.Inherits
             this.ChkFields.AddChoice(Fld, IsChecked, Txt);
         }
 
-        internal void AddOption(string Fld) { this.AddField(Fld, false); }
+        internal void AddOption(string Fld) { this.AddOption(Fld, false); }
 
-        internal void AddOption(string Fld, bool IsChecked) { this.AddField(Fld, Translator.Term(Fld), IsChecked); }
+        internal void AddOption(string Fld, bool IsChecked) { this.AddOption(Fld, Translator.Term(Fld), IsChecked); }
 
         internal void AddOption(string Fld, string Txt, bool IsChecked)
         {
