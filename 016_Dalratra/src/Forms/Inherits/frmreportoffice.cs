@@ -240,11 +240,11 @@ namespace Dalratra.Forms.Inherits
 				{
 					if (sCondition.Length > 0)
 					{
-						sCondition = (sCondition + " AND " + this._dateField) + " <= #" + this.EDToDate.DateValue.ToString();
+						sCondition = (sCondition + " AND " + this._dateField) + " <= " + this.EDToDate.DateValue.ToString();
 					}
 					else
 					{
-						sCondition = (this._dateField + " <= #") + this.EDToDate.DateValue.ToString();
+						sCondition = (this._dateField + " <= ") + this.EDToDate.DateValue.ToString();
 					}
 				}
 				return sCondition;
