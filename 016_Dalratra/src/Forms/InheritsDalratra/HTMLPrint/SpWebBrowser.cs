@@ -44,7 +44,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                       {
                         for(j=0;j<ro[i].e.childElementCount;j++)
                         {
-                          if (ro[i].e.children[j].e.nodeName.toLowerCase() == 'br' && ReportLanguageN==1)
+                          if (ro[i].e.children[j].nodeName.toLowerCase() == 'br' && ReportLanguageN==1)
                                 if (ro[i].e.children[j].offsetWidth >= innerWidth)
                                 {
                           
