@@ -180,7 +180,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     // Rows with a null UserName or GroupName apply to everyone. Otherwise they
                     // must match the current user and group.
                     string Cmd = "select Guide, ReportType, Comments from ReportFormats where Guide = '" + EscapeSqlText(FastTemplate) + "' and (UserName is null or UserName = '" + EscapeSqlText(Statics.CurrentUser) + "') and (GroupName is null or GroupName = '" + EscapeSqlText(Statics.CurrentGroup) + "') ";
-                    Cmd = "select isnull((" + Cmd;
+                    Cmd = "select * from (" + Cmd + ") T";
                     TBReader FastRd = SpFun.GetTBReader(Cmd, DataAccessingType.Server);
                     if (FastRd.Read())
                         {
@@ -244,9 +244,13 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     return false;
                 DatabaseVoids.AddEventToData(Frm.CurrentGuide, 4, Frm.MyTable, Frm.Name);
                 List<ThreeStringsValues> LocalTBFull = new List<ThreeStringsValues>();
+                List<string> GridNames = new List<string>();
+                List<List<TowStringsValue>> ConditionsLists = new List<List<TowStringsValue>>();
                 string StrSql = "";
                 string GridName = "";
                 LocalTBFull.Add(new ThreeStringsValues(RpID, "", ""));
+                GridNames.Add("");
+                ConditionsLists.Add(null);
                 TBReader rdTBMain = SpFun.GetTBReader("SELECT PropertyValue, Checked FROM DataGroupsFormatsCondition WHERE Guide='" + EscapeSqlText(RpID) + "'", DataAccessingType.Server);
                 List<TowStringsValue> ConditionsValues = null;
                 string NStrSql = "";
@@ -256,6 +260,8 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     // dropped. If no grid row matches any condition, the list stays empty, nothing
                     // is printed, and the method still returns true.
                     LocalTBFull.Clear();
+                    GridNames.Clear();
+                    ConditionsLists.Clear();
                     while (rdTBMain.Read())
                         {
                         ConditionsValues = null;
@@ -302,10 +308,12 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                                     // with an empty AuxValue are skipped.
                                     string ComandText = StrSql.Replace("g.Guide", "'" + EscapeSqlText(rdTBMain.GetString("PropertyValue")) + "'").Replace(ConditionsValues[0].Value1, "'" + EscapeSqlText(SpFun.CString(MyGrid.Cells[i, colIndex].AuxValue)) + "'");
                                     if (IsTabRow)
-                                        ComandText = ComandText.Replace("g.CheckedReport = '1'", SpFun.CInt(!SpFun.CBoolean(MyGrid.Cells[i, "CheckedReport"].Value)).ToString());
+                                        ComandText = ComandText.Replace("g.CheckedReport = '1'", SpFun.CInt(SpFun.CBoolean(MyGrid.Cells[i, "CheckedReport"].Value)).ToString() + " = 1");
                                     if (SpFun.GetNumber(ComandText, DataAccessingType.Server) > 0)
                                         {
                                         LocalTBFull.Add(new ThreeStringsValues(RpID, rdTBMain.GetString("PropertyValue"), StrSql));
+                                        GridNames.Add(GridName);
+                                        ConditionsLists.Add(ConditionsValues);
                                         Found = true;//تجاهل الجدول الحالي عندما تكون النتيجة ايجابية
                                         // Only the first matching row of a grid is needed to
                                         // include that grid, so scanning stops there.
@@ -323,8 +331,13 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 CardPrenter myCardPrentr = null;
                 ObdavoPaperSize psizeIt = null;
                 ThreeStringsValues _LocalTBFull = new ThreeStringsValues();
+                int EntryIndex = -1;
                 foreach (ThreeStringsValues LocalTB in LocalTBFull)
                     {
+                    EntryIndex++;
+                    StrSql = LocalTB.Value3;
+                    GridName = GridNames[EntryIndex];
+                    ConditionsValues = ConditionsLists[EntryIndex];
                     _LocalTBFull = LocalTB;
                     RpID = LocalTB.Value1;
                     // A new printer is built only when the template guide changes. Every entry
