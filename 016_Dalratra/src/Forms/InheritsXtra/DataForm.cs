@@ -734,6 +734,7 @@ namespace Dalratra.Forms.InheritsXtra
             TowStringsValue TI = new TowStringsValue();
             TI.Value1 = nKey;
             TI.Value2 = nValue;
+            KeysToSave.Add(TI.Value1, TI.Value2);
         }
 
         public void AddSpecialValue(string Trm, string SourceFunction)
