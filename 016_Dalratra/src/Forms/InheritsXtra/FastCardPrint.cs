@@ -59,6 +59,7 @@ namespace Dalratra.Forms.InheritsXtra
             
             InLoad = true;
             Cmb.Items.Clear();
+            Items.Clear();
 
             // The built-in entry is always first and has ID 0.
             AddTamplate(0,Term("عادی"));
@@ -198,7 +199,7 @@ namespace Dalratra.Forms.InheritsXtra
 
                 Data = Fv.GetCurrenctDocument();
                 DataFunctions.ExcuteThis(@"UPDATE dbo.ReportTemplates SET FastReportFile=" +
-               SpFun.ConvertBytesToString(Data) + @" WHERE ModelID=" + TemplateID);
+               SpFun.ConvertBytesToString(Data) + @" WHERE SerialID=" + TemplateID);
             }
             InLoadTemplates = false;
         }
