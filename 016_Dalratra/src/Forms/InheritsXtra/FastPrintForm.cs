@@ -91,14 +91,14 @@ namespace Dalratra.Forms.InheritsXtra
 
         private void LoadData()
         {
-            String SQL = "SELECT FastforForms.Templ,FastforForms.Counter,FastforForms.PrintIt,FastforForms.PrinterToPrint AS Printer FROM FastforForms WHERE FormType='" + Frm.GetType().Name.Replace("'", "''") + "'";
+            String SQL = "SELECT FastforForms.ID,FastforForms.Templ,FastforForms.Counter,FastforForms.PrintIt,FastforForms.PrinterToPrint AS Printer FROM FastforForms WHERE FormType='" + Frm.GetType().Name.Replace("'", "''") + "'";
             // Single quotes are doubled so the type and form names stay inside the SQL string
             // literals.
             if (!ChkViewAll.Checked)
                 SQL += " And FormName LIKE '" + Frm.Name.Replace("'", "''") + "%'";
-            SQL = "Select * from (" + SQL + ") Q1 Where PrinterstatusForSPXtraUserBasedOnSecurity(" + Dalratra.Classes.Statics.CurrentUser +
+            SQL = " from (" + SQL + ") Q1 Where PrinterstatusForSPXtraUserBasedOnSecurity(" + Dalratra.Classes.Statics.CurrentUser +
                 "," + Dalratra.Classes.Statics.CurrentGroup + " ,'PrintingPermission') = 1";
-            SQL = "SELECT  ForaccessID(FastforForms.ID) AS ID," + SQL;
+            SQL = "SELECT  ForaccessID(Q1.ID) AS ID,Q1.Templ,Q1.Counter,Q1.PrintIt,Q1.Printer" + SQL;
             TBReader Rd = SpFun.GetTBReader(SQL, DataAccessingType.ReadOnly);
             // Ten spare rows are added beyond the rows read, so the user has empty rows to add
             // templates.
