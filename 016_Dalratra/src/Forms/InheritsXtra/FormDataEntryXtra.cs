@@ -89,6 +89,7 @@ namespace Dalratra.Forms.InheritsXtra
                     case FormCommand.RecordUpdate:
                     case FormCommand.RecordDelete:
                     case FormCommand.ShowRecord:
+                    case FormCommand.RecordInsertAndNew:
                     case FormCommand.RecordUpdate_InsertAndNew:
                     case FormCommand.RecordUpdate_Insert:
                     case FormCommand.RecordUpdate_InsertAndClose:
