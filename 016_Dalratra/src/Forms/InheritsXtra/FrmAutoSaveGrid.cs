@@ -73,7 +73,7 @@ namespace Dalratra.Forms.InheritsXtra
             string wr = (Tv.MainField.Length > 0) ? Tv.MainField + @"='" + SqlText(CurrentGuide) + "'" : "";
             foreach (TowStringsValue T in KeysToSave.Items)
             {
-                if (T.Value2.Length > 0 && wr.Length > 0) wr += @" and ";
+                if (wr.Length > 0) wr += @" and ";
                 wr += T.Value1 + @"='" + SqlText(T.Value2) + @"'";
             }
 
