@@ -98,6 +98,8 @@ namespace Dalratra.Forms.InheritsXtra
         private void GridExporter_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Cancelling stops further ticks. ProgressEnd is raised only on normal completion.
+            if (Tmr.Enabled)
+                DoneSuccessfully = false;
             Tmr.Stop();
         }
 
