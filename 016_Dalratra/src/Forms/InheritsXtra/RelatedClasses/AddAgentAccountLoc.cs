@@ -96,7 +96,8 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     string CB = DatabaseValues.AccountDefaultCostCenter(DatabaseValues.AgentAccount(_sHAg.Value));
                     if (!SpFun.NoText(CB))
                     {
-                        _sHJc.Value = CB;
+                        if (_sHJc != null)
+                            _sHJc.Value = CB;
                         if (_cmPayMethod != null)
                         {
                             int pm = (int)SpFun.GetNumber("select " + T.FTAGPPM + " from " + T.FTAG + " with (nolock) where " + T.FTAGINS + "={" + _sHAg.Value + "};");
@@ -115,7 +116,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
             {
                 _sHAc.Value = DatabaseValues.AgentAccount(_sHAg.Value);
                 string CO = DatabaseValues.AccountCurrency(_sHAc.Value);
-                if (Frm != null && CO.Length > 2) 
+                if (_sHCr != null && CO.Length > 2) 
                     _sHCr.Value = CO;
                 if (!SpFun.NoText(_sHJc))
                 {
