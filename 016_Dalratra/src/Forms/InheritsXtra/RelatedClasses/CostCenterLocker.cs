@@ -32,9 +32,9 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         {
             if (CrJb.Value.Length > 5)
             {
-                string ss = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= " + CrJb.Value + ";");
+                string ss = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= '" + CrJb.Value.Replace("'", "''") + "';");
                 if (ss.Length > 0) CrAc.Value = ss;
-                double d = SpFun.GetNumber("select " + T.FTACBValueLC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= " + CrJb.Value + ";");
+                double d = SpFun.GetNumber("select " + T.FTACBValueLC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= '" + CrJb.Value.Replace("'", "''") + "';");
                 if (d > 0) Nmb.Value = SpFun.Ratio(d,CrRate.Value);
             }
         }
@@ -46,9 +46,9 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 return;
             if (CrAc == null) 
                 return;
-            string s = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= " + CrJb.Value + ";");
+            string s = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= '" + CrJb.Value.Replace("'", "''") + "';");
             if (s.Length > 0) CrAc.Value = s;
-            double d = SpFun.GetNumber("select " + T.FTACBValueLC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= " + CrJb.Value + ";");
+            double d = SpFun.GetNumber("select " + T.FTACBValueLC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= '" + CrJb.Value.Replace("'", "''") + "';");
             if (d > 0) Nmb.Value = SpFun.Ratio(d, CrRate.Value);
         }
     }
