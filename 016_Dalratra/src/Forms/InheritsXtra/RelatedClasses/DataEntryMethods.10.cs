@@ -60,7 +60,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 						}
 						else
 						{
-							if (Frm.CurrentGuide.Length > 0)
+							if (Frm.CurrentGuide.Length > 0 && Frm.MyReader != null)
 							{
 								if (Frm.MyReader.GetBoolean("Posted") && securityLevel > Frm.AccessLevel.Updating)
 								{
@@ -70,9 +70,12 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 								{
 									return false;
 								}
-								return true;
+								result = true;
 							}
-							result = ((!Frm.IsPosted) ? (Frm.AccessLevel.UpdatingUnPosted >= securityLevel) : (Frm.AccessLevel.Updating >= securityLevel));
+							else
+							{
+								result = ((!Frm.IsPosted) ? (Frm.AccessLevel.UpdatingUnPosted >= securityLevel) : (Frm.AccessLevel.Updating >= securityLevel));
+							}
 						}
 					}
 					else
@@ -533,6 +536,10 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 				SpFun.MsgBox("لا يمكن حذف هذا السجل، لأن هناك سجلات أخرى مرتبطة معه.");
 				Frm.SetDataDeleteFailed();
 				return false;
+			}
+			finally
+			{
+				Statics.CatchError = true;
 			}
 			return true;
 		}
