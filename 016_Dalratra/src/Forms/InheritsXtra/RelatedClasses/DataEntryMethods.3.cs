@@ -79,7 +79,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         private static int NewID(FormDataEntryXtra Frm)
         {
             var extraCond = "";
-            var dataCondition = FormDataCondition(Frm);
+            var dataCondition = FormDataCondition(Frm, false);
             if (dataCondition.Length > 0)
             {
                 extraCond = Xl.StWhere + StatementsTools.AddToWhere(dataCondition);
