@@ -327,10 +327,11 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 if (Frm.CancelShowRecord(OnGuide))
                     return false;
 
-                string WhereClause = "Select * From " + Frm.SaveInTable + " Where " + Frm.GuideField + " = " + OnGuide + ";";
+                string WhereClause = "Select * From " + Frm.SaveInTable + " Where " + Frm.GuideField + " = " + OnGuide;
 
                 foreach (TowStringsValue KeyValue in Frm.KeysToSave.Items)
-                    WhereClause += " And " + KeyValue.Value1 + " = " + KeyValue.Value2 + ";";
+                    WhereClause += " And " + KeyValue.Value1 + " = " + KeyValue.Value2;
+                WhereClause += ";";
 
                 Frm.MyReader = SpFun.GetTBReader(WhereClause, DataAccessingType.Default);
                 Frm.MyReader.TableName = Frm.SaveInTable;
