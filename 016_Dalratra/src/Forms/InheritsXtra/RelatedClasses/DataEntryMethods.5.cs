@@ -174,7 +174,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     CheckFormInsert(Frm);
                     if (Frm.CurrentGuide.Length > 0)
                     {
-                        if (SpFun.NoText(Frm.CurrentGuide)) CheckFormDelete(Frm);
+                        if (!SpFun.NoText(Frm.CurrentGuide)) CheckFormDelete(Frm);
                         CheckFormUpdate(Frm);
                     }
                 }
