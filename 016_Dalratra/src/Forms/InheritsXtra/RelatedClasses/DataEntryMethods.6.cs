@@ -73,7 +73,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 		}
 		private static void BuildXtrDataToggleButtonInsertStatement(ref string Flds, ref string Vls, XtrDataToggleButton Cr)
 		{
-			if (Cr.Pressed)
+			if (Cr.Pressed && Cr.SaveInField.Trim().Length > 0)
 			{
 				if (Flds.Length > 0 && !Flds.EndsWith(",")) Flds = Flds + ",";
 				if (Vls.Length > 0 && !Vls.EndsWith(",")) Vls = Vls + ",";
@@ -145,7 +145,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 				if (((Control)Cr).Text.Length > 0)
 				{
 					string cnd = FormDataCondition(Frm);
-					if (cnd.Length > 0) cnd = " And " + cnd;
+					if (cnd.Length > 0) cnd = " And(" + cnd + ")";
 					if (SpFun.GetNumber("Select count(*) from " + Frm.SaveInTable + " where 1=1 And " + Cr.SaveInField + "='" + Cr.Value.Replace("'", "''") + "'" + cnd) > 0)
 					{
 						if (!SpFun.NoText(Cr.DblCaption))
