@@ -132,7 +132,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                             break;
                         default:
                             F = F + item.Name;
-                            V = V + DBSpecification.QuoteChrString + item.Value.ToString() + DBSpecification.QuoteChrString;
+                            V = V + DBSpecification.QuoteChrString + item.Value.ToString().Replace(DBSpecification.QuoteChrString, DBSpecification.QuoteChrString + DBSpecification.QuoteChrString) + DBSpecification.QuoteChrString;
                             break;
                     }
                 }
@@ -232,8 +232,9 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     if(!item.Value2.NoText())
                     {
                         if (_Where.Length > 0)
-                            _Where += " AND (";
-                        _Where += item.Value2;
+                            _Where += " AND (" + item.Value2 + ")";
+                        else
+                            _Where += item.Value2;
                     }
                     if (!_Where.NoText()) _Where = Tools.EnterDataXtraTrLocalized_Keep.Where + _Where;
                     _OderBy = item.Value3.Trim();
