@@ -77,9 +77,9 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     if (wh.Length > 0) wh = " AND " + wh + ")";
                     double rec;
                     if (Frm.GuideField.Length > 0)
-                        rec = SpFun.GetNumber("[" + Frm.SaveInTable + "] WHERE [" + Cr.SaveInField + "] = '" + Cr.Text.Replace("'", "''") + "' AND [" + Frm.GuideField + "] = " + Frm.CurrentGuide + "'" + wh, DataAccessingType.ScalarSql);
+                        rec = SpFun.GetNumber("[" + Frm.SaveInTable + "] WHERE [" + Cr.SaveInField + "] = '" + Cr.Text.Replace("'", "''") + "' AND [" + Frm.GuideField + "] = '" + Frm.CurrentGuide + "'" + wh, DataAccessingType.ScalarSql);
                     else
-                        rec = SpFun.GetNumber("[" + Frm.SaveInTable + "] WHERE [" + Cr.SaveInField + "] = '" + Cr.Text.Replace("'", "''") + "' AND [" + Frm.IDField + "] = " + Frm.CurrentID + "'" + wh, DataAccessingType.ScalarSql);
+                        rec = SpFun.GetNumber("[" + Frm.SaveInTable + "] WHERE [" + Cr.SaveInField + "] = '" + Cr.Text.Replace("'", "''") + "' AND [" + Frm.IDField + "] = '" + Frm.CurrentID + "'" + wh, DataAccessingType.ScalarSql);
                     if (rec >= 1)
                     {
                         Frm.ShowTip(Cr, Translator.Term("Repeated Field") + ": " + Cr.LabelText);
@@ -113,14 +113,14 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 
                     double rec;
                     if (Frm.GuideField.Length > 0)
-                        rec = SpFun.GetNumber("[" + Frm.SaveInTable + "] WHERE [" + Cr.SaveInField + "] = " + Cr.Value.ToString() + " AND [" + Frm.GuideField + "] = " + Frm.CurrentGuide + "' " + orWh, DataAccessingType.ScalarSql);
+                        rec = SpFun.GetNumber("[" + Frm.SaveInTable + "] WHERE [" + Cr.SaveInField + "] = " + Cr.Value.ToString() + " AND [" + Frm.GuideField + "] = '" + Frm.CurrentGuide + "' " + orWh, DataAccessingType.ScalarSql);
                     else
-                        rec = SpFun.GetNumber("[" + Frm.SaveInTable + "] WHERE [" + Cr.SaveInField + "] = " + Cr.Value.ToString() + " AND [" + Frm.IDField + "] = " + Frm.CurrentID + "' " + orWh, DataAccessingType.ScalarSql);
+                        rec = SpFun.GetNumber("[" + Frm.SaveInTable + "] WHERE [" + Cr.SaveInField + "] = " + Cr.Value.ToString() + " AND [" + Frm.IDField + "] = '" + Frm.CurrentID + "' " + orWh, DataAccessingType.ScalarSql);
                     if (rec >= 1)
                     {
                         if (Cr.AutoNumber)
                         {
-                            Cr.Value = SpFun.GetNumber("[" + Cr.SaveInField + "] FROM [" + Frm.SaveInTable + wh, DataAccessingType.ScalarSql) + 1;
+                            Cr.Value = SpFun.GetNumber("[" + Cr.SaveInField + "] FROM [" + Frm.SaveInTable + "] WHERE 1 = 1" + wh, DataAccessingType.ScalarSql) + 1;
                             return true;
                         }
                         Frm.ShowTip(Cr, Translator.Term("Repeated Field") + ": " + Cr.LabelText);
@@ -256,7 +256,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
             if (Cr.SaveInField.Length > 0)
             {
                 if (Cr.DateValue > 0.00001)
-                    return ", [" + Cr.SaveInField + "] = " + Cr.DateValue.ToString();
+                    return ", [" + Cr.SaveInField + "] = " + Cr.DateValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 return ", [" + Cr.SaveInField + "] = NULL";
             }
             return "";
