@@ -97,6 +97,8 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                         SqlFinalStrin += "[" + TowS.Txt + "]='" + TowS.Value + "', ";
                     }
                 }
+                if (SqlFinalStrin.Length > 0 && !SqlFinalStrin.EndsWith(", "))
+                    SqlFinalStrin += ", ";
                 Classes.DataFunctions.ExcuteThis("Update [" + Cr.SaveInTable + "] set " + SqlFinalStrin + "DataSaved = '1' where " + Cr.DataMainGuideField + " = '" + EscapeSqlText(Frm.CurrentGuide) + "'");
                 Cr.SetDataSaved();
             }
@@ -244,7 +246,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 foreach (TowStringsValue Tsv in Frm.ExtraToSave.Items)
                 {
                     if (!Classes.SpFun.NoText(Tsv.Value2))
-                        Result2 += ", " + Tsv.Value1 + "='" + EscapeSqlText(Tsv.Value2) + "'";
+                        Result2 += (Result2.Length == 0 || Result2.EndsWith(", ") ? "" : ", ") + Tsv.Value1 + "='" + EscapeSqlText(Tsv.Value2) + "'";
                 }
             }
             if (Result.Length > 0 && !Result.EndsWith(", "))
