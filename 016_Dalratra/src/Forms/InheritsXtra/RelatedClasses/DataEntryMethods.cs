@@ -126,6 +126,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
             }
             catch (Exception)
             {
+                DatabaseVoids.InPastData = false;
                 return false;
             }
 
