@@ -147,7 +147,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
             {
                 i = (Cr.UseGroupStartNumber && (i > 0)) ? UserProperties.Group.GetGroupStartNumber(GrToSave) - 1 : 0;
                 i = (int)SpFun.IsNoNumber(SpFun.GetObject(KeyData.GetMaxValLog + Cr.SaveInField +
-                    KeyData.GetMaxValTable + Frm.SaveInTable + " WHERE " + Con, DataAccessingType.UserAccessingType), i) + 1;
+                    KeyData.GetMaxValTable + Frm.SaveInTable + (SpFun.NoText(Con) ? "" : " WHERE " + Con), DataAccessingType.UserAccessingType), i) + 1;
                 if (i == 0) i = 1;
 
                 Frm.InShowData = true;
@@ -159,7 +159,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
             {
                 Con = PCon;
                 if (!SpFun.NoText(Con)) Con += " AND ";
-                Con += Cr.SaveInField + "= " + i.ToString();
+                Con += Cr.SaveInField + "= " + ((int)SpFun.IsNoNumber(Cr.Value, 0)).ToString();
                 Con = "(" + Con + ") ";
 
                 if (SpFun.GetNumber("SELECT Count(*) FROM " + Frm.SaveInTable + " WHERE " + Con,
@@ -168,7 +168,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     V.Value3 = PCon;
                     if (!SpFun.NoText(PCon)) PCon = "(" + PCon + ") ";
 
-                    i = (int)SpFun.GetNumber(KeyData.GetMaxValLog + Cr.SaveInField + KeyData.GetMaxValTable + Frm.SaveInTable + " WHERE " + PCon,
+                    i = (int)SpFun.GetNumber(KeyData.GetMaxValLog + Cr.SaveInField + KeyData.GetMaxValTable + Frm.SaveInTable + (SpFun.NoText(PCon) ? "" : " WHERE " + PCon),
                         DataAccessingType.UserAccessingType) + 1;
                     Cr.Value = i;
                 }
