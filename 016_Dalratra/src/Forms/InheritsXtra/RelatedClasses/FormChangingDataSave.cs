@@ -67,11 +67,11 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         }
         private void Frm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            DeleteTemData();
             // Disposing the timer and nulling it makes later ValueChanged calls skip rearming.
             Tmr.Dispose();
-            Tmr = null;
+            Interlocked.Exchange(ref Tmr, null);
             Clb = null;
+            DeleteTemData();
         }
         private void Frm_ValueChanged(object sender, EventArgs e)
         {
@@ -83,8 +83,21 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         {
             // Runs on a thread-pool thread; stopping the timer first means one pause produces one
             // save, and the next ValueChanged rearms it.
-            Tmr.Change(Timeout.Infinite, Timeout.Infinite);
+            var t = Volatile.Read(ref Tmr);
+            if (t == null)
+                return;
+            try
+            {
+                t.Change(Timeout.Infinite, Timeout.Infinite);
+            }
+            catch (ObjectDisposedException)
+            {
+                return;
+            }
             DataEntryMethods.QuickSaveForm(Frm);
+            Thread.MemoryBarrier();
+            if (Tmr == null)
+                DeleteTemData();
         }
     }
 }
