@@ -59,7 +59,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         {
             if (Statics.InDesignMode) return;
 
-            string SQ = "SELECT posItemID,posItemMenuName,posItemColor FROM POSItems WHERE posItemKey=" + POSKey + " ";
+            string SQ = "SELECT posItemID,posItemMenuName,posRemarks,posItemColor FROM POSItems WHERE posItemKey=" + POSKey + " ";
             if (MainGr.Length > 0) SQ += "AND posItemParent= '" + MainGr.Replace("'", "''") + "' "; else SQ += "AND posShowInMain=1 ";
             SQ += "ORDER BY posItemOrder";
 
