@@ -28,7 +28,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
             if (CrPr.Value.Length> 5)
             {
                 string ss = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= " +CrPr.Value+ ";");
-                if (ss.Length> 0 ) CrAc.Value = ss;
+                if (ss.Length> 0 && CrAc != null) CrAc.Value = ss;
             }
         }
         private void CrJb_ValueChanged(object sender, EventArgs e)
