@@ -277,7 +277,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses{
 
             // The sign comes from the summed AValue of the bill's relations, negated, so the same
             // bill can come out as a debit or a credit.
-            Double BillValue = DatabaseValues.BillTotal (BillID, SrhCr.Value, NmbRate.Value, SrcDB) * SpFun.GetNumber("SELECT SUM(AValue) FROM " + TbN + "VWACBRel WHERE " + TbN + "VWACBRel.BillNo ='"+ SqlBillID + "'" , DataAccessingType.TSQL) * -1;
+            Double BillValue = DatabaseValues.BillTotal (BillID, SrhCr.Value, NmbRate.Value, SrcDB) * Math.Sign(SpFun.GetNumber("SELECT SUM(AValue) FROM " + TbN + "VWACBRel WHERE " + TbN + "VWACBRel.BillNo ='"+ SqlBillID + "'" , DataAccessingType.TSQL)) * -1;
             Double BillPayment = DatabaseValues.BillPayments(BillID, SrhCr.Value, NmbRate.Value, SrcDB);
 
             // Payments are taken off in the direction of the balance's sign: a balance of -500
