@@ -223,7 +223,7 @@ namespace Dalratra.Forms.MainForms
                 case Keys.Return:
                     if (MyCon.Items.Count > 0)
                     {
-                        Btn_Click(MyCon.Items[0], e);
+                        Btn_Click(MyCon.Items[CurItem >= 0 && CurItem < MyCon.Items.Count ? CurItem : 0], e);
                     }
                     break;
                 case Keys.Down:
