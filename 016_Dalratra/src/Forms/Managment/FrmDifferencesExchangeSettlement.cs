@@ -110,7 +110,7 @@ namespace Dalratra.Forms.Managment
         if(DefVal>0)
         {
          SpFun.InsertValues(12,Str.qZdWvqGMnV(1018928),
-  Str.qZdWvqGMnV(12)+Guid+Str.qZdWvqGMnV(10032)+SrhAc.Value+Str.qZdWvqGMnV(10032)+SrhContraAc.Value+Str.qZdWvqGMnV(10032)+Tv[Str.qZdWvqGMnV(103600),0].ToString()+Str.qZdWvqGMnV(9982)+DefVal.ToString()+Str.qZdWvqGMnV(1019088)+RecName+Str.qZdWvqGMnV(12),true);
+  Str.qZdWvqGMnV(12)+Guid+Str.qZdWvqGMnV(10032)+SrhAc.Value+Str.qZdWvqGMnV(10032)+SrhContraAc.Value+Str.qZdWvqGMnV(10032)+Tv[Str.qZdWvqGMnV(103600),j].ToString()+Str.qZdWvqGMnV(9982)+DefVal.ToString()+Str.qZdWvqGMnV(1019088)+RecName+Str.qZdWvqGMnV(12),true);
          SpFun.InsertValues(12,Str.qZdWvqGMnV(1019112),
   Str.qZdWvqGMnV(12)+Guid+Str.qZdWvqGMnV(10032)+SrhContraAc.Value+Str.qZdWvqGMnV(10032)+SrhAc.Value+Str.qZdWvqGMnV(10032)+MnCr+Str.qZdWvqGMnV(9982)+DefVal.ToString()+Str.qZdWvqGMnV(10616)+DefVal.ToString()+Str.qZdWvqGMnV(24258)+RecName+Str.qZdWvqGMnV(12),true);
         }
@@ -118,7 +118,7 @@ namespace Dalratra.Forms.Managment
         {
          DefVal*=-1;
          SpFun.InsertValues(12,Str.qZdWvqGMnV(1019112),
-  Str.qZdWvqGMnV(12)+Guid+Str.qZdWvqGMnV(10032)+SrhAc.Value+Str.qZdWvqGMnV(10032)+SrhContraAc.Value+Str.qZdWvqGMnV(10032)+Tv[Str.qZdWvqGMnV(103600),0].ToString()+Str.qZdWvqGMnV(9982)+DefVal.ToString()+Str.qZdWvqGMnV(1019088)+RecName+Str.qZdWvqGMnV(12),true);
+  Str.qZdWvqGMnV(12)+Guid+Str.qZdWvqGMnV(10032)+SrhAc.Value+Str.qZdWvqGMnV(10032)+SrhContraAc.Value+Str.qZdWvqGMnV(10032)+Tv[Str.qZdWvqGMnV(103600),j].ToString()+Str.qZdWvqGMnV(9982)+DefVal.ToString()+Str.qZdWvqGMnV(1019088)+RecName+Str.qZdWvqGMnV(12),true);
          SpFun.InsertValues(12,Str.qZdWvqGMnV(1018928),
   Str.qZdWvqGMnV(12)+Guid+Str.qZdWvqGMnV(10032)+SrhContraAc.Value+Str.qZdWvqGMnV(10032)+SrhAc.Value+Str.qZdWvqGMnV(10032)+MnCr+Str.qZdWvqGMnV(9982)+DefVal.ToString()+Str.qZdWvqGMnV(10616)+DefVal.ToString()+Str.qZdWvqGMnV(24258)+RecName+Str.qZdWvqGMnV(12),true);
         }
