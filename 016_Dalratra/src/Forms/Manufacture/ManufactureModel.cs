@@ -254,7 +254,7 @@ namespace Dalratra.Forms.Manufacture
                     if (SpFun.BooleanMessegeYesNo("200D2EC69830D88F0034D8830C0CC4BA3B424150AC2A98C99824A0C3208920AEE430519835480FFF92DC38148D8806B5B5E56C189BB5E4B11221459805625922AAA560479A4D28204D882347482B2E5F8003404DD9849AEB89B34D1CA8A408D990AC16923857E280F504DB9824035B093305D98176A15ED1AC52A704DB989858CA9AEDCC271086004D9A94A89734501C8EA07017344DC8A8BFB9822AEBD8179E134CDCC7F609770C2A8119AA1725C244D3ABA57B603520D88700D988C4C54BCD401D8B0A10F588EED55DE4DCEB8AE173BA723C242D8BB511A533FD687F87A4C3B18B0974817F88013C52CB8A3062DD8B8E94CD8953162742734035C268887D2D3D814483114DA152735CEC8B2D4F6C17A9DB38A1D880C98CB0F84DD4B39275CC989D883C408BC1C81B88A0167FDD89CE78E0548C097A3C4CEAC78CD8B2A4286AF879C010083A6236AA6C9D20C7F"))
                     {
                         while (fR.Read())
-                            DataFunctions.ExcuteThis("Exec Autocode300013_MainMethodToEditAutomaticity '" + SqlText(fR.GetString("ItemCode")) + "'");
+                            DataFunctions.ExcuteThis("Exec Autocode300013_MainMethodToEditAutomaticity '" + SqlText(fR.GetString("MainModel")) + "'");
                     }
                 }
             }
@@ -466,10 +466,10 @@ namespace Dalratra.Forms.Manufacture
                             {
                                 int unit = SpFun.CInt(EGDetails["Unit", Rw]);
                                 // The unit number picks the conversion column: 3 reads Barcode03,
-                                // 2 reads Barcode02, and any other unit gets the constant 0 as
+                                // 2 reads Barcode02, and any other unit gets the constant 1 as
                                 // Quantity. The factor is recomputed only when the variable-unit
                                 // item has ApplyConversionFactorOnCalulate set.
-                                TBReader dsII = SpFun.GetTBReader("Select ApplyConversionFactorOnCalulate," + (unit > 2 ? "Barcode03" : unit > 1 ? "Barcode02" : "0") + " Quantity From Items Where ItemCode='" + SqlText(SpFun.CString(EGDetails["وحدة الاصناف المتغيرة", Rw])) + "'", DataAccessingType.FromDataBase);
+                                TBReader dsII = SpFun.GetTBReader("Select ApplyConversionFactorOnCalulate," + (unit > 2 ? "Barcode03" : unit > 1 ? "Barcode02" : "1") + " Quantity From Items Where ItemCode='" + SqlText(SpFun.CString(EGDetails["وحدة الاصناف المتغيرة", Rw])) + "'", DataAccessingType.FromDataBase);
                                 if (dsII.Read())
                                 {
                                     if (dsII.GetBoolean("ApplyConversionFactorOnCalulate"))
