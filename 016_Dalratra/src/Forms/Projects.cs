@@ -34,7 +34,7 @@ namespace Dalratra.Forms {
 				 BalancesButtonClass b = new BalancesButtonClass(this, BtBalances, "Project");
 			// Must follow InitializeComponent, which sets IsUnique to true, so the general setting
 			// decides.
-			TxName.IsUnique = !DatabaseProperties.GeneralProperties.GetBoolean("UniqueProjectName");
+			TxName.IsUnique = DatabaseProperties.GeneralProperties.GetBoolean("UniqueProjectName");
 		}
 		void ChangeCode() {
 			// Skipped while a record is being shown, so a loaded record's stored code is not
