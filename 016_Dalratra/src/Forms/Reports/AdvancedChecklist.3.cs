@@ -233,8 +233,9 @@ public partial class AdvancedChecklist : FinalReport
 			return;
 		}
 		string text = "";
-		// The handler subscribes itself again on every call, so each new record adds another
-		// subscription and later records run the fill more than once.
+		// The handler removes its earlier subscription before subscribing again, so each new
+		// record runs the fill exactly once.
+		frmBill.DataRecordNew -= Frm_DataRecordNew;
 		frmBill.DataRecordNew += Frm_DataRecordNew;
 		// The bill grid is grown to one row more than the report, leaving an empty row at the end
 		// for further entry.
