@@ -379,8 +379,8 @@ namespace Dalratra.Forms.Reports
                     if (!SrhItem.IsEmpty) RetV = AddToCondition(RetV, "ITEM_ID=[$" + SrhItem.Value + "]");
                     break;
                 case 3:
-                    // This filter applies only when the SalesOnly option is off.
-                    if (!this["SalesOnly"]) RetV = AddToCondition(RetV, "IS_SALE");
+                    // This filter applies only when the SalesOnly option is on.
+                    if (this["SalesOnly"]) RetV = AddToCondition(RetV, "IS_SALE");
                     break;
             }
 
