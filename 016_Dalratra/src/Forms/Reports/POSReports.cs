@@ -872,7 +872,7 @@ namespace Dalratra.Forms.Reports
           {
             if (Rs.Length > 1)
               Rs += " AND ";
-            Rs += " " + SrcQry + "." + (SrcQry.ToLowerInvariant() == "meet" ? "name" : "DocDate") + "<=" + (EDToDate.DateValue + 1).ToString();
+            Rs += " " + SrcQry + "." + (SrcQry.ToLowerInvariant() == "meet" ? "name" : "DocDate") + "<" + (EDToDate.DateValue + 1).ToString();
           }
           if (NmbFNum.Value > 0)
           {
