@@ -194,9 +194,9 @@ namespace Dalratra.Forms.Reports
                 if (!SpFun.NoText(Result))
                     Result += " And ";
 
-                // The upper bound uses DateValue + 1, so a to-date of 44008 is compared as <=
+                // The upper bound uses DateValue + 1, so a to-date of 44008 is compared as <
                 // 44009 and rows on the chosen day are kept.
-                Result = Result + " (chqrc.dDate <= " + (eLprTDate.DateValue + 1).ToString() + ")";
+                Result = Result + " (chqrc.dDate < " + (eLprTDate.DateValue + 1).ToString() + ")";
             }
 
             // توضیح مترجم: بررسی شرط
