@@ -92,7 +92,7 @@ namespace Dalratra.Forms.Reports
             if (!SB.BoolValue) return;
             string SR=eTv.Details.Rows[eTv.Details.CurCell.RowIndex].Key;
             St = SalariesReport_DelayBondsStatement + SpFun.CString(SB.StringValue).Replace("'", "''") + " WHERE Cancel=0 AND BondType IN ("+St+") AND Ag=" + SR +
-                " AND BondDate >= " + EDFDate.DateValue.ToString(SalariesReport_Prepare_DateShort) + " AND BondDate <= " + (EDToDate.DateValue + 1).ToString(SalariesReport_Prepare_DateShort);
+                " AND BondDate >= " + EDFDate.DateValue.ToString(SalariesReport_Prepare_DateShort) + " AND BondDate < " + (EDToDate.DateValue + 1).ToString(SalariesReport_Prepare_DateShort);
             DataFunctions.ExcuteThis(St);
 
             eTv.Details.Rows.RemoveAt(eTv.Details.CurCell.RowIndex);
@@ -238,7 +238,7 @@ namespace Dalratra.Forms.Reports
         {
             if (EDFDate.DateValue < 10 || EDToDate.DateValue < 10) return;
             if (SpFun.GetNumber("SELECT ID FROM BondsSys WHERE BondType=" + HRPayrollBond +
-                " AND BondDate BETWEEN " + EDFDate.DateValue.ToString(SalariesReport_Prepare_DateShort) + " AND " + (EDToDate.DateValue + 1).ToString(SalariesReport_Prepare_DateShort)) > 0)
+                " AND BondDate >= " + EDFDate.DateValue.ToString(SalariesReport_Prepare_DateShort) + " AND BondDate < " + (EDToDate.DateValue + 1).ToString(SalariesReport_Prepare_DateShort)) > 0)
             {
                 if (!SpFun.BooleanMessege(SalariesReport_BeforeDataInsert_Text)) e.Cancel = true;
             }
