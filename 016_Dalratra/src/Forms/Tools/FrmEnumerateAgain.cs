@@ -212,7 +212,7 @@ namespace Dalratra.Forms.Tools
         /// Returns an empty string when neither date is set, so callers can append the result
         /// unconditionally. The from-date counts only above 5. The to-date is widened by one day so
         /// times on the last day still match. Example: from 45000 and to 45445 give " And (Date
-        /// &gt;= 45000 And Date &lt;= 45446)".
+        /// &gt;= 45000 And Date &lt; 45446)".
         /// </summary>
         private string GetPublicCondition(string DateField, string AndOrWhere)
         {
@@ -221,7 +221,7 @@ namespace Dalratra.Forms.Tools
             if (EDOpTD.DateValue > 0)
             {
                 if (!Cnd.NoText()) Cnd += " And ";
-                Cnd += DateField + " <= " + (EDOpTD.DateValue + 1).ToString();
+                Cnd += DateField + " < " + (EDOpTD.DateValue + 1).ToString();
             }
             if (!Cnd.NoText()) Cnd = AndOrWhere + " (" + Cnd + ")";
             return Cnd;
