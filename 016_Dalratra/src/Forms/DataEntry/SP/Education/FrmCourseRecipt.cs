@@ -54,7 +54,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             if (SrhAgent.Value.Length > 0)
             {
                 NmbValue.IsNeeded = NmbRateValue.IsNeeded = SrhAccount.IsNeeded = true;
-                var MyReader = SpFun.GetTBReader("Select agent_Value FROM agents WHERE card_number = '" + SrhAgent.Value.Replace("'", "''") +
+                var MyReader = SpFun.GetTBReader("Select agent_Value, agent_amountOne, agent_amountTwo, agent_Ratio FROM agents WHERE card_number = '" + SrhAgent.Value.Replace("'", "''") +
                                 "';");
                 if (MyReader.Read())
                 {
