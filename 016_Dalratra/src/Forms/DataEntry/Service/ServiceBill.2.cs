@@ -396,6 +396,7 @@ namespace Dalratra.Forms.DataEntry.Service
                         if (this.RelatedBond.Length > 0)
                         {
                             Form TmpF = (Form)DatabaseVoids.RunCommand("25", 0, RelatedBond);
+                            if (TmpF == null) break;
                             string StrFrmCls = TmpF.GetType().Name;
                             switch (StrFrmCls)
                             {
