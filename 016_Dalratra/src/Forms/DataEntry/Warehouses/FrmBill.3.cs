@@ -63,6 +63,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
                             // A SingleNotePaper form gets the agent's account and the unpaid rest.
                             // For example, net 500 with 200 paid gives 300.
                             Form f = (Form)DatabaseVoids.RunCommand(103336, 0, RelatedBond, "");
+                            if (f == null) break;
                             string FormType = f.GetType().Name;
                             if (FormType == "SingleNotePaper")
                             {
