@@ -334,6 +334,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             // Same command that shows a reservation. The returned form must be a FrmWantCource or
             // this cast throws.
             FrmWantCource Fr = (FrmWantCource)Dalratra.Classes.DatabaseVoids.RunCommand(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(1300414));
+            if (Fr == null) return;
 
             // The course grid is reloaded for this student when the opened form closes, so new
             // enrolments show up without reloading the record.
