@@ -394,7 +394,7 @@ WHERE (SP_CourcesTable.CID= " + Dr["CID"].ToString() + @")
             CourceAttendance Frm = (CourceAttendance)DatabaseVoids.RunCommand("1000642", 0, CourceID, "");
             // When no token exists, the form is pre-filled with the appointment's date and course
             // for a new entry.
-            if (SpFun.NoText(CourceID))
+            if (Frm != null && SpFun.NoText(CourceID))
             {
                 Frm.CardDate.DefaultValue = Tv.SelectedAppointment.StartDate.Date;
                 Frm.SrhCource.DefaultValue = Tv.SelectedAppointment.Name;
