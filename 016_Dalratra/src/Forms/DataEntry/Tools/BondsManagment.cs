@@ -269,12 +269,12 @@ namespace Dalratra.Forms.DataEntry.Tools
             // The extra option exists only in card mode 2 while option 1191590 is checked, and it
             // is never added twice. It is removed in every other state, including when 1191590 is
             // missing from the list.
-            if (CmbCardMode.SelectedIndex == 2 && ChkOptions[StringTable.Get(1191590)] != null && ChkOptions[StringTable.Get(1191590)].Checked && ChkOptions.Items.IndexOfKey(StringTable.Get(1179128)) < 0)
+            if (CmbCardMode.SelectedIndex == 2 && ChkOptions[StringTable.Get(1191590)] != null && ChkOptions[StringTable.Get(1191590)].Checked)
             {
                 // A guide longer than five characters is read as a saved record, so the option's
                 // state comes from that record's scalar query. A new record starts with the option
                 // checked.
-                ChkOptions.AddChoice(StringTable.Get(1179128), StringTable.Get(1192326), CurrentGuide.Length > 5 ? SpFun.GetBoolean(StringTable.Get(1192356) + CurrentGuide + StringTable.Get(12), DataAccessingType.Scalar) : true);
+                if (ChkOptions.Items.IndexOfKey(StringTable.Get(1179128)) < 0) ChkOptions.AddChoice(StringTable.Get(1179128), StringTable.Get(1192326), CurrentGuide.Length > 5 ? SpFun.GetBoolean(StringTable.Get(1192356) + CurrentGuide + StringTable.Get(12), DataAccessingType.Scalar) : true);
             } else if (ChkOptions.Items.IndexOfKey(StringTable.Get(1179128)) > -1)
             {
                 ChkOptions.Items.RemoveByKey(StringTable.Get(1179128));
@@ -295,6 +295,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         }
         private void FrmBondsTypesSP_DataRecordLoaded(object sender, EventArgs e)
         {
+            ColsValues = new BoolAnd5StringsInt();
             Gps.LoadData(CurrentGuide);
         }
         /// <summary>
@@ -384,6 +385,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         }
         private void FrmBondsTypesSP_DataRecordNew(object sender, EventArgs e)
         {
+            ColsValues = new BoolAnd5StringsInt();
             NewBillGroups();
         }
         private void BondsManagment_FormClosed(object sender, FormClosedEventArgs e)
