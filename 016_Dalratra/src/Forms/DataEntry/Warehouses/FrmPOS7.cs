@@ -161,9 +161,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         private void CheckBeforeSave()
         {
-            // IsPosted ends up true only when it was false, CmbTables has index 0 or no selection,
-            // and SppTp holds no text. Any other case sets it to false.
-            base.IsPosted = !base.IsPosted && ((this.CmbTables.SelectedIndex <= 0) && Dalratra.Classes.SpFun.NoText(this.SppTp.Value));
+            // IsPosted is true only when CmbTables has index 0 or no selection, and SppTp holds no
+            // text. Any other case sets it to false.
+            base.IsPosted = (this.CmbTables.SelectedIndex <= 0) && Dalratra.Classes.SpFun.NoText(this.SppTp.Value);
         }
 
         private void InitializeComponent()
