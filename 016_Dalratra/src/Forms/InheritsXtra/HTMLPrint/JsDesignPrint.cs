@@ -173,6 +173,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 
         private String AddTextToBox(String MnCr, String ForID, String Txt, StringAndObjectCollection Prp)
         {
+            Txt = Txt.Replace('\r', ' ').Replace('\n', ' ').Replace(@"\", @"\\").Replace("'", @"\'");
             Exec("TextToBox('" + MnCr + "',\"" + ForID + "\",'" + Txt + "'," + Prp.GetInt("NumAlign") + "," + Prp.GetInt("TxAlign") +
                 "," + "'" + Prp.GetString("FontName") + "'," + Prp.GetDouble("FontSize") + ",'" + GetColor(Prp.GetInt("FontColor")) + "');");
             return "";
@@ -350,7 +351,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                 Exec(@"var ColEl = document.createElement('TD');");
                 Exec("ColEl.setAttribute('id','" + CurGrid.Name + "_Group_" + RName + "');");
                 Exec(@"ColEl.style.textAlign='left';");
-                Exec("ColEl.innerHTML='" + Rw.RowTextCell.Text + "';");
+                Exec("ColEl.innerHTML='" + SpFun.CString(Rw.RowTextCell.Text).Replace('\r', ' ').Replace('\n', ' ').Replace(@"\", @"\\").Replace("'", @"\'") + "';");
                 Exec("if(myTable.primkeyvalue) myRow['primkeyvalue'] = myTable.primkeyvalue;");
                 Exec("firCell.style.backgroundColor = " + BackClr + ";");
                 Exec("myRow.appendChild(firCell);");
@@ -617,8 +618,12 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
             for (int i = CurRw; i < InSpDetails.Controls.Count; i++)
             {
                 if (!PrintSpRow((SpDetailsView)InSpDetails.Controls[i], Prp, i, OverOnTop))
+                {
+                    CurRw = i;
                     return false;
+                }
             }
+            CurRw = 0;
             int El = GetElemetTop(InSpDetails.Name);
             int Hgt = GetElementHeight(InSpDetails.Name);
             int BTI = Prp.GetInt("Top");
@@ -684,7 +689,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                         Exec("tbody=table.tBodies[0];");
                         Exec("var ColSub = tbody.rows[0].cells[0]; ColSub.setAttribute('id','" + RwNm + "_Sub_" + RCls.ToString() + "');");
                         SetPadding(@"ColSub", BorderEdge.Left | BorderEdge.Right, 4);
-                        Exec("ColSub.innerHTML='" + Fld + "';");
+                        Exec("ColSub.innerHTML='" + Fld.Replace('\r', ' ').Replace('\n', ' ').Replace(@"\", @"\\").Replace("'", @"\'") + "';");
                         Exec("ColSub.style.verticalAlign='top';");
                         RCls++;
                     }
@@ -720,7 +725,8 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
             int GriRwAr = GridRowsToPrint(inGrid, MyPr.GetBoolean("PrintAllItems"));
             if (GriRwAr > 0)
             {
-                foreach (int CrRw in _gridRowsToPrint)
+                int FrstIx = Math.Max(0, _gridRowsToPrint.IndexOf(CurRw));
+                foreach (int CrRw in _gridRowsToPrint.Skip(FrstIx))
                 {
                     CurRw = CrRw;
                     if (FillWithData(inGrid.Rows[CurRw], inGrid.Cols.Count)) {
@@ -733,6 +739,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                         nRow++;
                     }
                 }
+                if (DidIt) CurRw = 0;
             } else if (GriRwAr > -1)
             {
                 while (CurRw < inGrid.Rows.Count)
