@@ -373,7 +373,7 @@ namespace Dalratra.Forms.Inherits {
         private void BtPrint_Click(object sender, EventArgs e) {
             if (Tv == null) return;
             // Printing from this button always starts at page 1.
-            Tv.StartPage = 1;
+            Tv.StartPage = 0;
             Tv.PrintReport(true);
         }
         /// <summary>
