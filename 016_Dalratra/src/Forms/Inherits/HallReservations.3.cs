@@ -106,7 +106,7 @@ namespace Dalratra.Forms.Inherits
         private void BtPrint_Click(object sender, EventArgs e)
         {
             // Printing always starts from page 1, whatever page the preview shows.
-            Tv.StartPage = 1;
+            Tv.StartPage = 0;
             Tv.PrintReport(true);
         }
         private void ResetPagesCount()
