@@ -143,8 +143,9 @@ namespace Dalratra.Forms.Inherits
             }
             set
             {
-                // The setter only switches both date editors to DateFormats.MinusShort and leaves
-                // _rdTime unchanged.
+                // The value is kept; true also switches both date editors to DateFormats.MinusShort.
+                _rdTime = value;
+                if (!value) return;
                 EDFDate.DateFormat = DateFormats.MinusShort;
                 EDToDate.DateFormat = DateFormats.MinusShort;
             }
