@@ -27,7 +27,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
         {
             if (CrPr.Value.Length> 5)
             {
-                string ss = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= " +CrPr.Value+ ";");
+                string ss = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= '" + CrPr.Value.Replace("'", "''") + "';");
                 if (ss.Length> 0 && CrAc != null) CrAc.Value = ss;
             }
         }
@@ -39,7 +39,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 return;
             if ( CrAc == null)
                 return;
-            string s = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= " + CrPr.Value + ";");
+            string s = SpFun.GetString("select " + T.FTACBAC + " from " + T.FTACB + " with (nolock) where " + T.FTACBINS + "= '" + CrPr.Value.Replace("'", "''") + "';");
             if (s.Length > 0) CrAc.Value = s;
         }
     }
