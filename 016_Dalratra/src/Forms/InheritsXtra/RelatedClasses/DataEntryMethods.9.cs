@@ -38,7 +38,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 
         private static String GetUpdateForXtrDataToggleButton(Controls.EnterDataXtra.XtrDataToggleButton Cr, DataForm Frm)
         {
-            if (Cr.Pressed && Cr.Visible)
+            if (Cr.Pressed && Cr.Visible && Cr.SaveInField.Length > 0)
                 return "[" + Cr.SaveInField + "]='" + EscapeSqlText(Convert.ToString(Cr.Value)) + "', ";
             else
                 return "";
