@@ -372,7 +372,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                 if (Flds.Length > 0 && !Flds.EndsWith(",")) Flds += ",";
                 if (Vls.Length > 0 && !Vls.EndsWith(",")) Vls += ",";
                 Flds += Cr.SaveInField;
-                Vls += xVal;
+                Vls += xVal.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
         }
         static void BuildRadioInsertStatement(ref string Flds, ref string Vls, XtrDataRadio Cr)
