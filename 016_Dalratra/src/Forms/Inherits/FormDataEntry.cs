@@ -668,34 +668,13 @@ namespace Dalratra.Forms.Inherits
         private int NewID()
         {
             string Cnd = "";
-            if (!Statics.IsAdminGroup)
-            {
-                switch (_cardSecurityType)
-                {
-                    case CardSecurityType.Entry:
-                    case CardSecurityType.Bill:
-                    case CardSecurityType.Bond:
-
-                        Cnd = " and (([PostedAccessLevel]<=" + _myAccessLevel.Browsing.ToString() + " and [Posted]=1) or ([PostedAccessLevel]<=" + _myAccessLevel.BrowsingUnPosted.ToString() + " and [Posted]=0)  )";
-                        break;
-                    default:
-                        switch (_mySecurityType)
-                        {
-                            case SecurityType.ByLevel:
-                                Cnd = " and [SecurityLevel]<=" + _myAccessLevel.Browsing.ToString();
-                                break;
-                        }
-                        break;
-                }
-            }
-
             if (_condtition.Length > 0)
             {
                 if (Cnd.Length > 0) Cnd += " and " + _condtition; else Cnd = " Where " + _condtition;
             }
            
-            // The access-level conditions start with " and", so they follow a Where of their own.
-            return (int)SpFun.GetNumber("Select max(" + _idfld + ") from " + _tbl + (Cnd.StartsWith(" and") ? " Where 1=1" : "") + Cnd, DataAccessingType.Scaler) + 1;
+            // Records the user's access level hides count too, so a new number never repeats one of theirs.
+            return (int)SpFun.GetNumber("Select max(" + _idfld + ") from " + _tbl + Cnd, DataAccessingType.Scaler) + 1;
 
         }
         private void SetCurrentRecord()
