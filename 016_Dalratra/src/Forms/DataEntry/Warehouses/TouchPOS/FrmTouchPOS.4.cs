@@ -269,7 +269,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
             if(Bv.GetDouble("SplitNumber") > 0)
             {
                 SpDetailsView Nv = Cr.FindOrAddRow(Bv.Name);
-                Nv["SplitNumber"] = Nv.GetDouble("SplitNumber") + 1;
+                Nv["SplitNumber"] = Nv.GetDouble("SplitNumber") + MoveBy;
                 CopyRow(Bv, Nv);
                 Nv.Name = Bv.Name;
                 Nv.ResitView();
@@ -387,7 +387,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
         }
         private void BtBack_Click(object sender, EventArgs e)
         {
-            Close();
+            ToSplit = 1;
         }
         private void SppTp_ValueCalled(Dalratra.Controls.ElnoRa.StringValueType e)
         {
