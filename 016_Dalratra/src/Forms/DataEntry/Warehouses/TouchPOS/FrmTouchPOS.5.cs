@@ -47,7 +47,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS {
 					string s3 = Translator.Term(Dalratra.Classes.lang.PCsh);
 					SpFun.InsertValues(10, "InvPrimary",
 						"'" + Guid + "'," + Max + "," + BndTp + ",'" + SpFun.TodayValue() + "','" + OpCurrnecy +
-						"'," + CshAc + "," + OpRate + ",'" + s3 + "'," +
+						"'," + CshAc + "," + OpRate + ",'" + SpFun.TodayValue() + "','" + s3 + "'," +
 						POSRd.GetString("UserID") + " ,'" + "'", false);
 					SpFun.InsertValues(38, "InvSecondry",
 						"'" + Guid + "'," + PayedToAc + ",'" + OpCurrnecy + "'," + (SellAmnt * OpRate) +
