@@ -75,6 +75,7 @@ AgntLocker.Active = true;
                         if (RelatedBond.Length > 0) {
 
                             Form BillBond = (Form)DatabaseVoids.RunCommand(103336, 0, RelatedBond, "");
+                            if (BillBond == null) break;
                             string TT = BillBond.GetType().Name;
                             if (TT == "POSNew")
                             {
