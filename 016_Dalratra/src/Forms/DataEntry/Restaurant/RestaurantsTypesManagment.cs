@@ -95,12 +95,12 @@ namespace Dalratra.Forms.DataEntry.Restaurant
         private void SaveBox(String nKy, String Txt, Dalratra.Forms.DataEntry.Custumize.Tools.Details01Control Cr)
         {
             String PicSt="";
-            if (Cr.Pic1.Image!=null) // چک کردن تصاویر به این علت است در صورت نداشتن تصویر نیازی به تغییر نیست
+            if (Cr != null && Cr.Pic1.Image!=null) // چک کردن تصاویر به این علت است در صورت نداشتن تصویر نیازی به تغییر نیست
                 PicSt = Classes.SpFun.ConvertImageToString(Cr.Pic1.Image,true);
             Classes.SpFun.InsertValues("REGroup", "GidPrint,GuidBill,Nm,Pict",
 				"'"+nKy+"','"+CurrentGuide+"','"+(Txt ?? "").Replace("'", "''")+"','"+PicSt+"'");
             // Only a group whose layout was edited is saved again, keyed by its GidPrint.
-            if (Cr.DataChanged)
+            if (Cr != null && Cr.DataChanged)
                 CustomizeTools.QuickSave(
                     new DesignMainValue(Name, 301, Cr.TxName.Text, Cr.CurrentControls), nKy);
         }
