@@ -356,12 +356,15 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         private void UpdateDetailsTBL()
         {
-            // With no current cell, the details are attached to row 0.
-            if (EGrd.CurCell == null) EGrd.CurCell = EGrd.Cells[0,1];
+            // With no current cell, the details are attached to row 0. The table is built before
+            // the move, which reloads the detail grid from that row.
             DataTable tb = UpdatedTbl();
+            bool Moved = EGrd.CurCell == null;
+            if (Moved) EGrd.CurCell = EGrd.Cells[0,1];
             // The EGrd row's Tag holds the detail table for that row. It is rebuilt in full from
             // eGXtras on every detail change.
             EGrd.CurCell.Row.Tag = tb;
+            if (Moved) ShowDetails(EGrd.CurCell.Row);
         }
 
         DataTable UpdatedTbl()
