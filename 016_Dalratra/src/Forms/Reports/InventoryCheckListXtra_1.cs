@@ -176,7 +176,6 @@ namespace Dalratra.Forms.Reports
          {
 
             string Code = "";
-            Frm.DataRecordNew += Frm_DataRecordNew;
             // The bill grid is grown to one more than the report's rows, so every listed item gets
             // a line.
             if (Frm.EGDetails.Rows.Count < eTv.Details.Rows.Count) { Frm.EGDetails.Rows.Count = eTv.Details.Rows.Count + 1; Frm.EGDetails.SetRowsNumbers(); }
