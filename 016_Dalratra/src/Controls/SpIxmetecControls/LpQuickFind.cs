@@ -240,7 +240,7 @@ namespace Dalratra.Controls.SpLaptikaControls
                 case Keys.Return:
                     if (MyCon.Items.Count > 0)
                     {
-                        this.Btn_Click(MyCon.Items[0], e);
+                        this.Btn_Click(MyCon.Items[CurItem >= 0 && CurItem < MyCon.Items.Count ? CurItem : 0], e);
                     }
                     break;
                 case Keys.Down:
