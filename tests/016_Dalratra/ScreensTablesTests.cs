@@ -6,28 +6,46 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using AssetsGuide = Dalratra::Dalratra.Forms.DataEntry.Assets.AssetsGuide;
+using BillRowinfo = Dalratra::Dalratra.Forms.DataEntry.Warehouses.BillRowinfo;
+using BillRowsCollection = Dalratra::Dalratra.Forms.DataEntry.Warehouses.BillRowsCollection;
 using ControlsLibraries = Dalratra::Dalratra.Controls.ControlsLibraries;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
+using FrmAddNotificationValue = Dalratra::Dalratra.Forms.DataEntry.NotificationTools.FrmAddNotificationValue;
+using DefinedOffer = Dalratra::Dalratra.Forms.DataEntry.Warehouses.DefinedOffer;
 using FrmBeginningCard = Dalratra::Dalratra.Forms.DataEntry.HR.FrmBeginningCard;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmLpQuickFind = Dalratra::Dalratra.Forms.Tools.Messages.FrmLpQuickFind;
 using FrmHalls = Dalratra::Dalratra.Forms.DataEntry.SP.Education.FrmHalls;
 using FrmInputBox = Dalratra::Dalratra.Forms.Tools.Messages.FrmInputBox;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
+using FrmSetCource = Dalratra::Dalratra.Forms.DataEntry.SP.Education.FrmSetCource;
+using FrmPlanWizard = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmPlanWizard;
+using HRImportFilesTypes = Dalratra::Dalratra.Forms.DataEntry.Tools.HRImportFilesTypes;
 using HRStaticsTools = Dalratra::Dalratra.Forms.DataEntry.HR.HRStaticsTools;
+using ICardType = Dalratra::Dalratra.Classes.ICardType;
 using Program = Dalratra::Dalratra.Program;
+using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using FrmUsersAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersAdministration;
 using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
 using ItemsCards = Dalratra::Dalratra.Forms.DataEntry.ItemsCards;
+using lFastComponent = Dalratra::Dalratra.lFastComponent;
+using lFrmMainPageSetUp = Dalratra::Dalratra.Forms.DataEntry.Tools.lFrmMainPageSetUp;
 using POS = Dalratra::Dalratra.Forms.DataEntry.Warehouses.POS;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
+using RestaurantPOS = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantPOS;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 using StringAndDouble = Dalratra::Dalratra.StringAndDouble;
+using StringAndObjectCollection = Dalratra::Dalratra.Classes.StringAndObjectCollection;
+using TBReader = Dalratra::Dalratra.Classes.TBReader;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
 using SpMergeTowItems = Dalratra::Dalratra.Forms.Tools.RelatedForms.SpMergeTowItems;
+using XtrColType = Dalratra::Dalratra.XtrColType;
 using XtrDataDate = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataDate;
+using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
 using XtrSearchClass = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchClass;
 using XtrSearchData = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchData;
+using yDataTable = Dalratra::Dalratra.Classes.yDataTable;
+using xGrid = Dalratra::Dalratra.Controls.XtraControls.XtrGrid.xGrid;
 
 namespace Tests.Dalratra
 {
@@ -176,6 +194,30 @@ namespace Tests.Dalratra
             }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
         }
 
+        // A card's delete that fails (the halls card's row: the delete goes through the data log's hidden procedure
+        // AddTimeLogsV2, which the new database lacks) leaves the program's error handling as it was: errors of later
+        // statements are shown again (Statics.CatchError is on), not thrown at their callers.
+        [Fact]
+        public void AFailedCardDeleteShowsLaterErrorsAgain()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Commands/XtEducation/GetXtrHall", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                FrmHalls Card = Application.OpenForms.OfType<FrmHalls>().Single();
+                new SqlCommand("INSERT INTO Halls (ID, Name) VALUES ('CardNumber', N'Hall 1')", Statics.DataConnection).ExecuteNonQuery();
+                Card.PLast.PerformClick();
+                Card.AskBeforeDelete = false;
+                try
+                {
+                    Card.BtnDelete.PerformClick();
+                    Assert.True(Statics.CatchError);
+                }
+                finally { Statics.CatchError = true; }
+                Card.Close();
+            });
+        }
+
         // The items card's step after each save of the item it shows (SetItemAlternative, run on insert and update) marks
         // that item, by the card's guide, its own alternative (Items.Alt) and leaves every other item's as it was. The
         // card's load needs file-dialog filters the hidden text leaves empty, so the step is run on a card not shown.
@@ -246,6 +288,40 @@ namespace Tests.Dalratra
             });
         }
 
+        // The old main page's setup (Commands/MainPage/OldMainPage) keeps the user's choice of ribbon commands: a command
+        // checked and saved with OK (UserCommands) is the one command checked when the setup opens again.
+        [Fact]
+        public void TheMainPageSetupOpensWithTheSavedCommandChecked()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                string Saved = null;
+                for (int i = 0; i < 2; i++)
+                {
+                    DatabaseVoids.RunCommand("Commands/MainPage/OldMainPage", 0, "", "");
+                    NewCompanyDatabase.Pump(1);
+                    lFrmMainPageSetUp Setup = Application.OpenForms.OfType<lFrmMainPageSetUp>().Single();
+                    // the command nodes: the leaves under the ribbon tabs' nodes
+                    var Commands = Leaves(((TreeView)NewCompanyDatabase.All(Setup).Single(c => c.Name == "TvCmnds")).Nodes).Where(n => n.Level > 0).ToList();
+                    if (i == 0)
+                    {
+                        TreeNode Node = Commands.First(n => n.Name.Length > 0 && Commands.Count(m => m.Name == n.Name) == 1);
+                        Saved = Node.Name;
+                        Node.Checked = true;
+                        ((Button)NewCompanyDatabase.All(Setup).Single(c => c.Name == "BtOK")).PerformClick();
+                    }
+                    else
+                    {
+                        Assert.Equal(new[] { Saved }, Commands.Where(n => n.Checked).Select(n => n.Name));
+                        Setup.Close();
+                    }
+                }
+            });
+        }
+
+        static IEnumerable<TreeNode> Leaves(TreeNodeCollection Nodes) =>
+            Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Count == 0 ? new[] { n } : Leaves(n.Nodes));
+
         // A device's attendance log file, imported by the attendance-logs screen's device button
         // (HRStaticsTools.ImportLogFromType, its file box answered with the device's path), stores each line's agent and
         // day in AttendanceLog: a day-first line at 12:30 PM gives that day.
@@ -303,6 +379,66 @@ namespace Tests.Dalratra
             }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
         }
 
+        // The students' courses screen (FrmSetCource, Commands/XtCourses/SP_Course) on its views' rows: the students
+        // of level 1 (viewStudentCource, by StdID) and the courses (viewTbCource, by ID).
+        static FrmSetCource OpenStudentsCourses()
+        {
+            foreach (string Sql in new[] {
+                "CREATE TABLE viewStudentCource (StdID int, StudentName nvarchar(50), TitleCource nvarchar(50), DateMilady datetime, LevelID int)",
+                "INSERT INTO viewStudentCource VALUES (11, N'Student A', N'', '20230316', 1), (12, N'Student B', N'C3', '20230316', 1)",
+                "CREATE TABLE viewTbCource (ID int, CourseID int, CourseCode nvarchar(20), CourseFrom nvarchar(50), CourseTo nvarchar(50), TeacherName nvarchar(50), " +
+                    "DayOfWeek nvarchar(20), StartDate float, EndDate float, CourseTypeTitle nvarchar(50), TimeOfCourse nvarchar(50), AuxEndDate float, " +
+                    "ExamsDateStart float, ExamsDateEnd float, QuestionsDateStart float, QuestionsDateEnd float, IsSelected bit, TimeOfCourseNO int)",
+                "INSERT INTO viewTbCource (ID, CourseID, CourseCode, CourseFrom, CourseTo, StartDate, IsSelected, TimeOfCourseNO) VALUES " +
+                    "(7, 7, 'C7', 'Mon', 'Wed', 45001, 0, 1), (8, 8, 'C8', 'Tue', 'Thu', 45100, 0, 0)" })
+                new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
+            DatabaseVoids.RunCommand("Commands/XtCourses/SP_Course", 0, "", "");
+            NewCompanyDatabase.Pump(1);
+            return Application.OpenForms.OfType<FrmSetCource>().Single();
+        }
+
+        // A course picked for one student (what a double click on the two grids does) and accepted is stored as that
+        // student's course (TbSPStudents.CourceID by StID); a student with no course picked keeps his own.
+        [Fact]
+        public void TheStudentsCoursesScreenStoresOnlyThePickedCourse()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("INSERT INTO TbSPStudents (StID, CourceID) VALUES (11, NULL), (12, 3)", Statics.DataConnection).ExecuteNonQuery();
+                FrmSetCource Screen = OpenStudentsCourses();
+                var Students = (xGrid)NewCompanyDatabase.All(Screen).Single(c => c.Name == "TvS");
+                int Row = Enumerable.Range(0, Students.Rows.Count).Single(i => Equals(Students.Cells[i, "Name"].Value, "Student A"));
+                typeof(FrmSetCource).GetMethod("SetStudentToCource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    null, new[] { typeof(int), typeof(int) }, null).Invoke(Screen, new object[] { Row, 0 });
+                ((Elegant.Ui.Button)NewCompanyDatabase.All(Screen).Single(c => c.Name == "BtAccept")).PerformClick();
+                var Courses = new List<string>();
+                using (var R = new SqlCommand("SELECT StID, CourceID FROM TbSPStudents ORDER BY StID", Statics.DataConnection).ExecuteReader())
+                    while (R.Read()) Courses.Add(R.GetInt32(0) + " " + (R.IsDBNull(1) ? "" : R.GetInt32(1).ToString()));
+                Assert.Equal(new[] { "11 7", "12 3" }, Courses);
+            });
+        }
+
+        // With Today unticked, viewing lists the courses whose StartDate (OA days) falls between the two dates.
+        [Fact]
+        public void TheStudentsCoursesScreenListsTheCoursesBetweenItsDates()
+        {
+            var Errors = new List<string>();
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                FrmSetCource Screen = OpenStudentsCourses();
+                Func<string, Control> Box = n => NewCompanyDatabase.All(Screen).Single(c => c.Name == n);
+                Errors.Clear();
+                ((Elegant.Ui.CheckBox)Box("ChkToday")).Checked = false;
+                ((XtrDataDate)Box("DtF")).Value = new DateTime(2023, 3, 1);
+                ((XtrDataDate)Box("DtT")).Value = new DateTime(2023, 3, 31);
+                ((Elegant.Ui.Button)Box("BtView")).PerformClick();
+                var Courses = (xGrid)Box("TvC");
+                Assert.Equal(new object[] { "C7" }, Enumerable.Range(0, Courses.Rows.Count).Select(i => Courses.Cells[i, "ID"].Value));
+                Assert.Empty(Errors);
+                Screen.Close();
+            }, OnBox: KeepErrors(Errors));
+        }
+
         // POS (command 550) opens on a store's key with the last bill order (GnBills) and that order's POS settings
         // (DlPOS), which nothing in the program writes, with no missing table or column box.
         [Fact]
@@ -354,5 +490,155 @@ namespace Tests.Dalratra
                 Assert.DoesNotContain(Errors, t => t.Contains("does not exist"));
             }, OnBox: KeepErrors(Errors));
         }
+
+        // The restaurant POS's Back button, shown in split mode (Split), leaves split mode and keeps the bill open; the
+        // next Split click enters split mode again.
+        [Fact]
+        public void TheRestaurantPOSBackButtonLeavesSplitModeWithTheBillOpen()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                foreach (string Sql in new[] { "INSERT INTO XtraRestaurantPOSGuides (ActionName) VALUES ('R1')", "INSERT INTO XtraRestaurantPOSTypes (Name) VALUES ('R1')",
+                    "INSERT INTO XtraRestaurantPOSTypes (Name) VALUES ('')" })
+                    new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
+                var Screen = (RestaurantPOS)DatabaseVoids.RunCommand("Command/Restaurant/POS", 0, "R1", "");
+                Func<string, Elegant.Ui.Button> Bt = n => (Elegant.Ui.Button)typeof(RestaurantPOS).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Screen);
+                Bt("BtSplit").PerformClick();
+                Assert.True(Bt("BtBack").Visible);
+                Bt("BtBack").PerformClick();
+                Assert.True(Screen.Visible && !Screen.IsDisposed);
+                Assert.False(Bt("BtBack").Visible);
+                Bt("BtSplit").PerformClick();
+                Assert.True(Bt("BtBack").Visible);
+                Screen.Close();
+            });
+        }
+
+        // The import-file types screen (HRImportFilesTypes) shows a type saved with the special separator (Splitter
+        // "special") with its free-text separator box, holding the saved separator (T_Splitter).
+        [Fact]
+        public void AnImportFileTypeWithASpecialSeparatorShowsItsSeparatorBox()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("INSERT INTO ExcelImporterTypes (ParentKey, ID, Name, Splitter, T_Splitter, FldsNumber) VALUES ('', 1, N'Type 1', 'special', ';', 4)",
+                    Statics.DataConnection).ExecuteNonQuery();
+                DatabaseVoids.RunCommand("Hr/HrSalary/TypesArchived", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                HRImportFilesTypes Screen = Application.OpenForms.OfType<HRImportFilesTypes>().Single();
+                Screen.PLast.PerformClick();
+                Control Separator = NewCompanyDatabase.All(Screen).Single(c => c.Name == "TxSplitter");
+                Assert.True(Separator.Visible);
+                Assert.Equal(";", Separator.Text);
+                Screen.Close();
+            });
+        }
+
+        // A table-mode notification value, reopened (FrmAddNotificationValue.GetValue, as the main page setup opens it
+        // with the value its tree loaded: the CardTables table in Value2), shows each saved column in the grid column
+        // GetSelectedProperties saved it from (FldWord as FldName, FldName as Title, Title as IsDateField).
+        [Fact]
+        public void ANotificationTableValueReopensWithItsSavedColumns()
+        {
+            string[] Shown = null;
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                var Saved = new yDataTable { Name = "CardTables" };
+                Saved[0, "FldName"] = "Amount";
+                Saved[0, "Title"] = "Sales";
+                Saved[0, "IsDateField"] = "Total";
+                Saved[0, "IsDateFld"] = 0;
+                var Value = new StringAndObjectCollection();
+                Value.Items.Add(new lFastComponent("ValueType", 1, XtrColType.Numeric));
+                Value.Items.Add(new lFastComponent("CardTables", null, XtrColType.Table) { Value2 = Saved });
+                new FrmAddNotificationValue().GetValue(Value);
+                Assert.Equal(new[] { "Amount", "Sales", "Total" }, Shown);
+            }, OnTick: () =>
+            {
+                FrmAddNotificationValue F = Application.OpenForms.OfType<FrmAddNotificationValue>().FirstOrDefault(f => f.Visible);
+                if (F == null) return false;
+                var Grid = (XtrEnterDataGrid)typeof(FrmAddNotificationValue).GetField("TvFlds", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(F);
+                Shown = new[] { "FldWord", "FldName", "Title" }.Select(c => SpFun.CString(Grid[c, 0])).ToArray();
+                F.Close();
+                return true;
+            });
+        }
+
+        // The plan wizard's New button offers the plans of the program's "Paper Design" folder (FrmPlanWizard.GetChildPlans):
+        // a plan file, root key Plans with one plan under it, is offered.
+        [Fact]
+        public void ThePlanWizardOffersAPlanFileOfItsFolder()
+        {
+            string Folder = ProgramProperties.MyLocation + "\\Paper Design";
+            bool Made = !System.IO.Directory.Exists(Folder);
+            System.IO.Directory.CreateDirectory(Folder);
+            string Plan = System.IO.Path.Combine(Folder, "plan" + Guid.NewGuid().ToString("N") + ".xml");
+            System.IO.File.WriteAllText(Plan, "<Plans><Plan><Name0>Plan 1</Name0><Name1>Plan 1</Name1></Plan></Plans>");
+            try
+            {
+                using (var Wizard = new FrmPlanWizard())
+                    Assert.Contains(System.IO.Path.GetFileName(Plan), Wizard.GetChildPlans().Select(p => System.IO.Path.GetFileName(Convert.ToString(p.Value))));
+            }
+            finally
+            {
+                System.IO.File.Delete(Plan);
+                if (Made) System.IO.Directory.Delete(Folder);
+            }
+        }
+
+        // An offer read from DefinedOffers with its entries (Offers_Items, by ID): items B and C, then the group g1. A bill
+        // line of item A, whose group (TBItems) lies under g1 (Cards6), matches the group entry, and ProductInOfferBill
+        // gives that entry's place among all the entries, which ToolsForOffers books against (BillItems[ret]).
+        [Fact]
+        public void ABillLineMatchesTheOffersGroupEntryAfterItsItemEntries()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                foreach (string Sql in OfferTables.Concat(new[] {
+                    "INSERT INTO Offers_Items (ID, OfferID, CardID, Unit, Quantity) VALUES (1, 1, 'B', 1, 5), (2, 1, 'C', 1, 5)",
+                    "INSERT INTO Offers_Items (ID, OfferID, CardType, Unit, Quantity) VALUES (3, 1, 'g1', 1, 5)",
+                    "CREATE TABLE TBItems (refernce nvarchar(50), group_id nvarchar(50))", "INSERT INTO TBItems VALUES ('A', 'ga')",
+                    "CREATE TABLE Cards6 (CMID int, CardCode nvarchar(50), InMainCard nvarchar(50))", "INSERT INTO Cards6 VALUES (1, 'ga', 'g1')" }))
+                    new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
+                TBReader Rd = SpFun.GetTBReader("SELECT * FROM DefinedOffers");
+                Assert.True(Rd.Read());
+                var Offer = new DefinedOffer(Rd);
+                int Ret = Offer.ProductInOfferBill("A", "", "", "", "");
+                Assert.Equal(2, Ret);
+                Assert.Equal(ICardType.ItemsGroups, Offer.BillItems[Ret].CardType);
+            });
+        }
+
+        // An offer taken again from a bill line (ToolsForOffers.OfferExists) works on a clone of the rows the last
+        // attempt booked (BillRowsCollection.Clone): the clone keeps the line's bookings on its whole quantity, so 10
+        // bought with 3 booked leaves 7, and the fixed-price total still counts the 3 booked ones (MainQuantity - Quantity).
+        [Fact]
+        public void AnOffersNextAttemptKeepsTheBookingsOfTheLastOne()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                foreach (string Sql in OfferTables) new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
+                TBReader Rd = SpFun.GetTBReader("SELECT * FROM DefinedOffers");
+                Assert.True(Rd.Read());
+                var Offer = new DefinedOffer(Rd);
+                var Rows = new BillRowsCollection { new BillRowinfo(0, "A", 10, 10, 100, "", "", "", "", "") };
+                // as OfferExists books a line: on its copy, written back
+                BillRowinfo Line = Rows[0];
+                Line.BookToOffer(Offer, 3);
+                Rows[0] = Line;
+                BillRowinfo Next = Rows.Clone()[0];
+                Assert.Equal(7d, Next.Quantity);
+                Assert.Equal(3d, Next.MainQuantity - Next.Quantity);
+            });
+        }
+
+        // an offer (DefinedOffers) with no limits, and the table of its entries
+        static readonly string[] OfferTables = {
+            "CREATE TABLE DefinedOffers (OfferID int, OfferType int, Condition int, CostIDs nvarchar(255), ProjectIDs nvarchar(255), " +
+                "BranchIDs nvarchar(255), AgentGroupIDs nvarchar(255), AgentIDs nvarchar(255), UseOrder nvarchar(255), HistoryForm nvarchar(255), " +
+                "HistoryMethod nvarchar(255), InsertForm nvarchar(255), InsertMethod nvarchar(255), UseGiftsCol bit)",
+            "INSERT INTO DefinedOffers (OfferID, UseGiftsCol) VALUES (1, 0)",
+            "CREATE TABLE Offers_Items (ID int, OfferID int, CardType nvarchar(255), CardID nvarchar(255), Unit int, Quantity float, " +
+                "TransQuantity float, ExtraQuantityRule int, GiftValue float)" };
     }
 }

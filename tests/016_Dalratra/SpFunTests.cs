@@ -1,7 +1,9 @@
 extern alias Dalratra;
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using Xunit;
+using BillStaticTools = Dalratra::Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools;
 using ConnectionDetails = Dalratra::Dalratra.Classes.ConnectionDetails;
 using DataFunctions = Dalratra::Dalratra.Classes.DataFunctions;
 using DataPropertiesCollection = Dalratra::Dalratra.Classes.DataPropertiesCollection;
@@ -104,6 +106,22 @@ namespace Tests.Dalratra
             // 12.999 shows as 13.00 under "0.00", so its words are those of 13
             Assert.Equal(NumberToString.GetNumberStringForCurrency(13, "1", "0.00", true, 0),
                          NumberToString.GetNumberStringForCurrency(12.999, "1", "0.00", true, 0));
+        }
+
+        // The linked-bill statement of a bill (BillStaticTools.LinkedBillStatement, which the bill relations drop-down
+        // and the bill tools query) reads the positive lines of that bill only, not those of other bills of its type.
+        [Fact]
+        public void ALinkedBillStatementReadsOnlyTheLinesOfItsBill()
+        {
+            Exec("CREATE TABLE BillTypes (DocNumber int, InvType int)");
+            Exec("CREATE TABLE BillOfAccount (BillOid int, BillRowNumber int, DocDate float, DocVendNo nvarchar(50), Acc1 nvarchar(50), " +
+                 "ItemID nvarchar(50), ItemPrice float, Quantity float, UnitType int)");
+            Exec("INSERT INTO BillTypes VALUES (5, 1), (6, 1)");
+            Exec("INSERT INTO BillOfAccount (BillOid, BillRowNumber, Quantity) VALUES (1, 5, 2), (2, 6, 3), (3, 5, 0)");
+            var Lines = new List<int>();
+            using (var R = new SqlCommand(BillStaticTools.LinkedBillStatement(true, "5", 1), Statics.DataConnection).ExecuteReader())
+                while (R.Read()) Lines.Add(Convert.ToInt32(R["BillOid"]));
+            Assert.Equal(new[] { 1 }, Lines);
         }
     }
 }

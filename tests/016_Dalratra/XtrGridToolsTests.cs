@@ -13,6 +13,10 @@ using xGrid = Dalratra::Dalratra.Controls.XtraControls.XtrGrid.xGrid;
 using XtrGridTools = Dalratra::Dalratra.Controls.EnterDataXtra.RelatedClasses.XtrGridTools;
 using CommandsGridloader = Dalratra::Dalratra.Forms.DataEntry.Custumize.Tools.CommandsGridloader;
 using FormDataEntryXtra = Dalratra::Dalratra.Forms.InheritsXtra.FormDataEntryXtra;
+using BillsTools = Dalratra::Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillsTools;
+using DistributeDiscountsAndExtras = Dalratra::Dalratra.Forms.DataEntry.Warehouses.RelatedTools.DistributeDiscountsAndExtras;
+using XtrDataNumber = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataNumber;
+using XtrSearchData = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchData;
 
 namespace Tests.Dalratra
 {
@@ -154,6 +158,60 @@ namespace Tests.Dalratra
                     Tv.RemoveRow(0);
                     Assert.Equal(1, Tv.Rows.Count);
                     Assert.Equal("g2", Tv.Rows[0].Key);
+                }
+            });
+        }
+
+        // A bill's discount from its other-accounts grid (DistributeDiscountsAndExtras.RecallValues) is shared over the
+        // lines that have no discount of their own, rounded to two digits, the last of them taking the remainder.
+        [Fact]
+        public void ABillsDiscountIsSharedOverItsLinesWithoutOne()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                using (var Frm = new FormDataEntryXtra())
+                using (var Etv = new XtrEnterDataGrid())
+                using (var Atv = new XtrEnterDataGrid())
+                {
+                    Frm.CardCurrency = new XtrSearchData();
+                    Frm.CardRate = new XtrDataNumber { Value = 1 };
+                    foreach (string c in new[] { "Quantity", "LocalCurrDiscountPerc", "LocalCurrDiscount", "LocalCurrChargesPerc", "LocalCurrCharges", "UnitPrice", "TotalPrice" })
+                        Etv.AddNumber(c, c);
+                    Etv.Rows.Count = 3;
+                    Atv.AddTextColumn("CurrName");
+                    foreach (string c in new[] { "OrigCurrRate", "CurrencyAmount", "CurrencyAmountUsed" })
+                        Atv.AddNumber(c, c);
+                    Atv.AddBoolean("IsNegative", "IsNegative");
+                    Atv.AddBoolean("IsDistributary", "IsDistributary");
+                    Atv.Rows.Count = 1;
+                    Atv["OrigCurrRate", 0] = 1;
+                    Atv["CurrencyAmount", 0] = 10;
+                    new DistributeDiscountsAndExtras(Frm, Etv, Atv).RecallValues();
+                    Assert.Equal(new[] { 3.33, 3.33, 3.34 }, Enumerable.Range(0, 3).Select(i => Math.Round(Convert.ToDouble(Etv["LocalCurrDiscount", i]), 2)));
+                }
+            });
+        }
+
+        // A bill's account (BillsTools.GetAccountRow, as the bill's discount and tax rows are put into its other-accounts
+        // grid) that has no row, in a grid with no empty row, gets the first of the rows the grid grows by; the other
+        // accounts keep their rows.
+        [Fact]
+        public void AnAccountWithNoRowGetsANewRowBelowTheOthers()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                using (var Tv = new XtrEnterDataGrid())
+                {
+                    foreach (string c in new[] { "Sr", "Account", "Debtor1", "Creditor1", "Debtor2", "HcAmount" })
+                        Tv.Cols.Add(c);
+                    Tv.Rows.Count = 2;
+                    // an account cell shows the account and keeps its key (AuxValue)
+                    Tv.Cells[0, "Account"].Value = Tv.Cells[0, "Account"].AuxValue = "acc-a";
+                    Tv.Cells[1, "Account"].Value = Tv.Cells[1, "Account"].AuxValue = "acc-b";
+                    var Tools = (BillsTools)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(BillsTools));
+                    object Rw = typeof(BillsTools).GetMethod("GetAccountRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(Tools, new object[] { Tv, "acc-c", true });
+                    Assert.Equal(new object[] { 2, "acc-a", "acc-b", "acc-c" }, new[] { Rw, Tv["Account", 0], Tv["Account", 1], Tv["Account", 2] });
                 }
             });
         }
