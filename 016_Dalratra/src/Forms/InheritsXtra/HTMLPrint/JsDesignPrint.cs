@@ -173,7 +173,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
 
         private String AddTextToBox(String MnCr, String ForID, String Txt, StringAndObjectCollection Prp)
         {
-            Txt = Txt.Replace('\r', ' ').Replace('\n', ' ').Replace(@"\", @"\\").Replace("'", @"\'");
+            Txt = JsLiteral(Txt);
             Exec("TextToBox('" + MnCr + "',\"" + ForID + "\",'" + Txt + "'," + Prp.GetInt("NumAlign") + "," + Prp.GetInt("TxAlign") +
                 "," + "'" + Prp.GetString("FontName") + "'," + Prp.GetDouble("FontSize") + ",'" + GetColor(Prp.GetInt("FontColor")) + "');");
             return "";
@@ -351,7 +351,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                 Exec(@"var ColEl = document.createElement('TD');");
                 Exec("ColEl.setAttribute('id','" + CurGrid.Name + "_Group_" + RName + "');");
                 Exec(@"ColEl.style.textAlign='left';");
-                Exec("ColEl.innerHTML='" + SpFun.CString(Rw.RowTextCell.Text).Replace('\r', ' ').Replace('\n', ' ').Replace(@"\", @"\\").Replace("'", @"\'") + "';");
+                Exec("ColEl.innerHTML='" + JsLiteral(SpFun.CString(Rw.RowTextCell.Text)) + "';");
                 Exec("if(myTable.primkeyvalue) myRow['primkeyvalue'] = myTable.primkeyvalue;");
                 Exec("firCell.style.backgroundColor = " + BackClr + ";");
                 Exec("myRow.appendChild(firCell);");
@@ -449,7 +449,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                             break;
                     }
 
-                    TeX = TeX.Replace('\r', ' ').Replace('\n', ' ').Replace(@"\", @"\\").Replace("'", @"\'");
+                    TeX = JsLiteral(TeX);
                     Exec("ColEl.innerHTML='" + TeX + "';");
 
                     if (!SpFun.NoText(Img))
@@ -689,7 +689,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                         Exec("tbody=table.tBodies[0];");
                         Exec("var ColSub = tbody.rows[0].cells[0]; ColSub.setAttribute('id','" + RwNm + "_Sub_" + RCls.ToString() + "');");
                         SetPadding(@"ColSub", BorderEdge.Left | BorderEdge.Right, 4);
-                        Exec("ColSub.innerHTML='" + Fld.Replace('\r', ' ').Replace('\n', ' ').Replace(@"\", @"\\").Replace("'", @"\'") + "';");
+                        Exec("ColSub.innerHTML='" + JsLiteral(Fld) + "';");
                         Exec("ColSub.style.verticalAlign='top';");
                         RCls++;
                     }
@@ -989,6 +989,15 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                     }
                 return Txt;
             }
+        }
+
+        /// <summary>
+        /// Puts text inside a single-quoted script string: line breaks become spaces, and
+        /// backslashes and quotes are escaped. Markup such as a BR tag stays as it is.
+        /// </summary>
+        private static string JsLiteral(string Tx)
+        {
+            return Tx.Replace('\r', ' ').Replace('\n', ' ').Replace(@"\", @"\\").Replace("'", @"\'");
         }
 
         private static string SqlText(object Vl)
