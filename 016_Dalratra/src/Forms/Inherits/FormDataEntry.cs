@@ -667,12 +667,7 @@ namespace Dalratra.Forms.Inherits
         }
         private int NewID()
         {
-            string Cnd = "";
-            if (_condtition.Length > 0)
-            {
-                if (Cnd.Length > 0) Cnd += " and " + _condtition; else Cnd = " Where " + _condtition;
-            }
-           
+            string Cnd = _condtition.Length > 0 ? " Where " + _condtition : "";
             // Records the user's access level hides count too, so a new number never repeats one of theirs.
             return (int)SpFun.GetNumber("Select max(" + _idfld + ") from " + _tbl + Cnd, DataAccessingType.Scaler) + 1;
 
