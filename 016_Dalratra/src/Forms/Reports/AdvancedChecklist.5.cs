@@ -104,7 +104,7 @@ Select " + GetReportFields(4, "#TmpE", "#TmpJ") + ",1 N,0 In1,0 Out1,0 Inventory
                     RG += fd + "";
                 }
             }
-            if(RG.NoText()) s += " Group By " + RG;
+            if(!RG.NoText()) s += " Group By " + RG;
             return s;            
         }
         private int SelectUnit
