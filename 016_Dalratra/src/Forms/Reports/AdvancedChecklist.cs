@@ -157,7 +157,7 @@ namespace Dalratra.Forms.Reports
                                         "ITEM_ID," +
                                         "PRICE_TYPE," +
                                         "UNIT_ID",
-                                        (AcTv.GetString(r, "StoreIx") ?? "").Replace("'", "''") + "," +
+                                        (Convert.ToString(AcTv.Cells[r, "StoreIx"].AuxValue) ?? "").Replace("'", "''") + "," +
                                         (AcTv.GetString(r, "Price") ?? "").Replace("'", "''") + "," +
                                         SpFun.CInt(AcTv["PriceType", r]).ToString() + "," +
                                         SpFun.CInt(AcTv["Unit", r]).ToString(), true);
