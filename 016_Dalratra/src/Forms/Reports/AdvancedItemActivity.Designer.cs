@@ -135,6 +135,7 @@ namespace Dalratra.Forms.Reports {
             // 
             // TbFields
             // 
+            this.TbFields.Controls.Add(this.TvReportFields);
             ApplyPanelColors(this.TbFields);
             // 
             // TbConsts
