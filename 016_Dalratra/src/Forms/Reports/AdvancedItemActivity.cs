@@ -372,7 +372,7 @@ namespace Dalratra.Forms.Reports {
 
         private List<TowStringsValue> AdvancedFind() {
             if (BFndr == null) {
-                TBReader Itms = SpFun.GetTBReader(@"SELECT formula||';'||code||'|' FROM item WHERE code != ''", DataAccessingType.Read);
+                TBReader Itms = SpFun.GetTBReader(@"SELECT formula+';'+code+'|' FROM item WHERE code != ''", DataAccessingType.Read);
                 BFndr = new List<BillBarcodeFinder>();
                 while (Itms.Read())
                     BFndr.Add(new BillBarcodeFinder(Itms.GetString(0)));
@@ -605,6 +605,8 @@ namespace Dalratra.Forms.Reports {
                 return "";
             if (!yr.NoText()) yr += "..";
             string ExJoins = "";
+            if (ChkFields["vs"].Checked)
+                ExJoins = "LEFT OUTER JOIN vwiserials AS sr ON vyhg.v=sr.v AND vyhg.item=sr.item ";
             string KwJoin = "LEFT OUTER JOIN vwIkw AS w ON vyhg.item=w.item ";
             if (this["orglay"]) {
                 ExJoins += "LEFT OUTER JOIN vwIorg AS org ON vyhg.item=org.item LEFT OUTER JOIN vwIorgx AS ogx ON org.item=ogx.item ";
@@ -726,6 +728,10 @@ namespace Dalratra.Forms.Reports {
             int RowNum = eTv.Details.Rows.Count;
             eTv.Details.Rows.Count += ItmRd.Count;
             ItmQty = 0;
+            FfPrc = new Classes.CostAvgClass();
+            GgPrc.Value1 = 0;
+            GgPrc.Value2 = 0;
+            TmpTot = 0;
             while (ItmRd.Read()) {
                 eTv.Details.Rows[RowNum].Tag = new BillInfo(ItmRd.GetString("billtype"), ItmRd.GetString("hdr.TF1"));
                 foreach (string KFlds in ReportFlds)
@@ -743,7 +749,7 @@ namespace Dalratra.Forms.Reports {
 
 
         private void ShowRowPrices(iGRow Rw, TBReader Dr) {
-            ItmQty += SpFun.CNumber(Rw.Cells["debitqty"].Value) - SpFun.CNumber(Rw.Cells["creditqty"].Value);
+            ItmQty += SpFun.CNumber(Dr["debitqty"]) - SpFun.CNumber(Dr["creditqty"]);
             Rw.Cells["blq"].Value = ItmQty;
             TmpPrc = SpFun.CNumber(Rw.Cells["rprice"].Value);
             TmpQty = SpFun.CNumber(Rw.Cells["qlvu1"].Value) - SpFun.CNumber(Rw.Cells["qlvu2"].Value);
