@@ -190,6 +190,7 @@ namespace Dalratra.Forms.Reports
         private void ResetConditions()
         {
             Cndt = "";
+            AcID = "";
             ShowPreviousBalance = ChkOptions["ShowPrevBlnc"].Checked;
             DetailsDiscountsAndExtras = ChkOptions["DetailsDSExt"].Checked;
             // Selected accounts are ORed together. AcID is taken from the account box only when
@@ -202,6 +203,7 @@ namespace Dalratra.Forms.Reports
                     if(i>0) Cndt += " OR ";
                     Cndt += DatabaseValues.AccountCondition(CmbAccount.MyItems[i], "Account");
                 }
+                Cndt += ")";
                 if (CmbAccount.MyItems.Count ==1) AcID = CmbAccount.MyItems[0];
             }
             if (SrhAgent.Value.Length > 0)
@@ -209,7 +211,7 @@ namespace Dalratra.Forms.Reports
                 string Stp = "";
                 if (Cndt.Length > 0)
                 {
-                    Stp = "(DocID = '" + SqlText(SrhAgent.Value) + "'";
+                    Stp = " AND (DocID = '" + SqlText(SrhAgent.Value) + "'";
                 }
                 else
                 {
@@ -221,9 +223,9 @@ namespace Dalratra.Forms.Reports
                 {
                     AcID = DatabaseValues.AgentAccount(SrhAgent.Value);
                     if (CmbAccount.MyItems.Count > 0)
-                        Stp = Stp + " OR (EntryAccount = '" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "'";
+                        Stp = Stp + " OR (EntryAccount = '" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "')";
                     else
-                        Stp = Stp + "(EntryAccount = '" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "'";
+                        Stp = Stp + " OR (EntryAccount = '" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "')";
 
                 }
 
@@ -237,7 +239,7 @@ namespace Dalratra.Forms.Reports
                 if (Cndt.Length > 0) Cndt = Cndt + " AND CompatriotID = '" + SqlText(CmbProject.ValueKey) + "'";
                 else
                 {
-                    Cndt = " (CompatriotID = '" + SqlText(CmbProject.ValueKey) + "'";
+                    Cndt = " (CompatriotID = '" + SqlText(CmbProject.ValueKey) + "')";
                 }
             }
             if (CmbBranch.ValueKey.Length > 0)
@@ -245,7 +247,7 @@ namespace Dalratra.Forms.Reports
                 if (Cndt.Length > 0) Cndt = Cndt + " AND ProCenterID = '" + SqlText(CmbBranch.ValueKey) + "'";
                 else
                 {
-                    Cndt = " (ProCenterID = '" + SqlText(CmbBranch.ValueKey) + "'";
+                    Cndt = " (ProCenterID = '" + SqlText(CmbBranch.ValueKey) + "')";
                 }
             }
             if (CmbCostCenter.ValueKey.Length > 0)
@@ -253,17 +255,17 @@ namespace Dalratra.Forms.Reports
                 if (Cndt.Length > 0) Cndt = Cndt + " AND Dcsn = '" + SqlText(CmbCostCenter.ValueKey) + "'";
                 else
                 {
-                    Cndt = " (Dcsn = '" + SqlText(CmbCostCenter.ValueKey) + "'";
+                    Cndt = " (Dcsn = '" + SqlText(CmbCostCenter.ValueKey) + "')";
                 }
             }
             // Date, data-source and payment-method conditions are appended in this order. Each
             // non-empty one is joined with AND.
             string Extra = DateCondition.Trim();
-            if (Extra.Length > 0) { if (Cndt.Length > 0) Cndt = Cndt + " AND " + Extra + ")"; else Cndt = "(" + Extra + ")"; }
+            if (Extra.Length > 0) { if (Cndt.Length > 0) Cndt = Cndt + " AND (" + Extra + ")"; else Cndt = "(" + Extra + ")"; }
             Extra = DataSourceCondition.Trim();
-            if (Extra.Length > 0) { if (Cndt.Length > 0) Cndt = Cndt + " AND " + Extra + ")"; else Cndt = "(" + Extra + ")"; }
+            if (Extra.Length > 0) { if (Cndt.Length > 0) Cndt = Cndt + " AND (" + Extra + ")"; else Cndt = "(" + Extra + ")"; }
             Extra = PayMethodCondition;
-            if (Extra.Length > 0) { if (Cndt.Length > 0) Cndt = Cndt + " AND " + Extra + ")"; else Cndt = "(" + Extra + ")"; }
+            if (Extra.Length > 0) { if (Cndt.Length > 0) Cndt = Cndt + " AND (" + Extra + ")"; else Cndt = "(" + Extra + ")"; }
             Blnce = 0;
         }
 
@@ -339,7 +341,7 @@ namespace Dalratra.Forms.Reports
                     }
                 }
                 // Each detail returns its signed value, and Dbt accumulates the bill total. Csh is
-                // passed by reference and is overwritten by every detail.
+                // passed by reference and accumulates every detail's discounts and extras.
                 Dbt = Dbt + AddBillDetails(Prd, ref Csh, Tv, Nf);
             }
 
@@ -499,7 +501,7 @@ namespace Dalratra.Forms.Reports
 
         /// <summary>
         /// Writes one bill line at level 1 and returns its value in the report currency, negated
-        /// for bills with a positive BillCredit. BDcsExt receives that line's discount minus its
+        /// for bills with a positive BillCredit. BDcsExt is increased by that line's discount minus its
         /// extras, with the same sign rule applied.
         /// </summary>
         private double AddBillDetails(System.Data.DataRow Dr, ref double BDcsExt, ReportGrid Tv, MvInfo Nf)
@@ -551,17 +553,19 @@ namespace Dalratra.Forms.Reports
                         irs.Cells[Col.Key].Value = Dr[Col.Key];
                         break;
                 }
-
-                // Amounts in the selected currency are taken as they are. Any other currency is
-                // converted as amount × bill currency factor ÷ entered rate, for example 200 ×
-                // 3.75 ÷ 1.25 = 600.
-                if (SpFun.CString(Dr["EntryCurrency"]) == SrhCurrency.Value)
-                    BDcsExt = SpFun.CNumber(Dr["BillDetailsDiscounts"]) - SpFun.CNumber(Dr["BillDetailsExtras"]);
-                else 
-                    BDcsExt = (SpFun.CNumber(Dr["BillDetailsDiscounts"]) - SpFun.CNumber(Dr["BillDetailsExtras"])) * SpFun.CNumber(Dr["BillMasterCurrencyFactor"]) / NmbRate.Number;
-                
-                if (System.Convert.ToInt32(Dr["BillCredit"]) > 0) BDcsExt = -BDcsExt;
             }
+
+            // Amounts in the selected currency are taken as they are. Any other currency is
+            // converted as amount × bill currency factor ÷ entered rate, for example 200 ×
+            // 3.75 ÷ 1.25 = 600.
+            double LDcsExt = 0;
+            if (SpFun.CString(Dr["EntryCurrency"]) == SrhCurrency.Value)
+                LDcsExt = SpFun.CNumber(Dr["BillDetailsDiscounts"]) - SpFun.CNumber(Dr["BillDetailsExtras"]);
+            else
+                LDcsExt = (SpFun.CNumber(Dr["BillDetailsDiscounts"]) - SpFun.CNumber(Dr["BillDetailsExtras"])) * SpFun.CNumber(Dr["BillMasterCurrencyFactor"]) / NmbRate.Number;
+
+            if (System.Convert.ToInt32(Dr["BillCredit"]) > 0) LDcsExt = -LDcsExt;
+            BDcsExt += LDcsExt;
             double BTtl = 0;
             // The returned total uses the same currency rule, and the same value choice as the
             // VatValue column.
@@ -598,9 +602,12 @@ namespace Dalratra.Forms.Reports
                     Nf.SourceTypeGuide = SpFun.CString(nDr["BillMasterType"]);
                     if (Tv.Cols.Count > 0) iDr.Cells[0].AuxValue = Nf;
 
-                    // Blnce moves by debit − credit of each counterpart line in stored amounts.
-                    // The displayed figures below may instead use the currency-specific columns.
-                    Blnce += SpFun.CNumber(Dr["EntryDebit"]) - SpFun.CNumber(Dr["EntryCredit"]);
+                    // Blnce moves by debit − credit of each counterpart line, in the same currency
+                    // figures that the columns below display.
+                    if (SpFun.CString(Dr["EntryCurrency"]) == SrhCurrency.Value)
+                        Blnce += SpFun.CNumber(Dr["EntryDebit1"]) - SpFun.CNumber(Dr["EntryCredit1"]);
+                    else
+                        Blnce += (SpFun.CNumber(Dr["EntryDebit"]) - SpFun.CNumber(Dr["EntryCredit"])) / NmbRate.Number;
                     if (Dr["EntryDebit"] != null)
                     {
                         if (Tv.Cols.KeyExists("EntryDebit"))
@@ -635,12 +642,12 @@ namespace Dalratra.Forms.Reports
                     if (Tv.Cols.KeyExists("Type1")) iDr.Cells["Type1"].Value = SpFun.CString(Dr["BillDiscountsWord"]);
                     if (Tv.Cols.KeyExists("EntryDate")) iDr.Cells["EntryDate"].Value = Convert.ToDateTime(nDr["EntryDate"]).ToString(DatabaseProperties.DateFormat);
                     if (Tv.Cols.KeyExists("Balance")) iDr.Cells["Balance"].Value = Blnce.ToString(DatabaseProperties.ValuesFormat);
-                    if (Tv.Cols.KeyExists("ComCode") && nDr["EntryComCode"] != null) iDr.Cells["ComCode"].Value = SpFun.CString(nDr["EntryComCode"]) + " " + SpFun.CString(nDr["EntryComWord"]);
-                    if (Tv.Cols.KeyExists("CostCenter") && nDr["GLDcsnCode"] != null) iDr.Cells["CostCenter"].Value = SpFun.CString(nDr["GLDcsnCode"]) + " " + SpFun.CString(nDr["GLDcsnWord"]);
-                    if (Tv.Cols.KeyExists("TrLocation") && nDr["GLProCenterCode"] != null) iDr.Cells["TrLocation"].Value = SpFun.CString(nDr["GLProCenterCode"]) + " " + SpFun.CString(nDr["GLProCenterWord"]);
+                    if (Tv.Cols.KeyExists("ComCode") && Dr["EntryComCode"] != null) iDr.Cells["ComCode"].Value = SpFun.CString(Dr["EntryComCode"]) + " " + SpFun.CString(Dr["EntryComWord"]);
+                    if (Tv.Cols.KeyExists("CostCenter") && Dr["GLDcsnCode"] != null) iDr.Cells["CostCenter"].Value = SpFun.CString(Dr["GLDcsnCode"]) + " " + SpFun.CString(Dr["GLDcsnWord"]);
+                    if (Tv.Cols.KeyExists("TrLocation") && Dr["GLProCenterCode"] != null) iDr.Cells["TrLocation"].Value = SpFun.CString(Dr["GLProCenterCode"]) + " " + SpFun.CString(Dr["GLProCenterWord"]);
                     if (Tv.Cols.KeyExists("MovementType"))
                     {
-                        if (nDr["EntryTypeWord"] == null) iDr.Cells["MovementType"].Value = Translator.Term("Entry"); else iDr.Cells["MovementType"].Value = SpFun.CString(nDr["EntryTypeWord"]);
+                        if (Dr["EntryTypeWord"] == null) iDr.Cells["MovementType"].Value = Translator.Term("Entry"); else iDr.Cells["MovementType"].Value = SpFun.CString(Dr["EntryTypeWord"]);
                     }
                 }
             }
@@ -660,7 +667,10 @@ namespace Dalratra.Forms.Reports
             foreach (System.Data.DataRow Dr in SpFun.GetTable(Sty, DataAccessingType.OnlyData).Rows)
             {
                 EvteRio.Windows.iGridLib.iGRow iDr = Tv.Rows.Add();
-                Blnce += SpFun.CNumber(Dr["EntryDebit"]) - SpFun.CNumber(Dr["EntryCredit"]);
+                if (SpFun.CString(Dr["EntryCurrency"]) == SrhCurrency.Value)
+                    Blnce += SpFun.CNumber(Dr["EntryDebit1"]) - SpFun.CNumber(Dr["EntryCredit1"]);
+                else
+                    Blnce += (SpFun.CNumber(Dr["EntryDebit"]) - SpFun.CNumber(Dr["EntryCredit"])) / NmbRate.Number;
                 MvInfo Nf;
                 Nf = new MvInfo();
                 Nf.Type = SourceType.Bond;
@@ -699,12 +709,12 @@ namespace Dalratra.Forms.Reports
                 if (Tv.Cols.KeyExists("Type1")) iDr.Cells["Type1"].Value = SpFun.CString(Dr["EntryNote"]);
                 if (Tv.Cols.KeyExists("EntryDate")) iDr.Cells["EntryDate"].Value = Convert.ToDateTime(nDr["EntryDate"]).ToString(DatabaseProperties.DateFormat);
                 if (Tv.Cols.KeyExists("Balance")) iDr.Cells["Balance"].Value = Blnce.ToString(DatabaseProperties.ValuesFormat);
-                if (Tv.Cols.KeyExists("ComCode") && nDr["EntryComCode"] != null) iDr.Cells["ComCode"].Value = SpFun.CString(nDr["EntryComCode"]) + " " + SpFun.CString(nDr["EntryComWord"]);
-                if (Tv.Cols.KeyExists("CostCenter") && nDr["GLDcsnCode"] != null) iDr.Cells["CostCenter"].Value = SpFun.CString(nDr["GLDcsnCode"]) + " " + SpFun.CString(nDr["GLDcsnWord"]);
-                if (Tv.Cols.KeyExists("TrLocation") && nDr["GLProCenterCode"] != null) iDr.Cells["TrLocation"].Value = SpFun.CString(nDr["GLProCenterCode"]) + " " + SpFun.CString(nDr["GLProCenterWord"]);
+                if (Tv.Cols.KeyExists("ComCode") && Dr["EntryComCode"] != null) iDr.Cells["ComCode"].Value = SpFun.CString(Dr["EntryComCode"]) + " " + SpFun.CString(Dr["EntryComWord"]);
+                if (Tv.Cols.KeyExists("CostCenter") && Dr["GLDcsnCode"] != null) iDr.Cells["CostCenter"].Value = SpFun.CString(Dr["GLDcsnCode"]) + " " + SpFun.CString(Dr["GLDcsnWord"]);
+                if (Tv.Cols.KeyExists("TrLocation") && Dr["GLProCenterCode"] != null) iDr.Cells["TrLocation"].Value = SpFun.CString(Dr["GLProCenterCode"]) + " " + SpFun.CString(Dr["GLProCenterWord"]);
                 if (Tv.Cols.KeyExists("MovementType"))
                 {
-                    if (nDr["EntryTypeWord"] == null) iDr.Cells["MovementType"].Value = Translator.Term("Entry"); else iDr.Cells["MovementType"].Value = SpFun.CString(nDr["EntryTypeWord"]);
+                    if (Dr["EntryTypeWord"] == null) iDr.Cells["MovementType"].Value = Translator.Term("Entry"); else iDr.Cells["MovementType"].Value = SpFun.CString(Dr["EntryTypeWord"]);
                 }
             }
         }
