@@ -203,19 +203,18 @@ namespace Dalratra.Forms.Reports
         /// Rebuilds the filter text Cndt used by RpData, in a fixed order: accounts, statement
         /// flag, agent, project, branch, cost center, date, data source, posted state and payment
         /// kind. AcID is only set when exactly one account is listed or when the agent account
-        /// option applies; otherwise it keeps its earlier value.
+        /// option applies; otherwise it is empty.
         /// </summary>
         private void ResetConditions()
         {
             Cndt = "";
+            AcID = "";
             ShowPreviousBalance = ChkOptions["Show previous balance"].Checked;
             DetailsDiscountsAndExtras = ChkOptions["Details_Discounts_And_Extras"].Checked;
             var lst = DatabaseValues.GetAccountsList(SrhAccount.Value);
             if (lst.Count > 0)
             {
-                // The parenthesis opened here is not closed within this block; later steps that
-                // append ")" close it, so changing the order or dropping one of those steps
-                // changes how the whole condition groups.
+                // The parenthesis opened here is closed after the account list.
                 Cndt = "(";
                 for (int i = 0; i < lst.Count; i++)
                 {
@@ -223,6 +222,7 @@ namespace Dalratra.Forms.Reports
                         Cndt = Cndt + " or ";
                     Cndt = Cndt + DatabaseValues.AccountCondition(lst[i], "Account");
                 }
+                Cndt = Cndt + ")";
                 if (lst.Count == 1)
                     AcID = lst[0];
             }
@@ -237,23 +237,23 @@ namespace Dalratra.Forms.Reports
                 if (!ChkOptions["CurrentASale:0"].Checked)
                     Cndt = Cndt + "(BAcc.AcStatement=1)";
             }
-            // The agent condition is wrapped in its own parenthesis only when something came
-            // before it. With Show_ONLY_Agent_Accounts checked, AcID is replaced by the agent's
+            // The agent condition is wrapped in its own parenthesis and joined with "and" when
+            // something came before it. With Show_ONLY_Agent_Accounts checked, AcID is replaced by the agent's
             // account, so the previous balance and the running balance then follow that account.
             if (SrhAgent.Value.Length > 0)
             {
                 string AgentCndt = "";
                 if (Cndt.Length > 0)
-                    AgentCndt = "(AdDelegate='" + SqlText(SrhAgent.Value) + "'";
+                    AgentCndt = " and (AdDelegate='" + SqlText(SrhAgent.Value) + "'";
                 else
-                    AgentCndt = "AdDelegate='" + SqlText(SrhAgent.Value) + "'";
+                    AgentCndt = "(AdDelegate='" + SqlText(SrhAgent.Value) + "'";
                 if (ChkOptions["Show_ONLY_Agent_Accounts"].Checked)
                 {
                     AcID = DatabaseValues.AgentAccount(SrhAgent.Value);
                     if (lst.Count > 0)
-                        AgentCndt = AgentCndt + " or (AdGuide='" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "'";
+                        AgentCndt = AgentCndt + " or AdGuide='" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "'";
                     else
-                        AgentCndt = AgentCndt + "(AdGuide='" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "'";
+                        AgentCndt = AgentCndt + " or AdGuide='" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "'";
 
                 }
                 AgentCndt = AgentCndt + ")";
@@ -264,29 +264,29 @@ namespace Dalratra.Forms.Reports
                 if (Cndt.Length > 0)
                     Cndt = Cndt + " and " + DatabaseValues.ProjectsCondition(SrhProject.Value, "Project");
                 else
-                    Cndt = "(" + DatabaseValues.ProjectsCondition(SrhProject.Value, "Project");
+                    Cndt = "(" + DatabaseValues.ProjectsCondition(SrhProject.Value, "Project") + ")";
             }
             if (SrhBranch.Value.Length > 0)
             {
                 if (Cndt.Length > 0)
                     Cndt = Cndt + " and " + DatabaseValues.BranchsCondition(SrhBranch.Value, "Branch");
                 else
-                    Cndt = "(" + DatabaseValues.BranchsCondition(SrhBranch.Value, "Branch");
+                    Cndt = "(" + DatabaseValues.BranchsCondition(SrhBranch.Value, "Branch") + ")";
             }
             if (SrhCostCenter.Value.Length > 0)
             {
                 if (Cndt.Length > 0)
                     Cndt = Cndt + " and " + DatabaseValues.CostCenterCondition(SrhCostCenter.Value, "BiCcGde");
                 else
-                    Cndt = "(" + DatabaseValues.CostCenterCondition(SrhCostCenter.Value, "BiCcGde");
+                    Cndt = "(" + DatabaseValues.CostCenterCondition(SrhCostCenter.Value, "BiCcGde") + ")";
             }
-            // The date filter closes the group with ")", and so do the data source and payment
-            // kind filters below.
+            // The date filter is wrapped in its own parentheses, and so are the data source and
+            // payment kind filters below.
             string TempCndt = DateCondition.Trim();
             if (TempCndt.Length > 0)
             {
                 if (Cndt.Length > 0)
-                    Cndt = Cndt + " and " + TempCndt + ")";
+                    Cndt = Cndt + " and (" + TempCndt + ")";
                 else
                     Cndt = "(" + TempCndt + ")";
             }
@@ -294,7 +294,7 @@ namespace Dalratra.Forms.Reports
             if (TempCndt.Length > 0)
             {
                 if (Cndt.Length > 0)
-                    Cndt = Cndt + " and " + TempCndt + ")";
+                    Cndt = Cndt + " and (" + TempCndt + ")";
                 else
                     Cndt = "(" + TempCndt + ")";
             }
@@ -302,15 +302,15 @@ namespace Dalratra.Forms.Reports
             if (TempCndt.Length > 0)
             {
                 if (Cndt.Length > 0)
-                    Cndt = Cndt + " and " + TempCndt + " or " + GetPostedRole("CurrentPosted") + " or " + GetPostedRole("CurrentPosted") + ")";
+                    Cndt = Cndt + " and (" + TempCndt + ")";
                 else
-                    Cndt = " (" + TempCndt + " or " + GetPostedRole("CurrentPosted") + " or " + GetPostedRole("CurrentPosted") + ")";
+                    Cndt = " (" + TempCndt + ")";
             }
             TempCndt = GetByBaymentCondetion("BiKd");
             if (TempCndt.Length > 0)
             {
                 if (Cndt.Length > 0)
-                    Cndt = Cndt + " and " + TempCndt + ")";
+                    Cndt = Cndt + " and (" + TempCndt + ")";
                 else
                     Cndt = "(" + TempCndt + ")";
             }
@@ -532,7 +532,7 @@ namespace Dalratra.Forms.Reports
             else
             {
                 if (DetailsDiscountsAndExtras)
-                    _Amt = SpFun.CNumber(Dr["ItmHnFc"]) / NmbRate.Value;
+                    _Amt = (SpFun.CNumber(Dr["ItmHnFc"]) + SpFun.CNumber(Dr["BiDscDtlRlt"])) / NmbRate.Value;
                 else
                     _Amt = SpFun.CNumber(r.Cells["LiQtUnt"].Value);
             }
