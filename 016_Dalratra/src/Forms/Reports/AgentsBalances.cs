@@ -99,7 +99,7 @@ namespace Dalratra.Forms.Reports
                     {
                         if (F.IndexOf(" As ") > 0)
                         {
-                            f = F.Substring(F.IndexOf(" As ") + 1);
+                            f = F.Substring(F.IndexOf(" As ") + 4);
                             if (f.ToLowerInvariant().IndexOf(" as ") > 0) f = f.Substring(f.ToLowerInvariant().IndexOf(" as ") + 3);
                             _getAllFlds.Add(f.Trim());
                         }
@@ -310,7 +310,7 @@ namespace Dalratra.Forms.Reports
             string DateScrt = "";
             // A DateValue of 1 or less means no start date was set.
             if (XtrDtFromDt.DateValue > 1)
-                DateScrt = " AND Max(JGenDetails.OpDate)>=" + XtrDtFromDt.DateValue.ToString();
+                DateScrt = " where (Select Max(JGenDetails.OpDate) from JGenDetails Where JGenDetails.ID = Temp.ID)>=" + XtrDtFromDt.DateValue.ToString();
 
             // This filter applies only when exactly one of the two options is checked. Empty-only
             // keeps net zero rows, and not-posted-only keeps nonzero rows. When both options are
@@ -344,8 +344,8 @@ JGenDetails.ID ID,OpDate,OpNbr,CostCenter,Currency,
             TBReader ListOfCurrience = SpFun.GetTBReader(@"
  Select AccountG.ID AS ID,AccountG.Name AS Name,'" + ProgramLanguage.Term(FN.AccountG) + @"' as CType
 ,Case when AccountG.AccountType = 0 Then Debtor Else Creditor End as CValue
- from AccountG where Exists (Select Accounts.ID from Accounts Where Accounts.AccountG = AccountG.ID AND Accounts.IsActive = 1 "
-                + Cndt + SScrt + @") Group By AccountG.ID,AccountG.Name,AccountG.AccountType
+ from AccountG where Exists (Select Accounts.ID from Accounts Where Accounts.AccountG = AccountG.ID AND Accounts.IsActive = 1 AND Exists (Select JGenDetails.ID from JGenDetails Inner join JGen on JGen.ID= JGenDetails.MainID Where JGenDetails.ID = Accounts.ID AND JGen.IsActive = 1 "
+                + (Cndt.Trim().Length > 0 ? " AND (" + Cndt + ")" : "") + SScrt + @")) Group By AccountG.ID,AccountG.Name,AccountG.AccountType
 
 ", DataAccessingType.ADODotNetDataTable);
             eTv.Footer.Cols.Clear();
@@ -382,7 +382,7 @@ JGenDetails.ID ID,OpDate,OpNbr,CostCenter,Currency,
             // ID must exist, or Rows[0] throws.
             if (SrhAgentGroup.Value.Length > 1)
             {
-                TBReader MainAnalisys = SpFun.GetTBReader("SELECT AccountG.* FROM [AccountG] " + DatabaseValues.AgentsGroupCondition(SrhAgentGroup.Value, FN.AccountG), DataAccessingType.ADODotNetDataTable);
+                TBReader MainAnalisys = SpFun.GetTBReader("SELECT AccountG.* FROM [AccountG] Where " + DatabaseValues.AgentsGroupCondition(SrhAgentGroup.Value, FN.AccountG), DataAccessingType.ADODotNetDataTable);
 
                 while (MainAnalisys.Read())
                 {
