@@ -127,12 +127,11 @@ namespace Dalratra.Forms.Reports
                     Chd = true;
                     // A new group starts below the rows the previous group's nested stages used,
                     // so deeper rows are not overwritten.
-                    Rw += RwC;
+                    Rw += RwC > 0 ? RwC : (Tw > 1 ? 1 : 0);
                     RwC = 0;
-                    py = 0;
                 }
                 else Rw++;
-                // Grid rows are created on demand. py counts those added for the current group.
+                // Grid rows are created on demand. py counts those added by this call.
                 while (Rw > eTv.Details.Rows.Count - 1)
                 {
                     eTv.Details.Rows.Add();
