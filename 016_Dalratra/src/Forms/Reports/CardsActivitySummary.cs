@@ -108,11 +108,11 @@ namespace Dalratra.Forms.Reports {
             // and d (0 or 1) offsets where the data rows start.
             int d = AddPreviusBalance();
             eTv.Details.Rows.Count = RpData.Count + d;
-            // These are the columns ShowData copies straight from the reader. The three amount
-            // columns are left out, and acBalance is filled by CalcBalance instead.
+            // These are the columns ShowData copies straight from the reader. The acBalance
+            // column is left out, and it is filled by CalcBalance instead.
             Cols = new List<string>();
             foreach (iGCol r in eTv.Details.Cols)
-                if (!(r.Key.ToLowerInvariant() == "acdebit" || r.Key.ToLowerInvariant() == "accredit" || r.Key.ToLowerInvariant() == "acbalance"))
+                if (!(r.Key.ToLowerInvariant() == "acbalance"))
                     Cols.Add(r.Key);
             while (RpData.Read()) {
                 ShowData(eTv.Details.Rows[d]);
@@ -233,7 +233,7 @@ namespace Dalratra.Forms.Reports {
                 if (WithCategory05)
                     xx = xx + ", cat05Cod, cat05Nam";
                 else xx += ", '' As cat05Cod, '' As cat05Nam";
-                return "";
+                return xx;
             }
         }
         string GetStatement(bool IsEq, bool AsRpt) {
