@@ -302,9 +302,9 @@ namespace Dalratra.Forms.Reports
             {
                 // Group codes are shown through Term, while AuxValue below keeps the untranslated
                 // code.
-                if (s.Value2.ToLowerInvariant() == FieldsKeys.GroupCode)
-                    eTv.Details.Cells[RowIndex, s.Value2].Value = Term(Rd.GetString(s.Value2));
-                else eTv.Details.Cells[RowIndex, s.Value2].Value = Rd[s.Value2];
+                if (s.Value1.ToLowerInvariant() == FieldsKeys.GroupCode.ToLowerInvariant())
+                    eTv.Details.Cells[RowIndex, s.Value2].Value = Term(Rd.GetString(s.Value1));
+                else eTv.Details.Cells[RowIndex, s.Value2].Value = Rd[s.Value1];
                 // The search loop above reads AuxValue, so it must keep the raw Value1 field even
                 // when the shown value differs.
                 eTv.Details.Cells[RowIndex, s.Value2].AuxValue = Rd[s.Value1];
@@ -323,12 +323,12 @@ namespace Dalratra.Forms.Reports
 
             //Fill Statement
             String Res_String =
-            "SELECT " + GetSelectedCols(0) + ",'CLP' As [Currency],"
+            "SELECT " + GetSelectedCols(0) + ",SUM(OCRD.BalanceLoc) As [" + FieldsKeys.Balance + "],'CLP' As [Currency],"
             + "(SELECT TOP 1 VVariableTable.ExchangeRate FROM VVariableTable,VExRate "
             + "WHERE VVariableTable.Code = VExRate.ExchangeRate AND VExRate.Currency = '" + SqlText(SrhCurrency.Value) + "' AND VExRate.RateDate <= '" + SqlText(GetSourceCondition()) + "' ORDER BY VExRate.RateDate DESC) As Exchange_Rate"
 
             + ",(SELECT '" + RpRate.ToString() + "') As RealRate"
-            + ",(SELECT '" + SqlText(SrhCurrency.Value) + "' AND VExRate.RateDate <= '" + SqlText(GetSourceCondition());
+            + ",(SELECT '" + SqlText(SrhCurrency.Value);
 
             Res_String += "') As CurrencyName FROM OCRD";
 
@@ -528,7 +528,7 @@ namespace Dalratra.Forms.Reports
                 WhrString1 += " (OITM." + FieldsKeys.Cat2 + " LIKE '" + SqlText(SrhItemCat2.Value) + "')";
             }
 
-            if (WhrString1.Length > 0) WhrString1 = " WHERE " + WhrString1;
+            if (WhrString1.Length > 0) WhrString1 = " AND (" + WhrString1 + ")";
 
             #endregion
 
