@@ -711,7 +711,7 @@ namespace Dalratra.Forms.Reports
                         , this["updateRedunentlyStocks"], ""
                         , GeneralConsts["IsCurrencyRelationBySubAccount"]
                         , this["MovementsUsingTransactionDate"]
-                        );
+                        ) / NmbRate.Value;
                     if (o != 0)
                         AddToEnd(AccSide.Debit, o,
                         Translator.Term("Closing inventory"), null, null, null);
@@ -736,7 +736,7 @@ namespace Dalratra.Forms.Reports
                         , this["updateRedunentlyStocks"], ""
                         , GeneralConsts["IsCurrencyRelationBySubAccount"]
                         , this["MovementsUsingTransactionDate"]
-                        ) ;
+                        ) / NmbRate.Value;
                     if (o!= 0)
                         AddToEnd(AccSide.Credit, o,
                         Translator.Term("Closing inventory"), null, null, null);
@@ -813,7 +813,7 @@ namespace Dalratra.Forms.Reports
                 if (TotalDefrence > 0.001)
                 {
 
-                    if (TotCrt > TotDbt)
+                    if (Totcc > Totss)
                     {
                         AddToEnd(AccSide.Debit, Totcc - Totss,
                             SpFun.IsEmpty(
@@ -822,7 +822,7 @@ namespace Dalratra.Forms.Reports
                             null, null, null, false, RIx);
                     }
                     else
-                        if (TotDbt > TotCrt)
+                        if (Totss > Totcc)
                         {
                             AddToEnd(AccSide.Credit, Totss - Totcc,
                             SpFun.IsEmpty(SpFun.GetString("SELECT hide, ACHeSIDE, US, status, Note, LName, DeffName, latinName, INACTIVE, Mi, Me, Mi2, Me2, Mi3, Me3, Mi4, Me4, Mi5, Me5, ACCODE, ACmID, Nam, Cod, AFLD, TBlnce, Blnce, DbBlnce, CrBlnce, ENDTBlnce, ENDBlnce, EDBBlnce, ECBlnce FROM  PrAcc Where VCount.ACID = " + AccID + " ", DataAccessingType.SqlAccess)
