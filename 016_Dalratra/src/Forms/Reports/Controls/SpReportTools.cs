@@ -36,7 +36,7 @@ namespace Dalratra.Forms.Reports.Controls
 
                 case ValueType.Search:
                     Lst.Items.Add(new iGDropDownListItem("=", ProgramLanguage.Term("متساوي")));
-                    Lst.Items.Add(new iGDropDownListItem("NOT LIKE", ProgramLanguage.Term("لا يساوي")));
+                    Lst.Items.Add(new iGDropDownListItem("<>", ProgramLanguage.Term("لا يساوي")));
                     Lst.Items.Add(new iGDropDownListItem("LIKE %%", ProgramLanguage.Term("يشمل")));
                     Lst.Items.Add(new iGDropDownListItem("NOT LIKE", ProgramLanguage.Term("لا يشمل")));
                     break;
