@@ -193,7 +193,7 @@ namespace Dalratra.Forms.Reports
             {
                 // Ordering by RecordDate is required, because the running balance, the pools and
                 // CostAvg all build up row by row.
-                String str = "select " + "RecordDate, ValueInLocal, CurrentRate as ExchangeRateInLocal, ValueOutLocal, CurrentRate as ExchangeRateOutLocal, PaymentCostOutLocal,CurrentRate as CurrentExchangeRate from " + Translator.Term("CurrenciesExchange") + " inner join Currencies on Currencies.ID=" + Program.Prefix + "CurrenciesExchange.ForeignCurrency where " + MyCondition + " order by RecordDate";
+                String str = "select " + Program.Prefix + "CurrenciesExchange.ID, " + Program.Prefix + "CurrenciesExchange.Remarks, " + Program.Prefix + "CurrenciesExchange.Remarks" + Program.SecondSuffix + ", AccountWithCodeName, " + "RecordDate, ValueInLocal, CurrentRate as ExchangeRateInLocal, ValueOutLocal, CurrentRate as ExchangeRateOutLocal, PaymentCostOutLocal,CurrentRate as CurrentExchangeRate from " + Program.Prefix + "CurrenciesExchange" + " inner join Currencies on Currencies.ID=" + Program.Prefix + "CurrenciesExchange.ForeignCurrency where " + MyCondition + " order by RecordDate";
                 return str;
             }
         }
