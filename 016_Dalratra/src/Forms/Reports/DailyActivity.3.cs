@@ -82,7 +82,7 @@ namespace Dalratra.Forms.Reports
                 // The @EndDate placeholder in extra-field statements becomes a half-open bound on
                 // DL.StatDate, so a whole end day counts whatever its time part. For example, an
                 // end date of the 10th keeps rows strictly before the 11th.
-                ReplacePrmts.Add(new TowStringsValue("@EndDate", "DL.StatDate < DATEADD(DAY, 1, @@EdDate)"));
+                ReplacePrmts.Add(new TowStringsValue("@EndDate", "DL.StatDate < DATEADD(DAY, 1, @EdDate)"));
                 // The @StartDate placeholder is blanked, so extra fields are never limited from
                 // the start date and reach back to the first posting.
                 ReplacePrmts.Add(new TowStringsValue("@StartDate", ""));
@@ -130,7 +130,7 @@ namespace Dalratra.Forms.Reports
                 // holds for @Cancel, @CandidateInvoice and @CandidatePurchase in the details.
                 CndtSch += " And (@AgentCancel is null Or @AgentCancel = 0 Or L.Cancel = @AgentCancel)";
 
-                string qryh = ChecACC + "Declare @BDate Date, @EDate DATE, @CUR TinyInt, @RepCur TinyInt; " + "Set @BDate = @BeginDate;" + "Set @Edate = @EndDate;" + "Set @Cur = @CurCode;" + "Set @RepCur = @RepCurCode;" + "SELECT (" + " Select (Select [Name] From [Accounts]" + " Where AccountID = GC.ACCID) + " + " CASE WHEN LEN(GC.ATel) > 0 THEN '(' + GC.ATel + ')' ELSE '' END" + " From AccountsDetial GC" + " Where GC.AccountID = A.AccountID) as FACC" + ", " + Extras + " (Select ISNULL(SUM(CASE WHEN B.ActStatus = 2 THEN B.AmontDTL ELSE -B.AmontDTL END), 0) From TRSaleDtl JEN INNER JOIN Facts JQA ON JEN.FactHDID = JQA.FactID" + " WHERE JQA.AccountID = A.AccountID AND ActType = 1" + " And Convert(Date, JEN.StatDate) < @BDate" + " INTO #BAL FROM Accounts A" + " Where " + CndtSch
+                string qryh = "Declare @BDate Date, @EDate DATE, @CUR TinyInt, @RepCur TinyInt; " + "Set @BDate = @BeginDate;" + "Set @Edate = @EndDate;" + "Set @Cur = @CurCode;" + "Set @RepCur = @RepCurCode;" + "SELECT (" + " Select (Select [Name] From [Accounts]" + " Where AccountID = GC.ACCID) + " + " CASE WHEN LEN(GC.ATel) > 0 THEN '(' + GC.ATel + ')' ELSE '' END" + " From AccountsDetial GC" + " Where GC.AccountID = A.AccountID) as FACC" + ", " + Extras + " (Select ISNULL(SUM(CASE WHEN JEN.ActStatus = 2 THEN JEN.AmontDTL ELSE -JEN.AmontDTL END), 0) From TRSaleDtl JEN INNER JOIN Facts JQA ON JEN.FactHDID = JQA.FactID" + " WHERE JQA.AccountID = A.AccountID AND ActType = 1" + " And Convert(Date, JEN.StatDate) < @BDate) AS BAL, A.AccountID" + " INTO #BAL FROM Accounts A" + ChecACC + " Where " + CndtSch
                               + " SELECT FACC," + " Isnull((Select ISNULL(SUM(AmontDtl), 0) From TRSaleDtl DL INNER JOIN Facts MK ON DL.FactHDID = MK.FactID" + " Where Convert(Date, DL.StatDate) <= @EDate AND ActStatus = 2 AND MK.AccountID = #BAL.AccountID " + ChkAcc + " AND DL.ActType = 1" + CndtHead
                               + "), 0) + ISNULL([BAL], 0) as Total, " + " Isnull((Select ISNULL(SUM(AmontDtl), 0) From TRSaleDtl DL INNER JOIN Facts MK ON DL.FactHDID = MK.FactID" + " Where Convert(Date, DL.StatDate) <= @EDate AND ActStatus = 2 AND MK.AccountID = #BAL.AccountID " + " AND DL.ActType = 1), 0) as SumTotalDC, " + " ISNULL(BAL, 0) AS BAL FROM #BAL" + " WHERE FACC IS NOT NULL ";
 
@@ -172,7 +172,7 @@ namespace Dalratra.Forms.Reports
             // column of the account group is visible, otherwise from TBALnc; every other field
             // always comes from the source alias. The result starts with a comma, so each call
             // adds one column to the list.
-            return Res ? SrcQry + ", " + Fld + " " : ", TBALnc." + Fld + " ";
+            return Res ? ", " + SrcQry + "." + Fld + " " : ", TBALnc." + Fld + " ";
         }
 
         bool FieldIsVisible(string Fld)
@@ -186,7 +186,7 @@ namespace Dalratra.Forms.Reports
             get
             {
                 string prfty = PFields.GetFieldStatament(0, SrcQry, SrhCurrency.Value, RpRate, RateByDate);
-                string qry = " SELECT " + SrcQry + ".AccountID, " + SrcQry + ".DocTypeID, " + SrcQry + ".CodeInDoc, " + SrcQry + ".DocID, " + SrcQry + ".Serial, " + SrcQry + ".ID, " + SrcQry + ".ResNo, " + SrcQry + ".StatDate, " + SrcQry + ".DocCancel, " + SrcQry + ".DocConfirm, "
+                string qry = " SELECT " + SrcQry + ".AccountID, " + SrcQry + ".DocTypeID, " + SrcQry + ".CodeInDoc, " + SrcQry + ".DocID, " + SrcQry + ".Serial, " + SrcQry + ".ID, " + SrcQry + ".ResNo, " + SrcQry + ".StatDate, " + SrcQry + ".DocCancel, " + SrcQry + ".DocConfirm"
                              + CheckAndAddField("ACITM")
                              + CheckAndAddField("Name")
                              + CheckAndAddField("USID")
@@ -242,7 +242,7 @@ namespace Dalratra.Forms.Reports
                              + CheckAndAddField("AccountCode")
                              + CheckAndAddField("Website")
 
-                             + PFields.GetFieldStatament(1, SrcQry) + " AS AgentName, "
+                             + ", " + PFields.GetFieldStatament(1, SrcQry) + " AS AgentName, "
                              + PFields.GetFieldStatament(4, SrcQry) + ", "
                              + PFields.GetFieldStatament(4, SrcQry) + ", "
                              + PFields.GetFieldStatament(4, SrcQry) + ", "
@@ -258,7 +258,7 @@ namespace Dalratra.Forms.Reports
                              + " And (@CandidatePurchase is null Or @CandidatePurchase = 0 Or " + SrcQry + ".CandidatePurchase = @CandidatePurchase)"
                              + CndtDetails + ")";
 
-                return qry.Replace("@EdDate", SrcQry + ".<EdDate");
+                return qry.Replace("@EdDate", SrcQry + ".EdDate");
             }
         }
 
