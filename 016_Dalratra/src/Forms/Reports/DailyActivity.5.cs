@@ -83,9 +83,9 @@ namespace Dalratra.Forms.Reports
 
                     BillRow.Cells["MainBarCode"].Value = Dt.Rows[i]["MainBarCode"];
                     BillRow.Cells["ItemCode"].Value = Dt.Rows[i]["ItemCode"];
-                    // This uses the Fctr left over from the previous line, or from an earlier
-                    // call, because Fctr is only set further down for the current line.
-                    BillRow.Cells["Discount"].Value = SpFun.CNumber(Dt.Rows[i]["DiscountAmount"]) * Fctr;
+                    // The current line's unit factor is taken here directly, because Fctr is only
+                    // set further down for the current line.
+                    BillRow.Cells["Discount"].Value = SpFun.CNumber(Dt.Rows[i]["DiscountAmount"]) * (CrUnt > 2 ? SpFun.CNumber(Dt.Rows[i]["UnitFactor"]) : CrUnt > 1 ? SpFun.CNumber(Dt.Rows[i]["UOM2Factor"]) : 1);
 
                     BillRow.Cells["ItemName"].Value = ProgramLanguage.IsSecondLang ? Dt.Rows[i]["ItemName2"] : Dt.Rows[i]["ItemName"];
                     BillRow.Cells["GroupCode"].Value = Dt.Rows[i]["ItemGroupCode"];
@@ -120,7 +120,7 @@ namespace Dalratra.Forms.Reports
                         BillRow.Cells["BillNotes"].Value = BlDr["BillNotes"];//ملاحظات البيان
                         BillRow.Cells["isNot_posted"].Value = BlDr["isNot_posted"];//isNot_posted
                         BillRow.Cells["BillOrderID"].Value = BlDr["BillOrderID"];//رقم طلب بالنظام
-                        BillRow.Cells["goldPiece_item"].Value = BlDr["ContactLocMob"];//goldPiece_item
+                        BillRow.Cells["goldPiece_item"].Value = BlDr["goldPiece_item"];//goldPiece_item
                         BillRow.Cells["goldPiece_labor"].Value = BlDr["goldPiece_labor"];//goldPiece_labor
                         BillRow.Cells["goldPiece_vat"].Value = BlDr["goldPiece_vat"];//goldPiece_vat
                         BillRow.Cells["goldPiece_total"].Value = BlDr["goldPiece_total"];//goldPiece_total
@@ -239,11 +239,11 @@ namespace Dalratra.Forms.Reports
                     BillRow.Cells["JD_BillNoWithUserName"].Value = Dt.Rows[i]["JD_BillNoWithUserName"];
                     BillRow.Cells["JD_billPrintDate"].Value = Dt.Rows[i]["JD_billPrintDate"];
                     BillRow.Cells["JD_CashDateTime"].Value = Dt.Rows[i]["JD_CashDateTime"];
-                    BillRow.Cells["JD_runTime"].Value = Dt.Rows[i]["goldPiece_total"];
-                    BillRow.Cells["GPS_X"].Value = Dt.Rows[i]["goldCarat"];
-                    BillRow.Cells["GPS_Y"].Value = Dt.Rows[i]["goldPrice24"];
-                    BillRow.Cells["BillUserGroupName"].Value = Dt.Rows[i]["goldPricePerGram"];
-                    BillRow.Cells["ageContactDscWorkOrder"].Value = Dt.Rows[i]["goldItemPrice"];
+                    BillRow.Cells["JD_runTime"].Value = Dt.Rows[i]["JD_runTime"];
+                    BillRow.Cells["GPS_X"].Value = Dt.Rows[i]["GPS_X"];
+                    BillRow.Cells["GPS_Y"].Value = Dt.Rows[i]["GPS_Y"];
+                    BillRow.Cells["BillUserGroupName"].Value = Dt.Rows[i]["BillUserGroupName"];
+                    BillRow.Cells["ageContactDscWorkOrder"].Value = Dt.Rows[i]["ageContactDscWorkOrder"];
                     BillRow.Cells["ageInvMinAmountForGift"].Value = Dt.Rows[i]["ageInvMinAmountForGift"];
                     // Each pair of family, brand or order columns is filled only when its text
                     // field is non-empty, so the cells stay blank otherwise.
