@@ -95,8 +95,7 @@ namespace Dalratra.Forms.Reports
                     if (UseLatinLang)
                     {
                         TempBillName = DtHead.GetString("Secondary_Name");
-                        if (TempBillName.Length > 0) TempBillName += DtHead.GetString("Last_Name");
-                        else TempBillName = DtHead.GetString("First_Name") + " " + DtHead.GetString("Last_Name");
+                        if (TempBillName.Length == 0) TempBillName = DtHead.GetString("First_Name") + " " + DtHead.GetString("Last_Name");
                     }
                     else TempBillName = DtHead.GetString("First_Name") + " " + DtHead.GetString("Last_Name");
 
