@@ -39,11 +39,10 @@ namespace Dalratra.Forms.Reports
             if (Rs.Length > 0) Cd = Cd + " AND (" + Rs + ")";
             Rs = GetByBaymentCondetion("[Paymited]");
             if (Rs.Length > 0 && Cd.Length > 0) Cd = Cd + " AND (" + Rs + ")";
-            else if (Rs.Length > 0) Cd = Rs;
+            else if (Rs.Length > 0) Cd = " AND (" + Rs + ")";
             Rs = GetStockedItems("[Outed]");
-            Rs = GetByBaymentCondetion("[Paymited]");
             if (Rs.Length > 0 && Cd.Length > 0) Cd = Cd + " AND (" + Rs + ")";
-            else if (Rs.Length > 0) Cd = Rs;
+            else if (Rs.Length > 0) Cd = " AND (" + Rs + ")";
 
             if (SrhAccount.Value.Length > 0) Cd = Cd + " AND (" + DatabaseValues.AccountCondition(SrhAccount.Value, "[Acc]") + ")";
             if (SrhAgent.Value.Length > 0) Cd = Cd + " AND ([AgentCode]=" + NumericLiteral(SrhAgent.Value) + ")";
