@@ -274,7 +274,7 @@ namespace Dalratra.Forms.Reports.DinamicReports
 				iGRow r = eTv.Details.Rows.Add();
 				// The ChkReturn1 cell is editable only for Tr_Type 3 with Tr_PapersType 2.
 				if (SpFun.CInt(dt.Rows[i]["Tr_Type"]) == 3 && SpFun.CInt(dt.Rows[i]["Tr_PapersType"]) == 2) r.Cells["ChkReturn1"].ReadOnly = iGBool.False;
-				r.Key = dt.Rows[i]["Tr_UNKey"].ToString();
+				r.Key = dt.Rows[i]["Tr_UNKey"].ToString(); r.Tag = i;
 				r.Cells["Tr_Date"].Value = dt.Rows[i]["Tr_Date"];
 				r.Cells["Tr_Number"].Value = dt.Rows[i]["Tr_Number"];
 				if (UseLatinName) r.Cells["Ac_Name"].Value = dt.Rows[i]["Ac_LatinName"];
@@ -326,8 +326,8 @@ namespace Dalratra.Forms.Reports.DinamicReports
 
 
 				this.AddValueToTotals(dt.Rows[i]);
-				// Keeps ACT_CHK and PD_Chk as loaded, in grid row order. SaveData reads this list
-				// by grid row index, so both must stay in the same order.
+				// Keeps ACT_CHK and PD_Chk as loaded, in load order. SaveData reads this list
+				// through the load index kept in each grid row's Tag.
 				OLDLoadedData.Add(new StringAndTowBool(dt.Rows[i]["Tr_UNKey"].ToString(), SpFun.CBoolean(dt.Rows[i]["ACT_CHK"]), SpFun.CBoolean(dt.Rows[i]["PD_Chk"])));
  
 
@@ -446,7 +446,7 @@ namespace Dalratra.Forms.Reports.DinamicReports
 				// use the joined and computed columns. ValInCredit2 is Tr_Val when the row's
 				// currency is the chosen one, otherwise Tr_BaseVal times NmbRate, which is written
 				// with up to ten decimals.
-				string TTT = "SELECT * FROM (SELECT Tr.*, Ac.Ac_Name, Ac.Ac_LatinName, Ac.Ac_OldCode, Cr.CrName, Cr.CrCode, (CASE WHEN ('" + SpFun.CString(SrhCurrency.Value).Replace("'", "''") + "') = Cr.CrCode THEN Tr.Tr_Val ELSE Tr.Tr_BaseVal * (" + NmbRate.Value.ToString("0.##########") + ") END) AS ValInCredit2, " +
+				string TTT = "SELECT * FROM (SELECT Tr.*, Ac.Ac_Name, Ac.Ac_LatinName, Ac.Ac_OldCode, Cr.CrName, Cr.CrCode, (CASE WHEN ('" + SpFun.CString(SrhCurrency.Value).Replace("'", "''") + "') = Cr.CrCode THEN Tr.Tr_Val ELSE Tr.Tr_BaseVal * (" + NmbRate.Value.ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture) + ") END) AS ValInCredit2, " +
 					 "(CASE Tr.Tr_Status WHEN 1 THEN N'" + Term("Chk1") + "' WHEN 2 THEN N'" + Term("Chk2") + "' ELSE N'' END) AS StatusText, " +
 					 "(CASE WHEN Tr.ACT_CHK = 1 THEN N'" + Term("ACT_CHK") + "' ELSE N'' END) AS ActText, " +
 					 "(CASE WHEN Tr.PD_CHK = 1 THEN N'" + Term("PD_Chk") + "' ELSE N'' END) AS PDText " +
@@ -467,7 +467,7 @@ namespace Dalratra.Forms.Reports.DinamicReports
 			// Today is offered as the default, and an empty answer is replaced by today's value.
 			StringAndBool res = SpFun.InpuBox("Payment date", "", DateTime.Now.Date.ToString("yyyy/MM/dd"), Dalratra.Forms.Tools.Messages.ValueType.Date);
 			if (!res.BoolValue) return;
-			if (SpFun.NoText(res.StringValue)) res.StringValue = SpFun.TodayValue().ToString("MMDDYYYY");
+			if (SpFun.NoText(res.StringValue)) res.StringValue = SpFun.TodayValue().ToString();
 
 			foreach (int i in CheckedRows())
 			{
@@ -478,7 +478,7 @@ namespace Dalratra.Forms.Reports.DinamicReports
 					eTv.Details.Cells[i, "ACT_CHK"].Value = true;
 					// A row is written only when ACT_CHK or PD_Chk differs from its loaded state.
 					// ACT_CHK was just forced to true above.
-					if (this.OLDLoadedData[i].Bool1 != SpFun.CBoolean(this.eTv.Details.Cells[i, "ACT_CHK"].Value) || this.OLDLoadedData[i].Bool2 != SpFun.CBoolean(this.eTv.Details.Cells[i, "PD_Chk"].Value))
+					if (this.OLDLoadedData[(int)eTv.Details.Rows[i].Tag].Bool1 != SpFun.CBoolean(this.eTv.Details.Cells[i, "ACT_CHK"].Value) || this.OLDLoadedData[(int)eTv.Details.Rows[i].Tag].Bool2 != SpFun.CBoolean(this.eTv.Details.Cells[i, "PD_Chk"].Value))
 					{
 						STR = "";
 						// With ChkReturn1 ticked the status becomes 132 and ActPD_Date is set to
