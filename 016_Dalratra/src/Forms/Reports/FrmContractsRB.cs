@@ -144,7 +144,8 @@ namespace Dalratra.Forms.Reports
                 DataFunctions.ExcuteThis("UPDATE [Bonds2_BT] SET [Value1]=(SELECT [Bill_Total] FROM [Bonds2_BT] WHERE [Bill_No]='" +
                                          Cur.Replace("'", "''") +
                                          "'),[Value10]=(SELECT [Start_Translate] FROM [Bonds2_BT] WHERE [Bill_No]='" +
-                                         SpFun.CString(eTv.Details.CurCell.RowKey).Replace("'", "''") + "')");
+                                         SpFun.CString(eTv.Details.CurCell.RowKey).Replace("'", "''") + "') WHERE [Bill_No]='" +
+                                         SpFun.CString(eTv.Details.CurCell.RowKey).Replace("'", "''") + "'");
                 DataFunctions.ExcuteThis("UPDATE [Bonds2_BT] SET [Value2]='True' WHERE [Bill_No]='" +
                                          SpFun.CString(eTv.Details.CurCell.RowKey).Replace("'", "''") + "'");
                 DataFunctions.ExcuteThis(
@@ -171,7 +172,7 @@ namespace Dalratra.Forms.Reports
 
         string MyStatement
         {
-            get { return "SELECT * FROM [Contracts] WHERE " + MyCondition; }
+            get { return "SELECT * FROM [Contracts] " + MyCondition; }
 
         }
         string MyCondition
@@ -243,7 +244,7 @@ namespace Dalratra.Forms.Reports
                 iGRow Item = eTv.Details.Rows.Add();
                 Item.Key = SpFun.CString(tbl.Rows[c]["Bill_No"]);
                 if (!SpFun.CBoolean(tbl.Rows[c]["Final"])) Item.CellStyle.ForeColor = System.Drawing.Color.Red;
-                Item.Cells["Bill_No"].Value = SpFun.CString(tbl.Rows[c]["Customer_Name"]);
+                Item.Cells["Bill_No"].Value = SpFun.CString(tbl.Rows[c]["Bill_No"]);
                 Item.Cells["Customer_Name"].Value = SpFun.CString(tbl.Rows[c]["Customer_Name"]);
                 Item.Cells["Bill_Date"].Value = SpFun.CDate(tbl.Rows[c]["Bill_Date"]).ToString(DatabaseProperties.DateFormat);
                 if (!SpFun.NoText(tbl.Rows[c]["Cost_Center"]))
@@ -262,7 +263,7 @@ namespace Dalratra.Forms.Reports
                 Item.Cells["End_Date"].Value = SpFun.CString(tbl.Rows[c]["Copies"]);
                 Item.Cells["End_Date_After"].Value = System.Convert.ToInt32(SpFun.CDate(tbl.Rows[c]["End_Date_Before"]).ToOADate()) - Today;
                 Item.Cells["Agent_Name"].Value = tbl.Rows[c]["Agent_Name"];
-                if (!SpFun.NoText(tbl.Rows[c]["Daily_Copies"])) Item.Cells["Daily_Copies"].Value = SpFun.CString(tbl.Rows[c]["Agent_Name"]);
+                if (!SpFun.NoText(tbl.Rows[c]["Daily_Copies"])) Item.Cells["Daily_Copies"].Value = SpFun.CString(tbl.Rows[c]["Daily_Copies"]);
                 if ((SpFun.CDate(tbl.Rows[c]["End_Date_Before"]) <= DateTime.Today.Date)) Item.CellStyle.ForeColor = System.Drawing.Color.Green;
             }
         }
