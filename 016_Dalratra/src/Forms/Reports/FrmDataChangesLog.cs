@@ -199,7 +199,7 @@ namespace Dalratra.Forms.Reports
                     {
                         Fn += Strs.SERIALIZE_ITEM_20;
                     }
-                    Fn += x.Value1 + Strs.SERIALIZE_ITEM_21 + TbOld.GetString(x.Value1) + Strs.SERIALIZE_ITEM_05;
+                    Fn += x.Value1 + Strs.SERIALIZE_ITEM_21 + SqlText(TbOld.GetString(x.Value1)) + Strs.SERIALIZE_ITEM_05;
                 }
                 OldObj = TbOld.GetDataSum(Fn, Strs.SERIALIZE_ITEM_22);
                 NowObj = TbNow.GetDataSum(Fn, Strs.SERIALIZE_ITEM_22);
@@ -223,7 +223,7 @@ namespace Dalratra.Forms.Reports
                     {
                         Fn += Strs.SERIALIZE_ITEM_20;
                     }
-                    Fn += x.Value1 + Strs.SERIALIZE_ITEM_21 + TbNow.GetString(x.Value1) + Strs.SERIALIZE_ITEM_05;
+                    Fn += x.Value1 + Strs.SERIALIZE_ITEM_21 + SqlText(TbNow.GetString(x.Value1)) + Strs.SERIALIZE_ITEM_05;
                 }
                 OldObj = TbOld.GetDataSum(Fn, Strs.SERIALIZE_ITEM_22);
                 NowObj = TbNow.GetDataSum(Fn, Strs.SERIALIZE_ITEM_22);
