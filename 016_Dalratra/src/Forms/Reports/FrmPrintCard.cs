@@ -500,7 +500,7 @@ namespace Dalratra.Forms.Reports
                 }
             }
             if (TsReport.Items.Count > 0)
-                TsReport.SelectedIndex = DataEntryMethods.TempID;
+                TsReport.SelectedIndex = DataEntryMethods.TempID < TsReport.Items.Count ? DataEntryMethods.TempID : 0;
             // Modal. The result is true once a print through BtPrint has completed on this
             // instance.
             ShowDialog(Frm);
