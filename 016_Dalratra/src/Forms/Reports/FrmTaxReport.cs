@@ -256,6 +256,7 @@ namespace Dalratra.Forms.Reports {
           gm = gm.Replace("IsPosted", "tbl.IsPosted");
           vm = vm + " AND " + gm;
         }
+        vm = " INNER JOIN " + vm + ") tblh ON Views.Nid = tblh.Nid";
       }
       wu = "Select * From (" + um + ")\r\n " + GetExtraFields("Views", false) + ",  " + SrhCurrency.Value + " CsdName, "
            + NmbRate.Value.ToString() + ", " + System.Convert.ToByte(this["IncludeNonPosted"]).ToString() + " IsError, "
@@ -309,12 +310,12 @@ namespace Dalratra.Forms.Reports {
         foreach (string kv in KeyFields) {
           eTv.Details.Cells[rwIndex, kv].Value = Rd[kv];
         }
-        eTv.Details.Cells[rwIndex, Rd.GetString("Cash") + "FullRemainFirstMoney"].Value = Rd["FirstMoney"];
-        eTv.Details.Cells[rwIndex, Rd.GetString("Cash") + "FullRemainSecondMoney"].Value = Rd["SecondMoney"];
-        SumFirstMoney += Rd.GetDouble("FirstMoney");
-        SumSecondMoney += Rd.GetDouble("SecondMoney");
-        eTv.Details.Cells[rwIndex, Rd.GetString("Cash") + "FullRemainLocalMoney"].Value = Rd.GetDouble("LocalMoney");
-        SumLocalMoney += Rd.GetDouble("LocalMoney");
+        eTv.Details.Cells[rwIndex, Rd.GetString("Cash") + "FullRemainFirstMoney"].Value = Rd["First_Money"];
+        eTv.Details.Cells[rwIndex, Rd.GetString("Cash") + "FullRemainSecondMoney"].Value = Rd["Second_Money"];
+        SumFirstMoney += Rd.GetDouble("First_Money");
+        SumSecondMoney += Rd.GetDouble("Second_Money");
+        eTv.Details.Cells[rwIndex, Rd.GetString("Cash") + "FullRemainLocalMoney"].Value = Rd.GetDouble("Local_Money");
+        SumLocalMoney += Rd.GetDouble("Local_Money");
       }
       double rvale = 0;
       double xale = 0;
