@@ -189,7 +189,7 @@ namespace Dalratra.Forms.Reports
 
                         while (oRow > -1 && SpFun.NoText(eTv.Details.Rows[oRow].Key)) oRow--;
 
-                        if (SpFun.NoText(eTv.Details.Rows[oRow].Key) == false)
+                        if (oRow > -1 && SpFun.NoText(eTv.Details.Rows[oRow].Key) == false)
                         {
                             DatabaseVoids.RunCommand("AgentAccountStatement", 0, SpFun.CString(eTv.Details.Rows[oRow].Key), "");
                         }
@@ -219,7 +219,7 @@ namespace Dalratra.Forms.Reports
 
                         while (oRow > -1 && SpFun.NoText(eTv.Details.Rows[oRow].Key)) oRow--;
                         
-                        if (SpFun.NoText(eTv.Details.Rows[oRow].Key) == false)
+                        if (oRow > -1 && SpFun.NoText(eTv.Details.Rows[oRow].Key) == false)
                         {
                             string EntryId = SpFun.CString(eTv.Details.Rows[oRow].Key);
                             DatabaseVoids.OpenEntryMain( EntryId);
@@ -333,7 +333,7 @@ namespace Dalratra.Forms.Reports
 
             // Ordered by account order so header rows follow the chart of accounts.
             string Qry = ViewFrom + "SELECT " +
-                         "       hd.heDate, hd.DocNum AS heDocNum, his.hsStatement, ac.acCode AS Acc1 " +
+                         "       hd.heNo AS HmNo, hd.heDate, hd.DocNum AS heDocNum, his.hsStatement, ac.acCode AS Acc1 " +
                          "     , ac.acName, ac.acOName, ISNULL([his].[OppAccountCode],'') AS Acc2 " +
                          "     , ISNULL([his].[OppAccountName],'') AS OppAccountName " +
                          "     , his.btDebit, his.btCredit " +
@@ -676,8 +676,11 @@ namespace Dalratra.Forms.Reports
                 syBalDbit += SpFun.CNumber(FooterDT.Rows[i][Titles.Adbt]);
                 syBalCrit += SpFun.CNumber(FooterDT.Rows[i][Titles.Acrt]);
 
-                while (i > 0 && FooterDT.Rows[i]["DataSource"] == FooterDT.Rows[i - 1]["DataSource"])
+                while (i + 1 < FooterDT.Rows.Count && Equals(FooterDT.Rows[i + 1]["DataSource"], FooterDT.Rows[i]["DataSource"]))
                 {
+                    // Advances i inside the for loop, and the for statement then adds one more.
+                    i += 1;
+
                     // Rows in the report currency add Adbt and Acrt as they are. Other rows divide
                     // Dbit and Crit by NmbRate, so Dbit 300 at rate 3 adds 100.
                     if (FooterDT.Rows[i]["Currency"].ToString() == SrhCurrency.Value)
@@ -691,8 +694,6 @@ namespace Dalratra.Forms.Reports
                         syBalCrit += SpFun.CNumber(FooterDT.Rows[i][Titles.Crit]) / NmbRate.Value;
                     }
 
-                    // Advances i inside the for loop, and the for statement then adds one more.
-                    i += 1;
                 }
 
                 tBalCrit += syBalCrit;
