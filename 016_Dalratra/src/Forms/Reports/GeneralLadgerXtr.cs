@@ -732,7 +732,7 @@ namespace Dalratra.Forms.Reports
                     Rw.Cells[ Txt.qZdWvqGMnV(102714)].Value = -bln.Value1;
                     Rw.Cells[ Txt.qZdWvqGMnV(101648)].Value = -bln.Value2;
                     Rw.Cells[ Txt.qZdWvqGMnV(601374)].Value = bln.Value1;
-                    Rw.Cells[ Txt.qZdWvqGMnV(101676)].Value = -bln.Value2;
+                    Rw.Cells[ Txt.qZdWvqGMnV(101676)].Value = bln.Value2;
                     Rw.Cells[ Txt.qZdWvqGMnV(101636)].Value = SpFun.Ratio(bln.Value2, bln.Value1);
                     Rw.Cells[ Txt.qZdWvqGMnV(257298)].Value = EDFDate.Value.AddDays(-1);
                     Rw.Cells[ Txt.qZdWvqGMnV(101786)].Value = DatabaseValues.CurrencyName(ForCr);
