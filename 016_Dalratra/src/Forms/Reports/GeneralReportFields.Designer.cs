@@ -24,7 +24,7 @@ namespace Dalratra.Forms.Reports
 		public string GetFieldStatament(int Fw, string Src, string P1, double N1, bool B1)
 		{
 			if (!SpFun.NoText(Src))
-				Src += "[" + "]";
+				Src = Src.Replace("[", "").Replace("]", "");
 			switch (Fw) {
 				case 0:
 					//currency
@@ -36,7 +36,7 @@ namespace Dalratra.Forms.Reports
 						: "IIF( ((FORMAT([" + Src
 							+ "],\"" + P1 + "\") IS NULL)||(["
 							+ Src
-							+ "] IS NULL), \"" + N1.ToString() + "\", \"\")";
+							+ "] IS NULL), \"" + N1.ToString() + "\", FORMAT([" + Src + "]))";
 				case 1:
 					//date
 					if (DatabaseProperties.GeneralProperties.GetBoolean("DateInShamsi")) {
