@@ -392,7 +392,7 @@ namespace Dalratra.Forms.Reports
                 "where ifnull(deleted,0)=0 and account_id=" + SqlText(ForAc)
                 + (onDetails? "" : " and currency_id=" + SqlText(Crr))
                 + ((FDate > 0) ? " and datediff(doneon," + FDate.ToString() + ")>=0" : "")
-                + ((TDate > 0) ? " and datediff(doneon," + (TDate+1).ToString() + ")<=0" : "")
+                + ((TDate > 0) ? " and datediff(doneon," + TDate.ToString() + ")<=0" : "")
                 + "  order by doneon,linecounter", DataAccessingType.Sql);
             if (R.Count > 0)
             {
