@@ -25,7 +25,7 @@ namespace Dalratra.Forms.Reports
 			{
 				case "packing":
 					(ChkOptions["gerozz"]).Checked = e.Item.Checked;
-					if (e.Item.Checked)
+					if (e.Item.Checked && DatabaseProperties.UnitUsage != yUnitUsage.VariableUnits)
 					{
 						(CmbUnit).SelectedIndex = 2;
 					}
