@@ -103,7 +103,7 @@ namespace Dalratra.Forms.Reports
                     for (int i = 0; i < eTv.Details.Cols.Count; i++)
                         eTv.Details.Header.Cells[0, i].SpanRows = eTv.Details.Header.Rows.Count;
 
-                    eTv.Details.Header.Rows[eTv.Details.Header.Rows.Count - 2].Visible = false;
+                    eTv.Details.Header.Rows[eTv.Details.Header.Rows.Count - 1].Visible = false;
                 }
 
             }
