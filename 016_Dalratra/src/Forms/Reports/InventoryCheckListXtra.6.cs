@@ -44,7 +44,7 @@ namespace Dalratra.Forms.Reports
             + (this.UseVariableUnit ? "," + this.RPSource + "ItemLevelsNames.ItmbName1," + this.RPSource + "ItemSecondUnitRates.ItmuValue" : "," + this.RPSource + "item_levels_names.item_levels_name_1," + this.RPSource + "items.ItsUnit2Fctr," + this.RPSource + "items.item_unt2_factor as Unit2Factor," + this.RPSource + "items.item_1_qty_in_2 as Qty1In2")
             + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.itemuid_code_string as SecondUnitCodeString" : "," + this.RPSource + "FullQte/" + this.RPSource + "items.item_unt2_factor as QrtIn2")
             + ",0 as BToQut,0 as AToQut,0 as QDamaged,0 as NotConfirmedOut,0 as NotConfirmedIn,0 as NotConfirmedTransfers,'' as XlvName from " + this.RPSource + "Items," + this.RPSource + "itemgroups," + this.RPSource + "ItemLinks," + this.RPSource + "SavedCostPrices as Prices" + this.StoreGroupBy + this.SerialField(false) + this.ExpiryFields(false)
-            + " where ItmsGrpCod=ItsGrCode and ItsGLnkCode=LnkCode and " + (this.UseVariableUnit ? "ItemSecondUnitRates.ItmuValue<>0" : "1=1") + " and Prices.ItsCode=" + this.RPSource + "Items.ItsCode and Prices.PrcsDate=(select max(PrcsDate) from " + this.RPSource + "SavedCostPrices where ItsCode=Prices.ItsCode and PrcsDate<=" + dateValue.ToString() + "," + this.SplitCostPrice(0) + ") and Prices.PrcsStore in (select StoreCode from " + this.RPSource + "Stores where " + this.SplitCostPrice(1) + str1
+            + " where ItmsGrpCod=ItsGrCode and ItsGLnkCode=LnkCode and " + (this.UseVariableUnit ? "ItemSecondUnitRates.ItmuValue<>0" : "1=1") + " and Prices.ItsCode=" + this.RPSource + "Items.ItsCode and Prices.PrcsDate=(select max(PrcsDate) from " + this.RPSource + "SavedCostPrices where ItsCode=Prices.ItsCode and PrcsDate<=" + dateValue.ToString() + " and " + this.SplitCostPrice(0) + ") and Prices.PrcsStore in (select StoreCode from " + this.RPSource + "Stores where " + this.SplitCostPrice(1) + str1
             + ") group by " + this.RPSource + "Items.ItmsCrtdYr,Items.ItmsCrtdMn,Items.ItmsCrtdDy,Items.ItmsUpdtDt,ItsGrCode,Items.ItsGLnkCode,Items.ItsCODE,Items.ItsNAME,ItsPrLst5,ItsPrLst6,QTETRLAWA"
             + (this.UseVariableUnit ? "," + NbLvl.Value.ToString("0") + "," + (DefaultVariableUnit ? "1" : "0") + "," + this.RPSource + "ItemLevelsNames.ItmbName1" : "") + " " + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.ItmuValue" : "") + " " + this.MyConditions(BType)
             + " from (select * from " + this.RPSource + "Items," + this.RPSource + "itemgroups) as Grp" + (this.UseVariableUnit ? " left outer join ItemSecondUnitRates on ItmuItsCode=Grp.ItsCode" : "") + this.MoreFields(false)
@@ -82,11 +82,10 @@ namespace Dalratra.Forms.Reports
                 str3 = str3 + ",'j' as TransType,0 as TransSource";
                 str4 = str4 + "item_storage_id as StoreCode,item_storage_code as StoreName,";
                 break;
-              // itm_fld_id is selected, but the grouping uses itscode instead, which is already
-              // the first group column.
+              // itm_fld_id is selected and grouped on itm_fld_id, like the other detailed fields.
               case "itm_fld_id":
                 str5 = str5 + ",TrsLog.itm_fld_id";
-                str6 = str6 + ",TrsLog.itscode";
+                str6 = str6 + ",TrsLog.itm_fld_id";
                 str3 = str3 + ",'j' as TransType,0 as TransSource";
                 str4 = str4 + "item_storage_id as StoreCode,item_storage_code as StoreName,";
                 break;
@@ -149,14 +148,14 @@ namespace Dalratra.Forms.Reports
             + (this.UseVariableUnit ? "," + this.RPSource + "ItemLevelsNames.ItmbName1," + this.RPSource + "ItemSecondUnitRates.ItmuValue" : "," + this.RPSource + "item_levels_names.item_levels_name_1," + this.RPSource + "items.ItsUnit2Fctr," + this.RPSource + "items.item_unt2_factor as Unit2Factor," + this.RPSource + "items.item_1_qty_in_2 as Qty1In2")
             + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.itemuid_code_string as SecondUnitCodeString" : "," + this.RPSource + "FullQte/" + this.RPSource + "items.item_unt2_factor as QrtIn2")
             + ",0 as BToQut,0 as AToQut,0 as QDamaged,0 as NotConfirmedOut,0 as NotConfirmedIn,0 as NotConfirmedTransfers,'' as XlvName from " + this.RPSource + "Items," + this.RPSource + "itemgroups," + this.RPSource + "ItemLinks," + this.RPSource + "SavedCostPrices as [Prices]" + this.StoreGroupBy + this.SerialField(false) + this.ExpiryFields(false)
-            + " where ItmsGrpCod=ItsGrCode and ItsGLnkCode=LnkCode and Prices.ItsCode=" + this.RPSource + "Items.ItsCode and " + this.RPSource + "Items.ItsCode in (" + str2 + ") and Prices.PrcsStore in (select StoreCode from " + this.RPSource + "Stores where 1=1" + str1
+            + " where ItmsGrpCod=ItsGrCode and ItsGLnkCode=LnkCode and Prices.ItsCode=" + this.RPSource + "Items.ItsCode and " + this.RPSource + "Items.ItsCode in (select ItsCode from (" + str2 + ") as LatestTrs) and Prices.PrcsStore in (select StoreCode from " + this.RPSource + "Stores where 1=1" + str1
             + ") group by " + this.RPSource + "Items.ItmsCrtdYr,Items.ItmsCrtdMn,Items.ItmsCrtdDy,Items.ItmsUpdtDt,ItsGrCode,Items.ItsGLnkCode,Items.ItsCODE,Items.ItsNAME,ItsPrLst5,ItsPrLst6,QTETRLAWA"
             + (this.UseVariableUnit ? "," + NbLvl.Value.ToString("0") + "," + (DefaultVariableUnit ? "1" : "0") + "," + this.RPSource + "ItemLevelsNames.ItmbName1" : "") + " " + (ChkFields["security"].Checked ? "," + this.RPSource + "ItemSecurityLevels.Security" : "") + " " + this.MyConditions(BType)
             + " from (select * from " + this.RPSource + "Items) as Grp" + this.MoreFields(false) + (this.UseVariableUnit ? " left outer join ItemSecondUnitRates on ItmuItsCode=Grp.ItsCode and ItmuValue<>0" : "")
             + " left outer join (select * from " + this.RPSource + "itemgroups," + this.RPSource + "ItemLinks) as Lnk on Lnk.LnkCode=Grp.ItsGLnkCode left outer join " + this.RPSource + "HrPrsnl on UsrsCode=PrsnlCde" + this.ExpiryFields(true) + this.StoreGroupBy + this.SerialField(true);
           break;
         // Average cost uses the newest CostAvrgPrices row per item, with no date cutoff. The
-        // group-by here leaves out ItsPrLst5 and ItsPrLst6, even though both are selected.
+        // group-by here includes ItsPrLst5 and ItsPrLst6, since both are selected.
         case "(CostAverage)":
           if (this.NeedPreparePrice)
             DatabaseVoids.CheckCostAvrgPrices();
@@ -166,7 +165,7 @@ namespace Dalratra.Forms.Reports
             + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.itemuid_code_string as SecondUnitCodeString" : "," + this.RPSource + "FullQte/" + this.RPSource + "items.item_unt2_factor as QrtIn2")
             + ",0 as BToQut,0 as AToQut,0 as QDamaged,0 as NotConfirmedOut,0 as NotConfirmedIn,0 as NotConfirmedTransfers,'' as XlvName from " + this.RPSource + "Items," + this.RPSource + "itemgroups," + this.RPSource + "ItemLinks," + this.RPSource + "CostAvrgPrices as Prices" + this.StoreGroupBy + this.SerialField(false) + this.ExpiryFields(false)
             + " where ItmsGrpCod=ItsGrCode and ItsGLnkCode=LnkCode and " + (this.UseVariableUnit ? "ItemSecondUnitRates.ItmuValue<>0" : "1=1") + " and Prices.ItsCode=" + this.RPSource + "Items.ItsCode and Prices.PrcsDate=(select max(PrcsDate) from " + this.RPSource + "CostAvrgPrices where ItsCode=Prices.ItsCode) and Prices.PrcsStore in (select StoreCode from " + this.RPSource + "Stores where 1=1" + str1
-            + ") group by " + this.RPSource + "Items.ItmsCrtdYr,Items.ItmsCrtdMn,Items.ItmsCrtdDy,Items.ItmsUpdtDt,ItsGrCode,Items.ItsGLnkCode,Items.ItsCODE,Items.ItsNAME,QTETRLAWA"
+            + ") group by " + this.RPSource + "Items.ItmsCrtdYr,Items.ItmsCrtdMn,Items.ItmsCrtdDy,Items.ItmsUpdtDt,ItsGrCode,Items.ItsGLnkCode,Items.ItsCODE,Items.ItsNAME,ItsPrLst5,ItsPrLst6,QTETRLAWA"
             + (!flag1 ? " " + (this.UseVariableUnit ? "," + NbLvl.Value.ToString("0") + "," + (DefaultVariableUnit ? "1" : "0") + "," + this.RPSource + "ItemLevelsNames.ItmbName1" : "") : " " + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.ItmuValue" : ""))
             + " " + (ChkFields["security"].Checked ? "," + this.RPSource + "ItemSecurityLevels.Security" : "") + " " + this.MyConditions(BType)
             + " from (select * from " + this.RPSource + "Items) as Grp" + this.MoreFields(false) + (this.UseVariableUnit ? " left outer join ItemSecondUnitRates on ItmuItsCode=Grp.ItsCode" : "")
@@ -244,7 +243,7 @@ namespace Dalratra.Forms.Reports
             + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.itemuid_code_string as SecondUnitCodeString" : "," + this.RPSource + "FullQte/" + this.RPSource + "items.item_unt2_factor as QrtIn2")
             + ",0 as BToQut,0 as AToQut,0 as QDamaged,0 as NotConfirmedOut,0 as NotConfirmedIn,0 as NotConfirmedTransfers,'' as XlvName,ActiveCost from " + this.RPSource + "Items," + this.RPSource + "itemgroups," + this.RPSource + "ItemLinks," + this.RPSource + "ItemAttributes as Prices" + this.StoreGroupBy + this.SerialField(false) + this.ExpiryFields(false)
             + " where ItmsGrpCod=ItsGrCode and ItsGLnkCode=LnkCode and ItemAttributes.ItsCode=Items.ItsCode and " + (this.UseVariableUnit ? "ItemSecondUnitRates.ItmuValue<>0" : "1=1") + " and Prices.ItsCode=" + this.RPSource + "Items.ItsCode" + str1
-            + ") group by " + this.RPSource + "Items.ItmsCrtdYr,Items.ItmsCrtdMn,Items.ItmsCrtdDy,Items.ItmsUpdtDt,ItsGrCode,Items.ItsGLnkCode,Items.ItsCODE,Items.ItsNAME,QTETRLAWA"
+            + " group by " + this.RPSource + "Items.ItmsCrtdYr,Items.ItmsCrtdMn,Items.ItmsCrtdDy,Items.ItmsUpdtDt,ItsGrCode,Items.ItsGLnkCode,Items.ItsCODE,Items.ItsNAME,QTETRLAWA"
             + (!flag1 ? " " + (this.UseVariableUnit ? "," + NbLvl.Value.ToString("0") + "," + (DefaultVariableUnit ? "1" : "0") + "," + this.RPSource + "ItemLevelsNames.ItmbName1" : "") : " " + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.ItmuValue,ItemSecondUnitRates.ItmuItmIl" : ""))
             + " " + this.MyConditions(BType) + " having max(ItemAttributes.Crrn_Stk)<>0" + (flag2 ? "" : " and max(" + SpFun.CString((object) CmbPrice.SelectedValue) + ")<>0")
             + " from (select distinct * from " + this.RPSource + "Items," + this.RPSource + "itemgroups) as Grp"
