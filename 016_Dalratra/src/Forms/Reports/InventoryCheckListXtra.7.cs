@@ -165,7 +165,7 @@ namespace Dalratra.Forms.Reports
             if (SplitForBeginingInventory)
             {
                 BalanceStatement = MyStatement(1);
-                CreateFields = "[FC.CreateInventoryStatementForXtraOne] (1," + GetInventoryRFields() +
+                CreateFields = "[FC.CreateInventoryStatementForXtraOne] (1" + GetInventoryRFields() +
                     ",[FirstTimeBalance]" +
                     "\r\n" + "," + ExtraFields + "\r\n" + BalanceStatement + ",[UnitCaptionBalance]" + "\r\n" + ",sign([FirstTimeBalance]))" +
                     " Where [RecordId] @TreeCondition )" + "\r\n" + "";
@@ -194,7 +194,7 @@ namespace Dalratra.Forms.Reports
                 // because SELECT INTO fails if the table still exists in the session.
                 CreateFields = "Select *, " + ExtraFields + PriceStatement + "\r\n" + CreateFields + "\r\n" + " Create Index Ind1 On #Temp (Category)" + "\r\n" + " Create Index Ind2 On #Temp (InvoiceDraftBalanceQuantity)" + "\r\n" + " " + "\r\n" + " Update #Temp Set Category = [dbo].[FC.BalanceCategory] (InvoiceDraftBalanceQuantity,0,0)" + "\r\n" + "" + "\r\n" + "" + "\r\n" + ((UseVariableUnit) ? " Select GrpName,RecordCode,RecordName,Max(RecordLatestCost) as RecordLatestCost, Max(RecordPalletHeight) as RecordPalletHeight,Max(RecordPalletWidth) as RecordPalletWidth,Max(RecordPalletLength) as RecordPalletLength,RecordSerialNumber,InvoiceDraftDate " : " Select GrpName,RecordCode,RecordName,Max(RecordLatestCost) as RecordLatestCost, Max(RecordPalletHeight) as RecordPalletHeight,Max(RecordPalletWidth) as RecordPalletWidth,Max(RecordPalletLength) as RecordPalletLength,RecordSerialNumber,InvoiceDraftDate ") +
                 "\r\n" + "" + " From #Temp " + "\r\n" +
-                " " + " Group By Category,GrpName,RecordCode,RecordName,RecordSerialNumber,InvoiceDraftDate" + "\r\n" + "" + "\r\n" + " Drop Table #Temp" + "\r\n";
+                " " + " Group By Category,GrpName,RecordCode,RecordName,RecordSerialNumber,InvoiceDraftDate" + "\r\n" + "" + "\r\n";
             }
             else
             {
@@ -204,7 +204,7 @@ namespace Dalratra.Forms.Reports
                                      ",[FirstTimeBalance]" +
              "\r\n" + "," + ExtraFields + PriceStatement + "\r\n" + BalanceStatement + "\r\n" + " Create Index Ind1 On #Temp (Category)" + "\r\n" + " Create Index Ind2 On #Temp (InvoiceDraftBalanceQuantity)" + "\r\n" + " " + "\r\n" + " Update #Temp Set Category = [dbo].[FC.BalanceCategory] (InvoiceDraftBalanceQuantity,0,0)" + "\r\n" + "" + "\r\n" + "" + "\r\n" + ((UseVariableUnit) ? " Select GrpName,RecordCode,RecordName,Max(RecordLatestCost) as RecordLatestCost, Max(RecordPalletHeight) as RecordPalletHeight,Max(RecordPalletWidth) as RecordPalletWidth,Max(RecordPalletLength) as RecordPalletLength,RecordSerialNumber,InvoiceDraftDate " : " Select GrpName,RecordCode,RecordName,Max(RecordLatestCost) as RecordLatestCost, Max(RecordPalletHeight) as RecordPalletHeight,Max(RecordPalletWidth) as RecordPalletWidth,Max(RecordPalletLength) as RecordPalletLength,RecordSerialNumber,InvoiceDraftDate ") +
                 "\r\n" + "" + " From #Temp " + "\r\n" +
-                " " + " Group By Category,GrpName,RecordCode,RecordName,RecordSerialNumber,InvoiceDraftDate" + "\r\n" + "" + "\r\n" + " Drop Table #Temp" + "\r\n";
+                " " + " Group By Category,GrpName,RecordCode,RecordName,RecordSerialNumber,InvoiceDraftDate" + "\r\n" + "" + "\r\n";
             }
             if (ShowPreviousBalance)
             {
@@ -252,13 +252,13 @@ namespace Dalratra.Forms.Reports
                 ShowPics = true;
                 // The date text follows the current culture's format and must fit nvarchar(20).
                 CreateFields = "Declare @NOW nvarchar(20)" + "\r\n" + "set @NOW = '" + EDToDate.DateValue.ToString() + "'" +
-                               "\r\n" + STa + "\r\n" + "" + CreateFields + "" + "\r\n";
+                               "\r\n" + CreateFields + "\r\n" + "" + STa + "" + "\r\n" + " Drop Table #Temp" + "\r\n";
             }
             else
             {
                 CreateFields = "Declare @NOW nvarchar(20)" + "\r\n" +
                                "set @NOW = '" + EDToDate.DateValue.ToString() + "'" +
-                               "\r\n" + STa + "\r\n" + "" + CreateFields + "" + "\r\n";
+                               "\r\n" + CreateFields + "\r\n" + "" + STa + "" + "\r\n" + " Drop Table #Temp" + "\r\n";
                 ShowPics = false;
             }
             return CreateFields;
