@@ -103,7 +103,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND ( " + XX + " ) "; IsFirst = true;
                 } else {
-                    Res += " WHERE  ( " + XX + " ) "; IsFirst = true;
+                    Res += " ( " + XX + " ) "; IsFirst = true;
                 }         
             }
 
@@ -145,7 +145,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -155,7 +155,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -165,7 +165,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -174,7 +174,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -184,7 +184,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -198,7 +198,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -208,7 +208,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -218,7 +218,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -230,7 +230,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -239,7 +239,7 @@ namespace Dalratra.Forms.Reports {
                 if (IsFirst) {
                     Res += " AND (" + NM + ')';
                 } else {
-                    Res += " ( Select " + NM + ')';
+                    Res += " ( " + NM + ')';
                     IsFirst = true;
                 }
             }
@@ -258,7 +258,7 @@ namespace Dalratra.Forms.Reports {
                     if (IsFirst) {
                         Res += " AND (" + NM + ')';
                     } else {
-                        Res += " ( Select " + NM + ')';
+                        Res += " ( " + NM + ')';
                         IsFirst = true;
                     }
                 }
@@ -316,7 +316,7 @@ namespace Dalratra.Forms.Reports {
         private string GetZeroCondition {
             get {
                 string Res = "";
-                if (!ShowEmptyItms) Res = " Where( Store.Quantity =  0 )  ";
+                if (!ShowEmptyItms) Res = " ( Store.Quantity <>  0 )  ";
                 string zX = QuantityCondition;
                 // The Length > 1 check skips the quantity part when QuantityCondition returns an
                 // empty string.
