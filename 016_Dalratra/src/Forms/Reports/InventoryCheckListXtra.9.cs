@@ -274,6 +274,7 @@ namespace Dalratra.Forms.Reports
                                      // first unit. Both are divided by Dr1Rate like the base
                                      // price.
                                      tc2 = SpFun.CNumber(DataReader[TotalValueField + "1"]) / Dr1Rate;
+                                     if (!Statics.IsAdminGroup && MaxItemSecurity < Convert.ToInt32(DataReader["DRItemSecurity"])) tc2 = 0;
                                      Row.Cells["FindUnitCost2"].Value = tc2;
                                  }
 
@@ -297,6 +298,7 @@ namespace Dalratra.Forms.Reports
                                  else
                                  {
                                      tc1 = SpFun.CNumber(DataReader[TotalValueField + "2"]) / Dr1Rate;
+                                     if (!Statics.IsAdminGroup && MaxItemSecurity < Convert.ToInt32(DataReader["DRItemSecurity"])) tc1 = 0;
                                      Row.Cells["FindUnitCost1"].Value = tc1;
                                  }
 
@@ -315,6 +317,7 @@ namespace Dalratra.Forms.Reports
                                  if (TotalValueField.Length > 1)
                                  {
                                      cRate = SpFun.CNumber(DataReader[TotalValueField]) / Dr1Rate;
+                                     if (!Statics.IsAdminGroup && MaxItemSecurity < Convert.ToInt32(DataReader["DRItemSecurity"])) cRate = 0;
                                      Row.Cells["Cost"].Value = cRate;
                                  }
                              }
