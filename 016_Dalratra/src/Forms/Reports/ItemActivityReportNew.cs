@@ -193,7 +193,7 @@ namespace Dalratra.Forms.Reports
             get
             {
                 string C = "";
-                if (SrhStore.Value.Length > 0) C += " HBills.StrGuide='" + SqlText(SrhStore.Value) + "'";
+                if (SrhStore.Value.Length > 0) C += " StrGuide='" + SqlText(SrhStore.Value) + "'";
                 if (C.Length > 0) C += AndDataSourceCondition; else C += "1=1 " + DataSourceCondition + " ";
                 if (C.Length > 0) C += AndDateCondition; else C += "1=1 " + DateCondition + " ";
 
@@ -317,15 +317,18 @@ namespace Dalratra.Forms.Reports
         private void LoadPrevBalance(string Itm, ReportGrid Tv, ref double Blnce, DataTable Dt)
         {
             Blnce = ItemBalance(Itm);
+            int Acl;
+            if (CmbUnit.SelectedIndex == 0) Acl = DatabaseValues.ItemDefaultUint(Itm); else Acl = CmbUnit.SelectedIndex;
+            double UntFct = DatabaseValues.UnitFact(Itm, Acl).Value;
             iGRow Rw = Tv.Rows.Add();
             // A positive balance goes in QuantityIn. Zero or negative goes in QuantityOut with its
             // sign flipped.
             if (Blnce > 0)
             {
-                Rw.Cells["QuantityIn"].Value = Blnce;
+                if (Tv.Cols.KeyExists("QuantityIn")) Rw.Cells["QuantityIn"].Value = (Blnce / UntFct).ToString(DatabaseProperties.QuantityFormat);
             }
-            else Rw.Cells["QuantityOut"].Value = -Blnce;
-            Rw.Cells["Particulars"].Value = Translator.Term("Previous balance");
+            else if (Tv.Cols.KeyExists("QuantityOut")) Rw.Cells["QuantityOut"].Value = (-Blnce / UntFct).ToString(DatabaseProperties.QuantityFormat);
+            if (Tv.Cols.KeyExists("Particulars")) Rw.Cells["Particulars"].Value = Translator.Term("Previous balance");
         }
 
         private string AndStatementCondition
