@@ -158,7 +158,7 @@ namespace Dalratra.Forms.Reports {
             Tr.Cells["Expire_Date"].Value = Dr["Expire_Date"];
             Tr.Cells[StringTable.Get(456806)].Value = Dr[StringTable.Get(456806)];
             Tr.Cells["RestQty"].Value = Dalratra.Classes.SpFun.CNumber(Dr["RestQty"]) / UntFct;
-            Tr.Cells["BillSPrice"].Value = Dalratra.Classes.SpFun.CNumber(Dr["OrgnlQty"]) * UntFct;
+            Tr.Cells["BillSPrice"].Value = Dalratra.Classes.SpFun.CNumber(Dr["BillSPrice"]);
             Tr.Cells["EntryBranch"].Value = Dr["EntryBranch"];
             Tr.Cells["LinesDisCount"].Value = Dr["LinesDisCount"];
             Tr.Cells[StringTable.Get(6894)].Value = Dr[StringTable.Get(6894)];
