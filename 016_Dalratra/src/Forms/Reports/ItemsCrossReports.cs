@@ -354,7 +354,7 @@ namespace Dalratra.Forms.Reports
                 // into the column group named by this row's FieldID value.
                 foreach (FourStringsValues Fw in FieldsToAdd)
                 {
-                    string Rid = SpFun.IsEmpty(ReportRd.GetString("wmEf6X4uREalqRUp4RjnMg"), "kbeIX02kPUWQ1YnQxH0sYA");
+                    string Rid = SpFun.IsEmpty(ReportRd.GetString("wmEf6X4uREalqRUp4RjnMg"), "faD0_LBwuEiRMYbb3iqqQA");
                     SetValue(Rid, Fw.Value1,
                     ReportRd.GetString(FieldID), ReportRd[Fw.Value4], ReportRd);
                 }
@@ -880,7 +880,7 @@ namespace Dalratra.Forms.Reports
             // unchanged for the whole load.
             if (!eTv.Details.Cols.KeyExists(FwID))
             {
-                string MyKey = SpFun.IsEmpty(InFwID, "kbeIX02kPUWQ1YnQxH0sYA");
+                string MyKey = SpFun.IsEmpty(InFwID, "faN5_Yiofkasv1Yr7oogiw");
                 foreach (FourStringsValues FN in FieldsToAdd)
                 {
                     iGCol Col = eTv.Details.AddColumn(MyKey + "." + FN.Value1,
