@@ -55,7 +55,7 @@ namespace Dalratra.Forms.Reports
 
         private System.Data.DataTable RpAccounts()
         {
-            string lcS1 = @"Select X.Code , X.Name From Accounts X " + lcCondtn + @" And X.Locked = 'False' Order By X.Code ";
+            string lcS1 = @"Select Y.Code , Y.Name From Accounts Y " + lcCondtn + @" And Y.Locked = 'False' Order By Y.Code ";
             var dt = SpFun.GetTable(lcS1, DataAccessingType.Report);
             return dt;
         }
@@ -77,8 +77,8 @@ namespace Dalratra.Forms.Reports
             if (txt.Length > 0) AddCondition(ref lcCondtn , "And " + txt + " ");
             // For non-admin users, limits the report to accounts listed with a level at or above
             // the user's level for accounts.
-            if (!DatabaseValues.IsAdminGroup) AddCondition(ref lcCondtn , "And " + "X.Code " + " In (Select S.AccountCode From SecurityAccountsLevels As S Where S.[Level] >= " + DatabaseValues.SecurityLevel(SearchControlType.Accounts) + ")");
-            if (!DatabaseValues.IsAdminGroup) AddCondition(ref lcCondtn , "And " + "X.Code " + " In (Select S.AccountCode From SecurityAccountsLevels As S Where S.[Level] >= " + DatabaseValues.SecurityLevel(SearchControlType.Accounts) + ")");
+            if (!DatabaseValues.IsAdminGroup) AddCondition(ref lcCondtn , "And " + "Y.Code " + " In (Select S.AccountCode From SecurityAccountsLevels As S Where S.[Level] >= " + DatabaseValues.SecurityLevel(SearchControlType.Accounts) + ")");
+            if (!DatabaseValues.IsAdminGroup) AddCondition(ref lcCondtn , "And " + "Y.Code " + " In (Select S.AccountCode From SecurityAccountsLevels As S Where S.[Level] >= " + DatabaseValues.SecurityLevel(SearchControlType.Accounts) + ")");
         }
 
         private System.Data.DataTable Columns()
@@ -100,9 +100,9 @@ namespace Dalratra.Forms.Reports
 
         private void LoadCols()
         {
-            // Keeps the first three columns and drops month columns and the trailing Totals from a
+            // Keeps the first two columns and drops month columns and any Totals column from a
             // previous load, so repeated loads don't pile columns up.
-            if (eTv.Details.Cols.Count > 3) eTv.Details.Cols.RemoveRange(3 , eTv.Details.Cols.Count - 3);
+            if (eTv.Details.Cols.Count > 2) eTv.Details.Cols.RemoveRange(2 , eTv.Details.Cols.Count - 2);
             foreach (System.Data.DataRow dr in Columns().Rows)
             {
                 // The column key is the "first day  /  last day" text and must match the DateName
@@ -153,7 +153,7 @@ namespace Dalratra.Forms.Reports
                 H1 = 0;
                 var row = GTv.Rows.Add();
                 row.Key = dr["Code"].ToString();
-                row.Cells["AccountCode"].Value = dr["AccountCode"];
+                row.Cells["AccountCode"].Value = dr["Code"];
                 // This loop starts at index 2 and stops before the last column, which LoadCols
                 // always adds as Totals.
                 for (int i = 2; i < GTv.Cols.Count - 1; i++)
