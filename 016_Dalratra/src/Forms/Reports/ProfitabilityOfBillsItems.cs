@@ -324,7 +324,7 @@ namespace Dalratra.Forms.Reports {
 
                 // The union is wrapped in an outer SELECT so the whole result, not only its last
                 // part, is ordered by Entry_DateTime and then Num descending.
-                PrFld = Q.L("SELECT * FROM ( ") + (ToRem ? Q.L("SELECT * FROM ( ") : "") + Q.L(" ") + PrFld + Q.L(" ) As iipt Order BY Entry_DateTime,Num DESC");
+                PrFld = Q.L("SELECT * FROM ( ") + (ToRem ? Q.L("SELECT * FROM ( ") : "") + Q.L(" ") + PrFld + (ToRem ? Q.L(" ) As iipt0") : "") + Q.L(" ) As iipt Order BY Entry_DateTime,Num DESC");
 
                 return PrFld;
             }
@@ -481,7 +481,7 @@ namespace Dalratra.Forms.Reports {
                 string CndtHeads = "";
 
                 string B1 = LocalSourceCondition(SrcQry + Q.L(".Entry_Date"));
-                if (SrhAccount.Value.Length > 0) {
+                if (B1.Length > 0) {
                     CndtHeads = Q.L("(") + B1 + Q.L(")");
                 }
 
@@ -620,7 +620,7 @@ namespace Dalratra.Forms.Reports {
                 string CndtHeads = "";
 
                 string B1 = LocalSourceCondition(Q.L("Entry_Date"));
-                if (SrhAccount.Value.Length > 0) {
+                if (SrhAccount.Value.Length > 0 && B1.Length > 0) {
                     CndtHeads = Q.L("(") + B1 + Q.L(")");
                 }
 
@@ -912,10 +912,10 @@ namespace Dalratra.Forms.Reports {
             eTv.AddFooterValue(Translator.Term(Q.L("Total")), -SumTotalCost, DatabaseProperties.ValuesFormat);
             eTv.AddFooterValue(CmpPrice.Text, -SumTotalValue, DatabaseProperties.ValuesFormat);
             eTv.AddFooterValue(Translator.Term(Q.L("Profit")), SumTotalValue - SumTotalCost, DatabaseProperties.ValuesFormat);
-            // The "(Cost)" percent passes the negated SumTotalCost to Ratio and the "(Sale)"
-            // percent the negated SumTotalValue, e.g. Ratio(40, 100) and Ratio(40, 60).
-            eTv.AddFooterValue(SpFun.Ratio(SumTotalValue - SumTotalCost, -SumTotalCost) * 100, Translator.Term(Q.L("Profit")) + Q.L(" ") + Term(Q.L("(Cost)")) + Q.L(" Percent"), DatabaseProperties.ValuesFormat);
-            eTv.AddFooterValue(SpFun.Ratio(SumTotalValue - SumTotalCost, -SumTotalValue) * 100, Translator.Term(Q.L("Profit")) + Q.L(" ") + Term(Q.L("(Sale)")) + Q.L(" Percent"), DatabaseProperties.ValuesFormat);
+            // The "(Cost)" percent passes the negated SumTotalValue to Ratio and the "(Sale)"
+            // percent the negated SumTotalCost, e.g. Ratio(40, 60) and Ratio(40, 100).
+            eTv.AddFooterValue(SpFun.Ratio(SumTotalValue - SumTotalCost, -SumTotalValue) * 100, Translator.Term(Q.L("Profit")) + Q.L(" ") + Term(Q.L("(Cost)")) + Q.L(" Percent"), DatabaseProperties.ValuesFormat);
+            eTv.AddFooterValue(SpFun.Ratio(SumTotalValue - SumTotalCost, -SumTotalCost) * 100, Translator.Term(Q.L("Profit")) + Q.L(" ") + Term(Q.L("(Sale)")) + Q.L(" Percent"), DatabaseProperties.ValuesFormat);
 
             eTv.Footer.SetColsWidth();
         }
