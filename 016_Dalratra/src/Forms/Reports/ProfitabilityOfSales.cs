@@ -53,10 +53,15 @@ namespace Dalratra.Forms.Reports
 
         private System.Data.SqlClient.SqlDataReader RpData()
         {
-            string Cm = "EXECUTE GtProfitabilityOfSales " + RpCondition + ", " + RpCondition
-                + ", " + ItemsCondition;
+            string Cm = "EXECUTE GtProfitabilityOfSales " + SqlText(RpCondition) + ", " + SqlText(RpCondition)
+                + ", " + SqlText(ItemsCondition);
 
             return SpFun.GetReader(Cm);
+        }
+
+        private static string SqlText(string Value)
+        {
+            return "N'" + (Value ?? "").Replace("'", "''") + "'";
         }
 
         private string RpCondition
