@@ -75,7 +75,7 @@ namespace Dalratra.Forms.Reports {
             // Adds the second header row. Every span and caption below needs two header rows, so
             // this must come after all columns are added and before any span is set.
             eTv.Details.Header.Rows.Add();
-            // Columns 0 to 8 span both header rows because they have no group caption above them.
+            // Columns 0 to 7 span both header rows because they have no group caption above them.
             eTv.Details.Header.Cells[0, 0].SpanRows = 2;
             eTv.Details.Header.Cells[0, 1].SpanRows = 2;
             eTv.Details.Header.Cells[0, 2].SpanRows = 2;
@@ -84,20 +84,20 @@ namespace Dalratra.Forms.Reports {
             eTv.Details.Header.Cells[0, 5].SpanRows = 2;
             eTv.Details.Header.Cells[0, 6].SpanRows = 2;
             eTv.Details.Header.Cells[0, 7].SpanRows = 2;
-            eTv.Details.Header.Cells[0, 8].SpanRows = 2;
+            eTv.Details.Header.Cells[0, 8].SpanRows = 1;
             // Each caption cell spans the given number of adjacent columns starting at its index.
             // For example, index 9 with a span of 3 covers columns 9, 10 and 11. Hidden columns
             // inside a span still count toward it.
-            eTv.Details.Header.Cells[1,  9].SpanCols = 3;   eTv.Details.Header.Cells[1,  9].Value = Translator.Term(Strings.Remainder);
-            eTv.Details.Header.Cells[1, 13].SpanCols = 3;   eTv.Details.Header.Cells[1, 13].Value = Translator.Term(Strings.Net);
-            eTv.Details.Header.Cells[1, 17].SpanCols = 4;   eTv.Details.Header.Cells[1, 17].Value = Translator.Term(Strings.Quantity);
+            eTv.Details.Header.Cells[1,  8].SpanCols = 3;   eTv.Details.Header.Cells[1,  8].Value = Translator.Term(Strings.Remainder);
+            eTv.Details.Header.Cells[1, 12].SpanCols = 3;   eTv.Details.Header.Cells[1, 12].Value = Translator.Term(Strings.Net);
+            eTv.Details.Header.Cells[1, 16].SpanCols = 4;   eTv.Details.Header.Cells[1, 16].Value = Translator.Term(Strings.Quantity);
             // This group spans 5 columns, one more than the groups after it. The next start index,
-            // 26, depends on that width.
-            eTv.Details.Header.Cells[1, 21].SpanCols = 5;   eTv.Details.Header.Cells[1, 21].Value = Translator.Term(Strings.IncomeCalc);
-            eTv.Details.Header.Cells[1, 26].SpanCols = 4;   eTv.Details.Header.Cells[1, 26].Value = Translator.Term(Strings.Cost);
-            eTv.Details.Header.Cells[1, 30].SpanCols = 4;   eTv.Details.Header.Cells[1, 30].Value = Translator.Term(Strings.Wastage);
-            eTv.Details.Header.Cells[1, 34].SpanCols = 4;   eTv.Details.Header.Cells[1, 34].Value = Translator.Term(Strings.Sales);
-            eTv.Details.Header.Cells[1, 38].SpanCols = 4;   eTv.Details.Header.Cells[1, 38].Value = Translator.Term(Strings.SalesRet);
+            // 25, depends on that width.
+            eTv.Details.Header.Cells[1, 20].SpanCols = 5;   eTv.Details.Header.Cells[1, 20].Value = Translator.Term(Strings.IncomeCalc);
+            eTv.Details.Header.Cells[1, 25].SpanCols = 4;   eTv.Details.Header.Cells[1, 25].Value = Translator.Term(Strings.Cost);
+            eTv.Details.Header.Cells[1, 29].SpanCols = 4;   eTv.Details.Header.Cells[1, 29].Value = Translator.Term(Strings.Wastage);
+            eTv.Details.Header.Cells[1, 33].SpanCols = 4;   eTv.Details.Header.Cells[1, 33].Value = Translator.Term(Strings.Sales);
+            eTv.Details.Header.Cells[1, 37].SpanCols = 4;   eTv.Details.Header.Cells[1, 37].Value = Translator.Term(Strings.SalesRet);
             // Extra fields are added after the second header row exists, because AddExtraField
             // sets a two-row span on each new column's header cell.
             AddExtraField(SystemTables.ItemGroup.DIFF_GrCode,                                   SystemTables.ItemGroup.DIFF_GrEnName);
