@@ -92,26 +92,26 @@ namespace Dalratra.Forms.Reports
 			{
 				Double Fct=0,Vlu=0;
 				if(VPos>1) { Fct=SpFun.CNumber(Dr["UnitCost"+VPos.ToString()]);} else {Fct= SpFun.CNumber(Dr["UnitCost"]);}
-				// With no cost for this package level, the base unit cost divided by Frt is used.
-				if(Fct==0){ Fct= SpFun.CNumber(Dr["UnitCost"])/Frt;}
+				// With no cost for this package level, the base unit cost multiplied by Frt is used.
+				if(Fct==0){ Fct= SpFun.CNumber(Dr["UnitCost"])*Frt;}
 				Dw.Cells["UnitCost"].Value=RtVluByUnt(Fct,1);
 				Vlu = Fct*Entry;
 				Dw.Cells["CalculateProf"].Value=RtVluByUnt(Vlu,1);
 				Dw.Cells["ExtraVlu"].Value=RtVluByUnt(Vlu-Output,1);
 				if(VPos>1) { Fct=SpFun.CNumber(Dr["UnitCreditCost"+VPos.ToString()]);} else {Fct= SpFun.CNumber(Dr["UnitCreditCost"]);}
-				if(Fct==0) Fct = SpFun.CNumber(Dr["UnitCreditCost"])/Frt;
+				if(Fct==0) Fct = SpFun.CNumber(Dr["UnitCreditCost"])*Frt;
 				Dw.Cells["UnitCreditCost"].Value=RtVluByUnt(Fct,1);
 				Vlu = Fct*Entry;
 				Dw.Cells["CalculateCredit"].Value=RtVluByUnt(Vlu,1);
 				Dw.Cells["ExtraVluCrd"].Value=RtVluByUnt(Vlu-Output,1);
 				if(VPos>1) { Fct=SpFun.CNumber(Dr["LastCost"+VPos.ToString()]);} else {Fct= SpFun.CNumber(Dr["LastCost"]);}
-				if(Fct==0) Fct = SpFun.CNumber(Dr["LastCost"])/Frt;
+				if(Fct==0) Fct = SpFun.CNumber(Dr["LastCost"])*Frt;
 				Dw.Cells["LastCost"].Value=RtVluByUnt(Fct,1);
 				Vlu=Fct*Entry;
 				Dw.Cells["CalculateLst"].Value=RtVluByUnt(Vlu,1);
 				Dw.Cells["ExtraVluLst"].Value=RtVluByUnt(Vlu-Output,1);
 				if(VPos>1) { Fct=SpFun.CNumber(Dr["LatestCredtCost"+VPos.ToString()]);} else {Fct= SpFun.CNumber(Dr["LatestCredtCost"]);}
-				if(Fct==0) Fct = SpFun.CNumber(Dr["LatestCredtCost"])/Frt;
+				if(Fct==0) Fct = SpFun.CNumber(Dr["LatestCredtCost"])*Frt;
 				Dw.Cells["LatestCredtCost"].Value=RtVluByUnt(Fct,1);
 				Vlu = Fct*Entry;
 				Dw.Cells["CalculateLatest"].Value=RtVluByUnt(Vlu,1);
