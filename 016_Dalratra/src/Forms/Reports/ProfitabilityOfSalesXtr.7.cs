@@ -71,9 +71,9 @@ namespace Dalratra.Forms.Reports {
             eTv.AddFooterValue("QtyIn", QtyIn, DatabaseProperties.QuantityFormat).Width=150;
             // Value footers appear only when the Values option is on. Quantity footers always
             // appear.
-            if(WithValue) eTv.AddFooterValue("TotalValuesCostLine", TotalCosts, DatabaseProperties.ValuesFormat).Width = 150;
+            if(WithValue) eTv.AddFooterValue("TotalGeneralCostLine", TotalGeneralCosts, DatabaseProperties.ValuesFormat).Width = 150;
             eTv.AddFooterValue("QtyOut", QtyOut, DatabaseProperties.QuantityFormat).Width = 150;
-            if(WithValue) eTv.AddFooterValue("TotalCostLine", TotalGeneralCosts, DatabaseProperties.ValuesFormat).Width = 150;
+            if(WithValue) eTv.AddFooterValue("TotalCostLine", TotalCosts, DatabaseProperties.ValuesFormat).Width = 150;
             // For example, 40 in and 25 out give a balance of 15.
             eTv.AddFooterValue("BalQty", QtyIn - QtyOut, DatabaseProperties.QuantityFormat).Width = 150;
             // For example, costs of 500 and general costs of 120 give a balance of 380.
