@@ -115,7 +115,7 @@ namespace Dalratra.Forms.Reports
                         SoQry += ",0 AS G" + RndmGuide + "\r\n";
                     break;
                 case 4:
-                    SoQry += ",SUM(G)    AS SalesCount\r\n";
+                    SoQry += ",G                     \r\n";
                     break;
             }
             switch (Tp)
@@ -277,7 +277,7 @@ namespace Dalratra.Forms.Reports
         SqlDataReader RpData()
         {
 
-            RndmGuide        = Guid.NewGuid().ToString();
+            RndmGuide        = Guid.NewGuid().ToString("N");
 
             bool Mntr        = ChkOptions["ForMntr"].Checked;
             WithExtraFields  = this.ExtraFields.Length > 0;
