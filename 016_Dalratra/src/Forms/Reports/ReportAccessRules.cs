@@ -31,6 +31,8 @@ namespace Dalratra.Forms.Reports {
             _new.Export = this.Export;
             _new.ExcelTemplate = this.ExcelTemplate;
             _new.AdvancedPrint = this.AdvancedPrint;
+            _new.PrintPreview = this.PrintPreview;
+            _new.AllowFooter = this.AllowFooter;
             _new.BlockReport = this.BlockReport;
             _new.AllowReportConsts = this.AllowReportConsts;
             _new.AllowReportFields = this.AllowReportFields;
