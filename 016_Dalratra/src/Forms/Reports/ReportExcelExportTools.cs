@@ -175,7 +175,7 @@ namespace Dalratra.Forms.Reports
                 if (Sv.Tables.IndexOf("Tmp_Values") >= 0) for (int i = 0; i < Sv.Tables["Tmp_Values"].Rows.Count; i++) Sv.Tables["Tmp_Values"].Rows[i]["FileID"] = curID;
             }
             DataRow r = Sv.Tables["Tmp"].Rows[0];
-            SpFun.InsertValues(33, "ToID, FileTxpe, FileLocation, FileUseBinary, FileName, FileData", (("'" + SqlText(curID) + "', ") +
+            SpFun.InsertValues(33, "ToID, FormName, FileTxpe, FileLocation, FileUseBinary, FileName, FileData", (("'" + SqlText(curID) + "', '" + SqlText(TmpName) + "', ") +
                 (SpFun.CNumber(r["FileTxpe"]).ToString() + ", N'" + SqlText(r["FileLocation"]) + "', ") +
                 (GetNumberValue(r, "FileUseBinary") + ", '" + SqlText(r["FileName"]) + "', " + SpFun.ConvertBytesToString((byte[])r["FileData"]))), true);
             bool AllowBins = Sv.Tables.IndexOf("Tmp_Sheets") >= 0;
@@ -195,11 +195,11 @@ namespace Dalratra.Forms.Reports
                         (SqlText(rw["Formula"]) + "', N'" + SqlText(rw["DefString"]) + "'"), true);
                     if (AllowBins)
                     {
-                        i1 = (int)SpFun.GetNumber("select count(*) from ExcelExportTool_Values where ToID = '" + SqlText(curID) + "'", DataAccessingType.ParametricStatement);
+                        i1 = (int)SpFun.GetNumber("select ValueID from ExcelExportTool_Values where ToID = '" + SqlText(curID) + "' and Requester = '" + SqlText(rw["Requester"]) + "'", DataAccessingType.ParametricStatement);
                         DvS.RowFilter = "ValueID = " + SpFun.CString(rw["ValueID"]);
                         foreach (DataRow tmp in DvS.ToTable().Rows)
                         {
-                            SpFun.InsertValues(35, "ValueID, PropertyType, PropertyValue, SheetName, PropertyName, SheetOrder", i1.ToString() + ", " + (GetStrintValue(tmp["PropertyType"]) + ", " + GetStrintValue(tmp["PropertyValue"]) + ", " +
+                            SpFun.InsertValues(35, "ToID, ValueID, PropertyType, PropertyValue, SheetName, PropertyName, SheetOrder", "'" + SqlText(curID) + "', " + i1.ToString() + ", " + (GetStrintValue(tmp["PropertyType"]) + ", " + GetStrintValue(tmp["PropertyValue"]) + ", " +
                                 GetStrintValue(tmp["SheetName"]) + ", " + GetStrintValue(tmp["PropertyName"]) + ", " + GetNumberValue(tmp, "SheetOrder")), true);
                         }
 
@@ -294,9 +294,9 @@ namespace Dalratra.Forms.Reports
                     (SqlText(GrF["ExcelCell", Rs]) + "'"));
                     if (!SpFun.NoText(GrF["DefStatement", Rs]))
                     {
-                        i = (int)SpFun.GetNumber("select count(*) from ExcelExportTool_Values where ToID = '" + SqlText(ToID) + "'", DataAccessingType.ParametricStatement);
-                        SpFun.InsertValues(35, "ValueID, PropertyValue, SheetOrder",
-                        (i.ToString() + ", N'" + (SpFun.CString(GrF["DefStatement", Rs]).Replace("'", "''")) + "', " +
+                        i = (int)SpFun.GetNumber("select ValueID from ExcelExportTool_Values where ToID = '" + SqlText(ToID) + "' and Requester = '" + SqlText(GrF.Rows[Rs].Key) + "'", DataAccessingType.ParametricStatement);
+                        SpFun.InsertValues(35, "ToID, ValueID, PropertyType, PropertyValue, SheetOrder",
+                        ("'" + SqlText(ToID) + "', " + i.ToString() + ", N'Requester', N'" + (SpFun.CString(GrF["DefStatement", Rs]).Replace("'", "''")) + "', " +
                         SpFun.CInt(GrF["DefStatementOrder", Rs])), true);
                     }
 
@@ -307,9 +307,9 @@ namespace Dalratra.Forms.Reports
                 if (!SpFun.NoText(GrV["Requester", Rs])
                     && !SpFun.NoText(GrV["ExcelCell", Rs])
                     && !SpFun.NoText(GrV["DefStatement", Rs]))
-                    SpFun.InsertValues(34, "ToID, Requester, OpOrder, DefString",
+                    SpFun.InsertValues(34, "ToID, Requester, ControlType, OpOrder, DefString",
                     "'" + SqlText(ToID) + "', '" +
-                    (SqlText(GrV["ExcelCell", Rs]) + "'") + ", " +
+                    (SqlText(GrV["ExcelCell", Rs]) + "', 1") + ", " +
                     (SpFun.CInt(GrV["Requester", Rs]).ToString() + ", " +
                     "N'" + SqlText(GrV["DefStatement", Rs]) + "'"));
 
