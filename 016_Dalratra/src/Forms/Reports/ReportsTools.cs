@@ -311,7 +311,7 @@ namespace Dalratra.Forms.Reports
                     {
                         designKey = SpFun.CString(designs.Rows[i]["ToolTipText"]).Split(new char[] { '_' })[1];
                         string columns = "(GIN, Name, ControlType, ToolTipText, Img)";
-                        string values = "'" + designId + "','" + SpFun.CString(designs.Rows[i]["Name"]).Replace("'", "''") + "','" + SpFun.CString(designs.Rows[i]["ControlType"]).Replace("'", "''");
+                        string values = "'" + designId + "','" + SpFun.CString(designs.Rows[i]["Name"]).Replace("'", "''") + "','" + SpFun.CString(designs.Rows[i]["ControlType"]).Replace("'", "''") + "','" + designKey.Replace("'", "''") + "',NULL";
                         SpFun.InsertValues(0x22, columns, values, true);
                         int designVal = (int)SpFun.GetNumber("SELECT MAX(Val) FROM Prn_Desins", DataAccessingType.PrintDesigns);
                         if (hasImages && !SpFun.NoText(designs.Rows[i]["Img"]))
@@ -343,7 +343,7 @@ namespace Dalratra.Forms.Reports
             string str = "SELECT " + rpParams.Value1 + " FROM " + rpParams.Value2 + " ";
             if (!SpFun.NoText(rpParams.Value4))
             {
-                str = str + " WHERE [" + rpParams.Value4 + "]";
+                str = str + " WHERE " + rpParams.Value4;
             }
             str = str + " ORDER BY 1";
             if (!SpFun.NoText(rpParams.Value3))
@@ -368,7 +368,7 @@ namespace Dalratra.Forms.Reports
                     SrcID++;
                     tree.Name = "S" + SrcID.ToString("000");
                     source = new TowStringsValue(tree.Name, SpFun.CString(tree.Properties["TableName"]));
-                    rpParams.Value2 = SpFun.CString(tree.Properties["TableName"]) + "]" + tree.Name;
+                    rpParams.Value2 = SpFun.CString(tree.Properties["TableName"]) + " " + tree.Name;
                 }
                 else if (!SpFun.NoText(tree.Properties["RlatedFiled"]))
                 {
@@ -596,7 +596,7 @@ namespace Dalratra.Forms.Reports
             {
                 Qry = StatementsTools.GetCommand(Qry, Cr);
             }
-            if (!SpFun.NoText(Qry) && !Qry.StartsWith("SELECT"))
+            if (!SpFun.NoText(Qry) && !Qry.StartsWith("select", StringComparison.OrdinalIgnoreCase))
             {
                 Qry = "SELECT " + Qry;
             }
@@ -678,7 +678,7 @@ namespace Dalratra.Forms.Reports
             }
             else
             {
-                valuesReader = SpFun.GetTBReader("SELECT 'بالتقدير الشامل - بدلات ' + LDetName AS Name, CASE WHEN Num_ID > 2 THEN NUM_1 END AS Q, CASE WHEN Num_ID = 4 THEN Num_2 END AS P, Curr ,VFrom FROM vw_LstFDets_Lst WHERE (LIN <> 'F5AD97BA2E4F47EAB5AA556CD1D4444A') AND (NID = " + accountId + ") ORDER BY Num_ID", DataAccessingType.EmployeeLists);
+                valuesReader = SpFun.GetTBReader("SELECT 'بالتقدير الشامل - بدلات ' + LDetName AS Name, CASE WHEN Num_ID > 2 THEN NUM_1 END AS Q, CASE WHEN Num_ID = 4 THEN Num_2 END AS P, Curr ,VFrom, CID, LCurr, LDetName, AllowSalAddsRatios FROM vw_LstFDets_Lst WHERE (LIN <> 'F5AD97BA2E4F47EAB5AA556CD1D4444A') AND (NID = " + accountId + ") ORDER BY Num_ID", DataAccessingType.EmployeeLists);
             }
             Strings4Doubles3Bool1 hourSalary = HRStaticsTools.GetHourSalaryOfEmployee(Emp, PriodH);
             if (hourSalary.Number > 0.0)
@@ -750,7 +750,7 @@ namespace Dalratra.Forms.Reports
                 deductions.Value1 += value.Number * -1.0;
                 deductions.Value2 += value.Number2 * -1.0;
             }
-            valuesReader = SpFun.GetTBReader("SELECT RepoRulesQuery2, Num_ID, SUM(Num_1) AS S1, MAX(NumField1) AS NumField1 FROM vw_CrLaAd_Emps WHERE (EmpPermanentID = " + Emp + ") AND (FromDate >= " + FDt + ") AND (ToDate <= " + TDt + ") AND (Num_ID < 3) GROUP BY Num_ID, RepoRulesQuery2", DataAccessingType.Employees);
+            valuesReader = SpFun.GetTBReader("SELECT RepoRulesQuery2, Num_ID, SUM(Num_1) AS S1, MAX(NumField1) AS NumField1, MIN(FromDate) AS FromDate FROM vw_CrLaAd_Emps WHERE (EmpPermanentID = " + Emp + ") AND (FromDate >= " + FDt + ") AND (ToDate <= " + TDt + ") AND (Num_ID < 3) GROUP BY Num_ID, RepoRulesQuery2", DataAccessingType.Employees);
             total = 0.0;
             int count = 0;
             while (valuesReader.Read())
@@ -767,7 +767,7 @@ namespace Dalratra.Forms.Reports
             count = 0;
             while (valuesReader.Read())
             {
-                foreach (string statement in GetQuery(valuesReader.GetString("RepoRulesQuery2"), Emp, (double)valuesReader.GetInt("FromDate"), (double)valuesReader.GetInt("FromDate"), HRStaticsTools.GetEmployeeExtras(Emp), null, true))
+                foreach (string statement in GetQuery(valuesReader.GetString("RepoRulesQuery2"), Emp, (double)valuesReader.GetInt("FromDate"), (double)valuesReader.GetInt("ToDate"), HRStaticsTools.GetEmployeeExtras(Emp), null, true))
                 {
                     total -= SpFun.GetNumber(statement, DataAccessingType.Employees);
                     count++;
