@@ -121,11 +121,10 @@ namespace Dalratra.Forms.Reports
         {
             if (UseCustomVariableUnit)
             {
-                // The combo moves right by 110 and narrows to 150. Since 110 + 150 = 260, its
-                // right edge stays where the full-width combo ended, which leaves room on the left
+                // The combo keeps its left edge and narrows to 150, which leaves room on the right
                 // for the level box.
                 CmbUnit.Width = 150;
-                CmbUnit.Left += 110;
+                CmbUnit.Left = 12;
                 NmbULvl.Visible = true;
             }
             else
