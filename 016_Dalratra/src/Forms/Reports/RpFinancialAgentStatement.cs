@@ -206,15 +206,14 @@ namespace Dalratra.Forms.Reports
                     // exchange rate on each bill's date; otherwise it is the fixed rate typed in
                     // NmbRate, written with up to ten decimals so the SQL text keeps its
                     // precision.
-                    Q = RateByDate ? "(dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0))" : NmbRate.Value.ToString("0.##########");
+                    Q = RateByDate ? "(dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0))" : NmbRate.Value.ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture);
                     // The To Date column falls back to today when EDToDate holds no real date,
                     // meaning a value of 10 or less. The unit and rate columns are selected only
-                    // when "Send Email" is checked, and the Unit_Type source depends on
-                    // RightToLeftLayout.
-                    RevD = "SELECT *, Bill_Date as Date, '" + (EDToDate.DateValue > 10d ? EDToDate.DateValue.ToString("yyyy-MM-dd") : SpFun.TodayValue().ToString("yyyy-MM-dd")) + "' as ToDate, " + (this["Send Email"] ? "UnitName, " + (RightToLeftLayout ? "Dbf.Unit_Type" : "Dtl.Unit_Type") + " as Unit_Type, " : "") + "Quantity, " + (this["Send Email"] ? "B.Rate, " : "") + "Debit as BalanceWithOutCurrency, " + (this["Send Email"] ? "B.Rate as CurrencyRate, (dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0)*Debit/" + Q + ") as DebitWithCurrency, (dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0)*Credit/" + Q + ") as CreditWithCurrency" : "(dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0)*Debit/" + Q + ") as DebitWithCurrency, (dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0)*Credit/" + Q + ") as CreditWithCurrency") + " FROM BillsDoneDetails WHERE (" + GetCondition(2) + ") " + GetCondition(1) + " ORDER BY Bill_Date";
+                    // when "Send Email" is checked.
+                    RevD = "SELECT *, Bill_Date as Date, '" + (EDToDate.DateValue > 10d ? EDToDate.DateValue.ToString("yyyy-MM-dd") : SpFun.TodayValue().ToString("yyyy-MM-dd")) + "' as ToDate, " + (this["Send Email"] ? "UnitName, Unit_Type as Unit_Type, " : "") + "Quantity, " + (this["Send Email"] ? "Rate, " : "") + "Debit as BalanceWithOutCurrency, " + (this["Send Email"] ? "Rate as CurrencyRate, (dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0)*Debit/" + Q + ") as DebitWithCurrency, (dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0)*Credit/" + Q + ") as CreditWithCurrency" : "(dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0)*Debit/" + Q + ") as DebitWithCurrency, (dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0)*Credit/" + Q + ") as CreditWithCurrency") + " FROM BillsDoneDetails WHERE (" + GetCondition(2) + ") " + GetCondition(1) + " ORDER BY Bill_Date";
                     break;
                 case 10:
-                    Q = RateByDate ? "(dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0))" : NmbRate.Value.ToString("0.##########");
+                    Q = RateByDate ? "(dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1,'',0))" : NmbRate.Value.ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture);
                     RevD = "SELECT *, (dbo.Exchange(Bill_Date," + SrhCurrency.Value + ",1, Type," + Q + ")) as BalanceWithCurrency " + "FROM BillsRequiredDetails WHERE (" + GetCondition(10) + ")";
                     break;
             }
@@ -269,11 +268,11 @@ namespace Dalratra.Forms.Reports
         private List<StringAndControl> GetConstsControls(int tp)
         {
             List<StringAndControl> L = new List<StringAndControl>();
-            // The bill-detail query needs the Bills_Done prefix to qualify these columns, while
-            // the required-details query (tp 10) uses them unqualified.
-            L.Add(new StringAndControl((tp == 10) ? "Cost_Center" : "Bills_Done.Cost_Center", SrhCo));
-            L.Add(new StringAndControl((tp == 10) ? "Project" : "Bills_Done.Project", SrhPr));
-            L.Add(new StringAndControl((tp == 10) ? "Branch" : "Bills_Done.Branch", SrhBr));
+            // Both the bill-detail query and the required-details query (tp 10) use these
+            // columns unqualified.
+            L.Add(new StringAndControl("Cost_Center", SrhCo));
+            L.Add(new StringAndControl("Project", SrhPr));
+            L.Add(new StringAndControl("Branch", SrhBr));
             return L;
         }
 
@@ -324,14 +323,14 @@ namespace Dalratra.Forms.Reports
 
         private void Tmr_Tick(object sender, EventArgs e)
         {
-            // Read() is checked before ShowCurRecord runs, and ShowCurRecord still runs when it
-            // returns false, so the tick that stops the timer also draws once more from the last
-            // account position. The timer draws one account group per tick, which keeps the window
+            // Read() is checked before ShowCurRecord runs, and the tick on which it returns false
+            // only stops the timer. The timer draws one account group per tick, which keeps the window
             // responsive while a long statement fills in.
             if (!RdAc.Read())
             {
                 Prg.Visible = false;
                 Tmr.Stop();
+                return;
             }
             ShowCurRecord();
         }
@@ -339,7 +338,7 @@ namespace Dalratra.Forms.Reports
         private void ShowCurRecord()
         {
             Font fnt = new Font(eTv.Details.Font.Name, 10);
-            RdE = Rdh.GetTBReader("Account = '" + ("" + RdAc.GetString("Account_Name")).Replace("'", "''") + "'");
+            RdE = Rdh.GetTBReader("Account = '" + ("" + RdAc.GetString("Account")).Replace("'", "''") + "'");
             iGRow MainRw = null;
             // A group header row is added only when the statement spans more than one account.
             // Entries then sit at level 1 beneath it, and at level 0 otherwise.
