@@ -409,7 +409,7 @@ namespace Dalratra.Forms.Reports
             // and 0.5 becomes "0.5".
             string tmpInv = !IsMainCr ? "(SlBillsView.DocRateCurrency" + SrhCurrency.Value + "*total_forcast*SlBillsView.DocRate)+(SlBillsView.DocCostsCurrency" + SrhCurrency.Value + "*total_forcast*SlBillsView.DocRate)" :
                 "(SlBillsView.DocRateCurrency" + SrhCurrency.Value + "*total_forcast*" +
-                (this["obdavoChkNotShowItemIfZeroBalance"] ? "SlBillsView.DocRateCurrency" + SrhCurrency.Value + "/SlBillsView.DocRate" : RpRate.ToString("0.##########")) + ")";
+                (this["obdavoChkNotShowItemIfZeroBalance"] ? "SlBillsView.DocRateCurrency" + SrhCurrency.Value + "/SlBillsView.DocRate" : RpRate.ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture)) + ")";
 
             string tmpCst = "SlBillsView.DocCostsCurrency" + SrhCurrency.Value + "*total_forcast";
 
@@ -430,7 +430,7 @@ namespace Dalratra.Forms.Reports
                 "(case when SlBillsView.DocType=6 then SlBillsView.TotalQuantity else 0 end) as sale_quantity" +
                 ",(case when SlBillsView.DocType=7 then SlBillsView.TotalQuantity else 0 end) as purchase_quantity" +
                 ",(case when SlBillsView.DocType=6 then SlBillsView.DocValueCurrency" + SrhCurrency.Value + " else 0 end)*" +
-                (this["obdavoChkNotShowItemIfZeroBalance"] ? "SlBillsView.DocRateCurrency" + SrhCurrency.Value + "/SlBillsView.DocRateInBase" : RpRate.ToString("0.##########")) +
+                (this["obdavoChkNotShowItemIfZeroBalance"] ? "SlBillsView.DocRateCurrency" + SrhCurrency.Value + "/SlBillsView.DocRateInBase" : RpRate.ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture)) +
                 " as sale_value,(case when SlBillsView.DocType=6 then SlBillsView.TotalQuantity else 0 end)*isnull((" + GetCostField() +
                 "),0)+" + tmpCst +
                 " as not_acceptable_sale_value,(case when SlBillsView.DocType=7 then SlBillsView.TotalQuantity else 0 end)*icItems.Factor" + tmpUnit +
@@ -637,7 +637,7 @@ namespace Dalratra.Forms.Reports
                 foreach (TowStringsValue iStv in ReportFlds)
                 {
                     if (!iStv.Value1.NoText() && !iStv.Value2.NoText())
-                        eTv.Details.Cells[Dr.CurrentRowIndex, iStv.Value1].Value = Dr[iStv.Value1];
+                        eTv.Details.Cells[Dr.CurrentRowIndex, iStv.Value1].Value = Dr[iStv.Value2.Substring(iStv.Value2.LastIndexOf('.') + 1)];
                 }
                 eTv.Details.Cells[Dr.CurrentRowIndex, "obdavoChkSaleQuantity"].Value = Dr["sale_quantity"];
                 eTv.Details.Cells[Dr.CurrentRowIndex, "obdavoChkPurchaseQuantity"].Value = Dr["purchase_quantity"];
