@@ -89,7 +89,7 @@ namespace Dalratra.Forms.Reports
             {
                 if (this[FldName])
                 {
-                    tmpFieldName = FldName.Substring(6);
+                    tmpFieldName = FldName.Substring("ChkOptions.".Length);
                     switch (Tp)
                     {
                         case 1:
