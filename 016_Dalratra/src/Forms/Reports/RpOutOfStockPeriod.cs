@@ -138,13 +138,13 @@ namespace Dalratra.Forms.Reports
                                     break;
                             }
 
-                            Field = "'" + Field + "' As GroupBy,'' As Guide";
+                            Field = Field + " As GroupBy,'' As Guide";
                             break;
                     }
 
                     // Returns on the first checked key, so only the first checked dimension in
                     // this list is used. Returns "" when none is checked.
-                    return "Select " + Field;
+                    return Field;
                 }
             }
 
@@ -189,7 +189,7 @@ namespace Dalratra.Forms.Reports
                 else if (Tp == 1)
                     Fields += ",'' As GroupBy";
 
-            return Fields;
+            return Fields.TrimStart(',');
         }
         private string GetCondition(int ForType)
         {
@@ -201,7 +201,7 @@ namespace Dalratra.Forms.Reports
                 Condition += " And " + DatabaseValues.GroupCondition(SrhGroup.Value, "A.ItemGuide") + " ";
 
             if (!SrhItem.IsEmpty)
-                Condition += " And A.ItemGuide = " + SrhItem.Value.Replace("'", "''") + " ";
+                Condition += " And A.ItemGuide = '" + SrhItem.Value.Replace("'", "''") + "' ";
 
             if (!SrhStore.IsEmpty)
                 Condition += " And " + DatabaseValues.StoreCondition(SrhStore.Value, "A.StoreGuide") + " ";
@@ -255,7 +255,7 @@ namespace Dalratra.Forms.Reports
             LoadedRows.Clear();
 
             // Walks backwards so that RemoveAt does not shift columns not yet visited. Index 0 is
-            // never removed, and the four key columns are kept. Group columns from the previous
+            // never removed, and the four key columns and the document columns are kept. Group columns from the previous
             // run are dropped.
             for (int i = eTv.Details.Cols.Count - 1; i > 0; i--)
             {
@@ -265,6 +265,10 @@ namespace Dalratra.Forms.Reports
                     case "unitguide":
                     case "groupby":
                     case "guide":
+                    case "docid":
+                    case "docdate":
+                    case "sourcetype":
+                    case "initialbalance":
                         break;
                     default:
                         eTv.Details.Cols.RemoveAt(i);
