@@ -210,7 +210,7 @@ namespace Dalratra.Forms.Reports
 		private string GetCrrRateFld(string DfCrr)
 		{
 			bool P0 = SpFun.IsEqualString(DfCrr, DatabaseProperties.DefaultCurrency);
-			string P1 = DatabaseValues.CurrencyRate(DfCrr).ToString();
+			string P1 = DatabaseValues.CurrencyRate(DfCrr).ToString(System.Globalization.CultureInfo.InvariantCulture);
 			// A per-date rate expression is used only for a non-default currency while RateByDate
 			// is on. Otherwise the current rate is embedded as a literal.
 			string J = !(P0 || !RateByDate) ? FV.qZdWvqGMnV(533072) + DfCrr + FV.qZdWvqGMnV(533316) + DfCrr + FV.qZdWvqGMnV(533514) : FV.qZdWvqGMnV(533072) + DfCrr + FV.qZdWvqGMnV(533142) + P1.ToString() + FV.qZdWvqGMnV(486160);
