@@ -89,10 +89,10 @@ namespace Dalratra.Forms.Reports.SP.Education
                 D6 = SpFun.CBoolean(tb.Rows[0]["M6"]);
                 D7 = SpFun.CBoolean(tb.Rows[0]["M7"]);
                 StDate = Convert.ToDateTime(tb.Rows[0]["Begining"]).Date;
-                EnDate = Convert.ToDateTime(tb.Rows[0]["StartTime"]).Date;
+                EnDate = Convert.ToDateTime(tb.Rows[0]["Ending"]).Date;
                 this.SrhCostCenter.Value = tb.GetString("WhenCode");
                 this.EDStartDate.Value = SpFun.CDate(tb["Begining"]).Date;
-                this.EdEndDate.Value = SpFun.CDate(tb["StartTime"]).Date;
+                this.EdEndDate.Value = SpFun.CDate(tb["Ending"]).Date;
                 this.TmFTime.Value = SpFun.CDate(tb["Begining"]);
             }
 
@@ -107,7 +107,7 @@ namespace Dalratra.Forms.Reports.SP.Education
             if (ExsistsCourseArchive)
             {
                 attend = SpFun.GetTBReader(
-                    "SELECT  top (1)(SELECT  top (1) Convert(nvarchar(10),StartDate,111) + ' ' + Convert(nvarchar(8),StartTime,114) FROM Times WITH (nolock) where CodeSusg = Susgs.CodeSusg order by StartDate ) StartTime,( SELECT  top (1) Convert(nvarchar(10),EndingDate,111) + ' ' + Convert(nvarchar(8),EndTime,114) FROM Times WITH (nolock) where CodeSusg = Susgs.CodeSusg order by StartDate ) EndTime ,TimeNessesaryFormat,HaveUnit,whatIsTheStructure FROM Opens WITH (nolock) WHERE (CodeSusg = N'" + CourseCode + "')", DataAccessingType.StaticAccess);
+                    "SELECT StartTime, EndTime ,TimeNessesaryFormat,HaveUnit,whatIsTheStructure FROM Opens WITH (nolock) WHERE (CodeSusg = N'" + CourseCode + "')", DataAccessingType.StaticAccess);
             }
             else
             {
@@ -190,7 +190,7 @@ namespace Dalratra.Forms.Reports.SP.Education
                 col.ColHdrStyle.TextFormatFlags = iGStringFormatFlags.Vertical;
                 for (int rw = 0; rw < RowCount; rw++)
                 {
-                    AtView.RowFilter = "CodeRecord = '" + Tv.Rows[rw].Key + "' And SDatetime = '" + SpFun.GetDateValue(attend.GetDate("StartTime"));
+                    AtView.RowFilter = "CodeRecord = '" + Tv.Rows[rw].Key + "' And SDatetime = '" + SpFun.GetDateValue(attend.GetDate("StartTime")) + "'";
                     if (AtView.ToTable().Rows.Count > 0)
                     {
                         dar = AtView.ToTable().Rows[0];
