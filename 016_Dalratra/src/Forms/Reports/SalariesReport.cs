@@ -237,7 +237,7 @@ namespace Dalratra.Forms.Reports
         void SalariesReport_BeforeDataInsert(object sender, CancelEventArgs e)
         {
             if (EDFDate.DateValue < 10 || EDToDate.DateValue < 10) return;
-            if (SpFun.GetNumber("SELECT ID FROM BondsSys WHERE BondType=" + HRPayrollBond +
+            if (SpFun.GetNumber("SELECT ID FROM BondsSys WHERE BondType='" + HRPayrollBond + "'" +
                 " AND BondDate >= " + EDFDate.DateValue.ToString(SalariesReport_Prepare_DateShort) + " AND BondDate < " + (EDToDate.DateValue + 1).ToString(SalariesReport_Prepare_DateShort)) > 0)
             {
                 if (!SpFun.BooleanMessege(SalariesReport_BeforeDataInsert_Text)) e.Cancel = true;
@@ -1177,9 +1177,10 @@ namespace Dalratra.Forms.Reports
                     string sh = HRStaticsTools.ViewMergedTime(Tr.GetDouble("MergedCalcVal"));
                     if (!SpFun.NoText(sh)) CheckAndSetValue(Tr.GetString(ReadyEmployeee_CiTvColsVcAgStatus) + "_Info", Rw, sh , Tr.GetString("FldName") + SalariesReport_Open + Term("ÌäÍ") + SalariesReport_Close, false);
                 }
-                Ls += N * Tr.GetDouble("DaillyCalcVal");
+                double V = N * Tr.GetDouble("DaillyCalcVal");
+                Ls += V;
                 SetValue(Tr.GetString(ReadyEmployeee_CiTvColsVcAgStatus) +  "_m", Rw, Tr.GetDouble("DaillyCalcVal"), Tr.GetString("FldName") + " - " + Term("1íæãíÇÊ"), false);
-                SetValueCurrency(CheckAndSetValue(Tr.GetString(ReadyEmployeee_CiTvColsVcAgStatus), Rw, Ls, Tr.GetString("FldName") , true),Ls,Ls, SrhCurrency.Value);
+                SetValueCurrency(CheckAndSetValue(Tr.GetString(ReadyEmployeee_CiTvColsVcAgStatus), Rw, V, Tr.GetString("FldName") , true),V,V, SrhCurrency.Value);
             }
             return Ls;
         }
