@@ -265,7 +265,7 @@ namespace Dalratra.Forms.Reports
 
             if (SrhDCard.Value.Length > 5)
             {
-                var ReDt = SpFun.GetTBReader(@"Select AccountID From Accounts Where SourceType=0 And MainAccount=1 And IncomeList do Like '%," + SrhDCard.Value + ",%'", DataAccessingType.LocalOnly);
+                var ReDt = SpFun.GetTBReader(@"Select AccountID From Accounts Where SourceType=0 And MainAccount=1 And IncomeList Like '%," + SrhDCard.Value + ",%'", DataAccessingType.LocalOnly);
                 while (ReDt.Read())
                     AddAccount(ReDt.GetString("AccountID"), Tv, "", "");
             }
@@ -388,7 +388,7 @@ namespace Dalratra.Forms.Reports
             string tmpCt = LoadCondition;
             if (tmpCt.Length > 0)
             {
-                if (SrhAccount.Value.Length > 5 || ChkOptions["DetailCurrency"].Checked)
+                if (!WithAnd && (SrhAccount.Value.Length > 5 || ChkOptions["DetailCurrency"].Checked))
                     Condt += " And ";
                 Condt += "(" + tmpCt + ")";
             }
@@ -663,7 +663,7 @@ namespace Dalratra.Forms.Reports
             if (OnlyCr)
                 CRID = " And CurrencyCode = '" + ForCr + @"'";
             string CurrCnd = DetailCurrency ? "CurrDebit" : IsMainCr || RateByDate == false ? " Debit*currency.Conversion" + SrhCurrency.Value + " As DebitN ,Credit*" + RpRate.ToString() + " As CreditN" : " Debit*currency.Conversion" + SrhCurrency.Value + " As DebitN ,Credit*currency.Conversion" + SrhCurrency.Value + " As CreditN";
-            string StrQli = " Select " + CurrCnd + ",Balance From " + Src + " Where (" + (IsDynamicAccount ? DatabaseValues.DynamicAccountCondition(AcID, "AccountID") : " AccountID=" + AcID + " ") + ") And TransTable.TransDate<" + EDFDate.DateValue.ToString() + CRID + " And (1=1 " + MyCondt(true, false) + ")";
+            string StrQli = " Select " + CurrCnd + ",CurrBalance,Balance From " + Src + " Where (" + (IsDynamicAccount ? DatabaseValues.DynamicAccountCondition(AcID, "AccountID") : " AccountID=" + AcID + " ") + ") And TransTable.TransDate<" + EDFDate.DateValue.ToString() + CRID + " And (1=1 " + MyCondt(true, false) + ")";
 
             var tblR2 = SpFun.GetTBReader(StrQli, DataAccessingType.LocalOnlyAndLocalDb);
             var Bln = new TowDoubleValues(0.0, 0.0);
@@ -689,6 +689,7 @@ namespace Dalratra.Forms.Reports
                 {
                     var er = eTv.Details.Rows.Add();
                     er.Cells["CurrDebit"].Value = PrevBn.Value1;
+                    er.Cells["Debit"].Value = PrevBn.Value2;
                     er.Cells["CurrBalance"].Value = er.Cells["Debit"].Value;
                     er.Cells["Rate"].Value = SpFun.Ratio(PrevBn.Value2, PrevBn.Value1);
                     er.Cells["TransDate"].Value = EDFDate.Value.AddDays(-1d);
@@ -793,8 +794,8 @@ namespace Dalratra.Forms.Reports
                             else
                             {
                                 condt = MyCondt(true);
-                                if (!condt.Trim().ToLowerInvariant().StartsWith("where"))
-                                    condt = " Where " + condt;
+                                if (condt.Trim().ToLowerInvariant().StartsWith("where"))
+                                    condt = " And " + condt.Trim().Substring(5);
                                 condt = @"Where (GroupID1=" + Statics.CurrentGroup + ") " + condt;
                             }
                         }
