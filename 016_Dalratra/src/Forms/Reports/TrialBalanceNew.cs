@@ -158,7 +158,7 @@ namespace Dalratra.Forms.Reports
                     // An empty row that cannot be selected separates the accounts from the closing
                     // rows.
                     Tv.Rows.Add().Selectable = false;
-                    DataTable Dt = SpFun.GetTable("SELECT DISTINCT Name FROM V_ENTRIES_STORE WHERE SORT_Info=1001 ORDER BY Name", DataAccessingType.Web);
+                    DataTable Dt = SpFun.GetTable("SELECT DISTINCT FindingAccountID, Name FROM V_ENTRIES_STORE WHERE SORT_Info=1001 ORDER BY Name", DataAccessingType.Web);
                     foreach (DataRow Dr in Dt.Rows) AddClosingAdd(Tv, 0, Dr);
                     AddClosingStore(Tv);
                 }
@@ -335,13 +335,13 @@ namespace Dalratra.Forms.Reports
                     // ID DESC takes the balance row with the highest ID.
                     case ("Date"):
                     case ("Number"):
-                        DataTable EndEn = SpFun.GetTable("SELECT TOP 1 ID, [Date],[Debit_Balance],[Credit_Balance],[Secondary_Currency] FROM v_Balance WHERE Account_ID='" + AccID.Replace("'", "''") + "'" + AndContraAccCnn + " ORDER BY ID DESC", DataAccessingType.Web);
+                        DataTable EndEn = SpFun.GetTable("SELECT TOP 1 ID, [Date],[Debit_Balance],[Credit_Balance],[Currency_Debit],[Currency_Credit],[Secondary_Currency] FROM v_Balance WHERE Account_ID='" + AccID.Replace("'", "''") + "'" + AndContraAccCnn + " ORDER BY ID DESC", DataAccessingType.Web);
                         if (EndEn.Rows.Count > 0)
                         {
                             if (Tv.Cols.KeyExists("Date")) CRow.Cells["Date"].Value = Convert.ToDateTime(EndEn.Rows[0]["Date"]).ToString(DatabaseProperties.DateFormat);
                             if (Tv.Cols.KeyExists("Number"))
                             {
-                                if (EndEn.Rows[0]["Date"].ToString() == SrhCurrency.Value) CRow.Cells["Number"].Value = ShowNumber(Convert.ToDouble(EndEn.Rows[0]["Currency_Debit"]) + Convert.ToDouble(EndEn.Rows[0]["Currency_Credit"]), DatabaseProperties.ValuesFormat);
+                                if (EndEn.Rows[0]["Secondary_Currency"].ToString() == SrhCurrency.Value) CRow.Cells["Number"].Value = ShowNumber(Convert.ToDouble(EndEn.Rows[0]["Currency_Debit"]) + Convert.ToDouble(EndEn.Rows[0]["Currency_Credit"]), DatabaseProperties.ValuesFormat);
                                 else
                                     CRow.Cells["Number"].Value = ShowNumber((Convert.ToDouble(EndEn.Rows[0]["Debit_Balance"]) + Convert.ToDouble(EndEn.Rows[0]["Credit_Balance"])) / NmbRate.Number, DatabaseProperties.ValuesFormat);
                             }
@@ -362,7 +362,7 @@ namespace Dalratra.Forms.Reports
                 string Cnn = "";
                 foreach (string Df in CashCnnd)
                 {
-                    if (Cnn.Length > 0) Cnn += "\n";
+                    if (Cnn.Length > 0) Cnn += "\n AND ";
                     Cnn += @"(Select Child_Account_ID FROM Status_Statement WHERE Parent_Account_ID=" + Df + ") NOT IN(1501, 1502, 1503, 1504, 1505, 1506, 1507, 1508, 1509, 1510, 1511, 2601, 2602, 2603, 2604, 2605, 2606, 2607, 2608, 2609, 2610) ";
                 }
                 if (Cnn.Length > 0) Cnn = "(" + Cnn + ")";
