@@ -323,7 +323,7 @@ namespace Dalratra.Forms.Reports
                 AnsStr = AddCondition(AnsStr, AcTBL + ".intSecurityLevel<=" + AcLv.ToString());
             }
             if (AnsStr.Length > 1)
-                AnsStr = " WHERE " + AnsStr;
+                AnsStr = " " + AnsStr.TrimStart();
             return AnsStr;
         }
 
