@@ -239,7 +239,7 @@ namespace Dalratra.Forms.Reports
                 TBReader Tb = SpFun.GetTBReader(
                     "exec [XtraSpGetTrialBalanceXtr] '" + ExFd +
                     "',@IntermediateLevels," +
-                    (this["IsOptionalRate"] ? "'" + SrhCurrency.Value.Replace("'", "''") + "',''" : "'" + SrhCurrency.Value.Replace("'", "''") + "'") +
+                    (this["IsOptionalRate"] ? "'" + AcTBL + ".[Currency] in " + SrhCurrency.Value.Replace("'", "''") + "',''" : "'" + SrhCurrency.Value.Replace("'", "''") + "'") +
                     ",@WithContraAccount,@AcCurrency,@HideBalance2 \r\n" +
                     "select AcKey,* from Ac where KeyFrom='" + SrhDnmcAcc.Value.Replace("'", "''") + "' order by Acpos"
                     , DataAccessingType.NoLock);
