@@ -37,8 +37,8 @@ namespace Dalratra.Forms.Reports
                 {
                     DbtInitBl += Vals.Value1;
                     CrtInitBl += Vals.Value2;
-                    DbtBl += Vals.Value1;
-                    CrtBl += Vals.Value2;
+                    DbtBl += Vals.Value3;
+                    CrtBl += Vals.Value4;
                 }
                 else
                 {
@@ -96,8 +96,8 @@ namespace Dalratra.Forms.Reports
                     {
                         Rw.Cells["mnt_dat"].Value = this.TmpRd["mnt_dat"];
                         Rw.Cells["totpay"].Value = this.TmpRd.GetString("crncy_cod") == Crncy ?
-                        this.TmpRd.GetDouble("crt_bl") + this.TmpRd.GetDouble("dbt_bl") :
-                        (this.TmpRd.GetDouble("crt_init_bl") + this.TmpRd.GetDouble("dbt_init_bl")) / this.NmbRate.Value;
+                        this.TmpRd.GetDouble("bal") :
+                        this.TmpRd.GetDouble("bal") / this.NmbRate.Value;
                     }
                 }
                 // Each net pair shows the surplus on one side and 0 on the other. For example, 150
@@ -185,7 +185,7 @@ namespace Dalratra.Forms.Reports
                     if (DetailingCurrencies)
                     {
                         foreach (DataRow Dr2 in Rst2.Rows)
-                            if (SpFun.CString(Dr2["crncy_cod"]).ToLowerInvariant() == Crncy)
+                            if (SpFun.CString(Dr2["crncy_cod"]).ToLowerInvariant() == Crncy.ToLowerInvariant())
                             {
                                 QCrTot += SpFun.CNumber(Dr2["crt_bl"]);
                                 QDbTot += SpFun.CNumber(Dr2["dbt_bl"]);
