@@ -21,8 +21,8 @@ namespace Dalratra.Forms.Reports
             {
                 if(Cndt.Length > 2) Cndt+= " And ";
                 if(Classes.DatabaseValues.IsMainAccount(SrhAccount.Value))
-                    Cndt += " And ("+Classes.DatabaseValues.MainAccountCondition(SrhAccount.Value,DB_Fields.Accounts)+")";
-                else Cndt += " And (" + Classes.DatabaseValues.AccountCondition(SrhAccount.Value, DB_Fields.VirtualAccount) + ")";
+                    Cndt += " ("+Classes.DatabaseValues.MainAccountCondition(SrhAccount.Value,DB_Fields.Accounts)+")";
+                else Cndt += " (" + Classes.DatabaseValues.AccountCondition(SrhAccount.Value, DB_Fields.VirtualAccount) + ")";
             }
             if (SrhAgentGroup.Value.Length > 3)
             {
@@ -48,7 +48,7 @@ namespace Dalratra.Forms.Reports
             if (Cndt.Trim().Length > 0) Cndt = " Where " + Cndt;
             DataTable AccT = SpFun.GetTable(this.QryPrefix +
             "Select " + DB_Fields.DebitN + ", " + DB_Fields.VirtualAccount + ", " + DB_Fields.AccountA + ", " + DB_Fields.AccountN + ", " + DB_Fields.VirtualCostCenter + ", " + DB_Fields.AccountCurrencyFld +
-            "From " + DB_Fields.AccountsVirtual + C88 + Cndt + " Group By " + DB_Fields.VirtualAccount + ", " + DB_Fields.AccountA + ", " + DB_Fields.AccountN + ", " + DB_Fields.VirtualCostCenter + "," + DB_Fields.AccountCurrencyFld,
+            " From " + DB_Fields.AccountsVirtual + C88 + Cndt + " Group By " + DB_Fields.VirtualAccount + ", " + DB_Fields.AccountA + ", " + DB_Fields.AccountN + ", " + DB_Fields.VirtualCostCenter + "," + DB_Fields.AccountCurrencyFld,
             DataAccessingType.ViewDataAllRecordsMustExist);
 
             // The operations are ordered newest first, so the footer rows run from the latest
