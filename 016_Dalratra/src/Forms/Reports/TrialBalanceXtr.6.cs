@@ -108,7 +108,7 @@ namespace Dalratra.Forms.Reports
                                     EDToDate.DateValue, PriceType.SalePrice, SrhCurrency.Value, NmbRate.Value, 
                                     SrhMainCost.Value, ChkOptions["WithOpenning"].Checked, ChkOptions["DetailContraAccounts"].Checked,
                                     SrhProject.Value, SrhBranch.Value, false, true, 0, this["RateByDate"], false, "", false);
-            double Vl = Vc.DebitBalance - Vc.CreditBalance;
+            double Vl = (Vc.DebitBalance - Vc.CreditBalance) / NmbRate.Value;
             NRow.Cells["EanCode"].Value = SpFun.CString(FDr["AccountCode"]) + " - " + SpFun.CString(FDr["ChkAccNM"]);
             NRow.Cells["AccountCode"].Value = SpFun.CString(FDr["AccountCode"]);
             NRow.Cells["ChkAccNM"].Value = SpFun.CString(FDr["ChkAccNM"]);
@@ -131,9 +131,9 @@ namespace Dalratra.Forms.Reports
             else
                 NRow.Cells["EndTrans"].Value = DbtTrm;
             NRow.Cells["StnTree"].Value = SpFun.CString(FDr["TreeNumber"]);
-            DataTable DiTb = SpFun.GetTable("Select DaTa.DataNumber " +
-                "From EDAccountsTree As DAT, EDAccounts As DAT where DAT.DataNumber = DAT.AccNumber and AccountLevel =  2 " +
-                "And TreeNumber Like '" + SpFun.CString(FDr["DNTree"]).Replace("'", "''") + "_%' order by DAT.DataNumber", DataAccessingType.DirectSql);
+            DataTable DiTb = SpFun.GetTable("Select * " +
+                "From EDAccountsTree As DAT, EDAccounts As DAC where DataNumber = AccNumber and AccountLevel =  2 " +
+                "And TreeNumber Like '" + SpFun.CString(FDr["DNTree"]).Replace("'", "''") + "_%' order by DataNumber", DataAccessingType.DirectSql);
             foreach (DataRow Dr in DiTb.Rows)
             {
                 // The tree button is set only when at least one child exists, so leaf rows show
