@@ -80,7 +80,7 @@ namespace Dalratra.Forms.Reports {
           break;
       }
       s = GetSourceCondition("Mixed.DocSourceType");
-      if (s.Length > 0 && Str.Trim().Length > 0) Str = "(" + Str + ") and " + s + ")";
+      if (s.Length > 0 && Str.Trim().Length > 0) Str = "(" + Str + ") and (" + s + ")";
       else if (s.Length > 0) Str = Str + "(" + s + ")";
       s = "";
       if (NmbENF.Value > 0) s = "Mixed.DocEntryNmb>=" + NmbENF.Value;
@@ -96,12 +96,14 @@ namespace Dalratra.Forms.Reports {
       else if (s.Length > 0) Str = Str + "(" + s + ")";
       s = LoadCondition;
       if (s.Length > 0 && Str.Trim().Length > 0) Str = Str + " and (" + s + ")";
+      else if (s.Length > 0) Str = Str + "(" + s + ")";
       s = "";
       // The agent group filter applies only when its value is longer than 3 characters.
       if (SrhAgentGroup.Value.Length > 3) {
         s = DatabaseValues.AgentsGroupAccountsCondition(SrhAgentGroup.Value, "AcMainID");
         if (s.Length > 0 && Str.Trim().Length > 0) Str = Str + " and (" + s + ")";
-      } else if (s.Length > 0) Str = Str + "(" + s + ")";
+        else if (s.Length > 0) Str = Str + "(" + s + ")";
+      }
       if (Tp < 1) BCndt = Str;
 
       return "Select " + CrrRateFld(false) + ExBalancesFields() + " from (" +
