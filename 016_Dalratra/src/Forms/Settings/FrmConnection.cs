@@ -131,7 +131,7 @@ namespace Dalratra.Forms.Settings
                 string xUser = TxUsername.Text.Trim();
                 string xPass = Txpass.Text.Trim();
                 cnnStr = new System.Data.SqlClient.SqlConnectionStringBuilder("Persist Security Info=True;" +
-                    "Connect Timeout=0;Pooling=False;MultipleActiveResultSets=true;Integrated Security=False;")
+                    "Pooling=False;MultipleActiveResultSets=true;Integrated Security=False;")
                 {
                     Password = xPass,
                     UserID = xUser,
