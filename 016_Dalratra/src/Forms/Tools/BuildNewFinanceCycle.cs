@@ -185,7 +185,7 @@ namespace Dalratra.Forms.Tools
             string Q = "SELECT ISNULL(SUM(Total),0) FROM [dbo].[F_AveragePurchasePriceInPeriod](";
             Q = Q + ((byte)Tp).ToString();
             Q = Q + ",'";
-            Q = Q + DateV.ToString();
+            Q = Q + DateV.ToString(System.Globalization.CultureInfo.InvariantCulture);
             Q = Q + "','";
             Q = Q + DatabaseProperties.DefaultCurrency;
             Q = Q + "',";
@@ -305,8 +305,8 @@ namespace Dalratra.Forms.Tools
                         }
                         // The two account fields are required only while an adjustment mode is on.
                         // BtBuild_Click checks IsNeeded before accepting an empty value.
-                        SrhProfitAccount.IsNeeded = e.Node.Checked;
-                        SrhInvAccount.IsNeeded = e.Node.Checked;
+                        SrhProfitAccount.IsNeeded = Tv["HLeft_ActiveAdjustingMode"].Checked || Tv["AdjustingApplyingOnInventory"].Checked;
+                        SrhInvAccount.IsNeeded = SrhProfitAccount.IsNeeded;
                         break;
                     }
                 case "AdjustingApplyingOnInventory":
@@ -321,8 +321,8 @@ namespace Dalratra.Forms.Tools
                             Tv["HLeft_KasaCardCodeLimited"].Checked = true;
                             Tv["HLeft_BankCostCodeLimited"].Checked = true;
                         }
-                        SrhProfitAccount.IsNeeded = e.Node.Checked;
-                        SrhInvAccount.IsNeeded = e.Node.Checked;
+                        SrhProfitAccount.IsNeeded = Tv["HLeft_ActiveAdjustingMode"].Checked || Tv["AdjustingApplyingOnInventory"].Checked;
+                        SrhInvAccount.IsNeeded = SrhProfitAccount.IsNeeded;
                         break;
                     }
                 case "HLeft_SavePricesOnMojodi":
@@ -474,6 +474,7 @@ namespace Dalratra.Forms.Tools
         private void BuildNewFinanceCycle_FormLoaded(object sender, EventArgs e)
         {
             ReadFromSavedValues = DatabaseProperties.GeneralProperties.GetBoolean("ReadFromSavedValues");
+            eDDate.Value = DateTime.Today;
             CmbDBName.Text = Statics.DefaultDBName + DateTime.Now.Date.ToString("yyyyMMdd");
             TxFileName.Value = DatabaseProperties.FileName + " " + DateTime.Now.Year.ToString();
 
@@ -551,7 +552,6 @@ namespace Dalratra.Forms.Tools
 
 
             ChkQty();
-            eDDate.Value = DateTime.Today;
         }
         void SetInventoryAmount(PriceType Tp)
         {
