@@ -98,7 +98,7 @@ namespace Dalratra.Forms.Tools
 						string pathFull = Application.ExecutablePath;
 						// /Y lets move overwrite the existing config without prompting. Any
 						// failure is ignored.
-						Dalratra.Classes.SystemTools.RunCmd("move /Y " + Dalratra.Classes.ProgramProperties.ProgamName + "_Temp.config "+ pathFull + Dalratra.Classes.ProgramConsts.exeConfig); 
+						Dalratra.Classes.SystemTools.RunCmd("move /Y \"" + Dalratra.Classes.ProgramProperties.ProgamName + "_Temp.config\" \""+ pathFull + Dalratra.Classes.ProgramConsts.exeConfig + "\""); 
 						}
 				catch
 						{
