@@ -63,7 +63,7 @@ namespace Dalratra.Forms.Tools
         /// <summary>
         /// Matching is case-insensitive because Value1 is stored lowercased. With no match, a
         /// placeholder with empty Value2 and Value3 is returned, so callers can test
-        /// Value3.NoText() without a null check.
+        /// Value2.NoText() without a null check.
         /// </summary>
         private ThreeStringsValues GetContraBillGuide(string BIm)
         {
@@ -263,14 +263,14 @@ namespace Dalratra.Forms.Tools
                                 break;
                             case 1:
                                 Gd = "BId = " + Lv.Name + " ";
-                                if (!TSV.Value3.NoText()) Gd += "And ContraBill = " + TSV.Value3 + " ";
+                                if (!TSV.Value2.NoText()) Gd += "And ContraBill = " + TSV.Value2 + " ";
                                 // Freezing clears KA only on unposted documents (Posted <= 0).
                                 // Resetting clears it only on posted ones (Posted > 0).
                                 DataFunctions.ExcuteThis("Update Bills Set KA = Null Where LibraryBill = 0 And (BillType <> 6 Or SourceTp = 0) And Posted <= 0 And KA Is Not Null And " + Gd + WHCondition, 600);
                                 break;
                             case 2:
                                 Gd = "BId = " + Lv.Name + " ";
-                                if (!TSV.Value3.NoText()) Gd += "And ContraBill = " + TSV.Value3 + " ";
+                                if (!TSV.Value2.NoText()) Gd += "And ContraBill = " + TSV.Value2 + " ";
                                 DataFunctions.ExcuteThis("DBCC INPUTBUFFER(@@SPID) With NO_INFOMSGS; Update Bills Set KA = Null Where LibraryBill = 0 And Posted > 0 And KA Is Not Null And " + Gd + WHCondition, 600);
                                 break;
                             case 3: RebuildBillEntry(Lv.Name, WHCondition); break;
@@ -416,8 +416,8 @@ namespace Dalratra.Forms.Tools
                     TBReader GTW = null;
                     switch (Aid1)
                     {
-                        case 22: GTW = SpFun.GetTBReader("Select ItemId, UTypeId, UnitVal, Details, ExchDetail From Bonds " + ItemsCondition(), DataAccessingType.Networking); break;
-                        case 27: GTW = SpFun.GetTBReader("Select ItemId, UTypeId, UnitVal, Details, ExchDetail From Bonds1 " + ItemsCondition(), DataAccessingType.Networking); break;
+                        case 22: GTW = SpFun.GetTBReader("Select ItemId, UTypeId, UnitVal, Details, ExchDetail, Exch, BVal, MNeedPoint, VNeedPoint, Vl From Bonds " + ItemsCondition(), DataAccessingType.Networking); break;
+                        case 27: GTW = SpFun.GetTBReader("Select ItemId, UTypeId, UnitVal, Details, ExchDetail, Exch, BVal, MNeedPoint, VNeedPoint, Vl From Bonds1 " + ItemsCondition(), DataAccessingType.Networking); break;
                     }
                     while (GTW.Read())
                     {
@@ -542,7 +542,7 @@ namespace Dalratra.Forms.Tools
                     }
                     return; 
                 }break;
-                case 27: if (TvTrncts.CheckedItems.Count == 0) return; break;
+                case 27: if (TvTrncts.CheckedItems.Count == 0) { CurWork = TBL; return; } break;
             }
             CurWork = TBL;
             DT1 = "Bonds" + TBL.ToString("0");
@@ -593,8 +593,9 @@ namespace Dalratra.Forms.Tools
             }
             CmdRd = SpFun.GetTBReader(SC1 + Cnd + GrpBy + OrdBy, DataAccessingType.Normal);
             // The timer starts only when there is at least one document. Otherwise CmdRd is left
-            // with an empty reader.
+            // with an empty reader, and repricing moves on to the transaction documents.
             if (CmdRd.Count > 0) PrepareTmr(TBL);
+            else if (TBL == 22 && Tp == 4) StartWork(27, "Date", "BId");
         }
         private bool ReadyForOperation()
         {
@@ -804,7 +805,7 @@ namespace Dalratra.Forms.Tools
                     if (!SrgGroup.IsEmpty)
                     {
                         if (RT.Length > 0) RT += " And ";
-                        RT += "(" + DatabaseValues.GroupCondition(SrgGroup.Value, "Where") + ")";
+                        RT += "(ItemId In (Select Items.ItemId From Items " + DatabaseValues.GroupCondition(SrgGroup.Value, "Where") + "))";
                     }
                     break;
             }
