@@ -66,7 +66,7 @@ namespace Dalratra.Forms.Tools {
         }
         /// <summary>LocalPrepare</summary>
         private void LocalPrepare() {
-            Tmr = new Timer();
+            Tmr = new Timer(components);
             Tmr.Interval = 1000;
             Tmr.Tick += Tmr_Tick;
             Tmr.Start();
@@ -143,7 +143,7 @@ namespace Dalratra.Forms.Tools {
                 // adds one user child named by its UserSID.
                 TreeNode N = Tn.Nodes.IndexOfKey(SpFun.IsNull(Tr["Descr"],"").ToString()) < 0 ? Tn.Nodes.Add(SpFun.IsNull(Tr["Descr"], "").ToString(), SpFun.CString(SpFun.IsNull(Tr["Value"], ProgramLanguage.Term("New Node"))), 0, 0) : Tn.Nodes.Find(SpFun.IsNull(Tr["Descr"], "").ToString(), false)[0];
                 N.Checked = true;
-                N.Nodes.Add(SpFun.IsNull(Tr["UserSID"], "").ToString(), Tr.GetString("Side") + "," + SpFun.IsNull(Tr["User"], ProgramLanguage.Term("New Node")).ToString() + ".", 1, 1).Checked = true;
+                N.Nodes.Add(SpFun.IsNull(Tr["UserSID"], "").ToString(), SpFun.IsNull(Tr["ParentDescr"], ProgramLanguage.Term("New Node")).ToString(), 1, 1).Checked = true;
                 
             }
             _usRs?.Clear();
@@ -151,7 +151,7 @@ namespace Dalratra.Forms.Tools {
         /// <summary>LoadReport</summary>
         private void LoadReport() {
             // Nothing is queried while no user is checked.
-            if (SpFun.GetNumber("Select count(i) from " + LID, DataAccessingType.DirectAccess) < 1 || LvUsers.Count<1) return;
+            if (SpFun.GetNumber("Select count(ID) from AccessRecords Where ID>" + LID, DataAccessingType.DirectAccess) < 1 || LvUsers.Count<1) return;
             TBReader Tr =SpFun.GetTBReader(MyStatement(), DataAccessingType.Normal);
             while (Tr.Read()) {
                 // Rows come in ascending PDateTime order, and each one is inserted at the top, so
@@ -165,7 +165,7 @@ namespace Dalratra.Forms.Tools {
                 Tv["LastStamp", 0] = Tr["PDateTime"];
             }
             // Moves LID forward so the next tick's ID>LID condition asks only for later records.
-            if(Tr.Count>0) LID = SpFun.CInt(Tr.Rows[Tr.Count - 1]["ID"]);
+            if(Tr.Count>0) LID = SpFun.CInt(Tr.Rows[Tr.Count - 1]["i"]);
         }
 
         private void BtReafresh_Click(object sender, EventArgs e) {
@@ -190,9 +190,9 @@ namespace Dalratra.Forms.Tools {
             }
         }
         /// <summary>
-        /// Builds the Where clause as OR-joined groups: the ID bound, event types, sides and users.
-        /// For example, with LID 500 and nothing else added, it gives roughly " Where ( ( ID&gt;500
-        /// ) ) OR ( (1&lt;&gt;1) )".
+        /// Builds the Where clause from groups: the ID bound, event types and sides, which the users
+        /// group is ANDed with. For example, with LID 500 and nothing else added, it gives roughly
+        /// " Where ( ( ID&gt;500 ) ) AND ( (1&lt;&gt;1) )".
         /// </summary>
         string MyCondition() {
             string strCondition = " ID>" + LID;
@@ -232,7 +232,7 @@ namespace Dalratra.Forms.Tools {
             }
             if (strThisC.Length > 2) {
                 strThisC = " ( " + strThisC + " ) ";
-                if (strCondition.Length > 3) strCondition += " OR ";
+                if (strCondition.Length > 3) strCondition = " ( " + strCondition + " ) AND ";
                 strCondition += strThisC;
             }
             if (strCondition.Trim().Length > 3) strCondition =" Where "+ strCondition;
