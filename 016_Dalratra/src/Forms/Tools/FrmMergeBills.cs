@@ -58,7 +58,7 @@ namespace Dalratra.Forms.Tools
         {
             if (SpFun.BooleanMessege("هل تريد حقا القيام بعملية الدمج؟") == false) return;
             if (TvOptions["QuickBackUp"].Checked) SpFun.QuiqeBackUP(true);
-            DataFunctions.ExcuteThis("EXEC GARMETRA_ExMergeBils " + MyStatement() + @",'" + SqlText(Translator.Term("MergeBil")) + @"','" + SqlText(Translator.Term("Mergedbil")) + "'," + Convert.ToByte(TvOptions["ReCompute"].Checked) + "," + SnSrhVlu(SrhStore,"") + "," + SnSrhVlu(SrhCost,"") + ",N'" + SqlText(Statics.CurrentUser) + "'",3600);
+            DataFunctions.ExcuteThis("EXEC GARMETRA_ExMergeBils " + MyStatement() + @",'" + SqlText(Translator.Term("MergeBil")) + @"','" + SqlText(Translator.Term("Mergedbil")) + "'," + Convert.ToByte(TvOptions["ReCompute"].Checked) + "," + SnSrhVlu(SrhStore,"NULL") + "," + SnSrhVlu(SrhCost,"NULL") + ",N'" + SqlText(Statics.CurrentUser) + "'",3600);
             SpFun.MsgBox("تم دمج الفواتير");
         }
 
@@ -84,7 +84,7 @@ namespace Dalratra.Forms.Tools
                 case 4:
                     return @"NULL";
                 default:
-                    return (CmbSec.SelectedIndex + 1) + @",0 ,0";
+                    return (CmbSec.SelectedIndex + 1).ToString();
             }
         }
 
@@ -95,7 +95,7 @@ namespace Dalratra.Forms.Tools
                 case 0:
                     return @"NULL";
                 default:
-                    return (CmPost.SelectedIndex - 1) + @",0 ,0";
+                    return (CmPost.SelectedIndex - 1).ToString();
             }
         }
 
