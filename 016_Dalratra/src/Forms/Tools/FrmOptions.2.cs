@@ -231,12 +231,12 @@ namespace Dalratra.Forms.Tools
                 if (TxRFrmt.Number > 14)
                     TxRFrmt.Number = 14;
 
-                // Keeps only as many characters of ".000000000000000" as the chosen decimal count,
+                // Keeps the dot of ".000000000000000" and as many zeros as the chosen decimal count,
                 // so 3 gives "F.000" and 0 gives "F". The cap of 14 set just above keeps Substring
                 // within the string, and a negative count would throw.
-                DatabaseProperties.QuantityFormat = "F" + ".000000000000000".Substring(0, (int)TxQFrmt.Number);
-                DatabaseProperties.ValuesFormat = "F" + ".000000000000000".Substring(0, (int)TxVFrmt.Number);
-                DatabaseProperties.RateFormat = "F" + ".000000000000000".Substring(0, (int)TxRFrmt.Number);
+                DatabaseProperties.QuantityFormat = "F" + ".000000000000000".Substring(0, (int)TxQFrmt.Number == 0 ? 0 : (int)TxQFrmt.Number + 1);
+                DatabaseProperties.ValuesFormat = "F" + ".000000000000000".Substring(0, (int)TxVFrmt.Number == 0 ? 0 : (int)TxVFrmt.Number + 1);
+                DatabaseProperties.RateFormat = "F" + ".000000000000000".Substring(0, (int)TxRFrmt.Number == 0 ? 0 : (int)TxRFrmt.Number + 1);
             }
             DatabaseProperties.BalanceBarcodeStartWith = TxBalanceLeft.Text;
             DatabaseProperties.CompactBarcodeStartWith = TxCompactBarcodeLeft.Text;
