@@ -86,10 +86,10 @@ namespace Dalratra.Forms.Tools
             if (!this.ChkUseFormats.Checked)
             {
                 // Decimal places are counted after the dot in the stored pattern, e.g. "0.000"
-                // gives 3. A pattern with no dot has no second part, and this indexing throws.
-                this.TxQFrmt.Number = this.TxQF.Text.Split(new char[] { '.' })[1].Length;
-                this.TxVFrmt.Number = this.TxVF.Text.Split(new char[] { '.' })[1].Length;
-                this.TxRFrmt.Number = this.TxRF.Text.Split(new char[] { '.' })[1].Length;
+                // gives 3. A pattern with no dot counts as 0 decimal places.
+                this.TxQFrmt.Number = (this.TxQF.Text + ".").Split(new char[] { '.' })[1].Length;
+                this.TxVFrmt.Number = (this.TxVF.Text + ".").Split(new char[] { '.' })[1].Length;
+                this.TxRFrmt.Number = (this.TxRF.Text + ".").Split(new char[] { '.' })[1].Length;
             }
             this.TxBalanceLeft.Text = DatabaseProperties.BalanceBarcodeStartWith;
             this.TxCompactBarcodeLeft.Text = DatabaseProperties.CompactBarcodeStartWith;
@@ -142,7 +142,7 @@ namespace Dalratra.Forms.Tools
                 // Devices on a port keep their port per machine in the registry under their
                 // comment, used as the row key; devices that are not connected take the key stored
                 // in the database.
-                if (SpFun.CNumber(this.GvDvc["Dvc_ConnectionTool", tBReader.CurrentRowIndex]) > 0.0)
+                if (SpFun.CString(this.GvDvc["Dvc_ConnectionTool", tBReader.CurrentRowIndex]) == "0" || SpFun.CNumber(this.GvDvc["Dvc_ConnectionTool", tBReader.CurrentRowIndex]) > 0.0)
                 {
                     this.GvDvc["Dvc_ConnectionKey", tBReader.CurrentRowIndex] = Classes.ProgramProperties.GetFromRegestry("Devices_")[SpFun.CString(this.GvDvc.Rows[tBReader.CurrentRowIndex].Key)];
                 }
