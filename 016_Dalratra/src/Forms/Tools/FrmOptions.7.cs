@@ -92,8 +92,8 @@ namespace Dalratra.Forms.Tools
                 {
                     var xTm = new Classes.IntAndStringCollection();
                     foreach (EvteRio.Windows.iGridLib.iGCol item in eTv.Cols)
-                        if (item.Key.ToLowerInvariant().StartsWith("r") && !Classes.SpFun.NoText(eTv[item.Key, iRow]))
-                            xTm[(int)Classes.EnCoding.Val(item.Key)] = Classes.SpFun.CString(eTv[item.Key, iRow]);
+                        if (item.Key.ToLowerInvariant().StartsWith("r") && item.Key != "R0" && !Classes.SpFun.NoText(eTv[item.Key, iRow]))
+                            xTm[(int)Classes.EnCoding.Val(item.Key.Substring(1))] = Classes.SpFun.CString(eTv[item.Key, iRow]);
                     var xItm = new TableFieldInfo(eTv.GetString(iRow, "K1"), (XtrColType)((byte)eTv.GetInt(iRow, "R0")), xTm, ICardType.None, true, "");
                     yItems.Add(xItm);
                 }
@@ -195,7 +195,7 @@ namespace Dalratra.Forms.Tools
                         en = Classes.SpFun.GetDateValue((DateTime)e1).ToString(); 
                     else
                         en = "NULL";
-                    Classes.SpFun.InsertValues(53, "SD_Years", "1," +
+                    Classes.SpFun.InsertValues(53, "SD_Years", "1,'" +
                         Classes.SpFun.CString(item["Db"]).Replace("'", "''") + "','" +
                         Classes.SpFun.CString(item["##"]).Replace("'", "''") + "'," + b + "," + en);
                 }
@@ -289,7 +289,7 @@ namespace Dalratra.Forms.Tools
                 {
                     Classes.SpFun.InsertValues(53, "POSNames", "'" +
                         Classes.SpFun.CString(yResult.Data[ii2, "N"]).Replace("'", "''") + "'," + "'" +
-                        Classes.SpFun.CString(yResult.Data[ii2, "E"]).Replace("'", "''") + "'," +
+                        Classes.SpFun.CString(yResult.Data[ii2, "E"]).Replace("'", "''") + "','" +
                         Classes.SpFun.CString(yResult.Data[ii2, "NN"]).Replace("'", "''") + "'");
                 }
             }
