@@ -27,11 +27,11 @@ namespace Dalratra.Forms.Tools
             {
                 // Accepting replaces the whole table: every row is deleted and only the rows in
                 // the grid are written back, so an empty grid leaves the table empty.
-                DataFunctions.ExcuteThis("Delete From " + TableName + "'");
+                DataFunctions.ExcuteThis("Delete From " + TableName);
                 // Single quotes in text values are doubled so they stay inside the SQL literal;
                 // the dates are inserted unquoted, as GetDateValue's text.
                 for (int i = 0; i < DR.Data.Count; i++)
-                    SpFun.InsertValues(53, "Descr,Code,CodeCommercialRegister,StartDate,EndDate", "'" + TableName + "','" + SpFun.CString(DR.Data[i, "Code"]).Replace("'", "''") + "','" + SpFun.CString(DR.Data[i, "Descr"]).Replace("'", "''") + "','" + SpFun.CString(DR.Data[i, "CodeCommercialRegister"]).Replace("'", "''") + "'," + SpFun.GetDateValue(DR.Data[i, "StartDate"]).ToString() + "," + SpFun.GetDateValue(DR.Data[i, "EndDate"]).ToString());
+                    SpFun.InsertValues(53, "Code,Descr,CodeCommercialRegister,StartDate,EndDate", "'" + TableName + "','" + SpFun.CString(DR.Data[i, "Code"]).Replace("'", "''") + "','" + SpFun.CString(DR.Data[i, "Descr"]).Replace("'", "''") + "','" + SpFun.CString(DR.Data[i, "CodeCommercialRegister"]).Replace("'", "''") + "'," + SpFun.GetDateValue(DR.Data[i, "StartDate"]).ToString() + "," + SpFun.GetDateValue(DR.Data[i, "EndDate"]).ToString());
             }
         }
 
@@ -61,7 +61,7 @@ namespace Dalratra.Forms.Tools
             DataBoxResault DR = SpFun.EnterData(D1, C1, "Template Cards Images", false, 700, 450);
             if (DR.Accepted)
             {
-                DataFunctions.ExcuteThis("Delete From " + TableName + "'");
+                DataFunctions.ExcuteThis("Delete From " + TableName);
                 for (int i = 0; i < DR.Data.Count; i++)
                     SpFun.InsertValues(53, "Code,Descr,FileTypeC", "'" + TableName + "','" + SpFun.CString(DR.Data[i, "Code"]).Replace("'", "''") + "','" + SpFun.CString(DR.Data[i, "Descr"]).Replace("'", "''") + "'," + SpFun.CNumber(DR.Data[i, "FileTypeC"]).ToString());
             }
@@ -86,9 +86,9 @@ namespace Dalratra.Forms.Tools
             // Only usage mode 2 runs the conversion; any other value leaves both tables untouched.
             if (nTypeUsage != 2) return;
 
-            DataFunctions.ExcuteThis("Update PRODUCTS_UNITS Set [TYPE] = S.QuNu From (SELECT CODEUNIT AS CU, CODE, COUNT(*) As QuNu From PRODUCTS_UNITS GROUP BY CODE, CODEUNIT) S Where S.CU != 0 And S.QuNu == 1 And S.Code == PRODUCTS_UNITS.Code And S.CU == PRODUCTS_UNITS.CODEUNIT");
-            DataFunctions.ExcuteThis("Update PRODUCTS_UNITS Set UNIT = '', [TYPE] = 0 Where [TYPE] < 2 Or CODEUNIT = 0");
+            DataFunctions.ExcuteThis("Update PRODUCTS_UNITS Set [TYPE] = S.QuNu From (SELECT CODEUNIT AS CU, CODE, COUNT(*) As QuNu From PRODUCTS_UNITS GROUP BY CODE, CODEUNIT) S Where S.CU != 0 And S.QuNu = 1 And S.Code = PRODUCTS_UNITS.Code And S.CU = PRODUCTS_UNITS.CODEUNIT");
             DataFunctions.ExcuteThis("Update PRODUCTS_UNITS Set [TYPE] = 3 Where [TYPE] = 1 And CODEUNIT > 0");
+            DataFunctions.ExcuteThis("Update PRODUCTS_UNITS Set UNIT = '', [TYPE] = 0 Where [TYPE] < 2 Or CODEUNIT = 0");
             // Products with no unit row of TYPE 2 or above keep their current DEFAULTUNIT.
             DataFunctions.ExcuteThis("Update PRODUCTS Set DEFAULTUNIT = RS.NSk From (Select AABBCCDD As CM, NSK From PRODUCTS_UNITS Where [TYPE] >= 2) RS Where RS.CM = PRODUCTS.CODE");
 
