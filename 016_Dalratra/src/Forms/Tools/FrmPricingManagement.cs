@@ -421,7 +421,7 @@ namespace Dalratra.Forms.Tools
             List<DataRow> Output = new List<DataRow>();
 
             string Fnd = Dt.Rows[Xc]["ItemCode"].ToString();
-            Fnd = $"Select MUnit.HasParent, Unit.VUnitType From MUnit INNER JOIN Unit ON MUnit.Opval = Unit.Opval Where MUnit.MainUnit = 1 AND MUnit.ItemCode = '{Fnd}'";
+            Fnd = $"Select MUnit.HasParent, Unit.VUnitType, MUnit.ItemCode, Mpval From MUnit INNER JOIN Unit ON MUnit.Opval = Unit.Opval Where MUnit.MainUnit = 1 AND MUnit.ItemCode = '{Fnd}'";
 
             TBReader Tbr = SpFun.GetTBReader(Fnd, DataAccessingType.ConnectedUseCach);
             while (Tbr.Read())
@@ -639,9 +639,9 @@ namespace Dalratra.Forms.Tools
                 string X = Tex.Value.Trim();
                 if (!X.ToLowerInvariant().StartsWith("update ")) X = "Price = " + X;
                 
-                X = "Update Unit Set " + X + " Where " + "'";
+                X = "Update Unit Set " + X + " Where ";
 
-                double DV = SpFun.GetNumber(X + "ItemCode' = '" + Dt.Rows[Xc]["ItemCode"].ToString() + "'");
+                double DV = SpFun.GetNumber(X + "ItemCode = '" + Dt.Rows[Xc]["ItemCode"].ToString() + "'");
 
                 if (this["DefWholePrice"]) Dalratra.Classes.DataFunctions.ExcuteThis(CheckEvent(1) + "Update Unit Set Price = " + Dalratra.Classes.SpFun.CString(Cmb.SelectedValue) + " = " + DV.ToString() + " Where ItemCode = '" + Dt.Rows[Xc]["ItemCode"].ToString() + "'");
                 if (this["DefRetailPrice"]) Dalratra.Classes.DataFunctions.ExcuteThis(CheckEvent(2) + "Update Unit Set Price2 = " + Dalratra.Classes.SpFun.CString(Cmb.SelectedValue) + " = " + DV.ToString() + " Where ItemCode = '" + Dt.Rows[Xc]["ItemCode"].ToString() + "'");
