@@ -269,8 +269,12 @@ namespace Dalratra.Forms.Tools
             {
                 this.Invoke(new MethodInvoker(RunUpdate));
             }
-            catch
+            catch (ThreadAbortException)
             {
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
