@@ -46,9 +46,9 @@ namespace Dalratra.Forms.Tools
                         // the header text may stay empty or partial.
                         LpBackUp.Text = "";
                         SqlDataReader reader =
-                        Classes.SpFun.GetReader("select Cast([Value] as nvarchar(max)) [Value] from fn_Open_Backup(N'" + TxPath.Text.Replace("'", "''") + "'", Classes.ConstVal.DefaultDB);
+                        Classes.SpFun.GetReader("select Cast([Value] as nvarchar(max)) [Value] from fn_Open_Backup(N'" + TxPath.Text.Replace("'", "''") + "')", Classes.ConstVal.DefaultDB);
                         while (reader.Read())
-                            LpBackUp.Text += Classes.SpFun.CString(reader[1]);
+                            LpBackUp.Text += Classes.SpFun.CString(reader[0]);
                     }
                     catch { }
                 }
@@ -132,15 +132,15 @@ select name from sys.databases where database_id=1", Classes.ConstVal.DefaultDB)
 
                 if (Classes.SpFun.NoText(newDirLoc))
                     DataFunctions.ExcuteThis("Restore  Database " + QuoteName(NewDBName) +
-                         " with Replace" + mdfLog, Classes.ConstVal.DefaultDB);
+                         " From disk=N'" + TxPath.Text.Trim().Replace("'", "''") + "' with Replace" + mdfLog, Classes.ConstVal.DefaultDB);
                 else
                     DataFunctions.ExcuteThis(
-                   @"declare @DefaultDataPath nvarchar(512)" +
+                   @"declare @DefaultDataPath nvarchar(512) " +
                    @"execute master.dbo.xp_instance_regread N'HKEY_LOCAL_MACHINE'," +
                    @"   N'Software\Microsoft\MSSQLServer\Setup', N'SQLDataRoot'," +
-                   @"   @DefaultDataPath output" +
+                   @"   @DefaultDataPath output " +
                    @"Restore  Database " + QuoteName(NewDBName) + " From " +
-                   @"disk=N'" + NewDBName.Replace("'", "''") + "' with " +
+                   @"disk=N'" + TxPath.Text.Trim().Replace("'", "''") + "' with " +
                    "MOVE N'data' TO  N'" + newDirLoc.Replace("'", "''") + @"\" + NewDBName.Replace("'", "''") + ".mdf'," +
                    "Replace" + mdfLog, Classes.ConstVal.DefaultDB);
 
