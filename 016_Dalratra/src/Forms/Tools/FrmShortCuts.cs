@@ -76,10 +76,10 @@ namespace Dalratra.Forms.Tools
                     Tx.Cells[Tab.CurrentRowIndex, 0].Value = Tab["TXT"];
                     Tx.Cells[Tab.CurrentRowIndex, 1].Value = ((Keys)Key).ToString().Replace(",", "");
                     Tx.Cells[Tab.CurrentRowIndex, 1].AuxValue = Key;
-                    // SE goes to column 2 and NEW to column 3. The save writes column 3 before
-                    // column 2, so keep the two orders in step.
-                    Tx[2, Tab.CurrentRowIndex] = Tab["SE"];
-                    Tx[3, Tab.CurrentRowIndex] = Tab["NEW"];
+                    // NEW goes to column 2 and SE to column 3. The save writes column 2 before
+                    // column 3, so keep the two orders in step.
+                    Tx[2, Tab.CurrentRowIndex] = Tab["NEW"];
+                    Tx[3, Tab.CurrentRowIndex] = Tab["SE"];
 
                 }
             }
@@ -345,7 +345,7 @@ namespace Dalratra.Forms.Tools
                 if (!SpFun.NoText(Rw.Cells[0].Value) && !SpFun.NoNumber(Rw.Cells[1].AuxValue))
                 {
                     SpFun.InsertValues(53, "SHORTEXTS"
-, "('" + SpFun.CString(Rw.Cells[0].Value ).Replace("'", "''")+ "' ," +SpFun.CString(Rw.Cells[1].AuxValue) + ","+SpFun.CInt(Rw.Cells[3].Value) + "," + SpFun.CInt(Rw.Cells[2].Value), true);
+, "('" + SpFun.CString(Rw.Cells[0].Value ).Replace("'", "''")+ "' ," +SpFun.CString(Rw.Cells[1].AuxValue) + ","+SpFun.CInt(Rw.Cells[2].Value) + "," + SpFun.CInt(Rw.Cells[3].Value), true);
                 }
             }
             // Saving runs before Close, so the reload in FrmShortCuts_FormClosed reads the new
