@@ -164,7 +164,7 @@ namespace Dalratra.Forms.Tools
               "Select ISNULL(COUNT(*),0) FROM MicroBase..POS_LAYAWAYS  WHERE RECEIPT_NO  LIKE '" + Ky +"#%' AND STATUS NOT IN ('DELETED','CLOSED','CANCELLED')"+
               "UNION ALL "+ 
               "Select ISNULL(COUNT(*),0) FROM DEFAULT_SETTINGS WHERE PROPERTY='LAST_CHANGED_DATABASE' AND VALUE='"+Ky+"'"
-              +Cp, "MicroBase") > 0)
+              +Cp, "MicroBase") == 0)
             {
               if (!SpFun.BooleanMessegeYesNo("This data base has unclosed active documents, Do you want to rename it instead ?"))
                 try
