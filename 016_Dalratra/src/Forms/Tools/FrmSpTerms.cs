@@ -20,7 +20,8 @@ namespace Dalratra.Forms.Tools
         List<StringAndInt> Flds;
         /// <summary>
         /// One entry per grid row in load order, so Items[i] describes Tv.Rows[i] as loaded; Number
-        /// is the category the list filter compares against.
+        /// is the category, which each row also keeps in its Tag for the list filter, as sorting
+        /// moves rows.
         /// </summary>
         List<Strings5AndInt> Items;
         public FrmSpTerms()
@@ -66,6 +67,7 @@ namespace Dalratra.Forms.Tools
             for (int i = 0; i < ITm.Items.Count; i++)
             {
                 Tv.Rows[i].Key = ITm.Items[i].Value1;
+                Tv.Rows[i].Tag = ITm.Items[i].Number;
                 Items.Add(new Strings5AndInt(ITm.Items[i].Value1, ITm.Items[i].Value2, ITm.Items[i].Value3, "", "", "", ITm.Items[i].Number));
                 Tv.Cells[i, Ln.qZdWvqGMnV(248478)].Value = ProgramLanguage.MainTerm(ITm.Items[i].Value1);
                 foreach (StringAndInt c in Flds)
@@ -130,9 +132,9 @@ namespace Dalratra.Forms.Tools
         {
             if (Ix > -1)
             {
-                for (int i = 0; i < Items.Count; i++)
+                for (int i = 0; i < Tv.Rows.Count; i++)
                 {
-                    Tv.Rows[i].Visible = Items[i].Number == Ix;
+                    Tv.Rows[i].Visible = (int)Tv.Rows[i].Tag == Ix;
                 }
             }
             else
