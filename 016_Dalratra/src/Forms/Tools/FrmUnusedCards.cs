@@ -111,11 +111,11 @@ namespace Dalratra.Forms.Tools
                 TiRow.Key = Reader.GetString("serial");
                 TiRow.Sortable = true;
 
-                // Rows above ActionLevel get ReadOnly set to False, and the select-all button
+                // Rows above ActionLevel get ReadOnly set to True, and the select-all button
                 // skips exactly those rows. For an admin, ActionLevel stays 100, so a row with
                 // SecLevel 80 keeps the default style and gets ticked.
                 if (Reader.GetInt("SecLevel") > ActionLevel)
-                    TiRow.CellStyle.ReadOnly = iGBool.False;
+                    TiRow.CellStyle.ReadOnly = iGBool.True;
 
                 foreach (TowStringsValue Tx in Ss)
                     TiRow.Cells[Tx.Value1].Value = Reader[Tx.Value1];
@@ -193,7 +193,7 @@ namespace Dalratra.Forms.Tools
         {
             int CntDel = 0;
 
-            int Tty = (int)EnCoding.Val(CmbType.Value);
+            int Tty = SpFun.GetTableNumber(CmbType.Value);
             // The is-bool test skips cells that were never ticked and still hold no value.
             foreach (iGRow Ti in Tv.Rows)
                 if (Ti.Cells["ForVisibleChk"].Value is bool &&
@@ -216,7 +216,7 @@ namespace Dalratra.Forms.Tools
         {
             // Rows hidden from view are not ticked.
             foreach (iGRow Ti in Tv.Rows)
-                if (Ti.Visible && Ti.CellStyle.ReadOnly != iGBool.False)
+                if (Ti.Visible && Ti.CellStyle.ReadOnly != iGBool.True)
                     Ti.Cells["ForVisibleChk"].Value = true;
         }
 
