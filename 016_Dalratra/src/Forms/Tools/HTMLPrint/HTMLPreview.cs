@@ -285,12 +285,12 @@ namespace Dalratra.Forms.Tools.HTMLPrint
                 PrintPgs = new System.Collections.Generic.List<int>();
             else
                 PrintPgs.Clear();
-            if (!ptrs.NoText())
+            if (!prPages.NoText())
             {
                 // Page numbers are 1-based and split on ';' and ','. For example, "1,3;5" gives
                 // indexes 0, 2 and 4. Zero, negative and blank entries are dropped, and duplicates
                 // are kept, so that page prints twice.
-                foreach (var spl in ptrs.Split(';'))
+                foreach (var spl in prPages.Split(';'))
                 {
                     foreach (var nStr in spl.Split(','))
                     {
