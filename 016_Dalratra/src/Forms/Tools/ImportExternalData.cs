@@ -137,13 +137,13 @@ namespace Dalratra.Forms.Tools
                 for (int t = 0; t < res.Data.Count; t++)
                     if (!SpFun.CBoolean(res.Data[t]["ResaultValue"]))
                     {
-                        s = "UPDATE costaccounts SET AccountSortID='" + SqlText(res.Data[t]["AccountName"]) + "'";
+                        s = "UPDATE costaccounts SET AccountSortID='" + SqlText(res.Data[t]["AccountSortID"]) + "'";
                         if (!SpFun.NoText(res.Data[t]["__ExtraAccount"])) s = s + ",ExtraAccount='" + SqlText(res.Data[t]["__ExtraAccount"]) + "'";
                         s = s + " WHERE AccountID=" + SpFun.CInt(res.Data[t]["AccountID"]).ToString() + ";";
                         DataFunctions.ExcuteThis(s);
                     }
             }
-            return false;
+            return res.Accepted;
         }
 
         private static string SqlText(object v)
@@ -460,7 +460,7 @@ namespace Dalratra.Forms.Tools
                 {
                     if (this.ExportRecordsToSQL)
                     {
-                        sql = "INSERT INTO temprows(";
+                        sql = "TowNetPaperTap";
                         sql2 = ((int)Tv.Rows[c].Tag).ToString();
                         for (int cc = 1; cc < I; cc++)
                         {
@@ -711,7 +711,7 @@ namespace Dalratra.Forms.Tools
                         if (!SpFun.NoText(flds)) flds += ",";
                         flds = flds + "`" + ts.Value1 + "`='" + SqlText(ts.Value2) + "'";
                     }
-                    DataFunctions.ExcuteThis("UPDATE " + CurSaveInTable + " SET " + flds + " WHERE ID=" + vals + ";");
+                    DataFunctions.ExcuteThis("UPDATE " + CurSaveInTable + " SET " + flds + " WHERE ID='" + SqlText(vals) + "';");
                 }
                 if ((!SpFun.NoText(flds_extra)) && (CurExportTable != null))
                 {
@@ -723,7 +723,7 @@ namespace Dalratra.Forms.Tools
                         DataFunctions.ExcuteThis("DELETE FROM " + CurExportTable.Value.Value1 + " WHERE " + CurExportTable.Value.Value2 + "='" + SqlText(vals) + "' AND " + CurExportTable.Value.Value3 + "=" + CurExportTable.Value.Number.ToString());
                     }
 
-                    flds_extra = flds_extra + "," + CurExportTable.Value.Value2 + ";";
+                    flds_extra = flds_extra + "," + CurExportTable.Value.Value2 + "," + CurExportTable.Value.Value3;
                     vls_extra = vls_extra + ",'" + SqlText(vals) + "'," + CurExportTable.Value.Number.ToString();
 
                     SpFun.InsertValues(CurExportTable.Value.Value1, flds_extra, vls_extra);
@@ -755,7 +755,7 @@ namespace Dalratra.Forms.Tools
                         switch (CmbDataType.SelectedIndex)
                         {
                             case 2:
-                                DataFunctions.ExcuteThis("Call ImportItems(" + RdImport.GetString(0), 60);
+                                DataFunctions.ExcuteThis("Call ImportItems(" + RdImport.GetString(0) + ")", 60);
                                 if ((DatabaseProperties.ManagePathFromServer) && (ExtraFilesFields.Count > 0))
                                 {
                                     rd2 = SpFun.GetTBReader("SELECT * FROM itemsvaluestmp WHERE TmpDataID=" + RdImport.GetString(0), DataAccessingType.Imminently);
@@ -774,10 +774,10 @@ namespace Dalratra.Forms.Tools
                                 }
                                 break;
                             case 1:
-                                DataFunctions.ExcuteThis("Call ImportFan(" + RdImport.GetString(0), 60);
+                                DataFunctions.ExcuteThis("Call ImportFan(" + RdImport.GetString(0) + ")", 60);
                                 break;
                             default:
-                                DataFunctions.ExcuteThis("Call ImportCostAccount(" + RdImport.GetString(0), 60);
+                                DataFunctions.ExcuteThis("Call ImportCostAccount(" + RdImport.GetString(0) + ")", 60);
                                 break;
                         }
 
