@@ -373,8 +373,9 @@ namespace Dalratra.Forms.Tools
 							{
 								// This is a return, not a break, so a denied ViewBalance also
 								// drops every field listed after Balance for this card.
-								// InfoCardType holds whatever the last ICardType request set.
-								if (!DatabaseValues.AllowAction(PermissionsCommand.ViewBalance, CardTp, InfoCardType)) return;
+								// A search-control request checks against all accounts, and an
+								// ICardType request against the type it set.
+								if (!DatabaseValues.AllowAction(PermissionsCommand.ViewBalance, CardTp, FindType == 1 ? ICardType.AllAccounts : InfoCardType)) return;
 								if (DatabaseValues.AllowShowCardBalance(ICardType.NormalAccounts, CardTp))
 									AddInfo("Balance", DatabaseValues.AccountBalance(CardTp, DatabaseProperties.DefaultCurrency, 1, 0, 0, false).ToString(DatabaseProperties.ValuesFormat));
 								break;
