@@ -180,6 +180,10 @@ namespace Dalratra.Forms.Tools.Messages
                     // null list, nothing is selected.
                     if (Cmb.Items.Count > 0) Cmb.SelectedIndex = 0;
                     break;
+                case ValueType.Date:
+                    // The date box takes a value only once it is prepared, so the default is set here.
+                    if (!Classes.SpFun.NoText(RtValue)) eDt.Value = Classes.SpFun.CDate(RtValue);
+                    break;
                 default:
                     break;
             }
