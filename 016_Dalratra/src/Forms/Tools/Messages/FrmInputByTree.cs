@@ -133,7 +133,7 @@ namespace Dalratra.Forms.Tools.Messages
         private void LoadNodes(TreeNode Nd, TBReader MRd, bool ExpandND)
         {
             if (MRd == null) return;
-            TBReader Rd = MRd.GetTBReader((Nd == null) ? "ImageIndex=0" : "CardGuide=CONVERT(uniqueidentifier,'" + Nd.Name + "')");
+            TBReader Rd = MRd.GetTBReader((Nd == null) ? "ImageIndex=0" : "mFldName=CONVERT(uniqueidentifier,'" + Nd.Name + "')");
             if (Rd == null) return;
             while (Rd.Read())
             {
