@@ -77,10 +77,13 @@ namespace Dalratra.Forms.Tools
             // are no layouts.
             BtDeleteLabel.Enabled = BtEditLabel.Enabled = (dtLabels.Rows.Count > 0);
 
-            Tv.Cols.Add("ItmKey", Translator.Term("_Item"), 138).CellStyle.ReadOnly = iGBool.False;
-            Tv.Cols.Add("CountForPrint", Translator.Term("_Count"), 50);
-            Tv.AfterCommitEdit += new iGAfterCommitEditEventHandler(Tv_AfterCommitEdit);
-            Tv.KeyDown += new KeyEventHandler(Tv_KeyDown);
+            if (Tv.Cols.Count == 0)
+            {
+                Tv.Cols.Add("ItmKey", Translator.Term("_Item"), 138).CellStyle.ReadOnly = iGBool.False;
+                Tv.Cols.Add("CountForPrint", Translator.Term("_Count"), 50);
+                Tv.AfterCommitEdit += new iGAfterCommitEditEventHandler(Tv_AfterCommitEdit);
+                Tv.KeyDown += new KeyEventHandler(Tv_KeyDown);
+            }
         }
 
         private void Tv_KeyDown(object sender, KeyEventArgs e)
@@ -109,7 +112,7 @@ namespace Dalratra.Forms.Tools
             // Maximum is set before Value because NumericUpDown clamps Value into
             // Minimum..Maximum. The cast drops any fraction. The spinner ends at 1..N when the
             // query returns N > 0, and at 0..0 when it returns 0.
-            Nmb.Maximum = (int)SpFun.GetNumber("Select Min(Document_Serial) From Ixmetec_Bills Where IsDelete=0 And FaceCode='" + SpFun.CString(CmbBill.SelectedValue).Replace("'", "''") + "'");
+            Nmb.Maximum = (int)SpFun.GetNumber("Select Max(Document_Serial) From Ixmetec_Bills Where IsDelete=0 And FaceCode='" + SpFun.CString(CmbBill.SelectedValue).Replace("'", "''") + "'");
             Nmb.Value = Nmb.Maximum;
             if (Nmb.Value > 0) Nmb.Minimum = 1; else Nmb.Minimum = 0;
             Nmb.Maximum = Nmb.Value;
@@ -193,7 +196,7 @@ namespace Dalratra.Forms.Tools
                 string strTxt = SpFun.GetString(SpQueryString.UserPricesCondition) + " And ";
                 if (SrhGroup.Value.Length > 0)
                 {
-                    strTxt += " And " + DatabaseValues.GroupCondition(SrhGroup.Value);
+                    strTxt += DatabaseValues.GroupCondition(SrhGroup.Value);
                     bAnd = true;
                 }
 
@@ -307,7 +310,7 @@ namespace Dalratra.Forms.Tools
                     + " And " + DatabaseValues.GroupCondition(SrhGroup.Value));
                 foreach (DataRow Rw in dtT.Rows)
                 {
-                    AddItem(SpFun.CString(Rw["ItemLabelCode"]), SpFun.CString(Rw["ItemName"])+" - "+SpFun.CString(Rw["Size_Set_Name"]), (int)NmCount.Value);
+                    AddItem(SpFun.CString(Rw["ItemCode"]), SpFun.CString(Rw["ItemName"])+" - "+SpFun.CString(Rw["Size_Set_Name"]), (int)NmCount.Value);
                 }
                 SrhGroup.Value = "";
             }
