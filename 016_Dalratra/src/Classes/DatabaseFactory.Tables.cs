@@ -1702,7 +1702,7 @@ namespace Dalratra.Classes
                     Cols = "[Debit] [float] NULL, [DocID] [int] NULL";
                     break;
                 case TablesEnum.DocTransfers: // PtPrintBarcode
-                    Cols = "[DocType] {0}(255) NULL";
+                    Cols = "[DocType] {0}(255) NULL, [StrDocName] {0}(255) NULL";
                     break;
                 case TablesEnum.dtd: // JournalEntry
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [BillDate] [datetime] NULL, [BillID] {0}(255) NULL, [currencvalue] {0}(255) NULL, "

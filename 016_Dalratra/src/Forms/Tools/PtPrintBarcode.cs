@@ -2,6 +2,7 @@ namespace Dalratra.Forms.Tools
 {
     using Elegant.Ui;
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
@@ -66,17 +67,17 @@ namespace Dalratra.Forms.Tools
             iGCell cell = item.Cells[2];
             object obj2 = item.Cells[2].AuxValue = Cnt;
             cell.Value = obj2;
-            iGCell cell2 = item.Cells[3];
-            obj2 = item.Cells[3].AuxValue = ImSerial;
+            iGCell cell2 = item.Cells["ItmSerial"];
+            obj2 = item.Cells["ItmSerial"].AuxValue = ImSerial;
             cell2.Value = obj2;
-            iGCell cell3 = item.Cells[4];
-            obj2 = item.Cells[4].AuxValue = ImBCode;
+            iGCell cell3 = item.Cells["ItmBarCode"];
+            obj2 = item.Cells["ItmBarCode"].AuxValue = ImBCode;
             cell3.Value = obj2;
-            iGCell cell4 = item.Cells[5];
-            obj2 = item.Cells[5].AuxValue = VrblUnit;
+            iGCell cell4 = item.Cells["VarTrans"];
+            obj2 = item.Cells["VarTrans"].AuxValue = VrblUnit;
             cell4.Value = obj2;
-            iGCell cell5 = item.Cells[6];
-            obj2 = item.Cells[6].AuxValue = VrblUnitBCode;
+            iGCell cell5 = item.Cells["VrblUntBC"];
+            obj2 = item.Cells["VrblUntBC"].AuxValue = VrblUnitBCode;
             cell5.Value = obj2;
             iGCell cell6 = item.Cells[7];
             obj2 = item.Cells[7].AuxValue = ExpiryDate;
@@ -167,9 +168,18 @@ namespace Dalratra.Forms.Tools
 
         private void BtDeleteItem_Click(object sender, EventArgs e)
         {
+            List<int> rowIndexes = new List<int>();
             foreach (iGCell cell in this.Tv.SelectedCells)
             {
-                this.Tv.Rows.RemoveAt(cell.RowIndex);
+                if (!rowIndexes.Contains(cell.RowIndex))
+                {
+                    rowIndexes.Add(cell.RowIndex);
+                }
+            }
+            rowIndexes.Sort();
+            for (int i = rowIndexes.Count - 1; i >= 0; i--)
+            {
+                this.Tv.Rows.RemoveAt(rowIndexes[i]);
             }
         }
 
@@ -185,6 +195,7 @@ namespace Dalratra.Forms.Tools
                 {
                     DataFunctions.ExcuteThis("INSERT INTO DELETEDLOGS SELECT * FROM BARCODELABLES WHERE(ID = " + this.CmbLabels.SelectedValue.ToString() + ")");
                 }
+                DataFunctions.ExcuteThis("DELETE FROM BARCODELABLES WHERE(ID = " + this.CmbLabels.SelectedValue.ToString() + ")");
                 this.LoadLabels();
             }
         }
@@ -428,7 +439,7 @@ namespace Dalratra.Forms.Tools
             {
                 table.Rows.Add(new object[] { row2["BillType"], Translator.Term("Stock") });
             }
-            foreach (DataRow row3 in SpFun.GetTable("SELECT DISTINCT DocType FROM DocTransfers ORDER BY DocType", DataAccessingType.ReadServer).Rows)
+            foreach (DataRow row3 in SpFun.GetTable("SELECT DISTINCT DocType, StrDocName FROM DocTransfers ORDER BY DocType", DataAccessingType.ReadServer).Rows)
             {
                 table.Rows.Add(new object[] { row3["DocType"], row3["StrDocName"] });
             }
