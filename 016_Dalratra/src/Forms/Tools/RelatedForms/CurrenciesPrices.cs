@@ -62,14 +62,14 @@ TmpX = 0;
             // or empty key falls back to summed Currency rates.
             if (ContraCr.Length > 1)
                 return SpFun.GetNumber("Select  GPr.Purchace/GCR.Purchace as ConPurchace ," +
-                      " GPr.Sale  / GCR.Sale as ConSale from (select *  from GoldExchange where Type <> 'پاداش' and CFCD='" + Cr.Replace("'", "''") +
-                     "' Order By Date Desc Limit 1 )GPr  join  (select *  from GoldExchange where Type <> 'پاداش' and CFCD ='" + ContraCr.Replace("'", "''") + "' and Date <= " + RecDate.ToString() +
-                      ")", DataAccessingType.DataReader);
+                      " GPr.Sale  / GCR.Sale as ConSale from (select top 1 *  from GoldExchange where Type <> 'پاداش' and CFCD='" + Cr.Replace("'", "''") +
+                     "' Order By Date Desc )GPr  cross join  (select *  from GoldExchange where Type <> 'پاداش' and CFCD ='" + ContraCr.Replace("'", "''") + "' and Date <= " + RecDate.ToString() +
+                      ")GCR", DataAccessingType.DataReader);
             else
                 return SpFun.GetNumber("Select  GPr.Purchace/GCR.Purchace as ConPurchace ," +
-                    " GPr.Sale  / GCR.Sale as ConSale from (select *  from GoldExchange where Type <> 'پاداش' and CFCD='" + Cr.Replace("'", "''") +
-                    "' Order By Date Desc Limit 1 )GPr " +
-                    "  join  (select Sum(ERate) as Purchace , Sum(ERate) as Sale  from Currency where Date <= "+ RecDate.ToString()+")", DataAccessingType.DataReader);
+                    " GPr.Sale  / GCR.Sale as ConSale from (select top 1 *  from GoldExchange where Type <> 'پاداش' and CFCD='" + Cr.Replace("'", "''") +
+                    "' Order By Date Desc )GPr " +
+                    "  cross join  (select Sum(ERate) as Purchace , Sum(ERate) as Sale  from Currency where Date <= "+ RecDate.ToString()+")GCR", DataAccessingType.DataReader);
         }
 
 
@@ -138,9 +138,9 @@ TmpX = 0;
                 if (PureP <= 0)
                 {
 
-                    // Takes a rate dated strictly before the latest date on or before the chosen
+                    // Takes the rate dated on the latest date on or before the chosen
                     // day.
-                    PureP = SpFun.GetNumber("Select ERate From Currency Where CurrencyID= '" + cr.Replace("'", "''") + "' And Date < (Select Max(Date) From Currency Where "
+                    PureP = SpFun.GetNumber("Select ERate From Currency Where CurrencyID= '" + cr.Replace("'", "''") + "' And Date = (Select Max(Date) From Currency Where "
                                   + " CurrencyID= '" + cr.Replace("'", "''") + "' And Date <=" + ED.DateValue.ToString() + ")", DataAccessingType.DataReader);
                     if (PureP <= 0)
                     {
@@ -216,7 +216,7 @@ TmpX = 0;
                         Price = SpFun.CNumber(Tv[Clx, i]);
                         if (Price > 0 )
                         {
-                                      SpFun.InsertValues(88, "Insert into GoldExchange(Date,CrossRate,Purchace,Sale,CFCD,FinancialCD,DCC)  Values", "'" + CrrB.Replace("'", "''") + "','" + Crr.Replace("'", "''") + "'," + ((int)ED.DateValue).ToString() + ",1,1,'Currency',1," + Price.ToString(), true);
+                                      SpFun.InsertValues(88, "Insert into GoldExchange(Date,CrossRate,Purchace,Sale,CFCD,FinancialCD,DCC,Type)  Values(", ((int)ED.DateValue).ToString() + ",'" + Crr.Replace("'", "''") + "'," + Price.ToString() + "," + Price.ToString() + ",'" + CrrB.Replace("'", "''") + "',1,1,'Currency'", true);
                          }
                     }
                 }
@@ -354,7 +354,7 @@ TmpX = 0;
             this.xtrButton1.Text = "محاسبه";
             this.xtrButton1.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.xtrButton1.Word = "محاسبه";
-            this.xtrButton1.Click += new EventHandler(this.BtSave_Click);
+            this.xtrButton1.Click += new EventHandler(this.ED_ValueChanged);
             // 
             // CurrenciesPrices
             // 
