@@ -97,7 +97,7 @@ public class FrmCostomizeOrder : FormOKCancel
         AutoSetButtons = false;
         // A saved layout is applied only when the option ID is a GUID.
         if (_opID.IsGuid())
-            this.LoadFromData(SpFun.GetTBReader("SELECT * FROM ArrangeOfItems WHERE CustomizeID='" + _opID + "' ORDER BY ItemOrder", DataAccessingType.NoUpdatedAllowed), "");
+            this.LoadFromData(SpFun.GetTBReader("SELECT * FROM ArrangeOfItems WHERE CustomizeOP='" + Sq(_opID) + "' ORDER BY ItemOrder", DataAccessingType.NoUpdatedAllowed), "");
         ShowMeAsDialog();
 
         return Rt;
@@ -130,10 +130,10 @@ public class FrmCostomizeOrder : FormOKCancel
             if (Nd == null) 
             {
                 Nd = new TreeNode();
-                // Group rows are named by their [Text] value, which is also the Parent key their
+                // Group rows are named by their ItemID value, which is also the Parent key their
                 // children are queried by in the recursion.
                 if (ch.GetInt("ImageIX") == 0 || ch.GetInt("ImageIX") == -1) // Group or user Image 
-                    Nd.Name = fm = ch.GetString("[Text]");
+                    Nd.Name = fm = ch.GetString("ItemID");
                 else 
                     Nd.Name = ch.GetString("ItemID");
                 Nd.Text = ch.GetString("Descrip");
