@@ -510,7 +510,11 @@ namespace Dalratra.Forms.Tools.RelatedForms
                         if (!ValueExist(Dv2, "Tb=" + SpFun.CString(Dr[Tsv.TbName]) + ""))
                         {
                             if (Dt == null)
+                            {
                                 Dt = SpFun.GetTable("Select * From " + TbNm, DataAccessingType.Data);
+                                Dv2 = new DataView(Dt);
+                                continue;
+                            }
 
                             if (DvM == null)
                             {
