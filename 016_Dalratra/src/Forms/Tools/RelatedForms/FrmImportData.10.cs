@@ -97,7 +97,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
 				if (DC != null) BFDt.Columns.Add(DC.ColumnName, DC.DataType);
 			}
 			BlGot = false;
-			Fc = BFDt.Columns.Count;
+			Fc = Flds.Length;
 			for (int i = 0; i < Dt.Rows.Count; i++) {
 				BlGot = false;
 				for (int j = 0; j < BFDt.Rows.Count; j++) {
@@ -105,7 +105,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
 						if (Flds[l] != null) {
 							// Strings are compared ignoring case, so the first occurrence's values
 							// are kept. For example, A, a, B gives A, B.
-							if (SpFun.CString(BFDt.Rows[j][l]).ToLowerInvariant() != SpFun.CString(Dt.Rows[i][Flds[l].ColumnName]).ToLowerInvariant()) {
+							if (SpFun.CString(BFDt.Rows[j][Flds[l].ColumnName]).ToLowerInvariant() != SpFun.CString(Dt.Rows[i][Flds[l].ColumnName]).ToLowerInvariant()) {
 								BlGot = false;
 								break;
 							}
@@ -173,7 +173,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
 							}
 						}
 						DTV.RowFilter = Fstr;
-						if (DTV.ToTable().Rows.Count > 0) {
+						if (Fstr.Length > 0 && DTV.ToTable().Rows.Count > 0) {
 							// The first existing record matching the filter supplies the id and
 							// creation time.
 							BF.Rows[i]["Hid_Aii"] = DTV.ToTable().Rows[0][IdFld[0]];
