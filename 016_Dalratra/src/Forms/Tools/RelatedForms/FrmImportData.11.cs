@@ -220,7 +220,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                 {
                     // A customer from Tmp004 is updated only if TBL007 has at least one row
                     // matching its code.
-                    DV.RowFilter = "CUSTOMER_NAME = " + Dalratra.Classes.SpFun.CString(DR["CUSTOMER_CODE_CH"]);
+                    DV.RowFilter = "CUSTOMER_NAME = '" + Dalratra.Classes.SpFun.CString(DR["CUSTOMER_CODE_CH"]).Replace("'", "''") + "'";
                     // Single quotes are doubled to keep the code a valid SQL literal. For example,
                     // O'K is sent as 'O''K'.
                     if (DV.ToTable().Rows.Count > 0)
