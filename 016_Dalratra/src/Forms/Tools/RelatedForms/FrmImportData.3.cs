@@ -56,15 +56,15 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     if (dw2.ToTable().Rows.Count > 0)
                     {
                         if (bl)
-                            Tv.Rows.Insert(Crw + irow + irow2 + 2).Level = 3;
+                            Tv.Rows.Insert(Crw + irow + irow2 + 1).Level = 3;
                         else Tv.Rows.Add().Level = 3;
                         // The index adds irow because every new row inserted under Brw pushed this
                         // block down, and irow2 for known rows already placed.
-                        Tv.Cells[Crw + irow + irow2 + 2, columns.name].Value = dr1[fields.Numb].ToString();
-                        Tv.Cells[Crw + irow + irow2 + 2, columns.name].AuxValue = dr1[fields.Ident].ToString();
-                        Tv.Cells[Crw + irow + irow2 + 2, columns.bondsrecommendationID].Value = dw2.ToTable().Rows[0][fields.Numb].ToString();
+                        Tv.Cells[Crw + irow + irow2 + 1, columns.name].Value = dr1[fields.Numb].ToString();
+                        Tv.Cells[Crw + irow + irow2 + 1, columns.name].AuxValue = dr1[fields.Ident].ToString();
+                        Tv.Cells[Crw + irow + irow2 + 1, columns.bondsrecommendationID].Value = dw2.ToTable().Rows[0][fields.Numb].ToString();
                         UpdateValue(Ds.Tables[tables.Bonds], fields.bonds_number, fields.Ident, dr1[fields.Ident].ToString(), dr1[fields.Ident].ToString());
-                        Tv.Cells[Crw + irow + irow2 + 2, columns.bondsrecommendationID].AuxValue = dw2.ToTable().Rows[0][fields.Ident].ToString();
+                        Tv.Cells[Crw + irow + irow2 + 1, columns.bondsrecommendationID].AuxValue = dw2.ToTable().Rows[0][fields.Ident].ToString();
                         irow2++;
                     }
                     else
