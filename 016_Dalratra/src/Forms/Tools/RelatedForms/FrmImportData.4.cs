@@ -242,7 +242,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
             var igDropDown = (iGDropDownList)Cll.DropDownControl;
             var text = Cll.Text;
             for(var i = 0; i < igDropDown.Items.Count; i++) {
-                if((object)text == igDropDown.Items[i].Value) return i;
+                if(object.Equals(text, igDropDown.Items[i].Value)) return i;
             }
 
             return - 1;
