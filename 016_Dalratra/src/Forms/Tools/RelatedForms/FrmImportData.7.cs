@@ -31,7 +31,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     AddValues(ref TBL015 , TBL016 , Ds.Tables["TBL015"] , "STR002" , "STR001" ) ;
 
 
-                    while (AddValues(ref TBL015 , Ds.Tables["TBL015"], Ds.Tables["TBL015"], "STR006"  , "STR001") > 0) ;
+                    while (AddValues(ref TBL015 , TBL015.Copy(), Ds.Tables["TBL015"], "STR006"  , "STR001") > 0) ;
 
                     #endregion تطبيق مجمع
 
