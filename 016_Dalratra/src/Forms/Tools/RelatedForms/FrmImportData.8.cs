@@ -47,7 +47,6 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     TBL022= Ds.Tables[DataTableKeys.TBL022].Clone();
                     TBL = TBL022.Clone();
                     TBL023= Ds.Tables[DataTableKeys.TBL023].Clone();
-                    int TBL022ColCount = TBL022.Columns.Count;
                     if (Ds.Tables[DataTableKeys.TBL024] != null) TBL024 = Ds.Tables[DataTableKeys.TBL024].Clone();
                     else
                         TBL024 = SpFun.GetTable("SELECT * FROM TBL024 WHERE orderno = '-1'");
@@ -165,12 +164,12 @@ namespace Dalratra.Forms.Tools.RelatedForms
                                                 foreach (DataRow tr3 in dvwRw023.ToTable().Rows)
                                                 {
                                                     DataRow DrNew = TBL023.NewRow();
-                                                    for (int i = 0; i < TBL022ColCount; i++)
+                                                    for (int i = 0; i < TBL023.Columns.Count; i++)
                                                     {
                                                         switch (TBL023.Columns[i].ColumnName)
                                                         {
                                                             // TFItemName is left unset on copied item rows.
-                                                            // Every other column up to TBL022ColCount is copied
+                                                            // Every other column of TBL023 is copied
                                                             // by position from the source row.
                                                             case DataFieldKeys.TFItemName:
                                                                 break;
@@ -228,7 +227,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                                             foreach (DataRow tr3 in dvwRw023.ToTable().Rows)
                                             {
                                                 DataRow DrNew = TBL023.NewRow();
-                                                for (int i = 0; i < TBL022ColCount; i++)
+                                                for (int i = 0; i < TBL023.Columns.Count; i++)
                                                 {
                                                     switch (TBL023.Columns[i].ColumnName)
                                                     {
@@ -248,9 +247,9 @@ namespace Dalratra.Forms.Tools.RelatedForms
                                             foreach (DataRow tr3 in dvwRw024.ToTable().Rows)
                                             {
                                                 DataRow DrNew = TBL024.NewRow();
-                                                for (int i = 0; i < TBL022ColCount; i++)
+                                                for (int i = 0; i < TBL024.Columns.Count; i++)
                                                 {
-                                                    switch (TBL023.Columns[i].ColumnName)
+                                                    switch (TBL024.Columns[i].ColumnName)
                                                     {
                                                         case DataFieldKeys.FNativeCoding:
                                                             DrNew[i] = FGuid;
@@ -268,11 +267,9 @@ namespace Dalratra.Forms.Tools.RelatedForms
                                 break;
 
                         }
-                        CopyRows(TBL, ref TBL022);
                         // New entries are numbered after the count of TBL001 rows with this
                         // ActiveCode. For example, 4 existing rows give new numbers 5, 6, 7 and so
-                        // on. The numbers are set on TBL rows only after TBL has been copied into
-                        // TBL022.
+                        // on. The numbers are set on TBL rows before TBL is copied into TBL022.
                         int CurNum = (int)SpFun.GetNumber("SELECT count(*) FROM TBL001 WHERE ActiveCode = '" + EscapeSqlText(tow.Value2) + "'", DataAccessingType.NumberScallar);
                         CurNum = CurNum + 1;
                         for (int i = 0; i < TBL.Rows.Count; i++)
@@ -280,6 +277,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                             TBL.Rows[i][DataFieldKeys.UnNatActvCode] = CurNum;
                             CurNum++;
                         }
+                        CopyRows(TBL, ref TBL022);
                         // Remaps FNativeCoding on the merged rows from Value1 to Value2.
                         ReplaceValue(ref TBL022, DataFieldKeys.FNativeCoding, tow.Value2, tow.Value1);
                         ReplaceValue(ref TBL022, DataFieldKeys.MainCode, null, null);
@@ -300,11 +298,14 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     }
                 // These tables are named with the dataset keys so later steps can find them by
                 // key.
-                TBL.TableName = DataTableKeys.TBL022;
-                TBL023.TableName = DataTableKeys.TBL023;
-                TBL024.TableName = DataTableKeys.TBL024;
+                if (TBL023 != null)
+                {
+                    TBL.TableName = DataTableKeys.TBL022;
+                    TBL023.TableName = DataTableKeys.TBL023;
+                    TBL024.TableName = DataTableKeys.TBL024;
+                }
 
-                if (TBL023.Columns.IndexOf(DataFieldKeys.DynamicBillCode) > -1)
+                if (TBL023 != null && TBL023.Columns.IndexOf(DataFieldKeys.DynamicBillCode) > -1)
                 {
                     DataView tdv23 = new DataView(TBL023),
                         tdv = new DataView(TBL022);
