@@ -409,9 +409,9 @@ namespace Dalratra.Forms.Tools.RelatedForms
         private iGRow AddRow(int Idx, int Lvl, string Txt, object Tg, iGTreeButtonState TrV)
         {
             iGRow Rw;
-            // Indexes past Count - 2 append instead of inserting. With 10 rows, Idx 9 adds the row
-            // at index 10, while Idx 8 inserts at 8.
-            if (Idx > Tv.Rows.Count - 2) Rw = Tv.Rows.Add();
+            // Indexes past Count - 1 append instead of inserting. With 10 rows, Idx 10 adds the row
+            // at index 10, while Idx 9 inserts at 9.
+            if (Idx > Tv.Rows.Count - 1) Rw = Tv.Rows.Add();
             else Rw = Tv.Rows.Insert(Idx);
             Rw.Level = Lvl;
             Rw.Tag = Tg;
