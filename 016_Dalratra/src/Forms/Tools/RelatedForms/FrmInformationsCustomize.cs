@@ -168,7 +168,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
             var strs = new string[0];
             if (Dt.ToTable().Rows.Count > 0) strs = SpFun.CString(Dt.ToTable().Rows[0]["Options"]).Split(',');
 			AddGeneralOptions(Nd , strs );
-			GetValuesForType(ICardType.CostCenters , Nd);
+			GetValuesForType(ICardType.Stores , Nd);
 		}
 
 	    void LoadProjectsOptions(DataView Dt)
@@ -288,6 +288,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                 DataFunctions.ExcuteThis("Insert Into RestrictedInformations (UserName) VALUES ('G')");
 			SaveOptions(Tv.Nodes["Accounts_Information"] , ICardType.AllAccounts);
 			SaveOptions(Tv.Nodes["Items_Information"] , ICardType.Items);
+			SaveOptions(Tv.Nodes["GroupsItems"] , ICardType.ItemsGroups);
             SaveOptions(Tv.Nodes["Costs_Centers_Information"], ICardType.CostCenters);
 			SaveOptions(Tv.Nodes["Stores_Information"] , ICardType.Stores);
 			SaveOptions(Tv.Nodes["Projects_Information"] , ICardType.Projects);
