@@ -132,7 +132,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                                         }
                                         // Ordering by I0 makes CurrentRowIndex follow that
                                         // column's order in the cell keys.
-                                        TBReader t0 = SpFun.GetTBReader(@"SELECT * FROM " + Report + @" ORDER BY I0", DataAccessingType.Direct, 120);
+                                        TBReader t0 = SpFun.GetTBReader(@"SELECT * FROM " + Report.Substring("drop table ".Length).Trim() + @" ORDER BY I0", DataAccessingType.Direct, 120);
                                         while (t0.Read())
                                         {
                                             foreach (TowStringsValue s in Lst)
