@@ -179,7 +179,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                 }
                 else
                 {
-                    if (IsNew && PN.IndexOf("a4") > -1)
+                    if (IsNew && PN.IndexOf("a4", StringComparison.OrdinalIgnoreCase) > -1)
                     {
                         FIdx = CmbPage.Items.Count;
                         IsNew = false;
