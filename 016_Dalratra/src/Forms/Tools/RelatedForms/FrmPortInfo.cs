@@ -95,12 +95,14 @@ namespace Dalratra.Forms.Tools.RelatedForms
         {
             // Null means the device defined no options, so ExtraOptions is left as it was.
             if (ExtraItems == null) return;
+            var OldOptions = nPrt.ExtraOptions;
             nPrt.ExtraOptions = new List<ValueItem>();
             foreach (var C in ExtraItems)
             {
+                var Caption = OldOptions[ExtraItems.IndexOf(C)].Caption;
                 if (C is XtrDataNumber)
-                    DevicesLibraries.AddToDevice(nPrt, new ValueItem(C.Name, "", ((XtrDataNumber)C).Value, ValueType.Number));
-                else DevicesLibraries.AddToDevice(nPrt, new ValueItem(C.Name, "", ((XtrDataText)C).Text, ValueType.Text));
+                    DevicesLibraries.AddToDevice(nPrt, new ValueItem(C.Name, Caption, ((XtrDataNumber)C).Value, ValueType.Number));
+                else DevicesLibraries.AddToDevice(nPrt, new ValueItem(C.Name, Caption, ((XtrDataText)C).Text, ValueType.Text));
             }
         }
 
