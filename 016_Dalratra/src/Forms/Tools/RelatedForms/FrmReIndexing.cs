@@ -44,9 +44,9 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     if (Classes.SpFun.GetNumber("select Count(*) from Tables where TableNo=" + Val(i.Name)) > 0)
                     {
                         if (ChkRebuild.Checked)
-                            Classes.DataFunctions.ExcuteThis("CheckTableIndex " + i.Name + ", " + Dalratra.Classes.SpFun.CString(i.Tag) + Dalratra.Classes.SpFun.CString(true), 600);
+                            Classes.DataFunctions.ExcuteThis("CheckTableIndex " + i.Name + ", " + Dalratra.Classes.SpFun.CString(i.Tag) + ", " + Dalratra.Classes.SpFun.CString(true), 600);
                         else
-                            Dalratra.Classes.DataFunctions.ExcuteThis("CheckTableIndex " + i.Name + ", " + Dalratra.Classes.SpFun.CString(i.Tag) + Dalratra.Classes.SpFun.CString(false), 600);
+                            Dalratra.Classes.DataFunctions.ExcuteThis("CheckTableIndex " + i.Name + ", " + Dalratra.Classes.SpFun.CString(i.Tag) + ", " + Dalratra.Classes.SpFun.CString(false), 600);
                     }
                     // Some chosen tables bring extra table numbers with them. These extra tables
                     // are handled whether or not the chosen table itself was found in Tables, but
