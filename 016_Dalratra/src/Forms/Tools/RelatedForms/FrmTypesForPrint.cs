@@ -38,7 +38,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
         void FrmTypesForPrint_FormLoaded(object sender, EventArgs e)
         {
-            Tv.Rows.Count = 20;
+            Tv.Rows.Count = Math.Max(20, ((List<string>)Rt.ObjectValue).Count);
             Tv.SetRowsNumbers();
             // Rt must be set by ShowMe before loading, and its ObjectValue must be a List<string>.
             List<string> lst = (List<string>)Rt.ObjectValue;
