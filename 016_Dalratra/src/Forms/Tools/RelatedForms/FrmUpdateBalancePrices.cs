@@ -43,9 +43,9 @@ namespace Dalratra.Forms.Tools.RelatedForms
             if (Nd != null)
                 Nd.Checked = IsChecked;
             DataView dataView = new DataView(this.GrDt);
-            // Codes of five characters or fewer are filtered as root groups. The first call passes
+            // An empty code is filtered as the root. The first call passes
             // "", which yields the groups whose SubOf is null.
-            dataView.RowFilter = MainGr.Length <= 5 ? "SubOf is null" : "SubOf = '" + MainGr + "'";
+            dataView.RowFilter = MainGr.Length == 0 ? "SubOf is null" : "SubOf = '" + MainGr + "'";
             foreach (DataRow row in dataView.ToTable().Rows)
             {
                 if (Nd != null)
@@ -166,7 +166,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                             sqlCommand.Parameters.AddWithValue("@Cap", ((Control)this.TxCap).Text);
                             if (@checked)
                             {
-                                sqlCommand.CommandText = "Select COUNT(*) from btbl3Codes where SCol1=@Code";
+                                sqlCommand.CommandText = "Select COUNT(*) from btbl3Codes where NCol1=@Code";
                                 // The insert runs only when the count finds no matching row, so
                                 // running the export again does not add duplicates.
                                 if (SpFun.CInt(sqlCommand.ExecuteScalar()) == 0)
