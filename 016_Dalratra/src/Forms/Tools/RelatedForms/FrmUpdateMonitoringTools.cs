@@ -62,7 +62,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
         {
             get
             {
-                return RemovingTask || Classes.SpFun.GetNumber("SELECT OBJECT_ID FROM " + DbName + ".INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MNSTTOOLS'", "master") > 0 ;
+                return RemovingTask || Classes.SpFun.GetNumber("SELECT COUNT(*) FROM " + DbName + ".INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MNSTTOOLS'", "master") > 0 ;
             }
         }
 
@@ -74,10 +74,10 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     if (DatabaseProperties.MonitoringUsingIndependentDatabase)
                     {
                         DbName = DatabaseProperties.DatabaseName + "_MNTTOOLS";
-                        if (Classes.SpFun.GetNumber("SELECT OBJECT_ID FROM " + DbName + ".INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MNSTTOOLS'", "master") < 1)
+                        if (Classes.SpFun.GetNumber("SELECT COUNT(*) FROM " + DbName + ".INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MNSTTOOLS'", "master") < 1)
                         {
                             string _DbPath = Classes.SpFun.GetDirectoryFromPath(Classes.SpFun.GetString("SELECT physical_name FROM sys.master_files WHERE name='" + DatabaseProperties.DatabaseName + "'", "master"));
-                            Classes.DataFunctions.ExcuteThis("CREATE DATABASE [" + DbName + "] ON (NAME = N'" + DbName + "', FILENAME = '" + _DbPath + "'+'" + DbName + ".mdf')", "master");
+                            Classes.DataFunctions.ExcuteThis("CREATE DATABASE [" + DbName + "] ON (NAME = N'" + DbName + "', FILENAME = '" + _DbPath + DbName + ".mdf')", "master");
                         }
                         else
                         {
@@ -109,7 +109,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                 {
                     if (!RemovingTask && GetNumber("SELECT IDCN FROM dbo.MNSTTOOLS WHERE IDCN='" + Rd.GetString(0) + "'") < 1)
                     {
-                        ExcuteThis(Classes.SpFun.GetString("INSERT INTO dbo.MNSTTOOLS(IDCN,ToolName,APSQL) VALUES('" + Rd.GetString(0) + "',dbo.GetColName('ALL','" + Rd.GetString(0) + "','MessageName'),'1=1')", DataAccessingType.Normal));
+                        DataFunctions.ExcuteThis("INSERT INTO dbo.MNSTTOOLS(IDCN,ToolName,APSQL) VALUES('" + Rd.GetString(0) + "',dbo.GetColName('ALL','" + Rd.GetString(0) + "','MessageName'),'1=1')");
                         if (GetNumber("SELECT IDCN FROM dbo.MNSTRULES WHERE IDCN='" + Rd.GetString(0) + "'") > 0)//ανανέωση εγγραφής συσχέτησης
                         {
                             ExcuteThis("UPDATE dbo.MNSTRULES SET RIDCN =UPPER(RRlTable+RIDCN) WHERE IDCN='" + Rd.GetString(0) + "' AND RRlTable<>'" + Rd.GetString(0) + "'");
@@ -117,7 +117,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                             ExcuteThis("UPDATE dbo.MNSTRULES SET RNRlTable = UPPER(RRlTable) WHERE IDCN='" + Rd.GetString(0) + "' AND RRlTable<>'" + Rd.GetString(0) + "'");
                             ExcuteThis("UPDATE " + Rd.GetString(0) + " SET Deleted=0 WHERE Deleted is null");
                             ExcuteThis("UPDATE dbo.MNSTRULES SET RNFKRIDCN = UPPER(RRlTable+RIDCN+RChild) WHERE IDCN='" + Rd.GetString(0) + "' AND RRlTable<>'" + Rd.GetString(0) + "'");
-                            TBReader mRd = Classes.SpFun.GetTBReader("SELECT TABLE_NAME,COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE COLUMN_NAME like '" + Rd.GetString(0) + "%IDCN' AND TABLE_NAME<>'" + Rd.GetString(0) + "'", DataAccessingType.Editable);
+                            TBReader mRd = Classes.SpFun.GetTBReader("SELECT TABLE_NAME,COLUMN_NAME,CAST(NULL AS NVARCHAR(128)) AS RTABLE,CAST(NULL AS NVARCHAR(128)) AS RIDCN,CAST(NULL AS NVARCHAR(128)) AS CONSTRAINT_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE COLUMN_NAME like '" + Rd.GetString(0) + "%IDCN' AND TABLE_NAME<>'" + Rd.GetString(0) + "'", DataAccessingType.Editable);
                             CheckExtraRelations(mRd, Rd.GetString(0));
                             while (mRd.Read())
                             {
@@ -137,7 +137,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     new TowStringsValue("[PrmtTblCnclbl]","FOREIGN KEY (IDCNFmTbl) REFERENCES dbo." + Rd.GetString(0) + "(IDCN)"),
                     new TowStringsValue("[Patients]","FOREIGN KEY (IDCN) REFERENCES dbo.MNSTTOOLS(IDCN)")})
                         {
-                            if (GetNumber("SELECT COUNT(b.parent_object_id) FROM INFORMATION_SCHEMA.TABLES as a INNER JOIN sys.foreign_keys as b  ON a.TABLE_NAME =object_name(b.parent_object_id) WHERE TABLE_NAME='" + rld.Value1 + "' AND object_name(b.referenced_object_id)='" + Rd.GetString(0) + "'") < 1)
+                            if (GetNumber("SELECT COUNT(b.parent_object_id) FROM INFORMATION_SCHEMA.TABLES as a INNER JOIN sys.foreign_keys as b  ON a.TABLE_NAME =object_name(b.parent_object_id) WHERE TABLE_NAME='" + rld.Value1.Trim('[', ']') + "' AND object_name(b.referenced_object_id)='" + Rd.GetString(0) + "'") < 1)
                             {
                                 ExcuteThis("IF OBJECT_ID('" + Rd.GetString(0) + "') IS NOT NULL ALTER TABLE dbo." + rld.Value1 + " ADD " + rld.Value2);
                             }
@@ -221,7 +221,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
             {
                 case 1:
                     {
-                        if (SpFun.GetNumber("SELECT OBJECT_ID FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByHndUn'", DataAccessingType.Normal) > 0)
+                        if (SpFun.GetNumber("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByHndUn'", DataAccessingType.Normal) > 0)
                             DataFunctions.ExcuteThis("DROP TABLE dbo.MntToolByHndUn");
                         if (RemovingTask)
                             return;
@@ -231,7 +231,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     }
                 case 2:
                     {
-                        if (SpFun.GetNumber("SELECT OBJECT_ID FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByAllocUn'", DataAccessingType.Normal) > 0)
+                        if (SpFun.GetNumber("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByAllocUn'", DataAccessingType.Normal) > 0)
                             DataFunctions.ExcuteThis("DROP TABLE dbo.MntToolByAllocUn");
                         if (RemovingTask)
                             return;
@@ -245,7 +245,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     }
                 case 3:
                     {
-                        if (SpFun.GetNumber("SELECT OBJECT_ID FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByIDCNCool'", DataAccessingType.Normal) > 0)
+                        if (SpFun.GetNumber("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByIDCNCool'", DataAccessingType.Normal) > 0)
                             DataFunctions.ExcuteThis("DROP TABLE dbo.MntToolByIDCNCool");
                         if (RemovingTask)
                             return;
@@ -254,7 +254,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     }
                 case 4:
                     {
-                        if (SpFun.GetNumber("SELECT OBJECT_ID FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByGrouping'", DataAccessingType.Normal) > 0)
+                        if (SpFun.GetNumber("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByGrouping'", DataAccessingType.Normal) > 0)
                             DataFunctions.ExcuteThis("DROP TABLE dbo.MntToolByGrouping");
                         if (RemovingTask)
                             return;
@@ -284,7 +284,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     }
                 case 5:
                     {
-                        if (SpFun.GetNumber("SELECT OBJECT_ID FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByGroupingTwo'", DataAccessingType.Normal) > 0)
+                        if (SpFun.GetNumber("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByGroupingTwo'", DataAccessingType.Normal) > 0)
                             DataFunctions.ExcuteThis("DROP TABLE dbo.MntToolByGroupingTwo");
                         if (RemovingTask)
                             return;
@@ -327,7 +327,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     }
                 case 6:
                     {
-                        if (SpFun.GetNumber("SELECT OBJECT_ID FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByExtOpt'", DataAccessingType.Normal) > 0)
+                        if (SpFun.GetNumber("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByExtOpt'", DataAccessingType.Normal) > 0)
                             DataFunctions.ExcuteThis("DROP TABLE dbo.MntToolByExtOpt");
                         if (RemovingTask)
                             return;
@@ -349,11 +349,11 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     }
                 case 7:
                     {
-                        if (SpFun.GetNumber("SELECT OBJECT_ID FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByFieldChanged'", DataAccessingType.Normal) > 0)
+                        if (SpFun.GetNumber("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='MntToolByFieldChanged'", DataAccessingType.Normal) > 0)
                             DataFunctions.ExcuteThis("DROP TABLE dbo.MntToolByFieldChanged");
                         if (RemovingTask)
                             return;
-                        _sql = "SELECT RHndlByTool, 1 FROM dbo.MNSTRULES";
+                        _sql = "SELECT RHndlByTool, 1 AS FieldChanged INTO dbo.MntToolByFieldChanged FROM dbo.MNSTRULES";
                         DataFunctions.ExcuteThis(_sql);
                         break;
                     }
