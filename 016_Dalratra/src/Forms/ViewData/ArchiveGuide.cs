@@ -94,7 +94,7 @@ namespace Dalratra.Forms.ViewData
             {
                 // A fresh GUID identifies the new row, and ReLoad below is given the same value.
                 string CardID = System.Guid.NewGuid().ToString();
-                84.InsertValues("TypeName,GuidNumber,CardName,ObjectName", "'" + CardID + "','" + snd.StringValue.Replace("'", "''") + "','" + snd.StringValue.Replace("'", "''") + "'", true);
+                84.InsertValues("GuidNumber,TypeName,CardName", "'" + CardID + "','" + snd.StringValue.Replace("'", "''") + "','" + snd.StringValue.Replace("'", "''") + "'", true);
                 this.xGMain.ReLoad(CardID);
             }
         }
