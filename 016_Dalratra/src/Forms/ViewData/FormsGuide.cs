@@ -138,7 +138,7 @@ namespace Dalratra.Forms.ViewData
                             break;
                     }
 
-                    RecCols = Ldr.PrepareGrid("SELECT GridColumns.Caption FROM GridCords INNER JOIN GridColumns ON GridColumns.FormsGridLink = GridCords.GridPK WHERE GridColumns.Recalculation = 1 AND GridCords.SaveTable = '" + SqlText(key) + "'");
+                    RecCols = Ldr.PrepareGrid("SELECT GridColumns.Caption FROM GridCords INNER JOIN GridColumns ON GridColumns.FormsGridLink = GridCords.GridPK WHERE GridColumns.Recalculation = 1 AND GridCords.SaveTable = '" + SqlText(L.Value1) + "'");
 
                     AddCodeField();
                     ExtrCndt = "";
