@@ -143,7 +143,7 @@ namespace Dalratra.Forms.ViewData.Restaurant
             if (Cr != null)
             {
 
-                string[] Strr = Cr.Text.Split('\n');
+                string[] Strr = Cr.Text.Split('\r', '\n');
                 if (Strr.Length > 0)
                     Txt = Strr[0];
             }
@@ -539,7 +539,7 @@ namespace Dalratra.Forms.ViewData.Restaurant
                         } 
                     SetTableEmpty((LabelControl)Cr);
                     string strGuid = Cr.Name;
-                    DataFunctions.ExcuteThis("Update Restaurant_Users Set CardGuide ='', EntryCardGuide ='' , UserName ='' where EntryCardGuide = '" + SqlText(((LabelControl)Tv.SelectedControls[0]).MainText) + "' And TypeGuide  = '" + TypeGuide + "'");
+                    DataFunctions.ExcuteThis("Update Restaurant_Users Set CardGuide ='', EntryCardGuide ='' , UserName ='' where EntryCardGuide = '" + SqlText(((LabelControl)Cr).MainText) + "' And TypeGuide  = '" + SqlText(CardGuide) + "'");
                     // This returns from the whole handler, so any remaining selected tables are
                     // not processed.
                     if (!SpFun.IsGuid(Cr.Name))
@@ -562,17 +562,17 @@ namespace Dalratra.Forms.ViewData.Restaurant
             MyCtx.Hide();
             // Setting Available = 1 as well as clearing the guides frees the table for the next
             // refresh.
-            DataFunctions.ExcuteThis("Update Restaurant_Users Set CardGuide ='', UserName ='',EntryCardGuide ='',Available = 1  where EntryCardGuide = '" + SqlText(((LabelControl)Tv.SelectedControls[0]).MainText) + "' And TypeGuide  = '" + TypeGuide + "'");
+            DataFunctions.ExcuteThis("Update Restaurant_Users Set CardGuide ='', UserName ='',EntryCardGuide ='',Available = 1  where EntryCardGuide = '" + SqlText(((LabelControl)Tv.SelectedControls[0]).MainText) + "' And TypeGuide  = '" + SqlText(CardGuide) + "'");
         }
 
         void Bt2_Click(object sender, EventArgs e)
         {
             MyCtx.Hide();
             LabelControl Cr = ((LabelControl)Tv.SelectedControls[0]);
-            int ImgIndex = (int)SpFun.GetNumber("Select Sort_Index from RestaurantUser Where Text = '" + SqlText(Cr.MainText) + "' And TypeGuide  = '" + TypeGuide + "'", DataAccessingType.AllTimeRequest);
+            int ImgIndex = (int)SpFun.GetNumber("Select Sort_Index from RestaurantUser Where Text = '" + SqlText(Cr.MainText) + "' And TypeGuide  = '" + SqlText(CardGuide) + "'", DataAccessingType.AllTimeRequest);
             // A Sort_Index of zero, or no matching row, leaves the colour unchanged.
             if (ImgIndex > 0)
-                DataFunctions.ExcuteThis("Update Restaurant_Users set ImageIndex = " + ImgIndex.ToString());
+                DataFunctions.ExcuteThis("Update Restaurant_Users set ImageIndex = " + ImgIndex.ToString() + " where EntryCardGuide = '" + SqlText(Cr.MainText) + "' And TypeGuide  = '" + SqlText(CardGuide) + "'");
         }
 
         void Bt1_Click(object sender, EventArgs e)
@@ -679,7 +679,7 @@ namespace Dalratra.Forms.ViewData.Restaurant
         }
         private void SetBooking(LabelControl Cr)
         {
-            DateTime Dtt = Convert.ToDateTime(SpFun.GetObject("Select BProjDate From Restaurant_Users Where EntryCardGuide = '" + SqlText(Cr.MainText) + "'" + " And TypeGuide  = '" + TypeGuide + "'", DataAccessingType.AllTimeRequest));
+            DateTime Dtt = Convert.ToDateTime(SpFun.GetObject("Select BProjDate From Restaurant_Users Where EntryCardGuide = '" + SqlText(Cr.MainText) + "'" + " And TypeGuide  = '" + SqlText(CardGuide) + "'", DataAccessingType.AllTimeRequest));
             Cr.Text = Cr.MainText + "\r" + Translator.Term("Reservation_Date") + ":" + Dtt.ToString("yyyy-MM-dd hh:mm");
             Cr.BackColor = Color.Orange;
         }
@@ -690,7 +690,7 @@ namespace Dalratra.Forms.ViewData.Restaurant
             // The UNION adds a fallback row with balance 0, so Read still returns a row when the
             // table has no ordered items yet. Only the first row returned is used.
             TBReader Rd = SpFun.GetTBReader("Select  Sum(cast(payment as Float)) Balance ,  Max(entrydate) LastEntry from Restaurant_OrderedItems Where CardGuide = '" + SqlText(SpFun.CString(Dr["CardGuide"]))
-                + "' Group By CardGuide Union Select Convert(Float,0) Balance , '" + SqlText(SpFun.CString(Dr["CardGuide"])) + "' LastEntry", DataAccessingType.AllTimeRequest);
+                + "' Group By CardGuide Union Select Convert(Float,0) Balance , GetDate() LastEntry Where Not Exists (Select 1 from Restaurant_OrderedItems Where CardGuide = '" + SqlText(SpFun.CString(Dr["CardGuide"])) + "')", DataAccessingType.AllTimeRequest);
             if (Rd.Read())
             {
 
@@ -715,7 +715,7 @@ namespace Dalratra.Forms.ViewData.Restaurant
         {
             foreach (Control Cr in Tv.Controls)
             {
-                if (Cr.GetType().Name == "LblControl")
+                if (Cr.GetType() == typeof(LabelControl))
                 {
                     CheckControl((LabelControl)(Cr));
                 }
@@ -768,7 +768,7 @@ namespace Dalratra.Forms.ViewData.Restaurant
         }
         private bool IsBookink(LabelControl Cr)
         {
-            return SpFun.GetNumber("Select Count(*) from Restaurant_Users Where EntryCardGuide = '" + SqlText(Cr.MainText) + "'" + " And TypeGuide  = '" + TypeGuide + "'", DataAccessingType.AllTimeRequest) > 0;
+            return SpFun.GetNumber("Select Count(*) from Restaurant_Users Where EntryCardGuide = '" + SqlText(Cr.MainText) + "'" + " And TypeGuide  = '" + SqlText(CardGuide) + "'", DataAccessingType.AllTimeRequest) > 0;
         }
         void Tv_SelectedItemsChanged(object sender, EventArgs e)
         {
