@@ -125,7 +125,7 @@ namespace Dalratra.Forms.ViewData
         private void XtrAccountGuide_SelectedNodeChanged(ref StringAndBool e)
         {
             if (SelectedNode.Length > 0)
-                Tv.AllowAddRows = ((MyAccessLevel.Inserting > 0) && (SpFun.GetNumber("Select Count(CostCenterID) From Accounts where CostCenterAttatch <> " + ICardType.EnterFormat +
+                Tv.AllowAddRows = ((MyAccessLevel.Inserting > 0) && (SpFun.GetNumber("Select Count(CostCenterID) From Accounts where CostCenterAttatch = " + ICardType.EnterFormat +
                     SelectedNode + ";", DataAccessingType.GetFromDataBase) < 1));
             else
                 Tv.AllowAddRows = (MyAccessLevel.Inserting > 0);
