@@ -34,10 +34,10 @@ namespace Dalratra.Forms.ViewData
         private void XtrCostCenterGuide_FormWillBeLoad(object sender, EventArgs e) 
         {
             Tv.SaveinTable = TN.CostCenter;
-            // Two locks can each replace the row source. When both are set, the stores lock is
-            // assigned last, so its source is the one used.
+            // Two locks can each replace the row source. When both are set, the cost-center lock
+            // takes precedence, so its source is the one used.
             if (DatabaseProperties.CurrentUser.LockCostCenters) Tv.CustomShowSource = DatabaseValues.GroupOperations.GetViewName(213);
-            if (DatabaseProperties.CurrentUser.LockStores) Tv.CustomShowSource = DatabaseValues.DefaultSearchSource(ICardType.CostCentersAllWithMain);
+            else if (DatabaseProperties.CurrentUser.LockStores) Tv.CustomShowSource = DatabaseValues.DefaultSearchSource(ICardType.CostCentersAllWithMain);
             Tv.MainField = F.CostCenterMainCode;
             CardType = ICardType.CostCentersAllWithMain;
             Tv.AddTextColumn(F.BranchCode, Translator.Term(Defines.Gi.Code), 100, true, false);
