@@ -324,7 +324,7 @@ namespace Dalratra.Forms.ViewData
                 // ExtrCndt and DataCondition get the same string. When "Do not calculate search in
                 // ItemsGuide" is set, only DataCondition is cleared, and ExtrCndt keeps whatever
                 // it held before.
-                ExtrCndt = DataCondition = _DC + " NOT Fixed = 1 ";
+                ExtrCndt = DataCondition = ChkShowAssets.Checked ? "" : _DC + " NOT Fixed = 1 ";
             }
         }
         private void ChkShowAssets_CheckedChanged(object sender, EventArgs e)
