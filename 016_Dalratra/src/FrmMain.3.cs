@@ -55,7 +55,8 @@ namespace Dalratra
                                     ((FrmBill)actvForm).MyBillsTools.CallGetPriceForm();
                                 break;
                             case "resetprices":
-                                ((FrmBill)actvForm).MyBillsTools.ResetAllPrices();
+                                if (actvForm is FrmBill)
+                                    ((FrmBill)actvForm).MyBillsTools.ResetAllPrices();
                                 break;
                             case "runtheseted":
                                 var stt = GetSelectedCardType(actvControl);
@@ -167,7 +168,7 @@ namespace Dalratra
                     }
                     break;
                 }
-                if (fCr.Parent == null)
+                if (fCr?.Parent == null)
                 {
                     break;
                 }
