@@ -173,8 +173,8 @@ namespace Dalratra.Forms.Reports
                 }
                 Q = GetExtraCondition(1);
                 if (Q.Length > 0) S += AddToCondition(S.Length > 0, Q);
-                if (NmbENF.Value > 0) S += AddToCondition(S.Length > 0, SrcQry + "FReceiveInventory.EntryNumber > " + NmbENF.Value.ToString());
-                if (NmbENT.Value > 0) S += AddToCondition(S.Length > 0, SrcQry + "FReceiveInventory.EntryNumber < " + NmbENT.Value.ToString());
+                if (NmbENF.Value > 0) S += AddToCondition(S.Length > 0, SrcQry + "FReceiveInventory.EntryNumber >= " + NmbENF.Value.ToString());
+                if (NmbENT.Value > 0) S += AddToCondition(S.Length > 0, SrcQry + "FReceiveInventory.EntryNumber <= " + NmbENT.Value.ToString());
                               
                 if (S.Length > 0)S = " where " + S; 
                 SecurityLevelFieldForBills = "INVOICE.LEVELNUM";
@@ -236,7 +236,7 @@ namespace Dalratra.Forms.Reports
                         { S = S + " and [FINVOICE].STORENAME LIKE [USESTORENAME])"; }
                         else
                         {
-                            S = " Where [FINVOICE].STORENAME LIKE [USESTORENAME])";
+                            S = " ([FINVOICE].STORENAME LIKE [USESTORENAME])";
                         } 
                     }
                     if (this["RptUseRO"])
@@ -245,7 +245,7 @@ namespace Dalratra.Forms.Reports
                         { S = S + " and [FINVOICE].STORENAME NOT LIKE [RPTSTORENAME])"; }
                         else
                         {
-                            S = " Where [FINVOICE].STORENAME NOT LIKE [RPTSTORENAME])";
+                            S = " ([FINVOICE].STORENAME NOT LIKE [RPTSTORENAME])";
                         }                       
                     }
                 }
@@ -305,8 +305,8 @@ namespace Dalratra.Forms.Reports
                 if (SrhCategory5.Value.Length > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.REASON = '" + SrhCategory5.Value.Replace("'", "''") + "')");
                 Q = GetExtraCondition(1);
                 if (Q.Length > 0) S += AddToCondition(S.Length > 0, Q);
-                if (NmbENF.Value > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.EntryNumber > " + NmbENF.Value.ToString());
-                if (NmbENT.Value > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.EntryNumber < " + NmbENT.Value.ToString());
+                if (NmbENF.Value > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.EntryNumber >= " + NmbENF.Value.ToString());
+                if (NmbENT.Value > 0) S += AddToCondition(S.Length > 0, "FReceiveInventory.EntryNumber <= " + NmbENT.Value.ToString());
 
                 if (SrhStore.Value.Length > 0)
                 {
