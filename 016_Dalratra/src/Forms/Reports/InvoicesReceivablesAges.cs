@@ -184,7 +184,7 @@ namespace Dalratra.Forms.Reports
 
                 // Added only when the from-date's DateValue exceeds 2, so a date control left at
                 // or near zero adds no lower bound.
-                Result = Result + " (chqrc.dDate >= " + eLprFDate.DateValue.ToString() + ")";
+                Result = Result + " (result.dDate >= " + eLprFDate.DateValue.ToString() + ")";
             }
 
             // توضیح مترجم: بررسی شرط
@@ -196,7 +196,7 @@ namespace Dalratra.Forms.Reports
 
                 // The upper bound uses DateValue + 1, so a to-date of 44008 is compared as <
                 // 44009 and rows on the chosen day are kept.
-                Result = Result + " (chqrc.dDate < " + (eLprTDate.DateValue + 1).ToString() + ")";
+                Result = Result + " (result.dDate < " + (eLprTDate.DateValue + 1).ToString() + ")";
             }
 
             // توضیح مترجم: بررسی شرط
@@ -210,13 +210,13 @@ namespace Dalratra.Forms.Reports
         }
 
         /// <summary>
-        /// Starts from " where " and appends one parenthesised part per filled filter. Only the
+        /// Starts from " where (1=1) " and appends one parenthesised part per filled filter. Only the
         /// agent text is escaped here: a'b becomes a''b. Group, cost center, project and branch
         /// values go to the DatabaseValues helpers with their column names.
         /// </summary>
         private string GetCondition()
         {
-            string Result = " where ";
+            string Result = " where (1=1) ";
             // The source condition applies to dCode and the date condition to mAin.dDate, the same
             // in every union branch.
             string Condition = GetSourceCondition("dCode");
@@ -237,7 +237,7 @@ namespace Dalratra.Forms.Reports
             // توضیح مترجم: بررسی شرط
             if (!SrhAgent.IsEmpty)
                 // توضیح مترجم: تخصیص مقدار به متغیر
-                Result = Result + " (bagent.floorname like '%" + ("" + SrhAgent.Value).Replace("'", "''") + "%' )";
+                Result = Result + " and (bagent.floorname like '%" + ("" + SrhAgent.Value).Replace("'", "''") + "%' )";
 
             // توضیح مترجم: بررسی شرط
             if (!SrhGroup.IsEmpty)
