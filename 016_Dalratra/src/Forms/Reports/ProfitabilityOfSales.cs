@@ -218,34 +218,34 @@ namespace Dalratra.Forms.Reports
             eGrd.Details.Header.Cells[0, 5].SpanRows = 2;
             eGrd.Details.Header.Cells[0, 6].SpanRows = 2;
             eGrd.Details.Header.Cells[0, 7].SpanRows = 2;
-            eGrd.Details.Header.Cells[0, 8].SpanRows = 2;
+            eGrd.Details.Header.Cells[0, 8].SpanRows = 1;
 
 
 
 
-            eGrd.Details.Header.Cells[1, 9].SpanCols = 3;
-            eGrd.Details.Header.Cells[1, 9].Value = Translator.Term("Inputs");
+            eGrd.Details.Header.Cells[1, 8].SpanCols = 3;
+            eGrd.Details.Header.Cells[1, 8].Value = Translator.Term("Inputs");
 
-            eGrd.Details.Header.Cells[1, 13].SpanCols = 3;
-            eGrd.Details.Header.Cells[1, 13].Value = Translator.Term("Outputs");
+            eGrd.Details.Header.Cells[1, 12].SpanCols = 3;
+            eGrd.Details.Header.Cells[1, 12].Value = Translator.Term("Outputs");
 
-            eGrd.Details.Header.Cells[1, 17].SpanCols = 3;
-            eGrd.Details.Header.Cells[1, 17].Value = Translator.Term("GrossQty");
+            eGrd.Details.Header.Cells[1, 16].SpanCols = 3;
+            eGrd.Details.Header.Cells[1, 16].Value = Translator.Term("GrossQty");
 
-            eGrd.Details.Header.Cells[1, 21].SpanCols = 3;
-            eGrd.Details.Header.Cells[1, 21].Value = Translator.Term("GrossAdd");
+            eGrd.Details.Header.Cells[1, 20].SpanCols = 3;
+            eGrd.Details.Header.Cells[1, 20].Value = Translator.Term("GrossAdd");
 
-            eGrd.Details.Header.Cells[1, 25].SpanCols = 3;
-            eGrd.Details.Header.Cells[1, 25].Value = Translator.Term("SalesAvg");
+            eGrd.Details.Header.Cells[1, 24].SpanCols = 3;
+            eGrd.Details.Header.Cells[1, 24].Value = Translator.Term("SalesAvg");
 
-            eGrd.Details.Header.Cells[1, 29].SpanCols = 3;
-            eGrd.Details.Header.Cells[1, 29].Value = Translator.Term("Gross");
+            eGrd.Details.Header.Cells[1, 28].SpanCols = 3;
+            eGrd.Details.Header.Cells[1, 28].Value = Translator.Term("Gross");
 
-            eGrd.Details.Header.Cells[1, 33].SpanCols = 3;
-            eGrd.Details.Header.Cells[1, 33].Value = Translator.Term("Profit");
+            eGrd.Details.Header.Cells[1, 32].SpanCols = 3;
+            eGrd.Details.Header.Cells[1, 32].Value = Translator.Term("Profit");
 
-            eGrd.Details.Header.Cells[1, 37].SpanCols = 3;
-            eGrd.Details.Header.Cells[1, 37].Value = Translator.Term("PerSb");
+            eGrd.Details.Header.Cells[1, 36].SpanCols = 3;
+            eGrd.Details.Header.Cells[1, 36].Value = Translator.Term("PerSb");
 
 
 
