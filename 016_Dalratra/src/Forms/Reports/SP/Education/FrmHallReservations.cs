@@ -88,16 +88,16 @@ FROM SP_Cources
 WHERE 1=1" + (SrhHall.Value.Length > 0 ? " AND S4=" + SqlNumber(SrhHall.Value) + "" : "") +
                                     (SrhProject.Value.Length > 0 ? " AND S6=" + SqlNumber(SrhProject.Value) + "" : "") +
                                     (SrhBranch.Value.Length > 0 ? " AND S5=" + SqlNumber(SrhBranch.Value) + "" : "") +
-@" AND GoDate<" + SpFun.GetDateValue(eDDate.Value.Date).ToString() + @"
-AND EDate>=" + FwTm.ToString() + @"
+@" AND GoDate<" + FwTm.ToString() + @"
+AND EDate>=" + SpFun.GetDateValue(eDDate.Value.Date).ToString() + @"
 ");
 
-            // Grouped by CID, so there is one row per course with any attendance token in the
+            // Grouped by CID and CDate, so there is one row per course and token date in the
             // window.
-            TokenAttendance = new DataView(SpFun.GetTable(@"SELECT CID FROM SP_TokenAttendance
+            TokenAttendance = new DataView(SpFun.GetTable(@"SELECT CID, CDate FROM SP_TokenAttendance
 WHERE CDate>=" + SpFun.GetDateValue(eDDate.Value.Date).ToString() + @"
 AND CDate<" + FwTm.ToString() + @"
-GROUP BY CID
+GROUP BY CID, CDate
 "));
 
             for (int i = 0; i < TabTmp.Rows.Count; i++)
@@ -106,16 +106,16 @@ GROUP BY CID
             }
 
             TabTmp = SpFun.GetTable(
-@"SELECT        SP_Halls.Mnem, SP_Halls.Show2, SP_Halls.GUDate, SP_Reservations.CID, SP_Reservations.S4, SP_Halls.Cap5, SP_Halls.Cap6, SP_Cources.Cap6 AS CapS, SP_Reservations.Idea
+@"SELECT        SP_Halls.Mnem, SP_Halls.Show2, SP_Halls.GUDate, SP_Reservations.CID, SP_Reservations.S4, SP_Halls.Cap5, SP_Halls.Cap6, SP_Cources.Cap6 AS CapS, SP_Reservations.Idea, SP_Cources.IsExam
 FROM            SP_Halls INNER JOIN
                          SP_Reservations ON SP_Halls.S13 = SP_Reservations.CID INNER JOIN
                          SP_Cources ON SP_Reservations.S4 = SP_Cources.CID
 WHERE (SP_Halls.Cap21 = 'System')" +
-(SrhHall.Value.Length > 0 ? " AND S4=" + SqlNumber(SrhHall.Value) + "" : "") +
+(SrhHall.Value.Length > 0 ? " AND SP_Cources.S4=" + SqlNumber(SrhHall.Value) + "" : "") +
 (SrhProject.Value.Length > 0 ? " AND S6=" + SqlNumber(SrhProject.Value) + "" : "") +
 (SrhBranch.Value.Length > 0 ? " AND S5=" + SqlNumber(SrhBranch.Value) + "" : "") +
-@"AND SP_Halls.GUDate <" + SpFun.GetDateValue(eDDate.Value.Date).ToString() + @"
-AND SP_Halls.CGoUD >=" + FwTm.ToString() + @"
+@"AND SP_Halls.GUDate <" + FwTm.ToString() + @"
+AND SP_Halls.CGoUD >=" + SpFun.GetDateValue(eDDate.Value.Date).ToString() + @"
 ORDER BY SP_Halls.GUDate, SP_Halls.CGoUD
 ");
 
