@@ -1,6 +1,7 @@
 extern alias Dalratra;
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,7 +9,10 @@ using Xunit;
 using AssetsTools = Dalratra::Dalratra.Forms.DataEntry.Assets.AssetsTools;
 using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
+using EnterNumberData = Dalratra::Dalratra.Controls.EnterData.EnterNumberData;
 using FrmOptions = Dalratra::Dalratra.Forms.Tools.FrmOptions;
+using Statics = Dalratra::Dalratra.Classes.Statics;
+using XtrDataCombo = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataCombo;
 
 namespace Tests.Dalratra
 {
@@ -76,6 +80,69 @@ namespace Tests.Dalratra
                 Assert.True(AssetsTools.ReadyForGroups());
                 Assert.Empty(Errors);
             }, OnBox: Box => Errors.Add(string.Join(" ", NewCompanyDatabase.All(Box).Select(c => c.Text))));
+        }
+
+        // Without custom formats the screen saves each decimal count as a fixed-point format (FrmOptions.SaveAllData)
+        // and counts the decimals of the saved format when it opens again (LoadEntryData): 3 decimals for
+        // quantities and none for values are shown again as 3 and 0.
+        [Fact]
+        public void TheChosenDecimalCountsAreShownAgain()
+        {
+            int Opened = 0;
+            var Seen = new HashSet<Form>();
+            double? Quantities = null, Values = null;
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("settings", 0, "", "");
+                DatabaseVoids.RunCommand("settings", 0, "", "");
+                Assert.Equal(2, Opened);
+                Assert.Equal(3d, Quantities);
+                Assert.Equal(0d, Values);
+            }, OnTick: () =>
+            {
+                FrmOptions O = Application.OpenForms.OfType<FrmOptions>().FirstOrDefault(f => f.Visible && !Seen.Contains(f));
+                if (O == null) return false;
+                Seen.Add(O); Opened++;
+                var Q = Field<EnterNumberData>(O, "TxQFrmt");
+                var V = Field<EnterNumberData>(O, "TxVFrmt");
+                if (Opened == 1)
+                {
+                    Field<Elegant.Ui.CheckBox>(O, "ChkUseFormats").Checked = false;
+                    Q.Number = 3;
+                    V.Number = 0;
+                    var Ok = (Elegant.Ui.Button)NewCompanyDatabase.All(O).First(c => c.Name == "BtOK");
+                    O.BeginInvoke((Action)(() => { try { Ok.PerformClick(); } finally { if (O.Visible) O.Close(); } }));
+                }
+                else { Quantities = Q.Number; Values = V.Number; O.Close(); }
+                return true;
+            });
+        }
+
+        // The unit conversion (usage mode 2, the button beside the usage choice): a unit row whose code and unit
+        // occur once gets type 3 and keeps its unit; a row with no unit gets type 0.
+        [Fact]
+        public void TheUnitConversionGivesASingleUnitType3()
+        {
+            var Types = new Dictionary<string, string>();
+            bool Clicked = false;
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("INSERT INTO PRODUCTS_UNITS (Code, CODEUNIT, UNIT) VALUES ('A', 1, 'box'), ('B', 0, 'each')", Statics.DataConnection).ExecuteNonQuery();
+                DatabaseVoids.RunCommand("settings", 0, "", "");
+                using (var R = new SqlCommand("SELECT Code, [TYPE], UNIT FROM PRODUCTS_UNITS", Statics.DataConnection).ExecuteReader())
+                    while (R.Read()) Types[R.GetString(0)] = (R.IsDBNull(1) ? "null" : R.GetValue(1).ToString()) + " " + R.GetValue(2);
+                Assert.Equal("3 box", Types["A"]);
+                Assert.Equal("0 ", Types["B"]);
+            }, OnTick: () =>
+            {
+                FrmOptions O = Application.OpenForms.OfType<FrmOptions>().FirstOrDefault(f => f.Visible);
+                if (O == null || Clicked) return false;
+                Clicked = true;
+                Field<XtrDataCombo>(O, "CmbProductsUnitsUsage").SetValue((object)2);
+                var Run = Field<Elegant.Ui.Button>(O, "BtExecuteForUnit");
+                O.BeginInvoke((Action)(() => { try { Run.PerformClick(); } finally { O.Close(); } }));
+                return true;
+            });
         }
     }
 }

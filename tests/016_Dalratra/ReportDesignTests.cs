@@ -1,10 +1,13 @@
 extern alias Dalratra;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
 using FastReportTools = Dalratra::Dalratra.Controls.Report.ForFastReport.FastReportTools;
 using ObdavoEquationRichText = Dalratra::Dalratra.Controls.Report.DesignCard.GridProperties.ObdavoEquationRichText;
+using ObjectsTree = Dalratra::Dalratra.Classes.ObjectsTree;
+using ReportsTools = Dalratra::Dalratra.Forms.Reports.ReportsTools;
 using xGrid = Dalratra::Dalratra.Controls.XtraControls.XtrGrid.xGrid;
 
 namespace Tests.Dalratra
@@ -67,6 +70,28 @@ namespace Tests.Dalratra
                 Assert.Equal("", Box.MyCalc);
                 Assert.Equal("", Box.Text);
             }
+        }
+
+        // A designed report of one table with one filtered field (FrmReportLoader's statement): the table is followed by
+        // its alias, and the filter follows WHERE as written.
+        [Fact]
+        public void AReportTreesStatementNamesItsTableAndFilterAsWritten()
+        {
+            var Table = new ObjectsTree();
+            Table.Properties["TableName"] = "Items";
+            ObjectsTree Field = Table.AddItem(new ObjectsTree());
+            Field.Properties["ReportsQuery"] = "Name";
+            Field.Properties["RepoRuleMasterD"] = 1;
+            Field.Properties["ReportsQueryA"] = "[CVAL] <> ''";
+            Assert.Equal("SELECT S001.Name AS F001 FROM Items S001  WHERE  S001.Name <> ''  ORDER BY 1",
+                         ReportsTools.GetStatementFromListObjectsTree(new List<ObjectsTree> { Table }).RpStatement);
+        }
+
+        // An employee rule's statement that already begins with select (lower-cased on the way) gets no second SELECT.
+        [Fact]
+        public void ARuleStatementBeginningWithSelectRunsAsWritten()
+        {
+            Assert.Equal("select 1", ReportsTools.GetQuery("SELECT 1", "1", 0, 0, null));
         }
     }
 }

@@ -16,29 +16,38 @@ using FrmBeginningCard = Dalratra::Dalratra.Forms.DataEntry.HR.FrmBeginningCard;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmLpQuickFind = Dalratra::Dalratra.Forms.Tools.Messages.FrmLpQuickFind;
 using FrmHalls = Dalratra::Dalratra.Forms.DataEntry.SP.Education.FrmHalls;
+using FrmImportData = Dalratra::Dalratra.Forms.Tools.RelatedForms.FrmImportData;
 using FrmInputBox = Dalratra::Dalratra.Forms.Tools.Messages.FrmInputBox;
 using FrmPayCheque = Dalratra::Dalratra.Forms.DataEntry.Cheques.FrmPayCheque;
 using FrmSetCource = Dalratra::Dalratra.Forms.DataEntry.SP.Education.FrmSetCource;
+using FrmTypesForPrint = Dalratra::Dalratra.Forms.Tools.RelatedForms.FrmTypesForPrint;
 using FrmPlanWizard = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmPlanWizard;
 using HRImportFilesTypes = Dalratra::Dalratra.Forms.DataEntry.Tools.HRImportFilesTypes;
 using HRStaticsTools = Dalratra::Dalratra.Forms.DataEntry.HR.HRStaticsTools;
 using ICardType = Dalratra::Dalratra.Classes.ICardType;
 using Program = Dalratra::Dalratra.Program;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
+using PtPrintBarcode = Dalratra::Dalratra.Forms.Tools.PtPrintBarcode;
 using FrmUsersAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersAdministration;
+using GeneralReportFields = Dalratra::Dalratra.Forms.Reports.GeneralReportFields;
 using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
 using ItemsCards = Dalratra::Dalratra.Forms.DataEntry.ItemsCards;
+using LabelControl = Dalratra::Dalratra.Controls.Report.DesignCard.LabelControl;
 using lFastComponent = Dalratra::Dalratra.lFastComponent;
 using lFrmMainPageSetUp = Dalratra::Dalratra.Forms.DataEntry.Tools.lFrmMainPageSetUp;
+using nUnderControl = Dalratra::Dalratra.Controls.Report.DesignCard.nUnderControl;
 using POS = Dalratra::Dalratra.Forms.DataEntry.Warehouses.POS;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
 using RestaurantPOS = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantPOS;
+using RestaurantView = Dalratra::Dalratra.Forms.ViewData.Restaurant.RestaurantView;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 using StringAndDouble = Dalratra::Dalratra.StringAndDouble;
 using StringAndObjectCollection = Dalratra::Dalratra.Classes.StringAndObjectCollection;
 using TBReader = Dalratra::Dalratra.Classes.TBReader;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
 using SpMergeTowItems = Dalratra::Dalratra.Forms.Tools.RelatedForms.SpMergeTowItems;
+using SpReportConditionBuilder = Dalratra::Dalratra.Forms.Reports.Controls.SpReportConditionBuilder;
+using ValueType = Dalratra::Dalratra.Forms.Tools.Messages.ValueType;
 using XtrColType = Dalratra::Dalratra.XtrColType;
 using XtrDataDate = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataDate;
 using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
@@ -632,6 +641,134 @@ namespace Tests.Dalratra
             });
         }
 
+        // A report's search criterion (the criteria box on its form) given "not equal" (<>) takes the "not equal"
+        // operator of its list, and one given "does not contain" (NOT LIKE) its own, each matched by value
+        // (SpReportConditionBuilder.AddCondition).
+        [Fact]
+        public void AReportSearchCriterionTakesTheNotEqualOperatorByItsValue()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                using (var Frm = new Form())
+                {
+                    var Builder = new SpReportConditionBuilder();
+                    Frm.Controls.Add(Builder);
+                    Builder.AddField("Agent", "Agent", ValueType.Search, 0, ICardType.AllAgents);
+                    Builder.PrepareMe();
+                    Builder.AddCondition("Agent", "<>", "", "");
+                    Builder.AddCondition("Agent", "NOT LIKE", "", "");
+                    var Tv = (XtrEnterDataGrid)typeof(SpReportConditionBuilder).GetField("Tv", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Builder);
+                    Assert.Equal(new[] { "<>", "NOT LIKE" }, new[] { 1, 2 }.Select(r => SpFun.CString(Tv.Cells[r, 1].AuxValue)));
+                    Assert.NotEqual(Tv.Cells[1, 1].Text, Tv.Cells[2, 1].Text);
+                }
+            });
+        }
+
+        // A report field's expression (GeneralReportFields.GetFieldStatament) names its source field in one bracket pair,
+        // and an amount in the report currency shows the formatted amount, with the given number only for a null.
+        [Fact]
+        public void AReportAmountFieldShowsItsFormattedValue()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                var Fields = new GeneralReportFields();
+                Assert.Equal("[D]", Fields.GetFieldStatament(4, "D"));
+                Assert.Equal("IIF( ((FORMAT([Amount],\"\") IS NULL)||([Amount] IS NULL), \"0\", FORMAT([Amount]))",
+                             Fields.GetFieldStatament(0, "Amount", "", 0, false));
+            });
+        }
+
+        // The restaurant tables view's refresh timer (Tmr_Tick) checks each table: a table whose Restaurant_Users row
+        // (by its text and the view's type guide) is taken is shown busy, named by that row's CardGuide.
+        [Fact]
+        public void TheRestaurantViewsTimerShowsATakenTableBusy()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("INSERT INTO Restaurant_Users (Available, CardGuide, EntryCardGuide, TypeGuide) VALUES (0, 'G1', 'T1', 'R1')",
+                    Statics.DataConnection).ExecuteNonQuery();
+                using (var View = new RestaurantView { CardGuide = "R1" })
+                {
+                    var Table = new LabelControl { MainText = "T1" };
+                    RestaurantViewTables(View).AddBox(Table, false);
+                    typeof(RestaurantView).GetMethod("Tmr_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(View, new object[] { null, EventArgs.Empty });
+                    Assert.Equal("G1", Table.Name);
+                }
+            });
+        }
+
+        // The restaurant tables view's colour button (Bt2) gives the selected table's Restaurant_Users row the colour of
+        // its RestaurantUser row (Sort_Index), and no other table's row.
+        [Fact]
+        public void TheRestaurantViewsColourButtonColoursOnlyTheSelectedTable()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                foreach (string Sql in new[] { "INSERT INTO Restaurant_Users (Available, CardGuide, EntryCardGuide, TypeGuide) VALUES (0, 'G1', 'T1', 'R1'), (0, 'G2', 'T2', 'R1')",
+                    "INSERT INTO RestaurantUser (Text, TypeGuide, Sort_Index) VALUES ('T1', 'R1', 3)" })
+                    new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
+                using (var View = new RestaurantView { CardGuide = "R1" })
+                {
+                    RestaurantViewTables(View).SelectedControls.Add(new LabelControl { MainText = "T1" });
+                    typeof(RestaurantView).GetMethod("Bt2_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(View, new object[] { null, EventArgs.Empty });
+                }
+                var Colours = new List<string>();
+                using (var R = new SqlCommand("SELECT EntryCardGuide, ImageIndex FROM Restaurant_Users ORDER BY EntryCardGuide", Statics.DataConnection).ExecuteReader())
+                    while (R.Read()) Colours.Add(R.GetString(0) + " " + (R.IsDBNull(1) ? "" : R.GetInt32(1).ToString()));
+                Assert.Equal(new[] { "T1 3", "T2 " }, Colours);
+            });
+        }
+
+        // the tables area (Tv) of a restaurant tables view
+        static nUnderControl RestaurantViewTables(RestaurantView View) =>
+            (nUnderControl)typeof(RestaurantView).GetField("Tv", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(View);
+
+        // The import's distinct rows (FrmImportData.SelectValues, as SetTBL010 calls it with the source's columns by name):
+        // a column the source lacks comes as null, and the columns after it are still compared and copied, so
+        // (ES, 1990) and (ES, 1991) stay two rows with their years.
+        [Fact]
+        public void TheImportsDistinctRowsCompareTheColumnsAfterAMissingOne()
+        {
+            var Source = new System.Data.DataTable();
+            Source.Columns.Add("CountryId", typeof(string));
+            Source.Columns.Add("BirthYear", typeof(int));
+            Source.Rows.Add("ES", 1990);
+            Source.Rows.Add("ES", 1991);
+            Source.Rows.Add("es", 1990);
+            using (var Import = new FrmImportData(""))
+            {
+                System.Data.DataTable Rows = Import.SelectValues(Source, Source.Columns["CountryId"], Source.Columns["FirstName"], Source.Columns["BirthYear"]);
+                Assert.Equal(new[] { "ES 1990", "ES 1991" }, Rows.Rows.Cast<System.Data.DataRow>().Select(r => r["CountryId"] + " " + r["BirthYear"]).ToArray());
+            }
+        }
+
+        // The print types list (FrmTypesForPrint.ShowMe, as the card designer's grid properties open it) with more
+        // entries than the grid's 20 starting rows opens with no error box and a row for each entry.
+        [Fact]
+        public void ThePrintTypesListOpensWithMoreThanTwentyEntries()
+        {
+            int Rows = 0;
+            var Errors = new List<string>();
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                Errors.Clear();
+                var Types = Enumerable.Range(1, 25).Select(i => "t" + i).ToList();
+                new FrmTypesForPrint().ShowMe(ICardType.Items, Types);
+                Assert.Empty(Errors);
+                Assert.Equal(25, Rows);
+            }, KeepErrors(Errors), () =>
+            {
+                FrmTypesForPrint F = Application.OpenForms.OfType<FrmTypesForPrint>().FirstOrDefault(f => f.Visible);
+                if (F == null) return false;
+                var Grid = (XtrEnterDataGrid)typeof(FrmTypesForPrint).GetField("Tv", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(F);
+                Rows = Grid.Rows.Count;
+                F.Close();
+                return true;
+            });
+        }
+
         // an offer (DefinedOffers) with no limits, and the table of its entries
         static readonly string[] OfferTables = {
             "CREATE TABLE DefinedOffers (OfferID int, OfferType int, Condition int, CostIDs nvarchar(255), ProjectIDs nvarchar(255), " +
@@ -640,5 +777,47 @@ namespace Tests.Dalratra
             "INSERT INTO DefinedOffers (OfferID, UseGiftsCol) VALUES (1, 0)",
             "CREATE TABLE Offers_Items (ID int, OfferID int, CardType nvarchar(255), CardID nvarchar(255), Unit int, Quantity float, " +
                 "TransQuantity float, ExtraQuantityRule int, GiftValue float)" };
+
+        // The barcode printing screen (PtPrintBarcode, Command/EntryBill/PrintMatrix; its label list read from
+        // ITEMS_2, which nothing creates) opens while the document transfers (DocTransfers) hold a row, and lists
+        // that row's type among its bills.
+        [Fact]
+        public void TheBarcodePrintingScreenOpensWithADocumentTransfer()
+        {
+            var Errors = new List<string>();
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("CREATE TABLE ITEMS_2 (ITM_COD nvarchar(50), ITMNAM nvarchar(50), Itm_SellPrice float, Itm_Active bit)", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO DocTransfers (DocType) VALUES (N'7')", Statics.DataConnection).ExecuteNonQuery();
+                Errors.Clear();
+                DatabaseVoids.RunCommand("Command/EntryBill/PrintMatrix", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                PtPrintBarcode Screen = Application.OpenForms.OfType<PtPrintBarcode>().Single();
+                Assert.True(Screen.Visible);
+                var Bills = (System.Data.DataTable)((Elegant.Ui.ComboBox)NewCompanyDatabase.All(Screen).First(c => c.Name == "CmbBill")).DataSource;
+                Assert.Contains(Bills.Rows.Cast<System.Data.DataRow>(), r => Convert.ToString(r["KeyValue"]) == "7");
+                Assert.DoesNotContain(Errors, t => t.Contains("DocTransfers") || t.Contains("StrDocName"));
+                Screen.Close();
+            }, OnBox: KeepErrors(Errors));
+        }
+
+        // A date asked for with a default (SpFun.InpuBox in date mode, as the due notes' payment date is asked) and
+        // accepted as shown gives the default's day.
+        [Fact]
+        public void ADateAskedForWithADefaultGivesItWhenAccepted()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                var Res = SpFun.InpuBox("Payment date", "", "2023/03/16", ValueType.Date);
+                Assert.True(Res.BoolValue);
+                Assert.Equal(new DateTime(2023, 3, 16).ToOADate().ToString(), Res.StringValue);
+            }, OnTick: () =>
+            {
+                Form Box = Application.OpenForms.OfType<FrmInputBox>().FirstOrDefault(f => f.Visible);
+                if (Box == null) return false;
+                ((Elegant.Ui.Button)NewCompanyDatabase.All(Box).First(c => c.Name == "BTOK")).PerformClick();
+                return true;
+            });
+        }
     }
 }
