@@ -602,12 +602,7 @@ namespace Dalratra.Forms.Reports
                     Nf.SourceTypeGuide = SpFun.CString(nDr["BillMasterType"]);
                     if (Tv.Cols.Count > 0) iDr.Cells[0].AuxValue = Nf;
 
-                    // Blnce moves by debit − credit of each counterpart line, in the same currency
-                    // figures that the columns below display.
-                    if (SpFun.CString(Dr["EntryCurrency"]) == SrhCurrency.Value)
-                        Blnce += SpFun.CNumber(Dr["EntryDebit1"]) - SpFun.CNumber(Dr["EntryCredit1"]);
-                    else
-                        Blnce += (SpFun.CNumber(Dr["EntryDebit"]) - SpFun.CNumber(Dr["EntryCredit"])) / NmbRate.Number;
+                    Blnce += EntryMove(Dr);
                     if (Dr["EntryDebit"] != null)
                     {
                         if (Tv.Cols.KeyExists("EntryDebit"))
@@ -654,6 +649,17 @@ namespace Dalratra.Forms.Reports
         }
 
         /// <summary>
+        /// An entry line's debit − credit in the figures its columns display: the line's own
+        /// amounts in the selected currency, else the stored amounts ÷ the entered rate.
+        /// </summary>
+        private double EntryMove(System.Data.DataRow Dr)
+        {
+            if (SpFun.CString(Dr["EntryCurrency"]) == SrhCurrency.Value)
+                return SpFun.CNumber(Dr["EntryDebit1"]) - SpFun.CNumber(Dr["EntryCredit1"]);
+            return (SpFun.CNumber(Dr["EntryDebit"]) - SpFun.CNumber(Dr["EntryCredit"])) / NmbRate.Number;
+        }
+
+        /// <summary>
         /// A cash entry lists every line of the entry when no account is resolved, and only the
         /// lines on other accounts when AcID is set.
         /// </summary>
@@ -667,10 +673,7 @@ namespace Dalratra.Forms.Reports
             foreach (System.Data.DataRow Dr in SpFun.GetTable(Sty, DataAccessingType.OnlyData).Rows)
             {
                 EvteRio.Windows.iGridLib.iGRow iDr = Tv.Rows.Add();
-                if (SpFun.CString(Dr["EntryCurrency"]) == SrhCurrency.Value)
-                    Blnce += SpFun.CNumber(Dr["EntryDebit1"]) - SpFun.CNumber(Dr["EntryCredit1"]);
-                else
-                    Blnce += (SpFun.CNumber(Dr["EntryDebit"]) - SpFun.CNumber(Dr["EntryCredit"])) / NmbRate.Number;
+                Blnce += EntryMove(Dr);
                 MvInfo Nf;
                 Nf = new MvInfo();
                 Nf.Type = SourceType.Bond;
