@@ -1,4 +1,4 @@
-// FrmMain's members that its designer parts and callers use but that were lost (issue 21): the
+// FrmMain's members that its designer parts and callers use but that were lost: the
 // application menu's handlers, the form's Load/Shown, the style and window-type combos, and the
 // caption names of InitializeComponentPart7.
 using System;

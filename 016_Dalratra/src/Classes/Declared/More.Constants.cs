@@ -1,4 +1,4 @@
-// Declarations that the program uses and that were lost (added with issue 19): the Constants each part of the program reads:
+// Declarations that the program uses and that were lost: the Constants each part of the program reads:
 // quotes, separators and the service bill's statement parts worked out from their uses; the grid column, option and term keys,
 // whose value nothing shows, keep the text of their name; the hidden texts are empty.
 

@@ -1,4 +1,4 @@
-// Declarations that the program uses and that were lost (added with issue 19): value sets, their member names as the callers write them.
+// Declarations that the program uses and that were lost: value sets, their member names as the callers write them.
 
 namespace Dalratra.Controls.XtraControls
 {

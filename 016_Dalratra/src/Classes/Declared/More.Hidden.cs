@@ -1,4 +1,4 @@
-// Declarations that the program uses and that were lost (added with issue 19): holders of hidden texts: a stand-in gives an empty text for every key, as for the other hidden-string holders.
+// Declarations that the program uses and that were lost: holders of hidden texts: a stand-in gives an empty text for every key, as for the other hidden-string holders.
 // The few plain members beside them are HTML names and the type names the HTML export switches on; those nothing shows keep the text of their name.
 
 namespace Dalratra.Classes

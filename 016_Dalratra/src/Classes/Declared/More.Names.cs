@@ -1,4 +1,4 @@
-// Declarations that the program uses and that were lost (added with issue 19): SQL keywords, quotes and brackets, a condition
+// Declarations that the program uses and that were lost: SQL keywords, quotes and brackets, a condition
 // operator and the column names the report queries give, each worked out from its uses; those whose value nothing shows (field,
 // table, key and term names, whole lost statements and their fragments) keep the text of their name.
 
