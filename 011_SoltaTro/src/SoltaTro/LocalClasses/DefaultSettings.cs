@@ -51,11 +51,11 @@ namespace SoltaTro.LocalClasses
     }
     public DefaultSettings()
     {
-      SharedExt = (List<lShareLib>) null;
-      sharedTypes = (List<TowStrings>) null;
+      SharedExt = null;
+      sharedTypes = null;
       optionFileLocation = "";
       extentionFolder = "";
-      properties = (lPropertyValueCollection) null;
+      properties = null;
       // Both lists must exist before LoadProperties runs, because it fills them.
       properties = new lPropertyValueCollection();
       SharedExt = new List<lShareLib>();
@@ -78,29 +78,29 @@ namespace SoltaTro.LocalClasses
       string source = PCTools.TextFileRead(this.OptionFileLocation);
       if (string.IsNullOrEmpty(source))
         return;
-      string str1 = "";
-      string str2 = "";
-      string str3 = "";
+      string line = "";
+      string name = "";
+      string text = "";
       // Lines are split on '\n' only; Trim then removes a trailing '\r' from files saved with
       // Windows line endings.
-      foreach (string str4 in ((IEnumerable<string>) source.Split('\n')).ToArray<string>())
+      foreach (string rawLine in source.Split('\n'))
       {
         // Replaces every backspace character with a vertical tab before the line is parsed.
-        for (str1 = str4.Trim(); str1.Contains("\b"); str1 = str1.Replace("\b", "\v"))
+        for (line = rawLine.Trim(); line.Contains("\b"); line = line.Replace("\b", "\v"))
           ;
         // Lines starting with // are comments, which is how SaveProperties writes descriptions.
         // Lines without '=' are ignored.
-        if (!str1.StartsWith("//") && str1.Contains("="))
+        if (!line.StartsWith("//") && line.Contains("="))
         {
           // Splits at the first '=', so the value may itself contain '='. Only the whole line is
           // trimmed, so "a = b" gives the key "a " and the value " b".
-          str2 = str1.Substring(0, str1.IndexOf("="));
-          str3 = str1.Substring(str2.Length + 1);
+          name = line.Substring(0, line.IndexOf("="));
+          text = line.Substring(name.Length + 1);
           // Share lines go to SharedExt; every other key becomes a property.
-          if (!this.AddAsExt(str2, str3))
+          if (!this.AddAsExt(name, text))
           {
-            lValueType vt = this.GetValueType(str2);
-            this.properties.SetValue(str2, (object) str3, vt, this.GetDescription(str2));
+            lValueType vt = this.GetValueType(name);
+            this.properties.SetValue(name, text, vt, this.GetDescription(name));
           }
         }
       }
@@ -123,7 +123,7 @@ namespace SoltaTro.LocalClasses
         if (!this.AddAsExt("extention " + TmName, file))
         {
           lValueType vt = this.GetValueType(file);
-          this.properties.SetValue(file, (object) TmName, vt, this.GetDescription(file));
+          this.properties.SetValue(file, TmName, vt, this.GetDescription(file));
         }
       }
     }
@@ -191,11 +191,11 @@ namespace SoltaTro.LocalClasses
       switch (vType)
       {
         case lValueType.Number:
-          return (object) ValueHelpers.CNumber(s);
+          return ValueHelpers.CNumber(s);
         case lValueType.Text:
-          return (object) s;
+          return s;
         default:
-          return (object) s;
+          return s;
       }
     }
     private lValueType GetValueType(string lname)
@@ -208,7 +208,7 @@ namespace SoltaTro.LocalClasses
     public void SaveProperties()
     {
       string str = "";
-      foreach (lPropertyValue lPropertyValue in (List<lPropertyValue>) this.properties)
+      foreach (lPropertyValue lPropertyValue in this.properties)
       {
         str += Environment.NewLine;
         if (!ValueHelpers.NoText(lPropertyValue.Description))
@@ -241,7 +241,7 @@ namespace SoltaTro.LocalClasses
       }
       set
       {
-        this.SetValue("eventslogtype", (object) value, lValueType.Number, this.GetDescription("eventslogtype"));
+        this.SetValue("eventslogtype", value, lValueType.Number, this.GetDescription("eventslogtype"));
       }
     }
     public int ConnectionTimeOut
@@ -255,7 +255,7 @@ namespace SoltaTro.LocalClasses
         // Also pushes the value into LocalProperties, so a change takes effect there without a
         // reload.
         LocalProperties.ConnectionTimeOut = value;
-        this.SetValue("connectiontimeout", (object) value, lValueType.Number, this.GetDescription("connectiontimeout"));
+        this.SetValue("connectiontimeout", value, lValueType.Number, this.GetDescription("connectiontimeout"));
       }
     }
     public bool PreventShareFiles
@@ -266,7 +266,7 @@ namespace SoltaTro.LocalClasses
       }
       set
       {
-        this.SetValue("preventsharefiles", (object) value, lValueType.Number, this.GetDescription("preventsharefiles"));
+        this.SetValue("preventsharefiles", value, lValueType.Number, this.GetDescription("preventsharefiles"));
       }
     }
     public int DefaultPort
@@ -281,7 +281,7 @@ namespace SoltaTro.LocalClasses
       }
       set
       {
-        this.SetValue("defaultport", (object) value, lValueType.Number, this.GetDescription("defaultport"));
+        this.SetValue("defaultport", value, lValueType.Number, this.GetDescription("defaultport"));
       }
     }
     public string DefaultCertificateFile
@@ -292,7 +292,7 @@ namespace SoltaTro.LocalClasses
       }
       set
       {
-        this.SetValue("defaultcertificatefile", (object) value, lValueType.Text, this.GetDescription("defaultcertificatefile"));
+        this.SetValue("defaultcertificatefile", value, lValueType.Text, this.GetDescription("defaultcertificatefile"));
       }
     }
     public string DefaultCertificatePassword
@@ -303,7 +303,7 @@ namespace SoltaTro.LocalClasses
       }
       set
       {
-        this.SetValue("defaultcertificatepassword", (object) value, lValueType.Text, this.GetDescription("defaultcertificatepassword"));
+        this.SetValue("defaultcertificatepassword", value, lValueType.Text, this.GetDescription("defaultcertificatepassword"));
       }
     }
     public string DefaultWebRoot
@@ -318,7 +318,7 @@ namespace SoltaTro.LocalClasses
       }
       set
       {
-        this.SetValue("defaultwebroot", (object) value, lValueType.Text, this.GetDescription("defaultwebroot"));
+        this.SetValue("defaultwebroot", value, lValueType.Text, this.GetDescription("defaultwebroot"));
       }
     }
   }
@@ -378,7 +378,7 @@ namespace SoltaTro.LocalClasses
       }
       set
       {
-        this.SetValue("ipadress", (object) value, lValueType.Text, "");
+        this.SetValue("ipadress", value, lValueType.Text, "");
       }
     }
     public int PORT
@@ -389,7 +389,7 @@ namespace SoltaTro.LocalClasses
       }
       set
       {
-        this.SetValue("port", (object) value, lValueType.Number, "");
+        this.SetValue("port", value, lValueType.Number, "");
       }
     }
   }
@@ -430,14 +430,14 @@ namespace SoltaTro.LocalClasses
       lPropertyValue lPropertyValue = this[vIndex];
       // A value that does not fit the entry's type is stored as null rather than rejected.
       if (!ValueHelpers.AllowValueAs(lPropertyValue.ValueType, V))
-        V = (object) null;
+        V = null;
       lPropertyValue.Value = V;
       this[vIndex] = lPropertyValue;
     }
     public void AddValue(string vName, lValueType vtp, object Vu, string dsc)
     {
       if (!ValueHelpers.AllowValueAs(vtp, Vu))
-        Vu = (object) null;
+        Vu = null;
       this.Add(new lPropertyValue(vName, Vu, vtp, dsc));
     }
     public object GetValue(string pName)
@@ -446,7 +446,7 @@ namespace SoltaTro.LocalClasses
       if (index >= 0)
         return this[index].Value;
       else
-        return (object) null;
+        return null;
     }
     public int GetIndex(string pName)
     {
