@@ -3026,7 +3026,7 @@ namespace Dalratra.Classes
                 case TablesEnum.DataFormCommand: // data forms' saved menu commands (DatabaseValues.GetFormMenuCommands)
                     Cols = "[FormName] {0}(255) NULL, [FormNickName] {0}(255) NULL, [UserID] {0}(255) NULL, [DataFormCmd] {0}(MAX) NULL, [DataFormCmdIndex] [int] NULL";
                     break;
-                case TablesEnum.DataFormXmlStyle: // data forms' saved style rule (DatabaseValues.3.cs)
+                case TablesEnum.DataFormXmlStyle: // data forms' saved style rule (DatabaseValues.Permissions.cs)
                     Cols = "[UserName] {0}(255) NULL, [FormName] {0}(255) NULL, [FormNickName] {0}(255) NULL, [Int1] [int] NULL, [Int2] [int] NULL, "
                         + "[Int3] [int] NULL, [Int4] [int] NULL, [Int6] [int] NULL, [Text1] {0}(255) NULL, [Text2] {0}(255) NULL, "
                         + "[Text3] {0}(255) NULL, [Text4] {0}(255) NULL, [Text5] {0}(255) NULL";
@@ -3034,7 +3034,7 @@ namespace Dalratra.Classes
                 case TablesEnum.SerialTable: // custom balances setting of the account entry controls (CreditAccountLoc)
                     Cols = "[Code] [int] NULL, [SerialNumber] [float] NULL";
                     break;
-                case TablesEnum.Operation: // posted POS and touch POS bills (DatabaseValues.3.cs)
+                case TablesEnum.Operation: // posted POS and touch POS bills (DatabaseValues.Permissions.cs)
                     Cols = "[Guide] [nvarchar](50) NULL, [UserId] {0}(255) NULL, [OperationsDate] [datetime] NULL, [BillGuid] [nvarchar](50) NULL, [Posted_] [bit] NULL, "
                         + "[PostedUser] {0}(255) NULL, [PostedDate] [datetime] NULL";
                     break;
@@ -3045,7 +3045,7 @@ namespace Dalratra.Classes
                 case TablesEnum.ExpensesDistributionGuideVehicles: // open database: the expenses distribution buttons (LoadExpensesDistribution)
                     Cols = "[eName] {0}(255) NULL, [cName] {0}(255) NULL, [pTies] {0}(255) NULL";
                     break;
-                case TablesEnum.POFM: // the main page (Command/ExitALL, DatabaseVoids.6.cs): its desktop picture
+                case TablesEnum.POFM: // the main page (Command/ExitALL, DatabaseVoids.RunCommand.cs): its desktop picture
                     Cols = "[DesktopPic] [image] NULL";
                     break;
                 // The trees (CompleteTree) of three screens: each row's id, the id of its parent (0 at the
@@ -3059,7 +3059,7 @@ namespace Dalratra.Classes
                 case TablesEnum.Itm_GroupsAccounts: // PointOfSaleManagment
                     Cols = "[#] [int] NULL, [CardNo] [int] NULL, [Co_] {0}(255) NULL, [CoName1] {0}(255) NULL, [Sort] [int] NULL";
                     break;
-                case TablesEnum.CompanyDepositsBill: // the error log command (DatabaseVoids.6.cs)
+                case TablesEnum.CompanyDepositsBill: // the error log command (DatabaseVoids.RunCommand.cs)
                     Cols = "[CID] [int] NULL, [CPID] [int] NULL";
                     break;
                 case TablesEnum.ZA_infoDarsadAssignment: // BuildNewFinanceCycle: the financial years' databases (a name, and cost False for a year open or deleted)
@@ -3100,7 +3100,7 @@ namespace Dalratra.Classes
                     Cols = "[BillOrder] [int] NULL, [IsLast] [bit] NULL, [BillType] [int] NULL, [BalanceBarcodeStartWith] {0}(255) NULL, [separateCashBills] [bit] NULL, "
                         + "[TaxRound] [int] NULL, [TaxIncludedInValue] [bit] NULL, [InvoiceNumberSyncAuthorization] [int] NULL, [BondPayedToAc] [nvarchar](50) NULL";
                     break;
-                case TablesEnum.DlPOS: // POS: a bill order's POS settings (MyOrd), read by the POS and the bill tools it hands them to; PrsnlCatsGrp first (POS.3.cs reads column 0 as it)
+                case TablesEnum.DlPOS: // POS: a bill order's POS settings (MyOrd), read by the POS and the bill tools it hands them to; PrsnlCatsGrp first (POS.LoadOptions.cs reads column 0 as it)
                     Cols = "[PrsnlCatsGrp] {0}(255) NULL, [BillOrder] [int] NULL, [AutoPrintOnInsert] [bit] NULL, [AutoPrintOnUpdate] [bit] NULL, [AutoShow] [bit] NULL, "
                         + "[BarcodeType] {0}(255) NULL, [BgColor] [int] NULL, [BillBreak] [bit] NULL, [BillGroup] [int] NULL, [BillKind] [int] NULL, "
                         + "[BillType] [int] NULL, [BillTypeSecond] [int] NULL, [Branch] [nvarchar](50) NULL, [Btn2.2] [bit] NULL, [Btn3.2] [bit] NULL, "

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Controls.EnterDataXtra.Events that the program uses and that were lost: the grid column name of each point-of-sale column class (POS.5.cs lists them beside the plain column name "ExtraTotalValue"), each the name its class gives the column.
+// Declarations of Dalratra.Controls.EnterDataXtra.Events that the program uses and that were lost: the grid column name of each point-of-sale column class (POS.AddItem.cs lists them beside the plain column name "ExtraTotalValue"), each the name its class gives the column.
 
 namespace Dalratra.Controls.EnterDataXtra.Events
 {

@@ -1,4 +1,4 @@
-// Declarations of Dalratra.Forms.DataEntry.Custumize.Tools that the program uses and that were lost: the SQL fragments, quotes, placeholders and column names of the cards' ID, navigation and condition queries (DataEntryMethods.3.cs), each worked out from its uses and from the plain twins of those queries (FormDataEntry.NewID, FormSearcher, DataEntryMethods.AllowUpdating); StCardTypeMini, whose value nothing shows, keeps the text of its name.
+// Declarations of Dalratra.Forms.DataEntry.Custumize.Tools that the program uses and that were lost: the SQL fragments, quotes, placeholders and column names of the cards' ID, navigation and condition queries (DataEntryMethods.RecordNavigation.cs), each worked out from its uses and from the plain twins of those queries (FormDataEntry.NewID, FormSearcher, DataEntryMethods.AllowUpdating); StCardTypeMini, whose value nothing shows, keeps the text of its name.
 
 namespace Dalratra.Forms.DataEntry.Custumize.Tools
 {
