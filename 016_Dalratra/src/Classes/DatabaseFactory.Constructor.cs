@@ -37,7 +37,7 @@ namespace Dalratra.Classes
 			,	DeleteAndUpdate
 		}
 
-		private void xw(object sender, EventArgs e)
+		private void OnStartUpdate(object sender, EventArgs e)
 		{
 			StartUpdate();
 		}

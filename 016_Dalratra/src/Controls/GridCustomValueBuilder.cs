@@ -603,9 +603,9 @@ namespace Dalratra.Controls
             {
                 if (MyForm is DataForm)
                 {
-                    // The ValueChanged subscription is deferred until the form is shown, and pl
+                    // The ValueChanged subscription is deferred until the form is shown, and MyForm_Shown
                     // adds the handler on every Shown event.
-                    MyForm.Shown += new EventHandler(pl);
+                    MyForm.Shown += new EventHandler(MyForm_Shown);
                 }
             }
         }
@@ -872,7 +872,7 @@ namespace Dalratra.Controls
         /// <summary>
         /// Prepares events
         /// </summary>
-        void pl(object sndr, EventArgs e)
+        void MyForm_Shown(object sndr, EventArgs e)
         {
             ((DataForm)MyForm).ValueChanged += new EventHandler(GridCustomValueBuilder_ValueChanged);
         }

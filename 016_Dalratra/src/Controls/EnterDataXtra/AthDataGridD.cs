@@ -195,7 +195,7 @@ namespace Dalratra.Controls.EnterDataXtra
 			//---------
 			string ky = "";
 			//--------------
-            CurCellChanged += new EventHandler(xq);
+            CurCellChanged += new EventHandler(AthDataGridD_CurCellChanged);
             //--------
             
 			while(Rd.Read())
@@ -487,7 +487,7 @@ namespace Dalratra.Controls.EnterDataXtra
 			//--------------
 		}
 
-        private void xq(object sender, EventArgs e)
+        private void AthDataGridD_CurCellChanged(object sender, EventArgs e)
         {
             if (CurCell != null)
             {

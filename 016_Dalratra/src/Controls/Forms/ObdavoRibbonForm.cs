@@ -189,10 +189,10 @@ namespace Dalratra.Controls.Forms
         {
             try
             {
-                // The error icon stays for 3 seconds, then ul clears it on the UI thread;
+                // The error icon stays for 3 seconds, then ClearErrorIcon clears it on the UI thread;
                 // exceptions from Invoke, such as when the form is already closed, are swallowed.
                 System.Threading.Thread.Sleep(3000);
-                this.Invoke(new MethodInvoker(ul));
+                this.Invoke(new MethodInvoker(ClearErrorIcon));
             }
             catch { }
         }
@@ -295,7 +295,7 @@ namespace Dalratra.Controls.Forms
         {
             Tlp.Show(Stmnt, Cr, 3000);
         }
-        private void ul()
+        private void ClearErrorIcon()
         {
             Errp.Clear();
         }

@@ -49,7 +49,7 @@ namespace Dalratra.Controls.Forms
                 Thread.Sleep(5000);
                 // Errp belongs to the UI thread, so the clear is marshalled with Invoke. If the
                 // form is closed before then, Invoke throws and the catch drops it.
-                this.Invoke(new MethodInvoker(tz));
+                this.Invoke(new MethodInvoker(ClearErrorIcon));
             }
             catch
             {
@@ -143,7 +143,7 @@ namespace Dalratra.Controls.Forms
 
         }
 
-        private void tz()
+        private void ClearErrorIcon()
         {
             Errp.Clear();
         }

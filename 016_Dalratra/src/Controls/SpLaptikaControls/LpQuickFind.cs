@@ -71,7 +71,7 @@ namespace Dalratra.Controls.SpLaptikaControls
             {
                 nTmr = new Timer();
                 nTmr.Interval = 500;
-                nTmr.Tick += new EventHandler(sa);
+                nTmr.Tick += new EventHandler(nTmr_Tick);
             }
             nTmr.Stop();
             nTmr.Start();
@@ -494,7 +494,7 @@ namespace Dalratra.Controls.SpLaptikaControls
             }
         }
 
-        private void sa(object sender, EventArgs e)
+        private void nTmr_Tick(object sender, EventArgs e)
         {
             nTmr.Stop();
             MyCon.Items.Clear();

@@ -79,10 +79,10 @@ namespace Dalratra.Forms.Inherits
         {
             Fv.MakeReadyForLoad();
         }
-        internal event EventHandler BeforeFastPreview { add { fv += value; } remove { fv -= value; } }
+        internal event EventHandler BeforeFastPreview { add { BeforeFastPreviewHandler += value; } remove { BeforeFastPreviewHandler -= value; } }
         void RunDefaultTemplate()
         {
-            if (fv != null) fv(null, null);
+            if (BeforeFastPreviewHandler != null) BeforeFastPreviewHandler(null, null);
             if (FrstTemplateSelect)
             {
                 Fv.PrepareForReport(eTv, Text);
@@ -135,7 +135,7 @@ namespace Dalratra.Forms.Inherits
         }
         void ReloadFastView()
         {
-            if (fv != null) fv(null,null);
+            if (BeforeFastPreviewHandler != null) BeforeFastPreviewHandler(null,null);
             if (Fpv == null||Fv.FirstLoad) Fpv = new yFastReportViewLoader(this);
             if (FastFooterLoadType == FastFooterType.CustomTableData) Fpv.MyTools.CustomFooterData = GetPrintFooterDB();
             object obj = null;

@@ -6,8 +6,8 @@ namespace Dalratra.Forms.Inherits
 {
     partial class FinalReport
     {
-        EventHandler fr = delegate { };
-        EventHandler fv;
+        EventHandler BeforePrepareHandler = delegate { };
+        EventHandler BeforeFastPreviewHandler;
         EventHandler fq = delegate { };
         MethodInvoker fw = delegate { };
         int TopGroupNumber;
@@ -18,13 +18,13 @@ namespace Dalratra.Forms.Inherits
         public event EventHandler FastLoadHeaderText = delegate { };
 
         /// <summary>Raises ReportLoaded.</summary>
-        void fo(object sender, EventArgs e)
+        void OnReportLoaded(object sender, EventArgs e)
         {
             if (ReportLoaded != null) ReportLoaded(sender, e);
         }
 
         /// <summary>Raises SaveSettings.</summary>
-        EventHandler fl
+        EventHandler SaveSettingsHandler
         {
             get { return SaveSettings ?? delegate { }; }
         }

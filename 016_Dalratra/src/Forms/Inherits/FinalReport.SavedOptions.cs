@@ -300,7 +300,7 @@ namespace Dalratra.Forms.Inherits {
         }
 
         private void BtSaveSet_Click(object sender, EventArgs e) {
-            fl.Invoke(sender, e);
+            SaveSettingsHandler.Invoke(sender, e);
             Close();
         }
 

@@ -225,26 +225,26 @@ namespace Dalratra.Forms.Inherits
             add
             {
                 EventHandler handler2;
-                EventHandler fr = this.fr;
+                EventHandler BeforePrepareHandler = this.BeforePrepareHandler;
                 do
                 {
-                    handler2 = fr;
+                    handler2 = BeforePrepareHandler;
                     EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    fr = Interlocked.CompareExchange<EventHandler>(ref this.fr, handler3, handler2);
+                    BeforePrepareHandler = Interlocked.CompareExchange<EventHandler>(ref this.BeforePrepareHandler, handler3, handler2);
                 }
-                while (fr != handler2);
+                while (BeforePrepareHandler != handler2);
             }
             remove
             {
                 EventHandler handler2;
-                EventHandler fr = this.fr;
+                EventHandler BeforePrepareHandler = this.BeforePrepareHandler;
                 do
                 {
-                    handler2 = fr;
+                    handler2 = BeforePrepareHandler;
                     EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    fr = Interlocked.CompareExchange<EventHandler>(ref this.fr, handler3, handler2);
+                    BeforePrepareHandler = Interlocked.CompareExchange<EventHandler>(ref this.BeforePrepareHandler, handler3, handler2);
                 }
-                while (fr != handler2);
+                while (BeforePrepareHandler != handler2);
             }
         }
         public void ShowMe(bool AsModal, Form Frm, string Cmd) {
@@ -253,7 +253,7 @@ namespace Dalratra.Forms.Inherits
 
             // Raised before access rules and PrepareMe run, with null event args, so handlers must
             // not read the args.
-            fr(this, null);
+            BeforePrepareHandler(this, null);
             #region Operator Setting
 
             if (AccessRules != null)
@@ -335,7 +335,7 @@ namespace Dalratra.Forms.Inherits
 
             #endregion
 
-            fo(this,new EventArgs());
+            OnReportLoaded(this,new EventArgs());
 
 
             if (AccessRules != null)

@@ -11,7 +11,7 @@ namespace Dalratra.Forms.Reports
         /// <summary>
         /// Closed handler copies this report's store to bFrm, then refreshes its item grid.
         /// </summary>
-        private void hc(object sndr, FormClosedEventArgs f)
+        private void pgFrm_FormClosed(object sndr, FormClosedEventArgs f)
         {
             // Store is assigned before the refresh so the grid reloads for the new store.
             bFrm.SrhStore1.Value = SrhStore.Value;

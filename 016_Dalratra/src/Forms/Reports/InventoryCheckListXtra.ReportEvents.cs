@@ -126,7 +126,7 @@ namespace Dalratra.Forms.Reports
             // The progress form runs one step per report row, and each step fills one bill row
             // through CurrentStepChanged.
             pgFrm.StartProgress(l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(648434), eTv.Details.Rows.Count);
-            pgFrm.FormClosed += new FormClosedEventHandler(hc);
+            pgFrm.FormClosed += new FormClosedEventHandler(pgFrm_FormClosed);
             bFrm.SrhStore1.Value = SrhStore.Value;
         }
 

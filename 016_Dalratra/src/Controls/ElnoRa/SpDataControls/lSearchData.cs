@@ -546,7 +546,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls {
         public event CancelEventHandler BeforeStartSearch;
 
 
-        private void sv(ref StringAndBool Iv) {
+        private void Clc_BeforeSearchValueNotFound(ref StringAndBool Iv) {
             BeforeSearchValueNotFound?.Invoke(ref Iv);
         }
 
@@ -610,7 +610,7 @@ namespace Dalratra.Controls.ElnoRa.SpDataControls {
                         Ret = Clc.SearchThisAnyWay("", false, MyFrmKy);
                     } else {
                         if (this.BeforeSearchValueNotFound != null) {
-                            Clc.BeforeSearchValueNotFound += sv;
+                            Clc.BeforeSearchValueNotFound += Clc_BeforeSearchValueNotFound;
                         }
 
                         Ret = Clc.SearchThis(Text.Trim(), false, MyFrmKy);

@@ -92,7 +92,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             GGrid.SetColsWidth();
 
             Frm.xGrdSearch.SetColsWidth();
-            Frm.xGrdSearch.CurRowChanged += new EventHandler(xr);
+            Frm.xGrdSearch.CurRowChanged += new EventHandler(Information_CurRowChanged);
         }
 
         void LoadCardImage()
@@ -238,7 +238,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             }
         }
 
-        void xr(object sender, EventArgs e)
+        void Information_CurRowChanged(object sender, EventArgs e)
         {
             if (Frm.xGrdSearch.CurRow == null) return;
 

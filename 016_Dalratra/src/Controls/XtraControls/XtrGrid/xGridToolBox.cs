@@ -131,7 +131,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
                     {
                         Elegant.Ui.Button Bttnn = new Elegant.Ui.Button();
                         Bttnn.Text = Dalratra.Classes.ProgramLanguage.Term("NewRecord");
-                        Bttnn.Click += new EventHandler(rt);
+                        Bttnn.Click += new EventHandler(NewRecord_Click);
                         Ppn.Items.Add(Bttnn);
                     }
                 }
@@ -592,7 +592,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
                 Cmb.SelectedValue = CrFont;
             }
         }
-        void rt(object sender, EventArgs e)
+        void NewRecord_Click(object sender, EventArgs e)
         {
             ((XtrEnterDataGrid)MyGrid).NewRecord();
         }

@@ -14,7 +14,7 @@ namespace Dalratra.Forms.DataEntry.HR
     public partial class FrmHRMangment : ManagmentForm
     {
 
-        void km(object s, EventArgs t)
+        void AddVacationDaysStep(object s, EventArgs t)
         {
             // One record per tick; once the reader is exhausted, later ticks do nothing.
             if (nRd.Read())

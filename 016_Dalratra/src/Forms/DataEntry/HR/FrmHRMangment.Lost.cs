@@ -4,10 +4,10 @@ namespace Dalratra.Forms.DataEntry.HR
 {
     partial class FrmHRMangment
     {
-        /// <summary>Each progress step takes the next employee row of the rests calculation (km).</summary>
+        /// <summary>Each progress step takes the next employee row of the rests calculation (AddVacationDaysStep).</summary>
         private void F_CurrentStepChanged(object sender, EventArgs e)
         {
-            km(sender, e);
+            AddVacationDaysStep(sender, e);
         }
 
         /// <summary>The designer code of this form is lost: the fields are created here, the panels stacked in

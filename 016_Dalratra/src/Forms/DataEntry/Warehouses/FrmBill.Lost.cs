@@ -5,10 +5,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses
     {
         const string NumberMask = "";
 
-        /// <summary>Information panels are keyed by the bill's store (nu).</summary>
+        /// <summary>Information panels are keyed by the bill's store (SetStoreTempKey).</summary>
         private void Statics_InfoWillShow(object sender, System.EventArgs e)
         {
-            nu(sender, e);
+            SetStoreTempKey(sender, e);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         /// Event handler: copies the selected store's key into a shared static for other screens to
         /// read.
         /// </summary>
-        private void nu(object snd, EventArgs ev)
+        private void SetStoreTempKey(object snd, EventArgs ev)
         {
             // Overwrites any previously stored key, so the last store chosen on any screen wins.
             Statics.TempKeyForInformations = SrhStore.Value;

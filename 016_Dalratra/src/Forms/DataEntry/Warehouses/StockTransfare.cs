@@ -49,7 +49,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             CardSecurityType = CardSecurityType.Bill;
             AddValues = new List<Strings6Int3>();
 
-            Statics.InfoWillShow += new EventHandler(oa);
+            Statics.InfoWillShow += new EventHandler(Statics_InfoWillShow);
 
             this.FormLoaded+=new EventHandler(StockTransfareYX_FormLoaded);
             EGDetails.AfterCellValueChanged += new CellEventHandler(EGDetails_AfterCellValueChanged);
@@ -260,7 +260,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             if (!e.Cancel) e.Cancel = PublicMessages.LockDateNotValid(EdDoneIN.DateValue > InDate.DateValue ? InDate.Value : EdDoneIN.Value);
         }
 
-        private void oa(object snd, EventArgs ev)
+        private void Statics_InfoWillShow(object snd, EventArgs ev)
         {
             Statics.TempKeyForInformations = SrhFromStore.Value;
         }

@@ -61,7 +61,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             CardSecurityType = global::Dalratra.CardSecurityType.Bill;
             BtnPrint.DefaultSmallImage = ProgramResource.BTPrint1;
             // Keeps the information key tied to this form's current From store.
-            Statics.InfoWillShow += ny;
+            Statics.InfoWillShow += Statics_InfoWillShow;
             EGDetails.AddMenuItem(StringTable.Get(1342594), ProgramLanguage.Term(StringTable.Get(29594))).Click += ShowItemActv;
             EGDetails.AfterCellValueChanged += EGDetails_AfterCellValueChanged;
         }
@@ -832,7 +832,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         /// Publishes the From store as the key for the shared information display, so item info
         /// relates to the source store.
         /// </summary>
-        private void ny(object snd, EventArgs ev)
+        private void Statics_InfoWillShow(object snd, EventArgs ev)
         {
             Statics.TempKeyForInformations = SrhFromStore.Value;
         }

@@ -112,7 +112,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
 		void EgCls_NeedRecalcTotals(object sender, EventArgs e)
 		{
-			oh(this, e);
+			OnNeedToRecalc(this, e);
 		}
 
 		void SrhAgent_Acc_ValueChanged(object sender, EventArgs e)

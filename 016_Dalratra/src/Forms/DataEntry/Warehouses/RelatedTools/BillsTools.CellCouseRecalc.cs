@@ -374,7 +374,7 @@ Ratio,case when Unit = MainUnit
 			{
 				RecalcTotals();
 			}
-			ok(EGDetails, new Controls.EnterDataXtra.RelatedClasses.CellEventArgs(Rw, Clx));
+			OnAfterCellRowCalculated(EGDetails, new Controls.EnterDataXtra.RelatedClasses.CellEventArgs(Rw, Clx));
 		}
 
 		/// <summary>

@@ -7,13 +7,13 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
     partial class BillsTools
     {
         /// <summary>Raises NeedToRecalc.</summary>
-        void oh(object sender, EventArgs e)
+        void OnNeedToRecalc(object sender, EventArgs e)
         {
             if (NeedToRecalc != null) NeedToRecalc(sender, e);
         }
 
         /// <summary>Raises AfterCellRowCalculated.</summary>
-        void ok(XtrEnterDataGrid sender, CellEventArgs e)
+        void OnAfterCellRowCalculated(XtrEnterDataGrid sender, CellEventArgs e)
         {
             if (AfterCellRowCalculated != null) AfterCellRowCalculated(sender, e);
         }

@@ -124,7 +124,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         }
         void RecalcTotals()
         {
-            oh(this, null);
+            OnNeedToRecalc(this, null);
         }
 
         void EGDetails_RowDeleted(object sender, EventArgs e)
