@@ -83,13 +83,13 @@ namespace System.Text
 			// Indexed directly by the UTF-16 code unit, so the table must hold an entry for every
 			// value from 0 to 0xFFFF or this throws IndexOutOfRangeException; surrogate halves are
 			// looked up individually, never as a combined code point.
-			return bidiCharType [(int) c];
+			return bidiCharType [c];
 		}
 		
 		public static UnicodeGeneralCategory GetUnicodeGeneralCategory (char c)
 		{
-			if (categories.ContainsKey ((int) c))
-				return categories [(int) c];
+			if (categories.ContainsKey (c))
+				return categories [c];
 
 			// Characters absent from the map are reported as Cn (unassigned) rather than failing.
 			return UnicodeGeneralCategory.Cn;
@@ -97,8 +97,8 @@ namespace System.Text
 
 		public static UnicodeCanonicalClass GetUnicodeCanonicalClass (char c)
 		{
-			if (canonClass.ContainsKey ((int) c))
-				return (UnicodeCanonicalClass) canonClass [(int) c];
+			if (canonClass.ContainsKey (c))
+				return (UnicodeCanonicalClass) canonClass [c];
 
 			// Absent characters get NR, the class used for non-reordering characters.
 			return UnicodeCanonicalClass.NR;
@@ -106,16 +106,16 @@ namespace System.Text
 		
 		public static UnicodeDecompositionType GetUnicodeDecompositionType (char c)
 		{
-			if (decomType.ContainsKey ((int) c))
-				return (UnicodeDecompositionType) decomType [(int) c];
+			if (decomType.ContainsKey (c))
+				return (UnicodeDecompositionType) decomType [c];
 
 			return UnicodeDecompositionType.None;
 		}
 
 		public static string GetUnicodeDecompositionMapping (char c)
 		{
-			if (decomMapping.ContainsKey ((int) c))
-				return (string) decomMapping [(int) c];
+			if (decomMapping.ContainsKey (c))
+				return (string) decomMapping [c];
 
 			// Null means no decomposition, as distinct from an empty mapping.
 			return null;

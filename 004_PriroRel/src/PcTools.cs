@@ -402,7 +402,7 @@ namespace PriroRel
                         {
                             // Physical media are matched to drives by position; the first nonempty
                             // serial wins.
-                            ThreeStrings lvu = ((ThreeStrings)lst[indx]);
+                            ThreeStrings lvu = lst[indx];
                             if (wmi_HD["SerialNumber"] == null) lvu.Value3 = "";
                             else
                             {

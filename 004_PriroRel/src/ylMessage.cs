@@ -35,7 +35,7 @@ namespace PriroRel
         public string this[lMessageInfoType tp]
         {
             get { return tp == lMessageInfoType.DataValue ? msg.GetMessageText() : Functions.CString(msg[tp]); }
-            set { msg[tp] = tp == lMessageInfoType.DataValue ? (object)Functions.StringToByteArray(value, 4000) : value; }
+            set { msg[tp] = tp == lMessageInfoType.DataValue ? Functions.StringToByteArray(value, 4000) : value; }
         }
         //-----------------
         public override string ToString()

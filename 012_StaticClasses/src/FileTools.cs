@@ -113,7 +113,7 @@ namespace StaticClasses
                 childs.Add(FromXml((XmlElement)n));
             }
             if (childs != null) return new TreeObject(El.Name, childs);
-            return new TreeObject(El.Name, (object)El.InnerText);
+            return new TreeObject(El.Name, El.InnerText);
         }
 
         /// <summary>Writes the trees as XML, the way LoadXMLFile reads them; values as text.</summary>

@@ -94,7 +94,7 @@ namespace VelviVan.IxmetecControls
             // matches. Example: Height 30 and text 14 high give an offset of 8.
             int hg;
             using (Graphics _g = CreateGraphics())
-                hg = (int)(((float)Height - _g.MeasureString(this.Text, this.Font, this.Width - 18).Height) / 2);
+                hg = (int)((Height - _g.MeasureString(this.Text, this.Font, this.Width - 18).Height) / 2);
             if (RightToLeft == RightToLeft.Yes)
                 TxtRc = new RectangleF(1, hg, Width - 20, Height - 2);
             else

@@ -45,7 +45,7 @@ namespace VelviVan.IxmetecControls
             _res.Location = new System.Drawing.Point(HeaderStrip.Width - ((HeaderStrip.Controls.Count + 1) * (_res.Size.Width + 2)) - 2, (HeaderStrip.Height - _res.Size.Height) / 2);
             // The anchor follows ToolDockStyle, so buttons stay pinned to their side when the
             // strip resizes.
-            _res.Anchor = (System.Windows.Forms.AnchorStyles)(this.RightToLeft == System.Windows.Forms.RightToLeft.Yes ? System.Windows.Forms.AnchorStyles.Left : System.Windows.Forms.AnchorStyles.Right);
+            _res.Anchor = this.RightToLeft == System.Windows.Forms.RightToLeft.Yes ? System.Windows.Forms.AnchorStyles.Left : System.Windows.Forms.AnchorStyles.Right;
             _res.IconSize = GeneralStyle.IconSize;
             HeaderStrip.Controls.Add(_res);
             return _res;

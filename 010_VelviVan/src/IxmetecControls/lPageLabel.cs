@@ -97,7 +97,7 @@ namespace VelviVan.IxmetecControls
             {
                 // In right-to-left mode the icon sits 24 px from the right edge, otherwise 8 px
                 // from the left, matching the text offsets set in SetWidth.
-                e.Graphics.DrawImage(Icon, RightToLeft == RightToLeft.Yes ? (float)(this.Width - 24) : 8, (float)6, IconSize.Width, IconSize.Height);
+                e.Graphics.DrawImage(Icon, RightToLeft == RightToLeft.Yes ? this.Width - 24 : 8, (float)6, IconSize.Width, IconSize.Height);
                 e.Graphics.DrawString(Text, Font, GeneralStyle.SelectedPageForeBrush, HdrTextPOS);
             }
             else

@@ -72,7 +72,7 @@ namespace VelviVan.IxmetecControls
                 // 7).
                 Size nSz = new Size(Width - 10, Height - 10);
                 double maxRatio = ((double)iSz.Width) / nSz.Width;
-                if (((double)iSz.Height) / (double)(nSz.Height) > maxRatio) maxRatio = ((double)iSz.Height) / (double)(nSz.Height);
+                if (iSz.Height / (double)(nSz.Height) > maxRatio) maxRatio = iSz.Height / (double)(nSz.Height);
                 maxRatio = 1 / maxRatio;
                 nSz = new Size((int)(iSz.Width * maxRatio), (int)(iSz.Height * maxRatio));
                 RcImage = new Rectangle((Width - nSz.Width) / 2, (Height - nSz.Height) / 2, nSz.Width, nSz.Height);

@@ -159,10 +159,10 @@ namespace TransactionsController.Classes
             XmlWR.WriteElementString("Name", MyJob.Name);
             XmlWR.WriteElementString("Stopped", Convert.ToByte(MyJob.Stopped).ToString());
             XmlWR.WriteElementString("JobType", Convert.ToByte(MyJob.JobType).ToString());
-            XmlWR.WriteElementString("SourceType", ((int)MyJob.SourceType).ToString());
-            XmlWR.WriteElementString("DataType", ((int)MyJob.DataType).ToString());
+            XmlWR.WriteElementString("SourceType", MyJob.SourceType.ToString());
+            XmlWR.WriteElementString("DataType", MyJob.DataType.ToString());
             XmlWR.WriteElementString("DurationType", Functions.CString((int)MyJob.DurationType));
-            XmlWR.WriteElementString("DurationLength", ((int)MyJob.DurationLength).ToString());
+            XmlWR.WriteElementString("DurationLength", MyJob.DurationLength.ToString());
             if (MyJob.StartAt != null) XmlWR.WriteElementString("StartAt", ((int)MyJob.StartAt).ToString());
             if (MyJob.StopAt != null) XmlWR.WriteElementString("StopAt", ((int)MyJob.StopAt).ToString());
             XmlWR.WriteElementString("DBName", MyJob.DBName);

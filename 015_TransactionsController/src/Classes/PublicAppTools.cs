@@ -239,8 +239,8 @@ namespace TransactionsController.Classes
             float nPercentH = 0;
 
             // نسیت گرایی 
-            nPercentW = ((float)size.Width / (float)sourceWidth);
-            nPercentH = ((float)size.Height / (float)sourceHeight);
+            nPercentW = (size.Width / (float)sourceWidth);
+            nPercentH = (size.Height / (float)sourceHeight);
 
             //بر اساس ضریبی که برای نسبت گری نیاز است ما اندازه را تنظیم می کنیم
             if (nPercentH < nPercentW)
@@ -266,7 +266,7 @@ namespace TransactionsController.Classes
             // Release the resources of the Graphics object.
             g.Dispose();
 
-            return (Image)b;    
+            return b;    
         }
         public static bool DirectoryCopy(string sourceDirName, string destDirName, bool copySubDirs,bool ovrt)
         {

@@ -140,14 +140,14 @@ namespace TransactionsController.Classes
       DataReader reader = connection.GetTable(StringTable.StringLookup.Get(30396));
       while (reader.Read())
       {
-        if (Functions.NoValue(firstTable)) firstTable = reader.GetString((object)0);
-        tableNames.Add(SymbolTable.Invoke(reader.GetString((object)0), SymbolTable.First));
+        if (Functions.NoValue(firstTable)) firstTable = reader.GetString(0);
+        tableNames.Add(SymbolTable.Invoke(reader.GetString(0), SymbolTable.First));
       }
       reader = connection.GetTable(StringTable.StringLookup.Get(30476));
       while (reader.Read())
       {
-        if (Functions.NoValue(firstView)) firstView = reader.GetString((object)0);
-        viewNames.Add(SymbolTable.Invoke(reader.GetString((object)0), SymbolTable.First));
+        if (Functions.NoValue(firstView)) firstView = reader.GetString(0);
+        viewNames.Add(SymbolTable.Invoke(reader.GetString(0), SymbolTable.First));
       }
       string tableName = this.Properties.GetString(StringTable.StringLookup.Get(24538));
       string connectionName = this.Properties.GetString(StringTable.StringLookup.Get(25060));

@@ -7,7 +7,7 @@ using Dalratra.Forms.Tools;
 namespace Dalratra.Classes {
     public partial class DatabaseFactory : System.IDisposable {
         private void StartBuildDatabase() {
-            ((Control)FrmNew.mPGS).Visible = true;
+            FrmNew.mPGS.Visible = true;
             FrmNew.mPGS.Value = 0;
             FrmNew.mPGS.Maximum = TotalBuildNewDatabaseSteps;
         }
@@ -15,11 +15,11 @@ namespace Dalratra.Classes {
         private void BuildingISEnd() {
             FrmNew.AllowClosing = true;
             DatabaseConnection.Close();
-            ((Control)FrmNew.LbFinish).Text = Translator.Term("THE_END_SUREPOS_DATABASE_WAS_CREATED_SUCCESSFULLY");
+            FrmNew.LbFinish.Text = Translator.Term("THE_END_SUREPOS_DATABASE_WAS_CREATED_SUCCESSFULLY");
             FrmNew.Refresh();
             // These sleeps block the UI thread, holding each message on screen for about a second.
             System.Threading.Thread.Sleep(1000);
-            ((Control)FrmNew.LbFinish).Text = Translator.Term("WELCOME_TO_SUREPOS");
+            FrmNew.LbFinish.Text = Translator.Term("WELCOME_TO_SUREPOS");
             FrmNew.Refresh();
             System.Threading.Thread.Sleep(1000);
             FrmNew.Close();
@@ -86,7 +86,7 @@ namespace Dalratra.Classes {
                 case 1:
                     if (FrmNew.ChkOverWrite.Checked) SetThisDb(FrmNew.CmbDBName.ValueText);
                     else {
-                        if (((Control)FrmNew.TxLoc).Text != "") BuildNewDatabaseFile(FrmNew.CmbDBName.ValueText, ((Control)FrmNew.TxLoc).Text, "");
+                        if (FrmNew.TxLoc.Text != "") BuildNewDatabaseFile(FrmNew.CmbDBName.ValueText, FrmNew.TxLoc.Text, "");
                         else BuildNewDatabaseFile(FrmNew.CmbDBName.ValueText, "", "");
                     }
                     // A negative language value falls back to the program's current language, so

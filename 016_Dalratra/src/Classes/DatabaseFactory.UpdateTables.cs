@@ -393,7 +393,7 @@ CREATE INDEX EmpInformationIndex ON [dbo].[Employees] (fo1,fo2,fo3,fo4)");
                     // Inserts the general settings row for the current language when company 1's
                     // TekbitesLevel is missing or below 1. A missing row makes the subquery return
                     // null; this is compared through GetNumber.
-                    if (GetNumber("SELECT (SELECT TOP (1) TekbitesLevel FROM dbo.Adtechsetting WHERE Company=1)") < 1) SpFun.InsertValues((int)TablesEnum.Adtechsetting, ((int)SaveProperties.اعدادات_عامة).ToString(), ((int)ProgramLanguage.CurrentLanguageID).ToString(), true);
+                    if (GetNumber("SELECT (SELECT TOP (1) TekbitesLevel FROM dbo.Adtechsetting WHERE Company=1)") < 1) SpFun.InsertValues((int)TablesEnum.Adtechsetting, ((int)SaveProperties.اعدادات_عامة).ToString(), ProgramLanguage.CurrentLanguageID.ToString(), true);
                 }
 
                 if (V < 1210)

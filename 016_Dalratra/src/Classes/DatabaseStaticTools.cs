@@ -210,7 +210,7 @@ namespace Dalratra.Classes {
       if (ltst.Length > 20)
       {
         LastVersionOnNet = new TowStringsAndInt(ltst, GetFileName(ltst),0);
-        LastVersionOnNet.Number = (int)GetFileVersion(ltst);
+        LastVersionOnNet.Number = GetFileVersion(ltst);
         if (LastVersionOnNet.Number > ProgramProperties.ProgramVersion) WebList.Add(new TowStringsAndInt(LastVersionOnNet.Value1, LastVersionOnNet.Value2, 10));
       }
     }

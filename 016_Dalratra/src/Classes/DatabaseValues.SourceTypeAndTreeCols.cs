@@ -274,7 +274,7 @@ namespace Dalratra.Classes
             {
                 case ICardType.AllAccounts:
                     // The image is appended to the end of the tree's existing image list.
-                    Tv.Imgs.Images.Add((Image)ProgramResource.Agent2);
+                    Tv.Imgs.Images.Add(ProgramResource.Agent2);
                     Tv.ColImage2 = "CardImage2 ";
                     break;
                 case ICardType.DesignForm:

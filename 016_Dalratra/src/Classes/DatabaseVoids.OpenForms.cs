@@ -63,7 +63,7 @@ namespace Dalratra.Classes
 			else
 			{
 				var cardDesign = new FrmCardDesign();
-				cardDesign.ShowMe(ItemsForBarcodeCols(), "Items", (ObdavoForm)Program.MainForm, MyID, Translator.Term("Items"));
+				cardDesign.ShowMe(ItemsForBarcodeCols(), "Items", Program.MainForm, MyID, Translator.Term("Items"));
 			}
 		}
 

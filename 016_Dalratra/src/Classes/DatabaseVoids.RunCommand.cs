@@ -458,7 +458,7 @@ namespace Dalratra.Classes
 								if (Dalratra.Controls.ElnoRa.lControls.lControlsStaticTools.UseOLDStyle)
 								{
 									Program.PgMn = new Dalratra.Forms.FrmMainPage(Program.MainForm.mTh);
-									OpenRestriktedForm((ObdavoRibbonForm)Program.PgMn);
+									OpenRestriktedForm(Program.PgMn);
 									System.Windows.Forms.Control DateFormPgMn;
 									DateFormPgMn = Program.MainForm.GrDateGroup;
 									DateFormPgMn.Visible = true;

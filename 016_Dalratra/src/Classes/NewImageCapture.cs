@@ -86,10 +86,10 @@ namespace Dalratra.Classes{
 			if (Cr.CurCell!=null)
 				CrRow=Cr.CurCell.RowIndex;
 			
-			Cr[Fld, CrRow]=((System.Drawing.Image)SpFun.GetImageFromLocation(Lc));
+			Cr[Fld, CrRow]= SpFun.GetImageFromLocation(Lc);
 		}
 		private void SetImageForGrid(Dalratra.Controls.EnterData.EnterImageData Cr, string Lc){
-			Cr.Image=((System.Drawing.Image)SpFun.GetImageFromLocation(Lc));
+			Cr.Image= SpFun.GetImageFromLocation(Lc);
 		}		
 		
 		

@@ -139,10 +139,10 @@ namespace Dalratra.Classes
             if (Tv != null) Tv.RefreshGrid();
             switch (FrmTp)
              {
-                 case (byte)0:
+                 case 0:
                      if (Frm is Forms.DataEntry.Warehouses.FrmBond) (Frm as Forms.DataEntry.Warehouses.FrmBond).SetTotals();
                      break;
-                 case (byte)1:
+                 case 1:
                      (Frm as Forms.DataEntry.EntryBond).SetTotals();
                      break;
             }

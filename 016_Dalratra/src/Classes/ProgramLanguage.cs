@@ -90,7 +90,7 @@ namespace Dalratra.Classes
         
         private static void SetLanguage(int NewLang)
         {
-            Voids.PrepareForLanguage((Dalratra.Controls.Forms.ObdavoForm)Program.MainForm);
+            Voids.PrepareForLanguage(Program.MainForm);
             // DefaultLanguage is only written once the program has loaded.
             if (ProgramProperties.ProgramLoaded)
             ProgramProperties.DefaultLanguage = NewLang;

@@ -50,7 +50,7 @@ namespace Dalratra.Classes
                 c.Option1 = v.Statics;
                 // Taken after AddColumn, so the count includes the new column.
                 var i = oTb.Cols.Count;
-                for (var r = 0; r < v.Values.Count; r++) oTb[r][(object)i] = v.Values[r];
+                for (var r = 0; r < v.Values.Count; r++) oTb[r][i] = v.Values[r];
             }
             return oTb;
         }

@@ -334,7 +334,7 @@ namespace Dalratra.Classes
                             // in document order. The label call passes a concrete type, so it
                             // skips this switch.
                             Bd.Childs.Add(GetElmnt(Cr, ControlType.TextBox));
-                            if (((ControlWithLabel)(Elegant.Ui.TextBox)Cr).LabelText.Length > 0)
+                            if (((Elegant.Ui.TextBox)Cr).LabelText.Length > 0)
                             {
                                 AddToElmnt(Bd, Cr, ControlType.ControlLabel);
                             }
@@ -342,7 +342,7 @@ namespace Dalratra.Classes
 
                         case Cnsts.sp_0217:
                             Bd.Childs.Add(GetElmnt(Cr, ControlType.ComboControl));
-                            if (((ControlWithLabel)(Elegant.Ui.ComboBox)Cr).LabelText.Length > 0)
+                            if (((Elegant.Ui.ComboBox)Cr).LabelText.Length > 0)
                             {
                                 AddToElmnt(Bd, Cr, ControlType.ComboLabel);
                             }
@@ -412,8 +412,8 @@ namespace Dalratra.Classes
                     // The label area is the wider of the measured label text and
                     // LabelAreaWidthTemplate, truncated to whole pixels, so labels line up even
                     // when the text is short.
-                    WthL1 = (int)Grp.MeasureString(((ControlWithLabel)(Elegant.Ui.ComboBox)Cr).LabelText, Cr.Font).Width;
-                    WthL2 = (int)Grp.MeasureString(((ControlWithLabel)(Elegant.Ui.ComboBox)Cr).LabelAreaWidthTemplate, Cr.Font).Width;
+                    WthL1 = (int)Grp.MeasureString(((Elegant.Ui.ComboBox)Cr).LabelText, Cr.Font).Width;
+                    WthL2 = (int)Grp.MeasureString(((Elegant.Ui.ComboBox)Cr).LabelAreaWidthTemplate, Cr.Font).Width;
                     if (WthL1 < WthL2)
                     {
                         WthL1 = WthL2;
@@ -427,8 +427,8 @@ namespace Dalratra.Classes
 
                 case ControlType.ComboControl:
                     Grp = Cr.CreateGraphics();
-                    WthL1 = (int)Grp.MeasureString(((ControlWithLabel)(Elegant.Ui.ComboBox)Cr).LabelText, Cr.Font).Width;
-                    WthL2 = (int)Grp.MeasureString(((ControlWithLabel)(Elegant.Ui.ComboBox)Cr).LabelAreaWidthTemplate, Cr.Font).Width;
+                    WthL1 = (int)Grp.MeasureString(((Elegant.Ui.ComboBox)Cr).LabelText, Cr.Font).Width;
+                    WthL2 = (int)Grp.MeasureString(((Elegant.Ui.ComboBox)Cr).LabelAreaWidthTemplate, Cr.Font).Width;
                     if (WthL1 < WthL2)
                     {
                         WthL1 = WthL2;
@@ -447,8 +447,8 @@ namespace Dalratra.Classes
 
                 case ControlType.ControlLabel:
                     Grp = Cr.CreateGraphics();
-                    WthL1 = (int)Grp.MeasureString(((ControlWithLabel)(Elegant.Ui.TextBox)Cr).LabelText, Cr.Font).Width;
-                    WthL2 = (int)Grp.MeasureString(((ControlWithLabel)(Elegant.Ui.TextBox)Cr).LabelAreaWidthTemplate, Cr.Font).Width;
+                    WthL1 = (int)Grp.MeasureString(((Elegant.Ui.TextBox)Cr).LabelText, Cr.Font).Width;
+                    WthL2 = (int)Grp.MeasureString(((Elegant.Ui.TextBox)Cr).LabelAreaWidthTemplate, Cr.Font).Width;
                     if (WthL1 < WthL2)
                     {
                         WthL1 = WthL2;
@@ -465,8 +465,8 @@ namespace Dalratra.Classes
                     Grp = Cr.CreateGraphics();
                     // Only Elegant.Ui text boxes have a label area; for any other control both
                     // widths are 0, so the input covers the whole control.
-                    WthL1 = ((Cr is Elegant.Ui.TextBox) ? ((int)Grp.MeasureString(((ControlWithLabel)(Elegant.Ui.TextBox)Cr).LabelText, Cr.Font).Width) : 0);
-                    WthL2 = ((Cr is Elegant.Ui.TextBox) ? ((int)Grp.MeasureString(((ControlWithLabel)(Elegant.Ui.TextBox)Cr).LabelAreaWidthTemplate, Cr.Font).Width) : 0);
+                    WthL1 = ((Cr is Elegant.Ui.TextBox) ? ((int)Grp.MeasureString(((Elegant.Ui.TextBox)Cr).LabelText, Cr.Font).Width) : 0);
+                    WthL2 = ((Cr is Elegant.Ui.TextBox) ? ((int)Grp.MeasureString(((Elegant.Ui.TextBox)Cr).LabelAreaWidthTemplate, Cr.Font).Width) : 0);
                     if (WthL1 < WthL2)
                     {
                         WthL1 = WthL2;
@@ -514,7 +514,7 @@ namespace Dalratra.Classes
 
                 case ControlType.ComboLabel:
                     Rt.EType = SpElementType.Label;
-                    Rt.Text = ((ControlWithLabel)(Elegant.Ui.ComboBox)Cr).LabelText;
+                    Rt.Text = ((Elegant.Ui.ComboBox)Cr).LabelText;
                     // for points at the control's name, which is also the input's id, tying the
                     // label to its input.
                     Rt.Properties["for"] = Cr.Name;
@@ -523,7 +523,7 @@ namespace Dalratra.Classes
 
                 case ControlType.ControlLabel:
                     Rt.EType = SpElementType.Label;
-                    Rt.Text = ((ControlWithLabel)(Elegant.Ui.TextBox)Cr).LabelText;
+                    Rt.Text = ((Elegant.Ui.TextBox)Cr).LabelText;
                     Rt.Properties["for"] = Cr.Name;
                     Rt.Style["text-align"] = "right";
                     break;
@@ -657,18 +657,18 @@ namespace Dalratra.Classes
         {
             Color CFst = Color.Empty;
             // A grid without an even or odd row colour falls back to the grid's own back colour.
-            Color CRw1 = SpFun.IfNullColor(Tv.BackColorEvenRows, ((Control)Tv).BackColor);
-            Color CRw2 = SpFun.IfNullColor(Tv.BackColorOddRows, ((Control)Tv).BackColor);
+            Color CRw1 = SpFun.IfNullColor(Tv.BackColorEvenRows, Tv.BackColor);
+            Color CRw2 = SpFun.IfNullColor(Tv.BackColorOddRows, Tv.BackColor);
             string CBrd = SpFun.HexBGR(Tv.BorderColor);
             int CHdr = SpFun.BGR(Tv.myStyler.fStyleMainColor.R, Tv.myStyler.fStyleMainColor.G, Tv.myStyler.fStyleMainColor.B);
             StringBuilder SB = new StringBuilder();
             SB.AppendFormat(";border: 1px solid #{0} !important;background-color: buttonface;", CHdr);
             string BdHdr = SB.ToString();
             SpHtmlElement Rt = new SpHtmlElement(SpElementType.Table);
-            Rt.Properties[Cnsts.Name_] = Rt.Properties[Cnsts.sp_0219] = ((Control)Tv).Name;
+            Rt.Properties[Cnsts.Name_] = Rt.Properties[Cnsts.sp_0219] = Tv.Name;
             List<TowIntAndString> Cls = new List<TowIntAndString>();
-            Rt.Style[Cnsts.sp_0232] = FntSize(((Control)Tv).Font);
-            Rt.Style[Cnsts.sp_0234] = ((Control)Tv).Font.Name;
+            Rt.Style[Cnsts.sp_0232] = FntSize(Tv.Font);
+            Rt.Style[Cnsts.sp_0234] = Tv.Font.Name;
             SpHtmlElement HdRw = new SpHtmlElement(SpElementType.Tr);
             HdRw.Properties["height"] = Tv.Header.Height.ToString();
             string HColor1 = SpFun.HexBGR(CRw1);

@@ -94,7 +94,7 @@ namespace Dalratra.Classes
             // Controls, so they are removed from there, and only when they are present.
             if (Cr is ObdavoRibbonTabPage)
             {
-                if (Program.MainForm.RbMain.TabPages.IndexOf((Elegant.Ui.RibbonTabPage)(ObdavoRibbonTabPage)Cr) >= 0)
+                if (Program.MainForm.RbMain.TabPages.IndexOf((ObdavoRibbonTabPage)Cr) >= 0)
                     Program.MainForm.RbMain.TabPages.Remove((Elegant.Ui.RibbonTabPage)(object)Cr);
             }
             else
@@ -361,7 +361,7 @@ namespace Dalratra.Classes
             rt.LoadRecents();
 
             Program.MainForm.AppMenu.RightPaneControl =
-                (Elegant.Ui.IControl)rt;
+                rt;
         }
 
         public static void PrepareForLanguage(Dalratra.Controls.Forms.ObdavoForm Frm)
@@ -1044,7 +1044,7 @@ namespace Dalratra.Classes
                                           Form MainFrm)
         {
 
-            PrepareForLanguage((Dalratra.Controls.Forms.ObdavoForm)Frm);
+            PrepareForLanguage(Frm);
 
             // An MDI child cannot be shown modally, so it is always shown modeless, whatever
             // Asmodel says.

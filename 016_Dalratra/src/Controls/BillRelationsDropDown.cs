@@ -247,7 +247,7 @@ namespace Dalratra.Controls
             if (Tv.Cols.KeyExists("BillNumber"))
             {
                 Bt.AddButton("vanOperation2.gif", Classes.ProgramLanguage.Term("ربط بحركة")).Click += new EventHandler(RelateToBill_Click);
-                BtRcbt = Bt.AddButton("Refrence.gif", Classes.ProgramLanguage.Term("إنشاء مستند تحصيل")) as Control;
+                BtRcbt = Bt.AddButton("Refrence.gif", Classes.ProgramLanguage.Term("إنشاء مستند تحصيل"));
                 BtRcbt.Click += new EventHandler(BillRelationsDropDown_AddReceipt_Click);
             }
             if (Frm is Dalratra.Forms.DataEntry.Warehouses.FrmBill)
@@ -689,7 +689,7 @@ namespace Dalratra.Controls
                     // consulted only for rows where that AuxValue is null.
                     if (sd.Cells[r, "RelatedBill"].AuxValue != null)
                     {
-                        if (((object)(sd.Cells[r, "RelatedBill"].AuxValue)).ToString().ToLowerInvariant() == BillID)
+                        if (sd.Cells[r, "RelatedBill"].AuxValue.ToString().ToLowerInvariant() == BillID)
                         {
                             // At the first match, the user's yes/no answer becomes the result, and
                             // no rows are removed here. The method returns true when the grid is

@@ -324,7 +324,7 @@ namespace Dalratra.Controls
 
                 if (_inLockRule)
                 {
-                    Frm.BtnUpdate.DefaultLargeImage = Frm.BtnUpdate.DefaultSmallImage = (System.Drawing.Bitmap)Resources.Pic202;
+                    Frm.BtnUpdate.DefaultLargeImage = Frm.BtnUpdate.DefaultSmallImage = Resources.Pic202;
 
                     // PauseEvent and the ASKForUpdate command make the next click on this button a
                     // request for editing, not a save.
@@ -335,7 +335,7 @@ namespace Dalratra.Controls
 
                     if (InsertButtonInRule)
                     {
-                        Frm.BtnInsert.DefaultLargeImage = Frm.BtnInsert.DefaultSmallImage = (System.Drawing.Bitmap)Resources.Pic202;
+                        Frm.BtnInsert.DefaultLargeImage = Frm.BtnInsert.DefaultSmallImage = Resources.Pic202;
 
                         Frm.BtnInsert.MyCommand = FormCommand.ASKForUpdate;
                         Frm.BtnInsert.PauseEvent = true;

@@ -72,8 +72,8 @@ namespace Dalratra.Controls
 					// left untouched.
 					if (!SpFun.NoText(TfCrr) && TfCrr!=CrrControl.Value)
 					{
-						MyGrid[CrrCol,e.RowIndex]=(object) TfCrr;
-						MyGrid[RteCol,e.RowIndex]=(object)DatabaseValues.CurrencyRate(TfCrr,"",DateValue);
+						MyGrid[CrrCol,e.RowIndex]= TfCrr;
+						MyGrid[RteCol,e.RowIndex]= DatabaseValues.CurrencyRate(TfCrr, "", DateValue);
 						// The flag is cleared only for this recalculation, and the caller's value
 						// is restored afterwards.
 						bool InRecalcRow=MyGrid.InRecalcRow; MyGrid.InRecalcRow=false;

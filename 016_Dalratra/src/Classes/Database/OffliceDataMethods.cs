@@ -145,7 +145,7 @@ namespace Dalratra.Classes.Database
                         lsi.Add(SpFun.CString(Cr.Cols[i].Key));
                         if (Cr.Cols[i].Tag is XtrColInformations)
                         {
-                            ThiColInfo = (XtrColInformations)(object)Cr.Cols[i].Tag;
+                            ThiColInfo = (XtrColInformations)Cr.Cols[i].Tag;
                             switch (ThiColInfo.ColType)
                             {
                                 case XtrColType.CheckBox:
@@ -917,7 +917,7 @@ namespace Dalratra.Classes.Database
             if (Cr.SaveTypeField.Length > 0)
             {
                 string ValueCollections = Cr.SaveValue;
-                OfflineDataValue ODV = new OfflineDataValue(Cr.SaveTypeField, (object)(int)Cr.CurrentState);
+                OfflineDataValue ODV = new OfflineDataValue(Cr.SaveTypeField, (int)Cr.CurrentState);
                 if (Cr.SaveInField.Length > 0 && !SpFun.NoText(ValueCollections))
                     ODV.Value[0, Cr.SaveInField] = ValueCollections;
                 return ODV;
@@ -960,7 +960,7 @@ namespace Dalratra.Classes.Database
             if (!Cr.AutoSaveFromRecord)
                 return null;
             else if (Cr.SaveInField.Trim().Length > 0 && Cr.Checked)
-                return new OfflineDataValue(Cr.SaveInField, (object)Cr.CheckedValue);
+                return new OfflineDataValue(Cr.SaveInField, Cr.CheckedValue);
             else return null;
         }
         OfflineDataValue? GetControlValue(Dalratra.Controls.Explorer.ObdavoCheckboxesTabControls Cr)
@@ -1046,7 +1046,7 @@ namespace Dalratra.Classes.Database
         OfflineDataValue? GetControlValue(XtrDataNumeric Cr)
         {
             if (Cr.SaveInField.Length > 0)
-                return new OfflineDataValue(Cr.SaveInField, (object)Cr.Value);
+                return new OfflineDataValue(Cr.SaveInField, Cr.Value);
             else return null;
         }
         OfflineDataValue? GetControlValue(DataDateSelector Cr, Dalratra.Forms.InheritsXtra.DataForm Frm)
@@ -1055,7 +1055,7 @@ namespace Dalratra.Classes.Database
             {
                 // A date of zero or below saves null.
                 if (Cr.DateValue>0)
-                return new OfflineDataValue(Cr.SaveInField, (object)Cr.DateValue);
+                return new OfflineDataValue(Cr.SaveInField, Cr.DateValue);
                 else
                     return new OfflineDataValue(Cr.SaveInField, null);
             }
@@ -1066,7 +1066,7 @@ namespace Dalratra.Classes.Database
             if (Cr.SaveInField.Length > 0)
             {
                 if(Cr.DateValue>0)
-                    return new OfflineDataValue(Cr.SaveInField, (object)Cr.DateValue);
+                    return new OfflineDataValue(Cr.SaveInField, Cr.DateValue);
                 else
                     return new OfflineDataValue(Cr.SaveInField, null);
             }
@@ -1087,7 +1087,7 @@ namespace Dalratra.Classes.Database
         {
             if (Cr.SaveInField.Length > 0)
             {
-                return new OfflineDataValue(Cr.SaveInField,(object)Cr.Value);
+                return new OfflineDataValue(Cr.SaveInField, Cr.Value);
             }
             else return null;
         }
@@ -1108,7 +1108,7 @@ namespace Dalratra.Classes.Database
         {
             if (Cr.SaveInField.Length > 0)
             {
-                return new OfflineDataValue(Cr.SaveInField, (object)Cr.Value);
+                return new OfflineDataValue(Cr.SaveInField, Cr.Value);
             }
             else return null;
         }
@@ -1162,7 +1162,7 @@ namespace Dalratra.Classes.Database
             {
                 // Values at or below 0.00001 count as no time and save null.
                 if(Cr.DateValue>0.00001)
-                    return new OfflineDataValue(Cr.SaveInField, (object)Cr.DateValue);
+                    return new OfflineDataValue(Cr.SaveInField, Cr.DateValue);
                 else
                     return new OfflineDataValue(Cr.SaveInField, null);
             }
@@ -1171,7 +1171,7 @@ namespace Dalratra.Classes.Database
         OfflineDataValue? GetControlValue(XtrDataColor Cr, Dalratra.Forms.InheritsXtra.DataForm Frm)
         {
             if (Cr.SaveInField.Length > 0)
-                return new OfflineDataValue(Cr.SaveInField, (object)Cr.ColorValue);
+                return new OfflineDataValue(Cr.SaveInField, Cr.ColorValue);
             else return null;
         }
         /// <summary>
@@ -1203,7 +1203,7 @@ namespace Dalratra.Classes.Database
                 return null;
             // IMN_OTRENTRY is the button value less the summed credits: a value of 500 with
             // credits of 200 and 100 saves 200.
-            OfflineDataValue Tbl = new OfflineDataValue("IMN_OTRENTRY", (object)(Cr.Value - Sm));
+            OfflineDataValue Tbl = new OfflineDataValue("IMN_OTRENTRY", Cr.Value - Sm);
             Pv.Name = "BondsDetails";
             Pv.Properties["RelatedMainField"] = "cst_custonguid";
             for (int i = 0; i < Pv.Cols.Count; i++)
@@ -1299,7 +1299,7 @@ namespace Dalratra.Classes.Database
                     break;
                 case "XtraSecurityValues":
                     if (!SpFun.NoText(Frm.SecurityField))
-                        _do= new OfflineDataValue(Frm.SecurityField, (object)Frm.CurrentSecurity);
+                        _do= new OfflineDataValue(Frm.SecurityField, Frm.CurrentSecurity);
                     break;
                 // Command bars contribute nothing, and their children are not visited.
                 case "XtraGridCommands":break;

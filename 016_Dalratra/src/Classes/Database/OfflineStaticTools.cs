@@ -29,7 +29,7 @@ namespace Dalratra.Classes.Database {
                 Ln[0, "FormText"] = FrmText;
                 Ds.Tables.Add(Ln);
                 Ds.Tables.Add(Dt);
-                Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.OfflineTools.ExportData(Ds, Tp, (DataForm)null, Oy.GetString("SaveLocation"), false);
+                Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods.OfflineTools.ExportData(Ds, Tp, null, Oy.GetString("SaveLocation"), false);
             }
         }
 

@@ -94,7 +94,7 @@ namespace Dalratra.Classes.Devices
             {
                 Image Im = ToolsForIris.MergeTwoImages(Ri, Li);
 
-                ImageCaputered((Image)Im, IrID);
+                ImageCaputered(Im, IrID);
                 TmpPc.Tag = IrID; TmpPc.Image = Im;
 
                 // The duplicate check is skipped when the control allows duplicates.

@@ -93,7 +93,7 @@ namespace Dalratra.Controls.EnterData
             {
                 BeforePasteData += new CancelEventHandler(EnterDataGrid_BeforePasteData);
                 DataPasted += new EventHandler(EnterDataGrid_DataPasted);
-                Control ax = (Control)this.AddMenuItem("PASTEHERE", Translator.Term("PASTEHERE"));
+                Control ax = this.AddMenuItem("PASTEHERE", Translator.Term("PASTEHERE"));
                 ax.Click += new EventHandler(EnterDataGrid_Click);
             }
             LoadThis();
@@ -471,7 +471,7 @@ namespace Dalratra.Controls.EnterData
                     Icl.AuxValue = G;
                     CancelAll = false;
                 }
-                DatabaseVoids.ShowInfo(SpFun.CString((object)G), cpTp);
+                DatabaseVoids.ShowInfo(SpFun.CString(G), cpTp);
                 if (!SpFun.NoText(Clmn.ReCalcFields))
                 {
                     foreach (string Ky in Clmn.ReCalcFields.Split(new char[] { ',' }))
@@ -1078,7 +1078,7 @@ namespace Dalratra.Controls.EnterData
 
         public void RecalcAll(string Clw, int Rw, bool SearshAll, bool JustIfExist)
         {
-            RecalcAll((int)this.Cols[Clw].Index, Rw, SearshAll, JustIfExist);
+            RecalcAll(Cols[Clw].Index, Rw, SearshAll, JustIfExist);
         }
         public void RecalcAll(int Clw, int Rw, bool SearshAll, bool JustIfExist)
         {
@@ -1108,7 +1108,7 @@ namespace Dalratra.Controls.EnterData
                         }
                     }
                     foreach (string cm in Clms)
-                        if (cm.Length > 0) ReCalculate(Rw, (int)this.Cols[cm].Index);
+                        if (cm.Length > 0) ReCalculate(Rw, Cols[cm].Index);
                     break;
                 case EnterDataGrid.ColType.BySearch:
                     SearchStart(this, new DataGridViewCellEventArgs(Clw, Rw));
@@ -1202,7 +1202,7 @@ namespace Dalratra.Controls.EnterData
         public event RowEventHandler RowLoaded;
         public double Total(string ClName)
         {
-            return this.Total((int)(this.Cols[ClName].Index));
+            return this.Total(Cols[ClName].Index);
         }
 
         public double Total(int ColIndex)

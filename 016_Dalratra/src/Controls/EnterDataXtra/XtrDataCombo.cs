@@ -923,7 +923,7 @@ namespace Dalratra.Controls.EnterDataXtra
                                         return ((DataRowView)BjSl)[ValueMember].CString();
                                 }
                                 else
-                                    return ((object)SelectedValue).CString();
+                                    return SelectedValue.CString();
                             }
                             else
                                 return "";

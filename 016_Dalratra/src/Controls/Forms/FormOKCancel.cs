@@ -28,16 +28,16 @@ namespace Dalratra.Controls.Forms
             this.BtAccept.Location = new System.Drawing.Point(185, 222);
             // Only BtClose is anchored; BtAccept follows size changes only through SetBtsLoc while
             // AutoSetButtons is true.
-            this.BtClose.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
+            this.BtClose.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.BtClose.DefaultSmallImage = ProgramResource.BtCancel;
             this.BtAccept.DefaultSmallImage = ProgramResource.BtAccept;
 
             this.BtAccept.Word = "موافق";
             this.BtClose.Word = "إغلاق";
-            this.BtAccept.ImageAlign = (System.Drawing.ContentAlignment)(System.Drawing.ContentAlignment.MiddleLeft);
-            this.BtClose.ImageAlign = (System.Drawing.ContentAlignment)(System.Drawing.ContentAlignment.MiddleLeft);
-            this.BtAccept.TextImageRelation = (System.Windows.Forms.TextImageRelation)(System.Windows.Forms.TextImageRelation.ImageBeforeText);
-            this.BtClose.TextImageRelation = (System.Windows.Forms.TextImageRelation)(System.Windows.Forms.TextImageRelation.ImageBeforeText);
+            this.BtAccept.ImageAlign = ContentAlignment.MiddleLeft;
+            this.BtClose.ImageAlign = ContentAlignment.MiddleLeft;
+            this.BtAccept.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.BtClose.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.Controls.AddRange(new Control[] { this.BtAccept, this.BtClose });
 
             // Accepted always has this empty handler, so BtAccept_Click raises it without a null

@@ -18,7 +18,7 @@ namespace Dalratra.Controls.Ribbon
         {
             // The cast truncates toward zero: for example, 7.9 reads as 7 and -2.5 reads as -2.
             get { return (int)Value; }
-            set { Value = (decimal)value; }
+            set { Value = value; }
         }
 
         public void PrepareMe()

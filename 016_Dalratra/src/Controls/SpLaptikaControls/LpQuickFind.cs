@@ -229,7 +229,7 @@ namespace Dalratra.Controls.SpLaptikaControls
             Dalratra.Classes.Statics.LanguageLoaded += new EventHandler(Statics_LanguageLoaded);
             Program.DatabaseClosed += new EventHandler(Program_DatabaseClosed);
             Txt.KeyDown += new KeyEventHandler(this.Txt_KeyDown);
-            Txt.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+            Txt.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
         }
 
 

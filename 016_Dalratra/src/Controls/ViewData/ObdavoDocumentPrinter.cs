@@ -286,14 +286,14 @@ namespace Dalratra.Controls.ViewData
 			
 			int MyTop = 0;
             var RowTx = OverCell(Rw) + SpFun.CString(Rw.RowTextCell.Value);
-            var RwSz = (int)e.MeasureString((string)RowTx, ((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).Font.IfNullFont(DefFont), MySetup.ReportWidth).Height;
+            var RwSz = (int)e.MeasureString(RowTx, Rw.CellStyle.Font.IfNullFont(DefFont), MySetup.ReportWidth).Height;
             if (RwSz < Rw.Height) MyTop = Rw.Height - RwSz;
             if (!AllowInThPage(RwSz))
             {
                 return false;
             }
             PrintCell("", Rw, RowTx, new Rectangle(MySetup.LeftMargo, StartTopPoint + MyTop, MySetup.ReportWidth, RwSz), e
-                , ((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).Font.IfNullFont(DefFont), TextBrush(((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).ForeColor), ((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).BackColor);
+                , Rw.CellStyle.Font.IfNullFont(DefFont), TextBrush(Rw.CellStyle.ForeColor), Rw.CellStyle.BackColor);
             if (RwSz < Rw.Height) StartTopPoint += Rw.Height;
             else StartTopPoint += RwSz;
 
@@ -339,7 +339,7 @@ namespace Dalratra.Controls.ViewData
             if (!Rw.VisibleParentExpanded || !Rw.Visible)
                 return true;
 
-            Color RwColor = ((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).BackColor;
+            Color RwColor = Rw.CellStyle.BackColor;
             if (RwColor.Name == "Empty" || RwColor.Name == "LightBlue")
             {
                 if (Rw.Index % 2 > 0) { RwColor = Rw.Grid.BackColorEvenRows; }
@@ -350,7 +350,7 @@ namespace Dalratra.Controls.ViewData
             int RwHgh = Rw.Height;
             foreach (ColForPrint fld in Lst)
             {
-                CellHigh = (int)e.MeasureString((string)Rw.Cells[fld.ColIndex].Text, Rw.Cells[fld.ColIndex].Font.IfNullFont(DefFont), fld.ColWidht).Height;
+                CellHigh = (int)e.MeasureString(Rw.Cells[fld.ColIndex].Text, Rw.Cells[fld.ColIndex].Font.IfNullFont(DefFont), fld.ColWidht).Height;
                 if (!AllowInThPage(CellHigh)) return false;
                 if (CellHigh > RwHgh) RwHgh = CellHigh + 1;
             }
@@ -365,12 +365,12 @@ namespace Dalratra.Controls.ViewData
             {
                 for (int i = Lst.Count - 1; i > -1; i--)
                 {
-                    CellText = (string)Rw.Cells[Lst[i].ColIndex].Text;
+                    CellText = Rw.Cells[Lst[i].ColIndex].Text;
                     if (i == 0) CellText = OverCell(Rw) + CellText;
                     var RcClr = Rw.Cells[Lst[i].ColIndex].BackColor.IfNullColor(RwColor);
                     if(RcClr.Name == "LightBlue") RcClr = RwColor;
                     RwHgh += PrintCell(Lst[i].ColKey, Rw, CellText, new Rectangle(CellNext, StartTopPoint, Lst[i].ColWidht, RwHgh),
-                        e, Rw.Cells[Lst[i].ColIndex].Font.IfNullFont(DefFont), TextBrush(Rw.Cells[Lst[i].ColIndex].ForeColor.IfNullColor(((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).ForeColor)),
+                        e, Rw.Cells[Lst[i].ColIndex].Font.IfNullFont(DefFont), TextBrush(Rw.Cells[Lst[i].ColIndex].ForeColor.IfNullColor(Rw.CellStyle.ForeColor)),
                         RcClr);
                     CellNext += Lst[i].ColWidht;
                 }
@@ -379,10 +379,10 @@ namespace Dalratra.Controls.ViewData
             {
                 for (int i = 0; i < Lst.Count; i++)
                 {
-                    CellText = (string)Rw.Cells[Lst[i].ColIndex].Text;
+                    CellText = Rw.Cells[Lst[i].ColIndex].Text;
                     if (i == 0) CellText = OverCell(Rw) + CellText;
                     RwHgh += PrintCell(Lst[i].ColKey, Rw, CellText, new Rectangle(CellNext, StartTopPoint, Lst[i].ColWidht, RwHgh),
-                        e, Rw.Cells[Lst[i].ColIndex].Font.IfNullFont(DefFont), TextBrush(Rw.Cells[Lst[i].ColIndex].ForeColor.IfNullColor(((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).ForeColor)),
+                        e, Rw.Cells[Lst[i].ColIndex].Font.IfNullFont(DefFont), TextBrush(Rw.Cells[Lst[i].ColIndex].ForeColor.IfNullColor(Rw.CellStyle.ForeColor)),
                         Rw.Cells[Lst[i].ColIndex].BackColor.IfNullColor(RwColor));
                     CellNext += Lst[i].ColWidht;
                 }
@@ -431,7 +431,7 @@ namespace Dalratra.Controls.ViewData
         {
             var NImg = GetPic(Rw);
             if (NImg == null) return 0;
-            double rat = ((double)Rc.Width) / ((double)NImg.Width);
+            double rat = Rc.Width / ((double)NImg.Width);
             double hi = rat * NImg.Height;
             double wt = rat * NImg.Width;
             
@@ -609,7 +609,7 @@ namespace Dalratra.Controls.ViewData
                 e.DrawLine(OtherPen, MySetup.LeftMargo, StartTopPoint, TotW + MySetup.LeftMargo, StartTopPoint);
                 StartTopPoint += 3;
             }
-            Font RowFont = ((EvteRio.Windows.iGridLib.iGStyleBase)Rw.CellStyle).Font.IfNullFont(DefFont);
+            Font RowFont = Rw.CellStyle.Font.IfNullFont(DefFont);
             if (Rw.Type != iGRowType.AutoGroupRow)
             {
                 for (int i = 0; i < Lst.Count; i++)
@@ -776,8 +776,8 @@ namespace Dalratra.Controls.ViewData
                     Ad.ColKey = MyCol.Key;
                     Ad.ColIndex = MyCol.Index;
                     Ad.ColSortIndex = j;
-                    Ad.mFont = ((EvteRio.Windows.iGridLib.iGStyleBase)MyCol.ColHdrStyle).Font.IfNullFont(Grd.Font);
-                    Ad.mColor = new SolidBrush(((EvteRio.Windows.iGridLib.iGStyleBase)MyCol.ColHdrStyle).ForeColor.IfNullColor(Grd.ForeColor));
+                    Ad.mFont = MyCol.ColHdrStyle.Font.IfNullFont(Grd.Font);
+                    Ad.mColor = new SolidBrush(MyCol.ColHdrStyle.ForeColor.IfNullColor(Grd.ForeColor));
                     Ad.ColText = SpFun.CString(MyCol.Text);
                     double d = MyCol.Width;
                     d /= TTotal;

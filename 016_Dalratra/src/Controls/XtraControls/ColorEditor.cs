@@ -127,7 +127,7 @@ namespace Dalratra.Controls.XtraControls
 			BtnClr.Dock = DockStyle.Bottom;
 			BtnClr.Height = 23;
 			BtnClr.FlatStyle = FlatStyle.Flat;
-            BtnClr.Image = (Image)ProgramResource.ColorHS;
+            BtnClr.Image = ProgramResource.ColorHS;
 
             BtnClr.ImageAlign = ContentAlignment.TopLeft;
             BtnClr.TextAlign = ContentAlignment.TopLeft;

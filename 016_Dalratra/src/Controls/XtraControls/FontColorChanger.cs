@@ -25,7 +25,7 @@ namespace Dalratra.Controls.XtraControls
             if (Value != Color.Empty)
                 DefaultLargeImage = SpFun.ReplaceColor(ProgramResource.FontColor, Value, new Rectangle(1, 44, 40, 6));
             else
-                DefaultLargeImage = (Bitmap)ProgramResource.FontColor;
+                DefaultLargeImage = ProgramResource.FontColor;
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Dalratra.Controls.XtraControls
             double W = this.Width;
             // Cell size is truncated to whole pixels, so with width 180 each cell is 15 wide;
             // spare pixels on the right map to column 12 and are rejected.
-            double W1 = (int)(W / (double)12);
+            double W1 = (int)(W / 12);
             double H1 = (int)(H / 12f);
 
             int J = 0;
@@ -118,7 +118,7 @@ namespace Dalratra.Controls.XtraControls
         {
             double H = this.Height;
             double W = this.Width;
-            double W1 = (int)(W / (double)12);
+            double W1 = (int)(W / 12);
             double H1 = (int)(H / 12f);
 
             int J = 0;
@@ -141,7 +141,7 @@ namespace Dalratra.Controls.XtraControls
                     LastX = I;
                     LastY = J;
                     this.CreateGraphics().DrawRectangle(new Pen(new SolidBrush(Color.Gold), 2),
-                        (int)((W1 * J)) + (int)(2), (int)((H1 * I)) + (int)(2), (int)(W1 - (double)(4)), (int)(H1 - (double)(4)));
+                        (int)((W1 * J)) + 2, (int)((H1 * I)) + 2, (int)(W1 - 4), (int)(H1 - 4));
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace Dalratra.Controls.XtraControls
         {
             double H = this.Height;
             double W = this.Width;
-            int W1 = (int)(W / (double)12);
+            int W1 = (int)(W / 12);
             int H1 = (int)(H / 12f);
 
             int I = 0;

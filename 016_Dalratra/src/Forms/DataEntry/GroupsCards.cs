@@ -70,7 +70,7 @@ namespace Dalratra.Forms.DataEntry
             for (int C = 0; C < EGrd.Cols.Count; C++)
             {
                 // The Name column holds the account label and is never cleared.
-                if (SpFun.CString((object)EGrd.Cols[C].Key) != "Name")
+                if (SpFun.CString(EGrd.Cols[C].Key) != "Name")
                 {
                     for (int R = 0; R < EGrd.Rows.Count; R++)
                     {

@@ -189,7 +189,7 @@ namespace Dalratra.Forms.DataEntry
         public ItemsCards()
         {
             InitializeComponent();
-            BtnPrint.DefaultSmallImage = (Image)Classes.ProgramResource.LargPrint;
+            BtnPrint.DefaultSmallImage = ProgramResource.LargPrint;
             TvAutoSaveVariableUnits.RowLoaded += TvAutoSaveVariableUnits_RowLoaded;
             TvAutoSaveVariableUnits.RowWillBeSaved += TvAutoSaveVariableUnits_RowWillBeSaved;
             // The image field is placed inside the picture group, so it is shown and hidden with

@@ -292,7 +292,7 @@ public partial class AdvancedChecklist : FinalReport
 		// match wins; later finders are not consulted.
 		foreach (BillBarcodeFinder item in BFndr)
 		{
-			List<StringAndObject> list2 = item.FindThis(((System.Windows.Forms.Control)SrhItem).Text);
+			List<StringAndObject> list2 = item.FindThis(SrhItem.Text);
 			if (list2 == null || list2.Count <= 0)
 			{
 				continue;

@@ -250,11 +250,11 @@ namespace Dalratra.Forms.Reports
 
             // The quantity comparison codes run 0 to 4 in this order: equal, less, more, equal or
             // less, equal or more. Anything that reads the selected value depends on this order.
-            CmbQuantityCnd.AddItem((int)0, "ACommerceEqual");
-            CmbQuantityCnd.AddItem((int)1, "DLess");
-            CmbQuantityCnd.AddItem((int)2, "DMore");
-            CmbQuantityCnd.AddItem((int)3, "DEqualOrLess");
-            CmbQuantityCnd.AddItem((int)4, "DEqualOrMore");
+            CmbQuantityCnd.AddItem(0, "ACommerceEqual");
+            CmbQuantityCnd.AddItem(1, "DLess");
+            CmbQuantityCnd.AddItem(2, "DMore");
+            CmbQuantityCnd.AddItem(3, "DEqualOrLess");
+            CmbQuantityCnd.AddItem(4, "DEqualOrMore");
             CmbQuantityCnd.SelectedIndex = 0;
 
             // Each display term is linked to the column it filters on.

@@ -26,17 +26,17 @@ namespace Dalratra.Forms.Reports
             // fixed order.
             if (SrhAccount.Value.Length > 0)
             {
-                AddValueToHeader(vwCol, ((SrhAccount)).LabelText + ": " + ((Control)SrhAccount).Text);
+                AddValueToHeader(vwCol, ((SrhAccount)).LabelText + ": " + SrhAccount.Text);
                 vwRow = vwRow + 1;
             }
             if (SrhAgent.Value.Length > 0)
             {
-                AddValueToHeader(vwCol, ((SrhAgent)).LabelText + ": " + ((Control)SrhAgent).Text);
+                AddValueToHeader(vwCol, ((SrhAgent)).LabelText + ": " + SrhAgent.Text);
                 vwRow = vwRow + 1;
             }
             if (SrhMainCost.Value.Length > 0)
             {
-                AddValueToHeader(vwCol, ((SrhMainCost)).LabelText + ": " + ((Control)SrhMainCost).Text);
+                AddValueToHeader(vwCol, ((SrhMainCost)).LabelText + ": " + SrhMainCost.Text);
                 vwRow = vwRow + 1;
             }
             if (SrhStore.Value.Length > 0)
@@ -49,7 +49,7 @@ namespace Dalratra.Forms.Reports
                     vwCol = vwCol + 1;
                     vwRow = 0;
                 }
-                AddValueToHeader(vwCol, ((SrhStore)).LabelText + ": " + ((Control)SrhStore).Text);
+                AddValueToHeader(vwCol, ((SrhStore)).LabelText + ": " + SrhStore.Text);
                 vwRow = vwRow + 1;
             }
             if (SrhItem.Value.Length > 0)
@@ -59,7 +59,7 @@ namespace Dalratra.Forms.Reports
                     vwCol = vwCol + 1;
                     vwRow = 0;
                 }
-                AddValueToHeader(vwCol, ((SrhItem)).LabelText + ": " + ((Control)SrhItem).Text);
+                AddValueToHeader(vwCol, ((SrhItem)).LabelText + ": " + SrhItem.Text);
                 vwRow = vwRow + 1;
             }
             if (SrhGroup.Value.Length > 0)
@@ -69,7 +69,7 @@ namespace Dalratra.Forms.Reports
                     vwCol = vwCol + 1;
                     vwRow = 0;
                 }
-                AddValueToHeader(vwCol, ((SrhGroup)).LabelText + ": " + ((Control)SrhGroup).Text);
+                AddValueToHeader(vwCol, ((SrhGroup)).LabelText + ": " + SrhGroup.Text);
                 vwRow = vwRow + 1;
             }
         }

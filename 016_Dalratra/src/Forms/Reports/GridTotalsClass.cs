@@ -46,7 +46,7 @@ namespace Dalratra.Forms.Reports
         public void ReloadTotals()
         {
             
-            for (int i = 0; i < Tv.Cols.Count; i++) ReloadTotals((int)i);
+            for (int i = 0; i < Tv.Cols.Count; i++) ReloadTotals(i);
         }
         public void ReloadTotals(int Col)
         {

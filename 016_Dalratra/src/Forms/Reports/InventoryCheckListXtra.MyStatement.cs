@@ -30,8 +30,8 @@ namespace Dalratra.Forms.Reports
         flag1 = ChkFields["storages"].Checked;
       // The security ceiling is taken from the price type before the switch runs, so it applies
       // whatever branch builds the query.
-      this.MaxItemSecurity = DatabaseValues.SecurityLevelForPrice(DatabaseValues.GetPriceType(SpFun.CString((object) CmbPrice.SelectedValue)));
-      switch (SpFun.CString((object) CmbPrice.SelectedValue))
+      this.MaxItemSecurity = DatabaseValues.SecurityLevelForPrice(DatabaseValues.GetPriceType(SpFun.CString(CmbPrice.SelectedValue)));
+      switch (SpFun.CString(CmbPrice.SelectedValue))
       {
         // Saved cost prices are read per item, using the newest saved row that is not later than
         // the cutoff date. The store filter applies the SplitCostPrice condition together with the
@@ -234,10 +234,10 @@ namespace Dalratra.Forms.Reports
         default:
           // flag2 is true when the selection maps to no known price type. ActiveCost is then the
           // constant 0, and no price is required to be non-zero.
-          bool flag2 = DatabaseValues.GetPriceType(SpFun.CString((object) CmbPrice.SelectedValue)) == PriceType.None;
+          bool flag2 = DatabaseValues.GetPriceType(SpFun.CString(CmbPrice.SelectedValue)) == PriceType.None;
           this.MyPrice = PriceType.None;
           s = "select Items.ItmsCrtdYr,Items.ItmsCrtdMn,Items.ItmsCrtdDy,Items.ItmsUpdtDt,0 as CardCode, ItsGrCode,Items.ItsGLnkCode,Items.ItsCODE,Items.ItsNAME,ItsPrLst5,ItsPrLst6," + this.MoreFields(true) + "'' as PrmsCode,'' as PrmsName,'' as PrmFCode,'' as PrmFName,'' as LnkCode,'' as LnkName,'' as PrmsMukbl,max(case when " + this.RPSource + "FullQte>0 then 40 else Items.Security end) as ItsSecLevel," + this.RPSource + "FullQte,convert(int,max(QrtNeg)),"
-            + (flag2 ? "0 as ActiveCost," : "max(" + SpFun.CString((object) CmbPrice.SelectedValue) + ") as ActiveCost,")
+            + (flag2 ? "0 as ActiveCost," : "max(" + SpFun.CString(CmbPrice.SelectedValue) + ") as ActiveCost,")
             + "max(case when ItemAttributes.Crrn_Stk>0 then 1 else 0 end) as HasStock," + this.RPSource + "FullQte-convert(int,max(QrtNeg)),0 as PrmFMulti,0 as PrmMulti,0 as Multi,0 as Qut,0 as CashMulti,'(Cancelled)' as CardName,'Not Confirmed Invoices' as CrcyName,QTETRLAWA," + this.RPSource + "items.item_1_qty_in_2"
             + (this.UseVariableUnit ? "," + this.RPSource + "ItemLevelsNames.ItmbName1," + this.RPSource + "ItemSecondUnitRates.ItmuValue" : "," + this.RPSource + "item_levels_names.item_levels_name_1," + this.RPSource + "items.ItsUnit2Fctr," + this.RPSource + "items.item_unt2_factor as Unit2Factor," + this.RPSource + "items.item_1_qty_in_2 as Qty1In2")
             + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.itemuid_code_string as SecondUnitCodeString" : "," + this.RPSource + "FullQte/" + this.RPSource + "items.item_unt2_factor as QrtIn2")
@@ -245,7 +245,7 @@ namespace Dalratra.Forms.Reports
             + " where ItmsGrpCod=ItsGrCode and ItsGLnkCode=LnkCode and ItemAttributes.ItsCode=Items.ItsCode and " + (this.UseVariableUnit ? "ItemSecondUnitRates.ItmuValue<>0" : "1=1") + " and Prices.ItsCode=" + this.RPSource + "Items.ItsCode" + str1
             + " group by " + this.RPSource + "Items.ItmsCrtdYr,Items.ItmsCrtdMn,Items.ItmsCrtdDy,Items.ItmsUpdtDt,ItsGrCode,Items.ItsGLnkCode,Items.ItsCODE,Items.ItsNAME,QTETRLAWA"
             + (!flag1 ? " " + (this.UseVariableUnit ? "," + NbLvl.Value.ToString("0") + "," + (DefaultVariableUnit ? "1" : "0") + "," + this.RPSource + "ItemLevelsNames.ItmbName1" : "") : " " + (this.UseVariableUnit ? "," + this.RPSource + "ItemSecondUnitRates.ItmuValue,ItemSecondUnitRates.ItmuItmIl" : ""))
-            + " " + this.MyConditions(BType) + " having max(ItemAttributes.Crrn_Stk)<>0" + (flag2 ? "" : " and max(" + SpFun.CString((object) CmbPrice.SelectedValue) + ")<>0")
+            + " " + this.MyConditions(BType) + " having max(ItemAttributes.Crrn_Stk)<>0" + (flag2 ? "" : " and max(" + SpFun.CString(CmbPrice.SelectedValue) + ")<>0")
             + " from (select distinct * from " + this.RPSource + "Items," + this.RPSource + "itemgroups) as Grp"
             + (!flag1 ? (this.UseVariableUnit ? " left outer join ItemSecondUnitRates on ItmuItsCode=Grp.ItsCode" : "") : (this.UseVariableUnit ? " left outer join " + this.RPSource + "ItemSecondUnitRates on ItmuItsCode=Grp.ItsCode left outer join " + this.RPSource + "ItemLevelsNames on ItmbCode=Grp.ItmbCode left outer join " + this.RPSource + "ItemSecondUnitRates as Rates on Rates.ItmuItsCode=Grp.ItsCode" : ""))
             + this.MoreFields(false) + " left outer join " + this.RPSource + "ItemLinks on LnkCode=Grp.ItsGLnkCode and Grp.ItsType<>2 left outer join " + this.RPSource + "HrPrsnl on UsrsCode=PrsnlCde" + this.ExpiryFields(true) + this.StoreGroupBy + this.SerialField(true);

@@ -466,7 +466,7 @@ namespace Dalratra.Forms.Reports
                              // variable factor times the final cRate. With other pricing, it is
                              // taken as stored.
                              Row.Cells["VariableCost"].Value = (PrcIsCost ?
-                                 (object)(SpFun.CNumber(DataReader["VariableUnitFactor"]) * cRate) :
+                                 SpFun.CNumber(DataReader["VariableUnitFactor"]) * cRate :
                                  DataReader["VariableCost"]);
                              Row.Cells["VariableTotal"].Value =
                                  SpFun.CNumber(Row.Cells["VariableCost"].Value) *

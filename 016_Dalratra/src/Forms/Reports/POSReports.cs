@@ -160,14 +160,14 @@ namespace Dalratra.Forms.Reports
       if (D > 0)
       {
         NmbFNum.Minimum = NmbTNum.Minimum = D;
-        NmbFNum.Value = (decimal)D;
+        NmbFNum.Value = D;
       }
       D = (decimal)SpFun.GetNumber("Select FromNumber From POS_Data Where POSID=" + MyPOS + ";",
                       DataAccessingType.DataReader);
       if (D > 0)
       {
         NmbTNum.Maximum = NmbFNum.Maximum = D;
-        NmbTNum.Value = (decimal)D;
+        NmbTNum.Value = D;
       }
 
       string S = SpFun.GetString("SELECT UseCurrency FROM POS_Data WHERE POSID=" + MyPOS + ";",

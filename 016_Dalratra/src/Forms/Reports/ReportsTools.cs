@@ -70,7 +70,7 @@ namespace Dalratra.Forms.Reports
             }
             if (Statics.IsAdminGroup || SpFun.NoText(CrdName))
             {
-                return new ReportAccessRules(CrdName, (byte)5) { BlockReport = repoRulesDeny, AllowReportConsts = allowReportConsts, AllowReportFields = allowReportFields, AllowReportSources = allowReportSources, AllowReportOptions = allowReportOptions, AllowFooter = allowReportFooter, AllowedOptions = optionsList };
+                return new ReportAccessRules(CrdName, 5) { BlockReport = repoRulesDeny, AllowReportConsts = allowReportConsts, AllowReportFields = allowReportFields, AllowReportSources = allowReportSources, AllowReportOptions = allowReportOptions, AllowFooter = allowReportFooter, AllowedOptions = optionsList };
             }
             if ((AccessRules == null) || (AccessRules.Count == 0))
             {
@@ -755,7 +755,7 @@ namespace Dalratra.Forms.Reports
             int count = 0;
             while (valuesReader.Read())
             {
-                foreach (string statement in GetQuery(valuesReader.GetString("RepoRulesQuery2"), Emp, (double)valuesReader.GetInt("FromDate"), (double)valuesReader.GetInt("FromDate"), HRStaticsTools.GetEmployeeExtras(Emp), null, true))
+                foreach (string statement in GetQuery(valuesReader.GetString("RepoRulesQuery2"), Emp, valuesReader.GetInt("FromDate"), valuesReader.GetInt("FromDate"), HRStaticsTools.GetEmployeeExtras(Emp), null, true))
                 {
                     total += SpFun.GetNumber(statement, DataAccessingType.Employees);
                     count++;
@@ -767,7 +767,7 @@ namespace Dalratra.Forms.Reports
             count = 0;
             while (valuesReader.Read())
             {
-                foreach (string statement in GetQuery(valuesReader.GetString("RepoRulesQuery2"), Emp, (double)valuesReader.GetInt("FromDate"), (double)valuesReader.GetInt("ToDate"), HRStaticsTools.GetEmployeeExtras(Emp), null, true))
+                foreach (string statement in GetQuery(valuesReader.GetString("RepoRulesQuery2"), Emp, valuesReader.GetInt("FromDate"), valuesReader.GetInt("ToDate"), HRStaticsTools.GetEmployeeExtras(Emp), null, true))
                 {
                     total -= SpFun.GetNumber(statement, DataAccessingType.Employees);
                     count++;

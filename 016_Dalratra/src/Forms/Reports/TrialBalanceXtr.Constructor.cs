@@ -157,10 +157,10 @@ namespace Dalratra.Forms.Reports
         private void TrialBalanceXtr_FormReady(object sender, EventArgs e)
         {
             LocalPrepare();
-            AddConditionField("ACColAC".Trmd(), Term("MutSpellCheck".Trmd()), ValueType.Search, (byte)0, ICardType.AllAccounts);
-            AddConditionField("PRSCostCentr".Trmd(), Term("CostCenterNum".Trmd()), ValueType.Search, (byte)0, ICardType.CostCenters);
-            AddConditionField("DisInINRecordCol".Trmd(), Term("MNColProject".Trmd()), ValueType.Search, (byte)0, ICardType.Projects);
-            AddConditionField("ClrInXLSlctBrnch".Trmd(), Term("MNColBranch".Trmd()), ValueType.Search, (byte)0, ICardType.Branches);
+            AddConditionField("ACColAC".Trmd(), Term("MutSpellCheck".Trmd()), ValueType.Search, 0, ICardType.AllAccounts);
+            AddConditionField("PRSCostCentr".Trmd(), Term("CostCenterNum".Trmd()), ValueType.Search, 0, ICardType.CostCenters);
+            AddConditionField("DisInINRecordCol".Trmd(), Term("MNColProject".Trmd()), ValueType.Search, 0, ICardType.Projects);
+            AddConditionField("ClrInXLSlctBrnch".Trmd(), Term("MNColBranch".Trmd()), ValueType.Search, 0, ICardType.Branches);
         }
         private List<TowStringsValue> RplsPrmts(int Tp)
         {

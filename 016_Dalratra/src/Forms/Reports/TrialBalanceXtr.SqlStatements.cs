@@ -362,9 +362,9 @@ namespace Dalratra.Forms.Reports
             AnsStr = AddCondition(AnsStr, GetExtraCondition());
             string ENF = "";
             // A zero or negative value in NmbENF or NmbENT means no filter for that field.
-            if (NmbENF.Value > (decimal)0)
+            if (NmbENF.Value > 0)
                 ENF = "IMP.intSubAccountID=" + NmbENF.Value;
-            if (NmbENT.Value > (decimal)0)
+            if (NmbENT.Value > 0)
             {
                 if (ENF.Length > 0)
                     ENF += " AND ";

@@ -21,7 +21,7 @@ namespace Dalratra.Forms.Tools
         {
             // TxPath is read-only, so the selected tree row's key is the only way the backup
             // folder gets set.
-            if (ETree.CurRow != null) ((Control)TxPath).Text = ETree.CurRow.Key;
+            if (ETree.CurRow != null) TxPath.Text = ETree.CurRow.Key;
         }
 
         private void serverBrowser1_CurRowChanged(object sender, EventArgs e)
@@ -33,11 +33,11 @@ namespace Dalratra.Forms.Tools
         {
             if (DataNotReady()) return;
 
-            if (SpFun.TakeBackup(((Control)TxPath).Text.Trim(), ((Control)TxBackUPName).Text.Trim(), ((Control)TxNotes).Text, ChkCompress.Checked))
+            if (SpFun.TakeBackup(TxPath.Text.Trim(), TxBackUPName.Text.Trim(), TxNotes.Text, ChkCompress.Checked))
             {
                 if (CkSavePath.Checked)
                 {
-                    DatabaseProperties.BackupPath = ((Control)TxPath).Text.Trim();
+                    DatabaseProperties.BackupPath = TxPath.Text.Trim();
                 }
                 // The compression choice is always remembered, while the folder is remembered only
                 // when CkSavePath is checked.
@@ -50,7 +50,7 @@ namespace Dalratra.Forms.Tools
                     {
                         var Db = SpFun.GetTBReader("select WorkYear from TBYears", DataAccessingType.DirectAccess);
                         while (Db.Read())
-                            SpFun.QuiqeBackUP(Db.GetString("WorkYear"), ((Control)TxPath).Text.Trim());
+                            SpFun.QuiqeBackUP(Db.GetString("WorkYear"), TxPath.Text.Trim());
                     }
                     catch (Exception)
                     { }
@@ -71,10 +71,10 @@ namespace Dalratra.Forms.Tools
         /// </summary>
         private void FrmBackUPDatabase_Load(object sender, EventArgs e)
         {
-            ((Control)TxBackUPName).Text = SystemInformation.ComputerName + "__" + DataConnection.Database + "__" + DateTime.Now.ToString("yyyy.MM.dd.HH.mm.ss");
-            ((Control)TxPath).Text = DatabaseProperties.BackupPath;
+            TxBackUPName.Text = SystemInformation.ComputerName + "__" + DataConnection.Database + "__" + DateTime.Now.ToString("yyyy.MM.dd.HH.mm.ss");
+            TxPath.Text = DatabaseProperties.BackupPath;
             ChkCompress.Checked = DatabaseProperties.CompressBackup;
-            ((Control)ChkPreviousYears).Visible = SpFun.GetNumber("select 1 from sys.databases where name='oldsystem'", DataAccessingType.Default) > 0;
+            ChkPreviousYears.Visible = SpFun.GetNumber("select 1 from sys.databases where name='oldsystem'", DataAccessingType.Default) > 0;
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Dalratra.Forms.Tools
         {
             // The navigator places each toggle button directly before its panel, so the control
             // after the button is the panel it opens and goes out with it.
-            Control item = ((Control)this.Nvg).Controls[((Control)this.Nvg).Controls.IndexOf((Control)MnCr) + 1];
+            Control item = Nvg.Controls[Nvg.Controls.IndexOf(MnCr) + 1];
             DataTable table = Rd.GetTable("Select * from MonitoringControls where MC_FormName='" + MnCr.Name.Replace("'", "''") + "'");
             // A missing MonitoringControls row or a control id of zero or less means the group has
             // no access, so the button and its panel are removed.
@@ -49,8 +49,8 @@ namespace Dalratra.Forms.Tools
                     MnCr.Pressed = false;
                     this.TbMessages.Pressed = true;
                 }
-                ((Control)this.Nvg).Controls.Remove(item);
-                ((Control)this.Nvg).Controls.Remove((Control)MnCr);
+                Nvg.Controls.Remove(item);
+                Nvg.Controls.Remove(MnCr);
             }
         }
 

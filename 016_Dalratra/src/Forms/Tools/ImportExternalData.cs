@@ -155,7 +155,7 @@ namespace Dalratra.Forms.Tools
         {
             CmbType.Editable = false;
 
-            CmbType.AddItem(0, "وثيقة صرف", (Image)null);
+            CmbType.AddItem(0, "وثيقة صرف", null);
 
             CmbType.SelectedIndex = 0;
 

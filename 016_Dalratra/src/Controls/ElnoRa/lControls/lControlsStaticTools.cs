@@ -357,7 +357,7 @@ namespace Dalratra.Controls.ElnoRa.lControls
                         case 6://Open POS And Print
                             if (!Stm3.StringValue.NoText() && !ThSt.Value2.NoText())
                             {
-                                DataEntryMethods.QuickPrint((DataForm)DatabaseVoids.OpenPOS(Stm3.StringValue, Stm1.StringValue, false, null), Stm2.StringValue, Term("فاتورة مبيعات"));
+                                DataEntryMethods.QuickPrint(DatabaseVoids.OpenPOS(Stm3.StringValue, Stm1.StringValue, false, null), Stm2.StringValue, Term("فاتورة مبيعات"));
                             }
                             break;
                         case 7://Open Invoice And Print

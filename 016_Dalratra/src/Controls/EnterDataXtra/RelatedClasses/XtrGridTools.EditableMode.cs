@@ -381,9 +381,9 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         {
             // Without a GeneralPropertiesGridTools in the grid Tag, every cell reads as "" and so
             // counts as empty.
-            if (((Control)IGw.Grid).Tag is GeneralPropertiesGridTools)
+            if (IGw.Grid.Tag is GeneralPropertiesGridTools)
             {
-                var Ttx = (GeneralPropertiesGridTools)((Control)IGw.Grid).Tag;
+                var Ttx = (GeneralPropertiesGridTools)IGw.Grid.Tag;
                 XtrColType Tp = Ttx.GetCellType(IGw.RowIndex, IGw.ColIndex);
                 switch (Tp)
                 {
@@ -401,10 +401,10 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         {
             // The tools object is created once per grid and kept in its Tag; its constructor hooks
             // grid events, so reusing it avoids double handlers. Any other Tag value is replaced.
-            if (!(((Control)IGw.Grid).Tag is GeneralPropertiesGridTools))
-                ((Control)IGw.Grid).Tag = new GeneralPropertiesGridTools((xGrid)IGw.Grid);
+            if (!(IGw.Grid.Tag is GeneralPropertiesGridTools))
+                IGw.Grid.Tag = new GeneralPropertiesGridTools((xGrid)IGw.Grid);
             
-            var Ttx = (GeneralPropertiesGridTools)((Control)IGw.Grid).Tag;
+            var Ttx = (GeneralPropertiesGridTools)IGw.Grid.Tag;
             XtrColType Tp = Ttx.GetCellType(IGw.RowIndex, IGw.ColIndex);
             switch (Tp)
             {
@@ -424,8 +424,8 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         public static void SetCustomCellType(xGrid Tv, int Rw, int Fw, XtrColType Tp, ICardType CTp, string TextParam1)
         {
             // Same lazy creation as WriteCustomCellValue.
-            if (!(((Control)Tv).Tag is GeneralPropertiesGridTools)) ((Control)Tv).Tag = new GeneralPropertiesGridTools(Tv);
-            ((GeneralPropertiesGridTools)((Control)Tv).Tag).SetCellType(Rw, Fw, Tp, CTp, TextParam1);
+            if (!(Tv.Tag is GeneralPropertiesGridTools)) Tv.Tag = new GeneralPropertiesGridTools(Tv);
+            ((GeneralPropertiesGridTools)Tv.Tag).SetCellType(Rw, Fw, Tp, CTp, TextParam1);
         }
 
         public static void LocGridForLanguage(XtrEnterDataGrid Tv, string[] FldsEn)
@@ -437,7 +437,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
         public static DataTable GetGridData(XtrEnterDataGrid Tv)
         {
             var Ret = new DataTable();
-            Ret.TableName=((Control)Tv).Name;
+            Ret.TableName= Tv.Name;
             List<StringAndInt> Fls = new List<StringAndInt>();
             Ret.Columns.Add(STR.Num, typeof(int));
             // Starts at 1 because column 0 is taken as the number column. Every later column must

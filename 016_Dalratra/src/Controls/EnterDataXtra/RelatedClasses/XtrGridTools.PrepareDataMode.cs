@@ -272,7 +272,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                         // Anything other than a List of TowStringsValue becomes null, so the cast
                         // below cannot fail.
                         if (!(o is List<TowStringsValue>)) o = null;
-                        NewCol = AddScriptCol((iGrid)Tv, Dt.Name, Dt.Text, "",
+                        NewCol = AddScriptCol(Tv, Dt.Name, Dt.Text, "",
                                 150, Dt.IsNeeded, (List<TowStringsValue>)o);
 
                         break;
@@ -323,7 +323,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 }
                             }
                         }
-                        NewCol = AddComo((iGrid)Tv, Dt.Name, Dt.Text, 125, TowValues, false);
+                        NewCol = AddComo(Tv, Dt.Name, Dt.Text, 125, TowValues, false);
                         break;
                     default:
                         {

@@ -251,7 +251,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses {
                         case XtrColType.Como:
                             if (!SpFun.NoText(Cr.Cells[Rw, ColIndx].AuxValue) || !SpFun.NoText(Cr.Cells[Rw, ColIndx].Value)) {
                                 if (MsV.Length > 0) MsV += "#@#"; 
-                            if (SpFun.NoText(Cr.Cells[Rw, ColIndx].AuxValue))  MsV += '"' + SpFun.CString(ReadComboCell((EvteRio.Windows.iGridLib.iGrid)Cr, Rw, ColIndx)) + '"';
+                            if (SpFun.NoText(Cr.Cells[Rw, ColIndx].AuxValue))  MsV += '"' + SpFun.CString(ReadComboCell(Cr, Rw, ColIndx)) + '"';
                             else MsV += '"' + SpFun.CString(Cr.Cells[Rw, ColIndx].AuxValue) + '"';
                            if (Ms.Length > 0) Ms += "#@#"; 
                                 Ms += Cr.Cols[ColIndx].Key.ToString();

@@ -205,7 +205,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             // For example, a font height of 15 gives rows of 21, which matches the default set in
             // AddGeneralTools. Every existing row is reset, so per-row heights from ChangeFont are
             // lost.
-            int hg = ((Control)Grd).Font.Height + 6;
+            int hg = Grd.Font.Height + 6;
             Grd.DefaultRow.Height = hg;
             for (int i = 0; i < Grd.Rows.Count; i++) Grd.Rows[i].Height = hg;
 
@@ -225,12 +225,12 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 }
                 for (int i = 0; i < MyGrid.SelectedRows.Count; i++)
                 {
-                    ((iGStyleBase)MyGrid.SelectedRows[i].CellStyle).Font = Fnt;
+                    MyGrid.SelectedRows[i].CellStyle.Font = Fnt;
                     MyGrid.SelectedRows[i].Height = Fnt.Height + 6;
                 }
             }
             else
-                ((Control)MyGrid).Font = Fnt;
+                MyGrid.Font = Fnt;
         }
         public static void ChangeFontColor(xGrid MyGrid, Color Fnt)
         {
@@ -242,11 +242,11 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 }
                 for (int i = 0; i < MyGrid.SelectedRows.Count; i++)
                 {
-                    ((iGStyleBase)MyGrid.SelectedRows[i].CellStyle).ForeColor = Fnt;
+                    MyGrid.SelectedRows[i].CellStyle.ForeColor = Fnt;
                 }
             }
             else
-                ((Control)MyGrid).ForeColor = Fnt;
+                MyGrid.ForeColor = Fnt;
         }
         public static void SetRowColor(iGRow Rw, Color Bck)
         {
@@ -279,11 +279,11 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                 }
                 for (int i = 0; i < MyGrid.SelectedRows.Count; i++)
                 {
-                    ((iGStyleBase)MyGrid.SelectedRows[i].CellStyle).BackColor = Fnt;
+                    MyGrid.SelectedRows[i].CellStyle.BackColor = Fnt;
                 }
             }
             else
-                ((Control)MyGrid).BackColor = Fnt;
+                MyGrid.BackColor = Fnt;
         }
 
 

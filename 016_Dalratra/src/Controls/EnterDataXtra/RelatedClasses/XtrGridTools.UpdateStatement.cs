@@ -105,7 +105,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 {
                                     if (!SpFun.NoText(Cr.Cells[Rw, c].AuxValue))
                                     {
-                                        ret2 = "select * from " + Cr.SaveinTable + " where [" + Cr.Cols[c].Key.ToString() + "]='" + ((System.Object)Cr.Cells[Rw, c].AuxValue).ToString().Replace("'", "''") + "' and " + Cr.RecordGuideField + "<>'" + Cr.Rows[Rw].Key.ToString().Replace("'", "''") + "'";
+                                        ret2 = "select * from " + Cr.SaveinTable + " where [" + Cr.Cols[c].Key.ToString() + "]='" + Cr.Cells[Rw, c].AuxValue.ToString().Replace("'", "''") + "' and " + Cr.RecordGuideField + "<>'" + Cr.Rows[Rw].Key.ToString().Replace("'", "''") + "'";
 
                                         foreach (ObjectValue v in Cr.ExtraValuesToSave)
                                             ret2 += " and " + Cr.SaveinTable + ".[" + v.Name + "]=" + GetExtraValueSql(v) + " ";
@@ -150,7 +150,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                     {
                                         if (ret.Length > 0)
                                             ret += ",";
-                                        ret += "[" + Cr.Cols[c].Key.ToString() + "]='" + ((System.Object)Cr.Cells[Rw, c].AuxValue).ToString().Replace("'", "''") + "'";
+                                        ret += "[" + Cr.Cols[c].Key.ToString() + "]='" + Cr.Cells[Rw, c].AuxValue.ToString().Replace("'", "''") + "'";
                                     }
                                 }
                                 break;
@@ -235,7 +235,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 {
                                     if (!SpFun.NoText(Cr.Cells[Rw, c].Value))
                                     {
-                                        ret2 = "select * from " + Cr.SaveinTable + " where [" + Cr.Cols[c].Key.ToString() + "]='" + ((System.Object)Cr.Cells[Rw, c].Value).ToString().Replace('\'', '_') + "' and " + Cr.RecordGuideField + "<>'" + Cr.Rows[Rw].Key.ToString().Replace("'", "''") + "'";
+                                        ret2 = "select * from " + Cr.SaveinTable + " where [" + Cr.Cols[c].Key.ToString() + "]='" + Cr.Cells[Rw, c].Value.ToString().Replace('\'', '_') + "' and " + Cr.RecordGuideField + "<>'" + Cr.Rows[Rw].Key.ToString().Replace("'", "''") + "'";
 
                                         foreach (ObjectValue v in Cr.ExtraValuesToSave)
                                             ret2 += " and " + Cr.SaveinTable + ".[" + v.Name + "]=" + GetExtraValueSql(v) + " ";
@@ -262,7 +262,7 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
                                 {
                                     if (ret.Length > 0)
                                         ret += ",";
-                                    ret += "[" + Cr.Cols[c].Key.ToString() + "]='" + ((System.Object)Cr.Cells[Rw, c].Value).ToString().Replace('\'', '_') + "'";
+                                    ret += "[" + Cr.Cols[c].Key.ToString() + "]='" + Cr.Cells[Rw, c].Value.ToString().Replace('\'', '_') + "'";
                                 }
                                 break;
                             case XtrColType.Como:

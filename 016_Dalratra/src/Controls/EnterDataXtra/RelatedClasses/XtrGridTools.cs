@@ -30,9 +30,9 @@ namespace Dalratra.Controls.EnterDataXtra.RelatedClasses
             // composite format, so "N2" becomes "{0:N2}", and the text is left-aligned.
             if (Frmt.Length > 0)
                 {
-                ((iGStyleBase)Rt.CellStyle).FormatString = "{0:" + Frmt + "}";
+                Rt.CellStyle.FormatString = "{0:" + Frmt + "}";
 
-                ((iGStyleBase)Rt.CellStyle).TextAlign = iGContentAlignment.MiddleLeft;
+                Rt.CellStyle.TextAlign = iGContentAlignment.MiddleLeft;
                 }
             return Rt;
             }

@@ -116,7 +116,7 @@ namespace Dalratra.Controls.Report.ForFastReport
             // A numeric id is placed into the query as is. Any other id is quoted, with embedded
             // single quotes doubled so the literal stays intact. A missing blob leaves the preview
             // unchanged.
-            object Dy = (object)SpFun.GetObject("select Memo from bank0000 where ino=" + (SpFun.IsNumber(tmpID) ? tmpID : "'" + tmpID.Replace("'", "''") + "'"), DataAccessingType.FromBlob);
+            object Dy = ("select Memo from bank0000 where ino=" + (SpFun.IsNumber(tmpID) ? tmpID : "'" + tmpID.Replace("'", "''") + "'")).GetObject(DataAccessingType.FromBlob);
             if (Dy == null) return;
             byte[] o = (byte[])Dy;
             if (o == null) return;

@@ -300,7 +300,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                     case FastFooterType.CrossData:
                         // Each footer column is bound as "[Footer_Data.column]" with position
                         // (-1,-1). Dt1 is added to the data set under that same name further down.
-                        Dt1 = MyTools.GetReportData((iGrid)Frm.eTv.Footer, "Footer_Data",false);
+                        Dt1 = MyTools.GetReportData(Frm.eTv.Footer, "Footer_Data",false);
                         Frm.FooterPreviewData = new StringAndObjectCollection();
                         if (Dt1 != null)
                             foreach (DataColumn ddc in Dt1.Columns)

@@ -662,7 +662,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                 {
                     if (Fields.Count <= Fw)
                         Fields.Add(GetDefaultField());
-                    Childs[Rw].Childs.Add((yFastCategory)GetDefaultCell());
+                    Childs[Rw].Childs.Add(GetDefaultCell());
                 }
                 Childs[Rw].Childs[Fw]["Text"] = value;
             }
@@ -673,7 +673,7 @@ namespace Dalratra.Controls.Report.ForFastReport
                 Childs = new List<yFastCategory>();
             // Adds rows until index Rws exists, each with the default height of 26.
             while (Childs.Count <= Rws)
-                Childs.Add((yFastCategory)GetDefaultRow());
+                Childs.Add(GetDefaultRow());
         }
         public yFastTableRow GetRow(int Rw)
         {

@@ -12,7 +12,7 @@ namespace Dalratra.Controls.ViewData.ObdavoReportView
     {
         public InheritsReportGrid()
         {
-            Font = new System.Drawing.Font("Calibri", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            Font = new System.Drawing.Font("Calibri", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         }
         public void SetRandomImageAndTextAlignment(iGCell cell, Random random)
         {

@@ -33,7 +33,7 @@ namespace Dalratra.Controls.XtraControls.KnownColorSelectorClasses
 
         private void ColorsSwitch_SizeChanged(object sender, EventArgs e)
         {
-            Sltr.Width = Width - (int)(Width / 5);
+            Sltr.Width = Width - Width / 5;
         }
 
         public void PrepareMe()

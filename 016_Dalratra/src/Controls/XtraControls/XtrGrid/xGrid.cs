@@ -233,7 +233,7 @@ namespace Dalratra.Controls.XtraControls.XtrGrid
             {
             if (ProgramProperties.ProgramLoaded)
                 {
-                this.Font = new Font("tahoma",  8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                this.Font = new Font("tahoma",  8F, FontStyle.Regular, GraphicsUnit.Point, 0);
                 EndEditByArrows = true;
                 myFilter = new iGAutoFilterManager();
                 myFilter.Grid = this;

@@ -290,7 +290,7 @@ namespace Dalratra.Controls.XtraControls.XtrToolStrip
             {
                 CreateParams createParams = base.CreateParams;
 
-                createParams.ExStyle |= (int)0x00000020; //WS_EX_TRANSPARENT
+                createParams.ExStyle |= 0x00000020; //WS_EX_TRANSPARENT
 
                 return createParams;
             }

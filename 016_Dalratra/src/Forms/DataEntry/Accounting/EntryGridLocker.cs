@@ -521,7 +521,7 @@ namespace Dalratra.Forms.DataEntry.Accounting
                 // stay equal. Any other currency takes its stored rate for the card date. Derived
                 // values are then rebuilt, so VFR 50 at rate 1500 gives 75000.
                 case "CurrName":
-                    if (SpFun.NoText((object)EGrd.Cells[e.RowIndex, "CurrName"].AuxValue))
+                    if (SpFun.NoText(EGrd.Cells[e.RowIndex, "CurrName"].AuxValue))
                     {
                         this.EGrd["ExchRate", e.RowIndex] = 0;
                     }

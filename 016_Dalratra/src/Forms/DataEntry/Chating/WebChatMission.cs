@@ -286,7 +286,7 @@ namespace Dalratra.Forms.DataEntry.Chating
       //------------------------------
       string Wb = "";
       if (!SrhAgent.IsEmpty) Wb = AddToCondition(Wb, "AgentCode=" + SqlText(SrhAgent.Value));
-      if (!SrhGroup.IsEmpty) Wb = AddToCondition(Wb, DatabaseValues.AgentsGroupCondition((string)SrhGroup.Value, "A"));
+      if (!SrhGroup.IsEmpty) Wb = AddToCondition(Wb, DatabaseValues.AgentsGroupCondition(SrhGroup.Value, "A"));
       string Cn = SpFun.GetSelectStatement(16);
       if (!Wb.NoText()) Cn += " WHERE " + Wb;
       TBReader Dr = SpFun.GetTBReader(Cn + " Order By PersianName;", DataAccessingType.OpenReader);

@@ -82,10 +82,10 @@ namespace Dalratra.Forms.DataEntry.Cheques
                 this.Text = DatabaseValues.EntryName(this.Name);
                 eGXtras.AddNumber("IDString", Translator.Term("All_Num"), false, 125, DatabaseProperties.ValuesFormat, "Jz_Cheqe_P001", "Jz_CheqeP01" + DatabaseDeclartions.Infield, "CheqeP010");
                 eGXtras.AddNumber("Bondpap", Translator.Term("Behind"), false, 125, DatabaseProperties.ValuesFormat, "Jz_Cheqe_P002", "Jz_CheqeP02" + DatabaseDeclartions.Infield, "CheqeP020");
-                eGXtras.AddSearchColumn("CntrAccount", Translator.Term("حساب الحد الاقصى"), "sourceJz_1__IDAcc", "AccFindest_P001", "AccFindest_P001", true, "هذا الحقل إجباري", (Control)null, 200, SearchControlType.Accounts);
+                eGXtras.AddSearchColumn("CntrAccount", Translator.Term("حساب الحد الاقصى"), "sourceJz_1__IDAcc", "AccFindest_P001", "AccFindest_P001", true, "هذا الحقل إجباري", null, 200, SearchControlType.Accounts);
                 eGXtras.AddDate("JsbDate", "تاريخ الإستحقاق", true);
-                eGXtras.AddSearchColumn("CurCode", Translator.Term("العملة"), "sourceJz_1__IDnum", "CurrancyE02nP03", "CurrancyE02nP03", true, "هذا الحقل إجباري", (Control)SrhCurrency, (string)null, 150, SearchControlType.Currencies);
-                eGXtras.AddNumberViewOnly("CurRate", Translator.Term("CurRate"), 125, DatabaseProperties.RateFormat, "ExrateE05_E03Num", "ExrateE05_E03Rate", "ExrateE05_E03Rate" + DatabaseDeclartions.Infield, "Jz_Cheqe_P007", (Control)NmbRate, false);
+                eGXtras.AddSearchColumn("CurCode", Translator.Term("العملة"), "sourceJz_1__IDnum", "CurrancyE02nP03", "CurrancyE02nP03", true, "هذا الحقل إجباري", SrhCurrency, null, 150, SearchControlType.Currencies);
+                eGXtras.AddNumberViewOnly("CurRate", Translator.Term("CurRate"), 125, DatabaseProperties.RateFormat, "ExrateE05_E03Num", "ExrateE05_E03Rate", "ExrateE05_E03Rate" + DatabaseDeclartions.Infield, "Jz_Cheqe_P007", NmbRate, false);
                 eGXtras.AddNumber("All_Num", Translator.Term("قيمة الاصل"), false, 125, DatabaseProperties.ValuesFormat, "Jz_Cheqe_P006", "Cheqe_P06" + DatabaseDeclartions.InValue, "Cheqe_P06" + DatabaseDeclartions.InValue + "Tax");
                 eGXtras.AddNumber("Behind", Translator.Term("القيمة"), false, 125, DatabaseProperties.ValuesFormat, "Jz_Cheqe_P007", "Cheqe_P07" + DatabaseDeclartions.InValue, "Cheqe_P06" + DatabaseDeclartions.InValue + "Tax");
               

@@ -277,7 +277,7 @@ namespace Dalratra.Forms.DataEntry.DataEntryTools
                 // Text cells have no FNumber, so FStr is used for them. Numeric and date cells are
                 // written back from FNumber.
                 Tv[myReader.GetString("GFCol"), myReader.GetInt("GFRow")+t] =
-                    myReader["FNumber"].NoNumber() ? (object)myReader["FStr"] : (object)myReader["FNumber"];
+                    myReader["FNumber"].NoNumber() ? myReader["FStr"] : myReader["FNumber"];
                 }
             }
         }

@@ -83,7 +83,7 @@ namespace Dalratra.Forms.DataEntry.HR
 
 
             #region Ops___Description
-            XtrGridTools.AddComo((EvteRio.Windows.iGridLib.iGrid)TvOpAccounts, "operation", "tables.HR.CalcSalary.MainAccOperation", 125, HRStaticsTools.GetOperations(), true);
+            XtrGridTools.AddComo(TvOpAccounts, "operation", "tables.HR.CalcSalary.MainAccOperation", 125, HRStaticsTools.GetOperations(), true);
             TvOpAccounts.AddSearchColumn("code", "NTranstype.RefNo", true, ICardType.NormalAccounts);
             TvOpAccounts.AddTextColumn("name", "name", 125, false);
             TvOpAccounts.AddSearchColumn("AdditionDiscountType", "AdditionDiscountType", false, ICardType.HRAddition_Deduction);
@@ -127,7 +127,7 @@ namespace Dalratra.Forms.DataEntry.HR
             TvOLDVacations.ResetExtraKeys();
             #endregion
             #region attbyweekday
-            XtrGridTools.AddComo((EvteRio.Windows.iGridLib.iGrid)TvAttByWeekday, "sortid", "tables.HR.WeekdaysPermanence.Days", 125, HRStaticsTools.GetDays(), false);
+            XtrGridTools.AddComo(TvAttByWeekday, "sortid", "tables.HR.WeekdaysPermanence.Days", 125, HRStaticsTools.GetDays(), false);
             TvAttByWeekday.AddSearchColumn("card", "code", true, ICardType.HRPermanenceCards);
             TvAttByWeekday.AddSearchColumn("intervalid", Term("code") + "-" + "intervals.intervalname", false, ICardType.HRPermanenceCards)
                         .Visible = false;

@@ -44,16 +44,16 @@ namespace Dalratra.Forms.DataEntry.HR
         private void FirstPrepare()
         {
             Tv.AddTextColumn("Notes", "Notes", 125, true);
-            Tv.AddNumber("Debtor", "Debtors", true, 125, "SrhCurrency", "NmbDebtorCurr", (Control)null, DatabaseProperties.ValuesFormat, 0.0, "Creditor");
-            Tv.AddNumber("Creditor", "Creditors", true, 125, "SrhCurrency", "NmbCreditorCurr", (Control)null, DatabaseProperties.ValuesFormat, 0.0, "Debtor");
+            Tv.AddNumber("Debtor", "Debtors", true, 125, "SrhCurrency", "NmbDebtorCurr", null, DatabaseProperties.ValuesFormat, 0.0, "Creditor");
+            Tv.AddNumber("Creditor", "Creditors", true, 125, "SrhCurrency", "NmbCreditorCurr", null, DatabaseProperties.ValuesFormat, 0.0, "Debtor");
             Tv.AddTextColumn("CurrencyName");
 
             // These hidden columns hold each line's currency, rate, amounts in currency, account
             // and flag.
             Tv.AddSearchColumn("SrhCurrency", "SrhCurrency", false, ICardType.Currency).Visible = false;
             Tv.AddNumberView("NmbRate", "NmbRate", 125, "SrhCurrency", "NmbDebtorCurr", DatabaseProperties.RateFormat, "", NmbRate, false).Visible = false;
-            Tv.AddNumber("NmbDebtorCurr", "NmbDebtorCurr", false, 125, "SrhCurrency", "NmbRate", (Control)null, DatabaseProperties.ValuesFormat, 0.0, "NmbCreditorCurr").Visible = false;
-            Tv.AddNumber("NmbCreditorCurr", "NmbCreditorCurr", false, 125, "SrhCurrency", "NmbRate", (Control)null, DatabaseProperties.ValuesFormat, 0.0, "NmbDebtorCurr").Visible = false;
+            Tv.AddNumber("NmbDebtorCurr", "NmbDebtorCurr", false, 125, "SrhCurrency", "NmbRate", null, DatabaseProperties.ValuesFormat, 0.0, "NmbCreditorCurr").Visible = false;
+            Tv.AddNumber("NmbCreditorCurr", "NmbCreditorCurr", false, 125, "SrhCurrency", "NmbRate", null, DatabaseProperties.ValuesFormat, 0.0, "NmbDebtorCurr").Visible = false;
 
             Tv.AddSearchColumn("SrhLockerGuide", "SrhLockerGuide", false, ICardType.NormalAccounts).Visible = false;
             Tv.AddBoolean("TglCRD", "TglCRD").Visible = false;

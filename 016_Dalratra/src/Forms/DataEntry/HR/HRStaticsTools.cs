@@ -593,7 +593,7 @@ namespace Dalratra.Forms.DataEntry.HR
                         Dt[Dt.Count - 1, TBReader.fldAssembleName] = Rd_[TBReader.fldNum];
                         if (!SpFun.NoText(Amnt))
                         {
-                            Dt[Dt.Count - 1, TBReader.fldAmount] = (double)(SpFun.GetNumber(Amnt, DataAccessingType.AgentAccessing) * TrgDays);
+                            Dt[Dt.Count - 1, TBReader.fldAmount] = SpFun.GetNumber(Amnt, DataAccessingType.AgentAccessing) * TrgDays;
                         }
 
                         TBReader Rd = SpFun.GetTBReader("Select Total_Days, Total_Hrs from Vacations WHERE Agent = " + EmpID + " And idValue = '" + Rd_.GetString(TBReader.fldDecLvl) + "' And VcDate >= " + FD.ToString() + " And VcDate <= " + TD.ToString() + " Order By VcDate Desc", DataAccessingType.AgentAccessing);
@@ -614,23 +614,23 @@ namespace Dalratra.Forms.DataEntry.HR
                                 }
                                 else hrs = 0;
                             }
-                            Dt[Dt.Count - 1, TBReader.fldValue] = (double)(Rd.GetDouble("Total_Hrs") + TakenDays);
+                            Dt[Dt.Count - 1, TBReader.fldValue] = Rd.GetDouble("Total_Hrs") + TakenDays;
                             Dt[Dt.Count - 1, TBReader.fldAssembleValue] = Rd["Total_Days"];
-                            Dt[Dt.Count - 1, "Balance"] = (double)(SpFun.CNumber(Dt[Dt.Count - 1, TBReader.fldAmount]) - SpFun.CNumber(Dt[Dt.Count - 1, TBReader.fldValue]));
+                            Dt[Dt.Count - 1, "Balance"] = SpFun.CNumber(Dt[Dt.Count - 1, TBReader.fldAmount]) - SpFun.CNumber(Dt[Dt.Count - 1, TBReader.fldValue]);
                             if (!SpFun.NoText(orgAmnt)) Dt[Dt.Count - 1, "amount"] = SpFun.GetObject(orgAmnt, DataAccessingType.AgentAccessing);
 
                             Dt[Dt.Count - 1, "Total"] =
-                                (double)(SpFun.CNumber(Dt[Dt.Count - 1, "Balance"]) * SpFun.CNumber(Dt[Dt.Count - 1, "amount"]));
+                                SpFun.CNumber(Dt[Dt.Count - 1, "Balance"]) * SpFun.CNumber(Dt[Dt.Count - 1, "amount"]);
                         }
                         else if (!SpFun.NoText(Rd_[TBReader.fldDecLvl]))
                         {
                             Dt[Dt.Count - 1, TBReader.fldValue] = TakenDays;
                             Dt[Dt.Count - 1, TBReader.fldAssembleValue] = SpFun.GetString("Select Pass from Vacations WHERE idValue = '" + Rd_.GetString(TBReader.fldDecLvl) + "'", DataAccessingType.AgentAccessing);
-                            Dt[Dt.Count - 1, "Balance"] = (double)(SpFun.CNumber(Dt[Dt.Count - 1, TBReader.fldAmount]) - SpFun.CNumber(Dt[Dt.Count - 1, TBReader.fldValue]));
+                            Dt[Dt.Count - 1, "Balance"] = SpFun.CNumber(Dt[Dt.Count - 1, TBReader.fldAmount]) - SpFun.CNumber(Dt[Dt.Count - 1, TBReader.fldValue]);
                             if (!SpFun.NoText(orgAmnt)) Dt[Dt.Count - 1, "amount"] = SpFun.GetObject(orgAmnt, DataAccessingType.AgentAccessing);
 
                             Dt[Dt.Count - 1, "Total"] =
-                                (double)(SpFun.CNumber(Dt[Dt.Count - 1, "Balance"]) * SpFun.CNumber(Dt[Dt.Count - 1, "amount"]));
+                                SpFun.CNumber(Dt[Dt.Count - 1, "Balance"]) * SpFun.CNumber(Dt[Dt.Count - 1, "amount"]);
                         }
                         Dt[Dt.Count - 1, TBReader.fldTitle] = Rd_.GetString(TBReader.fldDecLvl);
                     }

@@ -62,10 +62,10 @@ namespace Dalratra.Forms.DataEntry.HR {
 		/// DataChanged is cleared afterwards so this setup does not mark the form as changed.
 		/// </summary>
 		private void _rpt_Shown(object sender, EventArgs e) {
-			Cmb.AddItem(null, ProgramLanguage.Term("<Stop Use Period>"), (Image)null);
+			Cmb.AddItem(null, ProgramLanguage.Term("<Stop Use Period>"), null);
 			yDataTable Tb = HRStaticsTools.GetSalariesPeriods();
 			foreach(yDataRow R in Tb.Rows) {
-				Cmb.AddItem(R["PERIOD_NAME"], SpFun.CString(R["PERIOD_NAME"]), (Image)null);
+				Cmb.AddItem(R["PERIOD_NAME"], SpFun.CString(R["PERIOD_NAME"]), null);
 				Lst.Add(new String2Date(SpFun.CString(R["PERIOD_NAME"]).ToLowerInvariant(), R["PERIOD_BEGIN"], R["PERIOD_END"]));
 			}
 			Cmb.Editable = false;

@@ -349,7 +349,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
                 if (this.DataChanged)
                     this.BtnPrint.Enabled = false;
                 else
-                    DataEntryMethods.CheckFormPrinting((FormDataEntryXtra)this);
+                    DataEntryMethods.CheckFormPrinting(this);
             }
         }
 

@@ -192,7 +192,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             }
             BalanceBrcodeStart = DatabaseProperties.BalanceBarcodeStartWith;
             ControlsLibraries.PrepareManufactureTowBillsButtons(this, BtBill1, BtBill2, BillDate, InDate2);
-            new InheritsXtra.RelatedClasses.RelatedBillButtonLocker(this, BtRelateBill, SrhCurrency, NmbRate, (XtrEnterDataGrid)null);
+            new InheritsXtra.RelatedClasses.RelatedBillButtonLocker(this, BtRelateBill, SrhCurrency, NmbRate, null);
         }
         private void LoadShortBill()
         {

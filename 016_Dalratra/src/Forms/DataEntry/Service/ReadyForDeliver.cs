@@ -41,7 +41,7 @@ namespace Dalratra.Forms.DataEntry.Service
             EGMain.AddText(((int)(DatabaseColumnsNames.PrimaryKey)));
             
             EGrd2.AddText(((int)(DatabaseColumnsNames.ZCodeSerialNumber)));
-            EGrd2.AddSearchColumn(((int)(DatabaseColumnsNames.ZCodeArticleFk)), Translator.Term(((int)(DatabaseColumnsNames.ArticleNumberHe))), ((int)(TablesNames.ArticlesTable)), ((int)(DatabaseColumnsNames.ArticleNumberHe)), ((int)(DatabaseColumnsNames.ArticleNumberHe)), false, ((int)(DatabaseColumnsNames.ArticlesTable)).ToString(), null, 150, SearchControlType.None);
+            EGrd2.AddSearchColumn(((int)(DatabaseColumnsNames.ZCodeArticleFk)), Translator.Term(((int)(DatabaseColumnsNames.ArticleNumberHe))), TablesNames.ArticlesTable, ((int)(DatabaseColumnsNames.ArticleNumberHe)), ((int)(DatabaseColumnsNames.ArticleNumberHe)), false, ((int)(DatabaseColumnsNames.ArticlesTable)).ToString(), null, 150, SearchControlType.None);
             EGrd2.AddText(((int)(DatabaseColumnsNames.PrimaryKey)));
             
             EGrd3.AddAutoComlated(((int)(DatabaseColumnsNames.ArticleNumberHe)), Translator.Term(((int)(DatabaseColumnsNames.ArticleNumberHe))), 150, false, "");

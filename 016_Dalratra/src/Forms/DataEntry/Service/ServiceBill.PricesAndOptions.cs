@@ -76,7 +76,7 @@ namespace Dalratra.Forms.DataEntry.Service
             else TmpP = DatabaseValues.ItemPrice(Itm, SrhAgent.Value, unt, myPriceType, SrhCurrency.Value, NmbRate.Value);
             // The second price type is tried only when the first gives exactly zero and a second
             // type is configured (nonzero).
-            if (TmpP == 0 && (int)myPriceType2 != 0)
+            if (TmpP == 0 && myPriceType2 != 0)
             {
                 /// در صرتی که قیمت مورد نظر صفر باشد تلاش میشود که قیمت نوع دیگری جایگزین شود
                 TmpP = DatabaseValues.ItemPrice(Itm, SrhAgent.Value, unt, myPriceType2, SrhCurrency.Value, NmbRate.Value);

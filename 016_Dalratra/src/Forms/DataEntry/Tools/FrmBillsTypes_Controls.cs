@@ -242,8 +242,8 @@ namespace Dalratra.Forms.DataEntry.Tools
             while (r.Read()) CmbTaxMethod.AddItem(r["id"], r.GetString("Term"));
             // The order bill styles are fixed: 0 for a normal bill and 1 for the other style.
             // Index 0 selects the value 0 as the starting choice.
-            CmbOrderBillStyle.AddItem((int)0, "فاتورة عادية");
-            CmbOrderBillStyle.AddItem((int)1, "فاتورة فصل");
+            CmbOrderBillStyle.AddItem(0, "فاتورة عادية");
+            CmbOrderBillStyle.AddItem(1, "فاتورة فصل");
             CmbOrderBillStyle.SelectedIndex = 0;
         }
     }

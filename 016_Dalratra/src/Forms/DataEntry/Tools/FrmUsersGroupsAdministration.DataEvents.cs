@@ -178,13 +178,13 @@ namespace Dalratra.Forms.DataEntry.Tools
                 TvOptn.Nodes.Find("4051828", true)[0].Checked = DatabaseValues.OperationIsAllowedAllow("4051828", false);
                 TreeNode AdOptNode = TvOptn.Nodes.Find("500", true)[0];
                 // Both "500" and "505" take the stored value of "505".
-                TvOptn.Nodes.Find("505", true)[0].Checked = (bool)(AdOptNode.Checked = LoadedCommandValue(61, "505")); ;
+                TvOptn.Nodes.Find("505", true)[0].Checked = AdOptNode.Checked = LoadedCommandValue(61, "505"); ;
                 TreeNode AlFoNode = TvOptn.Nodes.Find("555555", true)[0];
-                TvOptn.Nodes.Find("555555", true)[0].Checked = (bool)(AlFoNode.Checked = LoadedCommandValue(61, "555555"));
+                TvOptn.Nodes.Find("555555", true)[0].Checked = AlFoNode.Checked = LoadedCommandValue(61, "555555");
                 foreach (string Strs in new string[] { "300", "8723291237181244", "4512318731", "450245128723", "18923125131", "3517231592412816" })
                 {
                     TreeNode Nd = TvOptn.Nodes.Find(Strs, true)[0];
-                    TvOptn.Nodes.Find(Strs, true)[0].Checked = (bool)(Nd.Checked = LoadedCommandValue(61, Strs));
+                    TvOptn.Nodes.Find(Strs, true)[0].Checked = Nd.Checked = LoadedCommandValue(61, Strs);
                 }
             }
             else

@@ -61,22 +61,22 @@ namespace Dalratra.Forms.DataEntry.Tools
             ChkOptions1.AddChoice("ACCD5COND", "CenterGp", false);
             ChkOptions2.AddChoice("", "CenterGp", false);
             ChkOptions1.AddChoice("ACCD6COND", "CenterLabel", false);
-            CmbAcType.AddItem((object)1, "Debit");
-            CmbAcType.AddItem((object)5, "Cred");
-            CmbAcType.AddItem((object)10, "IrrelevantType");
-            CmbBillTp1.AddItem((object)-1, "IrrelevantType");
-            CmbBillTp1.AddItem((object)0, "SaleBill");
-            CmbBillTp1.AddItem((object)1, "SaleReturn");
-            CmbBillTp1.AddItem((object)2, "BuyBill");
-            CmbBillTp1.AddItem((object)3, "On_OFF");
+            CmbAcType.AddItem(1, "Debit");
+            CmbAcType.AddItem(5, "Cred");
+            CmbAcType.AddItem(10, "IrrelevantType");
+            CmbBillTp1.AddItem(-1, "IrrelevantType");
+            CmbBillTp1.AddItem(0, "SaleBill");
+            CmbBillTp1.AddItem(1, "SaleReturn");
+            CmbBillTp1.AddItem(2, "BuyBill");
+            CmbBillTp1.AddItem(3, "On_OFF");
             // Index 0 holds -1, so index 3 selects the value 2 item, "BuyBill", not the value 3
             // item.
             CmbBillTp1.SelectedIndex = 3;
-            CmbBillTp2.AddItem((object)-1, "IrrelevantType");
-            CmbBillTp2.AddItem((object)0, "SaleBill");
-            CmbBillTp2.AddItem((object)1, "SaleReturn");
-            CmbBillTp2.AddItem((object)2, "BuyBill");
-            CmbBillTp2.AddItem((object)3, "On_OFF");
+            CmbBillTp2.AddItem(-1, "IrrelevantType");
+            CmbBillTp2.AddItem(0, "SaleBill");
+            CmbBillTp2.AddItem(1, "SaleReturn");
+            CmbBillTp2.AddItem(2, "BuyBill");
+            CmbBillTp2.AddItem(3, "On_OFF");
             // As in CmbBillTp1, index 3 selects value 2, "BuyBill".
             CmbBillTp2.SelectedIndex = 3;
             ChkOptions.AddChoice("ACCD1CACB", "Acc", false);
@@ -123,7 +123,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             // This starts checked only when the database uses variable units.
             ChkOptions.AddChoice("ACCD1BRCD", "BarcodeQuantity", DatabaseProperties.UnitUsage == yUnitUsage.VariableUnits);
             // A null value stands for "no tax method".
-            CmbTaxMethod.AddItem((object)null, "NONE");
+            CmbTaxMethod.AddItem(null, "NONE");
             // Column A is always 0, so every tax entry carries the same value, and only the label
             // tells them apart. The label is UT followed by 100 plus the summed NT for that UT,
             // rounded to 2 places. Only center 0 and rows with a nonzero NT are included.
@@ -178,8 +178,8 @@ namespace Dalratra.Forms.DataEntry.Tools
 
         private void TransfersAdministration_FormWillBeLoad(object sender, EventArgs e)
         {
-            ((iGStyleBase)AcTv.DefaultCol.CellStyle).TextAlign = iGContentAlignment.MiddleCenter;
-            ((iGStyleBase)AcTv.DefaultCol.CellStyle).TextFormatFlags = iGStringFormatFlags.WordWrap;
+            AcTv.DefaultCol.CellStyle.TextAlign = iGContentAlignment.MiddleCenter;
+            AcTv.DefaultCol.CellStyle.TextFormatFlags = iGStringFormatFlags.WordWrap;
             AcTv.AddSearchColumn("ACCOUNTID", Translator.Term("Account"), false, ICardType.AgentsGroups);
             AcTv.AddSearchColumn("SUB_ACCOUNTID", Translator.Term("SubAccount"), false, ICardType.AgentsGroups);
             AcTv.AddTextColumn("Z_ACCOUNTS.NAME", "Name", 200, true);
@@ -196,13 +196,13 @@ namespace Dalratra.Forms.DataEntry.Tools
             XtrGridTools.AddMultiValuesCol(AcTv, "ACCD1COND", Translator.Term("AccountsAnalyzer"), items);
             AcTv.AddSearchColumn("ACCD1CACB", Translator.Term("Return"), false, ICardType.NormalAccounts);
             // Index 0 has a null value and is the default that line 178 selects.
-            CmbBarcodeType.AddItem((object)null, ProgramLanguage.Term("SaleBill"));
+            CmbBarcodeType.AddItem(null, ProgramLanguage.Term("SaleBill"));
             // Every row has the value 9, so the barcode entries differ only by their label, which
             // is ECODE and DEFINITION, in DESNO order.
             TBReader reader = SpFun.GetTBReader("SELECT 9 'A',ECODE + ': ' + DEFINITION 'B' FROM BORCODE_TYPE ORDER BY DESNO", DataAccessingType.ReadOnly);
             while (reader.Read())
             {
-                CmbBarcodeType.AddItem(reader["A"], reader.GetString("B"), (System.Drawing.Image)null);
+                CmbBarcodeType.AddItem(reader["A"], reader.GetString("B"), null);
             }
             CmbBarcodeType.SelectedIndex = 0;
             // The bill type column is added only after the barcode combo has been filled.

@@ -29,7 +29,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             SrhAgent.Location = SrhCurrency.Location;
             SrhCostCenter.Anchor = CmbPayMethod.Anchor = SrhAgent.Anchor = SrhAgAccount.Anchor = SrhCurrency.Anchor;
             SrhCurrency.Top = SrhAgent.Top + 27;
-            ((Elegant.Ui.ControlWithLabel)SrhCurrency).LabelAreaWidthTemplate = ((Elegant.Ui.ControlWithLabel)this.SrhAgent).LabelAreaWidthTemplate = this.xtrDataNumber1.LabelAreaWidthTemplate;
+            SrhCurrency.LabelAreaWidthTemplate = SrhAgent.LabelAreaWidthTemplate = this.xtrDataNumber1.LabelAreaWidthTemplate;
 
             this.NmbRate.Location = new Point(220, this.SrhCurrency.Top);
             this.NmbRate.Width = 150;
@@ -38,8 +38,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.BtTg2.Size = BtTg1.Size = new Size(140, 21);
             SrhAgAccount.Location = new Point(482, this.SrhAgent.Top);
             CmbPayMethod.Width = 158;
-            ((Elegant.Ui.ControlWithLabel)SrhAgAccount).LabelAreaWidthTemplate = n("1642944");
-            ((Elegant.Ui.ControlWithLabel)SrhCostCenter).LabelAreaWidthTemplate = n("1642962");
+            SrhAgAccount.LabelAreaWidthTemplate = n("1642944");
+            SrhCostCenter.LabelAreaWidthTemplate = n("1642962");
             this.SrhCostCenter.Width = 214;
             this.SrhAgAccount.Width = 246;
             // Cost center starts 5 pixels right of the rate box: 220 + 150 + 5 = 375.
@@ -49,7 +49,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             this.Nmbs.Name = "Nmbs";
             this.Controls.Add(this.Nmbs);
             this.TxNotes.Location = new Point(this.SrhAgent.Left, this.SrhCurrency.Top + 27);
-            ((Elegant.Ui.ControlWithLabel)TxNotes).LabelAreaWidthTemplate = ((Elegant.Ui.ControlWithLabel)this.SrhAgent).LabelAreaWidthTemplate;
+            TxNotes.LabelAreaWidthTemplate = SrhAgent.LabelAreaWidthTemplate;
             this.TxNotes.Width = 360;
 
             this.BtTg2.Location = new Point(860, this.TxNotes.Top);
@@ -78,7 +78,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
             SrhBrnch.Word = "Branch";
             SrhPrjct.Word = "Project";
-            ((Elegant.Ui.ControlWithLabel)SrhBrnch).LabelAreaWidthTemplate = ((Elegant.Ui.ControlWithLabel)this.SrhPrjct).LabelAreaWidthTemplate = n("1642984");
+            SrhBrnch.LabelAreaWidthTemplate = SrhPrjct.LabelAreaWidthTemplate = n("1642984");
             this.SrhPrjct.Size = this.SrhBrnch.Size = new Size(210, 21);
             this.NmbOrderNumber.Location = new Point(502, 400);
             TxNote2.Location = new Point(this.SrhBrnch.Left, this.TxNotes.Top);
@@ -198,9 +198,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         private void LoadMine()
         {
-            ((Elegant.Ui.ControlWithLabel)TxBlnce).LabelAreaWidthTemplate = n("135002");
-            ((Control)TxBlnce).Size = new Size(177, 21);
-            ((Elegant.Ui.InputControlWithLabel)TxBlnce).TextEditorWidth = 126;
+            TxBlnce.LabelAreaWidthTemplate = n("135002");
+            TxBlnce.Size = new Size(177, 21);
+            TxBlnce.TextEditorWidth = 126;
 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;

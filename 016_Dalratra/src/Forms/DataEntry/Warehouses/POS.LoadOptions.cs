@@ -156,7 +156,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
             BtTg1.AddToList(BtTg2);
             BtTg2.AddToList(BtTg1);
             // A POS payment method below zero means unset, so the bill's default is used.
-            CmbPayMethod.DefaultValue = MyOrd.GetInt("CAMethod") > -1 ? MyOrd.GetInt("CAMethod") : (object)BillOrd["CAMethod"];
+            CmbPayMethod.DefaultValue = MyOrd.GetInt("CAMethod") > -1 ? MyOrd.GetInt("CAMethod") : BillOrd["CAMethod"];
             SrhCurrency.DefaultValue = OpCurrnecy = SpFun.CString(SpFun.IsNull(MyOrd["Currency"], BillOrd["Currency"]));
             OpRate = DatabaseValues.CurrencyRate(OpCurrnecy);
             #endregion

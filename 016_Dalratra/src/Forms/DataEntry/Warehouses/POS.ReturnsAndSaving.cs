@@ -129,7 +129,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
         private void EGDetails_KeyDown(object sender, KeyEventArgs e)
         {
             // F3 jumps to the down payment, and F12 opens related items for the current row.
-            if (e.KeyCode == Keys.F3) ((Control)NmbDownPayment).Select(); else if (e.KeyCode == Keys.F12 && EGDetails.CurCell != null)
+            if (e.KeyCode == Keys.F3) NmbDownPayment.Select(); else if (e.KeyCode == Keys.F12 && EGDetails.CurCell != null)
             {
                 ShowRelatedItems(EGDetails.CurCell.RowIndex);
             }

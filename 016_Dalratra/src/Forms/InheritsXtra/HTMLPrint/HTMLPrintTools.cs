@@ -386,7 +386,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                 Hdr.IntParameter = 15;
                 Hdr.Name = Tv.Name + "1";
                 foreach (DataRow CRw in Dv.ToTable().Rows)
-                    SetStyle(REt, Hdr, SpFun.CString(CRw["PropertyName"]).ToLowerInvariant(), (object)CRw["PropertyValue"], "", "");
+                    SetStyle(REt, Hdr, SpFun.CString(CRw["PropertyName"]).ToLowerInvariant(), CRw["PropertyValue"], "", "");
                 LrFs["border-bottom-width"] = REt.Style["border-bottom-width"];
                 LrFs["border-color"] = REt.Style["border-color"];
                 LrFs["height"] = REt.Style["height"];
@@ -772,13 +772,13 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
                 {
                     if (Frmt.Length < 1)
                         Frmt = DatabaseProperties.ValuesFormat ;
-                    return SpFun.Calculate ((Control)Frm,CrName).ToString(Frmt);
+                    return SpFun.Calculate (Frm, CrName).ToString(Frmt);
                 }
                 else 
                     return SpFun.CrValue(ChkCName, Frmt);
 
             }
-            return CrValue((Control)Frm, CrName.Replace("[", "").Replace("!", ""), ref  Fd, Frmt);
+            return CrValue(Frm, CrName.Replace("[", "").Replace("!", ""), ref  Fd, Frmt);
         }
         public static string CrValue(Control Rc, string CrName, ref bool Found, string Frmt)
         {

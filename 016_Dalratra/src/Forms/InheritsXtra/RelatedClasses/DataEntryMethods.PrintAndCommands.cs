@@ -504,7 +504,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
                     // combined commands above call without it, so they follow WithMsg.
                     Result = DataRecordInsert(Frm, !ForceNoMsg && Frm.WithMsg);
                     if ((Frm is FormDataEntryXtra) && Result)
-                        GotoRecord(Frm.CurrentGuide, (DataForm)(FormDataEntryXtra)Frm, (Frm is FormDataEntryXtra));
+                        GotoRecord(Frm.CurrentGuide, (FormDataEntryXtra)Frm, (Frm is FormDataEntryXtra));
                     return Result;
                 case FormCommand.RecordInsertAndNew: //إضافة السجل وتجهيز سجل جديد
                     if (DataRecordInsert(Frm, Frm.WithMsg))

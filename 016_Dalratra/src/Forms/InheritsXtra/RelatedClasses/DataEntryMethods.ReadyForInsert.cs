@@ -101,15 +101,15 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 			if (Cr.SaveInField.Trim().Length == 0) return true;
 			if (Cr.IsNeeded)
 			{
-				if (((Control)Cr).Text.Trim().Length == 0)
+				if (Cr.Text.Trim().Length == 0)
 				{
 					Frm.ShowError(Cr);
 					return false;
 				}
 			}
-			if (Cr.CharsCount > 0 && ((Control)Cr).Text.Length > 0)
+			if (Cr.CharsCount > 0 && Cr.Text.Length > 0)
 			{
-				if (!(((Control)Cr).Text.Length == Cr.CharsCount))
+				if (!(Cr.Text.Length == Cr.CharsCount))
 				{
 					Frm.ShowError(Cr);
 					return false;
@@ -117,13 +117,13 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 			}
 			if (Cr.IsUnique)
 			{
-				if (((Control)Cr).Text.Length > 0)
+				if (Cr.Text.Length > 0)
 				{
 					string cnd = FormDataCondition(Frm);
 					if (cnd.Length > 0) cnd = " And(" + cnd + ")";
-					if (SpFun.GetNumber("Select count(*) from " + Frm.SaveInTable + " where 1=1 And " + Cr.SaveInField + "='" + ((Control)Cr).Text.Replace("'", "''") + "'" + cnd) > 0)
+					if (SpFun.GetNumber("Select count(*) from " + Frm.SaveInTable + " where 1=1 And " + Cr.SaveInField + "='" + Cr.Text.Replace("'", "''") + "'" + cnd) > 0)
 					{
-						Frm.ShowTip((Control)Cr, Translator.Term("هذا الرقم محجوز من قبل") + " " + Cr.LabelText);
+						Frm.ShowTip(Cr, Translator.Term("هذا الرقم محجوز من قبل") + " " + Cr.LabelText);
 						return false;
 					}
 				}
@@ -142,7 +142,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 			}
 			if (Cr.IsUnique)
 			{
-				if (((Control)Cr).Text.Length > 0)
+				if (Cr.Text.Length > 0)
 				{
 					string cnd = FormDataCondition(Frm);
 					if (cnd.Length > 0) cnd = " And(" + cnd + ")";
@@ -150,11 +150,11 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 					{
 						if (!SpFun.NoText(Cr.DblCaption))
 						{
-							string Q = SpFun.GetQueryFromStatement(((Control)Cr).FindForm(), Cr.DblCaption);
+							string Q = SpFun.GetQueryFromStatement(Cr.FindForm(), Cr.DblCaption);
 							if (!Q.Trim().ToLowerInvariant().StartsWith("select")) Q = ("Select * from(") + Q + ")x";
 							if (SpFun.GetBoolean(Q)) return true;
 						}
-						Frm.ShowTip((Control)Cr, Translator.Term("هذا الرقم محجوز من قبل") + " " + Cr.LabelText);
+						Frm.ShowTip(Cr, Translator.Term("هذا الرقم محجوز من قبل") + " " + Cr.LabelText);
 						return false;
 					}
 				}
@@ -209,7 +209,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 							Frm.DataChanged = dc;
 							return true;
 						}
-						Frm.ShowTip((Control)Cr, Translator.Term("هذا الرقم محجوز من قبل") + " " + Cr.LabelText);
+						Frm.ShowTip(Cr, Translator.Term("هذا الرقم محجوز من قبل") + " " + Cr.LabelText);
 						return false;
 					}
 					UniqueNumbers.Add(vs);
@@ -221,7 +221,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 		{
 			if (!XtrGridTools.AllowToSaveGrid(Cr))
 			{
-				Frm.ShowTip((Control)Cr, Translator.Term("هذا الجدول في حالة تحديث"));
+				Frm.ShowTip(Cr, Translator.Term("هذا الجدول في حالة تحديث"));
 				return false;
 			}
 			return true;
@@ -237,7 +237,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 		}
 		private static bool XtrDataTimeReadyForSave(XtrDataTime Cr, DataForm Frm)
 		{
-			if (Cr.IsNeeded && SpFun.NoText(((Control)Cr).Text))
+			if (Cr.IsNeeded && SpFun.NoText(Cr.Text))
 			{
 				Frm.ShowError(Cr);
 				return false;

@@ -201,7 +201,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
 
         static void CheckFormUpdate(FormDataEntryXtra Frm)
         {
-            Frm.BtnUpdate.Enabled = AllowUpdating((DataForm)Frm, false);
+            Frm.BtnUpdate.Enabled = AllowUpdating(Frm, false);
         }
         #endregion FormControls
 

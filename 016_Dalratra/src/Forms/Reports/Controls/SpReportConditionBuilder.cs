@@ -89,7 +89,7 @@ namespace Dalratra.Forms.Reports.Controls
 			{
 				case 0:
 					ConditionInfo ft = this.GetField(Tv.GetString(iGR, "FLD"));
-					Tv.Cells[iGR, 1].DropDownControl = (EvteRio.Windows.iGridLib.IiGDropDownControl)SpReportTools.GetCombo(ft.ValueType);
+					Tv.Cells[iGR, 1].DropDownControl = SpReportTools.GetCombo(ft.ValueType);
 					Tv.Cells[iGR, 1].ReadOnly = (EvteRio.Windows.iGridLib.iGBool)1;
 					Tv.Cells[iGR, 1].Value = Tv.Cells[iGR, 1].AuxValue = null;
 					Tv.Cells[iGR, 3].Value = Tv.Cells[iGR, 3].AuxValue = null;
@@ -105,7 +105,7 @@ namespace Dalratra.Forms.Reports.Controls
 					}
 					else
 					{
-						Tv.Cells[iGR, 2].ReadOnly = (EvteRio.Windows.iGridLib.iGBool)0;
+						Tv.Cells[iGR, 2].ReadOnly = 0;
 						Tv.Cells[iGR, 2].Value = Tv.Cells[iGR, 2].AuxValue = null;
 					}
 					if(cv.IndexOf("\nM") > -1)
@@ -114,7 +114,7 @@ namespace Dalratra.Forms.Reports.Controls
 					}
 					else
 					{
-						Tv.Cells[iGR, 3].ReadOnly = (EvteRio.Windows.iGridLib.iGBool)0;
+						Tv.Cells[iGR, 3].ReadOnly = 0;
 						Tv.Cells[iGR, 3].Value = Tv.Cells[iGR, 3].AuxValue = null;
 					}
 					break;
@@ -155,10 +155,10 @@ namespace Dalratra.Forms.Reports.Controls
 			}
 
 			Tv.AddComo( "FLD", "FLD", 100, Lst);
-			Tv.AddComo("SYM", "SYM", 100, new List<TowStringsValue>()).CellStyle.ReadOnly = (EvteRio.Windows.iGridLib.iGBool)0;
+			Tv.AddComo("SYM", "SYM", 100, new List<TowStringsValue>()).CellStyle.ReadOnly = 0;
 			var g = Tv.Cols.Add("VL1", ProgramLanguage.Term("VL1"), 100);
-			g.CellStyle.ReadOnly = (EvteRio.Windows.iGridLib.iGBool)0;
-			Tv.Cols.Add("VL2", ProgramLanguage.Term("VL1") + " 2", 100).CellStyle.ReadOnly = (EvteRio.Windows.iGridLib.iGBool)0;
+			g.CellStyle.ReadOnly = 0;
+			Tv.Cols.Add("VL2", ProgramLanguage.Term("VL1") + " 2", 100).CellStyle.ReadOnly = 0;
 			Tv.DefaultRow.Level = 1;
 			Ts.PrepareMe();
 			AddLevel(ProgramLanguage.Term("فاکتورهای جستجو"), true);
@@ -263,7 +263,7 @@ namespace Dalratra.Forms.Reports.Controls
 			if (Fd.Trim().Length > 0) Tv.Cells[Rw, 0].ReadOnly = (EvteRio.Windows.iGridLib.iGBool)1;
 
 			ConditionInfo FInf = this.GetField(Fd);
-			Tv.Cells[Rw, 1].DropDownControl = (EvteRio.Windows.iGridLib.IiGDropDownControl)SpReportTools.GetCombo(FInf.ValueType);
+			Tv.Cells[Rw, 1].DropDownControl = SpReportTools.GetCombo(FInf.ValueType);
 			Tv.Cells[Rw, 1].ReadOnly = (EvteRio.Windows.iGridLib.iGBool)1;
 
 			SpReportTools.WriteValue(Tv.Cells[Rw, 1], Tp.Trim());
@@ -293,7 +293,7 @@ namespace Dalratra.Forms.Reports.Controls
 		{
 			iGRow r = Tv.Rows.Add();
 			r.Level = 1;
-			r.Cells[1].ReadOnly = r.Cells[2].ReadOnly = r.Cells[3].ReadOnly = (EvteRio.Windows.iGridLib.iGBool)0;
+			r.Cells[1].ReadOnly = r.Cells[2].ReadOnly = r.Cells[3].ReadOnly = 0;
 			return r.Index;
 		}
 

@@ -218,7 +218,7 @@ namespace Dalratra.Forms.Tools.HTMLPrint
             SpWebBrowser wb;
             // Only a new browser receives DocumentText; later calls only extend it, so HtmlDc is
             // applied just for the first page of a browser.
-            if(this.Controls.Count< 1 || !((object)this.Controls[this.Controls.Count - 1] is SpWebBrowser))
+            if(this.Controls.Count< 1 || !(this.Controls[this.Controls.Count - 1] is SpWebBrowser))
             {
                 curPageix = 1;
                 _pagesCount = 1;
@@ -255,7 +255,7 @@ namespace Dalratra.Forms.Tools.HTMLPrint
             // The pages come back in control order, which is the order they were added.
             foreach (System.Windows.Forms.Control ctr in this.Controls)
             {
-                if ((object)ctr is SpWebBrowser)
+                if (ctr is SpWebBrowser)
                     Rst.Add((SpWebBrowser)(object)ctr);
             }
             return Rst;

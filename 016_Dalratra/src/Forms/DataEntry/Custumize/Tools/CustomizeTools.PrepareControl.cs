@@ -161,7 +161,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                         SetControl((SpTabControl) Cr, Dr,ArLan);
                         break;
                         case ControlType.GroupBox:
-                        SetControl((ObdavoGroupBox) Cr,(Control) MainCr, Dr, ArLan);
+                        SetControl((ObdavoGroupBox) Cr, MainCr, Dr, ArLan);
                         break;
                         case ControlType.Grid:
                         SetControl((XtrEnterDataGrid) Cr,  Dr, ArLan);
@@ -324,14 +324,14 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
         private static void LoadGridCols(XtrEnterDataGrid Gv,DataTable PrDt,int CrID)
         {
             GridLoader GL = new GridLoader(Gv);
-            GL.PrepareGrid("Ownerid = " + CrID + "", (XtrForm) _tmpFrmToLoad);
+            GL.PrepareGrid("Ownerid = " + CrID + "", _tmpFrmToLoad);
                // Tag is expected to hold a List<StringAndObject> whenever it is not empty.
-               if (!SpFun.NoText(((Control) Gv).Tag))
+               if (!SpFun.NoText(Gv.Tag))
             {
                 var LVAl = "";
                 int TypeVal = 0;
                 int ColVAl = -1;
-                var TList = (List<StringAndObject>) ((Control) Gv).Tag;
+                var TList = (List<StringAndObject>)Gv.Tag;
                 foreach (StringAndObject StO in TList)
                 {
                     switch (StO.Name)

@@ -58,7 +58,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
 
         private static void SaveControl(string CrId, DesignLabel Cr)
         {
-            SpFun.InsertValues(35, "res_text3", CrId.ToString() + "','LatinCaption','" + QuoteSqlText(((Control)Cr).Text) + "','1", true);
+            SpFun.InsertValues(35, "res_text3", CrId.ToString() + "','LatinCaption','" + QuoteSqlText(Cr.Text) + "','1", true);
             if (!SpFun.NoText(Cr.LatinText)) SpFun.InsertValues(35, "res_text3", CrId.ToString() + "','Title','" + QuoteSqlText(Cr.LatinText) + "','1", true);
         }
 

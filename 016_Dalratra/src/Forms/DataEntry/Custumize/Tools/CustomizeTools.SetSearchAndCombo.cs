@@ -240,7 +240,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools {
                     break;
                 // The stored flag means disabled, so Enabled is its negation.
                 case "disable":
-                    ((Control)Cr).Enabled = !SpFun.CBoolean(Dr["PropertyValue"]);
+                    Cr.Enabled = !SpFun.CBoolean(Dr["PropertyValue"]);
                     break;
             }
         }

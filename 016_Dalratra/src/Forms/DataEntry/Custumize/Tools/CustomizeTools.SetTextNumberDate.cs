@@ -77,16 +77,16 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     Cr.ValueEquation = SpFun.CString(Dr["PropertyValue"]);
                     break;
                 case "controllabel":
-                    ((ControlWithLabel)Cr).LabelText = SpFun.CString(Dr["PropertyValue"]);
+                    Cr.LabelText = SpFun.CString(Dr["PropertyValue"]);
                     break;
                 case "controllabelar":
                     // The value is used only when ArLan is false and the value has text. An empty
                     // value leaves the label set by "controllabel" unchanged, so row order decides
                     // which label wins.
-                    if (!ArLan && !SpFun.NoText(Dr["PropertyValue"])) ((ControlWithLabel)Cr).LabelText = SpFun.CString(Dr["PropertyValue"]);
+                    if (!ArLan && !SpFun.NoText(Dr["PropertyValue"])) Cr.LabelText = SpFun.CString(Dr["PropertyValue"]);
                     break;
                 case "multiline":
-                    ((InputControlWithLabel)Cr).Multiline = SpFun.CBoolean(Dr["PropertyValue"]);
+                    Cr.Multiline = SpFun.CBoolean(Dr["PropertyValue"]);
                     break;
                 case "multichars":
                     Cr.CharsCount = SpFun.CInt(Dr["PropertyValue"]);
@@ -192,10 +192,10 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     Cr.SaveInField = SpFun.CString(Dr["PropertyValue"]);
                     break;
                 case "controllabel":
-                    ((ControlWithLabel)Cr).LabelText = SpFun.CString(Dr["PropertyValue"]);
+                    Cr.LabelText = SpFun.CString(Dr["PropertyValue"]);
                     break;
                 case "controllabelar":
-                    if (!ArLan && !SpFun.NoText(Dr["PropertyValue"])) ((ControlWithLabel)Cr).LabelText = SpFun.CString(Dr["PropertyValue"]);
+                    if (!ArLan && !SpFun.NoText(Dr["PropertyValue"])) Cr.LabelText = SpFun.CString(Dr["PropertyValue"]);
                     break;
                 case "costomformat":
                     Cr.FormatCostom = SpFun.CString(Dr["PropertyValue"]);
@@ -245,10 +245,10 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     Cr.SaveInField = SpFun.CString(Dr["PropertyValue"]);
                     break;
                 case "controllabel":
-                    ((ControlWithLabel)Cr).LabelText = SpFun.CString(Dr["PropertyValue"]);
+                    Cr.LabelText = SpFun.CString(Dr["PropertyValue"]);
                     break;
                 case "controllabelar":
-                    if (!ArLan && !SpFun.NoText(Dr["PropertyValue"])) ((ControlWithLabel)Cr).LabelText = SpFun.CString(Dr["PropertyValue"]);
+                    if (!ArLan && !SpFun.NoText(Dr["PropertyValue"])) Cr.LabelText = SpFun.CString(Dr["PropertyValue"]);
                     break;
             }
         }

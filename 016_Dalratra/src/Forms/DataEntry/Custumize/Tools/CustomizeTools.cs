@@ -174,7 +174,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     break;
 
                 case 1:
-                    PrtInt.Add(new ObjectAndInt(((object)(SpFun.CInt(Dr["PropertyValue"])))
+                    PrtInt.Add(new ObjectAndInt(SpFun.CInt(Dr["PropertyValue"])
                                 , PropertyType));
                     if (FCr is XtrButton)
                     {
@@ -187,7 +187,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     break;
                 case 3:
                     FCr.Visible = SpFun.CBoolean(Dr["PropertyValue"]);
-                    PrtInt.Add(new ObjectAndInt(((object)(SpFun.CBoolean(Dr["PropertyValue"]))), PropertyType));
+                    PrtInt.Add(new ObjectAndInt(SpFun.CBoolean(Dr["PropertyValue"]), PropertyType));
                     break;
             }
             FCr.Tag = PrtInt;

@@ -32,7 +32,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 Cap = value;
                 // Only the caption of the active language is pushed to the displayed text; the
                 // other is stored silently.
-                if (!ProgramLanguage.IsSecondLang) ((System.Windows.Forms.Control)this).Text = Cap;
+                if (!ProgramLanguage.IsSecondLang) this.Text = Cap;
             }
         }
         public string TextS
@@ -46,7 +46,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 EnCap = value;
                 // When the second language is active this English caption becomes the visible
                 // text, overriding TextF.
-                if (ProgramLanguage.IsSecondLang) ((System.Windows.Forms.Control)this).Text = EnCap;
+                if (ProgramLanguage.IsSecondLang) this.Text = EnCap;
             }
         }
 

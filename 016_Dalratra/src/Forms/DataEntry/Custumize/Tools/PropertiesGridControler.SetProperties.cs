@@ -34,7 +34,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 case "InputingType":
                     // Any integer casts to ICardType without error, including numbers that match
                     // no named member.
-                    Cr.SearchFor = (ICardType)(int)SpFun.CInt(Vlu);
+                    Cr.SearchFor = (ICardType)Vlu.CInt();
                     // The value must be assigned before LoadProperties, or the rebuilt list shows
                     // rows for the old search type.
                     LoadProperties();
@@ -62,7 +62,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                 default:
                     // This cast throws if a DesignFindBox can't be treated as a DesignTextBox, so
                     // the fallback depends on that relation holding.
-                    this.SetPropeties((DesignTextBox)Cr, PrName, Vlu);
+                    this.SetPropeties(Cr, PrName, Vlu);
                     break;
             }
         }
@@ -210,7 +210,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     Cr.DefaultValue = SpFun.CString(Vlu);
                     break;
                 case "ValueType":
-                    Cr.ValueType = (ValueType)(int)SpFun.CInt(Vlu);
+                    Cr.ValueType = (ValueType)Vlu.CInt();
                     // The value type changes which rows apply, so the list is reloaded after the
                     // assignment.
                     LoadProperties();
@@ -287,7 +287,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     Cr.IsVisible = SpFun.CBoolean(Vlu);
                     break;
                 case "Name":
-                    ((System.Windows.Forms.Control)Cr).Name = SpFun.CString(Vlu);
+                    Cr.Name = SpFun.CString(Vlu);
                     break;
             }
         }
@@ -300,7 +300,7 @@ namespace Dalratra.Forms.DataEntry.Custumize.Tools
                     Cr.LatinText = SpFun.CString(Vlu);
                     break;
                 case "Name":
-                    ((System.Windows.Forms.Control)Cr).Name = SpFun.CString(Vlu);
+                    Cr.Name = SpFun.CString(Vlu);
                     break;
             }
         }

@@ -135,7 +135,7 @@ namespace Dalratra.Forms.DataEntry.Restaurant.RelatedObjetcs
                 // PrepareMe must run first, because its subscription is what makes myEvent
                 // non-null here. Handlers run before SetTotalText, so the bill has no total label
                 // yet.
-                this.myEvent((ExtraSplitTable) ctrl);
+                this.myEvent(ctrl);
                 // Creates TxNote; SetTotal depends on it existing.
                 ctrl.SetTotalText();
             }

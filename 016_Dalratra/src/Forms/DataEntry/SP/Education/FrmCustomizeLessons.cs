@@ -47,7 +47,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             var SetData = Dalratra.Classes.SpFun.GetTable(
                 this.DecodeText("UwQCUg0aEB4wBgBDEEsMDRYXFVNBGA0QEQ==") + CurrentGuide +
                 this.DecodeText("UQYBCg=="),
-                (Dalratra.DataAccessingType) Dalratra.DataAccessingType.ReadData);
+                 DataAccessingType.ReadData);
             // Needs at least one settings row, since Rows[0] throws on an empty table.
             D1 = Dalratra.Classes.SpFun.CBoolean(SetData.Rows[0][this.DecodeText("UwQFUg0aEB4wARAfEA==")]);
             D2 = Dalratra.Classes.SpFun.CBoolean(SetData.Rows[0][this.DecodeText("UwQQUg0aEB4wARAfEA==")]);
@@ -78,7 +78,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
                 this.DecodeText("DwsBFwoRGy4QAhcASCEbAAwGOg8TF00LDREsFwwARh0BDiEWGBEJE3EAExRxLBsKQTACGjcLEw8MXVZUQRIQVAw7DQwWT1xER0xQRmIkHg==")
                 + SpFun.GetString(
                     this.DecodeText("DAEfEBoCB0Y7DRwACRYqAUASOQoMEBoPDkMQQxoQCgYN"),
-                    (Dalratra.DataAccessingType) Dalratra.DataAccessingType.Exist) +
+                     DataAccessingType.Exist) +
                 this.DecodeText("UQYBCg=="));
             Tv.AddSearchColumn(this.DecodeText("CwsHRQENFD8RE0EyGg=="), this.DecodeText("BwoRFQgIHgwBACEMAw=="), false, ICardType.CostCenters);
             Tv.AddSearchColumn(this.DecodeText("BwoRFQgIHgwBACERAA=="), this.DecodeText("EBcbBg0RHRwAC0EQCw=="), false, ICardType.EducaionHalls, 200, this.DecodeText("BwQD"), null,
@@ -153,7 +153,7 @@ namespace Dalratra.Forms.DataEntry.SP.Education
             if (Dalratra.Classes.SpFun.GetNumber(
                     this.DecodeText("UxQmDwsGGhsAOg0MAA8PJgEeEUReEAoGDQ==") + CurrentGuide +
                     this.DecodeText("UQYBCg=="),
-                    (Dalratra.DataAccessingType) Dalratra.DataAccessingType
+                     DataAccessingType
                         .ReadData) < 1)
             {
                 // Starts from FlDt with its time of day, so every generated row carries that same

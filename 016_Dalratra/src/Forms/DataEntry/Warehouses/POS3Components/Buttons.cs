@@ -237,7 +237,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POS3Components
             // Ls moves inside Pnl, and Pnl clips whatever part of it lies outside; scrolling only
             // changes Ls.Top or Ls.Left.
             Ls.SendToBack();
-            Pnl.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            Pnl.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Ls.SizeChanged += new EventHandler(Ls_SizeChanged);
             this.BackColor = Color.LightYellow;
         }

@@ -420,7 +420,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.POSItems
                     {
                         // Each grid column gets a row keyed by its ClKey, with its width in
                         // PropertyValueNum.
-                        AddProperty(ID, TClc.ClKey, "Width", (double)TClc.ClWidth);
+                        AddProperty(ID, TClc.ClKey, "Width", TClc.ClWidth);
                     }
                     break;
             }

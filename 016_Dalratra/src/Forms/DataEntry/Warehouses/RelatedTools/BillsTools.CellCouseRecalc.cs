@@ -78,7 +78,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 								EGDetails["Price", Rw] = MyOrdB.GetDouble("Price") * SpFun.CNumber(EGDetails["Number", Rw]);
 								// Weight takes the same unit price times Kilo, e.g. 12.5 * 2 = 25.
 								EGDetails["Weight", Rw] = MyOrdB.GetDouble("Price") * SpFun.CNumber(EGDetails["Kilo", Rw]);
-								RecalcRow(Rw, (XtrColInformations)(object)EGDetails.Cols[Clx].Tag, EGDetails);
+								RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Clx].Tag, EGDetails);
 							}
 						}
 						break;
@@ -91,7 +91,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 							{
 								EGDetails["Units", Rw] = MyOrdB["Units"];
 								EGDetails["Weight", Rw] = MyOrdB.GetDouble("Price") * SpFun.CNumber(EGDetails["Kilo", Rw]);
-								RecalcRow(Rw, (XtrColInformations)(object)EGDetails.Cols[Clx].Tag, EGDetails);
+								RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Clx].Tag, EGDetails);
 							}
 						}
 						break;
@@ -153,7 +153,7 @@ Ratio,case when Unit = MainUnit
 									EGDetails["Number", Rw] = SpFun.Ratio(EGDetails["Price", Rw], MyOrdB["Price"]);
 							}
 						}
-						RecalcRow(Rw, (XtrColInformations)(object)EGDetails.Cols[Clx].Tag, EGDetails);
+						RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Clx].Tag, EGDetails);
 						break;
 					case "Weight":
 						if (!SpFun.NoText(EGDetails["Propertie", Rw]))
@@ -187,7 +187,7 @@ Ratio,case when Unit = MainUnit
 									EGDetails["Kilo", Rw] = SpFun.Ratio(EGDetails["Weight", Rw], MyOrdB["Price"]);
 							}
 						}
-						RecalcRow(Rw, (XtrColInformations)(object)EGDetails.Cols[Clx].Tag, EGDetails);
+						RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Clx].Tag, EGDetails);
 						break;
 					case "ItemCode":
 						// A new item drops any custom prices and barcode carried over from the
@@ -242,7 +242,7 @@ Ratio,case when Unit = MainUnit
 										EGDetails["Units", Rw] = MyOrd2["Units"];
 										EGDetails["Price", Rw] = MyOrd2.GetDouble("Price") * SpFun.CNumber(EGDetails["Number", Rw]);
 										EGDetails["Weight", Rw] = MyOrd2.GetDouble("Price") * SpFun.CNumber(EGDetails["Kilo", Rw]);
-										RecalcRow(Rw, (XtrColInformations)(object)EGDetails.Cols[Clx].Tag, EGDetails);
+										RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Clx].Tag, EGDetails);
 									}
 									InSet = true;
 								}
@@ -300,7 +300,7 @@ Ratio,case when Unit = MainUnit
 								}
 							}
 						}
-						RecalcRow(Rw, (XtrColInformations)(object)EGDetails.Cols[Clx].Tag, EGDetails);
+						RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Clx].Tag, EGDetails);
 						SetRation(Rw, !Taxing.DeductTaxWhenExempt);
 						break;
 					case "Barcode":
@@ -316,10 +316,10 @@ Ratio,case when Unit = MainUnit
 							// and recalculates again from the standard price, so the totals carry
 							// no trace of the refused value.
 							EGDetails[Clx, Rw] = EGDetails.LastCellValue;
-							RecalcRow(Rw, (XtrColInformations)(object)EGDetails.Cols[Clx].Tag, EGDetails);
+							RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Clx].Tag, EGDetails);
 							EGDetails[Clx, Rw] = null;
 							SetPrice(Rw);
-							RecalcRow(Rw, (XtrColInformations)(object)EGDetails.Cols[Clx].Tag, EGDetails);
+							RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Clx].Tag, EGDetails);
 							switch (EGDetails.Cols[Clx].Key)
 							{
 								case "TmpPrice1":

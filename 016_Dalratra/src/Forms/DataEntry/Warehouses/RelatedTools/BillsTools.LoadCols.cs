@@ -87,43 +87,43 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             // The extra columns are attached to existing keys ("Xpr", "XNAME", "اسم الحساب").
             // Those keys are added later or above, so the helper is relied on to resolve them by
             // name rather than by position.
-            Halp.AddExtraCol((xGrid)EGDetails, "CN2", "الوحدة الثانية", "Xpr", "XNAME", ValueColType.Unit, SrhCurrency);
-            Halp.AddExtraCol((xGrid)EGDetails, "CN3", "الوحدة الثالثة", "Xpr", "XNAME", ValueColType.Unit, null);
-            Halp.AddExtraCol((xGrid)EGDetails, "RefNum", "الرقم المرجعي", "", "اسم الحساب", ValueColType.Date);
-            Halp.AddExtraCol((xGrid)EGDetails, "XBARCODE", "البيان", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol5", "ExtraCaption5", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol6", "ExtraCaption6", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol7", "ExtraCol7", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol8", "ExtraCaption8", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol9", "ExtraCaption9", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol10", "ExtraCaption9", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol11", "ExtraCaption9", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol12", "ExtraCaption9", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol13", "ExtraCol13", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol14", "ExtraCaption14", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol15", "ExtraCaption15", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol16", "ExtraCol16", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol17", "ExtraCaption17", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol18", "ExtraCaption18", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol19", "ExtraCaption19", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol20", "ExtraCaption20", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol21", "ExtraCaption21", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol22", "ExtraCaption22", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "CN2", "الوحدة الثانية", "Xpr", "XNAME", ValueColType.Unit, SrhCurrency);
+            Halp.AddExtraCol(EGDetails, "CN3", "الوحدة الثالثة", "Xpr", "XNAME", ValueColType.Unit, null);
+            Halp.AddExtraCol(EGDetails, "RefNum", "الرقم المرجعي", "", "اسم الحساب", ValueColType.Date);
+            Halp.AddExtraCol(EGDetails, "XBARCODE", "البيان", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol5", "ExtraCaption5", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol6", "ExtraCaption6", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol7", "ExtraCol7", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol8", "ExtraCaption8", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol9", "ExtraCaption9", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol10", "ExtraCaption9", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol11", "ExtraCaption9", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol12", "ExtraCaption9", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol13", "ExtraCol13", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol14", "ExtraCaption14", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol15", "ExtraCaption15", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol16", "ExtraCol16", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Text);
+            Halp.AddExtraCol(EGDetails, "ExtraCol17", "ExtraCaption17", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol18", "ExtraCaption18", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol19", "ExtraCaption19", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol20", "ExtraCaption20", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol21", "ExtraCaption21", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol22", "ExtraCaption22", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
             // Columns 23 to 34 reuse the captions of 17 to 22 through the translator, so two pairs
             // of columns share each caption. The trailing + "" turns a null term into an empty
             // string.
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol23", Translator.Term("ExtraCaption17") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol24", Translator.Term("ExtraCaption18") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol25", Translator.Term("ExtraCaption19") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol26", Translator.Term("ExtraCaption20") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol27", Translator.Term("ExtraCaption21") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol28", Translator.Term("ExtraCaption22") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol29", Translator.Term("ExtraCaption17") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol30", Translator.Term("ExtraCaption18") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol31", Translator.Term("ExtraCaption19") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol32", Translator.Term("ExtraCaption20") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol33", Translator.Term("ExtraCaption21") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
-            Halp.AddExtraCol((xGrid)EGDetails, "ExtraCol34", Translator.Term("ExtraCaption22") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol23", Translator.Term("ExtraCaption17") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol24", Translator.Term("ExtraCaption18") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol25", Translator.Term("ExtraCaption19") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol26", Translator.Term("ExtraCaption20") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol27", Translator.Term("ExtraCaption21") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol28", Translator.Term("ExtraCaption22") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol29", Translator.Term("ExtraCaption17") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol30", Translator.Term("ExtraCaption18") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol31", Translator.Term("ExtraCaption19") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol32", Translator.Term("ExtraCaption20") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol33", Translator.Term("ExtraCaption21") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
+            Halp.AddExtraCol(EGDetails, "ExtraCol34", Translator.Term("ExtraCaption22") + "", "اسم الحساب", "", ValueColType.Value, null, ValueColType.Number);
             // When prices may not be changed on normal bills, the extended price column is tied to
             // "X5" with a ratio of 0. A ratio of 1 leaves the entered value as it is.
             string UnEditablePrice = "";

@@ -241,14 +241,14 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 		{
 			if (!Taxing.ItemsTax)
 			{
-				EGDetails[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn, Rw] = (object)0;
+				EGDetails[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn, Rw] = 0;
 				RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn].Tag, EGDetails);
 				if (TaxInludeInValue && !SetNewPrice)
 				{
 					double TaxValue7 = GetRecordTaxValue(Rw);
 					if (TaxValue7 > 0)
 					{
-						EGDetails[Classes.DataBaseConstants.BillDetailsColums.TotalColumn, Rw] = (object)(SpFun.CNumber(EGDetails[Classes.DataBaseConstants.BillDetailsColums.TotalColumn, Rw]) - TaxValue7);
+						EGDetails[Classes.DataBaseConstants.BillDetailsColums.TotalColumn, Rw] = SpFun.CNumber(EGDetails[Classes.DataBaseConstants.BillDetailsColums.TotalColumn, Rw]) - TaxValue7;
 						RecalcRow(Rw, Classes.DataBaseConstants.BillDetailsColums.TotalColumn);
 						NeedResitPrices = true;
 					}
@@ -264,7 +264,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 						double Tax = DatabaseProperties.CurrentUser.GetItemTax(FC, Dalratra.Classes.DatabaseValues.GetItemTax(FC, myPriceType));
 						if (Tax > 0)
 						{
-							EGDetails[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn, Rw] = (object)Tax;
+							EGDetails[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn, Rw] = Tax;
 							RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn].Tag, EGDetails);
 						}
 					}
@@ -280,7 +280,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 						}
 						else if (Tax > 0)
 						{
-							EGDetails[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn, Rw] = (object)Tax;
+							EGDetails[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn, Rw] = Tax;
 							RecalcRow(Rw, (XtrColInformations)EGDetails.Cols[Classes.DataBaseConstants.BillDetailsColums.MoreValueRatioColumn].Tag, EGDetails);
 						}
 					}

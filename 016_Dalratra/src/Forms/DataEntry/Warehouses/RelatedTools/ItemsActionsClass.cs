@@ -82,9 +82,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
 
         private string GetCurrentGuide() {
             string GetGuide = "";
-            TBReader CurrentRd = (TBReader)(SpFun.GetTBReader("Select ItemGuide, UnitPrice from Items where ItemGuide = '" + Frm.CurrentGuide + "'", DataAccessingType.WorkWithDatabase));
+            TBReader CurrentRd = SpFun.GetTBReader("Select ItemGuide, UnitPrice from Items where ItemGuide = '" + Frm.CurrentGuide + "'", DataAccessingType.WorkWithDatabase);
             if (!CurrentRd.Read()) return "";
-            TBReader NRd = (TBReader)(SpFun.GetTBReader("Select ScreenCardGuid From " + DatabaseProperties.ScreenTbName + " WHere ScreenCardGuid = '" + Frm.CurrentGuide + "'", DataAccessingType.WorkWithDatabase));
+            TBReader NRd = SpFun.GetTBReader("Select ScreenCardGuid From " + DatabaseProperties.ScreenTbName + " WHere ScreenCardGuid = '" + Frm.CurrentGuide + "'", DataAccessingType.WorkWithDatabase);
             if (NRd.Read()) {
                 GetGuide = NRd.GetString(0);
                 while (NRd.Read()) DataFunctions.ExcuteThis("Delete From " + DatabaseProperties.ScreenTbName + " where ScreenCardGuid = '" + NRd.Read().ToString() + "'");
@@ -134,7 +134,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             " from " + DatabaseProperties.ScreenTbName +
             " Left Join Items on Items.ItemGuide = " + DatabaseProperties.ScreenTbName + ".ScreenCardGuid" +
             " where Items.ItemGuide = '" + Frm.CurrentGuide + "' and " + DatabaseProperties.ScreenTbName + ".PayOrGet = 1";
-                TBReader RScreen = (TBReader)(SpFun.GetTBReader(stri, DataAccessingType.WorkWithDatabase));
+                TBReader RScreen = SpFun.GetTBReader(stri, DataAccessingType.WorkWithDatabase);
                 while (RScreen.Read()) {
                     DateTime FldDt = Frm.DataDateControl.Value;
                     if (!SpFun.NoText(RScreen["Finishing"])) FldDt = RScreen.GetDate("Finishing");

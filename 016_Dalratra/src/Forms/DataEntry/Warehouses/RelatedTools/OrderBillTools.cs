@@ -353,7 +353,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
             T.DefaultLargeImage = T.DefaultSmallImage = Resources.Pic106;
             // GrBill is reassigned here. After any added group, GrBill, Height and SetSizes refer
             // to the most recently added group, not the bill group.
-            GrBill = (RplGr == null) ? new ObdavoGroupBox() : RplGr as ObdavoGroupBox;
+            GrBill = (RplGr == null) ? new ObdavoGroupBox() : RplGr;
             GrBill.Word = T.Word = Trm;
             GrBill.Visible = false;
             T.MyGroupBox = GrBill;

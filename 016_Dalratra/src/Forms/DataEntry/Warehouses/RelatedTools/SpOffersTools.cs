@@ -192,7 +192,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                 // the quantity, Value3 the share.
                 if (SpFun.CString((Tv.Cells[Rw, "Code"]).AuxValue).ToLowerInvariant() == Im)
                 {
-                    Rows.Add(new Double4Values((double)Rw, Qt, 0, 0));
+                    Rows.Add(new Double4Values(Rw, Qt, 0, 0));
                     TotalQt += Qt;
                 }
             }

@@ -73,13 +73,13 @@ namespace Dalratra.Forms.DataEntry.Warehouses.TouchPOS
 
             // "@ROW_VAL3" and "260488" name each other, forming a second linked pair like the two
             // above.
-            Tv.Cols.AddNumberView("@ROW_VAL3", "354452", false, "1124338", "1124406", DatabaseProperties.RatioFormat, false, "", "260488", (Control)null, false);
-            Tv.Cols.AddNumberView("260488", "354512", false, "1124516", "1124578", DatabaseProperties.RatioFormat, false, "", "@ROW_VAL3", (Control)null, false);
+            Tv.Cols.AddNumberView("@ROW_VAL3", "354452", false, "1124338", "1124406", DatabaseProperties.RatioFormat, false, "", "260488", null, false);
+            Tv.Cols.AddNumberView("260488", "354512", false, "1124516", "1124578", DatabaseProperties.RatioFormat, false, "", "@ROW_VAL3", null, false);
 
             if (TaxInludeInValue)
-                Tv.Cols.AddNumberView("20148", "119442", false, "1124682", "1124860", DatabaseProperties.RatioFormat, false, "", "", (Control)null, false);
+                Tv.Cols.AddNumberView("20148", "119442", false, "1124682", "1124860", DatabaseProperties.RatioFormat, false, "", "", null, false);
             else
-                Tv.Cols.AddNumberView("20148", "119442", false, "1124942", "1124860", DatabaseProperties.RatioFormat, false, "", "", (Control)null, false);
+                Tv.Cols.AddNumberView("20148", "119442", false, "1124942", "1124860", DatabaseProperties.RatioFormat, false, "", "", null, false);
 
             // The read-only flag below applies to whichever of the two columns this branch
             // created.

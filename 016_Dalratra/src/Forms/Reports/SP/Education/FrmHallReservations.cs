@@ -305,7 +305,7 @@ WHERE (SP_CourcesTable.CID= " + Dr["CID"].ToString() + @")
         private void dayView1_NewAppointment(object sender, NewAppointmentEventArgs args)
         {
             FmCources Frm = new FmCources();
-            ((Control)Frm.TxCap).Text = args.Title;
+            Frm.TxCap.Text = args.Title;
             Frm.EDFDate.DefaultValue = args.StartDate.Date;
             Frm.EDTDate.DefaultValue = args.EndDate.Date;
             Frm.ShowMe();
