@@ -222,10 +222,7 @@ namespace Dalratra.Forms.Reports
                 if (ChkOptions["ForAccountsAgents"].Checked)
                 {
                     AcID = DatabaseValues.AgentAccount(SrhAgent.Value);
-                    if (CmbAccount.MyItems.Count > 0)
-                        Stp = Stp + " OR (EntryAccount = '" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "')";
-                    else
-                        Stp = Stp + " OR (EntryAccount = '" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "')";
+                    Stp = Stp + " OR (EntryAccount = '" + SqlText(AcID) + "')";
 
                 }
 

@@ -250,10 +250,7 @@ namespace Dalratra.Forms.Reports
                 if (ChkOptions["Show_ONLY_Agent_Accounts"].Checked)
                 {
                     AcID = DatabaseValues.AgentAccount(SrhAgent.Value);
-                    if (lst.Count > 0)
-                        AgentCndt = AgentCndt + " or AdGuide='" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "'";
-                    else
-                        AgentCndt = AgentCndt + " or AdGuide='" + SqlText(DatabaseValues.AgentAccount(SrhAgent.Value)) + "'";
+                    AgentCndt = AgentCndt + " or AdGuide='" + SqlText(AcID) + "'";
 
                 }
                 AgentCndt = AgentCndt + ")";

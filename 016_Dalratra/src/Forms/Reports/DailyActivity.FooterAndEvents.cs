@@ -38,11 +38,9 @@ namespace Dalratra.Forms.Reports
             string Rs = GetPostedRole("[Role]");
             if (Rs.Length > 0) Cd = Cd + " AND (" + Rs + ")";
             Rs = GetByBaymentCondetion("[Paymited]");
-            if (Rs.Length > 0 && Cd.Length > 0) Cd = Cd + " AND (" + Rs + ")";
-            else if (Rs.Length > 0) Cd = " AND (" + Rs + ")";
+            if (Rs.Length > 0) Cd = Cd + " AND (" + Rs + ")";
             Rs = GetStockedItems("[Outed]");
-            if (Rs.Length > 0 && Cd.Length > 0) Cd = Cd + " AND (" + Rs + ")";
-            else if (Rs.Length > 0) Cd = " AND (" + Rs + ")";
+            if (Rs.Length > 0) Cd = Cd + " AND (" + Rs + ")";
 
             if (SrhAccount.Value.Length > 0) Cd = Cd + " AND (" + DatabaseValues.AccountCondition(SrhAccount.Value, "[Acc]") + ")";
             if (SrhAgent.Value.Length > 0) Cd = Cd + " AND ([AgentCode]=" + NumericLiteral(SrhAgent.Value) + ")";
