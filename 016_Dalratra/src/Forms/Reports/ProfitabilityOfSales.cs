@@ -53,15 +53,10 @@ namespace Dalratra.Forms.Reports
 
         private System.Data.SqlClient.SqlDataReader RpData()
         {
-            string Cm = "EXECUTE GtProfitabilityOfSales " + SqlText(RpCondition) + ", " + SqlText(RpCondition)
-                + ", " + SqlText(ItemsCondition);
+            string Cm = "EXECUTE GtProfitabilityOfSales " + SpFun.ValueToSQLText(RpCondition) + ", " + SpFun.ValueToSQLText(RpCondition)
+                + ", " + SpFun.ValueToSQLText(ItemsCondition);
 
             return SpFun.GetReader(Cm);
-        }
-
-        private static string SqlText(string Value)
-        {
-            return "N'" + (Value ?? "").Replace("'", "''") + "'";
         }
 
         private string RpCondition
