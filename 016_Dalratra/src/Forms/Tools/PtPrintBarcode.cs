@@ -168,18 +168,14 @@ namespace Dalratra.Forms.Tools
 
         private void BtDeleteItem_Click(object sender, EventArgs e)
         {
-            List<int> rowIndexes = new List<int>();
+            SortedSet<int> rowIndexes = new SortedSet<int>();
             foreach (iGCell cell in this.Tv.SelectedCells)
             {
-                if (!rowIndexes.Contains(cell.RowIndex))
-                {
-                    rowIndexes.Add(cell.RowIndex);
-                }
+                rowIndexes.Add(cell.RowIndex);
             }
-            rowIndexes.Sort();
-            for (int i = rowIndexes.Count - 1; i >= 0; i--)
+            foreach (int rowIndex in rowIndexes.Reverse())
             {
-                this.Tv.Rows.RemoveAt(rowIndexes[i]);
+                this.Tv.Rows.RemoveAt(rowIndex);
             }
         }
 

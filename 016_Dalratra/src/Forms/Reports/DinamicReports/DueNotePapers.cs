@@ -478,7 +478,8 @@ namespace Dalratra.Forms.Reports.DinamicReports
 					eTv.Details.Cells[i, "ACT_CHK"].Value = true;
 					// A row is written only when ACT_CHK or PD_Chk differs from its loaded state.
 					// ACT_CHK was just forced to true above.
-					if (this.OLDLoadedData[(int)eTv.Details.Rows[i].Tag].Bool1 != SpFun.CBoolean(this.eTv.Details.Cells[i, "ACT_CHK"].Value) || this.OLDLoadedData[(int)eTv.Details.Rows[i].Tag].Bool2 != SpFun.CBoolean(this.eTv.Details.Cells[i, "PD_Chk"].Value))
+					StringAndTowBool Loaded = this.OLDLoadedData[(int)eTv.Details.Rows[i].Tag];
+					if (Loaded.Bool1 != SpFun.CBoolean(this.eTv.Details.Cells[i, "ACT_CHK"].Value) || Loaded.Bool2 != SpFun.CBoolean(this.eTv.Details.Cells[i, "PD_Chk"].Value))
 					{
 						STR = "";
 						// With ChkReturn1 ticked the status becomes 132 and ActPD_Date is set to
