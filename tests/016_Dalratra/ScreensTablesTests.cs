@@ -44,6 +44,7 @@ using Statics = Dalratra::Dalratra.Classes.Statics;
 using StringAndDouble = Dalratra::Dalratra.StringAndDouble;
 using StringAndObjectCollection = Dalratra::Dalratra.Classes.StringAndObjectCollection;
 using TBReader = Dalratra::Dalratra.Classes.TBReader;
+using Ui = Tests.TransactionsController.Ui;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
 using SpMergeTowItems = Dalratra::Dalratra.Forms.Tools.RelatedForms.SpMergeTowItems;
 using SpReportConditionBuilder = Dalratra::Dalratra.Forms.Reports.Controls.SpReportConditionBuilder;
@@ -657,7 +658,7 @@ namespace Tests.Dalratra
                     Builder.PrepareMe();
                     Builder.AddCondition("Agent", "<>", "", "");
                     Builder.AddCondition("Agent", "NOT LIKE", "", "");
-                    var Tv = (XtrEnterDataGrid)typeof(SpReportConditionBuilder).GetField("Tv", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Builder);
+                    var Tv = Ui.Field<XtrEnterDataGrid>(Builder, "Tv");
                     Assert.Equal(new[] { "<>", "NOT LIKE" }, new[] { 1, 2 }.Select(r => SpFun.CString(Tv.Cells[r, 1].AuxValue)));
                     Assert.NotEqual(Tv.Cells[1, 1].Text, Tv.Cells[2, 1].Text);
                 }
@@ -690,7 +691,7 @@ namespace Tests.Dalratra
                 using (var View = new RestaurantView { CardGuide = "R1" })
                 {
                     var Table = new LabelControl { MainText = "T1" };
-                    RestaurantViewTables(View).AddBox(Table, false);
+                    Ui.Field<nUnderControl>(View, "Tv").AddBox(Table, false);
                     typeof(RestaurantView).GetMethod("Tmr_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(View, new object[] { null, EventArgs.Empty });
                     Assert.Equal("G1", Table.Name);
@@ -710,7 +711,7 @@ namespace Tests.Dalratra
                     new SqlCommand(Sql, Statics.DataConnection).ExecuteNonQuery();
                 using (var View = new RestaurantView { CardGuide = "R1" })
                 {
-                    RestaurantViewTables(View).SelectedControls.Add(new LabelControl { MainText = "T1" });
+                    Ui.Field<nUnderControl>(View, "Tv").SelectedControls.Add(new LabelControl { MainText = "T1" });
                     typeof(RestaurantView).GetMethod("Bt2_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(View, new object[] { null, EventArgs.Empty });
                 }
@@ -721,9 +722,6 @@ namespace Tests.Dalratra
             });
         }
 
-        // the tables area (Tv) of a restaurant tables view
-        static nUnderControl RestaurantViewTables(RestaurantView View) =>
-            (nUnderControl)typeof(RestaurantView).GetField("Tv", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(View);
 
         // The import's distinct rows (FrmImportData.SelectValues, as SetTBL010 calls it with the source's columns by name):
         // a column the source lacks comes as null, and the columns after it are still compared and copied, so
@@ -762,7 +760,7 @@ namespace Tests.Dalratra
             {
                 FrmTypesForPrint F = Application.OpenForms.OfType<FrmTypesForPrint>().FirstOrDefault(f => f.Visible);
                 if (F == null) return false;
-                var Grid = (XtrEnterDataGrid)typeof(FrmTypesForPrint).GetField("Tv", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(F);
+                var Grid = Ui.Field<XtrEnterDataGrid>(F, "Tv");
                 Rows = Grid.Rows.Count;
                 F.Close();
                 return true;
