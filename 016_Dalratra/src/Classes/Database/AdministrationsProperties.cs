@@ -27,7 +27,7 @@ namespace Dalratra.Classes.Database
         /// <summary>
         /// Admin group members pass every check. Posted and unposted variants map to the same
         /// column, so they get the same answer. Access is granted when the highest value of that
-        /// column among the rows for CID is above zero, so one granting row suffices.
+        /// column among the rows for CID and the type's key (Tp) is above zero, so one granting row suffices.
         /// </summary>
         public bool AllowAction(AdministrationsType Tp, string CID, PermissionsCommand Cmd)
         {
@@ -54,7 +54,7 @@ namespace Dalratra.Classes.Database
                     CommandKey = "DELE";
                     break;
             }
-            return (SpFun.GetNumber("SELECT MAX(" + CommandKey + ") FROM SecUsersPermissions WHERE CID = '" + SqlText(CID) + "'", DataAccessingType.Security) > 0);
+            return (SpFun.GetNumber("SELECT MAX(" + CommandKey + ") FROM SecUsersPermissions WHERE CID = '" + SqlText(CID) + "' AND Tp = '" + AdmininstrationKey + "'", DataAccessingType.Security) > 0);
         }
         private string AdministrationKey(AdministrationsType Tp)
         {
