@@ -72,7 +72,7 @@ namespace Dalratra.Classes.Database
 							 '' as SalesTaxesValue,'' as SalesTaxesValueAfterDis
 							, Items.IsTaxExempt
 
-                    FROM            Items  CROSS APPLY (SELECT                       CAST(0 as float) AS IsOrder "
+                    FROM            Items  CROSS APPLY (SELECT                       CAST(0 as float) AS IsOrder, SUM(b.Balance) AS Balance, SUM(b.SafetyConflictQuantity) AS SafetyConflictQuantity, SUM(b.OrderConflictQuantity) AS OrderConflictQuantity "
                          + strSelectAndGroupByStatment + @" FROM   dbo.Items AS b INNER JOIN
                                               dbo.Stores ON Stores.Id = b.StoreId INNER JOIN
                                               dbo.Companies ON Companies.Id = b.CompanyId INNER JOIN
