@@ -130,15 +130,15 @@ namespace Dalratra.Classes
                 // This block takes a single account value before its insert, so the field list is
                 // much shorter than in the blocks above.
                 this.ChkAccValue(Strings.Items[4077368], Strings.Items[1185204], ref Vlus, ref Flds);
-                this.ExcuteThis(Strings.Items[4077444] + Flds +
-                    Strings.Items[4077908] + ProgramLanguage.Items[this.NewDBLng0][Strings.Items[534306]] + Strings.Items[14396] + ProgramLanguage.Items[this.NewDBLng1][Strings.Items[534306]] + Strings.Items[14396] +
-                    ProgramLanguage.Items[this.NewDBLng0][Strings.Items[534306]] + Strings.Items[14396] + ProgramLanguage.Items[this.NewDBLng1][Strings.Items[534306]] + Strings.Items[4078018] + uu + Strings.Items[4078038] +
-                    this.NewDBCurrency + Strings.Items[12] + Vlus + Strings.Items[738]);
                 if (this.GetNumber(Strings.Items[4073652]) > 0)
                 {
                     Flds += Strings.Items[4073820];
                     Vlus += Strings.Items[4073850];
                 }
+                this.ExcuteThis(Strings.Items[4077444] + Flds +
+                    Strings.Items[4077908] + ProgramLanguage.Items[this.NewDBLng0][Strings.Items[534306]] + Strings.Items[14396] + ProgramLanguage.Items[this.NewDBLng1][Strings.Items[534306]] + Strings.Items[14396] +
+                    ProgramLanguage.Items[this.NewDBLng0][Strings.Items[534306]] + Strings.Items[14396] + ProgramLanguage.Items[this.NewDBLng1][Strings.Items[534306]] + Strings.Items[4078018] + uu + Strings.Items[4078038] +
+                    this.NewDBCurrency + Strings.Items[12] + Vlus + Strings.Items[738]);
             }
             // These two inserts build no field list. Each passes one name in both languages
             // together with ups.
