@@ -71,7 +71,7 @@ namespace Dalratra.Classes
 						var VwTbl = Vw.ToTable();
 						// The filtered view has its own row order, so each row's ID is mapped back
 						// to its position in Dt before writing.
-						var IndexCollection = GetIndexForTable(VwTbl);
+						var IndexCollection = GetIndexForTable(Dt);
 						int N = 0;
 						foreach (DataRow Dr in VwTbl.Rows)
 						{
