@@ -24,54 +24,53 @@ namespace Dalratra.Classes
             if (InsertedItemCount != 1)
                 return;
 
-            // Both language texts are joined straight into the VALUES list. The statement's shape
-            // therefore depends on what each text contains. Each key must exist in both language
+            // Both language texts go into the VALUES list as parameters. Each key must exist in both language
             // dictionaries for the lookup to succeed. Each row's column order is language 0 first,
             // then language 1, and must match the table's column order.
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["AccountDepartment"] + "," + ProgramLanguage.Items[NewDBLng1]["AccountDepartment"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Active"] + "," + ProgramLanguage.Items[NewDBLng1]["Active"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Addition"] + "," + ProgramLanguage.Items[NewDBLng1]["Addition"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Address"] + "," + ProgramLanguage.Items[NewDBLng1]["Address"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Age"] + "," + ProgramLanguage.Items[NewDBLng1]["Age"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["AllSalaryBankCards"] + "," + ProgramLanguage.Items[NewDBLng1]["AllSalaryBankCards"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Attendance"] + "," + ProgramLanguage.Items[NewDBLng1]["Attendance"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Attendance"] + "," + ProgramLanguage.Items[NewDBLng1]["Attendance"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["AttendanceSign"] + "," + ProgramLanguage.Items[NewDBLng1]["AttendanceSign"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Audit"] + "," + ProgramLanguage.Items[NewDBLng1]["Audit"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Auto"] + "," + ProgramLanguage.Items[NewDBLng1]["Auto"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Available"] + "," + ProgramLanguage.Items[NewDBLng1]["Available"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Bank"] + "," + ProgramLanguage.Items[NewDBLng1]["Bank"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["BankAccounts"] + "," + ProgramLanguage.Items[NewDBLng1]["BankAccounts"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Birthday"] + "," + ProgramLanguage.Items[NewDBLng1]["Birthday"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["BloodGroup"] + "," + ProgramLanguage.Items[NewDBLng1]["BloodGroup"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["BookReport"] + "," + ProgramLanguage.Items[NewDBLng1]["BookReport"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["BreaksAcceptance"] + "," + ProgramLanguage.Items[NewDBLng1]["BreaksAcceptance"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Calendar"] + "," + ProgramLanguage.Items[NewDBLng1]["Calendar"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Cancel"] + "," + ProgramLanguage.Items[NewDBLng1]["Cancel"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["CancellationReasons"] + "," + ProgramLanguage.Items[NewDBLng1]["CancellationReasons"] + ")");
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["AccountDepartment"], "@b", ProgramLanguage.Items[NewDBLng1]["AccountDepartment"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Active"], "@b", ProgramLanguage.Items[NewDBLng1]["Active"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Addition"], "@b", ProgramLanguage.Items[NewDBLng1]["Addition"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Address"], "@b", ProgramLanguage.Items[NewDBLng1]["Address"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Age"], "@b", ProgramLanguage.Items[NewDBLng1]["Age"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["AllSalaryBankCards"], "@b", ProgramLanguage.Items[NewDBLng1]["AllSalaryBankCards"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Attendance"], "@b", ProgramLanguage.Items[NewDBLng1]["Attendance"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Attendance"], "@b", ProgramLanguage.Items[NewDBLng1]["Attendance"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["AttendanceSign"], "@b", ProgramLanguage.Items[NewDBLng1]["AttendanceSign"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Audit"], "@b", ProgramLanguage.Items[NewDBLng1]["Audit"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Auto"], "@b", ProgramLanguage.Items[NewDBLng1]["Auto"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Available"], "@b", ProgramLanguage.Items[NewDBLng1]["Available"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Bank"], "@b", ProgramLanguage.Items[NewDBLng1]["Bank"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["BankAccounts"], "@b", ProgramLanguage.Items[NewDBLng1]["BankAccounts"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Birthday"], "@b", ProgramLanguage.Items[NewDBLng1]["Birthday"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["BloodGroup"], "@b", ProgramLanguage.Items[NewDBLng1]["BloodGroup"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["BookReport"], "@b", ProgramLanguage.Items[NewDBLng1]["BookReport"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["BreaksAcceptance"], "@b", ProgramLanguage.Items[NewDBLng1]["BreaksAcceptance"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Calendar"], "@b", ProgramLanguage.Items[NewDBLng1]["Calendar"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Cancel"], "@b", ProgramLanguage.Items[NewDBLng1]["Cancel"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["CancellationReasons"], "@b", ProgramLanguage.Items[NewDBLng1]["CancellationReasons"]);
             // Rows are inserted exactly as listed, one statement per line. Any key listed more
             // than once produces more than one row.
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Constraints"] + "," + ProgramLanguage.Items[NewDBLng1]["Constraints"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Category"] + "," + ProgramLanguage.Items[NewDBLng1]["Category"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Category1"] + "," + ProgramLanguage.Items[NewDBLng1]["Category1"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Category2"] + "," + ProgramLanguage.Items[NewDBLng1]["Category2"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Category3"] + "," + ProgramLanguage.Items[NewDBLng1]["Category3"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Category4"] + "," + ProgramLanguage.Items[NewDBLng1]["Category4"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Category5"] + "," + ProgramLanguage.Items[NewDBLng1]["Category5"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["CategoryName"] + "," + ProgramLanguage.Items[NewDBLng1]["CategoryName"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Center"] + "," + ProgramLanguage.Items[NewDBLng1]["Center"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["CenterManagement"] + "," + ProgramLanguage.Items[NewDBLng1]["CenterManagement"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["CenterName"] + "," + ProgramLanguage.Items[NewDBLng1]["CenterName"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["City"] + "," + ProgramLanguage.Items[NewDBLng1]["City"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Cloth"] + "," + ProgramLanguage.Items[NewDBLng1]["Cloth"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Code"] + "," + ProgramLanguage.Items[NewDBLng1]["Code"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["CodeLegitimacy"] + "," + ProgramLanguage.Items[NewDBLng1]["CodeLegitimacy"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Commission"] + "," + ProgramLanguage.Items[NewDBLng1]["Commission"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Condition"] + "," + ProgramLanguage.Items[NewDBLng1]["Condition"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Constraints"] + "," + ProgramLanguage.Items[NewDBLng1]["Constraints"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Copyright"] + "," + ProgramLanguage.Items[NewDBLng1]["Copyright"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Cost"] + "," + ProgramLanguage.Items[NewDBLng1]["Cost"] + ")");
-            ExcuteThis("INSERT INTO `cities` VALUES (" + ProgramLanguage.Items[NewDBLng0]["Country"] + "," + ProgramLanguage.Items[NewDBLng1]["Country"] + ")");
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Constraints"], "@b", ProgramLanguage.Items[NewDBLng1]["Constraints"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Category"], "@b", ProgramLanguage.Items[NewDBLng1]["Category"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Category1"], "@b", ProgramLanguage.Items[NewDBLng1]["Category1"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Category2"], "@b", ProgramLanguage.Items[NewDBLng1]["Category2"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Category3"], "@b", ProgramLanguage.Items[NewDBLng1]["Category3"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Category4"], "@b", ProgramLanguage.Items[NewDBLng1]["Category4"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Category5"], "@b", ProgramLanguage.Items[NewDBLng1]["Category5"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["CategoryName"], "@b", ProgramLanguage.Items[NewDBLng1]["CategoryName"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Center"], "@b", ProgramLanguage.Items[NewDBLng1]["Center"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["CenterManagement"], "@b", ProgramLanguage.Items[NewDBLng1]["CenterManagement"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["CenterName"], "@b", ProgramLanguage.Items[NewDBLng1]["CenterName"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["City"], "@b", ProgramLanguage.Items[NewDBLng1]["City"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Cloth"], "@b", ProgramLanguage.Items[NewDBLng1]["Cloth"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Code"], "@b", ProgramLanguage.Items[NewDBLng1]["Code"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["CodeLegitimacy"], "@b", ProgramLanguage.Items[NewDBLng1]["CodeLegitimacy"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Commission"], "@b", ProgramLanguage.Items[NewDBLng1]["Commission"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Condition"], "@b", ProgramLanguage.Items[NewDBLng1]["Condition"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Constraints"], "@b", ProgramLanguage.Items[NewDBLng1]["Constraints"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Copyright"], "@b", ProgramLanguage.Items[NewDBLng1]["Copyright"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Cost"], "@b", ProgramLanguage.Items[NewDBLng1]["Cost"]);
+            ExcuteThis("INSERT INTO `cities` VALUES (@a, @b)", "@a", ProgramLanguage.Items[NewDBLng0]["Country"], "@b", ProgramLanguage.Items[NewDBLng1]["Country"]);
         }
     }
 }

@@ -27,7 +27,10 @@ namespace Dalratra.Classes
             if (sc == null) return "";
             return sc.ToString();
         }
-        public int ExcuteThis(string Qry)
+        /// <summary>
+        /// Values are given as name and value pairs ("@a", Text, ...) and sent as parameters.
+        /// </summary>
+        public int ExcuteThis(string Qry, params object[] NamesAndValues)
         {
             bool retry = true;
             int succrow;
@@ -36,6 +39,7 @@ namespace Dalratra.Classes
                 try
                 {
                     SqlCommand sqlCommand = new SqlCommand(Qry, DatabaseConnection);
+                    for (int i = 0; i + 1 < NamesAndValues.Length; i += 2) sqlCommand.Parameters.AddWithValue((string)NamesAndValues[i], NamesAndValues[i + 1] ?? DBNull.Value);
                     // 600 seconds, which allows ten minutes for long commands.
                     sqlCommand.CommandTimeout = 600;
                     succrow = sqlCommand.ExecuteNonQuery();
