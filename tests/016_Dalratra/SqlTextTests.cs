@@ -1,0 +1,53 @@
+extern alias Dalratra;
+using System.Data.SqlClient;
+using Xunit;
+using HTMLCardPrinter = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLCardPrinter;
+using HTMLPrintTools = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLPrintTools;
+using SpElementType = Dalratra::Dalratra.SpElementType;
+using SpHtmlElement = Dalratra::Dalratra.Classes.SpHtmlElement;
+using Statics = Dalratra::Dalratra.Classes.Statics;
+using TowStringsValueCollection = Dalratra::Dalratra.Classes.TowStringsValueCollection;
+using ValueCol = Dalratra::Dalratra.ValueCol;
+using xGrid = Dalratra::Dalratra.Controls.XtraControls.XtrGrid.xGrid;
+
+namespace Tests.Dalratra
+{
+    // Text a user typed that the program's statements read, on a database the wizard built on the SQL Server stand-in.
+    [Collection("Dalratra program")]
+    public class SqlTextTests : IClassFixture<Tests.SqlServer.StandIn>
+    {
+        readonly Tests.SqlServer.StandIn Server;
+        public SqlTextTests(Tests.SqlServer.StandIn server) { Server = server; }
+
+        // A printed grid's looked-up column (HTMLPrintTools.GetGrid): the statement reads the row whose code is the
+        // text of the row's cell, here a name with an apostrophe.
+        [Fact]
+        public void APrintedGridLooksUpTheTextOfItsCell()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("CREATE TABLE Kinds (Code nvarchar(50), Name nvarchar(50))", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO Kinds VALUES (N'O''Neil', N'Irish')", Statics.DataConnection).ExecuteNonQuery();
+                using (var Tv = new xGrid())
+                {
+                    Tv.Cols.Add("Code", "Code", 80);
+                    Tv.Cols.Add("Qty", "Qty", 80);
+                    Tv.Cols.Add("Price", "Price", 80);
+                    Tv.Rows.Add();
+                    Tv.Cells[0, "Code"].Value = "O'Neil";
+                    Tv.Cells[0, "Qty"].Value = 1;
+                    Tv.Cells[0, "Price"].Value = 2;
+                    var Hdr = new SpHtmlElement(SpElementType.Tr);
+                    Hdr.Body.Childs.Add(new SpHtmlElement(SpElementType.Td)
+                    {
+                        Name = "Kind",
+                        RelatedValueCol = new ValueCol { ColName = "Kind", MainColParameter = "SELECT Name FROM Kinds WHERE Code = ##", ColFunction = "Code" }
+                    });
+                    var Prnt = new HTMLCardPrinter(null) { GridHeader = Hdr, RowStyle = new TowStringsValueCollection() };
+                    SpHtmlElement Table = HTMLPrintTools.GetGrid(Tv, null, Prnt);
+                    Assert.Equal("Irish", Table.Body.Childs[1].Body.Childs[0].Text);
+                }
+            });
+        }
+    }
+}
