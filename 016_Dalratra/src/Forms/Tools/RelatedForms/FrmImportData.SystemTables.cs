@@ -73,7 +73,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
         {
             Classes.SpFun.InsertValues(34, "Insert Into `GFWG Extra Header Data` (T33,T49,ControlType,FieldName,Condition,Isformula,ReportColumn)", "\r\n Values(" + Tmp + "," + 
                 Classes.SpFun.CString(Dr["T49"]) + "," + Classes.SpFun.CString(Dr["ControlType"]) + "," + Classes.SpFun.CString(Dr["FieldName"]) + "," + 
-                (Classes.SpFun.NoText(Dr["Condition"]) ? "''" : "'" + Classes.SpFun.CString(Dr["Condition"]) + "'") + "," + (Classes.SpFun.NoText(Dr["Isformula"]) ? "''" 
+                (Classes.SpFun.NoText(Dr["Condition"]) ? "''" : "'" + Classes.SpFun.CString(Dr["Condition"]).Replace("'", "''") + "'") + "," + (Classes.SpFun.NoText(Dr["Isformula"]) ? "''" 
                 : Classes.SpFun.BytesToString((byte[])Dr["Isformula"])) + "," + (Classes.SpFun.NoText(Dr["ReportColumn"]) ? "''" : "'" + Classes.SpFun.CString(Dr["ReportColumn"]).Replace("'", "''") + "'"), true);
             int T = (int)Classes.SpFun.GetNumber("Select Max(T35) From `GFWG Extra Header Data` ", Dalratra.DataAccessingType.Executable);
             D5.RowFilter = " T34 = " + Classes.SpFun.CString(Dr["T34"]);
