@@ -2408,7 +2408,6 @@ namespace Dalratra.Controls.Report.DesignCard
          switch (Cr.GetType().Name)
          {
             case "EnterDateTimeData":
-            case "EnterTextData":
                return false;
             default:
                return true;
