@@ -209,6 +209,36 @@ namespace Tests.TransactionsController
         }
 
         [Fact]
+        public void MovingTasksKeepsTheRootEntryFirst()
+        {
+            SpJob saved = new SpJob { Name = "Weekly" };
+            saved.AddJob(new SpJob { Name = "Copy" });
+            saved.AddJob(new SpJob { Name = "Zip" });
+            JobsTools.SaveJob("job015", saved);
+            try
+            {
+                Ui.Click(Window, "toolDevMan");
+                Tree.SelectedNode = Select("Jobs").Nodes[0];
+                using (new Ui().When<FrmJob>(f =>
+                {
+                    SbTreeView tasks = Ui.Field<SbTreeView>(f, "treeJobs");
+                    TreeNode root = tasks.Nodes[0], copy = tasks.Nodes[1];
+                    tasks.SelectedNode = copy;
+                    Ui.Click(f, "btnMoveUp");
+                    tasks.SelectedNode = root;
+                    Ui.Click(f, "btnMoveDown");
+                    f.BtOK.PerformClick();
+                }))
+                    Ui.Click(Window, "itmPasteToSubNode");
+                Assert.Equal(new[] { "Copy", "Zip" }, JobsTools.ReadJob("job015").Items.Select(i => i.Name));
+            }
+            finally
+            {
+                Directory.Delete(ProgramProperties.GetLocationFor(ProgramFolders.Data), true);
+            }
+        }
+
+        [Fact]
         public void DefinesADeviceThatTheTreeThenLists()
         {
             try

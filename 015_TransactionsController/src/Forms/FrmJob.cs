@@ -489,7 +489,8 @@ namespace TransactionsController.Forms
         }
         /// <summary>
         /// Swaps the node with its previous sibling, either under its parent or at the top level.
-        /// Nothing happens when the node is already first.
+        /// Nothing happens when the node is already first, or at the top level right below the
+        /// root entry, which stays at index 0 for GetConfig.
         /// </summary>
         public void MoveUp(System.Windows.Forms.TreeNode node)
         {
@@ -507,7 +508,7 @@ namespace TransactionsController.Forms
             else if (node.TreeView.Nodes.Contains(node))
             {
                 int ix = tv.Nodes.IndexOf(node);
-                if (ix > 0)
+                if (ix > 1)
                 {
                     tv.Nodes.RemoveAt(ix);
                     tv.Nodes.Insert(ix - 1, node);
@@ -515,7 +516,8 @@ namespace TransactionsController.Forms
             }
         }
         /// <summary>
-        /// Swaps the node with its next sibling. Nothing happens when the node is already last.
+        /// Swaps the node with its next sibling. Nothing happens when the node is already last, or
+        /// is the root entry at index 0.
         /// </summary>
         public void MoveDown(System.Windows.Forms.TreeNode node)
         {
@@ -533,7 +535,7 @@ namespace TransactionsController.Forms
             else if (tv != null && tv.Nodes.Contains(node))
             {
                 int ix = tv.Nodes.IndexOf(node);
-                if (ix < tv.Nodes.Count - 1)
+                if (ix > 0 && ix < tv.Nodes.Count - 1)
                 {
                     tv.Nodes.RemoveAt(ix);
                     tv.Nodes.Insert(ix + 1, node);
