@@ -88,7 +88,7 @@ namespace TransactionsController.Classes
         case FieldType.Guid:
         case FieldType.Memo:
           result.Value1 = node.Name;
-          result.Value2 = Functions.IsEmpty(EnumeratorCurrent.Invoke(node, EnumeratorCurrent.Instance)) ? StringTable.StringLookup.Get(30262) : Functions.CString(EnumeratorCurrent.Invoke(node, EnumeratorCurrent.Instance));
+          result.Value2 = Functions.IsEmpty(EnumeratorCurrent.Invoke(node, EnumeratorCurrent.Instance)) ? StringTable.StringLookup.Get(30262) : Functions.CString(EnumeratorCurrent.Invoke(node, EnumeratorCurrent.Instance)).Replace("'", "''");
           break;
         case FieldType.Bool:
           result.Value1 = node.Name;
