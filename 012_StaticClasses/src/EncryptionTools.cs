@@ -117,7 +117,7 @@ namespace StaticClasses
                 Pss = Asc(Passcode[(int)Cn]);
                 Gg -= (Lp + Pss);
                 if (Gg > 0)
-                   Rvl += Convert.ToChar((byte)Gg);
+                   Rvl += Convert.ToChar((ushort)Gg);
                 Cn++;
                 Lp++;
             }

@@ -48,6 +48,12 @@ namespace Tests.StaticClasses
         }
 
         [Fact]
+        public void QuickEncryptionRoundTripsArabicText()
+        {
+            Assert.Equal("محمد علي", EncryptionTools.QuickDecryption(EncryptionTools.QuickEncryption("محمد علي")));
+        }
+
+        [Fact]
         public void CryptFileClassRestoresEveryByte()
         {
             string src = Path.GetTempFileName(), enc = Path.GetTempFileName(), dec = Path.GetTempFileName();
