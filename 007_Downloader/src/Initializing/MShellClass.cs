@@ -9,10 +9,10 @@ namespace Initializing
         /// <summary>True while a program started with Wait runs.</summary>
         public static volatile bool InWork = false;
 
-        /// <summary>Starts a program; with Wait, InWork stays set until it ends. A program that can't start throws here.</summary>
+        /// <summary>Starts a program, or opens a file (an installer package) with its program; with Wait, InWork stays set until it ends. A program that can't start throws here.</summary>
         public static void Execute(string FileName, string Arguments, bool Wait)
         {
-            Process P = Process.Start(new ProcessStartInfo(FileName, Arguments) { UseShellExecute = false });
+            Process P = Process.Start(new ProcessStartInfo(FileName, Arguments) { UseShellExecute = true });
             if (!Wait || P == null) return;
             InWork = true;
             new Thread(() => {
