@@ -66,6 +66,15 @@ namespace Tests.JobsExecutingService
             Assert.Equal(new[] { "1_pen", "2_ink" }, Directory.GetDirectories(P("out")).Select(Path.GetFileName).OrderBy(n => n));
         }
 
+        // A value placed inside a string literal of the child's statement keeps its apostrophe.
+        [Fact]
+        public void ChildStatementTakesANameWithAnApostrophe()
+        {
+            Exec(Cs, "INSERT INTO " + Table + " VALUES (3, 'O''Brien', 1)");
+            Run("Select Name From " + Table + " Where ID = 3", Job("Update " + Table + " Set Qty = 7 Where Name = N'{Name}'"));
+            Assert.Equal(7.0, Convert.ToDouble(Scalar(Cs, "SELECT Qty FROM " + Table + " WHERE ID = 3")));
+        }
+
         [Fact]
         public void ExportsAQueryToXmlAndReadsItBack()
         {

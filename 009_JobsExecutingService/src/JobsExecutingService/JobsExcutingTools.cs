@@ -128,6 +128,8 @@ namespace JobsExecutingService
             int Cux = 0, Cux1 = 0;
             string Cmdl = Cmd.ToLowerInvariant();
             string Cl = "";
+            // A command's arguments stay as given; in a SQL statement a value inside a string literal has its quotes doubled.
+            bool Sql = Rp_Commands.GetCommandsArgs(Cmd).Count == 0;
             try
             {
                 foreach (StringAndObject St in Dr.Items)
@@ -142,6 +144,7 @@ namespace JobsExecutingService
                             Cl = Functions.CString(Convert.ToByte(St.Value));
                         else
                             Cl = Functions.CString(St.Value);
+                        if (Sql && Cmd.Substring(0, Cux).Split('\'').Length % 2 == 0) Cl = Cl.Replace("'", "''");
                         Cmd = Cmd.Substring(0, Cux) + Cl + Cmd.Substring(Cux1 + 1);
                         Cmdl = Cmd.ToLowerInvariant();
                         Cux += Cl.Length;
