@@ -150,6 +150,16 @@ namespace Tests.JobsExecutingService
             Assert.Equal(new[] { "1_pen", "2_ink" }, Directory.GetDirectories(P("out")).Select(Path.GetFileName).OrderBy(n => n));
         }
 
+        // A placeholder takes only its own column (not one whose name starts the same), at each place it appears.
+        [Fact]
+        public void EachPlaceholderTakesItsOwnColumnWhereverItAppears()
+        {
+            File.WriteAllText(P("t.xml"), "<Rp_Table><Columns><Name><Type>String</Type></Name><NameAr><Type>String</Type></NameAr></Columns>" +
+                "<Data><R_0><Name>pen</Name><NameAr>qalam</NameAr></R_0></Data></Rp_Table>");
+            Run("rp_fromxmltable " + P("t"), Job("rp_buildlocaldirectory " + P("out/{Name}_{NameAr}_{Name}")));
+            Assert.Equal(new[] { "pen_qalam_pen" }, Directory.GetDirectories(P("out")).Select(Path.GetFileName));
+        }
+
         [Fact]
         public void ConvertsAnImageFile()
         {

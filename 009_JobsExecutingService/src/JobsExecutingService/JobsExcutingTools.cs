@@ -134,9 +134,9 @@ namespace JobsExecutingService
             {
                 foreach (StringAndObject St in Dr.Items)
                 {
-                    Cux = Cmdl.ToLowerInvariant().IndexOf("{" + St.Name.ToLowerInvariant());
+                    Cux = Cmdl.ToLowerInvariant().IndexOf("{" + St.Name.ToLowerInvariant() + "}");
                     Cux1 = Cux + St.Name.Length + 1;
-                    if ((Cux >= 0) &&
+                    while ((Cux >= 0) &&
                         (Cux1 > Cux) &&
                         (Cux1 < Cmdl.Length))
                     {
@@ -147,7 +147,8 @@ namespace JobsExecutingService
                         if (Sql && Cmd.Substring(0, Cux).Split('\'').Length % 2 == 0) Cl = Cl.Replace("'", "''");
                         Cmd = Cmd.Substring(0, Cux) + Cl + Cmd.Substring(Cux1 + 1);
                         Cmdl = Cmd.ToLowerInvariant();
-                        Cux += Cl.Length;
+                        Cux = Cmdl.IndexOf("{" + St.Name.ToLowerInvariant() + "}", Cux + Cl.Length);
+                        Cux1 = Cux + St.Name.Length + 1;
                     }
                 }
             }
