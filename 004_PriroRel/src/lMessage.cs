@@ -159,8 +159,8 @@ namespace PriroRel
                 }
                 if (db != null) Functions.CopyBytesArrey(DataArray, db, vlu.Value2, vlu.Value3);
             }
-            // Fields are already set from the arguments, so no decode is needed.
-            fLoad = false;
+            // The command fields are decoded from DataArray on first read, as for the frame above.
+            fLoad = true;
         }
         //-----------------
         public object this[lMessageInfoType tp]

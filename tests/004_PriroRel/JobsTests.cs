@@ -99,7 +99,12 @@ namespace Tests.PriroRel
             inf[lMessageInfoType.Client_Port] = "9702";
             inf[lMessageInfoType.Application_ID] = "3";
             inf[lMessageInfoType.Login_Name] = "user1";
-            lMessage full = new lMessage(new lMessage(Encoding.UTF8.GetBytes("body"), inf, lValueType.Text, 9, "d9").DataArray);
+            lMessage built = new lMessage(Encoding.UTF8.GetBytes("body"), inf, lValueType.Text, 9, "d9");
+            // The message as built, as MessageSent hands it on, reads its own command fields.
+            Assert.Equal(9, built.CommandID);
+            Assert.Equal(lValueType.Text, built.ValueType);
+            Assert.Equal("d9", built.CommandDetails);
+            lMessage full = new lMessage(built.DataArray);
             Assert.Equal(9, full.CommandID);
             Assert.Equal("d9", full.CommandDetails);
             Assert.Equal("body", full.GetMessageText());
