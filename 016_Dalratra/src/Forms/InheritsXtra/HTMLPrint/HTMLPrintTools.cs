@@ -497,7 +497,7 @@ namespace Dalratra.Forms.InheritsXtra.HTMLPrint
             {
                 REt = DH.RelatedValueCol.Value.MainColParameter;
                 if (REt.IndexOf("##") > -1)
-                    return SpFun.CString(SpFun.ScalarWithValues(REt.Replace("##", "@Vl"), "@Vl", SpFun.CString(SpFun.IsNull(Tv.Cells[Rw, DH.RelatedValueCol.Value.ColFunction].AuxValue, Tv.Cells[Rw, DH.RelatedValueCol.Value.ColFunction].Value))));
+                    return SpFun.CString(SpFun.ScalarWithValues(REt.Replace("'##'", "@Vl").Replace("##", "@Vl"), "@Vl", SpFun.CString(SpFun.IsNull(Tv.Cells[Rw, DH.RelatedValueCol.Value.ColFunction].AuxValue, Tv.Cells[Rw, DH.RelatedValueCol.Value.ColFunction].Value))));
                 return SpFun.GetString(REt, DataAccessingType.ExecuteScalar);
             }
             else if (Tv.Cols.KeyExists(DH.Name))
