@@ -134,7 +134,8 @@ namespace JobsExecutingService
             {
                 foreach (StringAndObject St in Dr.Items)
                 {
-                    Cux = Cmdl.ToLowerInvariant().IndexOf("{" + St.Name.ToLowerInvariant() + "}");
+                    string Ph = "{" + St.Name.ToLowerInvariant() + "}";
+                    Cux = Cmdl.ToLowerInvariant().IndexOf(Ph);
                     Cux1 = Cux + St.Name.Length + 1;
                     while ((Cux >= 0) &&
                         (Cux1 > Cux) &&
@@ -147,7 +148,7 @@ namespace JobsExecutingService
                         if (Sql && Cmd.Substring(0, Cux).Split('\'').Length % 2 == 0) Cl = Cl.Replace("'", "''");
                         Cmd = Cmd.Substring(0, Cux) + Cl + Cmd.Substring(Cux1 + 1);
                         Cmdl = Cmd.ToLowerInvariant();
-                        Cux = Cmdl.IndexOf("{" + St.Name.ToLowerInvariant() + "}", Cux + Cl.Length);
+                        Cux = Cmdl.IndexOf(Ph, Cux + Cl.Length);
                         Cux1 = Cux + St.Name.Length + 1;
                     }
                 }

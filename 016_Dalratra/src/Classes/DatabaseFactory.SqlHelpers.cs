@@ -38,8 +38,7 @@ namespace Dalratra.Classes
             {
                 try
                 {
-                    SqlCommand sqlCommand = new SqlCommand(Qry, DatabaseConnection);
-                    for (int i = 0; i + 1 < NamesAndValues.Length; i += 2) sqlCommand.Parameters.AddWithValue((string)NamesAndValues[i], NamesAndValues[i + 1] ?? DBNull.Value);
+                    SqlCommand sqlCommand = SpFun.CommandWithValues(Qry, NamesAndValues, DatabaseConnection);
                     // 600 seconds, which allows ten minutes for long commands.
                     sqlCommand.CommandTimeout = 600;
                     succrow = sqlCommand.ExecuteNonQuery();

@@ -30,9 +30,10 @@ namespace Dalratra.Classes
             }
         }
 
-        static SqlCommand CommandWithValues(string Sql, object[] NamesAndValues)
+        /// <summary>The statement with its name and value pairs as parameters, on Cn or else the program's connection.</summary>
+        internal static SqlCommand CommandWithValues(string Sql, object[] NamesAndValues, SqlConnection Cn = null)
         {
-            var cm = new SqlCommand(Sql, Statics.DataConnection);
+            var cm = new SqlCommand(Sql, Cn ?? Statics.DataConnection);
             for (int i = 0; i + 1 < NamesAndValues.Length; i += 2)
                 cm.Parameters.AddWithValue((string)NamesAndValues[i], NamesAndValues[i + 1] ?? DBNull.Value);
             return cm;
