@@ -6,6 +6,7 @@ using Xunit;
 using BuildNewFinanceCycle = Dalratra::Dalratra.Forms.Tools.BuildNewFinanceCycle;
 using DatabaseFactory = Dalratra::Dalratra.Classes.DatabaseFactory;
 using Program = Dalratra::Dalratra.Program;
+using Ui = Tests.TransactionsController.Ui;
 
 namespace Tests.Dalratra
 {
@@ -24,15 +25,14 @@ namespace Tests.Dalratra
                 ShippedLanguages.Load();
                 using (var Frm = new BuildNewFinanceCycle())
                 {
-                    var Tv = (TreeView)typeof(BuildNewFinanceCycle).GetField("Tv", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Frm);
-                    Tv.Nodes.Add("CreditorStaff", "Creditor staff").Checked = true;
+                    Ui.Field<TreeView>(Frm, "Tv").Nodes.Add("CreditorStaff", "Creditor staff").Checked = true;
                     var Factory = new DatabaseFactory();
                     typeof(DatabaseFactory).GetField("BNfFrm", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Factory, Frm);
                     var Dt = new DataTable();
                     foreach (string C in new[] { "ID", "Staff", "Description", "AttributesJson" }) Dt.Columns.Add(C);
                     Dt.Rows.Add("1", "Ann", "first", "");
                     Dt.Rows.Add("2", "", "second", "");
-                    typeof(DatabaseFactory).GetMethod("CheckTableBeforeSave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Factory, new object[] { Dt, 0x17 });
+                    Ui.Call(Factory, "CheckTableBeforeSave", Dt, 0x17);
                     Assert.Equal("Ann", Dt.Rows[0]["Staff"]);
                     Assert.Equal("second", Dt.Rows[1]["Staff"]);
                 }

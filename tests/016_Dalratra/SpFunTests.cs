@@ -3,20 +3,23 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using Xunit;
+using AdministrationsType = Dalratra::Dalratra.Classes.Database.AdministrationsType;
 using BillStaticTools = Dalratra::Dalratra.Forms.DataEntry.Warehouses.RelatedTools.BillStaticTools;
 using ConnectionDetails = Dalratra::Dalratra.Classes.ConnectionDetails;
 using DataFunctions = Dalratra::Dalratra.Classes.DataFunctions;
 using DataPropertiesCollection = Dalratra::Dalratra.Classes.DataPropertiesCollection;
 using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
 using NumberToString = Dalratra::Dalratra.Classes.NumberToString;
+using PermissionsCommand = Dalratra::Dalratra.PermissionsCommand;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
+using Properties = Dalratra::Dalratra.Classes.Database.Properties;
 using SpFun = Dalratra::Dalratra.Classes.SpFun;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 
 namespace Tests.Dalratra
 {
-    // The options store (DatabaseProperties.GeneralProperties is a DataPropertiesCollection), SpFun.InsertValues and NumberToString's amounts in words,
-    // on the program's data connection opened on a database of the SQL Server stand-in.
+    // The options store (DatabaseProperties.GeneralProperties is a DataPropertiesCollection), SpFun.InsertValues, NumberToString's amounts in words and the
+    // administration permission check, on the program's data connection opened on a database of the SQL Server stand-in.
     [Collection("Dalratra program")]
     public class SpFunTests : IClassFixture<Tests.SqlServer.StandIn>, IDisposable
     {
@@ -122,6 +125,24 @@ namespace Tests.Dalratra
             using (var R = new SqlCommand(BillStaticTools.LinkedBillStatement(true, "5", 1), Statics.DataConnection).ExecuteReader())
                 while (R.Read()) Lines.Add(Convert.ToInt32(R["BillOid"]));
             Assert.Equal(new[] { 1 }, Lines);
+        }
+
+        // The administration cards' permission check (AdministrationsPropertis.Properties.AllowAction) for a user outside
+        // the administrators' group: a user allowed to update one bond type's card (key Tp2) may not update it as a bill type (Tp1).
+        [Fact]
+        public void APermissionCountsOnlyForItsAdministrationType()
+        {
+            bool KeptAdmin = Statics.IsAdminGroup;
+            Exec("CREATE TABLE SecUsersPermissions (CID nvarchar(50), Tp nvarchar(50), BROW int, INS int, UPD int, DELE int); " +
+                 "INSERT INTO SecUsersPermissions VALUES ('card1', 'Tp2', 1, 1, 1, 1)");
+            Statics.IsAdminGroup = false;
+            try
+            {
+                var Prp = new Properties();
+                Assert.True(Prp.AllowAction(AdministrationsType.BondsManagment, "card1", PermissionsCommand.UpdatePosted));
+                Assert.False(Prp.AllowAction(AdministrationsType.BillsManagment, "card1", PermissionsCommand.UpdatePosted));
+            }
+            finally { Statics.IsAdminGroup = KeptAdmin; }
         }
     }
 }
