@@ -54,5 +54,19 @@ namespace Tests.Dalratra
                 }
             });
         }
+
+        // The program's messages (dbo.Messages) are read as the database opens (DatabaseOperations.FillMessages),
+        // each with its two flags; a row for the signed-in user is among them.
+        [Fact]
+        public void TheProgramsMessagesAreReadWithTheirFlags()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("INSERT INTO Messages (MessageText, ESA, XGroup, blocked) VALUES ('NoPrice', 0, 'manager', 1)", Statics.DataConnection).ExecuteNonQuery();
+                DatabaseOperations.FillMessages();
+                Assert.False(DatabaseProperties.ProgramMessages["NoPrice"].Bool1);
+                Assert.True(DatabaseProperties.ProgramMessages["NoPrice"].Bool2);
+            });
+        }
     }
 }

@@ -400,9 +400,9 @@ namespace Dalratra.Classes {
 
         public static void FillMessages() {
             DatabaseProperties.ProgramMessages.Clear();
-            string sQl = "SELECT DISTINCT MessageText,ESA FROM dbo.Messages WITH (NOLOCK)";
+            string sQl = "SELECT DISTINCT MessageText,ESA,blocked FROM dbo.Messages WITH (NOLOCK)";
             if (!DatabaseProperties.GetXtrBoolOption("Hide_Un_Authentication_Messages"))
-                sQl += " WHERE XGroup IN(0,'"+ SqlText(Statics.CurrentUser) +"')";
+                sQl += " WHERE XGroup IN('0','"+ SqlText(Statics.CurrentUser) +"')";
             sQl += " ORDER BY ESA DESC,MessageText";
             
             var Mt = SpFun.GetTable(sQl, DataAccessingType.Server);
