@@ -211,7 +211,7 @@ namespace Dalratra.Classes
             if (!Dr.GetBoolean("Add_Cost_Center") || !Dr.GetBoolean("Add_Cost_Center_for_All_Price_Type")) CostID = "";
             if (!Dr.GetBoolean("Add_ptchCode") || !Dr.GetBoolean("Add_ptchCode_for_All_Price_Type")) ptchCode = "";
             string Stmt = @"Select dbo.FindPrice(" + (byte)tp + "," + Un + ",'" + SqlValue(Im) + "'," + TDate + ",'" + SqlValue(DatabaseProperties.DefaultCurrency) + "'," + (SpFun.NoText(CostID) ? "0" : "'" + SqlValue(CostID) + "'") + @",
-            " + (SpFun.NoText(Store) ? "0" : "'" + SqlValue(Store) + "'") + "," + (SpFun.NoText(CatID1) ? "0" : "'" + SqlValue(CatID1) + "'") + "," + (SpFun.NoText(CatID2) ? "0" : "'" + SqlValue(CatID2) + "'") + "," + (SpFun.NoText(CatID3) ? "0" : "'" + SqlValue(CatID3) + "'") + "," + (SpFun.NoText(CatID4) ? "0" : "'" + SqlValue(CatID4) + "'") + "," + (SpFun.NoText(CatID5) ? "0" : "'" + SqlValue(CatID5) + "'") + @")
+            " + (SpFun.NoText(Store) ? "0" : "'" + SqlValue(Store) + "'") + "," + (SpFun.NoText(CatID1) ? "0" : "'" + SqlValue(CatID1) + "'") + "," + (SpFun.NoText(CatID2) ? "0" : "'" + SqlValue(CatID2) + "'") + "," + (SpFun.NoText(CatID3) ? "0" : "'" + SqlValue(CatID3) + "'") + "," + (SpFun.NoText(CatID4) ? "0" : "'" + SqlValue(CatID4) + "'") + "," + (SpFun.NoText(CatID5) ? "0" : "'" + SqlValue(CatID5) + "'") + "," + (SpFun.NoText(ptchCode) ? "0" : "'" + SqlValue(ptchCode) + "'") + @")
              from ItmUnit WHERE ItmCode = '" + SqlValue(Im) + "'";
             return SpFun.GetNumber(Stmt, DataAccessingType.General);
         }
