@@ -417,7 +417,7 @@ namespace Dalratra.Classes
 
         public static void ReSavePOSQryAllPOSQry()
         {
-            foreach (System.Data.DataRow cRow in SpFun.GetTable("*Select POSID From POS_Settings", DataAccessingType.MoveCache).Rows)
+            foreach (System.Data.DataRow cRow in SpFun.GetTable("Select POSID From POS_Settings", DataAccessingType.MoveCache).Rows)
             {
                 ReSavePOSQry(SpFun.CString(cRow[0]));
             }
@@ -425,7 +425,7 @@ namespace Dalratra.Classes
 
         public static void ReSavePOSQry(string POSID)
         {
-            String stID = SpFun.GetNumber("Select POSNo From POS_Settings Where POSID=" + POSID, DataAccessingType.MoveCache).ToString("Select *Select POSID From POS_Settings");
+            String stID = SpFun.GetNumber("Select POSNo From POS_Settings Where POSID=" + POSID, DataAccessingType.MoveCache).ToString("0");
 
             if (SpFun.GetNumber("Select top 1 * From SavedQueries Where StrName='" + stID + "'", DataAccessingType.RWCashe) > 0)
             {
