@@ -17,6 +17,8 @@ using BillsTools = Dalratra::Dalratra.Forms.DataEntry.Warehouses.RelatedTools.Bi
 using DistributeDiscountsAndExtras = Dalratra::Dalratra.Forms.DataEntry.Warehouses.RelatedTools.DistributeDiscountsAndExtras;
 using XtrDataNumber = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataNumber;
 using XtrSearchData = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchData;
+using NoPostMoreThanBalance = Dalratra::Dalratra.Controls.NoPostMoreThanBalance;
+using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
 
 namespace Tests.Dalratra
 {
@@ -213,6 +215,34 @@ namespace Tests.Dalratra
                         .Invoke(Tools, new object[] { Tv, "acc-c", true });
                     Assert.Equal(new object[] { 2, "acc-a", "acc-b", "acc-c" }, new[] { Rw, Tv["Account", 0], Tv["Account", 1], Tv["Account", 2] });
                 }
+            });
+        }
+
+        // A grid's balance check (NoPostMoreThanBalance) for a group that may not post more than an item's balance (the
+        // operation, whose name is hidden text here, is read afresh from the group's commands table, which has no row for
+        // it): a row's quantity of 3 (no extra quantity column) for an item with no balance is cleared.
+        [Fact]
+        public void AQuantityOverTheItemsBalanceIsCleared()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                var Ops = DatabaseProperties.GeneralProperties.Items;
+                var Kept = Ops.FindAll(p => p.Name == "");
+                Ops.RemoveAll(p => p.Name == "");
+                try
+                {
+                    using (var Tv = new XtrEnterDataGrid())
+                    {
+                        Tv.AddTextColumn("ItmItem", "ItmItem", 100, false, false);
+                        Tv.AddNumber("Qty", "Qty");
+                        Tv.Rows.Count = 1;
+                        Tv["Qty", 0] = 3;
+                        new NoPostMoreThanBalance(Tv, "Qty", "");
+                        Tv.SetCellValueChanged(0, "Qty");
+                        Assert.Equal(0d, Convert.ToDouble(Tv["Qty", 0]));
+                    }
+                }
+                finally { Ops.RemoveAll(p => p.Name == ""); Ops.AddRange(Kept); }
             });
         }
     }
