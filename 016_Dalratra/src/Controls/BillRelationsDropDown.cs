@@ -492,6 +492,7 @@ namespace Dalratra.Controls
                 foreach (string FName in new string[] { "EGDetails", "EGLinkedBonds" })
                 {
                     Controls.EnterDataXtra.XtrEnterDataGrid sd = (Controls.EnterDataXtra.XtrEnterDataGrid)Classes.SpFun.FindControl(FName, bFrm);
+                    if (sd == null) continue;
                     sd.InShow = true;
                     if (sd != null)
                     {
