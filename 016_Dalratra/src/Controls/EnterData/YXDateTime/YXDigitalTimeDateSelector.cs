@@ -135,13 +135,13 @@ namespace Dalratra.Controls.EnterData.YXDateTime
 
         void YXDigitalTimeDateSelector_MouseUp(object sender, MouseEventArgs e)
         {
+            Tmr.Enabled = false;
             if (HBT > 0)
             {
                 // The pointer is still over the released button, so the plain brush first clears
                 // the pressed colour and the selection brush is then laid over it again.
                 DrawBt(HBT, this.CreateGraphics(), (HBT > 5) ? BrDn : BrUp);
                 DrawBt(HBT, this.CreateGraphics(), (HBT > 5) ? SlBrDn : SlBrUp);
-                Tmr.Enabled = false;
             }
         }
 

@@ -653,6 +653,8 @@ namespace Dalratra.Controls.EnterData.YXDateTime
                                     {
                                         case (("م")):
                                         case (("p")):
+                                            break;
+                                        default:
                                             p = 0;
                                             break;
                                     }
@@ -675,8 +677,6 @@ namespace Dalratra.Controls.EnterData.YXDateTime
                                     {
                                         case (("م")):
                                         case (("p")):
-                                            break;
-                                        default:
                                             DT = DT.AddHours(12);
                                             break;
                                     }
