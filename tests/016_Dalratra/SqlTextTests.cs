@@ -1,14 +1,20 @@
 extern alias Dalratra;
 using System.Data.SqlClient;
 using Xunit;
+using CustomSecurityFilter = Dalratra::Dalratra.CustomSecurityFilter;
 using HTMLCardPrinter = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLCardPrinter;
 using HTMLPrintTools = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLPrintTools;
+using ICardType = Dalratra::Dalratra.Classes.ICardType;
+using Program = Dalratra::Dalratra.Program;
 using SpElementType = Dalratra::Dalratra.SpElementType;
 using SpHtmlElement = Dalratra::Dalratra.Classes.SpHtmlElement;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 using TowStringsValueCollection = Dalratra::Dalratra.Classes.TowStringsValueCollection;
+using Ui = Tests.TransactionsController.Ui;
 using ValueCol = Dalratra::Dalratra.ValueCol;
 using xGrid = Dalratra::Dalratra.Controls.XtraControls.XtrGrid.xGrid;
+using XtrComboBox = Dalratra::Dalratra.Controls.EnterDataXtra.XtrComboBox;
+using XtrSearchClass = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchClass;
 
 namespace Tests.Dalratra
 {
@@ -48,6 +54,27 @@ namespace Tests.Dalratra
                     Assert.Equal("Irish", Table.Body.Childs[1].Body.Childs[0].Text);
                 }
             });
+        }
+
+        // The search window's type (XtrSearchClass.GetFindScript): "Start with" (the first) finds the fields that
+        // start with the typed text, "Random" (the third) those that hold its words anywhere.
+        [Fact]
+        public void TheSearchTypeShapesTheSearchOfTheTypedText()
+        {
+            bool KeptSilent = Program.SilentStart;
+            Program.SilentStart = true;   // no database: the search window's settings read nothing
+            try
+            {
+                using (var Frm = new XtrSearchClass(null, ICardType.Items, "", CustomSecurityFilter.None, "FrmItems"))
+                {
+                    typeof(XtrSearchClass).GetField("SrhInFlds", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Frm, new[] { "Name" });
+                    Ui.Field<XtrComboBox>(Frm, "CmbSearchType").SelectedIndex = 0;
+                    Assert.Contains("Name LIKE N'an%'", (string)Ui.Call(Frm, "GetFindScript", "an", 0));
+                    Ui.Field<XtrComboBox>(Frm, "CmbSearchType").SelectedIndex = 2;
+                    Assert.Contains("Name LIKE '%an%'", (string)Ui.Call(Frm, "GetFindScript", "an", 0));
+                }
+            }
+            finally { Program.SilentStart = KeptSilent; }
         }
     }
 }

@@ -581,14 +581,14 @@ namespace Dalratra.Controls.EnterDataXtra
                 case 1: //Equal
                     scr = GetCondition(Txt.SearchCasecateFields(SrhInFlds));
                     break;
-                case 2://startFrom
-                    scr = GetCondition(Txt.SearchStartOfFields(SrhInFlds));
+                case 2://Random
+                    scr = GetCondition(Txt.SearchRandomFields(SrhInFlds));
                     break;
                 case 3: //EndBy
                     scr = GetCondition(Txt.SearchEndOfFields(SrhInFlds));
                     break;
                 default:
-                    scr = GetCondition(Txt.SearchRandomFields(SrhInFlds));
+                    scr = GetCondition(Txt.SearchStartOfFields(SrhInFlds));
                     break;
             }
             string topRcCount = (RcCnt > 0) ? "TOP " + RcCnt.ToString() : "";
