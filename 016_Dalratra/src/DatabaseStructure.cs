@@ -207,7 +207,7 @@ namespace Dalratra
 			}
 			if  (ExceptLimit > 0)
             {
-				string Query = "SELECT     SysC.name " +
+				string Query = "SELECT     SysC.name, SysTp.name AS CellType, " + Fr_Part + ".* " +
 					"FROM         " + Fr_Part + " INNER JOIN sys.tables AS SysT ON " + Fr_Part + ".TableName = SysT.name INNER JOIN " +
 					"sys.columns AS SysC ON SysT.object_id = SysC.object_id INNER JOIN " +
 					"sys.types AS SysTp ON SysC.user_type_id = SysTp.user_type_id " +
@@ -229,7 +229,7 @@ namespace Dalratra
 							// caption.
 							if ((FlnDt.ColumnName.ToLowerInvariant().StartsWith("term_")) && (!Classes.SpFun.NoText(Datas[FlnDt.ColumnName])))
 							{
-								FlTrms[(int)Classes.EnCoding.Val(FlnDt.ColumnName)] = Datas.GetString(FlnDt.ColumnName);
+								FlTrms[(int)Classes.EnCoding.Val(FlnDt.ColumnName.Substring(5))] = Datas.GetString(FlnDt.ColumnName);
 							}
 						}
 						TableFieldInfo FlInfo = new TableFieldInfo(Datas.GetString("name"), Classes.SpFun.GetSQLFieldType(Datas.GetString("CellType")), FlTrms,
