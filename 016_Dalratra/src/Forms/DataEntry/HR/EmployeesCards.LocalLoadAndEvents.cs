@@ -148,7 +148,7 @@ namespace Dalratra.Forms.DataEntry.HR
             for (int i = 1; i < 6; i++)
             {
                 string TmpSearchString;
-                TmpSearchString = DatabaseProperties.GeneralProperties.GetKey("tables.HR.CategoriesLocks.Category" + i.ToString("No"));
+                TmpSearchString = DatabaseProperties.GeneralProperties.GetKey("tables.HR.CategoriesLocks.Category" + i.ToString("N0"));
                 if (!TmpSearchString.NoText())
                 {
                     TmpSearchString = " AND [category]=" + TmpSearchString + Environment.NewLine;
