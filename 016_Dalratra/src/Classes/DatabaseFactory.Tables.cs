@@ -1874,7 +1874,7 @@ namespace Dalratra.Classes
                 case TablesEnum.HR_Tasks: // AdditionsAndDeductionsTypes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [DATA001] [float] NULL, [DATA002] {0}(255) NULL, [DATA003] {0}(255) NULL, "
                         + "[DATA009] [nvarchar](50) NULL, [DATA012] [float] NULL, [DATA013] [bit] NULL, [DATA019] [bit] NULL, [DATA020] {0}(255) NULL, "
-                        + "[MATH001] {0}(255) NULL, [MATH002] {0}(255) NULL";
+                        + "[MATH001] {0}(255) NULL, [MATH002] {0}(255) NULL, [Notes] {0}(MAX) NULL";
                     break;
                 case TablesEnum.HRAddition_Deductions: // RefinementCards
                     Cols = "[CalcClaimingAddition] {0}(255) NULL, [Guid] [nvarchar](50) NULL";

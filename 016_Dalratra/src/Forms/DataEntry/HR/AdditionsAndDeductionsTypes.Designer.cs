@@ -171,7 +171,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrDataText3.Name = "XtrNote";
             this.xtrDataText3.RelatedLabel = null;
             this.xtrDataText3.ReserveWord = "";
-            this.xtrDataText3.SaveInField = "ملاحظات:";
+            this.xtrDataText3.SaveInField = "Notes";
             this.xtrDataText3.Size = new System.Drawing.Size(635, 44);
             this.xtrDataText3.TabIndex = 7;
             this.xtrDataText3.TextEditorWidth = 560;
