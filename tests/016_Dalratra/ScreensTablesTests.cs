@@ -12,6 +12,7 @@ using ControlsLibraries = Dalratra::Dalratra.Controls.ControlsLibraries;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmAddNotificationValue = Dalratra::Dalratra.Forms.DataEntry.NotificationTools.FrmAddNotificationValue;
 using DefinedOffer = Dalratra::Dalratra.Forms.DataEntry.Warehouses.DefinedOffer;
+using ExternalMissionsTypes = Dalratra::Dalratra.Forms.DataEntry.HR.ExternalMissionsTypes;
 using FrmBeginningCard = Dalratra::Dalratra.Forms.DataEntry.HR.FrmBeginningCard;
 using FrmErrorShow = Dalratra::Dalratra.Forms.FrmErrorShow;
 using FrmLpQuickFind = Dalratra::Dalratra.Forms.Tools.Messages.FrmLpQuickFind;
@@ -51,6 +52,7 @@ using SpReportConditionBuilder = Dalratra::Dalratra.Forms.Reports.Controls.SpRep
 using ValueType = Dalratra::Dalratra.Forms.Tools.Messages.ValueType;
 using XtrColType = Dalratra::Dalratra.XtrColType;
 using XtrDataDate = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataDate;
+using XtrDataRadio = Dalratra::Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio;
 using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
 using XtrSearchClass = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchClass;
 using XtrSearchData = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchData;
@@ -294,6 +296,26 @@ namespace Tests.Dalratra
                 using (var R = new SqlCommand("SELECT CGUID, HireDate FROM Employees ORDER BY CGUID", Statics.DataConnection).ExecuteReader())
                     while (R.Read()) HireDates.Add(R.GetString(0) + " " + (R.IsDBNull(1) ? "" : R.GetDateTime(1).ToString("yyyy-MM-dd")));
                 Assert.Equal(new[] { "E1 2023-03-16", "E2 2020-01-01" }, HireDates);
+                Card.Close();
+            });
+        }
+
+        // The external missions' item types card (Hr/Mission/Types) shows a stored type's code and kind: its code box
+        // reads the Code column, and a type saved with the third kind (TransType 2) shows that kind's radio checked.
+        [Fact]
+        public void AMissionTypeCardShowsItsStoredCodeAndKind()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Hr/Mission/Types", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                ExternalMissionsTypes Card = Application.OpenForms.OfType<ExternalMissionsTypes>().Single();
+                new SqlCommand("INSERT INTO HRExternalMissionsTypes (HRExternalMissionsTypesID, NumId, Others4, Code, TransType) VALUES ('ExternalMissionsTypes', 1, N'Trip', N'C1', 2)",
+                    Statics.DataConnection).ExecuteNonQuery();
+                Card.PLast.PerformClick();
+                Func<string, Control> Box = n => NewCompanyDatabase.All(Card).Single(c => c.Name == n);
+                Assert.Equal(new[] { "Trip", "C1" }, new[] { Box("xtrDataText1").Text, Box("xtrDataText3").Text });
+                Assert.True(((XtrDataRadio)Box("xtrDataRadio1")).Checked);
                 Card.Close();
             });
         }

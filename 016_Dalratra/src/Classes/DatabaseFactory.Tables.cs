@@ -1923,7 +1923,7 @@ namespace Dalratra.Classes
                     break;
                 case TablesEnum.HRExternalMissionsTypes: // ExternalMissionsTypes
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [Formula] {0}(255) NULL, [NumId] [float] NULL, [Others4] {0}(255) NULL, "
-                        + "[Titel] {0}(255) NULL, [TransType] [bit] NULL, [HRExternalMissionsTypesID] {0}(255) NULL";
+                        + "[Titel] {0}(255) NULL, [TransType] [int] NULL, [HRExternalMissionsTypesID] {0}(255) NULL, [Code] {0}(255) NULL";
                     break;
                 case TablesEnum.HRFinalizationVacation: // CutoffVacation
                     Cols = "[Ser] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [Guide] [nvarchar](50) NOT NULL DEFAULT (NEWID()), [AutoNumberId] [float] NULL, [BasedOn] {0}(255) NULL, [Description] {0}(MAX) NULL, "

@@ -246,7 +246,7 @@ namespace Dalratra.Forms.DataEntry.HR
             this.xtrDataText3.Name = "xtrDataText3";
             this.xtrDataText3.RelatedLabel = null;
             this.xtrDataText3.ReserveWord = "";
-            this.xtrDataText3.SaveInField = "رمز البند";
+            this.xtrDataText3.SaveInField = "Code";
             this.xtrDataText3.Size = new System.Drawing.Size(516, 21);
             this.xtrDataText3.TabIndex = 4;
             this.xtrDataText3.TextEditorWidth = 429;
