@@ -21,7 +21,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         /// </summary>
         private void SaveTvAth(Controls.EnterData.ViewData.Tree.HjStyledTreeView Tv, int Tbl, string GroupGdField, string GuideField, string AthField, string GrpGuide)
         {
-            DataFunctions.ExcuteThis("DELETE FROM " + Tbl + " WHERE " + GroupGdField + " = " + GrpGuide);
+            DataFunctions.ExcuteThis("DELETE FROM Glob" + Tbl.ToString("00") + " WHERE " + GroupGdField + " = '" + SqlText(GrpGuide) + "'");
             foreach (TreeNode Nd in Tv.Nodes) SaveNd(Nd, Tbl, GroupGdField, GuideField, AthField, GrpGuide);
         }
 
@@ -31,7 +31,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         /// </summary>
         private void SaveNd(TreeNode Nd, int Tbl, string GroupGdField, string GuideField, string AthField, string GrpGuide)
         {
-            if (Nd.Checked) SpFun.InsertValues(Tbl, GroupGdField + @", " + GuideField + @", " + AthField, GrpGuide + @", " + Nd.Name + @", true", true);
+            if (Nd.Checked) SpFun.InsertValues(Tbl, "Glob" + Tbl.ToString("00"), GroupGdField + "='" + SqlText(GrpGuide) + "', " + GuideField + "='" + SqlText(Nd.Name) + "', " + AthField + "=1", true);
             foreach (TreeNode nd in Nd.Nodes) SaveNd(nd, Tbl, GroupGdField, GuideField, AthField, GrpGuide);
         }
 
