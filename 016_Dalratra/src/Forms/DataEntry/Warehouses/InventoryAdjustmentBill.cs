@@ -409,9 +409,9 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
 		void InventoryAdjustmentBill_DataUpdateSuccessfully(object sender, EventArgs e)
 		{
-			ResetButtonsState();
 			// Both Force properties are read here, which clears both flags whatever the result.
 			DatabaseValues.CheckInventoryBill(CurrentGuide, ForceBill1, ForceBill2);
+			ResetButtonsState();
 		}
 
 		void InventoryAdjustmentBill_DataRecordLoaded(object sender, EventArgs e)
