@@ -382,7 +382,7 @@ namespace Dalratra.Forms.DataEntry.Tools
             this.xtrSearchData1.Name = "xtrSearchData1";
             this.xtrSearchData1.RelatedLabel = null;
             this.xtrSearchData1.SaveInField = "TransactionGroupName";
-            this.xtrSearchData1.SearchAutoType = ICardType.Currency;
+            this.xtrSearchData1.SearchAutoType = ICardType.UsersGroups;
             this.xtrSearchData1.SearchCondition = "";
             this.xtrSearchData1.SearchType = SearchType.Normal;
             this.xtrSearchData1.Size = new System.Drawing.Size(341, 21);
