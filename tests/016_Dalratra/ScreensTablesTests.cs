@@ -30,6 +30,7 @@ using Program = Dalratra::Dalratra.Program;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using PtPrintBarcode = Dalratra::Dalratra.Forms.Tools.PtPrintBarcode;
 using FrmUsersAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersAdministration;
+using FrmUsersGroupsAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersGroupsAdministration;
 using GeneralReportFields = Dalratra::Dalratra.Forms.Reports.GeneralReportFields;
 using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
 using ItemsCards = Dalratra::Dalratra.Forms.DataEntry.ItemsCards;
@@ -386,8 +387,9 @@ namespace Tests.Dalratra
         }
 
         // The users screen lists the users' groups (GroupCard), the wizard's administrators' group among them, and
-        // shows the wizard's user, walked to, with the time stamp (Users.TimeStp) its record load reads; the
-        // information panel takes its field choices (InfoForm), or the default fields, as their commands open them.
+        // shows the wizard's user, walked to, with the time stamp (Users.TimeStp) its record load reads; the groups screen
+        // opens (its options tree finds each node's parent); the information panel takes its field choices (InfoForm), or
+        // the default fields, as their commands open them.
         [Fact]
         public void TheUsersScreenListsTheAdminGroupAndTheInformationPanelItsFields()
         {
@@ -402,6 +404,9 @@ namespace Tests.Dalratra
                 Assert.Equal("manager", NewCompanyDatabase.All(Users).Single(c => c.Name == "xtrDataText1").Text);
                 Assert.DoesNotContain(Errors, t => t.Contains("TimeStp") || t.Contains("DBNull"));
                 Users.Close();
+                DatabaseVoids.RunCommand("Commands/MainPage/UsersGroups", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                Application.OpenForms.OfType<FrmUsersGroupsAdministration>().Single().Close();
                 DatabaseVoids.RunCommand("Command/KeyboardShortKeys", 0, "", "");
                 NewCompanyDatabase.Pump(1);
                 InformationsForm Info = Application.OpenForms.OfType<InformationsForm>().Single();

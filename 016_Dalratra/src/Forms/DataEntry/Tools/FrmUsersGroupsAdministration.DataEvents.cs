@@ -23,7 +23,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         {
             TvOptn.AddNode("500", Translator.Term("500"), "0").ForeColor = Color.DarkGreen;
             TvOptn.AddNode("300", Translator.Term("AllBrunches"), "0", "500").ForeColor = Color.DarkGreen;
-            TvOptn.AddNode("505", Translator.Term("AllowPLUCreation"), "0", "0").ForeColor = Color.DarkGreen;
+            TvOptn.AddNode("505", Translator.Term("AllowPLUCreation"), "0", "500").ForeColor = Color.DarkGreen;
         }
         private void LoadMenus()
         {
