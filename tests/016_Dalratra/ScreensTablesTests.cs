@@ -9,8 +9,10 @@ using AssetsGuide = Dalratra::Dalratra.Forms.DataEntry.Assets.AssetsGuide;
 using BillRowinfo = Dalratra::Dalratra.Forms.DataEntry.Warehouses.BillRowinfo;
 using BillRowsCollection = Dalratra::Dalratra.Forms.DataEntry.Warehouses.BillRowsCollection;
 using ControlsLibraries = Dalratra::Dalratra.Controls.ControlsLibraries;
+using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
 using DatabaseVoids = Dalratra::Dalratra.Classes.DatabaseVoids;
 using FrmAddNotificationValue = Dalratra::Dalratra.Forms.DataEntry.NotificationTools.FrmAddNotificationValue;
+using DataForm = Dalratra::Dalratra.Forms.InheritsXtra.DataForm;
 using DefinedOffer = Dalratra::Dalratra.Forms.DataEntry.Warehouses.DefinedOffer;
 using ExternalMissionsTypes = Dalratra::Dalratra.Forms.DataEntry.HR.ExternalMissionsTypes;
 using FrmBeginningCard = Dalratra::Dalratra.Forms.DataEntry.HR.FrmBeginningCard;
@@ -33,6 +35,7 @@ using FrmUsersAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsers
 using FrmUsersGroupsAdministration = Dalratra::Dalratra.Forms.DataEntry.Tools.FrmUsersGroupsAdministration;
 using GeneralReportFields = Dalratra::Dalratra.Forms.Reports.GeneralReportFields;
 using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
+using ItemAccountLocker = Dalratra::Dalratra.Forms.DataEntry.Warehouses.RelatedTools.ItemAccountLocker;
 using ItemsCards = Dalratra::Dalratra.Forms.DataEntry.ItemsCards;
 using LabelControl = Dalratra::Dalratra.Controls.Report.DesignCard.LabelControl;
 using lFastComponent = Dalratra::Dalratra.lFastComponent;
@@ -54,6 +57,7 @@ using ValueType = Dalratra::Dalratra.Forms.Tools.Messages.ValueType;
 using XtrColType = Dalratra::Dalratra.XtrColType;
 using XtrDataDate = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataDate;
 using XtrDataRadio = Dalratra::Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio;
+using XtrDataText = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataText;
 using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
 using XtrSearchClass = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchClass;
 using XtrSearchData = Dalratra::Dalratra.Controls.EnterDataXtra.XtrSearchData;
@@ -247,6 +251,29 @@ namespace Tests.Dalratra
                 }
                 Func<string, object> Alt = g => new SqlCommand("SELECT Alt FROM Items WHERE Guide = '" + g + "'", Statics.DataConnection).ExecuteScalar();
                 Assert.Equal(new[] { "item-c", "item-b" }, new[] { Alt("item-a"), Alt("item-b") });
+            });
+        }
+
+        // The account an asset card's save gives its item when no item has its name as code (ItemAccountLocker's
+        // BuildItemAccount): an Accounts row under the item account option (Mk), with the card's name, the option
+        // account's closing account and the key it returns.
+        [Fact]
+        public void AnAssetCardsSaveAddsItsAccountUnderTheItemAccount()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("INSERT INTO Accounts (ACID, ClosingAccID, Code, Name) VALUES ('acc-items', 'acc-close', '12', 'Items')", Statics.DataConnection).ExecuteNonQuery();
+                DatabaseProperties.SetGuidOption("GeneralAccounting_ItemAccount", "acc-items");
+                using (var Card = new DataForm())
+                {
+                    var Locker = new ItemAccountLocker(Card, new XtrDataText { Text = "Chair" }, new XtrSearchData());
+                    string Key = (string)typeof(ItemAccountLocker).GetMethod("BuildItemAccount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Locker, null);
+                    using (var Rd = new SqlCommand("SELECT ClosingAccID, Name, Mk FROM Accounts WHERE ACID = '" + Key + "'", Statics.DataConnection).ExecuteReader())
+                    {
+                        Assert.True(Rd.Read());
+                        Assert.Equal(new object[] { "acc-close", "Chair", "acc-items" }, new[] { Rd[0], Rd[1], Rd[2] });
+                    }
+                }
             });
         }
 

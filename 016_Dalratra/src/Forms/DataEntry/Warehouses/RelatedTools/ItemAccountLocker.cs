@@ -60,8 +60,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                 Ret = Guid.NewGuid().ToString();
                 string AcWithThis = DatabaseValues.AccountClosingAccount(InAcc);
                 string ClsName = DatabaseValues.NewAccountCode(InAcc, 1);
-                DataFunctions.ExcuteThis("INSERT INTO ACCOUNTS (" + CField.Accounts.AccGuid + ", " + CField.Accounts.AccParent + ", " +
-                    CField.Accounts.AccNumber + ", " + CField.Accounts.AccName + ")" +
+                DataFunctions.ExcuteThis("INSERT INTO " + Dalratra.Properties.GeneralProperties.AccountsTableName +
                     " VALUES('" + SqlText(Ret) + "', '" + SqlText(AcWithThis) + "', N'" + SqlText(ClsName) + "', N'" + SqlText(Id) + "', '" + SqlText(site) + "')");
             }
             return Ret;
