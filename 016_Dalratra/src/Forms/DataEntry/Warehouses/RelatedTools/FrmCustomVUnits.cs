@@ -532,10 +532,10 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                     }
                     else
                     {
-                        // The new id is added to the list before the insert, so a later unit in
-                        // the same save lines up with it.
+                        // The new id is added to the list after the insert, so a later unit in
+                        // the same save lines up with it and a unit refused for its barcode leaves
+                        // no id behind.
                         Stng = System.Guid.NewGuid().ToString().Replace("{", "").Replace("}", "");
-                        Lst.Add(new StringAndInt(Stng, Lst.Count + 1));
                         // The new Level is one above the item's highest stored Level, or 1 when it
                         // has none.
                         int i1 = (int)("SELECT COALESCE(MAX(Level),0) FROM {T} WHERE Item='"
@@ -582,6 +582,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                             }
                         }
                         SpFun.InsertValues(128, s1, s2);
+                        Lst.Add(new StringAndInt(Stng, Lst.Count + 1));
                     }
                 }
             }
