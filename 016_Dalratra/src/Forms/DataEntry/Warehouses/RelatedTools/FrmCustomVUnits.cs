@@ -581,7 +581,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
                                     break;
                             }
                         }
-                        SpFun.InsertValues(128, s1, s2);
+                        SpFun.InsertValues(128, s1 + ") VALUES (", s2);
                         Lst.Add(new StringAndInt(Stng, Lst.Count + 1));
                     }
                 }
