@@ -277,6 +277,26 @@ namespace Tests.Dalratra
             });
         }
 
+        // A new asset card's save (ItemAccountLocker on DataInsertedSuccessfully) writes the account it gets into the
+        // card's own row: Items.AccountID under the card's guide, another item's row keeps none.
+        [Fact]
+        public void AnAssetCardsSaveWritesItsAccountIntoItsOwnRow()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("INSERT INTO Items (Guide, Code) VALUES ('asset-a', '7'), ('asset-b', '8')", Statics.DataConnection).ExecuteNonQuery();
+                DatabaseProperties.SetGuidOption("GeneralAccounting_ItemAccount", "acc-items");
+                using (var Card = new DataForm())
+                {
+                    var Locker = new ItemAccountLocker(Card, new XtrDataText { Text = "Desk" }, new XtrSearchData());
+                    Card.CurrentGuide = "asset-a";
+                    typeof(ItemAccountLocker).GetMethod("Frm_DataInsertedSuccessfully", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Locker, new object[] { Card, EventArgs.Empty });
+                }
+                Func<string, object> Account = g => new SqlCommand("SELECT a.Name FROM Items i LEFT JOIN Accounts a ON a.ACID = i.AccountID WHERE i.Guide = '" + g + "'", Statics.DataConnection).ExecuteScalar();
+                Assert.Equal(new object[] { "Desk", DBNull.Value }, new[] { Account("asset-a"), Account("asset-b") });
+            });
+        }
+
         // A card's date box (an XtrDataDate, which the card's language pass prepares) and search box show the stored
         // date and key of each record the record buttons walk to: the beginning card's TDate (OA days) and CEmployee of
         // rows inserted by SQL under its key. New then empties the shown record's boxes (RecordNew by each box's class):

@@ -69,7 +69,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         string GetCurrentAccountID()
         {
             if (SpFun.NoText(Frm.CurrentGuide)) return "";
-            else return SpFun.GetString("SELECT     " + CField.Items.AccountID + " FROM         MainTable WHERE GuidID = N'" +
+            else return SpFun.GetString("SELECT     " + CField.Items.AccountID + " FROM         Items WHERE Guide = N'" +
                 SqlText(Frm.CurrentGuide) +"'", DataAccessingType.Remote);
             
         }
@@ -93,8 +93,8 @@ namespace Dalratra.Forms.DataEntry.Warehouses.RelatedTools
         {
             if (SpFun.NoText(GD)
                 || SpFun.NoText(Frm.CurrentGuide)) return;
-            DataFunctions.ExcuteThis("UPDATE     MainTable SET AccountID = N'" + SqlText(GD) + "' "
-                    + "WHERE     (GuidID = N'" + SqlText(Frm.CurrentGuide) + "')");
+            DataFunctions.ExcuteThis("UPDATE     Items SET AccountID = N'" + SqlText(GD) + "' "
+                    + "WHERE     (Guide = N'" + SqlText(Frm.CurrentGuide) + "')");
         }
 
         /// <summary>
