@@ -254,31 +254,9 @@ namespace Tests.Dalratra
             });
         }
 
-        // The account an asset card's save gives its item when no item has its name as code (ItemAccountLocker's
-        // BuildItemAccount): an Accounts row under the item account option (Mk), with the card's name, the option
-        // account's closing account and the key it returns.
-        [Fact]
-        public void AnAssetCardsSaveAddsItsAccountUnderTheItemAccount()
-        {
-            NewCompanyDatabase.Run(Server, Db =>
-            {
-                new SqlCommand("INSERT INTO Accounts (ACID, ClosingAccID, Code, Name) VALUES ('acc-items', 'acc-close', '12', 'Items')", Statics.DataConnection).ExecuteNonQuery();
-                DatabaseProperties.SetGuidOption("GeneralAccounting_ItemAccount", "acc-items");
-                using (var Card = new DataForm())
-                {
-                    var Locker = new ItemAccountLocker(Card, new XtrDataText { Text = "Chair" }, new XtrSearchData());
-                    string Key = (string)typeof(ItemAccountLocker).GetMethod("BuildItemAccount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Locker, null);
-                    using (var Rd = new SqlCommand("SELECT ClosingAccID, Name, Mk FROM Accounts WHERE ACID = '" + Key + "'", Statics.DataConnection).ExecuteReader())
-                    {
-                        Assert.True(Rd.Read());
-                        Assert.Equal(new object[] { "acc-close", "Chair", "acc-items" }, new[] { Rd[0], Rd[1], Rd[2] });
-                    }
-                }
-            });
-        }
-
-        // A new asset card's save (ItemAccountLocker on DataInsertedSuccessfully) writes the account it gets into the
-        // card's own row: Items.AccountID under the card's guide, another item's row keeps none.
+        // A new asset card's save (ItemAccountLocker on DataInsertedSuccessfully) adds an account with the card's name
+        // (an Accounts row under the item account option) and writes it into the card's own row: Items.AccountID under
+        // the card's guide; another item's row keeps none.
         [Fact]
         public void AnAssetCardsSaveWritesItsAccountIntoItsOwnRow()
         {
