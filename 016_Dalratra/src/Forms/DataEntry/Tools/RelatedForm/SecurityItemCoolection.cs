@@ -44,9 +44,8 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
             TBReader tbr = SpFun.GetTBReader(Sql, DataAccessingType.UseSaveDBViolentlyAndShowError);
             while (tbr.Read())
             {   // امنیت هر ردیف اطلاعات
-                // Rows arrive sorted by cSecurityLevel, so the level passed is the 1-based row
-                // position in that order; the stored cSecurityLevel value goes into _Color.
-                Add(tbr.GetString("cSecurityName"), "", tbr.CurrentRowIndex + 1, tbr.GetInt("cSecurityLevel"));
+                // Each item takes its stored cSecurityLevel; no colour is stored, so _Color is 0 (none).
+                Add(tbr.GetString("cSecurityName"), "", tbr.GetInt("cSecurityLevel"), 0);
             }
         }
     }
