@@ -2,6 +2,7 @@ extern alias Dalratra;
 using System.Data.SqlClient;
 using Xunit;
 using CustomSecurityFilter = Dalratra::Dalratra.CustomSecurityFilter;
+using DatabaseFactory = Dalratra::Dalratra.Classes.DatabaseFactory;
 using HTMLCardPrinter = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLCardPrinter;
 using HTMLPrintTools = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLPrintTools;
 using ICardType = Dalratra::Dalratra.Classes.ICardType;
@@ -54,6 +55,15 @@ namespace Tests.Dalratra
                     Assert.Equal("Irish", Table.Body.Childs[1].Body.Childs[0].Text);
                 }
             });
+        }
+
+        // Database maintenance (DatabaseFactory.CheckEntries) runs to its end: its deleted-units step (FrmDeletedUnits),
+        // whose list can't be read, opens nothing and goes on.
+        [Fact]
+        public void TheDatabaseMaintenanceGoesPastTheDeletedUnitsItCannotRead()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+                Assert.Null(Record.Exception(() => new DatabaseFactory { DatabaseConnection = Statics.DataConnection }.CheckEntries(true))));
         }
 
         // The search window's type (XtrSearchClass.GetFindScript): "Start with" (the first) finds the fields that

@@ -37,9 +37,9 @@ namespace Dalratra.Forms.DataEntry.Tools
 			string commandText = "هذا يبب أن يتم عرضه عند السحب من عملية تسليم المشتغلين وهو يعني أن الوحدة في المسحوب الآجل إلا أنها تم حذفها من توزيع المشتغلين مما تسبب في حدوث خطأ في البرنامج\rويرجى إرسال تقرير بالخطأ وماتم عمله لكي يتم تحسينه بالنسخ الجديدة";
 			MyData = SpFun.GetTable(commandText, DataAccessingType.Select);
 			obdavoLabel1.Word = "عرض قائمة الوحدات التي تم حذفها من توزيع المشتغلين";
-			// The dialog opens only when the query returns rows, so an empty result never shows
-			// the form.
-			if (MyData.Rows.Count > 0)
+			// The dialog opens only when the query returns rows, so an empty or failed read never
+			// shows the form.
+			if (MyData != null && MyData.Rows.Count > 0)
 			{
 				ShowMeAsDialog();
 				return;
