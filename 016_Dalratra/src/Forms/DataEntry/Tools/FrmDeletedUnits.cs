@@ -80,7 +80,7 @@ namespace Dalratra.Forms.DataEntry.Tools
 		{
 			// The grid is not reloaded here, so the row keeps its old values while the form stays
 			// open.
-			DatabaseVoids.RunCommand("Update d set d.Success=1,d.Affected=0,d.Message=N'موجودة وتم تسليمها',d.AffDbID=-1 from DeletedUnits d where d.ID=", 0, "", SpFun.CString(Tv.Rows[e.RowIndex].Key));
+			SpFun.ExecuteWithValues("Update d set d.Success=1,d.Affected=0,d.Message=N'موجودة وتم تسليمها',d.AffDbID=-1 from DeletedUnits d where d.ID=@ID", "@ID", SpFun.CString(Tv.Rows[e.RowIndex].Key));
 		}
 		protected override void Dispose(bool disposing)
 		{
