@@ -68,7 +68,7 @@ namespace Dalratra.Forms.DataEntry.Tools.RelatedForm
                         ProgramLanguage.Term("ثبت کننده عملیات")+" [حقايق] INTO #Proc_GetLogg FROM [Log" + ProgramLanguage.Term("تاریخ چاپ  ") + "]");
                 StCol = "[حقايق]";
             }
-            string BSql = "SELECT d.count*10 Sorted," + StCol + " حقايق FROM (Select Distinct شماره_عمليات from #Proc_GetLogg where " +
+            string BSql = "SELECT d.count*10 Sorted,d.TypeName,d.Date,d.EventType," + StCol + " حقايق FROM (Select Distinct شماره_عمليات from #Proc_GetLogg where " +
                 "شماره_رسيد_سند=" + Record + ") s INNER JOIN #Proc_GetLogg d ON d.شماره_عمليات=s.شماره_عمليات ORDER BY Sorted";
             Tv.Rows.Clear();
             TBReader d = BSql.GetTBReader(DataAccessingType.AsClient);
