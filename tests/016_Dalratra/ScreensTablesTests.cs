@@ -56,6 +56,7 @@ using SpReportConditionBuilder = Dalratra::Dalratra.Forms.Reports.Controls.SpRep
 using ValueType = Dalratra::Dalratra.Forms.Tools.Messages.ValueType;
 using XtrColType = Dalratra::Dalratra.XtrColType;
 using XtrDataDate = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataDate;
+using XtrDataNumber = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataNumber;
 using XtrDataRadio = Dalratra::Dalratra.Controls.EnterDataXtra.XtrRadioButton.XtrDataRadio;
 using XtrDataText = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataText;
 using XtrEnterDataGrid = Dalratra::Dalratra.Controls.EnterDataXtra.XtrEnterDataGrid;
@@ -272,6 +273,23 @@ namespace Tests.Dalratra
                 }
                 Func<string, object> Account = g => new SqlCommand("SELECT a.Name FROM Items i LEFT JOIN Accounts a ON a.ACID = i.AccountID WHERE i.Guide = '" + g + "'", Statics.DataConnection).ExecuteScalar();
                 Assert.Equal(new object[] { "Desk", DBNull.Value }, new[] { Account("asset-a"), Account("asset-b") });
+            });
+        }
+
+        // The items card's third unit takes its prices from the base price times its factor when the factor is entered
+        // (TxFactor3_TextChanged → ResetPrices): base price 5, factor 12 gives 60. The card is not shown (its load needs
+        // file-dialog filters the hidden text leaves empty).
+        [Fact]
+        public void AnItemCardsThirdUnitFactorSetsItsPrices()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                using (var Card = new ItemsCards())
+                {
+                    Ui.Field<XtrDataNumber>(Card, "Tagp").Value = 5;
+                    Ui.Field<XtrDataNumber>(Card, "TxFactor3").Value = 12;
+                    Assert.Equal(60d, Ui.Field<XtrDataNumber>(Card, "Tagp3").Value);
+                }
             });
         }
 

@@ -78,12 +78,12 @@ namespace Dalratra.Forms.DataEntry
         private void TxBarcode3_TextChanged(object sender, EventArgs e)
         {
             CheckUnit3();
-            ResetPrices();
         }
 
         private void TxFactor3_TextChanged(object sender, EventArgs e)
         {
             CheckUnit3();
+            ResetPrices();
         }
 
         private void CmbUnit_TextChanged(object sender, EventArgs e)
