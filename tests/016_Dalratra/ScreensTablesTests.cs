@@ -37,6 +37,7 @@ using GeneralReportFields = Dalratra::Dalratra.Forms.Reports.GeneralReportFields
 using InformationsForm = Dalratra::Dalratra.Forms.Tools.InformationsForm;
 using ItemAccountLocker = Dalratra::Dalratra.Forms.DataEntry.Warehouses.RelatedTools.ItemAccountLocker;
 using ItemsCards = Dalratra::Dalratra.Forms.DataEntry.ItemsCards;
+using JournalEntry = Dalratra::Dalratra.Forms.DataEntry.JournalEntry;
 using LabelControl = Dalratra::Dalratra.Controls.Report.DesignCard.LabelControl;
 using lFastComponent = Dalratra::Dalratra.lFastComponent;
 using lFrmMainPageSetUp = Dalratra::Dalratra.Forms.DataEntry.Tools.lFrmMainPageSetUp;
@@ -289,6 +290,22 @@ namespace Tests.Dalratra
                     Ui.Field<XtrDataNumber>(Card, "Tagp").Value = 5;
                     Ui.Field<XtrDataNumber>(Card, "TxFactor3").Value = 12;
                     Assert.Equal(60d, Ui.Field<XtrDataNumber>(Card, "Tagp3").Value);
+                }
+            });
+        }
+
+        // The journal entry's grid (JournalEntry.PrepareGrid, run as the screen loads) has one column under each key, so
+        // each of its text fields keeps its own value.
+        [Fact]
+        public void TheJournalEntryGridHasOneColumnPerKey()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                using (var Entry = new JournalEntry())
+                {
+                    Entry.PrepareGrid();
+                    var Keys = Enumerable.Range(0, Entry.EGrd.Cols.Count).Select(i => Entry.EGrd.Cols[i].Key).ToList();
+                    Assert.Equal(Keys.Count, Keys.Distinct().Count());
                 }
             });
         }

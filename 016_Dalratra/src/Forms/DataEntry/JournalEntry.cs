@@ -332,9 +332,9 @@ namespace Dalratra.Forms.DataEntry
             EGrd.AddTextColumn("OtherFld4", 353604, 150, false);
             EGrd.AddTextColumn("OtherFld6", 353690, 150, false);
             EGrd.AddTextColumn("OtherFld8", 573456, 150, false);
-            EGrd.AddTextColumn("OtherFld8", 573540, 150, false);
-            EGrd.AddTextColumn("OtherFld8", 573624, 150, false);
-            EGrd.AddTextColumn("OtherFld8", 573708, 150, false);
+            EGrd.AddTextColumn("OtherFld10", 573540, 150, false);
+            EGrd.AddTextColumn("OtherFld12", 573624, 150, false);
+            EGrd.AddTextColumn("OtherFld14", 573708, 150, false);
             EGrd.AddSearchColumn("SCID", 542938, false, ICardType.CreditCards);
             XtrGridTools.AddSearchOnlyCol(EGrd,"GScdFs", "Account",93508,"Group",ICardType.AllAccounts,125,"","");
             XtrGridTools.AddExtraCol(EGrd, "Printed", "checked", 1070822, "Account");
