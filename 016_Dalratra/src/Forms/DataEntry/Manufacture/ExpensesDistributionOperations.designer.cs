@@ -203,7 +203,7 @@ namespace Dalratra.Forms.DataEntry.Manufacture
             this.xtrSearchData2.Name = "xtrSearchData2";
             this.xtrSearchData2.RelatedLabel = null;
             this.xtrSearchData2.SaveInField = "xzVZBUxS1RIoHft";
-            this.xtrSearchData2.SearchAutoType = Classes.ICardType.Currency;
+            this.xtrSearchData2.SearchAutoType = Classes.ICardType.CostCenters;
             this.xtrSearchData2.SearchCondition = "";
             this.xtrSearchData2.SearchType = Dalratra.Controls.SearchType.Normal;
             this.xtrSearchData2.Size = new System.Drawing.Size(395, 21);
