@@ -1,16 +1,19 @@
 extern alias Dalratra;
 using System.Data.SqlClient;
 using Xunit;
+using DataEntryMethods = Dalratra::Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
+using DataForm = Dalratra::Dalratra.Forms.InheritsXtra.DataForm;
 using ICardType = Dalratra::Dalratra.Classes.ICardType;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using Statics = Dalratra::Dalratra.Classes.Statics;
+using Ui = Tests.TransactionsController.Ui;
 using XtrDataButton = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataButton;
 
 namespace Tests.Dalratra
 {
     // A button that holds a card (XtrDataButton): the text it shows for its value, read through the card type's
     // search settings (the Types row: SearchTable, SearchKey, SearchName), on a database the wizard built on the
-    // SQL Server stand-in.
+    // SQL Server stand-in; and what a card reads and saves for its shown record (DataEntryMethods).
     [Collection("Dalratra program")]
     public class XtrDataButtonTests : IClassFixture<Tests.SqlServer.StandIn>
     {
@@ -40,6 +43,17 @@ namespace Tests.Dalratra
                 }
                 finally { ProgramProperties.ProgramLoaded = KeptLoaded; }
             });
+        }
+
+        // A card with no guide field saves its shown record by its id (IDField = CurrentID), not every row of its table.
+        [Fact]
+        public void ACardWithNoGuideFieldUpdatesItsShownRecordOnly()
+        {
+            using (var Frm = new DataForm { SaveInTable = "Kinds", GuideField = "", CurrentID = 2 })
+            {
+                Frm.ExtraToSave.Add("Name", "Bob");
+                Assert.EndsWith(" Where Ser=2", (string)Ui.Call(typeof(DataEntryMethods), "DataFormUpdateStatement", Frm));
+            }
         }
     }
 }

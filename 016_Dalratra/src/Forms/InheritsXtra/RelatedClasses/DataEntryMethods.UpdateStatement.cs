@@ -254,7 +254,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
             else Result = Result2;
             if (Frm.GuideField.Length > 0)
                 return "UPDATE " + Frm.SaveInTable + " Set " + Result + " Where " + Frm.GuideField + "='" + EscapeSqlText(Frm.CurrentGuide) + "';";
-            else return "UPDATE " + Frm.SaveInTable + " Set " + Result + " Where " + Frm.IDField + "=" + Frm.IDField;
+            else return "UPDATE " + Frm.SaveInTable + " Set " + Result + " Where " + Frm.IDField + "=" + Frm.CurrentID;
         }
         private static Boolean CheckIfDataUpdated(DataForm Frm)
         {
