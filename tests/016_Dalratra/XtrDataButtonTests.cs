@@ -3,11 +3,14 @@ using System.Data.SqlClient;
 using Xunit;
 using DataEntryMethods = Dalratra::Dalratra.Forms.InheritsXtra.RelatedClasses.DataEntryMethods;
 using DataForm = Dalratra::Dalratra.Forms.InheritsXtra.DataForm;
+using FormDataEntryXtra = Dalratra::Dalratra.Forms.InheritsXtra.FormDataEntryXtra;
 using ICardType = Dalratra::Dalratra.Classes.ICardType;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using Statics = Dalratra::Dalratra.Classes.Statics;
 using Ui = Tests.TransactionsController.Ui;
 using XtrDataButton = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataButton;
+using XtrDataText = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataText;
+using XtrRelatedWindow = Dalratra::Dalratra.Controls.EnterDataXtra.XtrRelatedWindow;
 
 namespace Tests.Dalratra
 {
@@ -42,6 +45,26 @@ namespace Tests.Dalratra
                     }
                 }
                 finally { ProgramProperties.ProgramLoaded = KeptLoaded; }
+            });
+        }
+
+        // A card's related window (XtrRelatedWindow) shows the row of its table whose main field holds the shown card's guide.
+        [Fact]
+        public void ARelatedWindowShowsTheRowOfTheShownCard()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("CREATE TABLE CardNotes (Gd nvarchar(50), Note nvarchar(50))", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO CardNotes VALUES ('6f9619ff-8b86-d011-b42d-00c04fc964ff', 'Paid')", Statics.DataConnection).ExecuteNonQuery();
+                using (var Frm = new FormDataEntryXtra { CurrentGuide = "6f9619ff-8b86-d011-b42d-00c04fc964ff" })
+                {
+                    var Note = new XtrDataText { SaveInField = "Note" };
+                    var Window = new XtrRelatedWindow { SaveInTable = "CardNotes", DataMainGuideField = "Gd" };
+                    Window.Controls.Add(Note);
+                    Frm.Controls.Add(Window);
+                    DataEntryMethods.ShowRecord(Window, Frm, null);
+                    Assert.Equal("Paid", Note.Text);
+                }
             });
         }
 

@@ -282,7 +282,7 @@ namespace Dalratra.Forms.InheritsXtra.RelatedClasses
             DatabaseVoids.CatchAllErrors = false;
             TBReader Ord = SpFun.GetTBReader("Select * From " + Cr.SaveInTable + " Where " + Cr.DataMainGuideField +
                 (Frm.FormDataType == yFormDataType.HistoryData ? " And " : "") +
-                " = " + Frm.CurrentGuide + ";", DataAccessingType.Default);
+                " = '" + EscapeSqlText(Frm.CurrentGuide) + "';", DataAccessingType.Default);
             DatabaseVoids.CatchAllErrors = true;
 
             if (Ord.Read())
