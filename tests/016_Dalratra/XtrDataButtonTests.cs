@@ -7,6 +7,8 @@ using FormDataEntryXtra = Dalratra::Dalratra.Forms.InheritsXtra.FormDataEntryXtr
 using ICardType = Dalratra::Dalratra.Classes.ICardType;
 using ProgramProperties = Dalratra::Dalratra.Classes.ProgramProperties;
 using Statics = Dalratra::Dalratra.Classes.Statics;
+using StockTransfare = Dalratra::Dalratra.Forms.DataEntry.Warehouses.StockTransfare;
+using TBReader = Dalratra::Dalratra.Classes.TBReader;
 using Ui = Tests.TransactionsController.Ui;
 using XtrDataButton = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataButton;
 using XtrDataText = Dalratra::Dalratra.Controls.EnterDataXtra.XtrDataText;
@@ -16,7 +18,7 @@ namespace Tests.Dalratra
 {
     // A button that holds a card (XtrDataButton): the text it shows for its value, read through the card type's
     // search settings (the Types row: SearchTable, SearchKey, SearchName), on a database the wizard built on the
-    // SQL Server stand-in; and what a card reads and saves for its shown record (DataEntryMethods).
+    // SQL Server stand-in; and what a card reads and saves for its shown record (DataEntryMethods, the stock transfer's type).
     [Collection("Dalratra program")]
     public class XtrDataButtonTests : IClassFixture<Tests.SqlServer.StandIn>
     {
@@ -45,6 +47,21 @@ namespace Tests.Dalratra
                     }
                 }
                 finally { ProgramProperties.ProgramLoaded = KeptLoaded; }
+            });
+        }
+
+        // The stock transfer screen reads its bill type as its ShowMe does (LocalLoad of its fixed type guide): the
+        // DataEntryTypes rows of that guide (none on a new database), not the empty reader of a failed statement.
+        [Fact]
+        public void TheStockTransferScreenReadsItsBillType()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                using (var Screen = new StockTransfare())
+                {
+                    Ui.Call(Screen, "LocalLoad", Ui.Field<string>(Screen, "BGuide"));
+                    Assert.True(Ui.Field<TBReader>(Screen, "MyOrd").ColumnExsits("BillGuide"));
+                }
             });
         }
 

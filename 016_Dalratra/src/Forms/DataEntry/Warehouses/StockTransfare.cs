@@ -107,7 +107,7 @@ namespace Dalratra.Forms.DataEntry.Warehouses
 
         private void LocalLoad(string TypeID)
         {
-            MyOrd = SpFun.GetTBReader("Select * From DataEntryTypes Where BillGuide=" + TypeID + ";", DataAccessingType.BillDataBase);
+            MyOrd = SpFun.GetTBReader("Select * From DataEntryTypes Where BillGuide='" + TypeID + "';", DataAccessingType.BillDataBase);
             if (!MyOrd.Read()) return;
             this.Name = TypeID;
 
