@@ -96,7 +96,7 @@ namespace Dalratra.Forms.DataEntry.Tools
         {
             // SetRowFields resets the Type and Value cells, so the loaded values are written after
             // it for each row.
-            TBReader TBR = SpFun.GetTBReader("select Code,Type,Value from " + Tv.SaveinTable + " where " + Tv.MainField + "='" + CurrentGuide.Replace("'", "''") + "'", DataAccessingType.ODBC);
+            TBReader TBR = SpFun.GetTBReader("select Code,Type,Value from " + Tv.SaveinTable + " where " + Tv.MainField + "='" + SpFun.OnSqlInjection(CurrentGuide) + "'", DataAccessingType.ODBC);
 
             while (TBR.Read())
             {
