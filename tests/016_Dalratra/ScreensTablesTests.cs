@@ -41,6 +41,7 @@ using JournalEntry = Dalratra::Dalratra.Forms.DataEntry.JournalEntry;
 using LabelControl = Dalratra::Dalratra.Controls.Report.DesignCard.LabelControl;
 using lFastComponent = Dalratra::Dalratra.lFastComponent;
 using lFrmMainPageSetUp = Dalratra::Dalratra.Forms.DataEntry.Tools.lFrmMainPageSetUp;
+using ManufactureModel = Dalratra::Dalratra.Forms.Manufacture.ManufactureModel;
 using nUnderControl = Dalratra::Dalratra.Controls.Report.DesignCard.nUnderControl;
 using POS = Dalratra::Dalratra.Forms.DataEntry.Warehouses.POS;
 using RestaurantAdministration = Dalratra::Dalratra.Forms.DataEntry.Restaurant.RestaurantAdministration;
@@ -334,6 +335,24 @@ namespace Tests.Dalratra
                 Card.BtnNew.PerformClick();
                 Assert.Equal(new[] { SpFun.Today().ToString("dd-MM-yyyy"), "", "", "10" },
                     new[] { Date.Text, Box("eDExpDate").Text, ((XtrSearchData)Box("SrhAgent")).Value, Box("xtrDataNumber1").Text });
+                Card.Close();
+            });
+        }
+
+        // The manufacture model card keeps its item code (TxCode, ItemCode) and its main method (SrhMainMethod, MainModel)
+        // in their own columns, so a stored model shows each in its own box.
+        [Fact]
+        public void AManufactureModelShowsItsItemCodeAndMainMethodInTheirOwnBoxes()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                DatabaseVoids.RunCommand("Command/Manufacture/ManufactureModel", 0, "", "");
+                NewCompanyDatabase.Pump(1);
+                ManufactureModel Card = Application.OpenForms.OfType<ManufactureModel>().Single();
+                new SqlCommand("INSERT INTO ManufactureModels (ItemCode, MainModel, Name) VALUES ('I1', 'M1', N'Model 1')", Statics.DataConnection).ExecuteNonQuery();
+                Func<string, Control> Box = n => NewCompanyDatabase.All(Card).Single(c => c.Name == n);
+                Card.PLast.PerformClick();
+                Assert.Equal(new[] { "I1", "M1" }, new[] { Box("TxCode").Text, ((XtrSearchData)Box("SrhMainMethod")).Value });
                 Card.Close();
             });
         }

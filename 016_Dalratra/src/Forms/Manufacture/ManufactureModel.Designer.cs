@@ -637,7 +637,7 @@ namespace Dalratra.Forms.Manufacture
             SrhMainMethod.MaxLength = 256;
             SrhMainMethod.Name = "SrhMainMethod";
             SrhMainMethod.RelatedLabel = null;
-            SrhMainMethod.SaveInField = "ItemCode";
+            SrhMainMethod.SaveInField = "MainModel";
             SrhMainMethod.SearchAutoType = Dalratra.Classes.ICardType.AllManufactureMethods;
             SrhMainMethod.SearchCondition = "";
             SrhMainMethod.SearchType = Dalratra.Controls.SearchType.Normal;
