@@ -876,13 +876,13 @@ namespace Dalratra.Forms.Reports
                 {
                     if (!cx) 
                     { 
-                        ShowBillHeader(PRw, HTb, OnActv? Blnce-P:Blnce);
+                        ShowBillHeader(PRw, HTb, OnActv? Blnce+P:Blnce);
                         if (OnActv) PRw.Cells["gtValueDebit"].Value = PRw.Cells["gtVlayOperForAgent"].Value;
                         
                     }
                     else
                     {
-                        ShowBillHeader(PRw, HTb, OnActv? Blnce+P:Blnce);
+                        ShowBillHeader(PRw, HTb, OnActv? Blnce-P:Blnce);
                         if (OnActv) PRw.Cells["gtValueCredit"].Value = PRw.Cells["gtVlayOperForAgent"].Value;
                     }
                 }
