@@ -95,7 +95,7 @@ namespace Dalratra.Forms.Manufacture
                     if (L.StartsWith(BalanceBrcodeStart))
                     {
                         tx = L.Substring(BalanceBrcodeStart.Length, L.Length - (BalanceBrcodeStart.Length + 6));
-                        txx = SpFun.GetString("Select ItemCode From Items Where BalanceBarcode='" + SqlText(tx) + "'||Barcode01='" + SqlText(tx) + "'", DataAccessingType.FromDataBase);
+                        txx = SpFun.GetString("Select ItemCode From Items Where BalanceBarcode='" + SqlText(tx) + "' OR Barcode01='" + SqlText(tx) + "'", DataAccessingType.FromDataBase);
                         if (txx.Length > 0)
                             SearchType = 1;
                         else
