@@ -288,11 +288,11 @@ namespace Dalratra.Forms.Reports
                 {
                     if (S.Length > 0)
                     {
-                        S = S + OpAnd + DatabaseValues.GroupCondition(SrhGroup.Value,"FDamagedItems.GroupID") + ")";
+                        S = S + OpAnd + DatabaseValues.GroupCondition(SrhGroup.Value,"FInvoice.GroupID") + ")";
                     }
                     else
                     {
-                        S = kWord + DatabaseValues.GroupCondition(SrhGroup.Value, "FDamagedItems.GroupID") + ")";
+                        S = kWord + DatabaseValues.GroupCondition(SrhGroup.Value, "FInvoice.GroupID") + ")";
                     }
                 }
                 if (SrhMainCost.Value.Length > 0) S += AddToCondition(S.Length > 0, DatabaseValues.CostCenterCondition(SrhMainCost.Value, "FReceiveInventory.ProjectRefID"));
