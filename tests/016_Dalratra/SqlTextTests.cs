@@ -1,11 +1,14 @@
 extern alias Dalratra;
 using System.Data.SqlClient;
+using System.Linq;
 using Xunit;
 using CustomSecurityFilter = Dalratra::Dalratra.CustomSecurityFilter;
 using DatabaseFactory = Dalratra::Dalratra.Classes.DatabaseFactory;
+using FrmPrintCard = Dalratra::Dalratra.Forms.Reports.FrmPrintCard;
 using HTMLCardPrinter = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLCardPrinter;
 using HTMLPrintTools = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLPrintTools;
 using ICardType = Dalratra::Dalratra.Classes.ICardType;
+using ObdavoToolStripComboBox = Dalratra::Dalratra.Controls.VSControls.ObdavoToolStripComboBox;
 using Program = Dalratra::Dalratra.Program;
 using SpElementType = Dalratra::Dalratra.SpElementType;
 using SpHtmlElement = Dalratra::Dalratra.Classes.SpHtmlElement;
@@ -85,6 +88,26 @@ namespace Tests.Dalratra
                 }
             }
             finally { Program.SilentStart = KeptSilent; }
+        }
+
+        // The print window's template list (FrmPrintCard.LoadDataSource) lists the templates of its form type. The
+        // window is taken unbuilt with its list alone: its constructor sets page margins, which need an installed printer.
+        [Fact]
+        public void ThePrintWindowListsTheTemplatesOfItsFormType()
+        {
+            NewCompanyDatabase.Run(Server, Db =>
+            {
+                new SqlCommand("CREATE TABLE vwForms (CardID int, CardName nvarchar(50), CardType nvarchar(50))", Statics.DataConnection).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO vwForms VALUES (1, N'Card A', N'FrmItems'), (2, N'Card B', N'FrmAgents')", Statics.DataConnection).ExecuteNonQuery();
+                var Frm = (FrmPrintCard)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FrmPrintCard));
+                System.GC.SuppressFinalize(Frm);
+                // the designer's members are hidden text
+                Frm.TsReport = new ObdavoToolStripComboBox { DisplayMember = "CardName", ValueMember = "CardID" };
+                Frm.FrmType = "FrmItems";
+                typeof(FrmPrintCard).GetField("CurGuide", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Frm, "");
+                Ui.Call(Frm, "LoadDataSource");
+                Assert.Equal(new object[] { "Card A" }, Frm.TsReport.Items.Cast<object>().ToArray());
+            });
         }
     }
 }

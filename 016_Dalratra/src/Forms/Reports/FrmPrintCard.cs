@@ -588,7 +588,6 @@ namespace Dalratra.Forms.Reports
         private void LoadDataSource()
         {
             string Q = "Select CardID,CardName,CardType from vwForms where CardType='" + SqlText(FrmType) + "'";
-            Q += @" AND HRS_HQ.tblDepartments.CmpGuide = N'1a7376be-8b90-4ef8-8c18-b7d0dcbc2624' AND HRS_HQ.tblDepartments.CmpGuide=4 ";
             TsReport.CurID = CurGuide;         
             TsReport.FillData(Q);
             if (TsReport.Items.Count > 0)
