@@ -1,15 +1,20 @@
 extern alias Dalratra;
+using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using Xunit;
 using CustomSecurityFilter = Dalratra::Dalratra.CustomSecurityFilter;
 using DatabaseFactory = Dalratra::Dalratra.Classes.DatabaseFactory;
+using DatabaseProperties = Dalratra::Dalratra.DatabaseProperties;
+using EnterBySearch = Dalratra::Dalratra.Controls.EnterData.EnterBySearch;
 using FrmPrintCard = Dalratra::Dalratra.Forms.Reports.FrmPrintCard;
 using HTMLCardPrinter = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLCardPrinter;
 using HTMLPrintTools = Dalratra::Dalratra.Forms.InheritsXtra.HTMLPrint.HTMLPrintTools;
 using ICardType = Dalratra::Dalratra.Classes.ICardType;
+using ItemActivityReportNew = Dalratra::Dalratra.Forms.Reports.ItemActivityReportNew;
 using ObdavoToolStripComboBox = Dalratra::Dalratra.Controls.VSControls.ObdavoToolStripComboBox;
 using Program = Dalratra::Dalratra.Program;
+using ReportGrid = Dalratra::Dalratra.Controls.ViewData.ObdavoReportView.ReportGrid;
 using SpElementType = Dalratra::Dalratra.SpElementType;
 using SpHtmlElement = Dalratra::Dalratra.Classes.SpHtmlElement;
 using Statics = Dalratra::Dalratra.Classes.Statics;
@@ -108,6 +113,33 @@ namespace Tests.Dalratra
                 Ui.Call(Frm, "LoadDataSource");
                 Assert.Equal(new object[] { "Card A" }, Frm.TsReport.Items.Cast<object>().ToArray());
             });
+        }
+
+        // The item activity's Q.Out (ItemActivityReportNew.LoadRow) in a unit of 12 shows 24 out as 2, as Q.In and
+        // the balance divide by the unit. The report is taken unbuilt with its currency box alone: its constructor sets
+        // page margins, which need an installed printer.
+        [Fact]
+        public void TheItemActivityShowsTheOutQuantityInTheChosenUnit()
+        {
+            bool KeptSilent = Program.SilentStart;
+            Program.SilentStart = true;   // no database: the report's settings read nothing
+            try
+            {
+                var Frm = (ItemActivityReportNew)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ItemActivityReportNew));
+                System.GC.SuppressFinalize(Frm);
+                Frm.SrhCurrency = new EnterBySearch();
+                using (var Tv = new ReportGrid())
+                {
+                    Tv.Cols.Add("QntOut", "QntOut", 80);
+                    var Dt = new DataTable();
+                    foreach (string C in new[] { "TGuide", "BillType", "Entered", "Unit" }) Dt.Columns.Add(C);
+                    foreach (string C in new[] { "QntIn", "QntOut", "Factor" }) Dt.Columns.Add(C, typeof(double));
+                    Dt.Rows.Add("g1", "1", "e1", Frm.SrhCurrency.Value, -24d, 24d, 1d);
+                    Ui.Call(Frm, "LoadRow", Tv, Dt.Rows[0], 0d, 12d, "Dozen");
+                    Assert.Equal(2d.ToString(DatabaseProperties.ValuesFormat), Tv.Cells[0, "QntOut"].Value);
+                }
+            }
+            finally { Program.SilentStart = KeptSilent; }
         }
     }
 }

@@ -224,7 +224,7 @@ namespace Dalratra.Forms.Reports
                 switch (C.Key)
                 {
                     case "QntOut":
-                        Rw.Cells[C.Index].Value = NumberValue(Dr["Unit"].ToString(), Convert.ToDouble(Dr["QntOut"]) * UntFct, Convert.ToDouble(Dr["QntOut"]) * Convert.ToDouble(Dr["Factor"]) * UntFct, DatabaseProperties.ValuesFormat);
+                        Rw.Cells[C.Index].Value = NumberValue(Dr["Unit"].ToString(), Convert.ToDouble(Dr["QntOut"]) / UntFct, Convert.ToDouble(Dr["QntOut"]) * Convert.ToDouble(Dr["Factor"]) / UntFct, DatabaseProperties.ValuesFormat);
                         break;
                     case "ItemTitle":
                         if (!ProgramLanguage.IsSecondLang) Rw.Cells[C.Index].Value = Dr["ItemName"].ToString();
