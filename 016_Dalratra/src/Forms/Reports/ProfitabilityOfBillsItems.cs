@@ -105,7 +105,7 @@ namespace Dalratra.Forms.Reports {
 
             // Each row becomes a checkable option named without spaces; CndtHead later ORs "Num =
             // id" for every checked option.
-            DataTable B = SpFun.GetTable(Q.L("SELECT ROUND([ItemSecurityLevel]) AS Lval,CASE AllowReadLevels WHEN 0 THEN 4 WHEN 1 THEN ItemSecurityLevel ELSE LevelNumber END AS Lev From SysConfig,Users,UsersLevels WHEN Users.SecLevel = UsersLevels.LevelNumber AND SysConfig.LabelID = 0"), DataAccessingType.ByOleDB);
+            DataTable B = SpFun.GetTable(Q.L("SELECT ROUND([ItemSecurityLevel]) AS Lval,CASE AllowReadLevels WHEN 0 THEN 4 WHEN 1 THEN ItemSecurityLevel ELSE LevelNumber END AS Lev From SysConfig,Users,UsersLevels WHERE Users.SecLevel = UsersLevels.LevelNumber AND SysConfig.LabelID = 0"), DataAccessingType.ByOleDB);
             PTrms = new List<StringAndInt>();
             foreach (DataRow Rw in B.Rows) {
                 PTrms.Add(new StringAndInt(SpFun.CString(Rw[Q.L("Name")]).Replace(Q.L(" "), ""), SpFun.CInt(Rw[Q.L("ID")])));
