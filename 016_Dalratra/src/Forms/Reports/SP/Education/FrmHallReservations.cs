@@ -82,7 +82,7 @@ namespace Dalratra.Forms.Reports.SP.Education
             // count. With 7 days starting on day d, this is d + 8.
             double FwTm = SpFun.GetDateValue(eDDate.Value.Date) + 1 + ((double)NmbUpDn.Value);
 
-            DataTable TabTmp = SpFun.GetTable(@"SELECT CID, S6, S5, S4, GoDate, EDate, NULL AS HallDesc, InSet, IsExam,
+            DataTable TabTmp = SpFun.GetTable(@"SELECT CID, S6, S5, S4, GoDate, EDate, GoDate AS Show1, EDate AS GUDate, NULL AS HallDesc, NULL AS Mnem, Cap6, Cap6 AS CapS, InSet, IsExam,
 Roll6 AS Chk6, Roll0 AS Chk0, Roll1 AS Chk1, Roll2 AS Chk2, Roll3 AS Chk3, Roll4 AS Chk4, Roll5 AS Chk5   
 FROM SP_Cources
 WHERE 1=1" + (SrhHall.Value.Length > 0 ? " AND S4=" + SqlNumber(SrhHall.Value) + "" : "") +
