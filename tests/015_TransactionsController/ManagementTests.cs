@@ -367,6 +367,36 @@ namespace Tests.TransactionsController
             }
         }
 
+        // A step whose statement fails stops the run with the server's message, instead of leaving
+        // the step timer firing for ever with nothing done.
+        [Fact]
+        public void StopsATransferWhoseStepFails()
+        {
+            string folder = Path.Combine(ProgramProperties.Location, "FilesToShare");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "users.xml"),
+                "<FilesGroup><JlItem><ActionExe>Send users</ActionExe></JlItem><Category><USERACC><ControlType>0</ControlType><Ln0>Users</Ln0>" +
+                "<MustBeSelect>INSERT INTO USERACC (NoSuchColumn) VALUES (1)</MustBeSelect></USERACC></Category></FilesGroup>");
+            try
+            {
+                using (Ui ui = new Ui().When<FrmJobsBuilder>(f =>
+                {
+                    Ui.Click(f, "btnBrowse");
+                    Ui.Click(f, "btnExecute");
+                    try { Ui.WaitFor(() => !Ui.Field<Timer>(f, "tr").Enabled, 5000); }
+                    finally { f.Close(); }
+                }).When<FrmShareData>(PickMaster))
+                {
+                    Ui.Click(Window, "mnuCommand4");
+                    Assert.Contains("nosuchcolumn", ui.Messages.Single().ToLowerInvariant());
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         static void ChangePass(FrmChangePass f, string login, string old, string pass)
         {
             Ui.Field<SbTextBox>(f, "TbLogin").FastText = login;

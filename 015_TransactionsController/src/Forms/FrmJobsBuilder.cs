@@ -74,14 +74,23 @@ namespace TransactionsController.Forms
 		/// <summary>
 		/// The timer keeps firing while a step runs. NoAction makes a tick that arrives during a
 		/// step return at once, so steps never overlap and y advances once per finished step.
+		/// A step that fails stops the timer and shows its message.
 		/// </summary>
 		private void tr_Tick(object sender, EventArgs e)
 		{
 			if (NoAction) return;
 			NoAction = true;
-			ExecuteStep();
-			y++;
-			prgProgress.Value = y;
+			try
+			{
+				ExecuteStep();
+				y++;
+				prgProgress.Value = y;
+			}
+			catch (Exception exception)
+			{
+				tr.Stop();
+				Functions.MsgBox(exception.Message);
+			}
 			NoAction = false;
 		}
 
