@@ -113,7 +113,7 @@ namespace JobsExecutingService
             LastCmd = Cmd;
             Reporting.SaveReport("Command Sending", Cmd);
             PublicTools.GetTable("exec dbo.Prc006 '" + (DataID ?? "").Replace("'", "''") + "',N'" + Cmd.Replace("'", "''") + "'");
-            int MaxCmd = Functions.CInt(PublicTools.GetObject("Select Max(ID)From TBL006"));
+            int MaxCmd = Functions.CInt(PublicTools.GetObject("Select @@IDENTITY"));
             if (MaxCmd > 0)
             {
                 CmdStart = DateTime.Now.Ticks;
