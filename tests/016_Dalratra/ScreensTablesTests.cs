@@ -848,6 +848,27 @@ namespace Tests.Dalratra
             }
         }
 
+        // The import's renumbering (FrmImportData.SetTBL005, as SaveDs calls it): keys 1 and 2 renumbered to 2 and 3
+        // leave the rows that named 1 and 2 naming 2 and 3, not both 3.
+        [Fact]
+        public void TheImportsRenumberingMovesEachReferenceOnce()
+        {
+            var Keys = new System.Data.DataTable();
+            Keys.Columns.Add("F2"); Keys.Columns.Add("F3"); Keys.Columns.Add("F14");
+            Keys.Rows.Add("1", "2", ""); Keys.Rows.Add("2", "3", "");
+            var Links = new System.Data.DataTable();
+            Links.Columns.Add("F1");
+            Links.Rows.Add("1"); Links.Rows.Add("2");
+            var Flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            using (var Import = new FrmImportData(""))
+            {
+                typeof(FrmImportData).GetField("TBL005", Flags).SetValue(Import, Keys);
+                typeof(FrmImportData).GetField("TBL004", Flags).SetValue(Import, Links);
+                typeof(FrmImportData).GetMethod("SetTBL005", Flags).Invoke(Import, null);
+            }
+            Assert.Equal(new[] { "2", "3" }, Links.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["F1"]).ToArray());
+        }
+
         // The print types list (FrmTypesForPrint.ShowMe, as the card designer's grid properties open it) with more
         // entries than the grid's 20 starting rows opens with no error box and a row for each entry.
         [Fact]

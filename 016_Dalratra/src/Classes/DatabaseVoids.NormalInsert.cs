@@ -270,7 +270,12 @@ namespace Dalratra.Classes
             }
         }
 
-        public static void ReplaceValue(ref DataTable Dt, String Fld, Object NewValue, String OldValue)
+        /// <summary>
+        /// Sets Fld to NewValue in every row whose Fld equals OldValue. Moved, when given, holds the cells already
+        /// set in the caller's current pass: they are skipped, and each cell set here is added, so a cell moved from
+        /// a to b is not moved again by a later b to c of the same pass.
+        /// </summary>
+        public static void ReplaceValue(ref DataTable Dt, String Fld, Object NewValue, String OldValue, HashSet<Tuple<DataRow, Int32>> Moved = null)
         {
             if (Dt == null || Dt.Rows.Count == 0) return;
 
@@ -279,10 +284,12 @@ namespace Dalratra.Classes
 
             for (int RwNo = 0; RwNo < Dt.Rows.Count; RwNo++)
             {
+                if (Moved != null && Moved.Contains(Tuple.Create(Dt.Rows[RwNo], ClmNo))) continue;
                 if (SpFun.NoText(OldValue) || SpFun.CString(Dt.Rows[RwNo][ClmNo]).ToLowerInvariant() == OldValue)
                 {
                     if (NewValue == null) Dt.Rows[RwNo][ClmNo] = DBNull.Value;
                     else Dt.Rows[RwNo][ClmNo] = NewValue;
+                    if (Moved != null) Moved.Add(Tuple.Create(Dt.Rows[RwNo], ClmNo));
                 }
             }
         }

@@ -11,6 +11,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
     {
         void SetTBL010()
         {
+            Moved.Clear();
             TowStringsAndIntCollection List = GetListOfValues(10, 1);
             DataTable TmpBl = null;
             if (List.Items.Count > 0)

@@ -33,6 +33,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     CopyRows(Ds.Tables[T5], ref TBL005);
                     break;
             }
+            Moved.Clear();
             foreach (DataRow row in TBL005.Rows)
             {
                 // A row without an F3 value keeps its F2, and every reference to it stays as it
@@ -74,6 +75,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     CopyRows(Ds.Tables[T6], ref TBL006);
                     break;
             }
+            Moved.Clear();
             foreach (DataRow row in TBL006.Rows)
             {
                 if (row[F3].NoText()) continue;
@@ -113,6 +115,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     CopyRows(Ds.Tables[T7], ref TBL007);
                     break;
             }
+            Moved.Clear();
             foreach (DataRow row in TBL007.Rows)
             {
                 if (row[F3].NoText()) continue;
@@ -144,6 +147,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     CopyRows(Ds.Tables[T8], ref TBL008);
                     break;
             }
+            Moved.Clear();
             foreach (DataRow row in TBL008.Rows)
             {
                 if (row[F3].NoText()) continue;

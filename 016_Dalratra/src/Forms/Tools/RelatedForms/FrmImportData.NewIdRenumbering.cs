@@ -42,6 +42,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
             }
 
+            Moved.Clear();
             foreach (DataRow dr in TBL001.Rows)
             {
                 // A row without a NewID keeps its InSort, so no references need rewriting.
@@ -82,6 +83,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
             }
 
+            Moved.Clear();
             foreach (DataRow dr in TBL002.Rows)
             {
                 if (SpFun.NoText(dr["NewID"]))
@@ -132,6 +134,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
             }
 
+            Moved.Clear();
             foreach (DataRow dr in TBL004.Rows)
             {
                 if (SpFun.NoText(dr["NewID"]))

@@ -29,6 +29,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
 			int Imt = Iai.IntKey;
 			TBL081 = Ds.Tables["TBL081"].Clone();
 			CopyRows(Ds.Tables["TBL081"], ref TBL081);
+			Moved.Clear();
 			foreach (DataRow DR in TBL081.Rows) {
 				// Rows with an empty Hid_Aii keep their Old_Aii and remap nothing.
 				if (!SpFun.NoText(DR["Hid_Aii"])) {
@@ -61,6 +62,7 @@ namespace Dalratra.Forms.Tools.RelatedForms {
 					CopyRows(Ds.Tables["TBL107"], ref TBL107);
 					break;
 			}
+			Moved.Clear();
 			foreach (DataRow DR in TBL107.Rows) {
 				if (SpFun.NoText(DR["Hid_Aii"])) {
 				}

@@ -1,5 +1,6 @@
 namespace Dalratra.Forms.Tools.RelatedForms {
     using System;
+    using System.Collections.Generic;
     using System.Data;
     using EvteRio.Windows.iGridLib;
     using Dalratra.Classes;
@@ -340,8 +341,12 @@ namespace Dalratra.Forms.Tools.RelatedForms {
             return num;
         }
 
+        // The cells set by ReplaceValue in the running pass. Each SetTBL clears it before its pass, so a row whose
+        // old key equals the new key of a row handled before it leaves the references already moved alone.
+        private readonly HashSet<Tuple<DataRow, int>> Moved = new HashSet<Tuple<DataRow, int>>();
+
         private void ReplaceValue(ref DataTable Dt, string Fld, object NewValue, string OldValue) {
-            DatabaseVoids.ReplaceValue(ref Dt, Fld, NewValue, OldValue);
+            DatabaseVoids.ReplaceValue(ref Dt, Fld, NewValue, OldValue, Moved);
         }
 
         private void UpdateValue(DataTable TBl, string Col, string CndtCol, string Cndt, string NewVl) {

@@ -113,6 +113,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     CopyRows(Ds.Tables["TABLES"], ref TBL049);
                     break;
             }
+            Moved.Clear();
             foreach (System.Data.DataRow Dr49 in TBL049.Rows)
             {
                 if (Classes.SpFun.NoText(Dr49["ForeignCode"]))
@@ -147,6 +148,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     CopyRows(Ds.Tables["TABLE STRUCTURE"], ref TBL050);
                     break;
             }
+            Moved.Clear();
             foreach (System.Data.DataRow Dr50 in TBL050.Rows)
             {
                 if( Classes.SpFun.NoText( Dr50["ForeignCode"]))
@@ -186,6 +188,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
             IntAndInt x = GetImportType(67);
             TBL067 = Ds.Tables["SCRIPTS"].Clone();
             CopyRows(Ds.Tables["SCRIPTS"], ref TBL067);
+            Moved.Clear();
             foreach (System.Data.DataRow Dr67 in TBL067.Rows)
             {
                 if (Classes.SpFun.NoText(Dr67["ForeignCode"]))

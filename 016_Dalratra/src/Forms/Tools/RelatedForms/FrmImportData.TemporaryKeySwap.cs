@@ -54,6 +54,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
             // Rows with an empty NUM001 keep their temporary key, and nothing that points to them
             // is changed.
+            Moved.Clear();
             foreach (DataRow Row1 in TBL015.Rows)
             {
                   if (Row1["NUM001"].NoText())
@@ -110,6 +111,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     break;
             }
 
+            Moved.Clear();
             foreach (DataRow Row1 in TBL016.Rows)
             {
                   if (Row1["NUM001"].NoText())

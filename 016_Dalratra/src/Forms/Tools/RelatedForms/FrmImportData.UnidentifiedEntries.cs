@@ -18,6 +18,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
 
         private void SetTBL022()
         {
+            Moved.Clear();
             TowStringsAndIntCollection TowVals = GetListOfValues(22, 1);
             DataTable TBL = null;
             if (TowVals.Items.Count > 0)
@@ -342,6 +343,7 @@ namespace Dalratra.Forms.Tools.RelatedForms
                     CopyRows(Ds.Tables[DataTableKeys.TBL025], ref TBL025);
                     break;
             }
+            Moved.Clear();
             foreach (DataRow dr in TBL025.Rows)
             {
                 // Rows with no MainCode keep their serial, and TBL022 is not touched for them.
